@@ -1,0 +1,10 @@
+namespace Kaitai
+{
+    /// <summary>
+    /// Contract for a byte transform that maps source bytes to decoded bytes.
+    /// </summary>
+    public interface CustomDecoder
+    {
+        byte[] Decode(byte[] src);
+    }
+}

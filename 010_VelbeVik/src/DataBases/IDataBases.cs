@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using VelbeVik.BaseElement;
+using VelbeVik.DataBases;
+using VelbeVik.Utilities;
+
+namespace VelbeVik.DataBases
+{
+    /// <summary>
+    /// This is a collection of databases. The flags DataBasesLoaded and StillLoading are read-only
+    /// state that follows LoadAllDataBases.
+    /// </summary>
+    public interface IDataBases : INodeElement, INotifyPropertyChanged, IDisposable, ITestProjectProvider
+    {
+        List<IDataBase> DataBases { set; get; }
+        /// <summary>
+        /// This loads each entry of DataBases. Progress is shown through StillLoading.
+        /// </summary>
+        void LoadAllDataBases();
+        bool DataBasesLoaded { get; }
+        bool StillLoading { get; }
+    }
+}

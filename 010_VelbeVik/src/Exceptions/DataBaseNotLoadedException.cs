@@ -1,0 +1,20 @@
+using System;
+using System.ComponentModel;
+
+namespace VelbeVik.Exceptions
+{
+    /// <summary>
+    ///     Exception informing that data base has not been loaded
+    /// </summary>
+    [LicenseProvider(typeof(EncryptHideLicense))]
+    public class DataBaseNotLoadedException : Exception
+    {
+        /// <summary>
+        /// Runs once before first use; a failed license check leaves this exception unusable.
+        /// </summary>
+        static DataBaseNotLoadedException()
+        {
+            LicenseManager.Validate(typeof(DataBaseNotLoadedException));
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using VelbeVik.BaseElement;
+using VelbeVik.Utilities;
+
+namespace VelbeVik.MessageManagment
+{
+    /// <summary>
+    /// Messages has a setter, so holders may replace the whole list, not only its contents.
+    /// </summary>
+    public interface IMessages : INodeElement
+    {
+        List<IMessageBase> Messages
+        {
+            get;
+            set;
+        }
+    }
+}

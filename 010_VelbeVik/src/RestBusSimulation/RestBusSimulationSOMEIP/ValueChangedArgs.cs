@@ -1,0 +1,61 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using VelbeVik.Exceptions;
+
+namespace VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP
+{
+    /// <summary>
+    ///     A structure that holds all the data structure send within the ValueChanged event
+    /// </summary>
+    [LicenseProvider(typeof(EncryptHideLicense))]
+    public class ValueChangedArgs : EventArgs
+    {
+        /// <summary>
+        /// Runs once before first use of the type; if the license check throws, the type cannot be
+        /// used and later accesses fail with a type initialization error.
+        /// </summary>
+        static ValueChangedArgs()
+        {
+            LicenseManager.Validate(typeof(ValueChangedArgs));
+        }
+
+        public ushort service_id { get; }
+
+        public string service_name { get; }
+
+        public ushort member_id { get; }
+
+        public string member_name { get; }
+
+        public ushort instance_id { get; }
+
+        public IEcuNode ecu { get; }
+
+        public object new_value { get; }
+
+        public object old_value { get; }
+
+        /// <summary>
+        ///     Match function which is designed to serve predicate lambda operations
+        /// </summary>
+        /// <param name="selector">Name/XPath expression of the requested node</param>
+        public bool match(string selector)
+        {
+            // True when at least one node returned for the selector belongs to this event's
+            // consumed service and instance and has this member name.
+            return ecu.GetValueProcessNodes(selector).ToArray()
+                .Where(
+                    s =>
+                    {
+                        // Nodes without a consumed service are never a match, even if their name
+                        // equals the member name.
+                        if ((s.ConsumedServiceNode != null) &&
+                            (s.ConsumedServiceNode.service_name == service_name) &&
+                            (s.ConsumedServiceNode.instance_id == instance_id))
+                            return s.name == member_name;
+                        return false;
+                    }).Any();
+        }
+    }
+}

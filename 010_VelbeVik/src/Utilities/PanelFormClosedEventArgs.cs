@@ -1,0 +1,18 @@
+using System;
+using Dordalix.LicenseProvider;
+using Dordalix.Core.Attributes;
+
+namespace VelbeVik.Utilities
+{
+    [DordalixLicenseProvider]
+    public class PanelFormClosedEventArgs: EventArgs
+    {
+        [IntellisenseBrowsable(false)]
+        public static readonly PanelFormClosedEventArgs Blank;
+        static PanelFormClosedEventArgs()
+        {
+            // A single shared instance, so handlers receive the same object on every close.
+            Blank = new PanelFormClosedEventArgs();
+        }
+    }
+}

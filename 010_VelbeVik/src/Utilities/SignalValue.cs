@@ -1,0 +1,29 @@
+using VelbeVik.Events;
+using VelbeVik.Internal;
+using VelbeVik.BaseElement;
+using System.Xml.Serialization;
+using VelbeVik.OutputView;
+using VelbeVik.BaseElement.ElementCollection;
+using VelbeVik.DataBases;
+using VelbeVik.TestCaseLibrary;
+using VelbeVik.TestCaseLibrary.TestScript;
+
+namespace VelbeVik.Utilities
+{
+    /// <summary>
+    /// One value held two ways: phy as a double, raw as an unsigned integer. Each getter is
+    /// nullable for a missing value; str gives text.
+    /// </summary>
+    public interface SignalValue
+    {
+        double? phy();
+
+        void phy(double value);
+
+        ulong? raw();
+
+        void raw(ulong value);
+
+        string str();
+    }
+}

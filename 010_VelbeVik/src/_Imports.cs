@@ -1,0 +1,16 @@
+global using System;
+global using System.Collections.Generic;
+global using System.Linq;
+global using System.Text;
+global using System.Threading.Tasks;
+global using System.Threading;
+global using System.Diagnostics;
+global using System.Text.RegularExpressions;
+global using System.ComponentModel;
+global using System.ComponentModel.DataAnnotations;
+global using System.IO;
+global using System.Globalization;
+global using System.Collections.Concurrent;
+global using System.Net;
+global using System.Collections;
+global using System.Data;

@@ -1,0 +1,52 @@
+#if !BNK
+using VelbeVik.OutputView;
+using PelraFen.Common;
+using System;
+using System.ComponentModel;
+using System.Text;
+
+namespace PelraFen.BusinessTestCaseLibrary
+{
+    [LicenseProvider(typeof(Dordalix.Licensing.LicenseProvider))]
+    internal class StringBuilderOutputViewer : ICachedOutputViewer
+    {
+        private StringBuilder cache;
+
+        static StringBuilderOutputViewer()
+        {
+            LicenseManager.Validate(typeof(StringBuilderOutputViewer));
+        }
+
+        public string Text
+        {
+            get
+            {
+                string text = cache.ToString();
+                return text;
+            }
+        }
+
+        public void clear()
+        {
+            cache = new StringBuilder();
+        }
+
+        public void log(string message)
+        {
+            if (string.IsNullOrWhiteSpace(message))
+            {
+                return;
+            }
+
+            string text = string.Format("{0:HH:mm:ss.fff} >> {1}", DateTime.Now, message.Trim());
+
+            cache.AppendLine(text);
+        }
+
+        public void log(string message, OutputStringType type)
+        {
+            log(message);
+        }
+    }
+}
+#endif

@@ -1,0 +1,195 @@
+using VelbeVik;
+using VelbeVik.MessageManagment;
+using PelraFen.BusinessTestCaseLibrary;
+using PelraFen.NetworkCaptureReadingTestCaseLibrary;
+using PelraFen.OTWTestCaseLibrary.Network;
+using PelraFen.OTWTestCaseLibrary.Network.UDP;
+using PelraFen.Utils;
+using System;
+using System.Net;
+
+namespace PelraFen.DecoderImpl
+{
+    /// <summary>
+    /// Encodes and decodes DHCP packets laid out at fixed offsets: op at 0, xid at 4, flags at 10,
+    /// addresses at 12 to 27, client hardware address at 28, server name at 44, file at 108,
+    /// options at 240.
+    /// </summary>
+    public class MessageDHCPDecoderImpl : BasicMessageDecoder<IMessageDHCP>
+	{
+		#region EncodeMessage
+		public override byte[] EncodeMessage(IMessageDHCP message)
+		{
+			if (message == null)
+			{
+				return null;
+			}
+			// A 4096-byte scratch buffer is used; the result is trimmed to payloadOffset, so
+			// options must fit within 4096 minus 240 bytes.
+			byte[] array = new byte[4096];
+			array = EncodeDHCP(message, array);
+			byte[] array2 = new byte[message.payloadOffset];
+			Array.Copy(array, array2, message.payloadOffset);
+			return array2;
+		}
+		#endregion
+
+		#region Encode/Decode Specific Methods
+		private byte[] EncodeDHCP(IMessageDHCP m, byte[] bytes)
+		{
+			// payloadOffset is reset first and set again at the end to the encoded length, which
+			// EncodeMessage uses for trimming.
+			m.payloadOffset = 0;
+			Random random = null;
+			// A zero xid counts as unset and is replaced by a random value below 956560166.
+			if (m.xid == 0)
+			{
+				random = new Random();
+				m.xid = (uint)random.Next(956560166);
+			}
+			bytes = MessageEncoderUtilImpl.addUInt32(bytes, m.xid, 4);
+			bytes = MessageEncoderUtilImpl.addInt16(bytes, m.elapsed_time, 8);
+			bytes = MessageEncoderUtilImpl.addUInt8(bytes, (byte)m.op, 0);
+			bytes = MessageEncoderUtilImpl.addUInt8(bytes, m.htype, 1);
+			bytes = MessageEncoderUtilImpl.addUInt8(bytes, m.hlen, 2);
+			bytes = MessageEncoderUtilImpl.addUInt8(bytes, m.hops, 3);
+			bytes = MessageEncoderUtilImpl.addUInt16(bytes, m.flags, 10);
+			// Each address string must parse as IPv4; Parse throws on null or invalid text. The
+			// address is byte-swapped so it lands in network order.
+			bytes = MessageEncoderUtilImpl.addInt32(bytes, IPAddress.HostToNetworkOrder((int)IPAddress.Parse(m.ciaddr).Address), 12);
+			bytes = MessageEncoderUtilImpl.addInt32(bytes, IPAddress.HostToNetworkOrder((int)IPAddress.Parse(m.assigned_ip_address).Address), 16);
+			bytes = MessageEncoderUtilImpl.addInt32(bytes, IPAddress.HostToNetworkOrder((int)IPAddress.Parse(m.siaddr).Address), 20);
+			bytes = MessageEncoderUtilImpl.addInt32(bytes, IPAddress.HostToNetworkOrder((int)IPAddress.Parse(m.giaddr).Address), 24);
+			// A null client_mac_address falls back to a fixed default address.
+			byte[] array = Tools.ParseMacAddress(m.client_mac_address ?? "01020304A1A2").GetAddressBytes();
+			for (int i = 0; i < array.Length; i++)
+			{
+				bytes[28 + i] = array[i];
+			}
+			if (m.server_name != null)
+			{
+				int num2 = m.server_name.Length;
+				// Server name is capped at 64 bytes so it cannot overrun the file field at 108.
+				if (num2 > 64)
+				{
+					num2 = 64;
+				}
+				for (int j = 0; j < num2; j++)
+				{
+					bytes[44 + j] = m.server_name[j];
+				}
+			}
+			if (m.@file != null)
+			{
+				int num4 = m.@file.Length;
+				// File is capped at 128 bytes so it cannot overrun the magic cookie at 236.
+				if (num4 > 128)
+				{
+					num4 = 128;
+				}
+				for (int k = 0; k < num4; k++)
+				{
+					bytes[108 + k] = m.@file[k];
+				}
+			}
+			bytes = MessageEncoderUtilImpl.addInt32(bytes, 1669485411, 236);
+			// Without options the length stays 312, so the packet is 552 bytes with a zero-filled
+			// option area.
+			int num3 = 312;
+			if (m.option_bytes != null)
+			{
+				// Any existing end option (255) is removed and one is appended, so the option list
+				// ends with exactly one end marker.
+				m.delete_option(byte.MaxValue);
+				m.add_option(byte.MaxValue, new byte[0]);
+				byte[] array2 = m.option_bytes;
+				num3 = array2.Length;
+				for (int l = 0; l < num3; l++)
+				{
+					bytes[240 + l] = array2[l];
+				}
+			}
+			m.payloadOffset = 240 + num3;
+			return bytes;
+		}
+
+		/// <summary>
+		/// Reads the message type (option 53); only when it is present is option 54 copied into
+		/// siaddr.
+		/// </summary>
+		private void DecoderOption(IMessageDHCP m)
+		{
+			byte[] array = m.get_option(53);
+			if (array != null && array.Length >= 1)
+			{
+				m.dhcpOption = (dhcpMessageType)array[0];
+				byte[] array2 = m.get_option(54);
+				if (array2 != null && array2.Length >= 4)
+				{
+					m.siaddr = GetIPAddress(array2, 0);
+				}
+			}
+		}
+		#endregion
+
+        #region BasicMessageDecoder Implementation
+
+        #region Abstract Methods Implementation
+        protected override IMessageDHCP NewMessage(bool initialize = true)
+        {
+            return new MessageDHCPImpl(initialize);
+        }
+
+        protected override DecodeResult<IPrimaPacket> DecodeParentPacket(ICapturedData capturedData)
+        {
+            return DecodeTools.GetUDPLayer(capturedData).As<IPrimaPacket>();
+        }
+
+        public override bool DecodeMessage(IMessageDHCP message, byte[] bytes, int offset, int length)
+		{
+			// At least 34 bytes are required, which covers the client hardware address read at 28
+			// to 33.
+			if (bytes == null || offset < 0 || offset > bytes.Length || bytes.Length - offset < 34)
+			{
+				return false;
+			}
+			message.giaddr = GetIPAddress(bytes, offset + 24);
+			message.op = (Operation)MessageEncoderUtilImpl.extract(bytes, offset + 0, (byte)0);
+			message.siaddr = GetIPAddress(bytes, offset + 20);
+			message.hops = MessageEncoderUtilImpl.extract(bytes, offset + 3, (byte)0);
+			// The two elapsed-time bytes are swapped before extraction.
+			byte[] array2 = new byte[2];
+			array2[0] = bytes[offset + 9];
+			array2[1] = bytes[offset + 8];
+			byte[] rawData = array2;
+			message.elapsed_time = MessageEncoderUtilImpl.extract(rawData, 0, (short)0);
+			byte[] array3 = Tools.SubArray(bytes, offset + 28, 6);
+			message.client_mac_address = Tools.ConvertPhysicalAddress(array3);
+			message.flags = MessageEncoderUtilImpl.extract(bytes, offset + 10, (ushort)0);
+			message.ciaddr = GetIPAddress(bytes, offset + 12);
+			message.assigned_ip_address = GetIPAddress(bytes, offset + 16);
+			message.xid = MessageEncoderUtilImpl.extract<uint>(bytes, offset + 4, (uint)0);
+			int num = bytes.Length - 240 - offset;
+			// Options are read only when the fixed 240-byte header is complete; everything after
+			// it to the end of the array is taken, and length is not used.
+			if (bytes.Length - offset >= 240)
+			{
+				byte[] array = new byte[num];
+				Array.Copy(bytes, offset + 240, array, 0, num);
+				message.option_bytes = array;
+			}
+			DecoderOption(message);
+			return true;
+		}
+		#endregion
+
+		#region PrivateMethods
+		private string GetIPAddress(byte[] bytes, int offset)
+		{
+			byte[] rawAddress = Tools.SubArray(bytes, offset, 4);
+			return new IPAddress(rawAddress).ToString();
+		}
+		#endregion
+		#endregion
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using ComponentLicensing;
+
+namespace MediaSwitchConfigurator.Webhttp
+{
+    [Serializable]
+    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    public class WebServerException : Exception
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+        }
+
+        /// <summary>
+        /// Runs once, before the type is first used. A failed license check surfaces as
+        /// TypeInitializationException, and every later use of this type throws it again.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		static WebServerException()
+        {
+            LicenseManager.Validate(typeof(WebServerException));
+        }
+
+        internal static bool AlwaysTrue()
+        {
+            return true;
+        }
+
+        internal static bool AlwaysFalse()
+        {
+            return false;
+        }
+    }
+}

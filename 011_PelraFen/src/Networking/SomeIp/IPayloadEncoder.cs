@@ -1,0 +1,17 @@
+using System.Collections;
+using System.Collections.Generic;
+using Dordalix.Databases.Ethernet;
+using Dordalix.Databases.Ethernet.DataTypes;
+using VelbeVik.MessageManagment;
+using VelbeVik.Utils;
+
+namespace PelraFen.Networking.SomeIp
+{
+    public interface IPayloadEncoder
+    {
+        /// <summary>
+        /// Writes the values in map for each given parameter into the message payload.
+        /// </summary>
+        void EncodeParameters(IMessageSomeIpPayload message, IEnumerable<Parameter> paramters, IDictionary map);
+    }
+}

@@ -1,0 +1,30 @@
+using VelbeVik.BaseElement;
+using Dordalix.Core;
+using Dordalix.Core.ComponentModel;
+using VelbeVik.Project;
+using VelbeVik.NetWorksConfig;
+using Prima.Logging;
+using VelbeVik.MessageManagment;
+using VelbeVik.Utilities;
+using PelraFen.Utils;
+using Dordalix.Core.Licensing;
+using Dordalix.Core.Attributes;
+using Enums;
+
+namespace PelraFen.NetworksConfig
+{
+    [License(Enums.PrimaLicense.PrimaDevelopmentEnv)]  
+
+    [IntellisenseType(typeof(IBtsLinChannelAdapter))]
+    public class BTSLINChannelAdapterImpl : RecordableChannelAdapter, IBtsLinChannelAdapter
+    {
+        public byte[] encode(IMessageLIN message, long request_counter = 0)
+        {
+            // Cast throws if the bound hardware device is not a BTSLINHardwareDeviceImpl.
+            return ((BTSLINHardwareDeviceImpl)NetworkHardwareDevice).Encode(message, request_counter);
+        }
+        public BTSLINChannelAdapterImpl() : base()
+        {
+        }
+    }
+}

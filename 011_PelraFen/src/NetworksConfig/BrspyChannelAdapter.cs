@@ -1,0 +1,24 @@
+using Prima.Logging;
+using VelbeVik.BaseElement;
+using VelbeVik.MessageManagment;
+using VelbeVik.NetWorksConfig;
+using VelbeVik.Utilities;
+using Dordalix.Core.Attributes;
+using Dordalix.Core.Licensing;
+
+namespace PelraFen.NetworksConfig
+{
+    [License(Enums.PrimaLicense.PrimaDevelopmentEnv)]
+
+    [IntellisenseType(typeof(IBrspyChannelAdapter))]
+    public class BrspyChannelAdapter : ChannelAdapterBase, IBrspyChannelAdapter
+    {
+        /// <summary>
+        /// All behaviour comes from ChannelAdapterBase; the class adds only the adapter interface
+        /// type.
+        /// </summary>
+        public BrspyChannelAdapter() : base()
+        {
+        }
+    }
+}

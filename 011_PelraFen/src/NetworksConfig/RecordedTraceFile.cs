@@ -1,0 +1,42 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+
+namespace PelraFen.NetworksConfig
+{
+    using VelbeVik.NetWorksConfig;
+    using Dordalix.Traces;
+
+    [LicenseProvider(typeof(Licensing.LibraryLicenseProvider))]
+    public partial class RecordedTraceFile : ITraceFile, IDisposable
+    {
+        private readonly IRecordHandler Recorder;
+        private readonly ITraceFile File;
+
+        static RecordedTraceFile()
+        {
+            LicenseManager.Validate(typeof(RecordedTraceFile));
+        }
+
+        /// <summary>
+        /// Each reader wraps the file's own reader with the recorder, so reads wait for data still
+        /// being recorded instead of ending early.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ITraceReader GetReader()
+        {
+            ITraceReader reader = this.File.GetReader();
+            return new RecordedTraceReader(this.Recorder, reader);
+        }
+
+        /// <summary>
+        /// Disposes only the underlying file; the recorder is left running.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Dispose()
+        {
+            ((IDisposable)this.File).Dispose();
+        }
+    }
+}

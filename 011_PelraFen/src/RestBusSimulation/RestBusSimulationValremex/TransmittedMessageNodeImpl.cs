@@ -1,0 +1,47 @@
+namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
+{
+    using System.IO;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.CompilerServices;
+
+    using Newtonsoft.Json;
+
+    using OrderedPropertyGrid;
+
+    using VelbeVik.RestBusSimulation.RestBusSimulationValremex;
+    using VelbeVik.Utilities;
+
+    using Dordalix.Databases.Valremex;
+
+
+    [TypeConverter(typeof(PropertySorter))]
+    public partial class TransmittedMessageNodeImpl : MessageNodeImpl, ITransmittedMessageNode
+    {
+
+        #region  Public methods
+        /// <summary>
+        /// A part of json with defined message values
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Dictionary<string, ulong?> GetJsonValues()
+        {
+            // The file sits beside the unit's data file and takes the message name, e.g.
+            // "Speed.json" for a message named Speed.
+            var p = Path.Combine(Path.GetDirectoryName(ecu_node.GetFilePath()), name + ".json");
+            if (File.Exists(p))
+            {
+                // Keys map to nullable values, so a JSON null is kept as a null entry instead of
+                // failing.
+                var json_ecu = JsonConvert.DeserializeObject<Dictionary<string, ulong?>>(File.ReadAllText(p));
+                return json_ecu;
+            }
+
+            // A missing file means no start values, and callers skip SetValue.
+            return null;
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace PelraFen.Utils
+{
+    [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
+    public static class LinqExtensions
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static LinqExtensions()
+        {
+            LicenseManager.Validate(typeof(LinqExtensions));
+        }
+
+        /// <summary>
+        /// Disposes items eagerly in enumeration order. If one Dispose throws, the loop stops and
+        /// later items stay undisposed. A null source throws.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void DisposeItems<T>(this IEnumerable<T> source) where T : IDisposable
+        {
+            foreach (T item in source)
+                item.Dispose();
+        }
+    }
+}

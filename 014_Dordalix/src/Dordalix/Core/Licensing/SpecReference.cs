@@ -1,0 +1,14 @@
+namespace Dordalix.Core.Licensing
+{
+    /// <summary>
+    /// Unknown is the default value of zero.
+    /// </summary>
+    public enum SpecReference
+    {
+        Unknown,
+        Ixvivan,
+        Valvivia,
+        Jalberex,
+        Zalvirio,
+    }
+}

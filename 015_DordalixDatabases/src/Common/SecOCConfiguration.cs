@@ -1,0 +1,55 @@
+namespace Dordalix.Databases.Common
+{
+    public partial class SecOCConfiguration : ISecOCConfiguration
+    {
+        /// <summary>
+        /// Shared empty configuration: null signals and algorithm, zero counts and periods, both
+        /// flags false. Because it is a single static instance, callers can detect "no SecOC" by
+        /// comparing against it by reference.
+        /// </summary>
+        public static readonly ISecOCConfiguration None = new SecOCConfiguration(null, 0, 0, false, 0, 0, null, 0, 0, null, null, 0, false);
+
+        /// <summary>
+        /// All fields are readonly, so a configuration is immutable once built and the shared None
+        /// instance can never be altered.
+        /// </summary>
+        private readonly Dordalix.Databases.Can.ISignalInstance _freshness_signal;
+        public Dordalix.Databases.Can.ISignalInstance freshness_signal => _freshness_signal;
+
+        private readonly uint _freshness_length;
+        public uint freshness_length => _freshness_length;
+
+        private readonly ushort _freshness_sync_attempts;
+        public ushort freshness_sync_attempts => _freshness_sync_attempts;
+
+        private readonly bool _use_freshness_timestamp;
+        public bool use_freshness_timestamp => _use_freshness_timestamp;
+
+        private readonly uint _freshness_timestamp_time_period;
+        public uint freshness_timestamp_time_period => _freshness_timestamp_time_period;
+
+        private readonly ushort _freshness_value_id;
+        public ushort freshness_value_id => _freshness_value_id;
+
+        private readonly Dordalix.Databases.Can.ISignalInstance _auth_signal;
+        public Dordalix.Databases.Can.ISignalInstance auth_signal => _auth_signal;
+
+        private readonly ushort _auth_build_attempts;
+        public ushort auth_build_attempts => _auth_build_attempts;
+
+        private readonly ushort _auth_retries;
+        public ushort auth_retries => _auth_retries;
+
+        private readonly string _auth_algorithm;
+        public string auth_algorithm => _auth_algorithm;
+
+        private readonly Dordalix.Databases.Can.ISignalInstance _message_link_signal;
+        public Dordalix.Databases.Can.ISignalInstance message_link_signal => _message_link_signal;
+
+        private readonly ulong _data_id;
+        public ulong data_id => _data_id;
+
+        private readonly bool _use_as_crypto_pdu;
+        public bool use_as_crypto_pdu => _use_as_crypto_pdu;
+    }
+}

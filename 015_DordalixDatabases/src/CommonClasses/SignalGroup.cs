@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using Dordalix.Databases.Can;
+using Dordalix.Databases.Common;
+using Restricted;
+
+namespace Dordalix.Databases.CommonClasses
+{
+    [LicenseProvider(typeof(Restricted.PublicKeyToken_ac6bb305f529c455))]
+    public class SignalGroup : Dordalix.Databases.Common.ISignalGroup
+    {
+        /// <summary>
+        /// The static constructor runs once, before the first instance or static member is used, so
+        /// a failed licence check throws TypeInitializationException and the type stays unusable
+        /// for the rest of the process.
+        /// </summary>
+        static SignalGroup()
+        {
+            LicenseManager.Validate(typeof(SignalGroup));
+        }
+
+        public string uuid { get; set; }
+        public string path { get; set; }
+        public string name { get; set; }
+        public IEnumerable<Dordalix.Databases.Can.ISignal> signals { get; set; }
+        public Dordalix.Databases.Can.IChannel channel { get; set; }
+    }
+}

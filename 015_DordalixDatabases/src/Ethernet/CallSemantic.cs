@@ -1,0 +1,15 @@
+namespace Dordalix.Databases.Ethernet
+{
+    /// <summary>
+    /// Call semantics of a method; zero is SYNCHRONOUS.
+    /// </summary>
+    public enum CALLSEMANTIC
+    {
+        SYNCHRONOUS = 0,
+        ASYNCHRONOUS = 1,
+        REQUEST_RESPONSE = 2,
+        FIRE_AND_FORGET = 3,
+        UNKNOWN = 4
+    }
+
+}

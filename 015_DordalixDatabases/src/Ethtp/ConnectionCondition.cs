@@ -1,0 +1,11 @@
+namespace Dordalix.Databases.Ethtp
+{
+    /// <summary>
+    /// Connection state of a transport message.
+    /// </summary>
+    public enum ConnectionCondition
+    {
+        Opened,
+        Closed
+    }
+}

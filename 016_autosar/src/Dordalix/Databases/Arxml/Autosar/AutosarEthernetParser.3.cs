@@ -1,0 +1,225 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using autosar.org.schema.r4.Item0;
+using Dordalix.Databases.Arxml.SimplifiedEthernet;
+using Dordalix.Databases.Arxml.Utils;
+using Dordalix.Databases.Arxml.VRte;
+using Dordalix.Databases.Can;
+using Dordalix.Databases.CommonClasses;
+using Dordalix.Databases.Ethernet;
+using Trace = System.Diagnostics.Trace;
+
+namespace Dordalix.Databases.Arxml.Autosar
+{
+    public partial class AutosarEthernetParser : IDisposable
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private IConnector[] GetConnectors(Dictionary<string, ETHERNETCOMMUNICATIONCONNECTOR> ethConnectors, Dictionary<string, IAutosarEthernetController> controllers, List<IChannel> channels)
+        {
+            List<IConnector> connectors = new List<IConnector>();
+            // The channel is created once, outside the loop, so a connector whose channel is not
+            // found reuses the channel of the previous connector, or this empty one for the first.
+            IChannel channel = new ChannelEthernetSimple();
+            if (ethConnectors == null)
+            {
+                ethConnectors = new Dictionary<string, ETHERNETCOMMUNICATIONCONNECTOR>();
+            }
+            foreach (KeyValuePair<string, ETHERNETCOMMUNICATIONCONNECTOR> ethConnector in ethConnectors)
+            {
+                IController controller = new ControllerTypeSimple();
+                if (ethConnector.Value.COMMCONTROLLERREF?.TypedValue != null)
+                {
+                    controllers.TryGetValue(ethConnector.Value.COMMCONTROLLERREF.TypedValue, out var foundController);
+                    // When the controller reference does not resolve, the reference path itself
+                    // stands in for the uuid and its last segment for the name, e.g. "/Ecu/Ctrl1"
+                    // gives the name "Ctrl1".
+                    controller = new ControllerTypeSimple()
+                    {
+                        id_string = ethConnector.Value.COMMCONTROLLERREF?.TypedValue,
+                        uuid = foundController?.UUID ?? ethConnector.Value.COMMCONTROLLERREF?.TypedValue,
+                        name = foundController?.SHORTNAME?.TypedValue ?? ethConnector.Value.COMMCONTROLLERREF?.TypedValue?.Split('/')?.Last()
+                    };
+                }
+                // Connectors are matched by the inner text of the conditional reference, so the
+                // key must be the full reference path; channels of category TSN_PHY_CHANNEL are
+                // skipped, and if several remain with the same reference the first one wins.
+                COMMUNICATIONCONNECTORREFCONDITIONAL conditional = Elements.EthernetPhysicalChannels
+                    .Where(x => x.CATEGORY?.TypedValue != "TSN_PHY_CHANNEL")
+                    .SelectMany(x => x.COMMUNICATIONCONNECTORREFS.COMMUNICATIONCONNECTORREFCONDITIONAL)
+                    .ToList()
+                    .Find(d => (d?.Untyped.InnerText == ethConnector.Key));
+
+                if (conditional != null)
+                {
+                    // The conditional element sits two levels below its physical channel (channel,
+                    // refs list, conditional), so climbing the parent twice reaches the channel;
+                    // the cast throws if that layout differs.
+                    ETHERNETPHYSICALCHANNEL physicalChannelObject = (ETHERNETPHYSICALCHANNEL)conditional?.Untyped?.Parent?.Parent;
+
+                    // A missing or non-numeric VLAN identifier leaves vlanId at zero instead of
+                    // throwing.
+                    decimal.TryParse(physicalChannelObject?.VLAN?.VLANIDENTIFIER?.TypedValue, out decimal vlanId);
+
+                    KeyValuePair<string, IAutosarChannel> foundChannel = Elements.Channels.ToList().Find(d =>
+                        (d.Key == physicalChannelObject?.Path || d.Key == physicalChannelObject?.UUID));
+
+                    // Find returns the default pair when nothing matches, so comparing with
+                    // default detects an unknown channel.
+                    if (foundChannel.Equals(default(KeyValuePair<string, IAutosarChannel>)))
+                    {
+                        Trace.TraceWarning($"Ethernet Element Error! Ethernet Channel {physicalChannelObject?.SHORTNAME?.TypedValue} is not found. The connector {ethConnector.Key}");
+                    }
+                    else
+                    {
+                        string channelUuid = foundChannel.Value?.UUID ?? foundChannel.Key;
+                        // Find yields null when no channel in the list carries this uuid, and that
+                        // null is stored on the connector.
+                        channel = channels.ToList().Find(x => x.uuid == channelUuid);
+                    }
+                }
+
+                INetwork[] networks = (ethConnector.Value.NETWORKENDPOINTREFS?.NETWORKENDPOINTREF?.ToList() ?? Enumerable.Empty<REF>())
+                    .Select(GetNetwork)
+                    .ToArray();
+
+                // A list of only nulls, which also covers an empty list, is replaced by an empty
+                // array so consumers never see null endpoints.
+                if (networks.All(network => network == null))
+                {
+                    networks = Array.Empty<INetwork>();
+                }
+
+                {
+                    ConnectorTypeSimple connnector = new ConnectorTypeSimple()
+                    {
+                        uuid = ethConnector.Value.UUID ?? ethConnector.Key,
+                        path = ethConnector.Key,
+                        controller = controller,
+                        channel = channel,
+                        networks = networks
+                    };
+                    connectors.Add(connnector);
+                }
+            }
+
+            return connectors.ToArray();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private EthernetEcuSimple[] GetEcus(List<IChannel> channels)
+        {
+            var ecus = new List<EthernetEcuSimple>();
+            foreach (var ECUInstanceByKvp in Elements.ECUInstances)
+            {
+                var key = ECUInstanceByKvp.Key;
+                var ECUInstance = ECUInstanceByKvp.Value;
+
+
+                var shortName = ECUInstance.SHORTNAME.TypedValue;
+                var uuid = ECUInstance.UUID ?? key;
+
+                var communicationConnectors = ECUInstance.CONNECTORS?.ETHERNETCOMMUNICATIONCONNECTOR;
+                var communicationControllers = ECUInstance.COMMCONTROLLERS?.ETHERNETCOMMUNICATIONCONTROLLER;
+
+                var machine = CreateEthernetEcu(key, uuid, shortName, communicationConnectors, communicationControllers, ECUInstance.ADMINDATA, channels);
+                ecus.Add(machine);
+            }
+
+            foreach (var machineDesignByKvp in Elements.MachineDesigns)
+            {
+                var MachineDesign = machineDesignByKvp.Value;
+                var key = machineDesignByKvp.Key;
+
+
+
+                var shortName = MachineDesign.SHORTNAME.TypedValue;
+                var uuid = MachineDesign.UUID ?? machineDesignByKvp.Key;
+
+                // Machine designs carry no communication controllers here, so an empty list is
+                // passed; unlike ECU instances, a design without COMMUNICATIONCONNECTORS throws.
+                var communicationConnectors = MachineDesign.COMMUNICATIONCONNECTORS.ETHERNETCOMMUNICATIONCONNECTOR;
+                var communicationControllers = new List<ETHERNETCOMMUNICATIONCONTROLLER>();
+
+                var machine = CreateEthernetEcu(key, uuid, shortName, communicationConnectors, communicationControllers, MachineDesign.ADMINDATA, channels);
+                ecus.Add(machine);
+            }
+
+            // The orphan ECU is added last and only when one exists.
+            EthernetEcuSimple orphanEcu = GetOrphanEcu();
+            if (orphanEcu != null)
+            {
+                ecus.Add(orphanEcu);
+            }
+            return ecus.ToArray();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private Dictionary<string, SomeipSignal> GetSomeipSignals()
+        {
+            var pduIdentifiers = Elements.PduIdentifiers;
+
+            // Only SOME/IP TP connections whose TX and RX PDUs both lack a UDP TP port reference
+            // are kept.
+            var SocketConnectionTriggerings = Elements.Packages.SelectMany(x => x.Item2.ELEMENTS.SOMEIPTPCONFIG).SelectMany(x => x.CONNECTIONS.SOMEIPTPCONNECTION).Where(x => x.SOMEIPTPTXPDU?.UDPTPPORTREF == null && x.SOMEIPTPRXPDU?.UDPTPPORTREF == null);
+            // Connections are grouped by their identifier reference, and only the first of each
+            // group is used, preferring its TX triggering over its RX one. ToDictionary throws if
+            // a group key is null.
+            var UninitializedConnectionsDictionary = SocketConnectionTriggerings.GroupBy(x => x.SOCONIPDUIDENTIFIERREFS?.SOCONIPDUIDENTIFIERREF.TypedValue).ToDictionary(x => x.Key, y => Utils.Utils.TryGet(Elements.PduTriggerings, y.FirstOrDefault()?.SOMEIPTPTXPDU?.PDUTRIGGERINGREF != null ? y.FirstOrDefault()?.SOMEIPTPTXPDU?.PDUTRIGGERINGREF : y.FirstOrDefault()?.SOMEIPTPRXPDU?.PDUTRIGGERINGREF));
+
+            var signals = new Dictionary<string, SomeipSignal>();
+            foreach (var pduIdentifier in pduIdentifiers)
+            {
+
+                Dordalix.Databases.Can.IPduType pdu = null;
+                //find ipdu that matches pdu triggering
+                var pduTriggering = Utils.Utils.TryGet(Elements.PduTriggerings, pduIdentifier.PduTriggeringRef);
+                var pduMatch = Utils.Utils.TryGet(Elements.SignalsPdus, pduTriggering?.IPDUREF);
+                
+                // If the triggering gives no PDU, the identifier's direct PDU reference is tried
+                // next.
+                pduMatch ??= Utils.Utils.TryGet(Elements.SignalsPdus, pduIdentifier?.PduRef);
+
+                if (pduMatch == null)
+                {
+                    // The third attempt resolves the triggering through the TP connections; only
+                    // on this path is a TP PDU built and stored with the signals.
+                    pduTriggering = Utils.Utils.TryGet(UninitializedConnectionsDictionary, pduIdentifier.PduTriggeringRef);
+                    pduMatch = Utils.Utils.TryGet(Elements.SignalsPdus, pduTriggering?.IPDUREF);
+                    pdu = ParserUtils.GetPdu(Elements, pduIdentifier.PduTriggeringRef, FrameType.PDU, null, null, null);
+
+                }
+                if (pduMatch == null)
+                {
+                    continue;
+                }
+                var signalMappings = (pduMatch.ISIGNALTOPDUMAPPINGS?.ISIGNALTOIPDUMAPPING).SelfOrEmpty();
+                if (signalMappings.Count() == 0)
+                {
+                    continue;
+                }
+
+                foreach (var signalMapping in signalMappings)
+                {
+                    var signal = Utils.Utils.TryGet(Elements.Signals, signalMapping.ISIGNALREF);
+                    var name = signal?.SYSTEMSIGNALREF?.TypedValue;
+                    if (name != null)
+                    {
+                        // Signals are keyed by system signal reference, so a later mapping to the
+                        // same system signal overwrites an earlier one.
+                        signals[name] = new SomeipSignal()
+                        {
+                            SignalIPdu = pduMatch,
+                            TpPdu = pdu,
+                            Signal = signal,
+                            PduIdentifier = pduIdentifier,
+                        };
+                    }
+                }
+            }
+
+            return signals;
+        }
+    }
+}

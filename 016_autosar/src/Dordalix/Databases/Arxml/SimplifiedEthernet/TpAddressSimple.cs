@@ -1,0 +1,25 @@
+using System.ComponentModel;
+using Dordalix.Databases.Common;
+
+namespace Dordalix.Databases.Arxml.SimplifiedEthernet
+{
+	[LicenseProvider(typeof(LicenseProviderDemo))]
+	public class TpAddressSimple : TpAddress
+	{
+		public string uuid { get; internal set; }
+		public string path { get; internal set; }
+		public string name { get; internal set; }
+		public string addressing { get; internal set; }
+		public ulong value { get; internal set; }
+
+		/// <summary>
+		/// The static constructor runs once before the first instance or static member access, so a
+		/// failed licence check throws TypeInitializationException and makes this type unusable for
+		/// the process.
+		/// </summary>
+		static TpAddressSimple()
+		{
+			LicenseManager.Validate(typeof(TpAddressSimple));
+		}
+	}
+}

@@ -1,0 +1,543 @@
+namespace autosar.org.schema.r4.Item0
+{
+	/// <summary>
+	/// There are no xs documentation available.
+	/// </summary>
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseRuntime.ComponentLicenseProvider))]
+	public class SIGNALSERVICETRANSLATIONPROPSSET : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
+	{
+		static SIGNALSERVICETRANSLATIONPROPSSET()
+		{
+			global::System.ComponentModel.LicenseManager.Validate(typeof(SIGNALSERVICETRANSLATIONPROPSSET));
+			global::LicenseRuntime.Bootstrap.Initialize();
+
+			if (null == localElementDictionary)
+			{
+				localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
+			}
+
+			BuildElementDictionary();
+
+			if (null == contentModel)
+			{
+				contentModel =
+				new Xml.Schema.Linq.SequenceContentModelEntity(
+				   new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""))
+				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", ""))
+				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", ""))
+				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""))
+				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""))
+				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""))
+				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", ""))
+				);
+			}
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static explicit operator SIGNALSERVICETRANSLATIONPROPSSET(global::System.Xml.Linq.XElement xe)
+		{
+			return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<SIGNALSERVICETRANSLATIONPROPSSET>(xe, LinqToXsdTypeManager.Instance);
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public SIGNALSERVICETRANSLATIONPROPSSET()
+			: base()
+		{
+			global::LicenseRuntime.Bootstrap.Initialize();
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		public IDENTIFIER SHORTNAME
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return (IDENTIFIER)GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""));
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), value);
+			}
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		public MULTILANGUAGEOVERVIEWPARAGRAPH DESC
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(global::System.Xml.Linq.XName.Get("DESC", ""));
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				SetElement(global::System.Xml.Linq.XName.Get("DESC", ""), value);
+			}
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		public CATEGORYSTRING CATEGORY
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return (CATEGORYSTRING)GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""));
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""), value);
+			}
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		public ADMINDATA ADMINDATA
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return (ADMINDATA)GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""));
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), value);
+			}
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		public SIGNALSERVICETRANSLATIONPROPSSET.ANNOTATIONSLocalType ANNOTATIONS
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return (SIGNALSERVICETRANSLATIONPROPSSET.ANNOTATIONSLocalType)GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""));
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), value);
+			}
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		public VARIATIONPOINT VARIATIONPOINT
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return (VARIATIONPOINT)GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""));
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), value);
+			}
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		public SIGNALSERVICETRANSLATIONPROPSSET.SIGNALSERVICETRANSLATIONPROPSSLocalType SIGNALSERVICETRANSLATIONPROPSS
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return (SIGNALSERVICETRANSLATIONPROPSSET.SIGNALSERVICETRANSLATIONPROPSSLocalType)GetElement(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", ""));
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				SetElement(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", ""), value);
+			}
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		public string UUID
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(Attribute(global::System.Xml.Linq.XName.Get("UUID", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				SetAttribute(global::System.Xml.Linq.XName.Get("UUID", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return localElementDictionary;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS.SIGNAL-SERVICE-TRANSLATION-PROPSS.TRANSLATION-TEMPLATE.SUBELEMENTS.SIGNAL-SERVICE-TRANSLATION-ELEMENT", "");
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return LinqToXsdTypeManager.Instance;
+			}
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override global::Xml.Schema.Linq.XTypedElement Clone()
+		{
+			return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<SIGNALSERVICETRANSLATIONPROPSSET>(this);
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private static void BuildElementDictionary()
+		{
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", ""), typeof(SIGNALSERVICETRANSLATIONPROPSSET.SIGNALSERVICETRANSLATIONPROPSSLocalType));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), typeof(SIGNALSERVICETRANSLATIONPROPSSET.ANNOTATIONSLocalType));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
+		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
+		{
+			return contentModel;
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseRuntime.ComponentLicenseProvider))]
+		public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
+		{
+			/// <summary>
+			/// There are no xs documentation available.
+			/// </summary>
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public static explicit operator ANNOTATIONSLocalType(global::System.Xml.Linq.XElement xe)
+			{
+				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<SIGNALSERVICETRANSLATIONPROPSSET.ANNOTATIONSLocalType>(xe, LinqToXsdTypeManager.Instance);
+			}
+
+			static ANNOTATIONSLocalType()
+			{
+				global::System.ComponentModel.LicenseManager.Validate(typeof(SIGNALSERVICETRANSLATIONPROPSSET.ANNOTATIONSLocalType));
+				global::LicenseRuntime.Bootstrap.Initialize();
+
+				if (null == localElementDictionary)
+				{
+					localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
+				}
+
+				BuildElementDictionary();
+			}
+
+			/// <summary>
+			/// There are no xs documentation available.
+			/// </summary>
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public ANNOTATIONSLocalType()
+				: base()
+			{
+				global::LicenseRuntime.Bootstrap.Initialize();
+			}
+
+			/// <summary>
+			/// There are no xs documentation available.
+			/// </summary>
+			public global::System.Collections.Generic.IList<ANNOTATION> ANNOTATION
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				get
+				{
+					if ((default == ANNOTATIONField))
+					{
+						ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+					}
+					return ANNOTATIONField;
+				}
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				set
+				{
+					if ((default == value))
+					{
+						ANNOTATIONField = null;
+					}
+					else
+					{
+						if ((default == ANNOTATIONField))
+						{
+							ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+						}
+						else
+						{
+							global::Xml.Schema.Linq.XTypedServices.SetList(ANNOTATIONField, value);
+						}
+					}
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			private global::Xml.Schema.Linq.XTypedList<ANNOTATION> ANNOTATIONField;
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
+
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				get
+				{
+					return localElementDictionary;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				get
+				{
+					return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "");
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				get
+				{
+					return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				get
+				{
+					return LinqToXsdTypeManager.Instance;
+				}
+			}
+
+			/// <summary>
+			/// There are no xs documentation available.
+			/// </summary>
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public override global::Xml.Schema.Linq.XTypedElement Clone()
+			{
+				return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<SIGNALSERVICETRANSLATIONPROPSSET.ANNOTATIONSLocalType>(this);
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			private static void BuildElementDictionary()
+			{
+				localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
+			{
+				return global::Xml.Schema.Linq.ContentModelEntity.Default;
+			}
+		}
+
+		/// <summary>
+		/// There are no xs documentation available.
+		/// </summary>
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseRuntime.ComponentLicenseProvider))]
+		public class SIGNALSERVICETRANSLATIONPROPSSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
+		{
+			/// <summary>
+			/// There are no xs documentation available.
+			/// </summary>
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public static explicit operator SIGNALSERVICETRANSLATIONPROPSSLocalType(global::System.Xml.Linq.XElement xe)
+			{
+				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<SIGNALSERVICETRANSLATIONPROPSSET.SIGNALSERVICETRANSLATIONPROPSSLocalType>(xe, LinqToXsdTypeManager.Instance);
+			}
+
+			static SIGNALSERVICETRANSLATIONPROPSSLocalType()
+			{
+				global::System.ComponentModel.LicenseManager.Validate(typeof(SIGNALSERVICETRANSLATIONPROPSSET.SIGNALSERVICETRANSLATIONPROPSSLocalType));
+				global::LicenseRuntime.Bootstrap.Initialize();
+
+				if (null == localElementDictionary)
+				{
+					localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
+				}
+
+				BuildElementDictionary();
+			}
+
+			/// <summary>
+			/// There are no xs documentation available.
+			/// </summary>
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public SIGNALSERVICETRANSLATIONPROPSSLocalType()
+				: base()
+			{
+				global::LicenseRuntime.Bootstrap.Initialize();
+			}
+
+			/// <summary>
+			/// There are no xs documentation available.
+			/// </summary>
+			public global::System.Collections.Generic.IList<SIGNALSERVICETRANSLATIONPROPS> SIGNALSERVICETRANSLATIONPROPS
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				get
+				{
+					if ((default == SIGNALSERVICETRANSLATIONPROPSField))
+					{
+						SIGNALSERVICETRANSLATIONPROPSField = new global::Xml.Schema.Linq.XTypedList<SIGNALSERVICETRANSLATIONPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPS", ""));
+					}
+					return SIGNALSERVICETRANSLATIONPROPSField;
+				}
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				set
+				{
+					if ((default == value))
+					{
+						SIGNALSERVICETRANSLATIONPROPSField = null;
+					}
+					else
+					{
+						if ((default == SIGNALSERVICETRANSLATIONPROPSField))
+						{
+							SIGNALSERVICETRANSLATIONPROPSField = global::Xml.Schema.Linq.XTypedList<SIGNALSERVICETRANSLATIONPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPS", ""));
+						}
+						else
+						{
+							global::Xml.Schema.Linq.XTypedServices.SetList(SIGNALSERVICETRANSLATIONPROPSField, value);
+						}
+					}
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			private global::Xml.Schema.Linq.XTypedList<SIGNALSERVICETRANSLATIONPROPS> SIGNALSERVICETRANSLATIONPROPSField;
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
+
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				get
+				{
+					return localElementDictionary;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				get
+				{
+					return global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", "");
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				get
+				{
+					return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				get
+				{
+					return LinqToXsdTypeManager.Instance;
+				}
+			}
+
+			/// <summary>
+			/// There are no xs documentation available.
+			/// </summary>
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public override global::Xml.Schema.Linq.XTypedElement Clone()
+			{
+				return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<SIGNALSERVICETRANSLATIONPROPSSET.SIGNALSERVICETRANSLATIONPROPSSLocalType>(this);
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			private static void BuildElementDictionary()
+			{
+				localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPS", ""), typeof(SIGNALSERVICETRANSLATIONPROPS));
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
+			{
+				return global::Xml.Schema.Linq.ContentModelEntity.Default;
+			}
+		}
+	}
+}

@@ -1,0 +1,3 @@
+namespace autosar.org.schema.r4.Item0
+{
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Diagnostics;
+using System.Xml;
+using System.Xml.Schema;
+using Xml.Schema.Linq;
+using Xml.Schema.Linq.Extensions;
+using Xml.Schema.Linq.RegularExpressions;
+
+namespace Dordalix.Databases.Valremex
+{
+    /// <summary>
+    /// Validator for the receiver debug level, used only through the static TypeDefinition.
+    /// </summary>
+    public sealed class Type_CFG_RCVR_DBG_LVL_F
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static SimpleTypeValidator TypeDefinition;
+
+        private Type_CFG_RCVR_DBG_LVL_F() { }
+        static Type_CFG_RCVR_DBG_LVL_F()
+        {
+            XmlSchemaType schemaType = global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String);
+            // Same four levels as the sender list; keep both lists in step when adding a level.
+            TypeDefinition = new AtomicSimpleTypeValidator(schemaType, new RestrictionFacets(RestrictionFlags.Enumeration, new string[] { "OFF", "ERROR", "INFO", "DEBUG" }, 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
+        }
+    }
+}

@@ -1,0 +1,130 @@
+namespace www.asam.net.xml.fbx {
+    using System.Diagnostics;
+    using System.Xml;
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    using System.Xml.Schema;
+    using System.Xml.Linq;
+    using System.ComponentModel;
+    using System.Runtime.CompilerServices;
+    using Xml.Schema.Linq;
+    
+    
+    /// <summary>
+    ///<p xmlns="http://www.w3.org/1999/xhtml">Defines abstract template for extensibility of same name
+    ///element.</p>
+    ///<p xmlns="http://www.w3.org/1999/xhtml">The concrete element that appears in the instance document has to be
+    ///placed in a separate namespace.
+    ///That extension element is in the same namespace as the element
+    ///containing this extension template.</p>
+    ///<p xmlns="http://www.w3.org/1999/xhtml">To build unique names for the XML Schema element and complex type
+    ///definitions of the extension elements the following
+    ///algorithm is used:
+    ///full ASAM MCD-2 NET XPath of the parent element where the extension element is
+    ///allowed + &quot;_&quot; + name of the extension manufacturer + &quot;EXTENSION&quot;</p>
+    ///<p xmlns="http://www.w3.org/1999/xhtml">In case the extension element name collides with a defined element
+    ///of the ASAM MCD-2 NET standard then
+    ///the following algorithm is used:
+    ///full ASAM MCD-2 NET XPath of the parent element where the extension element is
+    ///allowed + &quot;_&quot; + name of the extension manufacturer + &quot;ATTACHED&quot; + name of the extension
+    ///element</p>
+    /// </summary>
+    [System.ComponentModel.LicenseProviderAttribute(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
+    public class MANUFACTURERDISCOVERYTECHNOLOGYEXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData {
+        
+        /// <summary>
+        /// Holds the content model shared by every instance; it is built once in the static
+        /// constructor and only read afterwards.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static FSM validationStates;
+        
+        /// <summary>
+        /// Explicit cast from an untyped element, resolved through this package's type manager so
+        /// the result has this class's type.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static explicit operator MANUFACTURERDISCOVERYTECHNOLOGYEXTENSION(XElement xe) {
+            return XTypedServices.ToXTypedElement<MANUFACTURERDISCOVERYTECHNOLOGYEXTENSION>(xe, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
+        }
+        
+        /// <summary>
+        /// The licence is validated before anything else; if that throws, InitFSM never runs and
+        /// the type stays unusable.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static MANUFACTURERDISCOVERYTECHNOLOGYEXTENSION() {
+            LicenseManager.Validate(typeof(MANUFACTURERDISCOVERYTECHNOLOGYEXTENSION));
+            doKU7neSEUKkEWYqkb.GQSdXjuLFcKYIKw8UG.SLV0fFIsptsZtjvFft17();
+            InitFSM();
+        }
+        
+        /// <summary>
+        /// Each new instance makes the same call that the static constructor made.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public MANUFACTURERDISCOVERYTECHNOLOGYEXTENSION() {
+            doKU7neSEUKkEWYqkb.GQSdXjuLFcKYIKw8UG.SLV0fFIsptsZtjvFft17();
+        }
+        
+        /// <summary>
+        /// Name this type is registered under; the namespace argument is shared with the other
+        /// extension classes.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        XName IXMetaData.SchemaName {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return XName.Get(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(14332), HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(7916));
+            }
+        }
+        
+        /// <summary>
+        /// Fragment marks this type as coming from a schema fragment, not from a whole schema.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        SchemaOrigin IXMetaData.TypeOrigin {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return SchemaOrigin.Fragment;
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        ILinqToXsdTypeManager IXMetaData.TypeManager {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        /// <summary>
+        /// Returns a deep copy with this class as its static type.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override XTypedElement Clone() {
+            return XTypedServices.CloneXTypedElement<MANUFACTURERDISCOVERYTECHNOLOGYEXTENSION>(this);
+        }
+        
+        /// <summary>
+        /// Returns the shared machine, not a copy, so callers must not change it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        FSM IXMetaData.GetValidationStates() {
+            return validationStates;
+        }
+        
+        /// <summary>
+        /// State 1 is the start state and the only accepting state, with one transition back to
+        /// itself for any element matching the wildcard. Zero, one or many such elements all
+        /// validate.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void InitFSM() {
+            Dictionary<int, Xml.Schema.Linq.Transitions> transitionTableLocal3 = new Dictionary<int, Xml.Schema.Linq.Transitions>();
+            transitionTableLocal3.Add(1, new Xml.Schema.Linq.Transitions(new SingleTransition[] {
+                        new SingleTransition(new WildCard(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(2696), HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(7916)), 1)}));
+            validationStates = new FSM(1, new Set<int>(1), transitionTableLocal3);
+        }
+    }
+}

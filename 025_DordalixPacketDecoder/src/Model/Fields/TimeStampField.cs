@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel;
+using Dordalix.PacketDecoder.Utils;
+
+namespace Dordalix.PacketDecoder.Model.Fields;
+
+/// <summary>
+/// String of hexadecimal bytes
+/// </summary>
+[Description("String of hexadecimal bytes")]
+public class TimeStampField : Field, IGenericField
+{
+    public TimeStampField(string key, string name, bool showName = true) : base(key, name, showName) { }
+
+    /// <summary>
+    /// Treats the value as whole seconds since 1970-01-01. The DateTime kind is unspecified, so the
+    /// zzz offset is the local zone's.
+    /// </summary>
+    public override string Format(object value)
+    {
+        DateTime unixDate = new DateTime(1970, 1, 1);
+        // The unbox cast requires a boxed ulong; any other numeric type throws an
+        // InvalidCastException.
+        ulong value1 = (ulong)value;
+        unixDate = unixDate.AddSeconds(value1);
+        return unixDate.ToString("yyyy-MM-dd H:mm:ss.ffffffzzz");
+    }
+
+    public FieldValue GetValue(ReadOnlySpan<byte> array, int offset)
+    {
+        ulong ts = array.getUInt64(offset);
+        return new FieldValue(this, ts, offset, 8);
+    }
+}

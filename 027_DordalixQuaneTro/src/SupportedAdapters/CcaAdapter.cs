@@ -1,0 +1,9 @@
+namespace Dordalix.QuaneTro.SupportedAdapters
+{
+    /// <summary>
+    /// Carries only the shared network discovery fields.
+    /// </summary>
+    public class CcaAdapter : NetDiscoveryGeneral
+    {
+    }
+}

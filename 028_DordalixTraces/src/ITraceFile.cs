@@ -1,0 +1,9 @@
+using System;
+
+namespace Dordalix.Traces
+{
+    public interface ITraceFile : IDisposable
+    {
+        ITraceReader GetReader();
+    }
+}

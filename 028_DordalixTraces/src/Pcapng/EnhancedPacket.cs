@@ -1,0 +1,9 @@
+namespace Dordalix.Traces.Pcapng
+{
+    class EnhancedPacket
+    {
+        public EnhancedPacket()
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Dordalix.Traces
+{
+    public enum RecordDirection
+    {
+        Input,
+        Output
+    }
+}
