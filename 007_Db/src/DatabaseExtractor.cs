@@ -35,6 +35,8 @@ public class DatabaseExtractor
                     throw new System.InvalidOperationException($"The DB file {dbFile} doesn't contain a database with the name {databaseName}.");
                 }
             }
+            // Callers pass a folder that may not exist yet (such as the project's "_files").
+            Directory.CreateDirectory(destinationFolder);
             foreach (var db in databases)
             {
                 byte[] bytes = db.Content;
