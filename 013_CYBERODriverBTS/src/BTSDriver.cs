@@ -21,7 +21,7 @@ namespace CYBERO.Driver.BTS
         unsafe IEventsListener* mEventsListener = null;
 
 
-        public static unsafe BTSDriver createBTSDriver(Wrapper.BTSInitData wInitData, Wrapper.ICanFrameListener canFrameListener, Wrapper.ICanTxEventListener canEventListener, Wrapper.ILinFrameListener linFrameListener, Wrapper.IEventsListener eventsListener, Wrapper.IIOEventListener ioEventsListener)
+        public static unsafe BTSDriver createBTSDriver(Wrapper.BTSInitData wInitData, Wrapper.ICanFrameListener canFrameListener = null, Wrapper.ICanTxEventListener canEventListener = null, Wrapper.ILinFrameListener linFrameListener = null, Wrapper.IEventsListener eventsListener = null, Wrapper.IIOEventListener ioEventsListener = null)
         {
             BTSDriver driver = new BTSDriver(wInitData, canFrameListener, canEventListener, linFrameListener, eventsListener, ioEventsListener);
             // When the native driver cannot be created, mBtsDriver stays null after construction,
