@@ -100,7 +100,15 @@ namespace Dordalix.Pendulum.Schedulers
         /// <summary>
         /// Execute immediately, drop one cycle (good for recurring jobs)
         /// </summary>
-        DropCycle
+        DropCycle,
+        /// <summary>
+        /// A trigger close to the next cyclic run is skipped (same as WaitForCycle)
+        /// </summary>
+        Skip = WaitForCycle,
+        /// <summary>
+        /// A trigger always runs at once (same as RunAndIgnore)
+        /// </summary>
+        Allow = RunAndIgnore
     }
 
     /// <summary>

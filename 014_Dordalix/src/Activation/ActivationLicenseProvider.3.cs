@@ -9,37 +9,14 @@ using Utilities.Crypto;
 
 namespace Activation
 {
-    [DesignTimeVisible(false)]
     internal partial class ActivationLicenseProvider : LicenseProvider
     {
-        private static string CompanyName;
-        private static string LicenseOwner;
-        private static string LastError;
-        private static bool IsRegistered;
-        private static string UserName;
         private static string MachineKey;
         private static bool HasMachineKey;
-        private static string OrderNumber;
-        private static bool ServerReachable;
-        private static string SupportEmail;
-        private static bool IsActivated;
-        private static string ReferenceCode;
-        private static bool IsDirty;
-        private static string Message;
-        private static bool IsRequired;
-        private static string Reason;
-        private static bool HasFailed;
-        private static string OwnerDomain;
         private static bool HasOwnerDomain;
-        private static string ValidationToken;
-        private static bool IsLocked;
-        private static string SessionId;
         private static bool HasSessionId;
-        /// <summary>
-        /// Starts as null. lock on null throws ArgumentNullException, so this must be assigned
-        /// before any key is built under the lock.
-        /// </summary>
-        internal static object MonitorLock = null;
+        // The 20 fields declared here before (CompanyName ... SessionId, MonitorLock) repeated those of
+        // ActivationLicenseProvider.cs; that copy (with its initial values) is the one kept.
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string ReadAssemblyAttribute(Assembly assembly, Type attributeType)
@@ -89,9 +66,6 @@ namespace Activation
             // Any other selector type also gives "".
             return "";
         }
-
-        [DllImport("user32.dll", EntryPoint = "MessageBox", CharSet = CharSet.Auto)]
-        public static extern int MessageBox(IntPtr p0, string p1, string p2, int p3);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void ShowNativeMessage(string message)
@@ -156,9 +130,6 @@ namespace Activation
             }
             catch (Exception) { }
         }
-
-        [DllImport("kernel32.dll", EntryPoint = "GetModuleFileName", SetLastError = true)]
-        public static extern uint GetModuleFileName([In] IntPtr p0, [Out] StringBuilder p1, [In, MarshalAs(UnmanagedType.U4)] int p2);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static string GetExecutablePath()

@@ -120,7 +120,7 @@ namespace Activation
                 {
                     // Every hardware component takes bytes 3 and 11 of its hash. A changed query
                     // result on the same machine gives a different key.
-                    byte[] numArray1 = Utilities.Crypto.NativeCrypto.ComputeHash2(System.Text.Encoding.Unicode.GetBytes(ActivationLicenseProvider.QueryHardwareId1()));
+                    byte[] numArray1 = Utilities.Crypto.NativeCrypto.ComputeHash2(System.Text.Encoding.Unicode.GetBytes(ActivationLicenseProvider.GetBaseIdentifier()));
                     str1 = numArray1[3].ToString(Utilities.Crypto.NativeCrypto.DecryptString(9978));
                     str1 = str1 + numArray1[11].ToString(Utilities.Crypto.NativeCrypto.DecryptString(9978)) + Utilities.Crypto.NativeCrypto.DecryptString(8296);
                 }
@@ -142,7 +142,7 @@ namespace Activation
                 }
                 if (useComponent2)
                 {
-                    byte[] numArray4 = Utilities.Crypto.NativeCrypto.ComputeHash2(System.Text.Encoding.Unicode.GetBytes(ActivationLicenseProvider.QueryHardwareId2()));
+                    byte[] numArray4 = Utilities.Crypto.NativeCrypto.ComputeHash2(System.Text.Encoding.Unicode.GetBytes(ActivationLicenseProvider.GetSecondIdentifier()));
                     string str4 = str1 + numArray4[3].ToString(Utilities.Crypto.NativeCrypto.DecryptString(9978));
                     str1 = str4 + numArray4[11].ToString(Utilities.Crypto.NativeCrypto.DecryptString(9978)) + Utilities.Crypto.NativeCrypto.DecryptString(8296);
                 }
@@ -154,7 +154,7 @@ namespace Activation
                 }
                 if (useComponent3)
                 {
-                    byte[] numArray6 = Utilities.Crypto.NativeCrypto.ComputeHash2(System.Text.Encoding.Unicode.GetBytes(ActivationLicenseProvider.QueryHardwareId3()));
+                    byte[] numArray6 = Utilities.Crypto.NativeCrypto.ComputeHash2(System.Text.Encoding.Unicode.GetBytes(ActivationLicenseProvider.GetThirdIdentifier()));
                     string str6 = str1 + numArray6[3].ToString(Utilities.Crypto.NativeCrypto.DecryptString(9978));
                     str1 = str6 + numArray6[11].ToString(Utilities.Crypto.NativeCrypto.DecryptString(9978)) + Utilities.Crypto.NativeCrypto.DecryptString(8296);
                 }
@@ -166,7 +166,7 @@ namespace Activation
                 }
                 if (useComponent4)
                 {
-                    byte[] numArray8 = Utilities.Crypto.NativeCrypto.ComputeHash2(System.Text.Encoding.Unicode.GetBytes(ActivationLicenseProvider.QueryHardwareId4()));
+                    byte[] numArray8 = Utilities.Crypto.NativeCrypto.ComputeHash2(System.Text.Encoding.Unicode.GetBytes(ActivationLicenseProvider.GetFourthIdentifier()));
                     string str8 = str1 + numArray8[3].ToString(Utilities.Crypto.NativeCrypto.DecryptString(9978));
                     str1 = str8 + numArray8[11].ToString(Utilities.Crypto.NativeCrypto.DecryptString(9978)) + Utilities.Crypto.NativeCrypto.DecryptString(8296);
                 }
@@ -179,7 +179,7 @@ namespace Activation
                 // As in BuildSegmentedKey, the final segment gets no DecryptString(8296) suffix.
                 if (useComponent6)
                 {
-                    byte[] numArray10 = Utilities.Crypto.NativeCrypto.ComputeHash2(System.Text.Encoding.Unicode.GetBytes(ActivationLicenseProvider.QueryHardwareId5()));
+                    byte[] numArray10 = Utilities.Crypto.NativeCrypto.ComputeHash2(System.Text.Encoding.Unicode.GetBytes(ActivationLicenseProvider.GetFifthIdentifier()));
                     string str10 = str1 + numArray10[3].ToString(Utilities.Crypto.NativeCrypto.DecryptString(9978));
                     str1 = str10 + numArray10[11].ToString(Utilities.Crypto.NativeCrypto.DecryptString(9978));
                 }

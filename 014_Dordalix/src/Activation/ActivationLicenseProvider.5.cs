@@ -86,13 +86,13 @@ namespace Activation
 			{
 				try
 				{
-					ActivationCode = EFqZbLddix();
+					ActivationCode = GetBaseIdentifier();
 				}
 				catch
 				{
 					try
 					{
-						ActivationCode = ETeZM8OGk3();
+						ActivationCode = GetSecondIdentifier();
 					}
 					catch
 					{
@@ -181,7 +181,7 @@ namespace Activation
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool VerifySignature(ActivationLicenseProvider.RsaKeyParams rsa, byte[] b1, byte[] b2)
 		{
-			return rsa.lsyo9Ufnkk(b1, b2);
+			return rsa.VerifyData(b1, b2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -218,7 +218,7 @@ namespace Activation
 		{
 			// The share mode is FILE_SHARE_READ and the creation mode is OPEN_EXISTING. A handle
 			// equal to uint.MaxValue is INVALID_HANDLE_VALUE, so a missing file throws here.
-			uint num = ActivationLicenseProvider.CreateFile(string.Concat(directoryPath, NativeCrypto.DecryptString(10218), fileName), GenericRead, 1, IntPtr.Zero, 3, 0, IntPtr.Zero);
+			uint num = ActivationLicenseProvider.CreateFile(string.Concat(directoryPath, NativeCrypto.DecryptString(10218), fileName), GenericRead, 1u, IntPtr.Zero, 3u, 0u, IntPtr.Zero);
 			if (num == uint.MaxValue)
 			{
 				throw new Exception(directoryPath);
@@ -238,7 +238,7 @@ namespace Activation
 			byte[] bytes = Encoding.ASCII.GetBytes(data);
 			// CREATE_ALWAYS truncates any existing file. The result is the number of bytes
 			// written, or 33 if WriteFile fails.
-			uint num1 = ActivationLicenseProvider.CreateFile(string.Concat(directoryPath, NativeCrypto.DecryptString(10218), fileName), GenericWrite, 2, IntPtr.Zero, 2, 0, IntPtr.Zero);
+			uint num1 = ActivationLicenseProvider.CreateFile(string.Concat(directoryPath, NativeCrypto.DecryptString(10218), fileName), GenericWrite, 2u, IntPtr.Zero, 2u, 0u, IntPtr.Zero);
 			bool flag = ActivationLicenseProvider.WriteFile(num1, bytes, (uint)bytes.Length, ref num, IntPtr.Zero);
 			ActivationLicenseProvider.CloseHandle(num1);
 			if (!flag)
@@ -256,7 +256,7 @@ namespace Activation
 				try
 				{
 					string str = string.Empty;
-					foreach (ActivationLicenseProvider.WmiItem wmiItem in new ActivationLicenseProvider.WmiQuery(NativeCrypto.DecryptString(10224), NativeCrypto.DecryptString(10258)).R7ibGrpQmP())
+					foreach (ActivationLicenseProvider.WmiItem wmiItem in new ActivationLicenseProvider.WmiQuery(NativeCrypto.DecryptString(10224), NativeCrypto.DecryptString(10258)).Query())
 					{
 						// Only the first item with a non-empty value is used. Items whose property
 						// read throws are skipped.

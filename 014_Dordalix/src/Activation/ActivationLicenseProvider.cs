@@ -229,13 +229,13 @@ namespace Activation
 		{
 			// Both texts use the context name for the first placeholder. The second placeholder is
 			// the module assembly name, a separator string and the caller's message.
-			string text = GetLicenseContextName(LicenseManager.CurrentContext);
+			string text = GetLicenseDirectory(LicenseManager.CurrentContext);
 			return string.Format(NativeCrypto.DecryptString(8236), text, typeof(ILLicenseModule).Assembly.GetName().Name + NativeCrypto.DecryptString(8262) + e);
 		}
 
 		internal static string FormatLicenseWarning(string e)
 		{
-			string text = GetLicenseContextName(LicenseManager.CurrentContext);
+			string text = GetLicenseDirectory(LicenseManager.CurrentContext);
 			// Same layout as FormatLicenseError, using a different format string.
 			return string.Format(NativeCrypto.DecryptString(8268), text, typeof(ILLicenseModule).Assembly.GetName().Name + NativeCrypto.DecryptString(8262) + e);
 		}

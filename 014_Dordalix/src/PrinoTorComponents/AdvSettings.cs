@@ -67,7 +67,7 @@ namespace PrinoTorComponents
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		static AdvSettings()
 		{
-			LicenseManager.Validate(typeof(AdvSettings));
+			System.ComponentModel.LicenseManager.Validate(typeof(AdvSettings));
 
 			// Subscribing before the first load means the handler also runs again on every later
 			// settings change.

@@ -22,7 +22,7 @@ namespace IntelliLock.Licensing
             lock (ActivationLicenseProvider.LockObject)
             {
                 // Non-null from the provider means the signature was accepted.
-                if (new ActivationLicenseProvider().t0gNA8YkNN(null, typeof(License_DeActivator), null, true, false, false, false, "", "", signedData, false, true, false) != null)
+                if (new ActivationLicenseProvider().ValidateLicense(null, typeof(License_DeActivator), null, true, false, false, false, "", "", signedData, false, true, false) != null)
                     return true;
                 return false;
             }
@@ -34,7 +34,7 @@ namespace IntelliLock.Licensing
             DataSignHelper.decrypted = new byte[0];
             lock (ActivationLicenseProvider.LockObject)
             {
-                new ActivationLicenseProvider().t0gNA8YkNN(null, typeof(License_DeActivator), null, true, false, false, false, "", "", signedData, false, false, true);
+                new ActivationLicenseProvider().ValidateLicense(null, typeof(License_DeActivator), null, true, false, false, false, "", "", signedData, false, false, true);
             }
             return DataSignHelper.decrypted;
         }

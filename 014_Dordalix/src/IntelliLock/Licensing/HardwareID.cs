@@ -31,7 +31,7 @@ namespace IntelliLock.Licensing
                 {
                     // Initialization must complete under the lock before the hardware ID is
                     // computed.
-                    Activation.ActivationLicenseProvider.EnsureInitialized(false);
+                    Activation.ActivationLicenseProvider.EnsureInitialized();
                 }
 
                 // The arguments are passed in a different order than this method's parameters:

@@ -253,7 +253,7 @@ namespace IntelliLock.Licensing {
               // in progress. Otherwise the license already stored is returned, even if it is still
               // the empty one made in the static constructor.
               if (!licensechecked && !asyncacces) {
-                new ActivationLicenseProvider().GetLicense(System.ComponentModel.LicenseManager.CurrentContext, typeof(EvaluationMonitor), null, true, false, false, false, "", "", null, false, false, false);
+                new ActivationLicenseProvider().ValidateLicense(System.ComponentModel.LicenseManager.CurrentContext, typeof(EvaluationMonitor), null, true, false, false, false, "", "", null, false, false, false);
                 CheckFinished();
               }
 
@@ -304,7 +304,7 @@ namespace IntelliLock.Licensing {
         {
          try
          {
-          ActivationLicenseProvider.WriteFileBytes(ActivationLicenseProvider.GetFilePath(filePath), licenseArray);
+          ActivationLicenseProvider.WriteFileBytes(ActivationLicenseProvider.BuildTempPath(filePath), licenseArray);
          } catch  {
          }
         }
@@ -328,7 +328,7 @@ namespace IntelliLock.Licensing {
         return; }
 
         lock (ActivationLicenseProvider.LockObject) {
-          new ActivationLicenseProvider().GetLicense(System.ComponentModel.LicenseManager.CurrentContext, typeof(License_DeActivator), null, true, true, false, false, "", pathToLicenseFile, null, false, false, false);
+          new ActivationLicenseProvider().ValidateLicense(System.ComponentModel.LicenseManager.CurrentContext, typeof(License_DeActivator), null, true, true, false, false, "", pathToLicenseFile, null, false, false, false);
           CheckFinished();
         }
       }
@@ -336,7 +336,7 @@ namespace IntelliLock.Licensing {
       [MethodImpl(MethodImplOptions.NoInlining)]
       public static void LoadLicense(byte[] licenseData) {
         lock (ActivationLicenseProvider.LockObject) {
-          new ActivationLicenseProvider().GetLicense(System.ComponentModel.LicenseManager.CurrentContext, typeof(License_DeActivator), null, true, true, false, false, "", "", licenseData, false, false, false);
+          new ActivationLicenseProvider().ValidateLicense(System.ComponentModel.LicenseManager.CurrentContext, typeof(License_DeActivator), null, true, true, false, false, "", "", licenseData, false, false, false);
           CheckFinished();
         }
       }

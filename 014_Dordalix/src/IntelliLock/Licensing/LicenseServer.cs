@@ -10,7 +10,7 @@ namespace IntelliLock.Licensing
         /// </summary>
         public static byte[] SendDataToWebService(string url, byte[] data)
         {
-            return new ActivationLicenseProvider.yvOxkkWuGii0q0g8Yk(url).aGYb0nG0Zd(data);
+            return new ActivationLicenseProvider.LicenseServerClient(url).Upload(data);
         }
     }
 }

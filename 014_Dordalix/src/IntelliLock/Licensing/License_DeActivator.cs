@@ -46,7 +46,7 @@ namespace IntelliLock.Licensing
                 License_DeActivator.dcode = "";
                 // Passing "" instead of a flags string requests deactivation with no transport
                 // selection.
-                new ActivationLicenseProvider().t0gNA8YkNN(null, typeof(License_DeActivator), null, true, false, true, false, "", "", null, false, false, false);
+                new ActivationLicenseProvider().ValidateLicense(null, typeof(License_DeActivator), null, true, false, true, false, "", "", null, false, false, false);
                 EvaluationMonitor.CurrentLicense.LicenseStatus = LicenseStatus.Deactivated;
                 EvaluationMonitor.CurrentLicense.LicenseStatus_ExternalAssembly = LicenseStatus.Deactivated;
                 EvaluationMonitor.CurrentLicense.LicenseStatus_HDD = LicenseStatus.Deactivated;
@@ -69,7 +69,7 @@ namespace IntelliLock.Licensing
             lock (ActivationLicenseProvider.LockObject)
             {
                 License_DeActivator.dcode = "";
-                new ActivationLicenseProvider().t0gNA8YkNN(null, typeof(License_DeActivator), null, true, false, true, false, ActivationLicenseProvider.RWWNH1KDrG(deactivateHttpLicense, deactivateTcpLicense, deactivateNamedPipe, deactivateWcfServer, deactivateSynergyProxy, deactivateRestServer), "", null, false, false, false);
+                new ActivationLicenseProvider().ValidateLicense(null, typeof(License_DeActivator), null, true, false, true, false, ActivationLicenseProvider.GetDeactivationTransports(deactivateHttpLicense, deactivateTcpLicense, deactivateNamedPipe, deactivateWcfServer, deactivateSynergyProxy, deactivateRestServer), "", null, false, false, false);
                 EvaluationMonitor.CurrentLicense.LicenseStatus = LicenseStatus.Deactivated;
                 EvaluationMonitor.CurrentLicense.LicenseStatus_ExternalAssembly = LicenseStatus.Deactivated;
                 EvaluationMonitor.CurrentLicense.LicenseStatus_HDD = LicenseStatus.Deactivated;
@@ -85,7 +85,7 @@ namespace IntelliLock.Licensing
         {
             lock (ActivationLicenseProvider.LockObject)
             {
-                if (new ActivationLicenseProvider().t0gNA8YkNN(null, typeof(License_DeActivator), null, true, false, false, true, serialnumber, "", null, false, false, false) == null)
+                if (new ActivationLicenseProvider().ValidateLicense(null, typeof(License_DeActivator), null, true, false, false, true, serialnumber, "", null, false, false, false) == null)
                     return false;
                 EvaluationMonitor.CurrentLicense.LicenseStatus = LicenseStatus.Reactivated;
                 EvaluationMonitor.CurrentLicense.LicenseStatus_ExternalAssembly = LicenseStatus.Reactivated;

@@ -9,6 +9,12 @@ namespace Dordalix.Core.Attributes
 	[AttributeUsage(AttributeTargets.All)]
 	public class IntellisenseBrowsableAttribute : Attribute
 	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public IntellisenseBrowsableAttribute(bool intellisenseBrowsable)
+		{
+			this.Browsable = intellisenseBrowsable;
+		}
+
 		/// <summary>
 		/// Indicates whether an item should be shown in IntelliSense.
 		/// </summary>

@@ -8,6 +8,13 @@ namespace Dordalix.Core.Attributes
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface)]
 	public class IntellisenseTypeAttribute : Attribute
 	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public IntellisenseTypeAttribute(Type assignedType, int priority = 0)
+		{
+			this.AssignedType = assignedType;
+			this.Priority = priority;
+		}
+
 		/// <summary>
 		/// Determines the order of how items are shown in IntelliSense.
 		/// </summary>

@@ -1,11 +1,8 @@
 using System;
 using System.Reflection.Emit;
 
-using Dordalix.Core.AppEventLog;
 using Dordalix.Core.Licensing;
 using Dordalix.Core.Utils;
-using Dordalix.Core.Utils.Log;
-using Dordalix.Core.Wibu;
 
 using Activation;
 
@@ -33,7 +30,14 @@ namespace Dordalix.Core.Attributes
 		{
 			// Validation runs once, at type initialisation; if it throws, every later use of this
 			// attribute type fails too.
-			LicenseManager.Validate(typeof(LicensedIntellisenseTypeAttribute));
+			System.ComponentModel.LicenseManager.Validate(typeof(LicensedIntellisenseTypeAttribute));
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public LicensedIntellisenseTypeAttribute(SpecReference license, Type assignedType, int priority = 0)
+			: base(assignedType, priority)
+		{
+			this.License = license;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -53,18 +53,21 @@ namespace Dordalix.Core.Utils
         /// <summary>
         /// A "0x" or "0X" prefix selects hex, so "0x1F" gives 31.
         /// </summary>
-        static bool ParseValue(string port, out uint portValue)
+        protected static bool ParseValue(string port, out uint portValue)
         {
             return port.StartsWith("0x", true, CultureInfo.InvariantCulture) 
                 ? UInt32.TryParse(port.Substring(2, port.Length - 2), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out portValue)
                 : UInt32.TryParse(port, out portValue);
         }
 
-        public static PortRangesFilter Parse(string value, ulong max = UInt64.MaxValue)
+        public static PortRangesFilter Parse(string value, ulong max = UInt64.MaxValue, ValueParser parser = null)
         {
             var portMappings = new SortedSet<Tuple<uint, uint>>();
+            var parse = parser ?? ParseValue;
 
-            if (Regex.IsMatch(value, @"^(\d+|0x[0-9a-fA-F]+)|((\d+|0x[0-9a-fA-F]+)([-](\d+|0x[0-9a-fA-F]+))?|(-(\d+|0x[0-9a-fA-F]+)))$"))
+            // Rejects whitespace between two word characters, such as "80 81", before whitespace
+            // is stripped and would merge them into "8081".
+            if (Regex.IsMatch(value, @"\w\s\w"))
                 return null;
 
             string[] arg_tokens = Regex.Replace(value, @"[\s]", "")
@@ -79,7 +82,7 @@ namespace Dordalix.Core.Utils
                 uint tmpPort0;
 
                 // A token such as "-5" fails here because its first part is empty.
-                if (!ParseValue(portValues[0], out tmpPort0))
+                if (!parse(portValues[0], out tmpPort0))
                     return null;
 
                 uint tmpPort1;
@@ -90,7 +93,7 @@ namespace Dordalix.Core.Utils
                     tmpPort1 = tmpPort0;
                 else if (len == 2)
                 { 
-                    if (!ParseValue(portValues[1], out tmpPort1))
+                    if (!parse(portValues[1], out tmpPort1))
                         return null;
                 }
                 else
