@@ -68,7 +68,7 @@ namespace ParSir
         /// <summary>
         /// Shared static options; Verbose is on unless a caller changes it.
         /// </summary>
-        public static IReportOptions Options = new Models.Options()
+        public static IReportOptions Options = new ParSir.Options()
         {
             Verbose = true,
         };

@@ -6,7 +6,7 @@ using Serilog;
 
 namespace ParSir
 {
-    public static class Depacketizer
+    public static partial class Depacketizer
     {
 
         /// <summary>

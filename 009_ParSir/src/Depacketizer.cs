@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace ParSir
 {
-    public static class Depacketizer
+    public static partial class Depacketizer
     {
         /// <summary>
         /// Yields one pair per Vdf entry, each from its own clone, so callers may mutate a pair

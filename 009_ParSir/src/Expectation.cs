@@ -113,6 +113,8 @@ namespace ParSir
                 if (v != null)
                 {
                     this.Buffer1.Add(p);
+                    // A filter that listens too (one with a display) gets the packets it matched.
+                    (this.Filter1 as IPacketListener)?.packetListener_PacketEvent(sender, p);
                 }
             }
             else

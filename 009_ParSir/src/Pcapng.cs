@@ -655,7 +655,7 @@ namespace ParSir
                     // The seek is absolute in this stream, not relative to where the section
                     // starts; the previous position is restored so block parsing resumes where it
                     // left off.
-                    m_io.Seek(7);
+                    m_io.Seek(8);
                     _byteOrderMagic = m_io.ReadBytes(4);
                     m_io.Seek(_pos);
                     f_byteOrderMagic = true;

@@ -6,11 +6,11 @@ namespace ParSir
     [PlpHeaderCheck]
     public class PlpHeaderCheck14 : TecmpPlpHeaderCheck14
     {
-        public PlpHeaderCheck14() : base("Plp", new Filter(p1 => p1.Ether.Plp)) { }
+        public PlpHeaderCheck14() : base("Plp", new Filter(p1 => ((IPcapPacket)p1).Ether.Plp)) { }
 
         /// <summary>
         /// Yields one timestamp per VDF entry in the packet; a packet with no entries yields
-        /// nothing and so passes the range check.
+        /// nothing and so passes the check.
         /// </summary>
         public override IEnumerable<UInt64> GetTimeStamps(IPcapPacket p1)
         {
@@ -22,8 +22,7 @@ namespace ParSir
 
         public override ushort GetId(IPcapPacket p1)
         {
-            // The probe id selects which configured time resolution scales this packet's
-            // timestamps.
+            // The probe id keys the last accepted timestamp.
             return p1.Ether.Plp.ProbeId;
         }
     }

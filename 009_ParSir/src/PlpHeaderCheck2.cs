@@ -8,7 +8,7 @@ namespace ParSir
     public class PlpHeaderCheck2 : TecmpPlpHeaderCheck2
     {
         
-        public PlpHeaderCheck2() : base("Plp", new Filter(p1 => p1.Ether.Plp)) { }
+        public PlpHeaderCheck2() : base("Plp", new Filter(p1 => ((IPcapPacket)p1).Ether.Plp)) { }
 
         public override ushort GetCount(IPcapPacket p1)
         {

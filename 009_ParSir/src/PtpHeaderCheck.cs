@@ -1,4 +1,3 @@
-using es.cytavik.TSN.src.analysis.Filters.EncapsulationPackets;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,6 +7,9 @@ namespace ParSir
     {
         PtpHeader.PtpMessageTypes _ptpType;
 
+        public abstract byte[] GetOriginSeconds(Ptp ptp);
+        public abstract byte[] GetOriginNanoSeconds(Ptp ptp);
+
         public PtpOriginTimeStamp(string category, string name, PtpHeader.PtpMessageTypes ptpType) :
             base(new Filter((p1) => ((IPcapPacket)p1).Ether), category, name, $"Origin timestamp should not be 0")
         {

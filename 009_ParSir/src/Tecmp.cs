@@ -5,6 +5,33 @@ namespace ParSir
 {
     public class Tecmp : Kaitai.KaitaiStruct, IComposer, IEquatable<object>
     {
+        /// <summary>
+        /// Known values of MsgType (the high half of Itype).
+        /// </summary>
+        public enum MsgTypes
+        {
+            ControlMessage = 0,
+            StatusCm = 1,
+            StatusBus = 2,
+            LoggingStream = 3,
+            StatusConfig = 4,
+        }
+
+        /// <summary>
+        /// Known values of DataType (the low half of Itype).
+        /// </summary>
+        public enum DataTypes
+        {
+            None = 0,
+            Can = 2,
+            CanFd = 3,
+            Lin = 4,
+            Flexray = 8,
+            Rs232 = 16,
+            Analog = 32,
+            Ethernet = 128,
+        }
+
 
         /// <summary>
         /// The whole frame is parsed inside the constructor, so this returns a fully read frame.

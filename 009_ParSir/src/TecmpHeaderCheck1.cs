@@ -1,4 +1,3 @@
-using InformationElements.Classes;
 
 namespace ParSir
 {

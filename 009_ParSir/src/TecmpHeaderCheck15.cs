@@ -6,7 +6,7 @@ namespace ParSir
     [TecmpHeaderCheck]
     public class TecmpHeaderCheck15 : TecmpPlpHeaderCheck15
     {
-        public TecmpHeaderCheck15() : base("Tecmp", new Filter(p1 => p1.Ether.Tecmp)) { }
+        public TecmpHeaderCheck15() : base("Tecmp", new Filter(p1 => ((IPcapPacket)p1).Ether.Tecmp)) { }
 
         /// <summary>
         /// One timestamp per VDF entry; a packet without entries never reports lost sync.

@@ -4,7 +4,7 @@ namespace ParSir
     public class TecmpHeaderCheck2 : TecmpPlpHeaderCheck2
     {
 
-        public TecmpHeaderCheck2() : base("Tecmp", new Filter(p1 => p1.Ether.Tecmp)) { }
+        public TecmpHeaderCheck2() : base("Tecmp", new Filter(p1 => ((IPcapPacket)p1).Ether.Tecmp)) { }
 
         public override ushort GetCount(IPcapPacket p1)
         {

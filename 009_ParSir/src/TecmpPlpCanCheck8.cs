@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using ParSir.Core.Extensions;
-using ParSir.Models.UDPPayload;
-using ParSirLib.Logging;
 using Serilog;
 
 namespace ParSir

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using ParSir.Core.Extensions;
-using ParSirLib.Logging;
 using Serilog;
 
 namespace ParSir

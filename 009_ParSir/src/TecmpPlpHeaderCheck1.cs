@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.Remoting.Metadata.W3cXsd2001;
 
 namespace ParSir
 {
@@ -27,7 +26,7 @@ namespace ParSir
             var mac = data.Ether.Header.SrcMac;
             // The hex string form is used as the dictionary key because byte arrays compare by
             // reference, so equal MACs would otherwise not match.
-            var sMac = new SoapHexBinary(mac);
+            var sMac = Convert.ToHexString(mac);
             if (!_addrMap.ContainsKey(sMac.ToString())) _addrMap[sMac.ToString()] = id;
             // A MAC that was first seen with one id fails for every later packet carrying a
             // different id.

@@ -33,7 +33,7 @@ namespace ParSir
     [PlpHeaderCheck]
     public class PlpHeaderCheck15 : TecmpPlpHeaderCheck15
     {
-        public PlpHeaderCheck15() : base("Plp", new Filter(p1 => p1.Ether.Plp)) { }
+        public PlpHeaderCheck15() : base("Plp", new Filter(p1 => ((IPcapPacket)p1).Ether.Plp)) { }
 
         /// <summary>
         /// One timestamp per VDF entry; a packet without entries never reports lost sync.

@@ -28,7 +28,7 @@ namespace ParSir
     [PlpHeaderCheck]
     public class PlpHeaderCheck16 : TecmpPlpHeaderCheck16
     {
-        public PlpHeaderCheck16() : base("Plp", new Filter(p1 => p1.Ether.Plp)) { }
+        public PlpHeaderCheck16() : base("Plp", new Filter(p1 => ((IPcapPacket)p1).Ether.Plp)) { }
 
         public override IEnumerable<bool> CheckLength(IPcapPacket p1)
         {
@@ -96,7 +96,7 @@ namespace ParSir
     [TecmpHeaderCheck]
     public class TecmpHeaderCheck16 : TecmpPlpHeaderCheck16
     {
-        public TecmpHeaderCheck16() : base("Tecmp", new Filter(p1 => p1.Ether.Tecmp)) { }
+        public TecmpHeaderCheck16() : base("Tecmp", new Filter(p1 => ((IPcapPacket)p1).Ether.Tecmp)) { }
 
         public override IEnumerable<bool> CheckLength(IPcapPacket p1)
         {

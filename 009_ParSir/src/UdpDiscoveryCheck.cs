@@ -15,7 +15,7 @@ namespace ParSir
         public UdpDiscoveryCheck4()
             : base(
                 new Filter(p1 => ((IPcapPacket)p1).Ether.Ipv4.Udp),
-                nameof(UdpDiscoveryCheck),
+                "UdpDiscoveryCheck",
                 nameof(UdpDiscoveryCheck4),
                 "DiscoveryReq: UDP Destination Port is 9999"
             )
@@ -52,7 +52,7 @@ namespace ParSir
         public UdpDiscoveryCheck5()
             : base(
                 new Filter(p1 => ((IPcapPacket)p1).Ether.Ipv4.Udp),
-                nameof(UdpDiscoveryCheck),
+                "UdpDiscoveryCheck",
                 nameof(UdpDiscoveryCheck5),
                 "DiscoveryReq: UDP Payload is 0x0001, 0x0000, 0x00000000, 0x00000000"
             )
@@ -86,7 +86,7 @@ namespace ParSir
         public UdpDiscoveryCheck6()
             : base(
                 new Filter(p1 => ((IPcapPacket)p1).Ether.Ipv4.Udp),
-                nameof(UdpDiscoveryCheck),
+                "UdpDiscoveryCheck",
                 nameof(UdpDiscoveryCheck6),
                 "DiscoveryRes: time between DiscoveryRes and discovery Req < 2s"
             )
@@ -152,7 +152,7 @@ namespace ParSir
         public UdpDiscoveryCheck7()
             : base(
                 new Filter(p1 => ((IPcapPacket)p1).Ether.Ipv4.Udp),
-                nameof(UdpDiscoveryCheck),
+                "UdpDiscoveryCheck",
                 nameof(UdpDiscoveryCheck7),
                 "DiscoveryRes: Destination MAC is source MAC from DiscoveryReq"
             )
@@ -214,7 +214,7 @@ namespace ParSir
         public UdpDiscoveryCheck8()
             : base(
                 new Filter(p1 => ((IPcapPacket)p1).Ether.Ipv4.Udp),
-                nameof(UdpDiscoveryCheck),
+                "UdpDiscoveryCheck",
                 nameof(UdpDiscoveryCheck8),
                 "DiscoveryRes: Destination IP is source IP from DiscoveryReq"
             )
@@ -268,7 +268,7 @@ namespace ParSir
         public UdpDiscoveryCheck9()
             : base(
                 new Filter(p1 => ((IPcapPacket)p1).Ether.Ipv4.Udp),
-                nameof(UdpDiscoveryCheck),
+                "UdpDiscoveryCheck",
                 nameof(UdpDiscoveryCheck9),
                 "DiscoveryRes: UDP Source port is 9999"
             )

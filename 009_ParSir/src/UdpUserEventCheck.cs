@@ -16,7 +16,7 @@ namespace ParSir
         public UdpUserEventCheck1()
             : base(
                 new Filter(p1 => ((IPcapPacket)p1).Ether.Ipv4.Udp),
-                nameof(UdpUserEventCheck),
+                "UdpUserEventCheck",
                 nameof(UdpUserEventCheck1),
                 "Destination MAC Adress is FF-FF-FF-FF-FF-FF"
             )
@@ -52,7 +52,7 @@ namespace ParSir
         public UdpUserEventCheck2()
             : base(
                 new Filter(p1 => ((IPcapPacket)p1).Ether.Ipv4.Udp),
-                nameof(UdpUserEventCheck),
+                "UdpUserEventCheck",
                 nameof(UdpUserEventCheck2),
                 "Destination IP Adress is 10.104.3.255"
             )
@@ -86,7 +86,7 @@ namespace ParSir
         public UdpUserEventCheck3()
             : base(
                 new Filter(p1 => ((IPcapPacket)p1).Ether.Ipv4.Udp),
-                nameof(UdpUserEventCheck),
+                "UdpUserEventCheck",
                 nameof(UdpUserEventCheck3),
                 "UDP Source port is 9999"
             )
@@ -123,7 +123,7 @@ namespace ParSir
         public UdpUserEventCheck4()
             : base(
                 new Filter(p1 => ((IPcapPacket)p1).Ether.Ipv4.Udp),
-                nameof(UdpUserEventCheck),
+                "UdpUserEventCheck",
                 nameof(UdpUserEventCheck4),
                 "UDP Destination Port is 9999"
             )

@@ -12,6 +12,36 @@ namespace ParSir
     public class Plp : KaitaiStruct, IComposer, IEquatable<Object>
     {
         /// <summary>
+        /// Known values of PlpType (the high half of Itype).
+        /// </summary>
+        public enum PlpTypes
+        {
+            UserEvent = 0,
+            StatusProbe = 1,
+            StatusBus = 2,
+            LoggingStream = 3,
+            StatusConfig = 4,
+            ReplayData = 10,
+            CounterEvent = 11,
+            TimeSyncEvent = 12,
+        }
+
+        /// <summary>
+        /// Known values of MsgType, the data type of the entries (the low half of Itype).
+        /// </summary>
+        public enum MsgTypes
+        {
+            None = 0,
+            Can = 2,
+            CanFd = 3,
+            Lin = 4,
+            Flexray = 8,
+            Rs232 = 16,
+            Analog = 32,
+            Ethernet = 128,
+        }
+
+        /// <summary>
         /// Parses the whole file as one message, including every frame found in it.
         /// </summary>
         public static Plp FromFile(string fileName)

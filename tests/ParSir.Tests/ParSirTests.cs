@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.CommandLine;
+using System.IO;
+using System.Linq;
+using Kaitai;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace ParSir
+{
+    /// <summary>Compare check found by Comparator through its assembly-qualified name.</summary>
+    public class SameFrameComparison : ComparisonExpectation
+    {
+        public SameFrameComparison() : base(new Filter(p => ((IPcapPacket)p).Ether), new Filter(p => ((IPcapPacket)p).Ether), "Compare", "SameFrame", "Both traces carry the same frames")
+        {
+            Init();
+        }
+
+        public override bool Run(IPacket p1, IPacket p2) => p1.Equals(p2);
+    }
+}
+
+namespace ParSir.Tests
+{
+    public class ListDisplay : ADisplay
+    {
+        public List<IPacket> Shown { get; } = new List<IPacket>();
+        public override void Display(IPacket p) => Shown.Add(p);
+    }
+
+    public class CliTarget
+    {
+        public static string Seen;
+        public static void Run(string trace1, string trace2) => Seen = trace1 + "|" + trace2;
+    }
+
+    public class ParSirTests
+    {
+        [Fact]
+        public void Analyzer_RunsPtpCheckOnPcap_AndReportsTheFailingFrame()
+        {
+            var path = Traces.Write(".pcap", Traces.Pcap, Traces.PtpSync(1, 1, 1), Traces.PtpSync(2, 0, 0));
+            var analyzer = new Analyzer(path, "PtpSyncCheck5");
+            analyzer.Apply();
+
+            var failed = Assert.Single(analyzer.Reporter.Failures);
+            Assert.IsType<PtpSyncCheck5>(failed);
+            var report = JObject.Parse(analyzer.Reporter.Export());
+            Assert.Equal("Origin timestamp is 0", (string)report["PtpSyncCheck"]["PtpSyncCheck5"]["Wireshark_ID: 2"]);
+            Assert.Single(((JObject)report["PtpSyncCheck"]["PtpSyncCheck5"]).Properties());
+        }
+
+        [Fact]
+        public void Analyzer_PassesWhenEveryFrameComplies()
+        {
+            var path = Traces.Write(".pcapng", Traces.Pcapng, Traces.PtpSync(1, 5, 7), Traces.TecmpCan(1, 0x123));
+            var analyzer = new Analyzer(path, "PtpSyncCheck5", "TecmpCanCheck1");
+            analyzer.Apply();
+
+            Assert.Equal(2, analyzer.Reporter.Successes.Count);
+            Assert.Empty(analyzer.Reporter.Failures);
+        }
+
+        [Fact]
+        public void Session_WithJsonReporter_LogsFailingTecmpFramesAsJson()
+        {
+            var path = Traces.Write(".pcapng", Traces.Pcapng, Traces.TecmpCan(1, 0x123), Traces.TecmpCan(2, 0x123, 0x1FFFFFFF));
+            var output = new StringWriter();
+            var check = new TecmpCanCheck1();
+            var session = new Session(Utilities.parseData(path), new ExpectationSet(check), new JsonConsoleReporter(output));
+            session.Start();
+
+            Assert.False(check.IsMet);
+            Assert.Equal(new[] { "Wireshark_ID: 2" }, check.Report.Keys);
+            var lines = output.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries).Select(JObject.Parse).ToList();
+            Assert.Equal(1, (int)lines.Single(l => l["TotalFailingPacketsCount1"] != null)["TotalFailingPacketsCount1"]);
+            Assert.Equal(2, (int)lines.Single(l => l["TotalPackets1"] != null)["TotalPackets1"]);
+        }
+
+        [Fact]
+        public void Session_FilteredByDisplayString_ShowsSomeIpFramesOnly()
+        {
+            var path = Traces.Write(".pcapng", Traces.Pcapng, Traces.SomeIpUdp(30490, 0xFFFF, Traces.SdOffer(0x1234)),
+                Traces.SomeIpUdp(30501, 0x1234, new byte[] { 1, 2, 3 }), Traces.PtpSync(1, 1, 1));
+            var display = new ListDisplay();
+            var validator = Utilities.TransformValidator("ether.ipv4.udp.dst_port>=30490");
+            var filter = new Filter(p => p != null && Utilities.Complies(p, validator, 0)) { Display = display };
+            var output = new StringWriter();
+            new Session(Utilities.parseData(path), new HashSet<IFilter> { filter }, new ConsoleReporter(output)).Start();
+
+            Assert.Equal("Ether.Ipv4.Udp.DstPort>=30490", validator);
+            Assert.Equal(new[] { 0, 1 }, display.Shown.Select(p => p.IndexOnSource));
+            var messages = display.Shown.Select(p => new SomeIp(new KaitaiStream(((IPcapPacket)p).Ether.Ipv4.Udp.Payload))).ToList();
+            var sd = Assert.IsType<SomeIpSd>(messages[0].Payload);
+            Assert.Equal(0x1234, sd.Entries.Single().ServiceId);
+            Assert.Equal(new byte[] { 1, 2, 3 }, Assert.IsType<SomeIp.RawPayload>(messages[1].Payload).Payload);
+            Assert.Contains("Total packets witnessed on source 1: 3", output.ToString());
+        }
+
+        [Fact]
+        public void Comparator_MatchesEqualTraces_AndFailsOnADifferentFrame()
+        {
+            var a = Traces.Write(".pcap", Traces.Pcap, Traces.PtpSync(1, 1, 1), Traces.PtpSync(2, 1, 1));
+            var b = Traces.Write(".pcap", Traces.Pcap, Traces.PtpSync(1, 1, 1), Traces.PtpSync(3, 1, 1));
+
+            var same = new Comparator(a, a, "SameFrameComparison, ParSir.Tests", "NoSuchCheck");
+            same.Apply();
+            var different = new Comparator(a, b, "SameFrameComparison, ParSir.Tests");
+            different.Apply();
+
+            Assert.IsType<SameFrameComparison>(Assert.Single(same.Reporter.Successes));
+            Assert.IsType<SameFrameComparison>(Assert.Single(different.Reporter.Failures));
+            Assert.Equal(1, different.Session.Expectations.Single().Buffer1.Count);
+        }
+
+        [Fact]
+        public void Asc_TraceIsReadEventByEvent()
+        {
+            var source = CliBuilder.FileTypeSwitchByExtension(Traces.Asc("1.500000 1 123 Rx d 2 0A 0B"));
+
+            var can = Assert.IsType<AscEvent>(source.Next());
+            Assert.Equal(0, can.IndexOnSource);
+            Assert.Equal("CAN", can.BusType);
+            Assert.Equal("123", can.Can.Id);
+            Assert.Equal(new byte[] { 0x0A, 0x0B }, can.Can.Payload);
+            Assert.Equal("End", Assert.IsType<AscEvent>(source.Next()).Tokenised.Tokens[0].Tok);
+            Assert.Null(source.Next());
+        }
+
+        [Fact]
+        public void CliBuilder_BindsBothTracesToTheStaticMethod()
+        {
+            var command = new Command("compare").CreateParent<CliTarget>(nameof(CliTarget.Run));
+
+            Assert.Equal(0, command.Invoke(new[] { "a.pcap", "b.pcapng" }));
+            Assert.Equal("a.pcap|b.pcapng", CliTarget.Seen);
+        }
+
+        [Fact]
+        public void UnknownFileKind_IsRefused()
+        {
+            Assert.Null(Utilities.parseData("trace.txt"));
+            Assert.Contains("txt", Assert.Throws<Exception>(() => CliBuilder.FileTypeSwitchByExtension("trace.txt")).Message);
+            Assert.Throws<NullReferenceException>(() => new Analyzer("trace.txt", "PtpSyncCheck5").Apply());
+            Assert.Throws<Exception>(() => new Analyzer("trace.txt", "NoSuchCheck"));
+        }
+
+        [Fact]
+        public void PcapngNamedPcap_IsReadAsPcapng()
+        {
+            var path = Traces.Write(".pcap", Traces.Pcapng, Traces.PtpSync(1, 1, 1));
+
+            var source = Assert.IsType<Pcapng>(Utilities.parseData(path));
+            Assert.Equal(1, source.Next().GetPtpPacket().Header.SeqId);
+        }
+
+        [Fact]
+        public void TruncatedFrame_IsRecordedAsMalformed()
+        {
+            var frame = Traces.PtpSync(1, 1, 1);
+            var path = Traces.Write(".pcapng", Traces.Pcapng, frame, frame.Take(30).ToArray());
+            var session = new Session(Utilities.parseData(path), new ExpectationSet(), new AnalysisReporter());
+            session.Start();
+
+            Assert.Equal(2, session.WitnessedPackets);
+            Assert.NotEmpty(session.MalformedIndices);
+        }
+    }
+}
