@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Dordalix.PacketDecoder.Decoders;
 using Dordalix.PacketDecoder.Decoders.Network;
-using FileHelpers;
 using Dordalix.PacketDecoder.Decoders.Network.IPOptions;
 using Dordalix.PacketDecoder.Decoders.Application;
 using Dordalix.PacketDecoder.Decoders.ZalvirioProtocols;
@@ -85,6 +84,8 @@ namespace Dordalix.PacketDecoder.Resolvers
 
         static Decoders.IDecoder _Shim6Decoder;
         static Decoders.IDecoder _AhDecoder;
+        static Decoders.IDecoder _HipDecoder;
+        static Decoders.IDecoder _EspDecoder;
         public static Decoders.IDecoder DefaultDecoder
         {
             get
@@ -140,6 +141,8 @@ namespace Dordalix.PacketDecoder.Resolvers
 
             _Shim6Decoder = new Shim6Decoder();
             _AhDecoder = new AhDecoder();
+            _HipDecoder = new HipDecoder();
+            _EspDecoder = new EspDecoder();
 
             // ExecutionAndPublication makes the dictionary get created once even if several
             // threads touch the registry first; the dictionaries inside are not synchronised.
@@ -160,23 +163,23 @@ namespace Dordalix.PacketDecoder.Resolvers
 
             // Standard Decoders
             RegisterDecoder("ether", (ulong)LinkLayers.Ethernet, _EthernetDecoder);
-            RegisterDecoder("ether.proto", (ulong)EtherType.FIELD.IPV4, _IPv4Decoder);
-            RegisterDecoder("ether.proto", (ulong)EtherType.FIELD.IPV6, _IPv6Decoder);
+            RegisterDecoder("ether.proto", (ulong)Ethertype.IP, _IPv4Decoder);
+            RegisterDecoder("ether.proto", (ulong)Ethertype.IPv6, _IPv6Decoder);
             RegisterDecoder("ether.proto", 0x2090, _TECMPDecoder);
             RegisterDecoder("ether.proto", 0x99FE, _TECMPDecoder);
-            RegisterDecoder("ether.proto", (ulong)EtherType.FIELD.VLAN_8100, _VlanDecoder);
-            RegisterDecoder("ether.proto", (ulong)EtherType.FIELD.VLAN_9100, _VlanDecoder);
-            RegisterDecoder("ether.proto", (ulong)EtherType.FIELD.QINQ_88A8, _VlanDecoder);
-            RegisterDecoder("ether.proto", (ulong)EtherType.FIELD.ARP, _ARPDecoder);
+            RegisterDecoder("ether.proto", (ulong)Ethertype.Vlan, _VlanDecoder);
+            RegisterDecoder("ether.proto", (ulong)Ethertype.QINQ_OLD, _VlanDecoder);
+            RegisterDecoder("ether.proto", (ulong)Ethertype.IEEE_802_1AD, _VlanDecoder);
+            RegisterDecoder("ether.proto", (ulong)Ethertype.ARP, _ARPDecoder);
 
-            RegisterDecoder("ip.proto", (ulong)IPDecoder.IpTransportProtocol.UDP, _UDPDecoder);
-            RegisterDecoder("ip.proto", (ulong)IPDecoder.IpTransportProtocol.TCP, _TCPDecoder);
-            RegisterDecoder("ip.proto", (ulong)IPDecoder.IpTransportProtocol.ICMP, _ICMPDecoder);
-            RegisterDecoder("ip.proto", (ulong)IPDecoder.IpTransportProtocol.ICMPV6, _ICMPv6Decoder);
-            RegisterDecoder("ip.proto", (ulong)IPDecoder.IpTransportProtocol.IPV6, _IPv6Decoder);
-            RegisterDecoder("ip.proto", (ulong)IPDecoder.IpTransportProtocol.IPIP, _IPv4Decoder);
+            RegisterDecoder("ip.proto", (ulong)IPProtocolNumbers.UDP, _UDPDecoder);
+            RegisterDecoder("ip.proto", (ulong)IPProtocolNumbers.TCP, _TCPDecoder);
+            RegisterDecoder("ip.proto", (ulong)IPProtocolNumbers.ICMP, _ICMPDecoder);
+            RegisterDecoder("ip.proto", (ulong)IPProtocolNumbers.IPv6_ICMP, _ICMPv6Decoder);
+            RegisterDecoder("ip.proto", (ulong)IPProtocolNumbers.IPv6, _IPv6Decoder);
+            RegisterDecoder("ip.proto", (ulong)IPProtocolNumbers.IPinIP, _IPv4Decoder);
 
-            RegisterDecoder("ether.proto", (ulong)EtherType.FIELD.AVB, _AVBDecoder);
+            RegisterDecoder("ether.proto", (ulong)Ethertype.AVBTP, _AVBDecoder);
             RegisterDecoder("udp.port", 17220, _AVBDecoder);
             RegisterDecoder("ether.proto", 0x88B5, _AVBDecoder);
             // BTS Evo CAN
@@ -194,7 +197,7 @@ namespace Dordalix.PacketDecoder.Resolvers
             // MediaGateway
             RegisterDecoder("ether.proto", 0x1886, _MediaGatewayCanDecoder);
             RegisterDecoder("ether.proto", 0x1887, _MediaGatewayCanDecoder);
-            RegisterDecoder("ether.proto", (ulong)EtherType.FIELD.MG_SWITCH_6666, _MediaGatewayFlexRayDecoder);
+            RegisterDecoder("ether.proto", (ulong)Ethertype.MGWFlexray, _MediaGatewayFlexRayDecoder);
             RegisterDecoder("ether.proto", 0xCA20, _InternalCanDecoder);
             RegisterDecoder("ether", (ulong)LinkLayers.Can, _CANDecoder);
 
@@ -223,11 +226,13 @@ namespace Dordalix.PacketDecoder.Resolvers
             // For protocol IP decoding inside an IP header
             RegisterDecoder("ip.proto", 140, _Shim6Decoder);
             RegisterDecoder("ip.proto", 51, _AhDecoder);
+            RegisterDecoder("ip.proto", 139, _HipDecoder);
+            RegisterDecoder("ip.proto", 50, _EspDecoder);
             RegisterDecoderRange("udp.port", "13400-13401", _DoIPDecoder);
             RegisterDecoderRange("tcp.port", "13400", _DoIPDecoder);
             RegisterDecoderRange("udp.port", "30500", _UDPNMDecoder);
             RegisterDecoderRange("udp.port", "319-320", _PtpDecoder);
-            RegisterDecoder("ether.proto", (ulong)EtherType.FIELD.TSN_ARTNET_GPTP, _PtpDecoder);
+            RegisterDecoder("ether.proto", (ulong)Ethertype.PTP, _PtpDecoder);
         }
 
         /// <summary>

@@ -275,7 +275,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 int optlen = 0;
                 int len = 0;
                 // len stays 0 for END and PAD, so their subtree is created with length 0.
-                if (vendc == (int)Option43BsdpSubOptionVals.END || vendc == (int)Option43BsdpSubOptionVals.PAD)
+                if (vendc == (int)Option43BsdpSubOptionVals.End || vendc == (int)Option43BsdpSubOptionVals.Pad)
                 {
                     optlen = 1;
                 }
@@ -311,25 +311,25 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 }
                 switch (vendc)
                 {
-                    case (int)Option43BsdpSubOptionVals.MESSAGE_TYPE:
+                    case (int)Option43BsdpSubOptionVals.MessageType:
                         tree.Add(vendorVaTree, DhcpOption43BsdpMessageType.GetValue(buffer, currentOffset));
                         break;
-                    case (int)Option43BsdpSubOptionVals.VERSION:
+                    case (int)Option43BsdpSubOptionVals.Version:
                         tree.Add(vendorVaTree, DhcpOption43BsdpVersion.GetValue(buffer, currentOffset));
                         break;
-                    case (int)Option43BsdpSubOptionVals.SERVER_IDENTIFIER:
+                    case (int)Option43BsdpSubOptionVals.ServerId:
                         tree.Add(vendorVaTree, DhcpOption43BsdpServerIdentifier.GetValue(buffer, currentOffset));
                         break;
-                    case (int)Option43BsdpSubOptionVals.SERVER_PRIORITY:
+                    case (int)Option43BsdpSubOptionVals.ServerPrio:
                         tree.Add(vendorVaTree, DhcpOption43BsdpServerPriority.GetValue(buffer, currentOffset));
                         break;
-                    case (int)Option43BsdpSubOptionVals.REPLY_PORT:
+                    case (int)Option43BsdpSubOptionVals.ReplyPort:
                         tree.Add(vendorVaTree, DhcpOption43BsdpReplyPort.GetValue(buffer, currentOffset));
                         break;
-                    case (int)Option43BsdpSubOptionVals.BOOT_IMAGE_LIST_PATH:
+                    case (int)Option43BsdpSubOptionVals.BootImageListPath:
                         tree.Add(vendorVaTree, DhcpOption43BsdpBootImageListPath.GetValue( buffer, currentOffset, len));
                         break;
-                    case (int)Option43BsdpSubOptionVals.DEFAULT_BOOT_IMAGE_ID:
+                    case (int)Option43BsdpSubOptionVals.DefaultBootImage:
                         {
                             // A boot image ID holds the attribute fields in its first bytes and a
                             // 2-byte index at +2.
@@ -339,7 +339,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             tree.Add(vendorBootImageTree, DHcpOption43BsdpBootImageIndex.GetValue(buffer, currentOffset + 2));
                             break;
                         }
-                    case (int)Option43BsdpSubOptionVals.SELECTED_BOOT_IMAGE_ID:
+                    case (int)Option43BsdpSubOptionVals.SelectedBootImage:
                         {
                             FieldValue vendorBootImageTree = DhcpOption43BsdpSelectedBootImageId.GetValue(buffer, currentOffset);
                             tree.Add(vendorVaTree, vendorBootImageTree);
@@ -349,7 +349,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         }
                     // Each entry is a 4-byte image ID, a 1-byte name length at +4, then the name.
                     // Fewer than 5 bytes left ends the list.
-                    case (int)Option43BsdpSubOptionVals.BOOT_IMAGE_LIST:
+                    case (int)Option43BsdpSubOptionVals.BootImageList:
                         {
                             FieldValue vendorBootImagesTree = DhcpOption43BsdpBootImageList.GetValue(buffer, currentOffset, len);
                             tree.Add(vendorVaTree, vendorBootImagesTree);
@@ -376,12 +376,12 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             }
                             break;
                         }
-                    case (int)Option43BsdpSubOptionVals.NETBOOT_1_1_FIRMWARE:
+                    case (int)Option43BsdpSubOptionVals.Netboot1Firmware:
                         tree.Add(vendorVaTree, DhcpOption43BsdpNetbootFirmware.GetValue(buffer, currentOffset, len));
                         break;
                     // The filter list is made of 2-byte attribute entries. A trailing odd byte is
                     // not decoded.
-                    case (int)Option43BsdpSubOptionVals.BOOTIMAGE_ATTRIBUTES_FILTER_LIST:
+                    case (int)Option43BsdpSubOptionVals.BootImageAttributesFilterList:
                         {
                             FieldValue vendorBootImageAttrTree = DhcpOption43BsdpAttributesFilterList.GetValue(buffer, currentOffset, len);
                             tree.Add(vendorVaTree, vendorBootImageAttrTree);
@@ -395,7 +395,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             }
                             break;
                         }
-                    case (int)Option43BsdpSubOptionVals.MAXIMUM_MESSAGE_SIZE:
+                    case (int)Option43BsdpSubOptionVals.MaximumMessageSize:
                         tree.Add(vendorVaTree, DhcpOption43BsdpMessageSize.GetValue(buffer, currentOffset) );
                         break;
                     default:

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Text;
-using FileHelpers;
 using Dordalix.PacketDecoder.Model;
-using Dordalix.PacketDecoder.Model.BasicTypes;
 using Dordalix.PacketDecoder.Model.Fields;
 
 using Dordalix.PacketDecoder.Utils;

@@ -10,29 +10,17 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Xml.Schema;
 
-using static Dordalix.PacketDecoder.Misc;
 
-using Dordalix.LogEvents;
 
-using Dordalix.PacketDecoder.Decoders.and;
 using Dordalix.PacketDecoder.Decoders.Network;
 using Dordalix.PacketDecoder.Decoders.Transport;
 using Dordalix.PacketDecoder.Model;
-using Dordalix.PacketDecoder.Model.DecodeErrors;
-using Dordalix.PacketDecoder.Model.DecodeResults;
-using Dordalix.PacketDecoder.Model.ElementLocations;
-using Dordalix.PacketDecoder.Model.Encapsulations;
 using Dordalix.PacketDecoder.Model.Fields;
-using Dordalix.PacketDecoder.Model.U;
-using Dordalix.PacketDecoder.Model.Uint;
-using Dordalix.PacketDecoder.Model.U8Ranges;
-using Dordalix.PacketDecoder.Services;
-using Dordalix.PacketDecoder.Services.SpecificConversation;
 
 namespace Dordalix.PacketDecoder.Decoders.Application
 {
     [Description("DHCP Protocol")]
-    public class DHCPDecoder : IDecoder
+    public partial class DHCPDecoder : IDecoder
     {
         #region Constants
 
@@ -927,7 +915,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 DhcpClientIdentifierDuidLlHwType = new EnumerationField<UInt16Field, Dordalix.PacketDecoder.Decoders.Network.ARPDecoder.HardwareValues>("dhcp.client_id.duid_ll_hw_type", "Hardware Type");
                 // showColumn OnlyDec lists this time as a plain decimal count; no date conversion
                 // is applied here.
-                DhcpClientIdentifierTime = new UInt32Field("dhcp.client_id.time", "Time", FieldFormat.Decimal, null, showColumn: Field.ColumnFormat.OnlyDec);
+                DhcpClientIdentifierTime = new UInt32Field("dhcp.client_id.time", "Time", FieldFormat.Decimal, null, customColumnFormat: Field.ColumnFormat.OnlyDec);
                 DhcpClientIdentifierLinkLayerAddress = new HexStringField("dhcp.client_id.link_layer_address", "Link Layer Address", "", " ");
                 DhcpClientIdentifierEnterpriseNum = new EnterpriseNumberField<UInt32Field>("dhcp.client_id.enterprise_num", "Enterprise-Number");
                 DhcpClientIdentifier = new HexStringField("dhcp.client_id", "Identifier", "", " ");
@@ -935,8 +923,8 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 DhcpClientIdentifierUndef = new StringField("dhcp.client_id.undef", "Client Identifier");
                 DhcpOption = new ProtoField("dhcp.option", "Option");
                 DhcpOptionType = new UInt8Field("dhcp.option.type", "Type");
-                DhcpOptionLength = new UInt8Field("dhcp.option.length", "Length", showColumn: Field.ColumnFormat.OnlyDec);
-                DhcpSuboptionLength = new UInt8Field("dhcp.option.suboption_length", "Length", showColumn: Field.ColumnFormat.OnlyDec);
+                DhcpOptionLength = new UInt8Field("dhcp.option.length", "Length", customColumnFormat: Field.ColumnFormat.OnlyDec);
+                DhcpSuboptionLength = new UInt8Field("dhcp.option.suboption_length", "Length", customColumnFormat: Field.ColumnFormat.OnlyDec);
                 // Here the separator is an empty string, so the raw value appears as one run of
                 // hex digits, unlike the spaced hex strings elsewhere.
                 DhcpOptionValue = new HexStringField("dhcp.option.value", "Value", "", "");
@@ -953,7 +941,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 // DefaultDhcpOptions points at this field.
                 DhcpOptionPadding = new HexStringField("dhcp.option.padding", "Padding", "", " ");
                 DhcpOptionSubnetMask = new IPv4Field("dhcp.option.subnet_mask", "Subnet Mask");
-                DhcpOptionTimeOffset = new Int32Field("dhcp.option.time_offset", "Time Offset", showColumn: Field.ColumnFormat.OnlyDec);
+                DhcpOptionTimeOffset = new Int32Field("dhcp.option.time_offset", "Time Offset", customColumnFormat: Field.ColumnFormat.OnlyDec);
                 DhcpOptionRouter = new IPv4Field("dhcp.option.router", "Router");
                 DhcpOptionTimeServer = new IPv4Field("dhcp.option.time_server", "Time Server");
                 DhcpOptionNameServer = new IPv4Field("dhcp.option.name_server", "Name Server");
@@ -1026,7 +1014,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 DhcpOption43PxeClientBootMenuLength = new UInt8Field("dhcp.option.vendor.pxeclient.boot_menu.length", "Length");
                 DhcpOption43PxeClientBootMenuDesc = new StringField("dhcp.option.vendor.pxeclient.boot_menu.desc", "Description");
                 DhcpOption43PxeClientBootMenuPrompt = new HexStringField("dhcp.option.vendor.pxeclient.menu_prompt", "Menu Prompt", "", " ");
-                DhcpOption43PxeClientMenuPromptTimeout = new UInt8Field("dhcp.option.vendor.pxeclient.menu_prompt.timeout", "Timeout", showColumn: Field.ColumnFormat.OnlyDec);
+                DhcpOption43PxeClientMenuPromptTimeout = new UInt8Field("dhcp.option.vendor.pxeclient.menu_prompt.timeout", "Timeout", customColumnFormat: Field.ColumnFormat.OnlyDec);
                 DhcpOption43PxeClientMenuPromptPrompt = new StringField("dhcp.option.vendor.pxeclient.menu_prompt.prompt", "Prompt");
                 DhcpOption43PxeClientMultipCastAddressAllox = new HexStringField("dhcp.option.vendor.pxeclient.multicast_address_alloc", "Multicast Address Alloc", "", " ");
                 DhcpOption43PxeClientCredentialTypes = new HexStringField("dhcp.option.vendor.pxeclient.credential_types", "Credential Types", "", " ");
@@ -1092,7 +1080,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 // (Option43ClSuboptionVals), so BSDP codes are shown with CableLabs names.
                 DhcpOption43BsdpSubOptionType = new EnumerationField<UInt8Field, Option43ClSuboptionVals>("dhcp.option.vendor.bsdp.suboption.type", "Option 43 Suboption");
                 DhcpOption43BsdpMessageType = new EnumerationField<UInt8Field, o43BsdpMessageTypeVals>("dhcp.option.vendor.bsdp.message_type", "Message Type");
-                DhcpOption43BsdpVersion = new UInt16Field("dhcp.option.vendor.bsdp.version", "Version", showColumn: Field.ColumnFormat.OnlyDec);
+                DhcpOption43BsdpVersion = new UInt16Field("dhcp.option.vendor.bsdp.version", "Version", customColumnFormat: Field.ColumnFormat.OnlyDec);
                 DhcpOption43BsdpServerIdentifier = new IPv4Field("dhcp.option.vendor.bsdp.server_identifier", "Server Identifier");
                 DhcpOption43BsdpServerPriority = new UInt16Field("dhcp.option.vendor.bsdp.server_priority", "Server Priority");
                 DhcpOption43BsdpReplyPort = new UInt16Field("dhcp.option.vendor.bsdp.reply_port", "Reply Port");
@@ -1164,7 +1152,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 DhcpOptionStreettalkDaServer = new IPv4Field("dhcp.option.streettalk_da_server", "StreetTalk Directory Assistance Server");
                 DhcpOption77UserClass = new ProtoField("dhcp.option.user_class", "Instance Of User Class");
                 DhcpOption77UserClassType = new UInt8Field("dhcp.option.user_class.type", "Instance Of User Class Type");
-                DhcpOption77UserClassLength = new UInt8Field("dhcp.option.user_class.length", "User Class Length", showColumn: Field.ColumnFormat.OnlyDec);
+                DhcpOption77UserClassLength = new UInt8Field("dhcp.option.user_class.length", "User Class Length", customColumnFormat: Field.ColumnFormat.OnlyDec);
                 DhcpOption77UserClassData = new HexStringField("dhcp.option.user_class.data", "User Class Data", "", " ");
                 DhcpOption77UserClassText = new StringField("dhcp.option.user_class.text", "User Class Data (Text)");
                 DhcpOptionSlpDirectoryAgentValue = new EnumerationField<UInt8Field, SlpdaVals>("dhcp.option.slp_directory_agent.value", "Value");
@@ -1191,9 +1179,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 DhcpOption82ViEnterprise = new EnterpriseNumberField<UInt32Field>("dhcp.option.agent_information_option.vi.enterprise", "Enterprise");
                 DhcpOption82ViDataLength = new UInt8Field("dhcp.option.agent_information_option.vi.data_length", "Data Length");
                 DhcpOption82ViClOption = new UInt8Field("dhcp.option.agent_information_option.vi.cl.option", "Option");
-                DhcpOption82ViClLength = new UInt8Field("dhcp.option.agent_information_option.vi.cl.length", "Length", showColumn: Field.ColumnFormat.OnlyDec);
+                DhcpOption82ViClLength = new UInt8Field("dhcp.option.agent_information_option.vi.cl.length", "Length", customColumnFormat: Field.ColumnFormat.OnlyDec);
                 DhcpOption82ViClTag = new UInt8Field("dhcp.option.agent_information_option.vi.cl.tag", "Tag");
-                DhcpOption82ViClTagLength = new UInt8Field("dhcp.option.agent_information_option.vi.cl.tag_length", "Tag Length", showColumn: Field.ColumnFormat.OnlyDec);
+                DhcpOption82ViClTagLength = new UInt8Field("dhcp.option.agent_information_option.vi.cl.tag_length", "Tag Length", customColumnFormat: Field.ColumnFormat.OnlyDec);
                 DhcpOption82ViClDocsisVersion = new ProtoField("dhcp.option.agent_information_option.vi.cl.docsis_version", "DOCSIS Version Number");
                 DhcpOption82Flags = new UInt8Field("dhcp.option.agent_information_option.flags", "Flags", FieldFormat.Hex);
                 DhcpOption82ServerIdOverride = new IPv4Field("dhcp.option.agent_information_option.server_id_override", "Server ID Override");
@@ -1303,7 +1291,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 DhcpOPtionViClassDataLength = new UInt8Field("dhcp.option.vi_class.length", "CableLab Address Mode");
                 DhcpOptionViClassData = new StringField("dhcp.option.vi_class.data", "NetInfo Parent Server Tag");
                 DhcpOption125Enterprise = new EnterpriseNumberField<UInt32Field>("dhcp.option.vi.enterprise", "Enterprise");
-                DhcpOption125Length = new UInt8Field("dhcp.option.vi.length", "Length", showColumn: Field.ColumnFormat.OnlyDec);
+                DhcpOption125Length = new UInt8Field("dhcp.option.vi.length", "Length", customColumnFormat: Field.ColumnFormat.OnlyDec);
                 DhcpOPtion125Value = new HexStringField("dhcp.option.vi.value", "Value", "", " ");
                 DhcpOption125Value8 = new UInt8Field("dhcp.option.vi.value.uint", "Value");
                 DhcpOption125Value16 = new UInt16Field("dhcp.option.vi.value.uint", "Value");
@@ -1377,7 +1365,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 DhcpPcIetfCccSuboptionData = new ProtoField("dhcp.option.vendor.pc.ietf_ccc.suboption.data", "Suboption Data");
                 DhcpPcI05CccSuboption = new ProtoField("dhcp.option.vendor.pc.i05_ccc.suboption", "Suboption");
                 DhcpPcI05CccSuboptionType = new EnumerationField<UInt8Field, PktI05CCCOptVals>("dhcp.option.vendor.pc.i05_ccc.suboption.type", "Suboption Type");
-                DhcpPcI05CccSuboptionLength = new UInt8Field("dhcp.option.vendor.pc.i05_ccc.suboption.length", "Suboption Length", showColumn: Field.ColumnFormat.OnlyDec);
+                DhcpPcI05CccSuboptionLength = new UInt8Field("dhcp.option.vendor.pc.i05_ccc.suboption.length", "Suboption Length", customColumnFormat: Field.ColumnFormat.OnlyDec);
                 DhcpPcI05CccSuboptionData = new ProtoField("dhcp.option.vendor.pc.i05_ccc.suboption.data", "Suboption Data");
                 DhcpClIetfCccDevRealmUncKeyNomTimeout = new UInt32Field("dhcp.option.cl.ietf_ccc.dev_realm_unc_key_nom_timeout", "PktcMtaDevRealmUnsolicitedKeyNomTimeout");
                 DhcpClIetfCccDevRealmUncKeyMaxTimeout = new UInt32Field("dhcp.option.cl.ietf_ccc.dev_realm_unc_key_max_timeout", "PktcMtaDevRealmUnsolicitedKeyMaxTimeout");

@@ -22,7 +22,6 @@ namespace Dordalix.PacketDecoder.Decoders.Application
 		    return ((mask != 0) && ((mask & ena_flag) == 0)); 
         }
 
-        private static OptionInfo[] DefaultDhcpOptions { get; set; }
         public string Name { get { return "DHCP"; } }
 
         #region Overrides of Layer
@@ -34,7 +33,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
             // past the data.
             int lastOffset = Math.Min(offset + size, buffer.Length);
 
-            treeInfo.Protocol = SpecialFields.Protocol.GetValue(buffer, offset, fieldValueString: Name);
+            treeInfo.Protocol = SpecialFields.Protocol.GetValue(buffer, offset, 0, Name);
             treeInfo.Payload = SpecialFields.Payload.GetValue(buffer, lastOffset, 0);
 
             // When the DHCP node is not wanted, the message is still reported as fully consumed.
@@ -383,7 +382,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             DhcpNode = parent
                         };
 
-                        _ = p.DecodeLayer(tree, buffer, voff + 2, olen, ti, data);
+                        p.DecodeLayer(tree, buffer, voff + 2, olen, ti, data);
                     }
                     break;
                 }

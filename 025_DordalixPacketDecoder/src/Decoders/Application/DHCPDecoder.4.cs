@@ -10,7 +10,6 @@ using static Dordalix.PacketDecoder.Utils.FormatterUtils;
 using static Dordalix.PacketDecoder.Utils.PacketDecodersUtils;
 using static Dordalix.PacketDecoder.Utils.TreeExtensionMethods;
 using Dordalix.PacketDecoder.Utils;
-using Dordalix.PacketDecoder.Model.Fields.Tcp;
 
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using System;
-using Dordalix.PacketDecoder.AttributeDrive;
 using Dordalix.PacketDecoder.Decoders.Standards;
 using Dordalix.PacketDecoder.Model;
 using Dordalix.PacketDecoder.Model.Fields;
@@ -229,9 +228,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 if ((flags & 4) != 0)
                 {
                     int nameLength;
-                    // The name is decoded from the tree's packet data at offset + 3. nameLength is
+                    // The name is decoded from the packet buffer at offset + 3. nameLength is
                     // not used, so the field always spans all remaining bytes.
-                    string dnsName = DNSDecoder.getDnsName(tree, offset + 3, available - 3, offset + 3, out nameLength);
+                    string dnsName = DNSDecoder.getDnsName(buffer, offset + 3, available - 3, offset + 3, out nameLength);
                     tree.Add(parent, DHCPDecoder.DhcpFqdnName.GetValue(buffer, offset + 3, available - 3, dnsName));
                     return;
                 }

@@ -140,20 +140,20 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     // the entries after it stay aligned.
                     switch (buffer.getUInt8(offset))
                     {
-                        case (int)DhcpSearchOptions.LOCAL_NAMING_INFO:
+                        case RFC2937_LOCAL_NAMING_INFORMATION:
                             tree.Add(parent, DhcpOptionDhcpNameServiceSearchOption.GetValue(buffer, offset, 2, "Local Naming Information (e.g., an /etc/hosts file on a UNIX machine) (0)"));
                             break;
-                        case (int)DhcpSearchOptions.DNS_SERVER:
+                        case RFC2937_DOMAIN_NAME_SERVER_OPTION:
                             tree.Add(parent, DhcpOptionDhcpNameServiceSearchOption.GetValue(buffer, offset, 2, "Domain Name Server Option (6)"));
                             break;
-                        case (int)DhcpSearchOptions.NIS_SERVER:
+                        case RFC2937_NETWORK_INFORMATION_SERVERS_OPTION:
                             tree.Add(parent, DhcpOptionDhcpNameServiceSearchOption.GetValue(buffer, offset, 2, "Network Information Servers Option (41)"));
                             break;
 
-                        case (int)DhcpSearchOptions.NBNS_SERVER:
+                        case RFC2937_NETBIOS_OVER_TCP_IP_NAME_SERVER_OPTION:
                             tree.Add(parent, DhcpOptionDhcpNameServiceSearchOption.GetValue(buffer, offset, 2, "NetBIOS Over TCP/IP Name Server Option (44)"));
                             break;
-                        case (int)DhcpSearchOptions.NIS_PLUS_SERVER:
+                        case RFC2937_NETWORK_INFORMATION_SERVICE_PLUS_SERVERS_OPTION:
                             tree.Add(parent, DhcpOptionDhcpNameServiceSearchOption.GetValue(buffer, offset, 2, "Network Information Service+ Servers Option (65)"));
                             break;
                     }
@@ -351,8 +351,8 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     switch (subopt)
                     {
                         /* IP Addresses */
-                        case (int)PktIetfCCCSuboptions.PCESIP:
-                        case (int)PktIetfCCCSuboptions.CMSIP:
+                        case (int)PktDraft5CCCOptVals.PRI_DHCP:
+                        case (int)PktDraft5CCCOptVals.SEC_DHCP:
                             // Four address bytes must be present even if len says otherwise. A len
                             // other than 4 is still decoded, but it is marked "[Invalid]".
                             if (last_offset + 4 > lastOffset) return (lastOffset);
@@ -361,7 +361,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             last_offset = last_offset + len;
                             break;
 
-                        case (int)PktIetfCCCSuboptions.PROV_FQDN:
+                        case (int)PktDraft5CCCOptVals.IETF_PROV_SRV:
                             // The first data byte is the FQDN type, so only len-1 bytes follow it.
                             // That is why the byte counts below print len-1 and why 5 is the valid
                             // IPv4 length.
@@ -373,7 +373,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             {
                                 string provName = "";
                                 int test = 0;
-                                provName = DNSDecoder.getDnsName(tree, last_offset, len, last_offset, out test);
+                                provName = DNSDecoder.getDnsName(buffer, last_offset, len, last_offset, out test);
                                 ti_pktVal.appendDescription($"{provName} ({(len - 1)} Byte{ (len > 1 ? "s" : "") })");
                             }
                             else if (fqdnType == (int)PktIetfCCCFqdnType.PROV_FQDN_TYPE_IPV4)
@@ -390,7 +390,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             last_offset = last_offset + len - 1;
                             break;
 
-                        case (int)PktIetfCCCSuboptions.DEV_UNC:
+                        case (int)PktDraft5CCCOptVals.IETF_AS_KRB:
                             // Twelve bytes are required here before anything is shown, and they
                             // hold three 4-byte values at +0, +4 and +8.
                             if (last_offset + 12 > lastOffset) return (lastOffset);
@@ -406,7 +406,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             last_offset = last_offset + len;
                             break;
 
-                        case (int)PktIetfCCCSuboptions.PROV_UNC:
+                        case (int)PktDraft5CCCOptVals.IETF_AP_KRB:
                             if (last_offset + 12 > lastOffset) return (lastOffset);
                             ti_pktVal.appendDescription($"({len} byte{ (len > 1 ? "s" : "") }{ (len != 12 ? " [Invalid]" : "") })");
                             if (len == 12)
@@ -420,24 +420,24 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             last_offset = last_offset + len;
                             break;
 
-                        case (int)PktIetfCCCSuboptions.DEV_FQDN:
+                        case (int)PktDraft5CCCOptVals.KRB_REALM:
                             string id = "";
                             int test2 = 0;
                             /* add handling of the FQDN type */
-                            id = DNSDecoder.getDnsName(tree, last_offset, len, last_offset, out test2);
+                            id = DNSDecoder.getDnsName(buffer, last_offset, len, last_offset, out test2);
                             ti_pktVal.appendDescription($"{id} ({(len - 1)} byte{ (len > 1 ? "s" : "") })");
 
                             last_offset = last_offset + len;
                             break;
 
-                        case (int)PktIetfCCCSuboptions.CM_CAP_AT:
+                        case (int)PktDraft5CCCOptVals.TGT_FLAG:
                             if (last_offset + 1 > lastOffset) return (lastOffset);
                             var val = buffer.getUInt8(last_offset);
                             ti_pktVal.appendDescription($"{((val != 0) ? "Yes" : "No")} ({len} byte{ (len > 1 ? "s" : "") }{ (len != 1 ? " [Invalid]" : "") })");
                             last_offset = last_offset + len;
                             break;
 
-                        case (int)PktIetfCCCSuboptions.CM_CAP_MUL_DSID:
+                        case (int)PktDraft5CCCOptVals.PROV_TIMER:
                             if (last_offset + 1 > lastOffset) return (lastOffset);
                             // Version 2 caps the value at DOCSIS_CM_CAP_TOTALDSID_SUP. Other
                             // versions allow any byte up to 255, so they are never flagged.
@@ -447,7 +447,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             last_offset = last_offset + len;
                             break;
 
-                        case (int)PktIetfCCCSuboptions.MTA_MGMT_USC:
+                        case (int)PktDraft5CCCOptVals.IETF_SEC_TKT:
                             // Two bytes are required, but only the first is printed in hex.
                             if (last_offset + 2 > lastOffset) return (lastOffset);
                             var mtaMgmtUsc = buffer.getUInt8(last_offset);
@@ -505,13 +505,13 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     {
                         /* Time Values */
 
-                        case (int)PktI05CCCSuboptions.PKT_TICKET_TIMESTAMP:
-                        case (int)PktI05CCCSuboptions.PKT_TICKET_VALIDITY_PERIOD:
-                        case (int)PktI05CCCSuboptions.CLIENT_INIT_WAIT:
-                        case (int)PktI05CCCSuboptions.SECURE_MSG_MAX_LIFETIME:
-                        case (int)PktI05CCCSuboptions.FILE_SRVR_CONNECT_WAIT:
-                        case (int)PktI05CCCSuboptions.ACK_WAIT:
-                        case (int)PktI05CCCSuboptions.RETRANSMIT_TIMEOUT:
+                        case (int)PktI05CCCOptVals.PRI_DHCP:
+                        case (int)PktI05CCCOptVals.SEC_DHCP:
+                        case (int)PktI05CCCOptVals.I05_SNMP:
+                        case (int)PktI05CCCOptVals.I05_PRI_DNS:
+                        case (int)PktI05CCCOptVals.I05_SEC_DNS:
+                        case (int)PktI05CCCOptVals.KRB_REALM:
+                        case (int)PktI05CCCOptVals.CMS_FQDN:
 
                             // Time values are shown as ASCII text of exactly len bytes, so the
                             // full value must have been captured.
@@ -520,14 +520,14 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             last_offset = last_offset + len;
                             break;
 
-                        case (int)PktI05CCCSuboptions.RETRANSMIT_WAIT:
+                        case (int)PktI05CCCOptVals.TGT_FLAG:
                             if (last_offset + 1 > lastOffset) return (lastOffset);
                             var val = buffer.getUInt8(last_offset);
                             ti_pktVal.appendDescription($"{((val != 0) ? "Yes" : "No")} ({len} byte{ (len > 1 ? "s" : "") }{ (len != 1 ? " [Invalid]" : "") })");
                             last_offset = last_offset + len;
                             break;
 
-                        case (int)PktI05CCCSuboptions.BACKOFF_PARAMETERS:
+                        case (int)PktI05CCCOptVals.PROV_TIMER:
                             if (last_offset + 1 > lastOffset) return (lastOffset);
                             var secs = buffer.getUInt8(last_offset);
                             // The limit for this byte is DOCSIS_CM_CAP_TOTALDSID_SUP, and a larger
@@ -536,7 +536,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             last_offset = last_offset + len;
                             break;
 
-                        case (int)PktI05CCCSuboptions.DEV_UNC:
+                        case (int)PktI05CCCOptVals.AS_KRB:
                             if (last_offset + 12 > lastOffset) return (lastOffset);
                             ti_pktVal.appendDescription($"({len} byte{ (len > 1 ? "s" : "") }{ (len != 12 ? " [Invalid]" : "") })");
                             if (len == 12)
@@ -550,7 +550,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             last_offset = last_offset + len;
                             break;
 
-                        case (int)PktI05CCCSuboptions.PROV_UNC:
+                        case (int)PktI05CCCOptVals.AP_KRB:
                             if (last_offset + 12 > lastOffset) return (lastOffset);
                             ti_pktVal.appendDescription($"({len} byte{ (len > 1 ? "s" : "") }{ (len != 12 ? " [Invalid]" : "") })");
                             if (len == 12)
@@ -564,7 +564,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             last_offset = last_offset + len;
                             break;
 
-                        case (int)PktI05CCCSuboptions.TKT_CONTROL:
+                        case (int)PktI05CCCOptVals.MTA_KRB_CLEAR:
                             if (last_offset + 1 > lastOffset) return (lastOffset);
                             var bit = buffer.getUInt8(last_offset);
                             // Values that are not in PktI05CCCTicketCtlVals are shown as
@@ -709,7 +709,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 location.altitude_type = location_fp.altitude_type;
                 location.altitude = 0;
                 location.altitude_res = 0;
-                if (location.altitude_type == (int)AltitudeTypeValues.ALTITUDE_T_METERS)
+                if (location.altitude_type == (int)AltitudeTypeValues.Meters)
                 {
                     // Metres use 8 fraction bits. For example, 2560 becomes 10.0. The range check
                     // is done after this division.
@@ -735,7 +735,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         location.altitude_res = (1 << (21 - location_fp.altitude_res));
                     }
                 }
-                else if (location.altitude_type == (int)AltitudeTypeValues.ALTITUDE_T_FLOORS)
+                else if (location.altitude_type == (int)AltitudeTypeValues.Floors)
                 {
                     /* From RFC3825, Floor numbers may have fractions, but the interpretation
                      * of such a value is local. For this parser, it's simplistically assumed

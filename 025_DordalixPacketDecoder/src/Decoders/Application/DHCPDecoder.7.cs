@@ -4,6 +4,7 @@ using System.Linq;
 using Dordalix.PacketDecoder.Resolvers;
 using Dordalix.PacketDecoder.Utils;
 using Dordalix.PacketDecoder.Model;
+using PresentationFields = Dordalix.PacketDecoder.Decoders.Application.DHCPDecoder;
 using Dordalix.PacketDecoder.Decoders.Standards;
 
 namespace Dordalix.PacketDecoder.Decoders.Application
@@ -281,7 +282,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 int dnsLen;
                 // The domain name is read from the rest of the option, and dnsLen reports how many
                 // bytes it used.
-                String domain = DNSDecoder.getDnsName(tree, offset, (lengthInt - offset), offset, out dnsLen);
+                String domain = DNSDecoder.getDnsName(buffer, offset, (lengthInt - offset), offset, out dnsLen);
                 tree.Add(parent, PresentationFields
                         .DhcpOptionRdnssDomain.GetValue(buffer, offset, dnsLen, domain));
             }

@@ -1,4 +1,3 @@
-using Dordalix.PacketDecoder.Decoders.Phs;
 using Dordalix.PacketDecoder.Model;
 using Dordalix.PacketDecoder.Utils;
 using static Dordalix.PacketDecoder.Decoders.Application.DHCPDecoder;

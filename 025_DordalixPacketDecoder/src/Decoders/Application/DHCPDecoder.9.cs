@@ -1,4 +1,3 @@
-using FileHelpers;
 using System;
 using System.Linq;
 using Dordalix.PacketDecoder.Model;

@@ -28,9 +28,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
 
         static PDUDecoder()
         {
-            Pdu = new ProtoField("pdu_transport", "PDU Transport Protocol", enabled: true);
-            Id = new UInt32Field("pdu_transport.id", "ID", enabled: true, format: FieldFormat.Hex);
-            Length = new UInt32Field("pdu_transport.length", "Length", enabled: true, format: FieldFormat.Decimal, unit: null, columnFormat: Field.ColumnFormat.OnlyDec);
+            Pdu = new ProtoField("pdu_transport", "PDU Transport Protocol", showName: true);
+            Id = new UInt32Field("pdu_transport.id", "ID", showName: true, format: FieldFormat.Hex);
+            Length = new UInt32Field("pdu_transport.length", "Length", showName: true, format: FieldFormat.Decimal, unit: null, customColumnFormat: Field.ColumnFormat.OnlyDec);
             Payload = new HexStringField("pdu_transport.data", "Data");
             SignalsField = new ProtoField("signals", "Signals");
         }
@@ -88,8 +88,8 @@ namespace Dordalix.PacketDecoder.Decoders.Application
             {
                 // The node covers the header plus the clamped payload. Its Length is the step used
                 // to reach the next message.
-                var pdu = Pdu.GetValue(buffer, offset, PayloadOffset + _length, defaultValue: null,
-                    generateInfo: str => "(ID: 0x" + id.ToString("x") + ")");
+                var pdu = Pdu.GetValue(buffer, offset, PayloadOffset + _length, value: null,
+                    formatter: str => "(ID: 0x" + id.ToString("x") + ")");
                 tree.Add(parent, pdu);
                 tree.Add(pdu, Id.GetValue(buffer, offset));
                 tree.Add(pdu, Length.GetValue(buffer, offset + LengthOffset));

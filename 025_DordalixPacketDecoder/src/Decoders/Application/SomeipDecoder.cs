@@ -6,6 +6,7 @@ using Dordalix.PacketDecoder.Model;
 using Dordalix.PacketDecoder.Model.Config;
 using Dordalix.PacketDecoder.Model.Fields;
 using Dordalix.PacketDecoder.Utils;
+using Range = Dordalix.PacketDecoder.Model.Range;
 
 namespace Dordalix.PacketDecoder.Decoders.Application
 {

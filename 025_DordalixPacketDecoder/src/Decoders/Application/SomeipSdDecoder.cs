@@ -76,7 +76,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
         private static readonly UInt16Field OptionLength = new UInt16Field("someipsd.option.length", "Length", FieldFormat.Decimal, null, true, Field.ColumnFormat.OnlyDec);
         private static readonly EnumerationField<UInt8Field, OptionTypeEnum> OptionType = new EnumerationField<UInt8Field, OptionTypeEnum>("someipsd.option.type", "Type", "Unknown");
         private static readonly UInt8Field OptionReserved = new UInt8Field("someipsd.option.reserved", "Reserved", FieldFormat.Hex);
-        private static readonly IPv4Field OptionIpv4 = new IPv4Field("someipsd.option.ipv4address", "IPv4 Address", isShowFilter: true);
+        private static readonly IPv4Field OptionIpv4 = new IPv4Field("someipsd.option.ipv4address", "IPv4 Address", showName: true);
         private static readonly IPv6Field OptionIpv6 = new IPv6Field("someipsd.option.ipv6address", "IPv6 Address", true);
         private static readonly UInt16Field OptionPort = new UInt16Field("someipsd.option.port", "Port");
         private static readonly EnumerationField<UInt8Field, IPProtocolNumbers> OptionProtocol = new EnumerationField<UInt8Field, IPProtocolNumbers>("someipsd.option.proto", "Transport Protocol", "Unknown");

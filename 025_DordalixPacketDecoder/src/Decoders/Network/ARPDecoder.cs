@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using Dordalix.PacketDecoder.Model;
+using Config = Dordalix.PacketDecoder.Model.Config;
 using Dordalix.PacketDecoder.Model.Fields;
 using Dordalix.PacketDecoder.Utils;
 

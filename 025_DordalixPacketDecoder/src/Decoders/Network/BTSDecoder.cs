@@ -1,5 +1,6 @@
 using System;
 using Dordalix.PacketDecoder.Model;
+using Config = Dordalix.PacketDecoder.Model.Config;
 using Dordalix.PacketDecoder.Model.Config;
 using Dordalix.PacketDecoder.Model.Fields;
 using Dordalix.PacketDecoder.Resolvers;
@@ -39,28 +40,28 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         }
 
         static ProtoField BtsNode = new ProtoField("bts", "Bts Board CAN");
-        static UInt8Field Version = new UInt8Field("bts.version", "Version", Hex | Decimal);
-        static UInt8Field TargetCan = new UInt8Field("bts.target_can", "Target CAN", Decimal);
+        static UInt8Field Version = new UInt8Field("bts.version", "Version", Hex | FieldFormat.Decimal);
+        static UInt8Field TargetCan = new UInt8Field("bts.target_can", "Target CAN", FieldFormat.Decimal);
         static ProtoField CAN = new ProtoField("can", "CAN");
-        static UInt32Field CANId = new UInt32Field("can.id", "CAN Id", Hex | Decimal);
+        static UInt32Field CANId = new UInt32Field("can.id", "CAN Id", Hex | FieldFormat.Decimal);
         static BooleanBinaryField IdType = new BooleanBinaryField("can.id_type", "Id Type", 0xFF, 1, new BinaryValuesInterpretations("Extended", "Standard"));
         static BooleanBinaryField FrameType = new BooleanBinaryField("can.frame_type", "Frame Type", 0xFF, 1, new BinaryValuesInterpretations("Remote", "Data"));
-        static UInt8Field Length = new UInt8Field("can.length", "Length", Decimal);
+        static UInt8Field Length = new UInt8Field("can.length", "Length", FieldFormat.Decimal);
         static HexStringField Payload = new HexStringField("can.paylaod", "Payload", "", " ");
-        static UInt8Field Request = new UInt8Field("bts.request", "Request", Hex | Decimal);
-        static UInt8Field Event = new UInt8Field("bts.event", "Event", Hex | Decimal);
-        static UInt16Field EventNumber = new UInt16Field("bts.event_number", "Event Number", Decimal);
-        static UInt8Field EventLength = new UInt8Field("bts.event_length", "Length", Decimal);
+        static UInt8Field Request = new UInt8Field("bts.request", "Request", Hex | FieldFormat.Decimal);
+        static UInt8Field Event = new UInt8Field("bts.event", "Event", Hex | FieldFormat.Decimal);
+        static UInt16Field EventNumber = new UInt16Field("bts.event_number", "Event Number", FieldFormat.Decimal);
+        static UInt8Field EventLength = new UInt8Field("bts.event_length", "Length", FieldFormat.Decimal);
         static EnumerationField<UInt8Field, EventTypeEnumeration> EventType = new EnumerationField<UInt8Field, EventTypeEnumeration>("bts.event_type", "Event Type");
-        static UInt8Field Jitter = new UInt8Field("bts.jitter", "Jitter", Decimal, new Unit("ms", "ms"));
-        static UInt16Field RequestNumber = new UInt16Field("bts.request_number", "Request Number", Decimal);
+        static UInt8Field Jitter = new UInt8Field("bts.jitter", "Jitter", FieldFormat.Decimal, new Unit("ms", "ms"));
+        static UInt16Field RequestNumber = new UInt16Field("bts.request_number", "Request Number", FieldFormat.Decimal);
         static EnumerationField<UInt8Field, PortIdEnumeration> PortId = new EnumerationField<UInt8Field, PortIdEnumeration>("bts.port_id", "Port Id");
-        static UInt8Field Code = new UInt8Field("can.code", "Code", Hex | Decimal);
+        static UInt8Field Code = new UInt8Field("can.code", "Code", Hex | FieldFormat.Decimal);
         static BooleanBinaryField SRR = new BooleanBinaryField("can.flags.srr", "Substitute Remote Request", 0x40, 1, new BinaryValuesInterpretations("Recessive Value Is Compulsory For Transmission In Extended Format Frames", " Dominant Is Not A Valid Value For Transmission In Extended Format Frames"));
         static BooleanBinaryField IDE = new BooleanBinaryField("can.flags.ide", "IDE", 0x20, 1, new BinaryValuesInterpretations("Extended Format", "Standard Format"));
         static BooleanBinaryField RTR = new BooleanBinaryField("can.flags.rte", "Remote Transmission Request", 0x10, 1, new BinaryValuesInterpretations("Remote Frame", "Data Frame"));
-        static ValueBinaryField FrameLength = new ValueBinaryField("can.length", "Length", 0xf, 1, 0, Decimal);
-        static UInt16Field TimeStamp = new UInt16Field("can.timestamp", "Timestamp", Decimal);
+        static ValueBinaryField FrameLength = new ValueBinaryField("can.length", "Length", 0xf, 1, 0, FieldFormat.Decimal);
+        static UInt16Field TimeStamp = new UInt16Field("can.timestamp", "Timestamp", FieldFormat.Decimal);
         [System.ComponentModel.Description("Signed/Unsigned Numeric Value")]
         static ProtoField Identifier = new ProtoField("can.id", "Identifier");
 

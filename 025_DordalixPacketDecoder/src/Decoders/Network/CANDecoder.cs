@@ -1,8 +1,8 @@
 using System;
 using Dordalix.PacketDecoder.Model;
+using Config = Dordalix.PacketDecoder.Model.Config;
 using Dordalix.PacketDecoder.Model.Config;
 using Dordalix.PacketDecoder.Model.Fields;
-using Dordalix.PacketDecoder.Parser;
 using Dordalix.PacketDecoder.Resolvers;
 using Dordalix.PacketDecoder.Utils;
 using static System.Runtime.CompilerServices.RuntimeHelpers;
@@ -22,12 +22,12 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public string Name => "CAN";
 
         static readonly ProtoField CAN = new ProtoField(key, "CAN Metadata");
-        static readonly UInt32Field Id = new UInt32Field("can.id", "ID", Hex | Decimal);
+        static readonly UInt32Field Id = new UInt32Field("can.id", "ID", Hex | FieldFormat.Decimal);
         static readonly ProtoField IdValue = new ProtoField("can.id", "ID Value");
         static readonly BooleanBinaryField IdExtendedFlag = new BooleanBinaryField("can.flags.ide", "Extended Flag", 0x80000000, 4, DefaultDecoder.DefaultSetNotSetInterpretation);
         static readonly BooleanBinaryField RemoteTransmissionFlag = new BooleanBinaryField("can.flags.rtr", "Remote Transmission Request Flag", 0x40000000, 4, DefaultDecoder.DefaultSetNotSetInterpretation);
         static readonly BooleanBinaryField ErrorMessageFlag = new BooleanBinaryField("can.flags.err", "Error Message Flag", 0x20000000, 4, DefaultDecoder.DefaultSetNotSetInterpretation);
-        static readonly UInt8Field Length = new UInt8Field("can.length", "Length", Decimal); //It's the payload length
+        static readonly UInt8Field Length = new UInt8Field("can.length", "Length", FieldFormat.Decimal); //It's the payload length
         public static readonly UInt8Field FdFlags = new UInt8Field("can.flags", "FD Flags", Hex); //Are flags for fd.
         static readonly BooleanBinaryField FdFlagsBrs = new BooleanBinaryField("can.flags.brs", "Bit Rate Switch", 0x01, 1, DefaultDecoder.DefaultSetNotSetInterpretation);
         static readonly BooleanBinaryField FdFlagsEsi = new BooleanBinaryField("can.flags.esi", "Error State Indicator", 0x02, 1, DefaultDecoder.DefaultSetNotSetInterpretation);
@@ -108,7 +108,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             // are data bytes.
             if (payloadLength > 0)
             {
-                Resolvers.IDecoder? decoder = ProtocolDecodersResolver.GetDecoder(key + ".payload", id);
+                IDecoder decoder = ProtocolDecodersResolver.GetDecoder(key + ".payload", id);
                 decoder?.DecodeLayer(tree, buffer, offset + totalLength, payloadLength, parent);
             }
 

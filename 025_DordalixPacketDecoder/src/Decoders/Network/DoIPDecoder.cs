@@ -90,7 +90,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
 
         private static readonly UInt32Field PayloadLength =
             new UInt32Field("doip.payload_length", "Payload Length",
-                FieldFormat.Decimal, ColumnFormat: Field.ColumnFormat.OnlyDec);
+                FieldFormat.Decimal, customColumnFormat: Field.ColumnFormat.OnlyDec);
 
         private static readonly HexStringField Payload =
             new HexStringField("doip.payload", "Payload",

@@ -2,6 +2,7 @@ using System;
 using Dordalix.PacketDecoder.Model.Fields;
 using Dordalix.PacketDecoder.Model;
 using Fields = Dordalix.PacketDecoder.Model.Fields;
+using Range = Dordalix.PacketDecoder.Model.Range;
 
 namespace Dordalix.PacketDecoder.Decoders.Network
 {
@@ -811,11 +812,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             FieldFormat.Decimal
         );
 
-        /// <summary>
-        /// Declared with the base type BooleanField while the object is a BooleanBinaryField, so
-        /// callers only see the base members.
-        /// </summary>
-        public static readonly Fields.BooleanField AafTufield = new Fields.BooleanBinaryField(
+        public static readonly Fields.BooleanBinaryField AafTufield = new Fields.BooleanBinaryField(
             "ieee1722.aaf.tufield",
             "Timestamp Uncertain",
             0x01, 1,

@@ -12,29 +12,6 @@ namespace Dordalix.PacketDecoder.Decoders.Network
     /// </summary>
     public partial class IEEE1722Decoder : IDecoder
     {
-        #region Private static properties
-
-        private static Model.Range[] SubtypeRange { get; set; }
-        private static Model.Range[] FormatsRvals { get; set; }
-        private static Model.Range[] SytRvals { get; set; }
-        private static Model.Range[] AAFFormatRangeRvals { get; set; }
-        private static Model.Range[] AAFAes3DtRefRvals { get; set; }
-        private static Model.Range[] FDFRValues { get; set; }
-        private static Model.Range[] AAFSNominalSampleRateRangeRvals { get; set; }
-        private static Model.Range[] CrfPullRangeRvals { get; set; }
-        private static Model.Range[] CrfTypeRangeVals { get; set; }
-        private static Model.Range[] CvfFormatRangeRvals { get; set; }
-        private static Model.Range[] CvfFormatSubtypeRangeRvals { get; set; }
-        private static Model.Range[] CvfH264NalTypeRangeRvals { get; set; }
-        private static Model.Range[] CvfMjpegTsRangeRvlas { get; set; }
-        private static Model.Range[] AcfMsgTypesVals { get; set; }
-        private static Model.Range[] SVFFormatValues { get; set; }
-        private static Model.Range[] SvfFrameFieldValues { get; set; }
-        private static Model.Range[] SvfFRateField { get; set; }
-        private static Model.Fields.BooleanBinaryField.BinaryValuesInterpretations MarkerBitSetNotSet { get; set; }
-
-        #endregion
-
         /// <inheritdoc />
         public string Name => "IEEE1722";
 

@@ -3,7 +3,6 @@ using System.Buffers.Binary;
 using System.Linq;
 using Dordalix.PacketDecoder.Model;
 using Dordalix.PacketDecoder.Model.Fields;
-using Dordalix.PacketDecoder.Packet;
 using Dordalix.PacketDecoder.Utils;
 using static Dordalix.PacketDecoder.Utils.PacketDecodersUtils;
 using static Dordalix.PacketDecoder.Utils.FieldExtensionMethods;

@@ -238,25 +238,25 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             return packetOffset + size;
         }
 
-        private enum EECFEncFieldValues
+        public enum EECFEncFieldValues
         {
             [Description("Elliptic Curve Variant 1 (ECC 1)")]
             ECC1,
         }
 
-        private enum ESCFSigFieldValues
+        public enum ESCFSigFieldValues
         {
             [Description("Elliptic Curve Signature Scheme With Appendix Using ECSP-DSA, ECVP-DSA, EMSA1 and SHA-256")]
             ECSSA_DSA_EMSA1_SHA256,
         }
 
-        private enum AEFEncValues
+        public enum AEFEncValues
         {
             [Description("AES-SIV Encryption")]
             AES_SIV,
         }
 
-        private enum CvfJPegMHF
+        public enum CvfJPegMHF
         {
             [Description("No Main Header In The Payload")]
             NoMainHeader,
@@ -268,7 +268,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             Whole
         }
 
-        private enum CvfJpegTPVals
+        public enum CvfJpegTPVals
         {
             [Description("Payload Is Progressively Scanned")]
             Progressively,
@@ -278,7 +278,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             EvenField,
         }
 
-        private enum FractionNumberVals
+        public enum FractionNumberVals
         {
             [Description("Not Divided")]
             NotDivided = 0x0,
@@ -291,7 +291,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         }
 
 
-        private enum TagValues
+        public enum TagValues
         {
             [Description("No CIP Header Included")]
             NoCip,
@@ -303,7 +303,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             GlobalAsynch
         }
 
-        private enum AcfAncillaryMode
+        public enum AcfAncillaryMode
         {
             [Description("8-bit Mode")]
             ANC_8BIT,
@@ -311,7 +311,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             ANC_10BIT
         }
 
-        private enum AcfFlexRayChannel
+        public enum AcfFlexRayChannel
         {
             [Description("The Original Source Of The Message Is Not A FlexRay Network Or Is Unknown")]
             Unknown = 0x00,
@@ -323,7 +323,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             Both = 0x03,
         }
 
-        private enum RvfPixelFormatValues
+        public enum RvfPixelFormatValues
         {
             [Description("Monochrome")]
             Monochrome = 0x0,
@@ -351,7 +351,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             UserDefined = 0x0F,
         }
 
-        private enum RvfColorSpaceFieldValues
+        public enum RvfColorSpaceFieldValues
         {
             [Description("YCbCr")]
             YCbCr = 0x01,
@@ -375,7 +375,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             UserDefined = 0x0F,
         }
 
-        private enum RvfPixelDepthValues
+        public enum RvfPixelDepthValues
         {
             [Description("8 Bits")]
             Value8 = 0x01,
@@ -389,7 +389,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             UserDefined = 0x0F,
         }
 
-        private enum RvfFrameRateFieldValues
+        public enum RvfFrameRateFieldValues
         {
             [Description("1 Hz")]
             Value1 = 0x01,
@@ -435,7 +435,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             UserDefined = 0xFF,
         }
 
-        private enum SvfMapFieldValues
+        public enum SvfMapFieldValues
         {
             [Description("Direct Sample Structure As Per SMPTE ST 292 or SMPTE ST 425 Level A")]
             Direct,
@@ -443,7 +443,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             DefinedByFormat = 0x0F,
         }
 
-        private enum SvfSampleFieldValues
+        public enum SvfSampleFieldValues
         {
             [Description("Unknown/User Specified")]
             Unknown = 0x00,
@@ -468,7 +468,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         /// <summary>
         /// Sparse mode means only every eighth AAF packet carries a valid timestamp.
         /// </summary>
-        private enum aafSparseTimeStampVals
+        public enum aafSparseTimeStampVals
         {
             [Description("Normal Operation, Timestamp In Every AAF AVTPDU")]
             Normal,

@@ -285,7 +285,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             "Version", 0xF0, 1, 4,
             FieldFormat.Decimal, null, true, Field.ColumnFormat.OnlyDec);
         private static readonly ValueBinaryField IHL = new ValueBinaryField("ip.ihl",
-            "Header Length", 0x0F, 1, 0, FieldFormat.Decimal, columnFormat: Field.ColumnFormat.OnlyDec);
+            "Header Length", 0x0F, 1, 0, FieldFormat.Decimal, customColumnFormat: Field.ColumnFormat.OnlyDec);
 
         private static readonly ProtoField DifferentiatedServices = new ProtoField("ip.diff", "Differentiated Services Field");
 
@@ -296,7 +296,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             "Explicit Congestion Notification", 0x03, 1, "Unknown");
 
         private static readonly UInt16Field TotalLength = new UInt16Field("ip.length", "Total Length",
-            FieldFormat.Decimal, columnFormat:Field.ColumnFormat.OnlyDec);
+            FieldFormat.Decimal, customColumnFormat:Field.ColumnFormat.OnlyDec);
         private static readonly UInt16Field Identification = new UInt16Field("ip.identification",
             "Identification", FieldFormat.Hex | FieldFormat.Decimal);
 
@@ -315,13 +315,13 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         private static readonly BooleanBinaryField MFragment = new BooleanBinaryField("ip.flags.mfragment",
             "More Fragments", 0x2000, 2, SetInterpretation);
         private static readonly ValueBinaryField FragmentOffset = new ValueBinaryField("ip.flags.fragment",
-            "Fragment Offset", 0x1FFF, 2, 0, FieldFormat.Decimal, columnFormat: Field.ColumnFormat.OnlyDec);
+            "Fragment Offset", 0x1FFF, 2, 0, FieldFormat.Decimal, customColumnFormat: Field.ColumnFormat.OnlyDec);
         private static readonly UInt8Field TTL = new UInt8Field("ip.ttl",
-            "Time To Live", FieldFormat.Decimal, columnFormat: Field.ColumnFormat.OnlyDec);
+            "Time To Live", FieldFormat.Decimal, customColumnFormat: Field.ColumnFormat.OnlyDec);
         private static readonly EnumerationField<UInt8Field, IPProtocolNumbers> TransportProtocol = new EnumerationField<UInt8Field, IPProtocolNumbers>("ip.proto", "Transport Protocol", "Unassigned");
 
         private static readonly UInt16Field Checksum = new UInt16Field("ip.checksum",
-            "Header Checksum", FieldFormat.Hex, columnFormat:Field.ColumnFormat.OnlyHex);
+            "Header Checksum", FieldFormat.Hex, customColumnFormat:Field.ColumnFormat.OnlyHex);
         private static readonly IPv4Field Source = new IPv4Field("ip.src", "Source");
 
         private static readonly IPv4Field Destination = new IPv4Field("ip.dst", "Destination");
@@ -342,7 +342,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         private static readonly EnumerationMaskField<UInt8Field, IPOptions> OptionTypeTypeField = new
             EnumerationMaskField<UInt8Field, IPOptions>("ip.opt.type.number", "Number", 0x1F, 1, "Unknown");
 
-        private static readonly UInt8Field OptionLengthField = new UInt8Field("ip.opt.length", "Length", FieldFormat.Decimal, columnFormat:Field.ColumnFormat.OnlyDec);
+        private static readonly UInt8Field OptionLengthField = new UInt8Field("ip.opt.length", "Length", FieldFormat.Decimal, customColumnFormat:Field.ColumnFormat.OnlyDec);
 
         private static readonly HexStringField OptiondDataField = new HexStringField("ip.opt.data", "Data");
 

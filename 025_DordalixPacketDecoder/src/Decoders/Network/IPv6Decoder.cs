@@ -124,7 +124,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             // The low 20 bits of the first 32-bit word hold the flow label.
             FlowLabel = new ValueBinaryField("ipv6.flow", "Flow Label", 0xfffff, 4, 0);
             //The Flow Label MUST be specified.It MAY be chosen randomly from the range 1 and FFFFF hex, or MAY be zero if the sender does not support the flow labelling capability.See section 6 for the use of this field.
-            PayloadLenght = new UInt16Field("ipv6.length", "Payload Length", FieldFormat.Decimal, columnFormat: Field.ColumnFormat.OnlyDec);
+            PayloadLenght = new UInt16Field("ipv6.length", "Payload Length", FieldFormat.Decimal, customColumnFormat: Field.ColumnFormat.OnlyDec);
             NextHeader = new EnumerationField<UInt8Field, IPProtocolNumbers>("ipv6.proto", "Next Header", "Unassigned");
             HopLimit = new UInt8Field("ipv6.hop", "Hop Limit", FieldFormat.Decimal, null, true, Field.ColumnFormat.Default);
             SourceAddress = new IPv6Field("ipv6.src", "Source Address");

@@ -3,8 +3,6 @@ using Dordalix.PacketDecoder.Model;
 using Dordalix.PacketDecoder.Model.Config;
 using Dordalix.PacketDecoder.Model.Fields;
 using Dordalix.PacketDecoder.Utils;
-using Dordalix.PacketDecoder.Model.Formatter;
-using Dordalix.PacketDecoder.Utils.Formatter;
 using System.ComponentModel;
 using System.Linq;
 
@@ -22,7 +20,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         private static readonly EnumerationMaskField<UInt8Field, PtpMessageTypes> PtpMessagetype = new EnumerationMaskField<UInt8Field, PtpMessageTypes>("ptp.message_type", "Message Type", PTP_MESSAGE_TYPE_MASK, PTP_V2_TRANSPORTSPECIFIC_ASPACKET_BITMASK);
         private static readonly ValueBinaryField PtpReserved = new ValueBinaryField("ptp.reserved", "Reserved", PTP_RESERVED_MASK, PTP_V2_TRANSPORTSPECIFIC_ASPACKET_BITMASK, 4, FieldFormat.Decimal);
         private static readonly ValueBinaryField PtpVersion = new ValueBinaryField("ptp.version", "Version", PTP_VERSION_MASK, PTP_V2_TRANSPORTSPECIFIC_ASPACKET_BITMASK, 0, FieldFormat.Decimal);
-        private static readonly UInt16Field PtpMessageLength = new UInt16Field("ptp.length", "Message Length", FieldFormat.Decimal, columnFormat: Field.ColumnFormat.OnlyDec);
+        private static readonly UInt16Field PtpMessageLength = new UInt16Field("ptp.length", "Message Length", FieldFormat.Decimal, customColumnFormat: Field.ColumnFormat.OnlyDec);
         private static readonly UInt8Field PtpSubDomainNumber = new UInt8Field("ptp.sub_domain_number", "Sub Domain Number", FieldFormat.Hex | FieldFormat.Decimal);
         private static readonly UInt8Field PtpReserved2 = new UInt8Field("ptp.reserved", "Reserved", FieldFormat.Hex);
         private static readonly UInt16Field PtpFlags = new UInt16Field("ptp.flags", "Flags", FieldFormat.Hex);
@@ -151,7 +149,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             // still yields 34; a declared 44 yields 44 and a 10-byte payload starting at offset +
             // 34.
             UInt16 length = Math.Max((UInt16)34, PacketDecodersUtils.getUInt16(buffer, offset + 2));
-            info.Protocol = SpecialFields.Protocol.GetValue(buffer, offset, ProtocolType.None, proto);
+            info.Protocol = SpecialFields.Protocol.GetValue(buffer, offset, 0, proto);
             info.Payload = SpecialFields.Payload.GetValue(offset + 34, Math.Max((int)(length - 34), 0));
             // The message type is the low nibble of byte 0, so values without a matching enum
             // member still cast; the summary then shows "Unknown".

@@ -24,38 +24,38 @@ namespace Dordalix.PacketDecoder.Decoders.Network {
         /// </summary>
         private static readonly BooleanBinaryField RepeatMessageRequestBit = new BooleanBinaryField("nm.ctrl.repeat_msg_req", "Repeat Message Request",
                                             1, 1, new BooleanBinaryField.BinaryValuesInterpretations("Repeat Message State Requested", "Repeat Message State Not Requested"),
-                                            defaultColumnFormat: Field.ColumnFormat.OnlyHex);
+                                            customColumnFormat: Field.ColumnFormat.OnlyHex);
 
         private static readonly BooleanBinaryField PNSR = new BooleanBinaryField("nm.ctrl.pnsr", "PN Shutdown Request",
                                             2, 1, new BooleanBinaryField.BinaryValuesInterpretations("NM Message Does Contain Synchronized Partial Network Shutdown Request For At Least One PNC", "NM Message Does Not Contain Synchronized Partial Network Shutdown Request"),
-                                            defaultColumnFormat: Field.ColumnFormat.OnlyHex);
+                                            customColumnFormat: Field.ColumnFormat.OnlyHex);
 
         /// <summary>
         /// Bits 2 and 7 are still shown so that a set reserved bit is visible to the user.
         /// </summary>
         private static readonly BooleanBinaryField Res2 = new BooleanBinaryField("nm.res2", "Reserved Bit 2",
                                     4, 1, new BooleanBinaryField.BinaryValuesInterpretations("1", "0"),
-                                    defaultColumnFormat: Field.ColumnFormat.OnlyHex);
+                                    customColumnFormat: Field.ColumnFormat.OnlyHex);
 
         private static readonly BooleanBinaryField NMCS = new BooleanBinaryField("nm.ctrl.nm_coord_sleep", "NM Coordinator Sleep",
                                             8, 1, new BooleanBinaryField.BinaryValuesInterpretations("Start Of Synchronized Shutdown Is Requested By Main Coordinator", "Start Of Synchronized Shutdown Is Not Requested By Main Coordinator"),
-                                            defaultColumnFormat: Field.ColumnFormat.OnlyHex);
+                                            customColumnFormat: Field.ColumnFormat.OnlyHex);
 
         private static readonly BooleanBinaryField ActiveWakeupBit = new BooleanBinaryField("nm.ctrl.active_wakeup", "Active Wakeup",
                                             16, 1, new BooleanBinaryField.BinaryValuesInterpretations("Node Has Woken Up The Network", "Node Has Not Woken Up The Network"),
-                                            defaultColumnFormat: Field.ColumnFormat.OnlyHex);
+                                            customColumnFormat: Field.ColumnFormat.OnlyHex);
 
         private static readonly BooleanBinaryField PNL = new BooleanBinaryField("nm.ctrl.pnl", "Partial Network Learning",
                                             32, 1, new BooleanBinaryField.BinaryValuesInterpretations("PNC Learning Is Requested", "PNC Learning Is Not Requested"),
-                                            defaultColumnFormat: Field.ColumnFormat.OnlyHex);
+                                            customColumnFormat: Field.ColumnFormat.OnlyHex);
 
         private static readonly BooleanBinaryField PNI = new BooleanBinaryField("nm.ctrl.pni", "Partial Network Information",
                                             64, 1, new BooleanBinaryField.BinaryValuesInterpretations("NM Message Contains Partial Network Request Information", "NM Message Contains No Partial Network Request Information"),
-                                            defaultColumnFormat: Field.ColumnFormat.OnlyHex);
+                                            customColumnFormat: Field.ColumnFormat.OnlyHex);
 
         private static readonly BooleanBinaryField Res7 = new BooleanBinaryField("nm.res7", "Reserved Bit 7",
                                     128, 1, new BooleanBinaryField.BinaryValuesInterpretations("1", "0"),
-                                    defaultColumnFormat: Field.ColumnFormat.OnlyHex);
+                                    customColumnFormat: Field.ColumnFormat.OnlyHex);
 
         private static readonly HexStringField UserData = new HexStringField("nm.user_data", "User Data", "", "");
         public string Name

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text;
 using Dordalix.PacketDecoder.Decoders.Network;
-using Dordalix.PacketDecoder.Decoders.Tunnel;
 using Dordalix.PacketDecoder.Model;
 using Dordalix.PacketDecoder.Model.Config;
 using Dordalix.PacketDecoder.Model.Fields;
@@ -699,7 +698,8 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
             int size, FieldValue parent)
         {
             var treeInfo = tree.Info;
-            var icmp = tree.Add(parent, ICMP.GetValue(buffer, offset, size, null, str => "Internet Control Message Protocol"));
+            var icmp = ICMP.GetValue(buffer, offset, size, null, str => "Internet Control Message Protocol");
+            tree.Add(parent, icmp);
             treeInfo.Protocol = SpecialFields.Protocol.GetValue(buffer, offset, 0, "ICMP");
 
             var available = Math.Min(size, buffer.Length - offset);
@@ -988,7 +988,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
             if (((buffer[offset] & 0xf0) >> 4) == 0x06) //IPv6
             {
                 addInfoSize = Math.Min(40, size);
-                ProtocolDecodersResolver.GetDecoder("ether.proto", EtherTypes.IPv6)?
+                ProtocolDecodersResolver.GetDecoder("ether.proto", (ulong)Ethertype.IPv6)?
                     .DecodeLayer(tree, buffer, offset, addInfoSize, icmp);
             }
             else
@@ -1006,7 +1006,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
                 else addInfoSize = 128;
 
                 addInfoSize = Math.Min(addInfoSize, size);
-                ProtocolDecodersResolver.GetDecoder("ether.proto", EtherTypes.IPv4)?
+                ProtocolDecodersResolver.GetDecoder("ether.proto", (ulong)Ethertype.IP)?
                     .DecodeLayer(tree, buffer, offset, addInfoSize, icmp);
             }
             if (size > 128 && addInfoSize <= 128) //May contain ICMP Extensions as specified in RFC4884

@@ -1,12 +1,8 @@
-using FileHelpers;
 using System;
 using System.ComponentModel;
 using System.Text;
-using Dordalix.PacketDecoder.FrameModel;
 using Dordalix.PacketDecoder.Model;
 using Dordalix.PacketDecoder.Model.Fields;
-using Dordalix.PacketDecoder.Model.Message;
-using Dordalix.PacketDecoder.Misc;
 
 
 

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using Dordalix.PacketDecoder.Model;
-using Dordalix.PacketDecoder.Model.Config.SpecialFields;
+using static Dordalix.PacketDecoder.Model.Config.SpecialFields;
 using Dordalix.PacketDecoder.Model.Fields;
 using Dordalix.PacketDecoder.Utils;
 
@@ -25,7 +25,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
 
             // The payload starts after the 4-byte Type, Code and Checksum header. For example, an
             // 8-byte message gives a 4-byte payload starting at offset + 4.
-            treeInfo.Payload = SpecialFields.Payload.GetValue(buffer, offset+4, dataSize - 4 /*Code + Type + Check */);
+            treeInfo.Payload = Payload.GetValue(buffer, offset+4, dataSize - 4 /*Code + Type + Check */);
 
             int Current = offset;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Dordalix.PacketDecoder.Decoders.Network;
-using Dordalix.PacketDecoder.Enums;
 using System.ComponentModel;
 
 

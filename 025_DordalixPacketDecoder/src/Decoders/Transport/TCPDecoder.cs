@@ -1,4 +1,3 @@
-using FileHelpers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

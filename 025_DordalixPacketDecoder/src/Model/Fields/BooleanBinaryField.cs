@@ -34,10 +34,10 @@ namespace Dordalix.PacketDecoder.Model.Fields
             private set;
         }
 
-        public BooleanBinaryField(string key, string name, uint mask, uint count, BinaryValuesInterpretations interpretations, bool showName = true, ColumnFormat customColumnFormat = ColumnFormat.Default)
+        public BooleanBinaryField(string key, string name, uint mask, uint count = 1, BinaryValuesInterpretations? interpretations = null, bool showName = true, ColumnFormat customColumnFormat = ColumnFormat.Default)
             : base(key, name, mask, count, showName, customColumnFormat)
         {
-            Interpratations = interpretations;
+            Interpratations = interpretations ?? new BinaryValuesInterpretations("Set", "Not set");
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace Dordalix.PacketDecoder.Model.Fields
         private String UnknownValue;
 
         public EnumerationMaskField
-        (string key, string name, uint mask, uint count, String uknownValue = "Unknown",
+        (string key, string name, uint mask, uint count = 1, String uknownValue = "Unknown",
             FieldFormat format = FieldFormat.Decimal, bool showName = true, ColumnFormat customColumnFormat = ColumnFormat.Default)
             : base(key, name, mask, count, showName, customColumnFormat)
         {

@@ -1,4 +1,3 @@
-using Dordalix.PacketDecoder.Util;
 using System.Runtime.CompilerServices;
 using Dordalix.PacketDecoder.Model.Config;
 

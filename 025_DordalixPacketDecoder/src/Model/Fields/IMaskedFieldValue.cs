@@ -1,6 +1,4 @@
 using Dordalix.PacketDecoder.Model.Fields;
-using Dordalix.PacketDecoder.Model.Types;
-using Dordalix.PacketDecoder.Utilities;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Permissions;
 

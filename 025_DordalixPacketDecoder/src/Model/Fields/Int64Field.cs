@@ -11,7 +11,7 @@ namespace Dordalix.PacketDecoder.Model.Fields;
 [Description("Signed Integer, 8 byte")]
 public class Int64Field : NumericField
 {
-    public Int64Field(string key, string name, FieldFormat format, FieldUnit? unit = null, bool showName = true)
+    public Int64Field(string key, string name, FieldFormat format = FieldFormat.Decimal, FieldUnit? unit = null, bool showName = true)
         : base(key, name, format, unit, showName)
     {
     }

@@ -10,7 +10,7 @@ namespace Dordalix.PacketDecoder.Model.Fields;
 [Description("Signed Integer, 1 byte")]
 public class Int8Field : NumericField
 {
-    public Int8Field(string key, string name, FieldFormat format, FieldUnit? unit = null, bool showName = true) : base(key, name, format, unit, showName)
+    public Int8Field(string key, string name, FieldFormat format = FieldFormat.Decimal, FieldUnit? unit = null, bool showName = true) : base(key, name, format, unit, showName)
     {
     }
     /// <summary>

@@ -19,6 +19,14 @@ public class ProtoField : StringField, IGenericFieldLengthValue, IGenericFieldLe
         : base(key, name, Encoding.UTF8, showName, customColumnFormat)
     { }
 
+    /// <summary>
+    /// A node that only groups the fields added under it.
+    /// </summary>
+    public static ProtoField Tree(string key, string name)
+    {
+        return new ProtoField(key, name, true);
+    }
+
 
     /// <summary>
     /// The formatter passed in here is used in place of the field's own formatting for this value.

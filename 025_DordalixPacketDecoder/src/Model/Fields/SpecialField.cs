@@ -19,7 +19,7 @@ public class SpecialField<T> : ProtoField
     {
         IsSpecial = true;
     }
-    public FieldValue GetValue(int offset, int length, T value)
+    public FieldValue GetValue(int offset, int length = 0, T value = default)
     {
         return new FieldValue(this, value, offset, length);
     }

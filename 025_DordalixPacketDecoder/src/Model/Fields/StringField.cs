@@ -12,10 +12,10 @@ namespace Dordalix.PacketDecoder.Model.Fields;
 public class StringField : Field, IGenericFieldLength
 {
     public Encoding Encoding { get; private set; }
-    public StringField(string key, string name, Encoding encoding, bool showName = true, ColumnFormat customColumnFormat = ColumnFormat.Default)
+    public StringField(string key, string name, Encoding encoding = null, bool showName = true, ColumnFormat customColumnFormat = ColumnFormat.Default)
         : base(key, name, showName, customColumnFormat)
     {
-        this.Encoding = encoding;
+        this.Encoding = encoding ?? Encoding.ASCII;
     }
     public override string Format(object value)
     {

@@ -12,7 +12,7 @@ namespace Dordalix.PacketDecoder.Model.Fields;
 public class UInt16Field : NumericField
 {
     public UInt16Field(
-        string key, string name, FieldFormat format, FieldUnit? unit = null, bool showName = true,
+        string key, string name, FieldFormat format = FieldFormat.Decimal, FieldUnit? unit = null, bool showName = true,
          ColumnFormat customColumnFormat = ColumnFormat.Default) : base(key, name, format, unit, showName, customColumnFormat)
     {
     }

@@ -11,7 +11,7 @@ namespace Dordalix.PacketDecoder.Model.Fields;
 [Description("Unsigned Integer, 8 byte")]
 public class UInt64Field : NumericField
 {
-    public UInt64Field(string key, string name, FieldFormat format, FieldUnit? unit = null, bool showName = true)
+    public UInt64Field(string key, string name, FieldFormat format = FieldFormat.Decimal, FieldUnit? unit = null, bool showName = true)
         : base(key, name, format, unit, showName)
     {
     }

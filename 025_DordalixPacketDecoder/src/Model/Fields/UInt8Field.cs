@@ -11,7 +11,7 @@ namespace Dordalix.PacketDecoder.Model.Fields;
 [Description("Unsigned Integer, 1 byte")]
 public class UInt8Field : NumericField
 {
-    public UInt8Field(string key, string name, FieldFormat format, FieldUnit? unit = null, bool showName = true, ColumnFormat customColumnFormat = ColumnFormat.Default)
+    public UInt8Field(string key, string name, FieldFormat format = FieldFormat.Decimal, FieldUnit? unit = null, bool showName = true, ColumnFormat customColumnFormat = ColumnFormat.Default)
         : base(key, name, format, unit, showName, customColumnFormat)
     {
     }

@@ -14,7 +14,7 @@ public class ValueBinaryField : BinaryMaskField
     FieldFormat InnerFieldFormat;
     FieldUnit? Unit;
 
-    public ValueBinaryField(string key, string name, uint mask, uint count, int bitshift
+    public ValueBinaryField(string key, string name, uint mask, uint count, int bitshift = 0
         , FieldFormat format = FieldFormat.Decimal, FieldUnit? unit = null, bool ShowName = true, ColumnFormat customColumnFormat = ColumnFormat.Default)
         : base(key, name, mask, count, ShowName, customColumnFormat)
     {

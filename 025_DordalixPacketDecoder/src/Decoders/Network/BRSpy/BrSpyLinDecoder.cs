@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System;
 using Dordalix.PacketDecoder.Utils;
 using Dordalix.PacketDecoder.Model;
+using Config = Dordalix.PacketDecoder.Model.Config;
 using Dordalix.PacketDecoder.Model.Fields;
 using Dordalix.PacketDecoder.Resolvers;
 

@@ -1,7 +1,5 @@
 namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
 {
-    using FileHelpers;
-    using Dordalix.PacketDecoder.HelperTypes;
     using Dordalix.PacketDecoder.Model.Fields;
     using Dordalix.PacketDecoder.Model;
     using System;

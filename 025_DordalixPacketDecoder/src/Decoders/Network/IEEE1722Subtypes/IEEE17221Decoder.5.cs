@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Dordalix.PacketDecoder.Model;
 using Dordalix.PacketDecoder.Model.Fields;
-using Dordalix.PacketDecoder.Model.Fields.Concrete;
 using Dordalix.PacketDecoder.Utils;
 
 namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes

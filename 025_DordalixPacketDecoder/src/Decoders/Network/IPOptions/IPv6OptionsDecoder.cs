@@ -79,7 +79,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 
 		private static readonly ProtoField Dff = new ProtoField("ipv6.option.dff", "DFF");
 		private static readonly UInt8Field DFFFlag = new UInt8Field("ipv6.option.dff.flag", "Flag", FieldFormat.Hex);
-		private static readonly BinaryMaskField DFFVersion = new BinaryMaskField("ipv6.option.dff.flag.ver", "Version (VER)", 0xC0, 1, defaultColumn: Field.ColumnFormat.OnlyDec);
+		private static readonly BinaryMaskField DFFVersion = new BinaryMaskField("ipv6.option.dff.flag.ver", "Version (VER)", 0xC0, 1, customColumnFormat: Field.ColumnFormat.OnlyDec);
 		private static readonly BooleanBinaryField DFFDup = new BooleanBinaryField("ipv6.option.dff.flag.dup", "Duplicate (DUP)", 0x20, 1, new BooleanBinaryField.BinaryValuesInterpretations("Packet Is Being Transmitted", "Packet Is Not Being Transmitted"));
 		private static readonly BooleanBinaryField DFFRet = new BooleanBinaryField("ipv6.option.dff.flag.ret", "Return (RET)", 0x10, 1, new BooleanBinaryField.BinaryValuesInterpretations("Set To 1 Prior To Sending The Packet Back To Previous Hop", "Not Prior To Being Sent Back To Hop"));
 		private static readonly BinaryMaskField DFFReserved = new BinaryMaskField("ipv6.option.dff.flag.rsv", "Reserved", 0x0F, 1);
@@ -103,14 +103,14 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 		private static readonly UInt8Field PRMScaleDTLS = new UInt8Field("ipv6.option.pdm.scale_dtls", "Scale DTLS", FieldFormat.Decimal | FieldFormat.Hex);
 		private static readonly UInt16Field PDMPsnThisPacket = new UInt16Field("ipv6.option.pdm.psn_this_pkt", "PSN This Packet", FieldFormat.Decimal | FieldFormat.Hex);
 		private static readonly UInt16Field PDMPsnLastReceived = new UInt16Field("ipv6.option.pdm.psn_last_recv", "PSN Last Received", FieldFormat.Decimal | FieldFormat.Hex);
-		private static readonly UInt16Field DeltaTimeLastReceived = new UInt16Field("ipv6.option.pdm.delate_last_recv", "Delta Time Last Receive", FieldFormat.Decimal | FieldFormat.Hex, defaultColumn: Field.ColumnFormat.OnlyDec);
-		private static readonly UInt16Field DeltaTimeLastSent = new UInt16Field("ipv6.option.pdm.delta_time_last_sent", "Delta Time Last Sent", FieldFormat.Decimal | FieldFormat.Hex, defaultColumn: Field.ColumnFormat.OnlyDec);
+		private static readonly UInt16Field DeltaTimeLastReceived = new UInt16Field("ipv6.option.pdm.delate_last_recv", "Delta Time Last Receive", FieldFormat.Decimal | FieldFormat.Hex, customColumnFormat: Field.ColumnFormat.OnlyDec);
+		private static readonly UInt16Field DeltaTimeLastSent = new UInt16Field("ipv6.option.pdm.delta_time_last_sent", "Delta Time Last Sent", FieldFormat.Decimal | FieldFormat.Hex, customColumnFormat: Field.ColumnFormat.OnlyDec);
 
 		private static readonly ProtoField SMFDPD = new ProtoField("ipv6.option.smf_dpd", "SMF DPD");
 		private static readonly BooleanBinaryField SMFDPDHashBit = new BooleanBinaryField("ipv6.option.smf_dpd.hash_bit", "H-bit", 0x80, 1, new BooleanBinaryField.BinaryValuesInterpretations("H-DPD Mode", "I-DPD Mode"));
 		private static readonly HexStringField SMFDPDHAV = new HexStringField("ipv6.option.smf_dpd.hav", "Hash Assist Value");
-		private static readonly EnumerationMaskField<UInt8Field, SMFDPDTidType> SMFDPDTriggerIdType = new EnumerationMaskField<UInt8Field, SMFDPDTidType>("ipv6.option.smf_dpd.tid_type", "TriggerID Length", 0x70, 1, "Unknown", FieldFormat.Decimal, defaultColumn: Field.ColumnFormat.OnlyDec);
-		private static readonly BinaryMaskField SMFDPDTriggerIdLength = new BinaryMaskField("ipv6.option.smf_dpd.tid_len", "TriggerID Length", 0x0F, 1, defaultColumn: Field.ColumnFormat.OnlyDec);
+		private static readonly EnumerationMaskField<UInt8Field, SMFDPDTidType> SMFDPDTriggerIdType = new EnumerationMaskField<UInt8Field, SMFDPDTidType>("ipv6.option.smf_dpd.tid_type", "TriggerID Length", 0x70, 1, "Unknown", FieldFormat.Decimal, customColumnFormat: Field.ColumnFormat.OnlyDec);
+		private static readonly BinaryMaskField SMFDPDTriggerIdLength = new BinaryMaskField("ipv6.option.smf_dpd.tid_len", "TriggerID Length", 0x0F, 1, customColumnFormat: Field.ColumnFormat.OnlyDec);
 		private static readonly HexStringField SMFDPDTriggerId = new HexStringField("ipv6.option.smf_dpd.tagger_id", "TriggerID");
 		private static readonly HexStringField SMFDPDIdentifier = new HexStringField("ipv6.option.smf_dpd.ident", "Identifier");
 
@@ -118,15 +118,15 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 		private static readonly UInt32Field CalipsoDomain = new UInt32Field("ipv6.option.calipso.doi", "CALIPSO Domain Of Interpretation", FieldFormat.Decimal);
 		private static readonly UInt8Field CalipsoCmptLength = new UInt8Field("ipv6.option.calipso.cmpt.length", "Compartment Length", FieldFormat.Decimal, null, true, Field.ColumnFormat.OnlyDec);
 		private static readonly UInt8Field CalipsoSensitivity = new UInt8Field("ipv6.option.calipso.sens_level", "Sensitivity Level", FieldFormat.Decimal);
-		private static readonly UInt16Field CalipsoChecksum = new UInt16Field("ipv6.option.calipso.checksum", "Checksum", FieldFormat.Decimal, defaultColumn: Field.ColumnFormat.OnlyHex);
+		private static readonly UInt16Field CalipsoChecksum = new UInt16Field("ipv6.option.calipso.checksum", "Checksum", FieldFormat.Decimal, customColumnFormat: Field.ColumnFormat.OnlyHex);
 		private static readonly HexStringField CalipsoCmpt = new HexStringField("ipv6.option.calipso.cmpt", "Compartment Bitmap");
 
 		private static readonly ProtoField QS = new ProtoField("ipv6.options.qs", "QS");
 		private static readonly EnumerationMaskField<UInt8Field, QuickStartFunction> QSFunc = new EnumerationMaskField<UInt8Field, QuickStartFunction>("ipv6.options.qs.func", "Function", 0xF0, 1, "Unknown", FieldFormat.Decimal);
 		private static readonly EnumerationMaskField<UInt8Field, QuickStartRate> QSRate = new EnumerationMaskField<UInt8Field, QuickStartRate>("ipv6.options.qs.rate", "Rate", 0x0F, 1);
-		private static readonly EnumerationMaskField<UInt8Field, QuickStartRate> QSTTL = new EnumerationMaskField<UInt8Field, QuickStartRate>("ipv6.options.qs.ttl", "QS TTL", 0x0F, 1, defaultColumn: Field.ColumnFormat.OnlyDec);
+		private static readonly EnumerationMaskField<UInt8Field, QuickStartRate> QSTTL = new EnumerationMaskField<UInt8Field, QuickStartRate>("ipv6.options.qs.ttl", "QS TTL", 0x0F, 1, customColumnFormat: Field.ColumnFormat.OnlyDec);
 		private static readonly UInt8Field QSUnused = new UInt8Field("ipv6.option.qs.unused", "Not Used", FieldFormat.Decimal);
-		private static readonly UInt8Field QSTTLDiff = new UInt8Field("ipv6.options.qs.ttl_diff", "TTL Diff", FieldFormat.Decimal, defaultColumn: Field.ColumnFormat.OnlyDec);
+		private static readonly UInt8Field QSTTLDiff = new UInt8Field("ipv6.options.qs.ttl_diff", "TTL Diff", FieldFormat.Decimal, customColumnFormat: Field.ColumnFormat.OnlyDec);
 		private static readonly BinaryMaskField QSNonce = new BinaryMaskField("ipv6.option.qs.nonce", "QS Nonce", 0xFFFFFFFC, 4);
 		private static readonly BinaryMaskField QSReserved = new BinaryMaskField("ipv6.option.qs.nonce", "QS Nonce Reserved", 0x00000003, 4);
 
@@ -309,6 +309,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 					ProtocolDecodersResolver.GetDecoder("ip.proto", proto).DecodeLayer(tree, buffer, offset, hdrlen, ipv6);
 					goto case IPv6Decoder.NextHeaderEnumeration.MobilityHeader;
 				case IPv6Decoder.NextHeaderEnumeration.AH:
+					// AH counts its length in 4-byte words minus 2 (RFC 4302), not in 8-byte units.
+					hdrlen = (buffer[offset + 1] + 2) * 4;
+					goto case IPv6Decoder.NextHeaderEnumeration.HIP;
 				case IPv6Decoder.NextHeaderEnumeration.HIP:
 				case IPv6Decoder.NextHeaderEnumeration.Shim6:
 					ProtocolDecodersResolver.GetDecoder("ip.proto", proto).DecodeLayer(tree, buffer, offset, hdrlen, ipv6);
@@ -320,7 +323,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 					{
 						ipv6.Length += hdrlen;
 					}
-					return DecodeIPv6Options(tree, buffer, offset + hdrlen, size + hdrlen, buffer[offset], ipv6);
+					return DecodeIPv6Options(tree, buffer, offset + hdrlen, size - hdrlen, buffer[offset], ipv6);
 			}
 		}
 
@@ -353,7 +356,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 				return (PacketDecodersUtils.getUInt8(buffer, offset + 1) + 1) * 8;
 			}
 
-			var routing = Routing.GetValue(buffer, offset);
+			var routing = Routing.GetValue(buffer, offset, 0);
 
 			tree.Add(parent, routing);
 			var nextProto = RoutingNextProto.GetValue(buffer, offset);

@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Dordalix.PacketDecoder.Decoders.Network.IPOptions;
-using Dordalix.PacketDecoder.Decoders.Network.IPv6;
 using Dordalix.PacketDecoder.Decoders.Transport;
 using Dordalix.PacketDecoder.Model;
 using Dordalix.PacketDecoder.Model.Fields;
 using Dordalix.PacketDecoder.Utils;
-using static Dordalix.PacketDecoder.Utils.DefaultDecoder;
+using static Dordalix.PacketDecoder.Decoders.DefaultDecoder;
 /*
  RFC 5533 https://datatracker.ietf.org/doc/html/rfc5533#section-15.3.1 
 
@@ -329,7 +328,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 
         static readonly EnumerationField<UInt8Field, IPProtocolNumbers> Shim6NextHeader = new (key + ".nxt", "Next Header", "Unassigned");
 
-        static readonly UInt8Field Shim6Len = new UInt8Field(key + ".len", "Length", FieldUnit: WordWords_8Octet); 
+        static readonly UInt8Field Shim6Len = new UInt8Field(key + ".len", "Length", unit: WordWords_8Octet); 
         
         static readonly BooleanBinaryField Shim6P = new BooleanBinaryField(key + ".p", "P Bit", SHIM6_BITMASK_P);
 
@@ -340,9 +339,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
         static readonly ProtoField Shim6Ct = new ProtoField(key + ".ct", "Context Tag");
 
         // Tells the semantics of the payload
-        static readonly EnumerationMaskField<UInt8Field, ShimCtrlVals> Shim6Type = new EnumerationMaskField<UInt8Field, ShimCtrlVals>(key + ".type", "Message Type", SHIM6_BITMASK_TYPE, UnknownValue: "Unknown");
+        static readonly EnumerationMaskField<UInt8Field, ShimCtrlVals> Shim6Type = new EnumerationMaskField<UInt8Field, ShimCtrlVals>(key + ".type", "Message Type", SHIM6_BITMASK_TYPE, uknownValue: "Unknown");
 
-        static readonly EnumerationMaskField<UInt8Field, Shim6Protocol> Shim6Proto = new(key + ".proto", "Protocol", SHIM6_BITMASK_PROTOCOL, UnknownValue: "Unknown");
+        static readonly EnumerationMaskField<UInt8Field, Shim6Protocol> Shim6Proto = new(key + ".proto", "Protocol", SHIM6_BITMASK_PROTOCOL, uknownValue: "Unknown");
 
         static readonly UInt16Field Shim6Checksum = new UInt16Field("shim6.checksum", "Checksum", FieldFormat.Hex, null, true, Field.ColumnFormat.OnlyHex);
 
@@ -353,8 +352,8 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 
         static Dordalix.PacketDecoder.Model.FieldUnit ProbesUnit => new FieldUnit("Probe", "Probes");
 
-        static readonly ValueBinaryField Shim6Precvd = new ValueBinaryField("shim6.precvf", "Probes Received", SHIM6_BITMASK_PRECVD, 4, FieldUnit: ProbesUnit);
-        static readonly ValueBinaryField Shim6Psent = new ValueBinaryField("shim6.psent", "Probes Sent", SHIM6_BITMASK_PSENT, 0, FieldUnit: ProbesUnit);
+        static readonly ValueBinaryField Shim6Precvd = new ValueBinaryField("shim6.precvf", "Probes Received", SHIM6_BITMASK_PRECVD, 4, unit: ProbesUnit);
+        static readonly ValueBinaryField Shim6Psent = new ValueBinaryField("shim6.psent", "Probes Sent", SHIM6_BITMASK_PSENT, 0, unit: ProbesUnit);
 
         static readonly ProtoField Shim6ProbesReceived = new ProtoField("shim6.probes_received","Probes Received");
         static readonly ProtoField Shim6ProbesSent = new ProtoField("shim6.probes_sent","Probes Sent");
@@ -371,12 +370,12 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
         static readonly IPv6Field Shim6Rulid = new IPv6Field("shim6.rulid", "Receiver ULID");
 
         // shim6.reap value meanings
-        static readonly EnumerationMaskField<UInt8Field, ShimReapStates> Shim6Reap = new EnumerationMaskField<UInt8Field, ShimReapStates>("shim6.reap", "REAP State", SHIM6_BITMASK_STA, UnknownValue: "Unknown REAP State");
+        static readonly EnumerationMaskField<UInt8Field, ShimReapStates> Shim6Reap = new EnumerationMaskField<UInt8Field, ShimReapStates>("shim6.reap", "REAP State", SHIM6_BITMASK_STA, uknownValue: "Unknown REAP State");
 
         //optoin fields.
         static readonly ProtoField Shim6Option = new ProtoField("shim6.opt", "Option");
 
-        static readonly EnumerationMaskField<UInt16Field, ShimOptVals> Shim6OptTypes = new EnumerationMaskField<UInt16Field, ShimOptVals>("shim6.opt.type", "Option Type", SHIM6_BITMASK_OPT_TYPE, 2, UnknownValue: "Unknown Option Type"); 
+        static readonly EnumerationMaskField<UInt16Field, ShimOptVals> Shim6OptTypes = new EnumerationMaskField<UInt16Field, ShimOptVals>("shim6.opt.type", "Option Type", SHIM6_BITMASK_OPT_TYPE, 2, uknownValue: "Unknown Option Type"); 
         static readonly BooleanBinaryField Shim6OptCtritical = new BooleanBinaryField("shim6.opt.critical", "Option Critical Bit", SHIM6_BITMASK_CRITICAL, 2, DefaultYesNo);
         static readonly UInt16Field Shim6OptLen = new UInt16Field("shim6.opt.len", "Content Length");
 
@@ -384,7 +383,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
         static readonly ProtoField Shim6OptTotalLen = new ProtoField("shim6.opt.total_len", "Content Total Length");
 
         static readonly ProtoField Shim6VerifMethods = new ProtoField("shim6.opt.verif_methods", "Locator Verification Methods");
-        static readonly EnumerationField<UInt8Field, ShimVerifMethods> Shim6OptLocVerifMethods = new EnumerationField<UInt8Field, ShimVerifMethods>("shim6.opt.verif_method", "Verification Method", UnknownValue: "Unknown");
+        static readonly EnumerationField<UInt8Field, ShimVerifMethods> Shim6OptLocVerifMethods = new EnumerationField<UInt8Field, ShimVerifMethods>("shim6.opt.verif_method", "Verification Method", unknownValue: "Unknown");
 
 
         static readonly UInt32Field Shim6OptLocList = new UInt32Field("shim6.opt.loclist", "Locator List Generation", FieldFormat.Hex | FieldFormat.Decimal);
