@@ -35,6 +35,20 @@ namespace Dordalix.Databases.Can
         XCP_PRE_CONFIGURED = 10,
         /// <summary>An runtime-configured Frame holding an XCP_ON_CAN PDU</summary>
         XCP_RUNTIME_CONFIGURED = 11,
+        /// <summary>Not known or not specified.</summary>
+        UNKNOWN = 12,
+        /// <summary>Any frame type (no filter).</summary>
+        ANY = 13,
+        /// <summary>A frame as it appears on the bus.</summary>
+        BUS = 14,
+        /// <summary>A CAN frame.</summary>
+        CAN = 15,
+        /// <summary>A FlexRay frame.</summary>
+        FR = 16,
+        /// <summary>A PDU.</summary>
+        PDU = 17,
+        /// <summary>A PDU whose length is not checked against the DLC.</summary>
+        NO_DLC_CHECK = 18,
 
     }
 
@@ -537,7 +551,7 @@ namespace Dordalix.Databases.Can
         ICollection<ISignalInstance> signal_instances { get; }
 
         /// <summary>Gets the signal_group_instances.</summary>
-        ICollection<Dordalix.Databases.CommonClasses.ISignalGroupInstance> signal_group_instances { get; internal set; }
+        ICollection<Dordalix.Databases.CommonClasses.ISignalGroupInstance> signal_group_instances { get; set; }
 
         /// <summary>Returns the multiplexer selector signal of this PDU.</summary>
         ISignalInstance multiplexer_selector { get; }

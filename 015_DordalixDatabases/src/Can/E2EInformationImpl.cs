@@ -47,6 +47,40 @@ namespace Dordalix.Databases.Can
 
         #endregion
 
+        public E2EInformationImpl(string profile, ulong data_id, byte[] data_id_list, ISignalInstance counter_signal, ISignalInstance crc_signal,
+            ISignalInstance chl_signal, ISignalInstance data_id_signal, ISignalInstance length_signal, int? data_length, ulong header_length,
+            ulong bits_to_shift, int? bit_offset, int? min_data_length, int? max_data_length, int? max_delta_counter, bool is_customized,
+            int? max_counter_value, string autosar_profile)
+        {
+            this.profile = profile;
+            this.data_id = data_id;
+            this.data_id_list = data_id_list;
+            this.counter_signal = counter_signal;
+            this.crc_signal = crc_signal;
+            this.chl_signal = chl_signal;
+            this.data_id_signal = data_id_signal;
+            this.length_signal = length_signal;
+            this.data_length = data_length;
+            this.header_length = header_length;
+            this.bits_to_shift = bits_to_shift;
+            this.bit_offset = bit_offset;
+            this.min_data_length = min_data_length;
+            this.max_data_length = max_data_length;
+            this.max_delta_counter = max_delta_counter;
+            this.is_customized = is_customized;
+            this.max_counter_value = max_counter_value;
+            this.autosar_profile = autosar_profile;
+        }
+
+        /// <summary>
+        /// Profile, data IDs and the three protection signals; everything else stays empty.
+        /// </summary>
+        public E2EInformationImpl(string profile, ulong data_id, byte[] data_id_list, ISignalInstance counter_signal, ISignalInstance crc_signal,
+            ISignalInstance chl_signal, int? data_length = null)
+            : this(profile, data_id, data_id_list, counter_signal, crc_signal, chl_signal, null, null, data_length, 0, 0, null, null, null, null, false, null, null)
+        {
+        }
+
         public override string ToString()
         {
             string name = "E2EProtection"

@@ -7,7 +7,7 @@ namespace Dordalix.Databases.Can
     /// <summary>
     /// Coding shared by signals; bit_length is the only member shown in property grids.
     /// </summary>
-    public interface ISignalCoding
+    public interface ISignalCoding : ICodingCan
     {
         [Browsable(false)]
         string id_string { get; }

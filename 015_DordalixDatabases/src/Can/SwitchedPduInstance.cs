@@ -5,7 +5,7 @@ namespace Dordalix.Databases.Can
         /// <summary>
         /// Null switch code or dynamic-part flag is stored as given, with no default applied.
         /// </summary>
-        public SwitchedPduInstance( IPduType pdu, ulong? switch_code, bool? initial_dynamic_part)
+        public SwitchedPduInstance( IPduType pdu, ulong? switch_code = null, bool? initial_dynamic_part = null)
         {
             this.pdu = pdu;
             this.switch_code = switch_code;

@@ -8,6 +8,7 @@ namespace Dordalix.Databases.Common
     public enum AddressingFormat
     {
         Extended = 0,
+        /// <summary>Standard (normal) addressing.</summary>
         Standard = 1
     }
 }

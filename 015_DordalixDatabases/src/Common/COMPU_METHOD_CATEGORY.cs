@@ -21,8 +21,14 @@ namespace Dordalix.Databases.Common
         /// </summary>
         BITFIELD_TEXTTABLE = 8,
         /// <summary>
-        /// Fallback for categories not listed above.
+        /// Fallback for categories not listed (also for undefined ones).
         /// </summary>
-        UNKNOWN = 9
+        UNKNOWN = 9,
+        TEXTFORMULA = 10,
+        TRANSLATION = 11,
+        /// <summary>A text table whose entries are followed by bit-field entries.</summary>
+        TEXTTABLE_FOLLOWED_BY_BITFIELD = 12,
+        /// <summary>Scales that carry physical constraints.</summary>
+        COMPU_SCALE = 13
     }
 }

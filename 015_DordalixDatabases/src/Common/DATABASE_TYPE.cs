@@ -2,6 +2,8 @@ namespace Dordalix.Databases.Common
 {
     /// <summary>
     /// Values are numbered explicitly; keep them stable if they are stored or compared as numbers.
+    /// One spelling per member: LIN also stands for LDF files, CAN for DBC and AUTOSAR CAN
+    /// databases, PDU for AUTOSAR PDU databases, ETHAVB for AVB, UNKNOWN for no type.
     /// </summary>
     public enum DATABASE_TYPE
     {

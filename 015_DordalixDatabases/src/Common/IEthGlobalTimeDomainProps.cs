@@ -24,6 +24,7 @@ namespace Dordalix.Databases.Common
     {
         IEEE802_1AS = 0,
         IEEE802_1AS_AUTOSAR = 1,
-        UNKNOWN = 2
+        UNKNOWN = 2,
+        IEEE1588_v2_0 = 3
     }
 }

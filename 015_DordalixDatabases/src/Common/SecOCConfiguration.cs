@@ -9,6 +9,26 @@ namespace Dordalix.Databases.Common
         /// </summary>
         public static readonly ISecOCConfiguration None = new SecOCConfiguration(null, 0, 0, false, 0, 0, null, 0, 0, null, null, 0, false);
 
+        public SecOCConfiguration(Dordalix.Databases.Can.ISignalInstance freshness_signal, uint freshness_length, ushort freshness_sync_attempts,
+            bool use_freshness_timestamp, uint freshness_timestamp_time_period, ushort freshness_value_id, Dordalix.Databases.Can.ISignalInstance auth_signal,
+            ushort auth_build_attempts, ushort auth_retries, string auth_algorithm, Dordalix.Databases.Can.ISignalInstance message_link_signal,
+            ulong data_id, bool use_as_crypto_pdu)
+        {
+            _freshness_signal = freshness_signal;
+            _freshness_length = freshness_length;
+            _freshness_sync_attempts = freshness_sync_attempts;
+            _use_freshness_timestamp = use_freshness_timestamp;
+            _freshness_timestamp_time_period = freshness_timestamp_time_period;
+            _freshness_value_id = freshness_value_id;
+            _auth_signal = auth_signal;
+            _auth_build_attempts = auth_build_attempts;
+            _auth_retries = auth_retries;
+            _auth_algorithm = auth_algorithm;
+            _message_link_signal = message_link_signal;
+            _data_id = data_id;
+            _use_as_crypto_pdu = use_as_crypto_pdu;
+        }
+
         /// <summary>
         /// All fields are readonly, so a configuration is immutable once built and the shared None
         /// instance can never be altered.

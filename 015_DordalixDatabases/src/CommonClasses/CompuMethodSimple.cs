@@ -45,7 +45,7 @@ namespace Dordalix.Databases.CommonClasses
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CompuMethodSimple(COMPU_METHOD_CATEGORY mCategorie, IConstraint mInternalConstr, List<ICompuScale> mInternalToPhys, IConstraint mPhysConstrs, 
-			List<IRationalCoeff> mRationalCoeffs, Unit mUnit, string mName)
+			List<IRationalCoeff> mRationalCoeffs, Unit mUnit, string mName = null)
 		{
 			this.categorie = mCategorie;
 			// Each null argument is replaced with an empty default, so after construction none of

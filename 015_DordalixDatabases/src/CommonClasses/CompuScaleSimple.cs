@@ -29,5 +29,17 @@ namespace Dordalix.Databases.CommonClasses
 		
 		///<summary>Defines valid CompuScales within the classification range or constraint definition. Invalid objects are ignored.</summary>
 		public VALIDITY validity { get; private set; }
+
+		public CompuScaleSimple(double? lower_limit, double? upper_limit, VALIDITY validity, string compu_const, string desc_code,
+			IRationalCoeff rational_coeffs, string mask = null)
+		{
+			this.lower_limit = lower_limit;
+			this.upper_limit = upper_limit;
+			this.validity = validity;
+			this.compu_const = compu_const;
+			this.desc_code = desc_code;
+			this.rational_coeffs = rational_coeffs;
+			this.mask = mask;
+		}
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Security.Cryptography;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
@@ -14,8 +15,25 @@ namespace Dordalix.Databases.CommonClasses
         #region ISignalEcu
         #region IEcu
         /// <summary>
-        /// The identity properties uuid, ecu_id and ecu_name have private setters and no
-        /// constructor assigns them here, so they stay null unless set from inside this class.
+        /// Each output and input port becomes one frame instance of the matching list.
+        /// </summary>
+        public EcuCan(string uuid, string ecu_id, string ecu_name, IEnumerable<IEcuPort> output_ports, IEnumerable<IEcuPort> input_ports,
+            IEnumerable<IConnector> connectors, IEnumerable<IController> controllers, TpAddress response_address, IReadOnlyList<TpAddress> diagnostic_addresses)
+        {
+            this.uuid = uuid;
+            this.ecu_id = ecu_id;
+            this.ecu_name = ecu_name;
+            output_frames = output_ports.Select(p => (IFrameInstance)new FrameInstance(p)).ToList();
+            input_frames = input_ports.Select(p => (IFrameInstance)new FrameInstance(p)).ToList();
+            this.connectors = connectors;
+            this.controllers = controllers;
+            this.response_address = response_address;
+            this.diagnostic_addresses = diagnostic_addresses;
+        }
+
+        /// <summary>
+        /// The identity properties uuid, ecu_id and ecu_name have private setters; only the
+        /// constructor assigns them.
         /// </summary>
         public string uuid { get; private set; }
         public string ecu_id { get; private set; }

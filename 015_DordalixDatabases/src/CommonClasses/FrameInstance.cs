@@ -13,6 +13,22 @@ namespace Dordalix.Databases.CommonClasses
     public class FrameInstance : IFrameInstance
     {
         private readonly IEcuPort port;
+
+        /// <summary>
+        /// Takes triggering, PDUs, connector and cluster from the port; the timing is merged from
+        /// the included PDUs and the E2E data is taken from the frame.
+        /// </summary>
+        public FrameInstance(IEcuPort port)
+        {
+            this.port = port;
+            _frame_triggering = port.frame_triggering;
+            _included_pdus = port.included_pdus ?? Enumerable.Empty<IIncludedPduType>();
+            _pdu_triggering = port.pdu_triggering;
+            _connector = port.connector;
+            _cluster = _frame_triggering?.cluster;
+            _timing = PduTiming.GetTiming(_included_pdus);
+            _e2e = _frame_triggering?.frame?.pdu_instances != null ? GetFrameE2e() : E2EInformationImpl.None;
+        }
         public IEcuPort ecu_port => port;
 
         private readonly IFrameTriggering _frame_triggering;

@@ -12,6 +12,19 @@ namespace Dordalix.Databases.CommonClasses
         public IEventTiming[] event_timings { get; }
         public string[] send_conditions { get; }
 
+        /// <summary>
+        /// The cycle is that of the first cyclic timing, the debounce time that of the first event
+        /// timing; the send conditions of all event timings are collected.
+        /// </summary>
+        public PduTiming(ICyclicTiming[] cyclic_timings, IEventTiming[] event_timings)
+        {
+            this.cyclic_timings = cyclic_timings ?? new ICyclicTiming[0];
+            this.event_timings = event_timings ?? new IEventTiming[0];
+            cycle = this.cyclic_timings.FirstOrDefault()?.cycle;
+            debounce_time = this.event_timings.FirstOrDefault()?.debounce_time ?? 0;
+            send_conditions = this.event_timings.SelectMany(t => t.send_conditions ?? new string[0]).ToArray();
+        }
+
         internal static IPduTiming GetTiming(IEnumerable<IIncludedPduType> included_pdus)
         {
             // Included units with no triggering or no timing are skipped, so an empty or all-null

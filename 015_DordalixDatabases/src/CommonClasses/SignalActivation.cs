@@ -4,6 +4,18 @@ namespace Dordalix.Databases.CommonClasses
 {
     public class SignalActivation : ISignalActivation
     {
+        public SignalActivation()
+        {
+        }
+
+        public SignalActivation(string name, string active_time, string quality, string category)
+        {
+            this.name = name;
+            this.active_time = active_time;
+            this.quality = quality;
+            this.category = category;
+        }
+
         public string category { get; set; }
         public string name { get; set; }
         /// <summary>

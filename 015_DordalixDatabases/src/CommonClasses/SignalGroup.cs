@@ -2,11 +2,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
-using Restricted;
 
 namespace Dordalix.Databases.CommonClasses
 {
-    [LicenseProvider(typeof(Restricted.PublicKeyToken_ac6bb305f529c455))]
+    [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SignalGroup : Dordalix.Databases.Common.ISignalGroup
     {
         /// <summary>

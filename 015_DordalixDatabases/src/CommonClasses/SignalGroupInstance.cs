@@ -3,11 +3,10 @@ using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
 using System.Text.Json.Serialization;
 using System.ComponentModel;
-using Restricted;
 
 namespace Dordalix.Databases.CommonClasses
 {
-    [LicenseProvider(typeof(Restricted.PublicKeyToken_ac6bb305f529c455))]
+    [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SignalGroupInstance : ISignalGroupInstance, Dordalix.Databases.Common.ISignalGroup
     {
         static SignalGroupInstance()

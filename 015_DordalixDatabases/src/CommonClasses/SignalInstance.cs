@@ -4,11 +4,10 @@ using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
 using System.Text.Json.Serialization;
 using System.ComponentModel;
-using Restricted;
 
 namespace Dordalix.Databases.CommonClasses
 {
-    [LicenseProvider(typeof(Restricted.PublicKeyToken_ac6bb305f529c455))]
+    [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SignalInstance : Dordalix.Databases.Can.ISignalInstance, Dordalix.Databases.Can.ISignal
     {
         static SignalInstance()
@@ -23,7 +22,7 @@ namespace Dordalix.Databases.CommonClasses
         /// placement-specific data needs to be passed. Position, byte order and update bit are
         /// taken as given, with no fallback.
         /// </summary>
-        public SignalInstance(Can.ISignal signal, string uuid, string id_string, string name, uint bit_position, bool? is_high_low_byte_order, uint? update_indication_bit_position)
+        public SignalInstance(Can.ISignal signal, string uuid, string id_string, string name, uint bit_position, bool? is_high_low_byte_order, uint? update_indication_bit_position = null)
 #pragma warning restore CS8618 // Non-nullable field must contain a non-null value when exiting constructor. Consider adding the 'required' modifier or declaring as nullable.
 #pragma warning restore CS8625 // Cannot convert null literal to non-nullable reference type.
         {

@@ -1,11 +1,10 @@
 using System.ComponentModel;
-using Restricted;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
 
 namespace Dordalix.Databases.CommonClasses
 {
-    [LicenseProvider(typeof(Restricted.PublicKeyToken_ac6bb305f529c455))]
+    [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SignalTriggering : Dordalix.Databases.Can.ISignalTriggering
     {
         /// <summary>

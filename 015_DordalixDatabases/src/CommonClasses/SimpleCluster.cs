@@ -13,7 +13,7 @@ namespace Dordalix.Databases.CommonClasses {
   /// validate the type, so the first touch of any member or constructor runs the licence check, and
   /// a failed check makes the type unusable for the rest of the process.
   /// </summary>
-  [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+  [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public class SimpleCluster : ICluster {
     /// <summary>
     /// Nullable so an absent setting stays distinguishable from an explicit false.

@@ -8,7 +8,7 @@ namespace Dordalix.Databases.CommonClasses {
   /// Each instance triggers the licence check on first use of the type, through the static
   /// constructor below.
   /// </summary>
-  [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+  [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public class SimpleConstraint : IConstraint {
     /// <summary>
     /// Either limit may be null, meaning that side is unbounded or not given.

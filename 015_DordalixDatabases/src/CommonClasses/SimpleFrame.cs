@@ -109,8 +109,13 @@ namespace Dordalix.Databases.CommonClasses
         /// Copies the collection into a new array on each access, so changes to the result do not
         /// reach this frame.
         /// </summary>
-        ICollection<Signal> SignalsContainer.signals  => signals.ToArray();
+        ICollection<Signal> SignalsContainer.signals  => signals.Cast<Signal>().ToArray();
         public string[] signal_activation_configs { get; internal set; }
+        /// <summary>
+        /// Each configured name becomes one activation entry of that name.
+        /// </summary>
+        List<ISignalActivation> IFrame.signal_activation_configs => signal_activation_configs?.Select(n => (ISignalActivation)new SignalActivation { name = n }).ToList() ?? new List<ISignalActivation>();
+        public IPduInstance[] pdu_instances { get; internal set; } = new IPduInstance[0];
         internal int CrCId { get; set; }
         /// <summary>
         /// No setter and never assigned here, so these stay null.

@@ -9,7 +9,7 @@ namespace Dordalix.Databases.CommonClasses {
   /// The licence check runs once per process, from the static constructor, before the first
   /// instance is built.
   /// </summary>
-  [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+  [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public class SimpleGateway : Gateway {
     [MethodImpl(MethodImplOptions.NoInlining)]
     public SimpleGateway() {

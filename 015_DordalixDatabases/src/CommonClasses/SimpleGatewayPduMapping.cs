@@ -8,7 +8,7 @@ namespace Dordalix.Databases.CommonClasses {
   /// Pairs a source and a target PDU triggering; neither end is checked for null or for matching
   /// layouts here.
   /// </summary>
-  [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+  [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public class SimpleGatewayPduMapping : GatewayPduMapping {
     public String uuid {
       [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,7 +8,7 @@ namespace Dordalix.Databases.CommonClasses {
   /// Pairs a source and a target signal triggering; nothing here checks that they differ or are
   /// compatible.
   /// </summary>
-  [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+  [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public class SimpleGatewaySignalMapping : GatewaySignalMapping {
     public String uuid {
       [MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,7 +7,7 @@ namespace Dordalix.Databases.CommonClasses {
   /// Unlike the other types, this one is built fully through its constructor, yet its setters stay
   /// public.
   /// </summary>
-  [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+  [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public class SimpleScaleConstraint : IScaleConstraint {
     [MethodImpl(MethodImplOptions.NoInlining)]
     public SimpleScaleConstraint(VALIDITY validity, double? lower_limit, double? upper_limit) {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
+using Dordalix.Databases.Utils;
 
 namespace Dordalix.Databases.CommonClasses
 {
@@ -19,7 +20,7 @@ namespace Dordalix.Databases.CommonClasses
         public string method { get; internal set; }
         public string uuid { get; set; }
         public string name { get; set; }
-        public string[] signal_activation_configs { get; internal set; } = new string[0];
+        public List<ISignalActivation> signal_activation_configs { get; internal set; } = new List<ISignalActivation>();
         public string signal_type { get; set; }
         public string signal_type_attribute_name { get; internal set; }
         public double? upper_limit { get; set; }
@@ -28,7 +29,17 @@ namespace Dordalix.Databases.CommonClasses
         public string unit { get; set; }
         public string id_string { get; internal set; }
 
-        public ICodingCan coding { get; set; }
+        public ISignalCoding coding { get; set; }
+        public string base_data_type { get; set; }
+        public uint? update_indication_bit_position { get; set; }
+        /// <summary>
+        /// A simple signal is its own definition.
+        /// </summary>
+        public ISignal signal => this;
+        public bool is_signed => Signed;
+        bool? ISignal.is_high_low_byte_order => is_high_low_byte_order;
+        ulong? ISignal.initial_value => initial_value;
+        ulong ISignal.crc_id => (ulong)crc_id;
 
         public double ValueOffset = 0;
         public double ValueFactor = 1;
@@ -84,9 +95,8 @@ namespace Dordalix.Databases.CommonClasses
         {
             if (Signed)
             {
-                // Reinterprets the 64-bit value as signed without sign-extending from bit_length,
-                // so a raw 255 on an 8-bit signal stays 255, not -1.
-                return ((long)raw) * ValueFactor + ValueOffset;
+                // Sign-extends from bit_length, so a raw 255 on an 8-bit signal reads as -1.
+                return SignalUtils.ConvertUnSignedToSigned(raw, bit_length) * ValueFactor + ValueOffset;
             }
             return raw * ValueFactor + ValueOffset;
         }

@@ -7,10 +7,16 @@ namespace Dordalix.Databases.CommonClasses {
   /// <summary>
   /// The licence check runs from the static constructor on first use of the type.
   /// </summary>
-  [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+  [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public class SimpleUnit : Unit {
     [MethodImpl(MethodImplOptions.NoInlining)]
     public SimpleUnit() {
+    }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public SimpleUnit(String display_name, String id_string, String name) {
+      this.display_name = display_name;
+      this.id_string = id_string;
+      this.name = name;
     }
     public String display_name {
       [MethodImpl(MethodImplOptions.NoInlining)]

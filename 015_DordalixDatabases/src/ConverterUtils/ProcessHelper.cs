@@ -10,7 +10,7 @@ namespace Dordalix.Databases.ConverterUtils {
     /// </summary>
     public static class ProcessHelper {        
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-         public static void Run(string cmd, string args, Stream stdin, Stream stdout, CancellationToken cancellationToken) {            
+         public static void Run(string cmd, string args, Stream stdin = null, Stream stdout = null, CancellationToken cancellationToken = default) {            
             var info = new ProcessStartInfo {                
                 FileName = cmd,                
                 Arguments = args,                

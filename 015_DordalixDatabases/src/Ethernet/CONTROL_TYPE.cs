@@ -9,7 +9,9 @@ namespace Dordalix.Databases.Ethernet
         ACTIVATION_MULTICAST = 1,
         ACTIVATION_UNICAST = 2,
         TRIGGER_UNICAST = 3,
-        UNKNOWN = 4
+        UNKNOWN = 4,
+        SRP_MULTICAST = 5,
+        FIELD_EVENT = 6
     }
 
 }

@@ -1,7 +1,8 @@
 namespace Dordalix.Databases.Ethernet
 {
     /// <summary>
-    /// Call semantics of a method; zero is SYNCHRONOUS.
+    /// Call semantics of a method; zero is SYNCHRONOUS. FIRE_AND_FORGET covers fire-and-forget
+    /// methods and notifiers, REQUEST_RESPONSE every method that is called and answered.
     /// </summary>
     public enum CALLSEMANTIC
     {

@@ -20,7 +20,11 @@ namespace Dordalix.Databases.Ethernet
     public enum IPv4AddresSource
     {
         FIXED = 0,
+        /// <summary>Not a source flag: the source could not be read.</summary>
+        UNKNOWN = 1,
         DHCPV4 = 4,
-        AUTOIP = 8
+        AUTOIP = 8,
+        /// <summary>Address internal to the ECU.</summary>
+        INTERNAL = 16
     }
 }

@@ -10,6 +10,9 @@ namespace Dordalix.Databases.Ethernet
         [XmlEnum("0")]
         UDP,
         [XmlEnum("1")]
-        TCP
+        TCP,
+        /// <summary>No transport protocol.</summary>
+        [XmlEnum("2")]
+        NONE
     };
 }

@@ -12,11 +12,14 @@ namespace Dordalix.Databases.Ethtp
         TCP
     }
     
+    /// <summary>
+    /// DIAG also covers UDS service messages.
+    /// </summary>
     public enum TcpPayloadType
     {
         TP,
-        Diag,
-        Reprog,
+        DIAG,
+        REPROG,
         TCP
     }
 

@@ -64,9 +64,11 @@ namespace Dordalix.Databases.Utils
         {
             // An IDENTICAL method anywhere on the signal takes priority over any coefficients, so
             // the raw value is the rounded physical value.
+            // Raw values go through long, so a negative result keeps its two's complement bits
+            // (a direct double-to-ulong conversion would turn it into 0).
             if (signal.compu_methods.Any(c => c.categorie == COMPU_METHOD_CATEGORY.IDENTICAL))
             {
-                return (ulong)Math.Round(physical);
+                return (ulong)(long)Math.Round(physical);
             }
 
             var compu_method = signal.compu_methods.FirstOrDefault(cat => (cat.categorie == COMPU_METHOD_CATEGORY.LINEAR ||
@@ -84,10 +86,10 @@ namespace Dordalix.Databases.Utils
                             .Where(rational => rational != null).SelfOrEmpty()).FirstOrDefault();
             }
             // With no coefficients at all, the rounded physical value is the raw value.
-            if (rational_coeff == null) return (ulong)Math.Round(physical);
+            if (rational_coeff == null) return (ulong)(long)Math.Round(physical);
            // Inverts numerator1 + numerator2 * raw; with numerator1 -40 and numerator2 0.5,
            // physical 10 gives raw 100.
-           return (ulong)Math.Round((physical - rational_coeff.numerator1) / rational_coeff.numerator2);
+           return (ulong)(long)Math.Round((physical - rational_coeff.numerator1) / rational_coeff.numerator2);
         }
 
         public static BigInteger ConvertSignedToUnSigned(ulong value, int bitLength)
@@ -389,7 +391,7 @@ namespace Dordalix.Databases.Utils
             return member.base_type;
         }
 
-        internal static ISignalInstance GetVirtualSignal(string name, string uuid, int bit_length, int bit_position, string base_data_type,
+        public static ISignalInstance GetVirtualSignal(string name, string uuid, int bit_length, int bit_position, string base_data_type,
                 bool isHighLow = true)
         {
             return CreateSignalInstance(null, name, uuid, bit_length, bit_position, isHighLow, null, base_data_type);

@@ -8,17 +8,22 @@ namespace Dordalix.Databases.Valremex
         incoming = 0,
         outcoming = 1,
         both = 2,
-        UNKNOWN = 3
+        UNDEFINED = 3
     }
 
     /// <summary>
-    /// Empty marks that the database gave no value, apart from No.
+    /// Empty marks that the database gave no (or an unknown) value, apart from No; Yes is the
+    /// standard authentication.
     /// </summary>
     public enum MessageAuthentication
     {
         No = 0,
         Yes = 1,
-        Empty = 2
+        Empty = 2,
+        /// <summary>Authentication checked and passed.</summary>
+        MA_SUCCESS = 3,
+        /// <summary>Authentication checked and failed.</summary>
+        MA_FAILURE = 4
     }
 
     /// <summary>
@@ -29,7 +34,7 @@ namespace Dordalix.Databases.Valremex
         GEN2 = 0,
         GEN3 = 1,
         TP = 2,
-        UNKNOWN = 3
+        UNKNOWN_PAYLOAD_TYPE = 3
     }
 
     /// <summary>
@@ -39,11 +44,12 @@ namespace Dordalix.Databases.Valremex
     {
         UDP = 0,
         TCP = 1,
-        UNKNOWN = 2
+        UNKNOWN_PROTOCOL = 2
     }
 
     /// <summary>
-    /// Send type codes used as they appear in the database.
+    /// Send type codes used as they appear in the database: P periodic (cyclic), PE periodic and
+    /// on event, EC on event (change).
     /// </summary>
     public enum SEND_TYPE
     {
@@ -51,7 +57,7 @@ namespace Dordalix.Databases.Valremex
         EW = 1,
         P = 2,
         PE = 3,
-        UNKNOWN = 4
+        UNKNOWN_SEND_TYPE = 4
     }
 
     /// <summary>
@@ -70,14 +76,14 @@ namespace Dordalix.Databases.Valremex
     }
 
     /// <summary>
-    /// Raw encoding of the signal value; zero is Unsigned.
+    /// Raw encoding of the signal value; zero is UNSIGNED.
     /// </summary>
     public enum ValueType
     {
-        Unsigned = 0,
-        Signed = 1,
-        IEEE_Float = 2,
-        IEEE_Double = 3,
+        UNSIGNED = 0,
+        SIGNED = 1,
+        FLOAT = 2,
+        DOUBLE = 3,
         UNKNOWN = 4
     }
 }

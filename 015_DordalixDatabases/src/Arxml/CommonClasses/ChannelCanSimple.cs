@@ -16,7 +16,7 @@ namespace Dordalix.Databases.Arxml.CommonClasses
 	/// The static constructor validates the license through the provider named here, so a failing
 	/// validation surfaces when the type is first used, before any instance exists.
 	/// </summary>
-	[System.ComponentModel.LicenseProvider(typeof(Licensing.DatabaseLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class ChannelCanSimple : Dordalix.Databases.Can.IChannel, Dordalix.Databases.Can.IDatabaseObject
 	{
 		private IEnumerable<Dordalix.Databases.Can.IPduTriggering> pduTriggerings;
@@ -60,6 +60,10 @@ namespace Dordalix.Databases.Arxml.CommonClasses
 				this.frameTriggerings = value;
 			}
 		}
+
+		public IEnumerable<Dordalix.Databases.Can.ISignalTriggering> signal_triggerings { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] internal set; }
+
+		public Dordalix.Databases.Common.ICluster cluster { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] internal set; }
 
 		public string name
 		{

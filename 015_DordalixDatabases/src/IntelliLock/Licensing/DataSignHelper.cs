@@ -1,6 +1,5 @@
 using System.IO;
 using System.Text;
-using IntelliLockSDK15;
 using System.Security.Cryptography;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
@@ -17,10 +16,10 @@ namespace IntelliLock.Licensing
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool VerifySignature(byte[] data)
 		{
-			lock(IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.k0RZ4CDb5g)
+			lock(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.k0RZ4CDb5g)
 			{
 				// Returns true only when the inner call yields a non-null result.
-				if (new IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD().t0gNA8YkNN(null, typeof(License_DeActivator), null, true, false, false, false, "", "", data, false, true, false) != null)
+				if (new tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD().ValidateLicense(null, typeof(License_DeActivator), null, true, false, false, false, "", "", data, false, true, false) != null)
 				{
 					return true;
 				}
@@ -34,9 +33,9 @@ namespace IntelliLock.Licensing
 			// The buffer is reset so a call that assigns nothing returns an empty array, not an
 			// earlier result.
 			decrypted = new byte[]{};
-			lock(IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.k0RZ4CDb5g)
+			lock(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.k0RZ4CDb5g)
 			{
-				new IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD().t0gNA8YkNN(null , typeof(License_DeActivator) , null , true , false , false , false , "" , "" , data , false , false , true);
+				new tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD().ValidateLicense(null , typeof(License_DeActivator) , null , true , false , false , false , "" , "" , data , false , false , true);
 				return decrypted;
 			}
    }
@@ -47,12 +46,12 @@ namespace IntelliLock.Licensing
 			byte[] returnValue;
          // Key and IV come from the same static fields DecryptData uses. Data round-trips only
          // while both methods read the same fields and use CBC.
-         System.Security.Cryptography.SymmetricAlgorithm symmetricAlgorithm = IntelliLockSDK15.HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Aqkbbw1gC();
+         System.Security.Cryptography.SymmetricAlgorithm symmetricAlgorithm = HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Aqkbbw1gC();
 			symmetricAlgorithm.Mode = System.Security.Cryptography.CipherMode.CBC;
              
          byte[] inArray;
 			MemoryStream memoryStream;
-			using (System.Security.Cryptography.ICryptoTransform cryptoTransform = symmetricAlgorithm.CreateEncryptor (IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.nHNZXSb13I, IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.RVmZRUpIkn))
+			using (System.Security.Cryptography.ICryptoTransform cryptoTransform = symmetricAlgorithm.CreateEncryptor (tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.nHNZXSb13I, tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.RVmZRUpIkn))
 			{
 				memoryStream = new MemoryStream();
 				using (CryptoStream cryptoStream = new CryptoStream(memoryStream, cryptoTransform, CryptoStreamMode.Write))
@@ -80,9 +79,9 @@ namespace IntelliLock.Licensing
 			try
 			{
 				byte[] array = data;
-				SymmetricAlgorithm symmetricAlgorithm = IntelliLockSDK15.HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Aqkbbw1gC();
+				SymmetricAlgorithm symmetricAlgorithm = HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Aqkbbw1gC();
 				symmetricAlgorithm.Mode = System.Security.Cryptography.CipherMode.CBC;
-				using (ICryptoTransform cryptoTransform = symmetricAlgorithm.CreateDecryptor (IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.nHNZXSb13I, IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.RVmZRUpIkn))
+				using (ICryptoTransform cryptoTransform = symmetricAlgorithm.CreateDecryptor (tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.nHNZXSb13I, tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.RVmZRUpIkn))
 				{
 					using (MemoryStream memoryStream = new MemoryStream())
 					{
@@ -109,9 +108,9 @@ namespace IntelliLock.Licensing
 		/// encoding would produce different bytes.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static byte[] GetMasterKeyToken() => IntelliLockSDK15.HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.yveOR0XQj(DataSignHelper.decryptDecryptData());
+		public static byte[] GetMasterKeyToken() => HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.yveOR0XQj(DataSignHelper.decryptDecryptData());
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static byte[] decryptDecryptData() => Encoding.Unicode.GetBytes(IntelliLockSDK15.HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(1468));
+		internal static byte[] decryptDecryptData() => Encoding.Unicode.GetBytes(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(1468));
 	}
 }

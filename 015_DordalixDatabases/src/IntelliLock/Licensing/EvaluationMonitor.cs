@@ -4,9 +4,9 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
-using IntelliLock.Licensing.Engine;
-using IntelliLock.Licensing.Runtime;
-using IntelliLock.Licensing.Startup;
+using LicenseEngine = tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD;
+using RuntimeServices = HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI;
+using ModuleInitializer = doKU7neSEUKkEWYqkb.GQSdXjuLFcKYIKw8UG;
 
 
 namespace IntelliLock.Licensing
@@ -64,7 +64,7 @@ namespace IntelliLock.Licensing
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public EvaluationMonitor()
 		{
-			ModuleInitializer.Initialize();
+			ModuleInitializer.SLV0fFIsptsZtjvFft17();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -164,7 +164,7 @@ namespace IntelliLock.Licensing
 		internal static void CheckFinished()
 		{
 			// When this runtime flag is off, no listener is notified and no retry timer starts.
-			if (!RuntimeServices.CheckFlag(136))
+			if (!RuntimeServices.Q14oLDLvD(136))
 			{
 				return;
 			}
@@ -177,8 +177,8 @@ namespace IntelliLock.Licensing
 				{
 					LicenseCheckFinishedHID();
 				}
-				string text = (string)RuntimeServices.Decrypt(11346);
-				string text2 = (string)RuntimeServices.Decrypt(11426);
+				string text = (string)RuntimeServices.Bb4G4RbaT(11346);
+				string text2 = (string)RuntimeServices.Bb4G4RbaT(11426);
 				try
 				{
 					Type[] types = typeof(LicenseEngine).Assembly.GetTypes();
@@ -399,7 +399,7 @@ namespace IntelliLock.Licensing
 			catch
 			{
 			}
-			string path = LicenseEngine.ResolveLicensePath((string)RuntimeServices.Decrypt(1468));
+			string path = LicenseEngine.ResolveLicensePath((string)RuntimeServices.Bb4G4RbaT(1468));
 			try
 			{
 				LicenseEngine.WriteLicense(LicenseEngine.GetApplicationLicensePath(path), license);
@@ -410,7 +410,7 @@ namespace IntelliLock.Licensing
 					File.WriteAllLines(LicenseEngine.GetInfoFilePath(path), new string[2]
 					{
 						strFile,
-						Convert.ToBase64String(RuntimeServices.ComputeHash(license))
+						Convert.ToBase64String(RuntimeServices.yveOR0XQj(license))
 					});
 				}
 			}
@@ -486,7 +486,7 @@ namespace IntelliLock.Licensing
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		static EvaluationMonitor()
 		{
-			ModuleInitializer.Initialize();
+			ModuleInitializer.SLV0fFIsptsZtjvFft17();
 			license = new License();
 			licensechecked = false;
 			asyncacces = false;

@@ -3,6 +3,8 @@ using System.Collections;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using LicenseManager = tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD;
+using Obfuscator = HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI;
 
 namespace IntelliLock.Licensing
 {
@@ -37,13 +39,13 @@ namespace IntelliLock.Licensing
 		private string hid = null;
 		private SortedList key_n_value = null;
 		/// <summary>
-		/// A licence whose status is never assigned reports Invalid. The external-assembly and HDD
-		/// statuses start as Valid instead.
+		/// A licence whose status is never assigned reports NotChecked. The external-assembly and HDD
+		/// statuses start as Licensed instead.
 		/// </summary>
-		private LicenseStatus status = LicenseStatus.Invalid;
-		private LicenseStatus statusa = LicenseStatus.Valid;
-        private LicenseStatus statuse = LicenseStatus.Valid;
-        private LicenseLocation location = LicenseLocation.DataFile;
+		private LicenseStatus status = LicenseStatus.NotChecked;
+		private LicenseStatus statusa = LicenseStatus.Licensed;
+        private LicenseStatus statuse = LicenseStatus.Licensed;
+        private LicenseLocation location = LicenseLocation.HDD;
 		private bool uselicenseserver = false;
 		private string licenseserver = "localhost";
 		private bool floatinglicense = false;
@@ -84,7 +86,7 @@ namespace IntelliLock.Licensing
         /// </summary>
         internal bool CustomFloatingLicenseCall = false;
 
-        internal LicenseStatus CustomFloatingLicenseCallStatus = LicenseStatus.Valid;
+        internal LicenseStatus CustomFloatingLicenseCallStatus = LicenseStatus.Licensed;
 
         public LicenseStatus LicenseStatus
 		{
@@ -96,7 +98,7 @@ namespace IntelliLock.Licensing
 				    return this.status;
 
                 // Only these four server or floating failures override the stored status. Any
-                // other custom status, including Valid, falls back to status. A custom call can
+                // other custom status, including Licensed, falls back to status. A custom call can
                 // make the reported status worse but never better.
                 if ((this.CustomFloatingLicenseCallStatus == LicenseStatus.ServerValidationFailed) || (this.CustomFloatingLicenseCallStatus == LicenseStatus.FloatingLicenseUserExceeded) || (this.CustomFloatingLicenseCallStatus == LicenseStatus.FloatingLicenseServerTimeout) || (this.CustomFloatingLicenseCallStatus == LicenseStatus.FloatingLicenseServerError))
                     return this.CustomFloatingLicenseCallStatus;
@@ -350,7 +352,7 @@ namespace IntelliLock.Licensing
             {
                 // While flag 132 is set, the assigned value is ignored without any signal to the
                 // caller.
-                if (Obfuscator.IsFlagSet(132)) return;
+                if (Obfuscator.Q14oLDLvD(132)) return;
 
                 // Failures, including a null value, are swallowed. Nothing is saved and the caller
                 // is not told.

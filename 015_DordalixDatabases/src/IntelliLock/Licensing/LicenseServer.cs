@@ -12,7 +12,7 @@ namespace IntelliLock.Licensing
 		public static byte[] SendDataToWebService(string url, byte[] PostData)
 		{ 
 			// A new connection object is created on every call and is never reused.
-			IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.yvOxkkWuGii0q0g8Yk connection = new IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.yvOxkkWuGii0q0g8Yk(url);
+			tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.yvOxkkWuGii0q0g8Yk connection = new tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.yvOxkkWuGii0q0g8Yk(url);
 			
 			return connection.aGYb0nG0Zd(PostData);
 		}

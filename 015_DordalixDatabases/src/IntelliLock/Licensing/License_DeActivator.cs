@@ -20,14 +20,14 @@ namespace IntelliLock.Licensing
 		public static bool DeactivateLicenseViaLicenseServer()
 		{
 			// The license-server variant only shows a message and always returns false.
-			IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.ShowMessage(IntelliLockSDK15.HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(11468));
+			tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.ShowMessage(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(11468));
 			return false;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool ReactivateLicenseViaLicenseServer()
 		{
-			IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.ShowMessage(IntelliLockSDK15.HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(11600));
+			tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.ShowMessage(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(11600));
 			return false;
 		}
 		
@@ -36,10 +36,10 @@ namespace IntelliLock.Licensing
       {
 			// Clearing dcode, running the call and setting the statuses happen under one lock.
 			// Another helper taking the same lock cannot run between these steps.
-			lock(IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.k0RZ4CDb5g)
+			lock(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.k0RZ4CDb5g)
 			{
 				dcode = "";
-				new IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD().t0gNA8YkNN(null , typeof(License_DeActivator) , null , true , false , true , false , "" , "" , null , false , false , false);
+				new tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD().ValidateLicense(null , typeof(License_DeActivator) , null , true , false , true , false , "" , "" , null , false , false , false);
 				// All three status fields are set to Deactivated whatever the inner call returned.
 				EvaluationMonitor.CurrentLicense.LicenseStatus = LicenseStatus.Deactivated;
             EvaluationMonitor.CurrentLicense.LicenseStatus_ExternalAssembly = LicenseStatus.Deactivated;
@@ -51,12 +51,12 @@ namespace IntelliLock.Licensing
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string DeactivateLicense(bool offline, bool purchasedOnlineExpires, bool shareLicenses, bool storeLicenseOnline, bool restrictForDays, bool restrictForActivationCount)
 		{
-			lock (IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.k0RZ4CDb5g)
+			lock (tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.k0RZ4CDb5g)
 			{
 				dcode = "";
 				// The six flags are combined by RWWNH1KDrG into the string argument. The rest of
 				// the call matches the parameterless overload.
-				new IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD().t0gNA8YkNN(null, typeof(License_DeActivator), null, true, false, true, false, IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.RWWNH1KDrG(offline, purchasedOnlineExpires, shareLicenses, storeLicenseOnline, restrictForDays, restrictForActivationCount), "", null, false, false, false);
+				new tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD().ValidateLicense(null, typeof(License_DeActivator), null, true, false, true, false, tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.RWWNH1KDrG(offline, purchasedOnlineExpires, shareLicenses, storeLicenseOnline, restrictForDays, restrictForActivationCount), "", null, false, false, false);
 				EvaluationMonitor.CurrentLicense.LicenseStatus = LicenseStatus.Deactivated;
 				EvaluationMonitor.CurrentLicense.LicenseStatus_ExternalAssembly = LicenseStatus.Deactivated;
 				EvaluationMonitor.CurrentLicense.LicenseStatus_HDD = LicenseStatus.Deactivated;
@@ -67,11 +67,11 @@ namespace IntelliLock.Licensing
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool ReactivateLicense(string key)
 		{
-			lock (IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.k0RZ4CDb5g)
+			lock (tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.k0RZ4CDb5g)
 			{
 				// The statuses change to Reactivated only when the call returns non-null.
 				// Otherwise nothing is changed and false is returned.
-				if (new IntelliLockSDK15.tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD().t0gNA8YkNN(null, typeof(License_DeActivator), null, true, false, false, true, key, "", null, false, false, false) != null)
+				if (new tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD().ValidateLicense(null, typeof(License_DeActivator), null, true, false, false, true, key, "", null, false, false, false) != null)
 				{
 					EvaluationMonitor.CurrentLicense.LicenseStatus = LicenseStatus.Reactivated;
 					EvaluationMonitor.CurrentLicense.LicenseStatus_ExternalAssembly = LicenseStatus.Reactivated;

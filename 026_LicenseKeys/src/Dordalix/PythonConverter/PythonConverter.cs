@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.ComponentModel;
 using System.IO;
 using LicenseKeys;
+using License = LicenseKeys.ProductLicenseProvider;
 
 namespace Dordalix.PythonConverter
 {

@@ -5,7 +5,7 @@ using Dordalix.Databases.Can;
 using Dordalix.Databases.Ethernet;
 using Dordalix.Databases.Common;
 using Dordalix.Databases.Ethtp;
-namespace TorveTor.Databases.Ethtp
+namespace Dordalix.Databases.Ethtp
 {
     /// <summary>
     /// Public lookup interface to Ethernet TP diagnostics database.

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using Dordalix.Databases.Can;
+using Dordalix.Databases.Common;
+using Dordalix.Databases.CommonClasses;
+using Dordalix.Databases.ConverterUtils;
+using Dordalix.Databases.Ethernet;
+using Dordalix.Databases.Utils;
+using Xunit;
+
+namespace Dordalix.Databases.Tests
+{
+    /// <summary>Interface double: members read from the given values, everything else default.</summary>
+    public class Fake : DispatchProxy
+    {
+        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+        public static T Of<T>(object values)
+        {
+            T proxy = Create<T, Fake>();
+            foreach (PropertyInfo p in values.GetType().GetProperties())
+            {
+                ((Fake)(object)proxy).values[p.Name] = p.GetValue(values);
+            }
+            return proxy;
+        }
+
+        protected override object Invoke(MethodInfo method, object[] args)
+        {
+            string name = method.Name.StartsWith("get_") ? method.Name.Substring(4) : method.Name;
+            if (values.TryGetValue(name, out object value))
+            {
+                return value;
+            }
+            return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+        }
+    }
+
+    public class DatabasesTests
+    {
+        [Theory]
+        [InlineData(false, 100ul, 10.0)]
+        [InlineData(true, 0xFFul, -40.5)]
+        [InlineData(true, 0x80ul, -104.0)]
+        [InlineData(true, 0x7Ful, 23.5)]
+        public void LinearSignalConvertsBothWays(bool signed, ulong raw, double physical)
+        {
+            var signal = new PduSignal
+            {
+                bit_length = 8,
+                is_signed = signed,
+                compu_methods = new List<ICompuMethod> { CompuMethodSimple.CreateLinearMethod(0.5, -40) }
+            };
+            Assert.Equal(physical, signal.raw_to_physical(raw));
+            Assert.Equal(raw, signal.physical_to_raw(physical));
+        }
+
+        [Fact]
+        public void DbcSignalSignExtendsFromItsLength()
+        {
+            var signal = new SimpleSignal { bit_length = 8, Signed = true, ValueFactor = 0.5, ValueOffset = -40 };
+            Assert.Equal(-40.5, signal.raw_to_physical(0xFF));
+            Assert.Equal(0xFFul, signal.physical_to_raw(-40.5));
+        }
+
+        [Theory]
+        [InlineData(1ul, "On")]
+        [InlineData(5ul, "$5'Unknown'")]
+        public void TextTableInterpretsOrFallsBackToPhysical(ulong raw, string text)
+        {
+            var table = new CompuMethodSimple(COMPU_METHOD_CATEGORY.TEXTTABLE, null, new List<ICompuScale>
+            {
+                new CompuScaleSimple(0, 0, VALIDITY.VALID, "Off", null, null),
+                new CompuScaleSimple(1, 1, VALIDITY.VALID, "On", null, null)
+            }, null, null, null);
+            var signal = new PduSignal { bit_length = 4, compu_methods = new List<ICompuMethod> { table } };
+            Assert.Equal(text, signal.raw_to_interpretation(raw));
+        }
+
+        [Fact]
+        public void ParameterDefaultsFollowKind()
+        {
+            var complex = Fake.Of<Parameter>(new { is_complex = true, enumeration_elements = new Dictionary<string, string> { ["1"] = "A" } });
+            var enumerated = Fake.Of<Parameter>(new { enumeration_elements = new Dictionary<string, string> { ["1"] = "A", ["2"] = "B" } });
+            var plain = Fake.Of<Parameter>(new { enumeration_elements = new Dictionary<string, string>(), base_type = "A_UNKNOWN" });
+            Assert.Null(complex.GetBaseDefaultValue());
+            Assert.Equal("A", enumerated.GetBaseDefaultValue());
+            Assert.Equal(0, plain.GetBaseDefaultValue());
+            Assert.Null(plain.GetBaseClrType());
+        }
+
+        [Fact]
+        public void VirtualEcuTakesOverUnsentAndUnreceivedFrames()
+        {
+            var t1 = Fake.Of<IFrameTriggering>(new { uuid = "t1", name = "T1" });
+            var t2 = Fake.Of<IFrameTriggering>(new { uuid = "t2", name = "T2" });
+            var receiver = new EcuCan("e1", "1", "Receiver", new List<IEcuPort>(), new List<IEcuPort> { new EcuPort { frame_triggering = t1 } },
+                new List<IConnector>(), new List<IController>(), null, null);
+            var database = Fake.Of<ISignalCatalog>(new { ecus = new List<ISignalEcu> { receiver }, frame_triggerings = new[] { t1, t2 } });
+
+            ISignalEcu ecu = FlatternUtils.CreateVirtualEcu(database);
+
+            Assert.Equal(new[] { "t2" }, ecu.output_frames.Select(f => f.frame_triggering.uuid));
+            Assert.Equal(new[] { "t1", "t2" }, ecu.input_frames.Select(f => f.frame_triggering.uuid));
+            var both = new List<IEcuPort> { new EcuPort { frame_triggering = t1 }, new EcuPort { frame_triggering = t2 } };
+            var gateway = new EcuCan("e2", "2", "Gateway", both, both, new List<IConnector>(), new List<IController>(), null, null);
+            var covered = Fake.Of<ISignalCatalog>(new { ecus = new List<ISignalEcu> { gateway }, frame_triggerings = new[] { t1, t2 } });
+            Assert.Null(FlatternUtils.CreateVirtualEcu(covered));
+        }
+
+        [Fact]
+        public void ConverterRunnerFailsOnMissingOrFailingProgram()
+        {
+            Assert.Throws<Win32Exception>(() => ProcessHelper.Run("/nonexistent/converter", ""));
+            Assert.Throws<InvalidOperationException>(() => ProcessHelper.Run("/bin/false", ""));
+        }
+
+        [Fact]
+        public void LicenceCheckFindsNoLicence()
+        {
+            var provider = new tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD();
+            Assert.Null(provider.ValidateLicense(null, typeof(SimpleUnit), null, false, false, false, false, "", "", new byte[64], false, false, false));
+        }
+    }
+}
