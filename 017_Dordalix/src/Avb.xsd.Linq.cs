@@ -5,8 +5,10 @@ using System.Xml.Linq;
 using Xml.Schema.Linq;
 using Dordalix.Databases.Avb;
 using Dordalix.Databases.Utils;
+using Dordalix.Databases.Valremex;
 
 
+namespace Dordalix.Databases.Avb {
 /// <summary>
 /// A document binding class that represents the XML Schema.
 /// </summary>
@@ -24,7 +26,7 @@ public class AVB : global::Xml.Schema.Linq.XTypedElement, global::Dordalix.Datab
     {
         // Always AVB for this reader, so callers can branch on the database kind without
         // inspecting the XML.
-        return global::Dordalix.Databases.Common.DATABASE_TYPE.AVB;
+        return global::Dordalix.Databases.Common.DATABASE_TYPE.ETHAVB;
     }
 
     /// <summary>
@@ -2408,4 +2410,5 @@ public class AVB : global::Xml.Schema.Linq.XTypedElement, global::Dordalix.Datab
             return contentModel;
         }
     }
+}
 }

@@ -10,6 +10,7 @@ using Dordalix.Databases.Valremex;
 using Dordalix.Databases.Utils;
 using ValueType = Dordalix.Databases.Valremex.ValueType;
 
+namespace Dordalix.Databases.Valremex {
 public partial class VALREMEX : XTypedElement, IParser, global::Dordalix.Databases.Valremex.IValremexDb, IXMetaData
 {
     
@@ -28,10 +29,10 @@ public partial class VALREMEX : XTypedElement, IParser, global::Dordalix.Databas
                 get
                 {
                     // The element value is parsed by enum name. A missing or unrecognised VALIDITY
-                    // reads as NOT_VALID.
+                    // reads as UNKNOWN.
                     if (Enum.TryParse((this.VALIDITY?.TypedValue)?.ToString(), out VALIDITY_SIGNAL result))
                         return result.ToString();
-                    return VALIDITY_SIGNAL.NOT_VALID.ToString();
+                    return VALIDITY_SIGNAL.UNKNOWN.ToString();
                 }
             }
             
@@ -113,12 +114,12 @@ public partial class VALREMEX : XTypedElement, IParser, global::Dordalix.Databas
                 get 
                 {
                     // This query is deferred, so it only runs inside the Contains call below.
-                    var ids = RECEIVER_LIST?.RECEIVER.Select(r => r.ID);
+                    var ids = RECEIVER_LIST?.RECEIVER.Select(r => r.link_oid);
                     // Receivers are resolved once against Valremex_db.ecus, matched by ECU oid to the
                     // RECEIVER IDs, and cached. A missing RECEIVER_LIST gives an empty list, and
                     // that empty list is cached too. ECUs appear in Valremex_db order, not
                     // receiver-list order.
-                    _receivers = _receivers ?? (Valremex_db.ecus.Where(ec => ids != null && ids.Contains(ec.oid)).ToList());
+                    _receivers = _receivers ?? (Valremex_db.ecus.Where(ec => ids != null && ids.Contains(ec.ecu_oid)).ToList());
                     return _receivers;
                 }
             }
@@ -397,4 +398,5 @@ public partial class VALREMEX : XTypedElement, IParser, global::Dordalix.Databas
             }
         }
     }
+}
 }

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+namespace Dordalix.Databases.Valremex {
 
 /// <remarks/>
 public class ENUMERATION_LIST : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
@@ -412,3 +413,4 @@ public class BYTE_ORDERS : global::Xml.Schema.Linq.XTypedElement, global::Xml.Sc
 }
 
 #pragma warning restore 1591
+}

@@ -1,4 +1,5 @@
-[System.ComponentModel.LicenseProviderAttribute(typeof(ModuleLicenseProvider))]
+namespace Dordalix.Databases.Valremex {
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.RuntimeLicenseProvider))]
 
 public class LinqToXsdTypeManager : global::Xml.Schema.Linq.ILinqToXsdTypeManager {
   [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -82,7 +83,7 @@ public class LinqToXsdTypeManager : global::Xml.Schema.Linq.ILinqToXsdTypeManage
     }
   }
 }
-[System.ComponentModel.LicenseProviderAttribute(typeof(ModuleLicenseProvider))]
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.RuntimeLicenseProvider))]
 
 public class XRootNamespace {
   [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -205,7 +206,7 @@ public class XRootNamespace {
     }
   }
 }
-[System.ComponentModel.LicenseProviderAttribute(typeof(ModuleLicenseProvider))]
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.RuntimeLicenseProvider))]
 
 public class XRoot {
   [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -324,6 +325,7 @@ public class XRoot {
       return this.doc;
     }
   }
+}
 }
 internal class ILLicenseModule {
 }

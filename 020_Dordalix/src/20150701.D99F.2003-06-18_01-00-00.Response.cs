@@ -6,7 +6,8 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using Xml.Schema.Linq;
 
-[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+namespace Dordalix.Databases.Ethtp {
+[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::App.Licensing.HardwareLicenseProvider))]
 public partial class RECEIVERS : XTypedElement, IXMetaData
 {
     /// <summary>
@@ -162,7 +163,7 @@ public partial class RECEIVERS : XTypedElement, IXMetaData
         return contentModel;
     }
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::App.Licensing.HardwareLicenseProvider))]
     public partial class RECEIVERLocalType : XTypedElement, IXMetaData
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -252,4 +253,5 @@ public partial class RECEIVERS : XTypedElement, IXMetaData
             return ContentModelEntity.Default;
         }
     }
+}
 }

@@ -6,7 +6,8 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using Xml.Schema.Linq;
 
-[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+namespace Dordalix.Databases.Ethtp {
+[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::App.Licensing.HardwareLicenseProvider))]
 public partial class VALIDITY : XTypedElement, IXMetaData
 {
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -123,7 +124,7 @@ public partial class VALIDITY : XTypedElement, IXMetaData
     }
 }
 
-[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::App.Licensing.HardwareLicenseProvider))]
 public partial class NETWORK_REQUEST : XTypedElement, IXMetaData
 {
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -233,7 +234,7 @@ public partial class NETWORK_REQUEST : XTypedElement, IXMetaData
     }
 }
 
-[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::App.Licensing.HardwareLicenseProvider))]
 public partial class MESSAGE_LIST : XTypedElement, IXMetaData
 {
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -381,4 +382,5 @@ public partial class MESSAGE_LIST : XTypedElement, IXMetaData
     {
         return contentModel;
     }
+}
 }

@@ -3,12 +3,13 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using Internals;
+using CryptoStrings = HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI;
 using System.Security.Cryptography;
 using System.Text;
 using System.Collections;
 namespace HardwareIdentity
 {
-	internal partial class ComLicenseProvider : LicenseProvider
+	internal partial class ComLicenseProvider : tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD
 	{
 		internal partial class AppSettings
 		{

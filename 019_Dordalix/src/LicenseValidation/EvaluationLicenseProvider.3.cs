@@ -288,7 +288,7 @@ namespace LicenseValidation
 			}
 		}
 
-		internal class ProviderLicense : License
+		internal class ProviderLicense : System.ComponentModel.License
 		{
 			private object owner;
 

@@ -4,11 +4,13 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.IO;
-using Protection;
+using RsaKey = LicenseValidation.EvaluationLicenseProvider.CustomRsa;
+using LargeInteger = LicenseValidation.EvaluationLicenseProvider.BigNumber;
+using StringDecryptor = StringResources.StringResolver;
 
 namespace Licensing
 {
-	internal partial class RuntimeLicenseProvider : LicenseProvider
+	internal partial class RuntimeLicenseProvider : LicenseValidation.EvaluationLicenseProvider
 	{
 		internal partial class LicenseValidator
 		{
@@ -62,9 +64,9 @@ namespace Licensing
 									cachedKey.PrivateExponent = new LargeInteger(ReadBlock(ref offset, array3));
 									cachedKey.PrimeP = new LargeInteger(ReadBlock(ref offset, array3));
 									cachedKey.PrimeQ = new LargeInteger(ReadBlock(ref offset, array3));
-									cachedKey.ExponentP = new LargeInteger(ReadBlock(ref offset, array3));
-									cachedKey.ExponentQ = new LargeInteger(ReadBlock(ref offset, array3));
-									cachedKey.Coefficient = new LargeInteger(ReadBlock(ref offset, array3));
+									cachedKey.DpExponent = new LargeInteger(ReadBlock(ref offset, array3));
+									cachedKey.DqExponent = new LargeInteger(ReadBlock(ref offset, array3));
+									cachedKey.InverseQ = new LargeInteger(ReadBlock(ref offset, array3));
 								}
 							}
 						}

@@ -13,7 +13,7 @@ using tormeVik11ODC9ip7NOh9O;
 
 namespace tormeVik11ODC9ip7NOh9O
 {
-	internal partial class uAgYfZbbEvnYKCtrgD : LicenseProvider
+	internal partial class uAgYfZbbEvnYKCtrgD : LicenseValidation.EvaluationLicenseProvider
 	{
 		/// <summary>
 		/// Slot order in a ComImport interface must match the native vtable, so methods here must

@@ -6,7 +6,7 @@ using System.Security.Cryptography;
 using System.Text;
 namespace tormeVik11ODC9ip7NOh9O
 {
-    internal partial class uAgYfZbbEvnYKCtrgD : LicenseProvider
+    internal partial class uAgYfZbbEvnYKCtrgD : LicenseValidation.EvaluationLicenseProvider
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string EncryptString(string d)

@@ -9,7 +9,7 @@ namespace tormeVik11ODC9ip7NOh9O
 {
     #region Others
 
-    internal partial class uAgYfZbbEvnYKCtrgD : LicenseProvider
+    internal partial class uAgYfZbbEvnYKCtrgD : App.Licensing.HardwareLicenseProvider
     {
         #region Declarables
 

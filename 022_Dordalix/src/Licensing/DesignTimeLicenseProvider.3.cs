@@ -314,7 +314,7 @@ namespace Licensing
 			}
 		}
 
-		internal class LicenseKeys
+		internal partial class LicenseKeys
 		{
 			internal static string XpsWriterName;
 

@@ -43,21 +43,21 @@ namespace Licensing
                             reader.Close();
                             cachedLicense = new LicenseData(1024);
                             int i = 0;
-                            // ReadValue advances i past each value, so the parts must be read in
+                            // ReadLengthPrefixed advances i past each value, so the parts must be read in
                             // exactly this order.
-                            cachedLicense.Modulus = new LicenseValue(ReadValue(ref i, bytUnencryptedBytes));
-                            cachedLicense.Exponent = new LicenseValue(ReadValue(ref i, bytUnencryptedBytes));
+                            cachedLicense.Modulus = new LicenseValue(ReadLengthPrefixed(ref i, bytUnencryptedBytes));
+                            cachedLicense.Exponent = new LicenseValue(ReadLengthPrefixed(ref i, bytUnencryptedBytes));
                             // The remaining private parts are read only if at least two more bytes
                             // follow the exponent. Otherwise only the modulus and exponent are
                             // set.
                             if (i < bytUnencryptedBytes.Length - 1)
                             {
-                                cachedLicense.P = new LicenseValue(ReadValue(ref i, bytUnencryptedBytes));
-                                cachedLicense.Q = new LicenseValue(ReadValue(ref i, bytUnencryptedBytes));
-                                cachedLicense.DP = new LicenseValue(ReadValue(ref i, bytUnencryptedBytes));
-                                cachedLicense.DQ = new LicenseValue(ReadValue(ref i, bytUnencryptedBytes));
-                                cachedLicense.InverseQ = new LicenseValue(ReadValue(ref i, bytUnencryptedBytes));
-                                cachedLicense.D = new LicenseValue(ReadValue(ref i, bytUnencryptedBytes));
+                                cachedLicense.P = new LicenseValue(ReadLengthPrefixed(ref i, bytUnencryptedBytes));
+                                cachedLicense.Q = new LicenseValue(ReadLengthPrefixed(ref i, bytUnencryptedBytes));
+                                cachedLicense.DP = new LicenseValue(ReadLengthPrefixed(ref i, bytUnencryptedBytes));
+                                cachedLicense.DQ = new LicenseValue(ReadLengthPrefixed(ref i, bytUnencryptedBytes));
+                                cachedLicense.InverseQ = new LicenseValue(ReadLengthPrefixed(ref i, bytUnencryptedBytes));
+                                cachedLicense.D = new LicenseValue(ReadLengthPrefixed(ref i, bytUnencryptedBytes));
                             }
                         }
                     }
@@ -80,7 +80,7 @@ namespace Licensing
                     // example, a 100-byte blob with prefix 40 leaves 56 bytes.
                     byte[] bytPMK = binaryReader.ReadBytes((int)(memoryStream.Length - 4 - bytPK.Length));
                     binaryReader.Close();
-                    if (VerifySignature(cachedLicense, bytPMK, bytPK))
+                    if (DesignTimeLicenseProvider.VerifySignature(cachedLicense, bytPMK, bytPK))
                     {
                         return true;
                     }

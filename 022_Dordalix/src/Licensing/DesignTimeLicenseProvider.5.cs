@@ -29,8 +29,8 @@ namespace Licensing
 					// Both collections are cleared before parsing, so entries from an earlier call
 					// do not carry over into this result. The scalar fields are not reset here, so
 					// a key missing from this file leaves its earlier value in place.
-					entryList.Clear();
-					additionalEntries.Clear();
+					Features.Clear();
+					Properties.Clear();
 					string[] parts = text.Split(new char[] {'|'});
 					bool found = false;
 					// Parts are taken two at a time as key then value. A trailing unpaired part is
@@ -123,7 +123,7 @@ namespace Licensing
 							// Entries are read in key/value pairs. With an odd count the last
 							// unpaired entry is dropped, so 5 parts give 2 pairs.
 							for (int j=0;j<entries.Length/2;j++)
-								additionalEntries.Add(
+								Properties.Add(
 									(object)entries[j*2].Replace(StringTable.ResourceCrypto.GetString(10788),StringTable.ResourceCrypto.GetString(5800)),
 									(object)entries[j*2+1].Replace(StringTable.ResourceCrypto.GetString(10788),StringTable.ResourceCrypto.GetString(5800)));
 						}

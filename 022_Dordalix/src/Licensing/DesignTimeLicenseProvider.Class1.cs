@@ -115,7 +115,7 @@ namespace Licensing
 				string key = "";
 				if (includeIdA)
 				{
-					byte[] hash = StringTable.ResourceCrypto.Hash(System.Text.Encoding.Unicode.GetBytes(GetHardwareIdA()));
+					byte[] hash = StringTable.ResourceCrypto.Hash(System.Text.Encoding.Unicode.GetBytes(GetExtraIdentifier()));
 					key = hash[3].ToString(StringTable.ResourceCrypto.GetString(3050));
 					key += hash[11].ToString(StringTable.ResourceCrypto.GetString(3050)) + StringTable.ResourceCrypto.GetString(1368);
 				}
@@ -140,7 +140,7 @@ namespace Licensing
 				}
 				if (includeIdB)
 				{
-					byte[] hash = StringTable.ResourceCrypto.Hash(System.Text.Encoding.Unicode.GetBytes(GetHardwareIdB()));
+					byte[] hash = StringTable.ResourceCrypto.Hash(System.Text.Encoding.Unicode.GetBytes(GetBiosIdentifier()));
 					key += hash[3].ToString(StringTable.ResourceCrypto.GetString(3050));
 					key += hash[11].ToString(StringTable.ResourceCrypto.GetString(3050)) + StringTable.ResourceCrypto.GetString(1368);
 				}
@@ -153,7 +153,7 @@ namespace Licensing
 				}
 				if (includeIdC)
 				{
-					byte[] hash = StringTable.ResourceCrypto.Hash(System.Text.Encoding.Unicode.GetBytes(GetHardwareIdC()));
+					byte[] hash = StringTable.ResourceCrypto.Hash(System.Text.Encoding.Unicode.GetBytes(GetMacAddress()));
 					key += hash[3].ToString(StringTable.ResourceCrypto.GetString(3050));
 					key += hash[11].ToString(StringTable.ResourceCrypto.GetString(3050)) + StringTable.ResourceCrypto.GetString(1368);
 				}
@@ -165,7 +165,7 @@ namespace Licensing
 				}
 				if (includeIdD)
 				{
-					byte[] hash = StringTable.ResourceCrypto.Hash(System.Text.Encoding.Unicode.GetBytes(GetHardwareIdD()));
+					byte[] hash = StringTable.ResourceCrypto.Hash(System.Text.Encoding.Unicode.GetBytes(GetMotherboardIdentifier()));
 					key += hash[3].ToString(StringTable.ResourceCrypto.GetString(3050));
 					key += hash[11].ToString(StringTable.ResourceCrypto.GetString(3050)) + StringTable.ResourceCrypto.GetString(1368);
 				}
@@ -177,7 +177,7 @@ namespace Licensing
 				}
 				if (includeIdE)
 				{
-					byte[] hash = StringTable.ResourceCrypto.Hash(System.Text.Encoding.Unicode.GetBytes(GetHardwareIdE()));
+					byte[] hash = StringTable.ResourceCrypto.Hash(System.Text.Encoding.Unicode.GetBytes(GetDriveSerial()));
 					key += hash[3].ToString(StringTable.ResourceCrypto.GetString(3050));
 					key += hash[11].ToString(StringTable.ResourceCrypto.GetString(3050));
 				}

@@ -208,7 +208,7 @@ namespace Licensing
             string str = "";
             if (RuntimeInformation.IsOSPlatform(OSPlatform.OSX))
             {
-                str = DesignTimeLicenseProvider.MachineSerialReader.ReadPlatformSerial();
+                str = DesignTimeLicenseProvider.MachineSerialReader.GetPlatformUuid();
             }
             else if (RuntimeInformation.IsOSPlatform(OSPlatform.Linux))
             {

@@ -48,7 +48,7 @@ namespace Licensing
                         else if (@do[ef * 2] == DesignTimeLicenseProvider.LicenseKeys.IssuedOnKey) { this.IssuedOn = ParseDate(@do[(ef * 2) + 1]); }
                         else if (@do[ef * 2] == DesignTimeLicenseProvider.LicenseKeys.LastCheckKey) { this.LastCheck = ParseDate(@do[(ef * 2) + 1]); }
                         else if (@do[ef * 2] == DesignTimeLicenseProvider.LicenseKeys.NextCheckKey) { this.NextCheck = ParseDate(@do[(ef * 2) + 1]); }
-                        else if (@do[ef * 2] == DesignTimeLicenseProvider.LicenseKeys.ActiveFlagKey) { this.idOLWE54nI = ParseBool(@do[(ef * 2) + 1]); }
+                        else if (@do[ef * 2] == DesignTimeLicenseProvider.LicenseKeys.ActiveFlagKey) { this.IsActive = ParseBool(@do[(ef * 2) + 1]); }
                         else if (@do[ef * 2] == DesignTimeLicenseProvider.LicenseKeys.EditionKey) { this.Edition = @do[(ef * 2) + 1]; }
                         else if (@do[ef * 2] == DesignTimeLicenseProvider.LicenseKeys.ProductKeyKey) { this.ProductKey = @do[(ef * 2) + 1]; }
                         else if (@do[ef * 2] == DesignTimeLicenseProvider.LicenseKeys.SignatureKey) { this.Signature = @do[(ef * 2) + 1]; }
@@ -142,7 +142,7 @@ namespace Licensing
                 AppendKey(DesignTimeLicenseProvider.LicenseKeys.NextCheckKey);
                 AppendValue(this.NextCheck);
                 AppendKey(DesignTimeLicenseProvider.LicenseKeys.ActiveFlagKey);
-                AppendValue(this.idOLWE54nI);
+                AppendValue(this.IsActive);
                 AppendKey(DesignTimeLicenseProvider.LicenseKeys.EditionKey);
                 AppendValue(this.Edition);
                 AppendKey(DesignTimeLicenseProvider.LicenseKeys.ProductKeyKey);

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using IntelliLock.Licensing.Runtime;
+using LicenseEngine = LicenseValidation.EvaluationLicenseProvider;
 namespace IntelliLock.Licensing
 {
 	/// <summary>

@@ -4,6 +4,7 @@ using System.IO.Compression;
 using System.Security.Cryptography;
 using System.ComponentModel;
 
+using LicenseRuntime = LicenseValidation.EvaluationLicenseProvider;
 namespace IntelliLock.Licensing
 {
 	/// <summary>

@@ -473,7 +473,7 @@ namespace App.Licensing
             {
                 return BuildWindowsKey(useOne, useTwo, useThree, useFour, useFive, useSix, true);
             }
-            return BuildFallbackKey(useOne, useTwo, useThree, useFour, useFive, useSix, true);
+            return BuildKey(useOne, useTwo, useThree, useFour, useFive, useSix, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

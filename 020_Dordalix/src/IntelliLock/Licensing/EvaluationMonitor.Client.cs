@@ -3,8 +3,6 @@ using System.IO;
 using System.ComponentModel;
 using System.Threading;
 using System.Reflection;
-using IntelliLock.Licensing.Client;
-using IntelliLock.Licensing.Helpers;
 using IL = IntelliLock.Licensing.License;
 
 namespace IntelliLock.Licensing

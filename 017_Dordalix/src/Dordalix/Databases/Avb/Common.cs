@@ -6,7 +6,7 @@ namespace Dordalix.Databases.Avb {
     /// <summary>
     ///Represents the XSD global simple type Type_CFG_ERR_THR.
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::HardwareIdentity.ComLicenseProvider))]
     public sealed class Type_CFG_ERR_THR {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -36,7 +36,7 @@ namespace Dordalix.Databases.Avb {
     /// <summary>
     ///Represents the XSD global simple type Type_CFG_T_NSEC_TICK_GEN.
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::HardwareIdentity.ComLicenseProvider))]
     public sealed class Type_CFG_T_NSEC_TICK_GEN {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -59,7 +59,7 @@ namespace Dordalix.Databases.Avb {
     /// <summary>
     ///Represents the XSD global simple type Type_CFG_SNDR_DBG_LVL_F.
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::HardwareIdentity.ComLicenseProvider))]
     public sealed class Type_CFG_SNDR_DBG_LVL_F {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -85,7 +85,7 @@ namespace Dordalix.Databases.Avb {
     /// <summary>
     ///Represents the XSD global simple type Type_CFG_RCVR_DBG_LVL_F.
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::HardwareIdentity.ComLicenseProvider))]
     public sealed class Type_CFG_RCVR_DBG_LVL_F {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -111,7 +111,7 @@ namespace Dordalix.Databases.Avb {
     /// <summary>
     ///Represents the XSD global simple type Type_TCC_EHAL_LIB.
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::HardwareIdentity.ComLicenseProvider))]
     public sealed class Type_TCC_EHAL_LIB {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -137,7 +137,7 @@ namespace Dordalix.Databases.Avb {
     /// <summary>
     ///Represents the XSD global simple type Type_SIGNAL_BITBYTE_ORDER.
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::HardwareIdentity.ComLicenseProvider))]
     public sealed class Type_SIGNAL_BITBYTE_ORDER {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

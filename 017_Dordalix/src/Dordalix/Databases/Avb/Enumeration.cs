@@ -14,7 +14,7 @@ namespace Dordalix.Databases.Avb
 
 
     /// <summary/>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::HardwareIdentity.ComLicenseProvider))]
     public class ENUMERATION : XTypedElement, IXMetaData, Dordalix.Databases.Avb.IEnumerationListAvb {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -10,7 +10,7 @@ namespace Dordalix.Databases.Avb
 
 
     /// <summary/>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::HardwareIdentity.ComLicenseProvider))]
     public class ITEM : XTypedElement, IXMetaData, Dordalix.Databases.Avb.IItemAvb {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -1,5 +1,6 @@
 namespace Dordalix.Databases.Avb {
     using System;
+    using Dordalix.Databases.Valremex;
     [System.ComponentModel.LicenseProviderAttribute(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class BYTE_ORDERS : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -11,7 +11,7 @@ namespace Dordalix.Databases.Valremex
     /// A named enumeration of items, exposed both as a typed XML element and through
     /// IEnumerationList for callers that do not depend on the schema types.
     /// </summary>
-    public class ENUMERATION : global::Xml.Schema.Linq.XTypedElement, IEnumerationList, global::Xml.Schema.Linq.IXMetaData
+    public class ENUMERATION : global::Xml.Schema.Linq.XTypedElement, IEnumerationList, global::Dordalix.Databases.Avb.IEnumerationListAvb, global::Xml.Schema.Linq.IXMetaData
     {
         /// <summary>
         /// Caches the resolved identifier after the first read, so later changes to the enum_oid or
@@ -54,6 +54,8 @@ namespace Dordalix.Databases.Valremex
         /// enumeration.
         /// </summary>
         public System.Collections.Generic.IEnumerable<IItem> item => ITEM?.SelfOrEmpty().Cast<IItem>();
+        /// <summary>The same items for an AVB database, which shares this element.</summary>
+        System.Collections.Generic.IEnumerable<global::Dordalix.Databases.Avb.IItemAvb> global::Dordalix.Databases.Avb.IEnumerationListAvb.item => ITEM?.SelfOrEmpty().Cast<global::Dordalix.Databases.Avb.IItemAvb>();
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static explicit operator ENUMERATION(global::System.Xml.Linq.XElement xe)

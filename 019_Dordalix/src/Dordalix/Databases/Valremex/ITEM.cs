@@ -4,8 +4,6 @@ using System.Diagnostics;
 using System.Xml;
 using System.Xml.Schema;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
-using Xml.Schema.Linq.RegularExpressions;
 using Dordalix.Databases;
 
 namespace Dordalix.Databases.Valremex
@@ -14,7 +12,7 @@ namespace Dordalix.Databases.Valremex
     /// Typed wrapper for an ITEM element: text content is a string, the "value" attribute an
     /// unsigned int exposed through IItem.
     /// </summary>
-    public class ITEM : XTypedElement, IItem, IXMetaData
+    public class ITEM : XTypedElement, IItem, global::Dordalix.Databases.Avb.IItemAvb, IXMetaData
     {
         public string typed_value
         {

@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.Xml;
 using System.Xml.Schema;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
-using Xml.Schema.Linq.RegularExpressions;
 
 namespace Dordalix.Databases.Valremex
 {

@@ -382,9 +382,9 @@ namespace Dordalix.Databases.Valremex {
                     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
                         // This is recomputed on every read, so the cached field never goes stale.
-                        // The value is 3 when at least one signal has a cycle_time of 0, and 1
-                        // otherwise. It is also 1 when signals is null or empty.
-                        if ((signals?.Any(c => c.cycle_time == 0) == true)) {
+                        // The value is 3 when the message has a cycle_time of 0 (sent on event),
+                        // and 1 otherwise.
+                        if ((this.cycle_time == 0)) {
                             _trigger_repetition = 3;
                         }
                         else {
@@ -541,7 +541,7 @@ namespace Dordalix.Databases.Valremex {
                             ENUMERATION e = Valremex_db.CONFIGURATIONS?.DATA_TYPES?.ENUMERATION_LIST?.ENUMERATION?.FirstOrDefault(x => x.name.ToUpperInvariant() == "TRUE_FALSE");
                             // Falls back to 1 when the configuration, the enumeration or its TRUE
                             // item is missing.
-                            uint d = e?.ITEM?.FirstOrDefault(x => x.name.ToUpperInvariant() == "TRUE")?.value ?? 1;
+                            uint d = e?.ITEM?.FirstOrDefault(x => x.typed_value.ToUpperInvariant() == "TRUE")?.value ?? 1;
                             // A missing E2E_PROTECTION element compares null to d, which gives
                             // false. The result is cached, so a later change to the enumeration or
                             // the element is not seen.
@@ -560,14 +560,14 @@ namespace Dordalix.Databases.Valremex {
                         if ((this._message_authentication.HasValue == false)) {
                             int? authId = MESSAGE_AUTHENTICATION?.TypedValue;
                             global::Dordalix.Databases.Valremex.MessageAuthentication messageAuthentication;
-                            // Cached on the first read. A missing element gives INVALID. As with
+                            // Cached on the first read. A missing element gives Empty. As with
                             // direction, a numeric code with no named member still parses and is
                             // kept as it stands.
                             if (authId.HasValue && Enum.TryParse(authId.Value.ToString(), out messageAuthentication)) {
                                 this._message_authentication = messageAuthentication;
                             }
                             else {
-                                this._message_authentication = global::Dordalix.Databases.Valremex.MessageAuthentication.INVALID;
+                                this._message_authentication = global::Dordalix.Databases.Valremex.MessageAuthentication.Empty;
                             }
                         }
                         return this._message_authentication.Value;

@@ -1,6 +1,5 @@
 namespace Dordalix.Databases.Valremex
 {
-    using Dordalix.Databases.Licensing;
     using System;
     using System.Collections.Generic;
     using System.Xml.Linq;
@@ -9,7 +8,6 @@ namespace Dordalix.Databases.Valremex
     using System.Xml;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
     using System.ComponentModel;
 
 
@@ -59,7 +57,7 @@ namespace Dordalix.Databases.Valremex
                 /// <summary>
                 /// There are no comments for VALIDITYLocalType complex type.
                 /// </summary>
-                [LicenseProvider(typeof(DynamicLicenseProviderImpl))]
+                [LicenseProvider(typeof(global::Licensing.RuntimeLicenseProvider))]
                 public class VALIDITYLocalType : XTypedElement, IXMetaData
                 {
 
@@ -180,7 +178,7 @@ namespace Dordalix.Databases.Valremex
                 /// <summary>
                 /// There are no comments for NETWORK_REQUESTLocalType complex type.
                 /// </summary>
-                [LicenseProvider(typeof(DynamicLicenseProviderImpl))]
+                [LicenseProvider(typeof(global::Licensing.RuntimeLicenseProvider))]
                 public class NETWORK_REQUESTLocalType : XTypedElement, IXMetaData
                 {
 
@@ -293,7 +291,7 @@ namespace Dordalix.Databases.Valremex
                 /// <summary>
                 /// There are no comments for RECEIVER_LISTLocalType complex type.
                 /// </summary>
-                [LicenseProvider(typeof(DynamicLicenseProviderImpl))]
+                [LicenseProvider(typeof(global::Licensing.RuntimeLicenseProvider))]
                 public class RECEIVER_LISTLocalType : XTypedElement, IXMetaData
                 {
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -447,7 +445,7 @@ namespace Dordalix.Databases.Valremex
                     /// <summary>
                     /// There are no comments for RECEIVERLocalType complex type.
                     /// </summary>
-                    [LicenseProvider(typeof(DynamicLicenseProviderImpl))]
+                    [LicenseProvider(typeof(global::Licensing.RuntimeLicenseProvider))]
                     public class RECEIVERLocalType : XTypedElement, IXMetaData
                     {
 
@@ -535,7 +533,7 @@ namespace Dordalix.Databases.Valremex
                 /// <summary>
                 /// There are no comments for VALUE_DESCRIPTIONLocalType complex type.
                 /// </summary>
-                [LicenseProvider(typeof(DynamicLicenseProviderImpl))]
+                [LicenseProvider(typeof(global::Licensing.RuntimeLicenseProvider))]
                 public partial class VALUE_DESCRIPTIONLocalType : XTypedElement, IXMetaData
                 {
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -82,7 +82,7 @@ namespace Dordalix.Databases.Valremex
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public DATABASE_TYPE get_database_type()
 		{
-			return DATABASE_TYPE.Valremex;
+			return DATABASE_TYPE.VALREMEX;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -80,8 +80,8 @@ namespace Dordalix.Databases.Valremex {
                 }
                 
                 /// <summary>
-                /// Signals are taken from the database-wide list by matching msg_id and are sorted
-                /// by START_BIT, so index 0 is the signal at the lowest start bit. Ties keep their
+                /// Signals are taken from the database-wide list by their link to this message's oid
+                /// and are sorted by START_BIT, so index 0 is the signal at the lowest start bit. Ties keep their
                 /// database order because OrderBy is a stable sort.
                 /// </summary>
                 public System.Collections.Generic.ICollection<Dordalix.Databases.Valremex.ISignalValremex> signals {
@@ -93,14 +93,14 @@ namespace Dordalix.Databases.Valremex {
                         ISignalValremex[] result = temp._signals;
                         if ((null == result)) {
                             System.Collections.Generic.IEnumerable<ISignalValremex> matching = Enumerable.Where(this.Valremex_db.signals, (signal) => {
-                                        return ((signal.msg_id == this.msg_id));
+                                        return ((signal.sig_link_oid == this.msg_oid));
                                     });
                             if ((null == matching)) {
                                 result = null;
                             }
                             else {
                                 System.Linq.IOrderedEnumerable<ISignalValremex> ordered = Enumerable.OrderBy(matching, (signal) => {
-                                            return signal.START_BIT;
+                                            return signal.bit_position;
                                         });
                                 if ((null == ordered)) {
                                     result = null;
@@ -119,9 +119,9 @@ namespace Dordalix.Databases.Valremex {
                 }
                 
                 /// <summary>
-                /// The sending unit is the first ECU whose mapped, multicast-mapped or
-                /// multicast-rx-mapped lists contain this msg_id. ECUs are tried in database order,
-                /// so when two claim the message the earlier one wins.
+                /// The sending unit is the first ECU whose oid this message links to (as for the
+                /// ECU's transmitted messages). ECUs are tried in database order, so when two share
+                /// the oid the earlier one wins.
                 /// </summary>
                 public Dordalix.Databases.Valremex.IEcuValremex ecu {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -129,13 +129,7 @@ namespace Dordalix.Databases.Valremex {
                         // Only a found ECU is cached. A null result is searched for again on every
                         // read.
                         _ecu = (_ecu ?? Enumerable.FirstOrDefault(this.Valremex_db.ecus, (e) => {
-                                    return (Enumerable.Any(e.mapped_msgs, (m) => {
-                                                return (m == this.msg_id);
-                                            }) || Enumerable.Any(e.multicast_mapped_msgs, (m) => {
-                                                return (m == this.msg_id);
-                                            }) || Enumerable.Any(e.multicast_rx_mapped_msgs, (m) => {
-                                                return (m == this.msg_id);
-                                            }));
+                                    return (e.ecu_oid == this.msg_link_oid);
                                 }));
                         return _ecu;
                     }
@@ -161,12 +155,12 @@ namespace Dordalix.Databases.Valremex {
                         if ((((Dordalix.Databases.Can.ISignal)(result)).bit_length == 8)) {
                             return Enumerable.FirstOrDefault(this.signals, (signal) => {
                                         // The name comparison is exact and case-sensitive.
-                                        return (signal.short_name.Equals("Counter"));
+                                        return (((Dordalix.Databases.Can.ISignal)(signal)).name.Equals("Counter"));
                                     });
                         }
                         if ((((Dordalix.Databases.Can.ISignal)(result)).bit_length == 16)) {
                             return Enumerable.FirstOrDefault(this.signals, (signal) => {
-                                        return (signal.short_name.Equals("Counter8"));
+                                        return (((Dordalix.Databases.Can.ISignal)(signal)).name.Equals("Counter8"));
                                     });
                         }
                         return null;
@@ -185,9 +179,9 @@ namespace Dordalix.Databases.Valremex {
                             return null;
                         }
                         return Enumerable.FirstOrDefault(Enumerable.Where(this.signals, (signal) => {
-                                        return (signal.START_BIT == 0);
+                                        return (signal.bit_position == 0);
                                     }), (signal) => {
-                                    return (signal.LENGTH == this.length);
+                                    return (((Dordalix.Databases.Can.ISignal)(signal)).bit_length == this.length);
                                 });
                     }
                 }

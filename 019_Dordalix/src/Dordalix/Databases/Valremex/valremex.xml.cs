@@ -6,8 +6,6 @@ namespace Dordalix.Databases.Valremex
 {
 #pragma warning disable 1591
 
-    namespace Schema
-    {
         
         
         /// <summary>
@@ -137,7 +135,6 @@ namespace Dordalix.Databases.Valremex
                                 new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SOURCE-IP-ADDRESS", "")),
                                 new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SOURCE-MAC-ADDRESS", ""))});
                     }
-                    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "5.0.3.0")]
                     public string ID
                     {
@@ -157,7 +154,6 @@ namespace Dordalix.Databases.Valremex
                     /// <summary>
                     ///Short name for a database object
                     ///</summary>
-                    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "5.0.3.0")]
                     public string NAME
                     {
@@ -174,7 +170,6 @@ namespace Dordalix.Databases.Valremex
                     /// <summary>
                     ///IP address of the ECU
                     ///</summary>
-                    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "5.0.3.0")]
                     public string SOURCE_IP_ADDRESS
                     {
@@ -191,7 +186,6 @@ namespace Dordalix.Databases.Valremex
                     /// <summary>
                     ///MAC address of the ECU
                     ///</summary>
-                    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "5.0.3.0")]
                     public string SOURCE_MAC_ADDRESS
                     {
@@ -208,7 +202,6 @@ namespace Dordalix.Databases.Valremex
                     /// <summary>
                     ///Unique Object identifier
                     ///</summary>
-                    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "5.0.3.0")]
                     public uint oid
                     {
@@ -224,7 +217,6 @@ namespace Dordalix.Databases.Valremex
                         }
                     }
                     
-                    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "5.0.3.0")]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
@@ -235,7 +227,6 @@ namespace Dordalix.Databases.Valremex
                         }
                     }
 
-                    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "5.0.3.0")]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
@@ -248,7 +239,6 @@ namespace Dordalix.Databases.Valremex
                         }
                     }
                     
-                    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "5.0.3.0")]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
@@ -259,12 +249,10 @@ namespace Dordalix.Databases.Valremex
                         }
                     }
                     
-                    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "5.0.3.0")]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
                     {
-                        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                         get
                         {
                             return LinqToXsdTypeManager.Instance;
@@ -323,6 +311,5 @@ namespace Dordalix.Databases.Valremex
                 }
             }
         }
-    }
 #pragma warning restore 1591
 }

@@ -14,7 +14,7 @@ namespace Dordalix.Databases.Ethtp
 	/// <remarks>
 	/// <para>XML Schema element declaration is mapped to a XTypedElement class.</para>
 	/// </remarks>
-	[LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+	[LicenseProvider(typeof(global::App.Licensing.HardwareLicenseProvider))]
 	public class ITEM : XTypedElement, IXMetaData {
 		/// <summary>Explicitly converts an Instance of <see cref="XElement"/> to <see cref="ITEM"/></summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

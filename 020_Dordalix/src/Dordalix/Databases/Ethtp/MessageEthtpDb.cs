@@ -52,10 +52,10 @@ namespace Dordalix.Databases.Ethtp
         public TcpPayloadType? tcp_payload_type { get { if (TCP_PAYLOAD_TYPE?.TypedValue is int value && Enum.TryParse<TcpPayloadType>(value.ToString(), out var typevalue)) return typevalue; return null; } }
         public ConnectionCondition? connection_condition { get { if (CONNECTION_CONDITION?.TypedValue is int value && Enum.TryParse<ConnectionCondition>(value.ToString(), out var typevalue)) return typevalue; return null; } }
         /// <summary>
-        /// A missing or non-int VALIDITY reads as VALID, so callers cannot tell "absent" from
-        /// "valid".
+        /// A missing or non-int VALIDITY reads as BPLUS (valid in every power mode), so callers
+        /// cannot tell "absent" from "always valid".
         /// </summary>
-        public string validity { get { if (VALIDITY?.TypedValue is int value && Enum.TryParse<VALIDITY_SIGNAL>(value.ToString(), out var typevalue)) return typevalue.ToString(); return VALIDITY_SIGNAL.VALID.ToString(); } }
+        public string validity { get { if (VALIDITY?.TypedValue is int value && Enum.TryParse<VALIDITY_SIGNAL>(value.ToString(), out var typevalue)) return typevalue.ToString(); return VALIDITY_SIGNAL.BPLUS.ToString(); } }
 
 
         #endregion " Implementation of the IMessageIDEthtpDb Class "

@@ -4,6 +4,7 @@ using System.Linq;
 
 using Dordalix.Databases.Utils;
 using Dordalix.Databases.Common;
+using Dordalix.Databases.Valremex;
 using Xml.Schema.Linq;
 using System.Xml.Linq;
 

@@ -14,7 +14,7 @@ namespace Dordalix.Databases.Ethtp
 	/// <remarks>
 	/// <para>XML Schema anonymous simpleType is mapped to <see cref="SimpleTypeValidator"/>.</para>
 	/// </remarks>
-	[LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+	[LicenseProvider(typeof(global::App.Licensing.HardwareLicenseProvider))]
 	public sealed class Type_CFG_RCVR_DBG_LVL_F 	{		
 		/// <summary>
 		/// Assigned once by the static constructor; the field is public and not readonly, so

@@ -14,7 +14,7 @@ namespace Dordalix.Databases.Ethtp
 	/// <remarks>
 	/// <para>XML Schema anonymous simpleType is mapped to <see cref="SimpleTypeValidator"/>.</para>
 	/// </remarks>
-	[LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+	[LicenseProvider(typeof(global::App.Licensing.HardwareLicenseProvider))]
 	public sealed class Type_SIGNAL_BITBYTE_ORDER 	{		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;

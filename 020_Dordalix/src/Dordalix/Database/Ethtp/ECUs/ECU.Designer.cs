@@ -1,8 +1,8 @@
-namespace Dordalix.Database.Ethtp.ECUs {
+namespace Dordalix.Databases.Ethtp {
     using System;
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.RuntimeLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::App.Licensing.HardwareLicenseProvider))]
     public class ECU_LIST : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -112,7 +112,7 @@ namespace Dordalix.Database.Ethtp.ECUs {
         }
     }
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.RuntimeLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::App.Licensing.HardwareLicenseProvider))]
     public class TRANSPORT_PROTOCOL : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -200,7 +200,7 @@ namespace Dordalix.Database.Ethtp.ECUs {
         }
     }
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.RuntimeLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::App.Licensing.HardwareLicenseProvider))]
     public class CONNECTION_CONDITION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -288,7 +288,7 @@ namespace Dordalix.Database.Ethtp.ECUs {
         }
     }
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.RuntimeLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::App.Licensing.HardwareLicenseProvider))]
     public class TCP_PAYLOAD_TYPE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

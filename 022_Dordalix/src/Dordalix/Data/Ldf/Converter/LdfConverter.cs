@@ -17,7 +17,7 @@ namespace Dordalix.Data.Ldf.Converter
         /// <param name="infile">The path to the input file</param>
         /// <param name="outfile">The path to the output file</param>
         /// <param name="cancellationToken">For cancelling the process.</param>
-        public static void ToJsonFile(string infile, string outfile, CancellationToken cancellationToken)
+        public static void ToJsonFile(string infile, string outfile, CancellationToken cancellationToken = default)
         {
             // Blocks until the converter process finishes; the outfile is written by the external
             // program, not by this method.

@@ -45,7 +45,7 @@ namespace Dordalix.Databases.Lin.ldf
 
         public DATABASE_TYPE get_database_type()
         {
-            return DATABASE_TYPE.LDF;
+            return DATABASE_TYPE.LIN;
         }
 
         /// <summary>

@@ -235,7 +235,7 @@ namespace Dordalix.Databases.Lin.ldf
                     {
                         double value = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(610)].ToObject<double>();
                         string text = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(624)].ToString();
-                        compuscales.Add(new CompuScaleSimple(value, value, VALIDITY.COMPU_VALID, text, null, null, null));
+                        compuscales.Add(new CompuScaleSimple(value, value, VALIDITY.VALID, text, null, null, null));
                     }
                     else if (name2 == StringTable.ResourceCrypto.Bb4G4RbaT(566))
                     {
@@ -369,7 +369,10 @@ namespace Dordalix.Databases.Lin.ldf
                 uuid = string.Concat(cluster_name, StringTable.ResourceCrypto.Bb4G4RbaT(514), name),
                 name = name,
                 byte_length = length,
-                signal_instances = signals
+                signal_instances = signals,
+                payload_pdus = new IPduType[0],
+                dynamic_parts = new IMultiplexedPart[0],
+                static_parts = new IMultiplexedPart[0]
             };
             // The PDU, the frame and the triggering share one uuid, cluster name plus separator
             // plus frame name.
@@ -440,9 +443,9 @@ namespace Dordalix.Databases.Lin.ldf
             // falls to the default.
             switch (id)
             {
-                case 60: return FrameType.DIAGNOSTIC_REQUEST;
-                case 61: return FrameType.DIAGNOSTIC_RESPONSE;
-                default: return FrameType.ZERO_OR_INVALID_ID;
+                case 60: return FrameType.DIAG_REQUEST;
+                case 61: return FrameType.DIAG_RESPONSE;
+                default: return FrameType.APPLICATION;
             }
         }
 
@@ -536,7 +539,8 @@ namespace Dordalix.Databases.Lin.ldf
                 {
                     uuid = name,
                     name = name,
-                    base_data_type = type
+                    base_data_type = type,
+                    compu_methods = new List<ICompuMethod>()
                 };
             }
             return Signals[name];

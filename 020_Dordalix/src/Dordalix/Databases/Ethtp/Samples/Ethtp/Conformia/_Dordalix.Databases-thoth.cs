@@ -9,8 +9,9 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using Xml.Schema.Linq;
+using Dordalix.Databases.Valremex;
 
-namespace Dordalix.Databases.Ethtp.Samples.Ethtp.Conformia
+namespace Dordalix.Databases.Ethtp
 {
 	
 	/// <summary>
@@ -18,7 +19,7 @@ namespace Dordalix.Databases.Ethtp.Samples.Ethtp.Conformia
 	/// type initialization fails and every later use of this class throws
 	/// TypeInitializationException.
 	/// </summary>
-	[LicenseProvider(typeof(LicenseModuleProvider))]
+	[LicenseProvider(typeof(global::App.Licensing.HardwareLicenseProvider))]
 	public class LinqToXsdTypeManager : Xml.Schema.Linq.ILinqToXsdTypeManager
 	{
 		
@@ -170,7 +171,7 @@ namespace Dordalix.Databases.Ethtp.Samples.Ethtp.Conformia
 	/// Typed wrapper around a whole document whose root must be TCP. It can only be built through
 	/// Load or Parse.
 	/// </summary>
-	[LicenseProvider(typeof(LicenseModuleProvider))]
+	[LicenseProvider(typeof(global::App.Licensing.HardwareLicenseProvider))]
 	public class XRootNamespace
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -372,7 +373,7 @@ namespace Dordalix.Databases.Ethtp.Samples.Ethtp.Conformia
 	/// Same contract as XRootNamespace: the root must be TCP, and instances come only from Load or
 	/// Parse.
 	/// </summary>
-	[LicenseProvider(typeof(LicenseModuleProvider))]
+	[LicenseProvider(typeof(global::App.Licensing.HardwareLicenseProvider))]
 	public class XRoot
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -556,6 +557,7 @@ namespace Dordalix.Databases.Ethtp.Samples.Ethtp.Conformia
 			LicenseManager.Validate(typeof(XRoot));
 		}
 	}
+}
 
     internal class ILLicenseModule
     {
@@ -564,4 +566,3 @@ namespace Dordalix.Databases.Ethtp.Samples.Ethtp.Conformia
 		{
 		}
 	}
-}

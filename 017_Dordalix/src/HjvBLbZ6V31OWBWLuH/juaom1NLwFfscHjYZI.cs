@@ -1,0 +1,28 @@
+// The hidden-string table and crypto helpers the licence runtime of this part calls. The table
+// itself is not part of the code: Bb4G4RbaT decodes nothing and returns a placeholder naming the
+// id ("s" + n), never the hidden text.
+using System.Security.Cryptography;
+
+namespace HjvBLbZ6V31OWBWLuH
+{
+    internal class juaom1NLwFfscHjYZI
+    {
+        /// <summary>Placeholder for hidden string n.</summary>
+        internal static string Bb4G4RbaT(int n) => "s" + n;
+
+        /// <summary>The 16-byte digest the hardware key segments are cut from.</summary>
+        internal static byte[] yveOR0XQj(byte[] data) => MD5.HashData(data);
+
+        /// <summary>The cipher of the licence texts (32-byte key, 16-byte IV, CBC).</summary>
+        internal static SymmetricAlgorithm Aqkbbw1gC() => Aes.Create();
+    }
+}
+
+namespace doKU7neSEUKkEWYqkb
+{
+    internal class GQSdXjuLFcKYIKw8UG
+    {
+        /// <summary>Runtime initializer the protected types call first; this part has nothing to set up in it.</summary>
+        internal static void SLV0fFIsptsZtjvFft17() { }
+    }
+}
