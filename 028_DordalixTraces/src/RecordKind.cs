@@ -7,6 +7,11 @@ namespace Dordalix.Traces
         LinFrame = 0xD4,
         FlexRayFrame = 0xD2,
         /// <summary>
+        /// Link type of .vpcap captures (LINKTYPE_USER0, kept for private formats); their
+        /// records are unpacked by VpcapTraceReader.
+        /// </summary>
+        Vpcap = 0x93,
+        /// <summary>
         /// Negative values mark read failures rather than frame types, so they never clash with the
         /// positive kind codes.
         /// </summary>

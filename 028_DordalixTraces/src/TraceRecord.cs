@@ -96,9 +96,10 @@ namespace Dordalix.Traces
             data[1] = 0;
             data[2] = (byte)((frame_id & 0x700) >> 8);
             data[3] = (byte)((frame_id & 0xFF));
-            // The payload length is stored in 16-bit words, shifted left by one.
-            data[4] = (byte)(((payload.Length / 2) << 1) | ((headerCrc << 11) & 1));
-            data[5] = (byte)((headerCrc << 2) & 0xFF);
+            // The payload length is stored in 16-bit words, shifted left by one; the 11-bit
+            // header CRC follows: bit 10 here, bits 9-2 in byte 5, bits 1-0 in byte 6.
+            data[4] = (byte)(((payload.Length / 2) << 1) | ((headerCrc >> 10) & 1));
+            data[5] = (byte)((headerCrc >> 2) & 0xFF);
             data[6] = (byte)(((headerCrc & (3)) << 6) | cycle);
             payload.CopyTo(data, 7);
 

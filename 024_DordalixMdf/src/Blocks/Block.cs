@@ -33,8 +33,8 @@ namespace Dordalix.Mdf.Blocks
     readonly MemoryMappedViewAccessor Accessor;
     public DetachedMemory(byte[] data)
     {
-      var name = Guid.NewGuid().ToString();
-      MappedFile = MemoryMappedFile.CreateNew(name, data.Length);
+      // Anonymous mapping: named maps are not supported off Windows.
+      MappedFile = MemoryMappedFile.CreateNew(null, data.Length);
       Accessor = MappedFile.CreateViewAccessor();
       Initialize(Accessor.SafeMemoryMappedViewHandle, 0, data.Length, FileAccess.ReadWrite);
       WriteArray(0, data, 0, data.Length);
@@ -64,7 +64,7 @@ namespace Dordalix.Mdf.Blocks
       Mdf = mdf;
       Memory = memory;
       Position = position;
-      using (var view = memory.CreateViewAccessor())
+      using (var view = memory.CreateViewAccessor(0, 0, MemoryMappedFileAccess.Read))
       {
         // Four bytes are read and the first two dropped, keeping the two-letter block type.
         Identifier = Utils.ReadString(view, position, 4).Substring(2); // take the 2nd half of the id
@@ -89,14 +89,14 @@ namespace Dordalix.Mdf.Blocks
       var offset = 24 + (Links.Length * sizeof(long));
       var position = Position + offset;
       var length = Length - offset;
-      return Memory.CreateViewAccessor(position, length);
+      return Memory.CreateViewAccessor(position, length, MemoryMappedFileAccess.Read);
     }
     public override Stream GetDataStream()
     {
       var offset = 24 + (Links.Length * sizeof(long));
       var position = Position + offset;
       var length = Length - offset;
-      return Memory.CreateViewStream(position, length);
+      return Memory.CreateViewStream(position, length, MemoryMappedFileAccess.Read);
     }
   }
 

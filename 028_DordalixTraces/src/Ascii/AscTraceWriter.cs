@@ -235,7 +235,7 @@ namespace Dordalix.Traces.Ascii
                 if (!transmErr)
                 {
                     TempWriter.Write(" ");
-                    TempWriter.Write("checksum = " + record.Data[6].ToString());
+                    TempWriter.Write("checksum = " + record.Data[6].ToString("X")); // hex, as the "base hex" header says
                 }
             }
         }
