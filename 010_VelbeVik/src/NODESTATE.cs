@@ -23,7 +23,13 @@ namespace VelbeVik
     /// back into either name.
     /// </summary>
     [System.Obsolete("Use SKIPPED", false)]
-    ABORTED = 8
+    ABORTED = 8,
+    [Description("Disabled")] [XmlEnum("9")] STATE_DISABLED = 9,
+
+    NOT_RUN = CREATED,
+    EXECUTING = RUNNING,
+    STOPED = STOPPED,
+    FAILED = FAIL
   }
 
 }

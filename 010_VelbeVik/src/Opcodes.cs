@@ -13,5 +13,14 @@ namespace VelbeVik
     TFTP_ACK,
     TFTP_ERROR,
     TFTP_OACK,
+
+    RRQ = TFTP_RRQ,
+    READ_REQUEST = TFTP_RRQ,
+    WRQ = TFTP_WRQ,
+    WRITE_REQUEST = TFTP_WRQ,
+    DATA = TFTP_DATA,
+    ACK = TFTP_ACK,
+    ERROR = TFTP_ERROR,
+    OACK = TFTP_OACK
   }
 }

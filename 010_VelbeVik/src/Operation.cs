@@ -6,6 +6,9 @@ namespace VelbeVik
   public enum Operation : ushort
   {
     request = 0x1,
-    reply = 0x2
+    reply = 0x2,
+
+    REQUEST = request,
+    REPLY = reply
   }
 }

@@ -17,6 +17,10 @@ namespace VelbeVik
     E_WRONG_INTERFACE_VERSION = 8,
     E_MALFORMED_MESSAGE = 9,
     RESERVED = 0x20,
-    UNKNOWN = 0xFF
+    UNKNOWN = 0xFF,
+
+    Ok = E_OK,
+    ok = E_OK,
+    EMalformedMessage = E_MALFORMED_MESSAGE
   }
 }

@@ -23,5 +23,8 @@ namespace VelbeVik
     OptionIPv4Length = 9,
     OptionIPv4Type = 4,
     OptionIPv4MulticastType = 20,
+
+    Client_Port_of_IPv4_Unicast_Endpoint = OptionIPv4Type,
+    Client_Port_of_IPv4_Multicast_Endpoint = OptionIPv4MulticastType
   }
 }

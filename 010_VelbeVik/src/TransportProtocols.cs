@@ -23,5 +23,7 @@ namespace VelbeVik
     [XmlEnum("10")] IP = 0x0A,
     [XmlEnum("11")] IPv6 = 0x0B,
     [XmlEnum("12")] ICMPv6 = 0x0C,
+
+    Icmp = ICMP
   }
 }

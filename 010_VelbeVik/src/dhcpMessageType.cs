@@ -14,5 +14,8 @@ namespace VelbeVik
     nack = 0x06,
     release = 0x07,
     inform = 0x08,
+
+    ACK = ack,
+    NAK = nack
   }
 }

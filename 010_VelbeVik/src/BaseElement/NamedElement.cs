@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using VelbeVik.Utilities;
-using VelbeVik.Utilities.Viewer;
 using Dordalix.Core.Attributes;
 
 namespace VelbeVik.BaseElement

@@ -24,7 +24,12 @@ namespace VelbeVik.DataBases
     NOTFOUND,
     [Description("Load error")]
     [XmlEnum("5")]
-    LOADERROR
+    LOADERROR,
+
+    Loading = LOADING,
+    Parsing = LOADING,
+    Ok = LOADED,
+    Error = LOADERROR
   }
  
 }

@@ -1,12 +1,10 @@
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using Dordalix.Core.Attributes;
-using Dordalix.Core.Serializer;
 using Dordalix.Databases;
 using Dordalix.Databases.Avb;
 using Dordalix.Databases.Common;
 using Dordalix.Databases.Valremex;
-using EtherType = Dordalix.Databases.Common.EtherType;
 
 namespace VelbeVik.DataBases
 {

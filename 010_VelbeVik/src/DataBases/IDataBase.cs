@@ -8,7 +8,6 @@ using Dordalix.Databases.Common;
 using Dordalix.Databases.Valremex;
 using VelbeVik.BaseElement;
 using VelbeVik.Events;
-using VelbeVik.Observers;
 using VelbeVik.TestCaseLibrary;
 using VelbeVik.Utilities;
 using static System.String;
@@ -20,6 +19,7 @@ namespace VelbeVik.DataBases
   [IronPython.Runtime.PythonType("Database")]
   public interface IDataBase : NamedElement, IDisposable, ITestProjectProvider
   {
+    string getDbFileFullPath();
     /// <summary>
     /// This is serialized as the "FileUrl" element. It is one of several path properties; see
     /// LoadFileUrl and isLocal.

@@ -13,6 +13,14 @@ namespace VelbeVik.DataBases
     /// </summary>
     public interface IDataBases : INodeElement, INotifyPropertyChanged, IDisposable, ITestProjectProvider
     {
+        // Each adds a database of that kind for file and returns it, or null.
+        IDataBase Add_new_database(string file);
+        IDataBase Add_new_dbc_database(string file);
+        IDataBase Add_new_xml_database(string file);
+        IDataBase Add_new_odx_database(string file);
+        IDataBase Add_new_arxml_database(string file);
+        IDataBase Add_new_ldf_database(string file);
+        IDataBase Add_new_fibex_database(string file);
         List<IDataBase> DataBases { set; get; }
         /// <summary>
         /// This loads each entry of DataBases. Progress is shown through StillLoading.

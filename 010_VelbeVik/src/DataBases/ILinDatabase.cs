@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Dordalix.Core.Attributes;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
-using Dordalix.Databases.Enums;
 
 namespace VelbeVik.DataBases
 {

@@ -8,13 +8,9 @@ using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
 using Dordalix.Databases.Lin;
 using VelbeVik.Events;
-using VelbeVik.Logger;
-using VelbeVik.Observers;
 using VelbeVik.TestCaseLibrary;
 using VelbeVik.Utilities;
-using VelbeVik.Utilities.Viewer;
 using static System.String;
-using SignalInfo = VelbeVik.Observers.SignalInfo;
 
 namespace VelbeVik.DataBases
 {

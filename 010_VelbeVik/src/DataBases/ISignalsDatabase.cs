@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using VelbeVik.Utilities;
-using VelbeVik.Common;
-using VelbeVik.SimulationModels;
 using VelbeVik.MessageManagment;
 
 using Dordalix.Core;
 using Dordalix.Core.Attributes;
 using Dordalix.Databases;
-using Dordalix.Databases.Databases;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
 

@@ -9,6 +9,11 @@ namespace VelbeVik.Events
     /// </summary>
     public class AttributeEventArg : EventArgs
     {
+        /// <summary>
+        /// Raised by an attribute with itself when its value changes.
+        /// </summary>
+        public delegate void valueChangedHandler(IAttribute attribute);
+
         private IAttribute _Attribute;
         public IAttribute attribute
         {

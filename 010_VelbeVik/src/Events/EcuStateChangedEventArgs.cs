@@ -10,7 +10,12 @@ namespace VelbeVik.Events
     /// </summary>
     public class EcuStateChangedEventArgs : System.EventArgs
     {
-        private RestBusSimulationBase.IEcuNodeBase _ecu_node;
-        public RestBusSimulationBase.IEcuNodeBase ecu_node { get => _ecu_node; set => _ecu_node = value; }
+        private RestBusSimulation.RestBusSimulationBase.IEcuNodeBase _ecu_node;
+        public RestBusSimulation.RestBusSimulationBase.IEcuNodeBase ecu_node { get => _ecu_node; set => _ecu_node = value; }
+
+        public EcuStateChangedEventArgs(RestBusSimulation.RestBusSimulationBase.IEcuNodeBase ecu_node)
+        {
+            _ecu_node = ecu_node;
+        }
     }
 }

@@ -10,5 +10,10 @@ namespace VelbeVik.Events
     {
         private Node _Node;
         public Node ScriptNode { get => _Node; set => _Node = value; }
+
+        public NodeStateChangedEventArgs(Node node)
+        {
+            _Node = node;
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace VelbeVik.Events
     /// </summary>
     public class NodesChangedEventArg : System.EventArgs
     {
-        private RestBusSimulationBase.IEcuNodeBase _ecu_node;
-        public RestBusSimulationBase.IEcuNodeBase ecu_node { get => _ecu_node; set => _ecu_node = value; }
+        private RestBusSimulation.RestBusSimulationBase.IEcuNodeBase _ecu_node;
+        public RestBusSimulation.RestBusSimulationBase.IEcuNodeBase ecu_node { get => _ecu_node; set => _ecu_node = value; }
     }
 }

@@ -9,5 +9,10 @@ namespace VelbeVik.Events
     {
         private DateTime _time;
         public DateTime time { get => _time; set => _time = value; }
+
+        public TimerElapsedEventArgs(DateTime time)
+        {
+            _time = time;
+        }
     }
 }

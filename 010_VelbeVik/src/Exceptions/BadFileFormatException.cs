@@ -6,7 +6,7 @@ namespace VelbeVik.Exceptions
     /// <summary>
     ///     Exception thrown if bad file format has been used
     /// </summary>
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class BadFileFormatException : Exception
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace VelbeVik.Exceptions
     /// <summary>
     ///     Exception informing that loaded represenation does not have database loaded
     /// </summary>
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class DataBaseNotDefinedException : Exception
     {
         /// <summary>

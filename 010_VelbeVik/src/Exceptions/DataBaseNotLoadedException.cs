@@ -6,7 +6,7 @@ namespace VelbeVik.Exceptions
     /// <summary>
     ///     Exception informing that data base has not been loaded
     /// </summary>
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class DataBaseNotLoadedException : Exception
     {
         /// <summary>

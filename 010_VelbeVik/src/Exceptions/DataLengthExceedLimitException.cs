@@ -8,7 +8,7 @@ namespace VelbeVik.Exceptions
     ///     Exception to be thrown if received packet length will exceed limit
     /// </summary>
     [Serializable]
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class DataLengthExceedLimitException : Exception
     {
         /// <summary>

@@ -11,6 +11,12 @@ namespace VelbeVik.Exceptions
     public class DeviceNotFoundException : InvalidOperationException
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public DeviceNotFoundException(string channelId, INetworkHardwareDevice device)
+            : base(GetMessage(channelId, device))
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public DeviceNotFoundException(string message)
             : base(message)
         {
@@ -71,6 +77,12 @@ namespace VelbeVik.Exceptions
     /// </summary>
     public class DeviceNotSupportedException : NotSupportedException
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DeviceNotSupportedException(INetworkHardwareDevice device)
+            : base(GetMessage(device))
+        {
+        }
+
         /// <summary>
         /// A null device gets a fixed message instead of throwing while the message is built.
         /// </summary>
@@ -90,15 +102,30 @@ namespace VelbeVik.Exceptions
     }
     public class DuplicateNameException : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DuplicateNameException(string name)
+            : base("Name [" + name + "] is already used")
+        {
+        }
     }
     public class EcuNotStartedException : Exception
     {
     }
     public class ElementDoesNotExist : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ElementDoesNotExist(string message, string element)
+            : base(message + " [" + element + "]")
+        {
+        }
     }
     public class ElementNameNotValidException : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ElementNameNotValidException(string name)
+            : base("Name [" + name + "] is not valid")
+        {
+        }
     }
     public class FilterSynthaxErrorException : Exception
     {
@@ -110,9 +137,19 @@ namespace VelbeVik.Exceptions
     }
     public class IdentifierNotValidException : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IdentifierNotValidException(string message)
+            : base(message)
+        {
+        }
     }
     public class IPAddessNotValidException : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IPAddessNotValidException(string address)
+            : base("IP address [" + address + "] is not valid")
+        {
+        }
     }
     public class IPAddressNotDefinedException : Exception
     {
@@ -129,6 +166,12 @@ namespace VelbeVik.Exceptions
     public class MacAddressNotValidException : Exception
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public MacAddressNotValidException(string mac)
+            : base("MAC address [" + mac + "] is not valid")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
             base.GetObjectData(info, context);
@@ -136,12 +179,22 @@ namespace VelbeVik.Exceptions
     }
     public class MessageDoesNotContainEntryException : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public MessageDoesNotContainEntryException(string message)
+            : base(message)
+        {
+        }
     }
     public class MessageDoesNotContainParameter : Exception
     {
     }
     public class MessageSDDoesNotContainEntryException : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public MessageSDDoesNotContainEntryException(string messageName, string entry)
+            : base("Message [" + messageName + "] does not contain entry [" + entry + "]")
+        {
+        }
     }
     public class MethodIDNotDefinedException : Exception
     {
@@ -151,21 +204,41 @@ namespace VelbeVik.Exceptions
     }
     public class NoEntryTypeException : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public NoEntryTypeException(int type)
+            : base("No entry type [" + type + "]")
+        {
+        }
     }
     public class NotAssignedValueException : Exception
     {
     }
     public class NotValidEntryTypeException : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public NotValidEntryTypeException(string message)
+            : base(message)
+        {
+        }
     }
     public class NotValidVlanIDValue : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public NotValidVlanIDValue(string value)
+            : base("VLAN id [" + value + "] is not valid")
+        {
+        }
     }
     public class NotValidSDMessageException : Exception
     {
     }
     public class NotValidValue : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public NotValidValue(string name, string expected)
+            : base("Value of [" + name + "] is not valid, expected " + expected)
+        {
+        }
     }
     public class NotValidPriorityTagValue : Exception
     {
@@ -193,6 +266,13 @@ namespace VelbeVik.Exceptions
     /// </summary>
     public class ScriptException : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ScriptException(Exception innerException, int lineNumber)
+            : base(innerException.Message + " (line " + lineNumber + ")", innerException)
+        {
+            _LineNumber = lineNumber;
+        }
+
         private int _LineNumber;
 
         public int LineNumber
@@ -257,6 +337,12 @@ namespace VelbeVik.Exceptions
     /// </summary>
     public class TimerAlreadyStartedException : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TimerAlreadyStartedException(VelbeVik.Utilities.ITimer timer)
+        {
+            _Timer = timer;
+        }
+
         private VelbeVik.Utilities.ITimer _Timer;
 
         public VelbeVik.Utilities.ITimer Timer
@@ -273,6 +359,12 @@ namespace VelbeVik.Exceptions
     /// </summary>
     public class TimerAlreadyStopedException : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TimerAlreadyStopedException(VelbeVik.Utilities.ITimer timer)
+        {
+            _Timer = timer;
+        }
+
         private VelbeVik.Utilities.ITimer _Timer;
 
         public VelbeVik.Utilities.ITimer Timer
@@ -286,5 +378,10 @@ namespace VelbeVik.Exceptions
     }
     public class ValueDoesNotMatchTypeException : Exception
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ValueDoesNotMatchTypeException(string name, string type, Exception innerException = null)
+            : base("Value of [" + name + "] does not match type " + type, innerException)
+        {
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace VelbeVik.Exceptions
     /// <summary>
     ///     General test case library exception
     /// </summary>
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class PrinotorException : Exception
     {
         /// <summary>

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Linq;
 
 namespace VelbeVik.Filters {
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public static class PrinotorFilters {
 
         static PrinotorFilters() {
@@ -31,12 +31,16 @@ namespace VelbeVik.Filters {
         }
     }
 
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public partial class FilterBuilder {
         private string filter;
 
         static FilterBuilder() {
             LicenseManager.Validate(typeof(FilterBuilder));
+        }
+
+        public FilterBuilder(string filter) {
+            this.filter = filter;
         }
 
         public static FilterBuilder With(string filter) {
@@ -101,7 +105,7 @@ namespace VelbeVik.Filters {
         }
     }
 
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class NullFilter : IFilter {
 
         static NullFilter() {
@@ -114,13 +118,17 @@ namespace VelbeVik.Filters {
         public bool Matches(IMessageBase msg) { return msg != null; }
     }
 
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public partial class PcapFilter : IFilter {
 
         private readonly string _filter;
 
         static PcapFilter() {
             LicenseManager.Validate(typeof(PcapFilter));
+        }
+
+        public PcapFilter(string filter) {
+            _filter = filter;
         }
 
         public bool? AutoVlan { get; set; } = null;
@@ -134,10 +142,11 @@ namespace VelbeVik.Filters {
         public string ToCaptureFilter() {
             if (!string.IsNullOrEmpty(Filter)) {
                 // Without an explicit AutoVlan, VLAN wrapping is added only if the text does not
-                // contain "vlan". Example: "udp" becomes "(vlan and (udp)) or (udp)", which
-                // matches both tagged and untagged frames.
+                // contain "vlan". Example: "udp" becomes "(udp) or (vlan and (udp))", which
+                // matches both tagged and untagged frames. The untagged branch comes first because
+                // libpcap shifts the offsets of everything after a "vlan" keyword.
                 if ((AutoVlan ?? (!Filter.Contains("vlan"))))
-                    return String.Format("(vlan and ({0})) or ({0})", Filter);
+                    return String.Format("({0}) or (vlan and ({0}))", Filter);
                 else
                     return Filter;
             }

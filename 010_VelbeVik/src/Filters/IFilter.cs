@@ -1,6 +1,5 @@
 using IronPython.Runtime.Operations;
 using IronPython.Runtime.Types;
-using VelbeVik.Logger;
 using VelbeVik.MessageManagment;
 using Dordalix.Core.Attributes;
 using IronPython.Modules;

@@ -121,7 +121,7 @@ namespace Licensing
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool HasBindings()
 			{
-				return acceptors.Any((ClientAcceptor l) => l.LGResif8a4().IsActive());
+				return acceptors.Any((ClientAcceptor l) => l.GetListener().IsActive());
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -148,7 +148,7 @@ namespace Licensing
 					return true;
 				});
 				// Returns only once no listener still reports active, polling every 100 ms.
-				while (acceptors.Any((ClientAcceptor l) => l.LGResif8a4().IsActive()))
+				while (acceptors.Any((ClientAcceptor l) => l.GetListener().IsActive()))
 				{
 					Thread.Sleep(100);
 				}

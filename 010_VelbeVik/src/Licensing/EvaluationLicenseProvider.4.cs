@@ -63,7 +63,7 @@ namespace Licensing
 		/// Holds one licence record. SerializeEncrypted and DecryptAndParse turn it into Base64
 		/// ciphertext and back.
 		/// </summary>
-		internal class LicenseData
+		internal partial class LicenseData
 		{
 			internal DateTime IssuedAt;
 

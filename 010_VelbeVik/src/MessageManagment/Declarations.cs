@@ -8,7 +8,6 @@ using Dordalix.Core.Attributes;
 
 using VelbeVik.BaseElement;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.Projects;
 using VelbeVik.Events;
 using VelbeVik.Utilities;
 using VelbeVik.SimulatorsService;
@@ -223,7 +222,7 @@ namespace VelbeVik.MessageManagment
     /// Exposed to Python scripts under the name HeaderEthernet.
     /// </summary>
     [PythonType("HeaderEthernet")]
-    public interface IEthernetFrame : IGarrozoPacket, ICloneable, IDisposable
+    public interface IEthernetFrame : IPrimaPacket, ICloneable, IDisposable
     {
         string mac_address_destination { get; set; }
 
@@ -320,7 +319,7 @@ namespace VelbeVik.MessageManagment
     }
 
     [PythonType("HeaderIP")]
-    public interface IIPBasePacket : IGarrozoPacket, ICloneable, IDisposable
+    public interface IIPBasePacket : IPrimaPacket, ICloneable, IDisposable
     {
         byte? version { get; set; }
 
@@ -382,7 +381,7 @@ namespace VelbeVik.MessageManagment
     }
 
     [PythonType("HeaderIPv4")]
-    public interface IIPPacket : IIPBasePacket, IGarrozoPacket, ICloneable, IDisposable
+    public interface IIPPacket : IIPBasePacket, IPrimaPacket, ICloneable, IDisposable
     {
         /// <summary>
         /// IHL counts 32-bit words, so the header length in bytes is ihl * 4; for example 5 gives
@@ -420,7 +419,7 @@ namespace VelbeVik.MessageManagment
     }
 
     [PythonType("HeaderIPv6")]
-    public interface IIPPacketV6 : IIPBasePacket, IGarrozoPacket, ICloneable, IDisposable
+    public interface IIPPacketV6 : IIPBasePacket, IPrimaPacket, ICloneable, IDisposable
     {
         byte trafic_class { get; set; }
 
@@ -616,7 +615,7 @@ namespace VelbeVik.MessageManagment
     /// Base of all messages; the members hidden from autocompletion are used by the capture and
     /// send machinery.
     /// </summary>
-    public interface IMessageBase : NamedElement, IGarrozoPacket, ICloneable, IDisposable
+    public interface IMessageBase : NamedElement, IPrimaPacket, ICloneable, IDisposable
     {
         [IntellisenseBrowsable(false)]
         bool isLocal { get; set; }

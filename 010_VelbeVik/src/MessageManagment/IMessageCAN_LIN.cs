@@ -11,7 +11,7 @@ namespace VelbeVik.MessageManagment
     /// <summary>
     /// Clase abstracta usada para la creación y recepción de tramas CAN y LIN
     /// </summary>
-    public interface IMessageCAN_LIN : IMessageBase, IGarrozoPacket, IInterpretationSignals
+    public interface IMessageCAN_LIN : IMessageBase, IPrimaPacket, IInterpretationSignals
     {
         /// <summary>
         /// Copia los datos de la interpretación de la trama en la caché, para poder acceder a estos datos sin necesidad de volverlos a calcular.

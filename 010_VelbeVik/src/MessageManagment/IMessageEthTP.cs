@@ -2,7 +2,6 @@ using IronPython.Runtime;
 using Dordalix.Core.Attributes;
 using Dordalix.Databases.Valremex;
 using Dordalix.Databases.Ethtp;
-using VelbeVik.MessageManagment.Configuration;
 using System.Xml.Serialization;
 using Dordalix.Core;
 using VelbeVik.NetWorksConfig;

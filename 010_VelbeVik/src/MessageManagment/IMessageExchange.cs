@@ -1,7 +1,6 @@
 using VelbeVik.BaseElement;
 using VelbeVik.Events;
 using VelbeVik.Filters;
-using VelbeVik.LogicalConnections;
 using VelbeVik.Utilities;
 using System.Buffers;
 using System.Collections.Generic;

@@ -1,6 +1,7 @@
 using IronPython.Runtime;
 using System.Xml.Serialization;
 using VelbeVik.NetWorksConfig;
+using VelbeVik.Decoder;
 
 namespace VelbeVik.MessageManagment
 {

@@ -2,7 +2,6 @@ using IronPython.Runtime;
 using IronPython.Runtime.Exceptions;
 using VelbeVik.Events;
 using VelbeVik.Utilities;
-using Dordalix.Xml.Master;
 
 namespace VelbeVik.MessageManagment
 {

@@ -2,7 +2,6 @@ using IronPython.Runtime;
 using System.Collections.Generic;
 using Dordalix.Core;
 using VelbeVik.Events;
-using VelbeVik.LogicalConnections;
 
 namespace VelbeVik.MessageManagment
 {

@@ -1,12 +1,10 @@
 using ClosedXML.Excel;
 using IronPython.Runtime;
 using VelbeVik.BaseElement;
-using VelbeVik.Utilities.Helper;
 using System.CodeDom.Compiler;
 using System.Reflection.Emit;
 using Dordalix.Core.Attributes;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Databases.Helper;
 
 namespace VelbeVik.MessageManagment
 {

@@ -1,8 +1,6 @@
 using IronPython.Runtime;
 using VelbeVik.BaseElement;
-using VelbeVik.DataBaseMangment;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.Utilities.Helper;
 
 namespace VelbeVik.MessageManagment
 {

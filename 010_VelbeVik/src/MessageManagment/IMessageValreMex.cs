@@ -1,6 +1,5 @@
 using IronPython.Runtime;
 using VelbeVik.Decoder;
-using VelbeVik.MessageManagment.Configuration;
 using Dordalix.Core.Attributes;
 using Dordalix.Databases.Valremex;
 

@@ -7,7 +7,7 @@ namespace VelbeVik.MessageManagment
     /// <summary>
     /// Messages has a setter, so holders may replace the whole list, not only its contents.
     /// </summary>
-    public interface IMessages : INodeElement
+    public interface IMessages : INodeElement, ITestProjectProvider, IDisposable
     {
         List<IMessageBase> Messages
         {

@@ -1,9 +1,9 @@
 using IronPython.Runtime;
 using VelbeVik.BaseElement;
-using VelbeVik.Utilities.Helper;
 using System;
 using Dordalix.Core.Attributes;
 using Dordalix.Databases.Ethernet;
+using Method = Dordalix.Databases.Ethernet.Method;
 
 namespace VelbeVik.MessageManagment
 {

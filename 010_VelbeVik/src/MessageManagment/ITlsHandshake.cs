@@ -1,3 +1,5 @@
+using System.Net.Security;
+
 namespace VelbeVik.MessageManagment
 {
     public interface ITlsHandshake

@@ -1,5 +1,4 @@
 using IronPython.Runtime;
-using VelbeVik.DataLogger;
 using System;
 using Dordalix.Core.Attributes;
 

@@ -1,7 +1,4 @@
 using IronPython.Runtime;
-using VelbeVik.DataBaseMangment;
-using VelbeVik.DataLogger;
-using VelbeVik.Trace;
 using System;
 using Dordalix.Core.Attributes;
 

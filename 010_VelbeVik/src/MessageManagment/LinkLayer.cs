@@ -6,6 +6,7 @@ namespace VelbeVik.MessageManagment
     /// </summary>
     public enum LinkLayer
     {
+        PLP = 0,
         Ethernet = 1, //Ethernet_II
         FlexRay = 210,
         LIN = 212,

@@ -8,7 +8,7 @@ namespace VelbeVik.MessageManagment
     /// <summary>
     /// Diagnostic message which can be used to e.g. perform link bring-ups and send some diagnostic requests to loop
     /// </summary>
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class DiagnosticMessage : IDiagnosticMessage
     {
         /// <summary>
@@ -36,7 +36,7 @@ namespace VelbeVik.MessageManagment
     /// <summary>
     /// Value object for measured value
     /// </summary>
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     [Dordalix.Core.Attributes.IntellisenseType(typeof(MeasurementSample))]
     public class MeasurementSample
     {

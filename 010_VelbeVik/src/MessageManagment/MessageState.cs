@@ -18,6 +18,39 @@ namespace VelbeVik.MessageManagment
         STOPPED,
 
         [XmlEnum("4")]
-        LISTENING
+        LISTENING,
+
+        [XmlEnum("5")]
+        CLONE,
+
+        [XmlEnum("6")]
+        COPY,
+
+        [XmlEnum("7")]
+        Copied,
+
+        [XmlEnum("8")]
+        sent,
+
+        [XmlEnum("9")]
+        received,
+
+        [XmlEnum("10")]
+        Started_to_receive,
+
+        [XmlEnum("11")]
+        Stop_by_user,
+
+        [XmlEnum("12")]
+        START_LISTEN,
+
+        [XmlEnum("13")]
+        Active,
+
+        [XmlEnum("14")]
+        STARTED,
+
+        [XmlEnum("15")]
+        STOP
     }
 }

@@ -5,7 +5,7 @@ using System.ComponentModel;
 
 namespace VelbeVik.MessageManagment
 {
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public static class SignalGeneratorHelper {
 
         /// <summary>

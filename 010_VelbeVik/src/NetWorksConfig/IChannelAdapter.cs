@@ -12,8 +12,12 @@ namespace VelbeVik.NetWorksConfig
     /// Base contract for every script-visible channel; members hidden from IntelliSense are for the
     /// host, not scripts.
     /// </summary>
-    public interface IChannelAdapter : NamedElement
+    public interface IChannelAdapter : NamedElement, ITestProjectProvider, IDisposable
     {
+        /// <summary>
+        /// Name of the hardware device the channel is on.
+        /// </summary>
+        string Adapter { get; }
         [IntellisenseBrowsable(false)]
         string Channel { get; set; }
 

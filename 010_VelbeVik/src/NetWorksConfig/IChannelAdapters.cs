@@ -9,7 +9,7 @@ namespace VelbeVik.NetWorksConfig
     /// Collection of channel adapters; Adapters is read-only, so changes go through the Add, Set
     /// and Remove methods.
     /// </summary>
-    public interface IChannelAdapters : INodeElement
+    public interface IChannelAdapters : INodeElement, ITestProjectProvider, IDisposable
     {
         IReadOnlyCollection<IChannelAdapter> Adapters { get; }
 

@@ -9,6 +9,9 @@ namespace VelbeVik.NetWorksConfig
     /// </summary>
     public interface IMediaGatewayHardwareDeviceBase: INetworkHardwareDevice
     {
+        IMediaGatewayConfiguration DownloadConfiguration();
+
+        void UploadConfiguration(IMediaGatewayConfiguration configuration);
         string mediaGatewayIP { get; set; }
         string mediaGatewayMac { get; set; }
         /// <summary>

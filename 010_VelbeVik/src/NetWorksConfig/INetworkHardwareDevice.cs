@@ -12,6 +12,9 @@ namespace VelbeVik.NetWorksConfig
     /// </summary>
     public interface INetworkHardwareDevice : IDisposable
     {
+        string DeviceName { get; }
+
+        string Channel { get; }
         /// <summary>
         /// gui specifique.
         /// </summary>
@@ -106,6 +109,8 @@ namespace VelbeVik.NetWorksConfig
         GatewayDevice,
         Analog,
         Serial,
-        FlexRay
+        FlexRay,
+        NotUsed,
+        IO_CHANNEL
     }
 }

@@ -24,7 +24,21 @@ namespace VelbeVik.OutputView
         Error = 1,
         Warning = 2,
         Information = 3,
-        Success = 4
+        Success = 4,
+        Normal = 5,
+        Output = 6,
+        Comment = 7,
+        Action = 8,
+        Debug = 9,
+        Exception = 10,
+        Fatal = 11,
+        Highlight = 12,
+        Event = 13,
+        PassStatus = 14,
+        SendMessage = 15,
+        StdErr = 16,
+        Tag = 17,
+        EVF = 18
     }
 
 }

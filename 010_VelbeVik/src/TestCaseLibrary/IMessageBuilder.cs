@@ -1,6 +1,5 @@
 using IronPython.Runtime;
 using VelbeVik.BaseElement;
-using VelbeVik.MessageManagment.SRP;
 using VelbeVik.Utilities;
 
 namespace VelbeVik.TestCaseLibrary
@@ -37,11 +36,7 @@ namespace VelbeVik.TestCaseLibrary
 
         MessageManagment.IMessageTCP create_tcp_message(object sender = null, object receiver = null);
 
-        /// <summary>
-        /// Returns a type from the SRP using rather than the MessageManagment prefix used by the
-        /// other factories.
-        /// </summary>
-        IMessageDHCP create_dhcp_message(object sender = null, object receiver = null);
+        MessageManagment.IMessageDHCP create_dhcp_message(object sender = null, object receiver = null);
 
         MessageManagment.IMessageARP create_arp_message(object sender = null, object receiver = null);
 

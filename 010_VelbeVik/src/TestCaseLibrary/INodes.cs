@@ -7,7 +7,7 @@ namespace VelbeVik.TestCaseLibrary
     /// <summary>
     /// Holds the project's script tree: loose scripts, test suites and module groups.
     /// </summary>
-    public interface INodes : INodeElement
+    public interface INodes : INodeElement, IDisposable
     {
         List<IScriptNode> Nodes { get; set; }
         List<ITestSuitesNodes> List_TestSuitesNodes { get; set; }

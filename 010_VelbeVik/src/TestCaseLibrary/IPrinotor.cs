@@ -4,6 +4,7 @@ using VelbeVik.NetWorksConfig;
 using VelbeVik.RestBusSimulation.RestBusSimulationSignals;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik.Utilities;
+using ITimer = VelbeVik.Utilities.ITimer;
 using System.Collections.Generic;
 
 namespace VelbeVik.TestCaseLibrary

@@ -24,6 +24,8 @@ namespace VelbeVik.TestCaseLibrary
     [PythonType("Script")]
     public interface IScriptNode:Node, IDisposable
     {
+        [IntellisenseBrowsable(false)]
+        bool IsScriptRunning { get; }
         /// <summary>
         /// Drag-and-drop paths are excluded from XML, so they are lost when the project is saved.
         /// </summary>

@@ -4,7 +4,6 @@ using IronPython.Runtime;
 using OxyPlot;
 using OxyPlot.Series;
 using VelbeVik.MessageManagment;
-using Dordalix.Core.Utilities;
 
 namespace VelbeVik.TestCaseLibrary
 {

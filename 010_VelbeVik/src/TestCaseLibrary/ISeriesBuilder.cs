@@ -1,10 +1,6 @@
 using IronPython.Runtime;
 using OxyPlot.Series;
 using VelbeVik.MessageManagment;
-using VelbeVik.MessageManagment.CAN;
-using Dordalix.Core.Traces;
-using Dordalix.Core.Traces.DeltaTime;
-using Dordalix.Core.Utilities;
 
 namespace VelbeVik.TestCaseLibrary
 {

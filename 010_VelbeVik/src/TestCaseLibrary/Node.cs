@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using VelbeVik.BaseElement;
 using VelbeVik.Events;
+using VelbeVik.OutputView;
 using VelbeVik.Utilities;
 using Dordalix.Core.Attributes;
 
@@ -13,6 +14,8 @@ namespace VelbeVik.TestCaseLibrary
     /// </summary>
     public interface Node : NamedElement, ITestProjectProvider
     {
+        [IntellisenseBrowsable(false)]
+        bool isActive { get; set; }
         [IntellisenseBrowsable(false)]
         string Script { get; set; }
 

@@ -4,13 +4,11 @@ using System.ComponentModel;
 using System.IO;
 using VelbeVik.TestCaseLibrary;
 using VelbeVik.Events;
-using VelbeVik.Internal;
 using System.Xml.Serialization;
 using VelbeVik.DataBases;
 using VelbeVik.OutputView;
 using IronPython.Runtime;
 using VelbeVik.BaseElement;
-using VelbeVik.TestCaseLibrary.TestScript;
 using Dordalix.Core.Attributes;
 
 
@@ -53,6 +51,8 @@ namespace VelbeVik.Utilities
     [PythonType("Panel")]
     public interface IPanel : NamedElement, IDisposable
     {
+        [IntellisenseBrowsable(false)]
+        bool IsRunning { get; }
         /// <summary>
         /// Redeclared with new, so a call through IPanel binds here and not to the NamedElement
         /// member.
@@ -120,7 +120,7 @@ namespace VelbeVik.Utilities
         }
     }
 
-    public interface IPanels : INodeElement, NamedElement
+    public interface IPanels : INodeElement, NamedElement, IDisposable
     {
         /// <summary>
         /// Hides the inherited member with new; callers holding an IPanels get this list of panels.
@@ -138,7 +138,7 @@ namespace VelbeVik.Utilities
         }
     }
 
-    public interface ITimers : INodeElement, NamedElement
+    public interface ITimers : INodeElement, NamedElement, IDisposable
     {
         new List<ITimer> Timers
         {
@@ -347,7 +347,7 @@ namespace VelbeVik.Utilities
 
     }
 
-    public interface IAttributes : INodeElement
+    public interface IAttributes : INodeElement, IDisposable
     {
         List<IAttribute> Attributes
         {
@@ -478,7 +478,7 @@ namespace VelbeVik.Utilities
         void SortNodesByName();
     }
 
-    public interface IFunctions : INodeElement
+    public interface IFunctions : INodeElement, IDisposable
     {
         List<IModulesGroupe> Groupes
         {

@@ -1,5 +1,4 @@
 using Dordalix.Core.Attributes;
-using Dordalix.LicenseProvider;
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
@@ -9,7 +8,7 @@ namespace VelbeVik.Utilities
     /// <summary>
     /// Some directory utilities to be used from script
     /// </summary>
-    [DordalixLicenseProvider]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public static class DirectoryUtils
     {
         /// <summary>

@@ -1,6 +1,5 @@
 using VelbeVik.TestCaseLibrary;
 using VelbeVik.Events;
-using VelbeVik.Internal;
 using System.Xml.Serialization;
 using VelbeVik.DataBases;
 using VelbeVik.OutputView;

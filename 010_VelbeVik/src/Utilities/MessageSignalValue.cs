@@ -3,11 +3,10 @@ using System.Linq;
 using System.Numerics;
 using VelbeVik.MessageManagment;
 using Dordalix.Databases.Can;
-using Dordalix.LicenseProvider;
 
 namespace VelbeVik.Utilities
 {
-    [DordalixLicenseProvider]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class MessageSignalValue: SignalValue
     {
         private readonly List<IInterpretationSignals>   messages;
@@ -24,6 +23,21 @@ namespace VelbeVik.Utilities
             messages = message;
             this.signalName = signalName;
             _signalInstance = signalInstance;
+        }
+
+        /// <summary>
+        /// The signal of that name in the message's frame; without a frame or such a signal the
+        /// instance stays null.
+        /// </summary>
+        public MessageSignalValue(IInterpretationSignals message, string signalName)
+            : this(new List<IInterpretationSignals> { message }, signalName,
+                  message.GetSignalsContainer()?.signals.FirstOrDefault((s) => s.name == signalName))
+        {
+        }
+
+        public MessageSignalValue(IInterpretationSignals message, ISignalInstance signalInstance)
+            : this(new List<IInterpretationSignals> { message }, signalInstance.name, signalInstance)
+        {
         }
 
         public void raw(ulong value)

@@ -1,15 +1,26 @@
 using VelbeVik.RestBusSimulation.RestBusSimulationMQTT;
-using Dordalix.LicenseProvider;
 
 namespace VelbeVik.Utilities
 {
-    [DordalixLicenseProvider]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class MqttSignalValue: SignalValue
     {
         private readonly string _value;
         private readonly string _unit;
         private readonly IMqttClient _mqttClient;
         private readonly string _topicName;
+
+        /// <summary>
+        /// value and unit are the last received on topicName; writes are published there through
+        /// mqttClient.
+        /// </summary>
+        public MqttSignalValue(string value, string unit, IMqttClient mqttClient, string topicName)
+        {
+            _value = value;
+            _unit = unit;
+            _mqttClient = mqttClient;
+            _topicName = topicName;
+        }
 
         public double? phy()
         {

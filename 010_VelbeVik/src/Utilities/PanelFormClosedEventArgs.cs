@@ -1,10 +1,9 @@
 using System;
-using Dordalix.LicenseProvider;
 using Dordalix.Core.Attributes;
 
 namespace VelbeVik.Utilities
 {
-    [DordalixLicenseProvider]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class PanelFormClosedEventArgs: EventArgs
     {
         [IntellisenseBrowsable(false)]

@@ -1,12 +1,9 @@
 using VelbeVik.Events;
-using VelbeVik.Internal;
 using VelbeVik.BaseElement;
 using System.Xml.Serialization;
 using VelbeVik.OutputView;
-using VelbeVik.BaseElement.ElementCollection;
 using VelbeVik.DataBases;
 using VelbeVik.TestCaseLibrary;
-using VelbeVik.TestCaseLibrary.TestScript;
 
 namespace VelbeVik.Utilities
 {

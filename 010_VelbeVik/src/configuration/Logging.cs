@@ -9,7 +9,7 @@ namespace configuration
 	/// </summary>
 	[Serializable]
 	[ProtoContract(Name = @"Logging")]
-	[LicenseProvider(typeof(Licensor))]
+	[LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
 	public class Logging : IExtensible
 	{
 		/// <summary>

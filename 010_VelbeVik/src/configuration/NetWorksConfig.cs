@@ -1,4 +1,3 @@
-using protobuf;
 using VelbeVik.BaseElement;
 using System.ComponentModel;
 using System;
@@ -6,12 +5,11 @@ using System.Collections.Generic;
 using Dordalix.Core.Attributes;
 using ProtoBuf;
 using static configuration.Port;
-using static configuration.Port.Stats;
 
 namespace configuration
 {
 
-    [Serializable, LicenseProvider(typeof(Proxy))]
+    [Serializable, LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     [global::ProtoBuf.ProtoContractAttribute(Name = @"GatewayConfiguration")]
     public class GatewayConfiguration : global::ProtoBuf.IExtensible
     {
@@ -99,7 +97,7 @@ namespace configuration
           => global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
     }
 
-    [Serializable, LicenseProvider(typeof(Proxy))]
+    [Serializable, LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     [global::ProtoBuf.ProtoContractAttribute(Name = @"SyncCanFrame")]
     public class SyncCanFrame : global::ProtoBuf.IExtensible
     {
@@ -153,7 +151,7 @@ namespace configuration
           => global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
     }
 
-    [Serializable, LicenseProvider(typeof(Proxy))]
+    [Serializable, LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     [global::ProtoBuf.ProtoContractAttribute(Name = @"EthCanFilter")]
     public class EthCanFilter : global::ProtoBuf.IExtensible
     {
@@ -259,15 +257,15 @@ namespace configuration
     [global::ProtoBuf.ProtoContractAttribute(Name = @"PortSpeed")]
     public enum PortSpeed
     {
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_AUTO", Value = 0)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_AUTO")]
         SPEED_AUTO = 0,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_10", Value = 1)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_10")]
         SPEED_10 = 1,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_100", Value = 2)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_100")]
         SPEED_100 = 2,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_1000", Value = 3)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_1000")]
         SPEED_1000 = 3,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_NONE", Value = 255)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_NONE")]
         SPEED_NONE = 255
     }
 
@@ -278,19 +276,19 @@ namespace configuration
     [global::ProtoBuf.ProtoContractAttribute(Name = @"SerDesMode")]
     public enum SerDesMode
     {
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"FIBER", Value = 0)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"FIBER")]
         FIBER = 0,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"HSD_MASTER", Value = 1)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"HSD_MASTER")]
         HSD_MASTER = 1,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"HSD_SLAVE", Value = 2)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"HSD_SLAVE")]
         HSD_SLAVE = 2,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"RJ45", Value = 3)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"RJ45")]
         RJ45 = 3,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SGMII", Value = 7)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SGMII")]
         SGMII = 7
     }
 
-    [Serializable, LicenseProvider(typeof(Proxy))]
+    [Serializable, LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     [global::ProtoBuf.ProtoContractAttribute(Name = @"Configuration")]
     public class Configuration : global::ProtoBuf.IExtensible
     {
@@ -589,15 +587,15 @@ namespace configurationMG412
     [global::ProtoBuf.ProtoContractAttribute(Name = @"PortSpeed")]
     public enum PortSpeed
     {
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_AUTO", Value = 0)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_AUTO")]
         SPEED_AUTO = 0,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_10", Value = 1)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_10")]
         SPEED_10 = 1,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_100", Value = 2)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_100")]
         SPEED_100 = 2,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_1000", Value = 3)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_1000")]
         SPEED_1000 = 3,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_NONE", Value = 255)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SPEED_NONE")]
         SPEED_NONE = 255
     }
 
@@ -607,15 +605,15 @@ namespace configurationMG412
     [global::ProtoBuf.ProtoContractAttribute(Name = @"SerDesMode")]
     public enum SerDesMode
     {
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"FIBER", Value = 0)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"FIBER")]
         FIBER = 0,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"HSD_MASTER", Value = 1)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"HSD_MASTER")]
         HSD_MASTER = 1,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"HSD_SLAVE", Value = 2)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"HSD_SLAVE")]
         HSD_SLAVE = 2,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"RJ45", Value = 3)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"RJ45")]
         RJ45 = 3,
-        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SGMII", Value = 7)]
+        [global::ProtoBuf.ProtoEnumAttribute(Name = @"SGMII")]
         SGMII = 7
     }
 }

@@ -11,7 +11,7 @@ namespace configuration
 	/// are kept as given.
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(Licensor))]
+	[LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
 	[ProtoContract(Name = @"VlanTable")]
 	public class VlanTable : IExtensible
 	{
@@ -27,7 +27,7 @@ namespace configuration
 
 		[global::System.Serializable]
 		[global::ProtoBuf.ProtoContract(Name=@"VlanTableEntry")]
-		[LicenseProvider(typeof(Licensor))]
+		[LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
 		public class VlanTableEntry : global::ProtoBuf.IExtensible
 		{
 			/// <summary>

@@ -9,7 +9,7 @@ namespace configuration
 	/// Settings for one switch port; a Configuration holds them in list order.
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(Licensor))]
+	[LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
 	[ProtoContract(Name = @"Port")]
 	public class Port : IExtensible
 	{

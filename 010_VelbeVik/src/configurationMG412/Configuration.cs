@@ -12,7 +12,7 @@ namespace configurationMG412
 	/// unused.
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(Licensor))]
+	[LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
 	[ProtoContract(Name=@"Configuration")]
 	public class Configuration : IExtensible
 	{

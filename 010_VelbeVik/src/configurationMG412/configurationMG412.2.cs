@@ -7,7 +7,7 @@ namespace configurationMG412
     using global::ProtoBuf;
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"SomeIpSdSubscribe")]
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProtectedLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class SomeIpSdSubscribe : global::ProtoBuf.IExtensible
     {
         /// <summary>
@@ -114,7 +114,7 @@ namespace configurationMG412
         /// which is checked the first time it is used.
         /// </summary>
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"SomeIpSdSubscribeEntry")]
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProtectedLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.EvaluationLicenseProvider))]
         public class SomeIpSdSubscribeEntry : global::ProtoBuf.IExtensible
         {
             private bool _enable;
@@ -238,7 +238,7 @@ namespace configurationMG412
     /// static licence check.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"EthCanFilter")]
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProtectedLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class EthCanFilter : global::ProtoBuf.IExtensible
     {
         /// <summary>
@@ -290,7 +290,7 @@ namespace configurationMG412
         /// fully set entry costs 8 × (1 tag byte + 4) = 40 bytes plus the bools.
         /// </summary>
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"EthCanFilterEntry")]
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProtectedLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.EvaluationLicenseProvider))]
         public class EthCanFilterEntry : global::ProtoBuf.IExtensible
         {
             private uint _sourceIpAddress = System.Convert.ToUInt32("4294967295");

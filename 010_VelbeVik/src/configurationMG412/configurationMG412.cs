@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace configurationMG412
 {
     [global::ProtoBuf.ProtoContract(Name = @"Logging")]
-    [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class Logging : global::ProtoBuf.IExtensible
     {
         static Logging()
@@ -56,7 +56,7 @@ namespace configurationMG412
     }
 
     [global::ProtoBuf.ProtoContract(Name = @"Port")]
-    [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class Port : global::ProtoBuf.IExtensible
     {
         static Port()
@@ -210,10 +210,10 @@ namespace configurationMG412
         public enum Mode
         {
             
-            [global::ProtoBuf.ProtoEnum(Name=@"SLAVE", Value=0)]
+            [global::ProtoBuf.ProtoEnum(Name=@"SLAVE")]
             SLAVE = 0,
             
-            [global::ProtoBuf.ProtoEnum(Name=@"MASTER", Value=1)]
+            [global::ProtoBuf.ProtoEnum(Name=@"MASTER")]
             MASTER = 1,
         }
   
@@ -221,10 +221,10 @@ namespace configurationMG412
         public enum OutputLevel
         {
             
-            [global::ProtoBuf.ProtoEnum(Name=@"HALF", Value=0)]
+            [global::ProtoBuf.ProtoEnum(Name=@"HALF")]
             HALF = 0,
             
-            [global::ProtoBuf.ProtoEnum(Name=@"FULL", Value=1)]
+            [global::ProtoBuf.ProtoEnum(Name=@"FULL")]
             FULL = 1,
         }
   
@@ -232,23 +232,23 @@ namespace configurationMG412
         public enum Mode8021AS
         {
             
-            [global::ProtoBuf.ProtoEnum(Name=@"DISABLE", Value=0)]
+            [global::ProtoBuf.ProtoEnum(Name=@"DISABLE")]
             DISABLE = 0,
             
-            [global::ProtoBuf.ProtoEnum(Name=@"BRIDGE_MASTER", Value=1)]
+            [global::ProtoBuf.ProtoEnum(Name=@"BRIDGE_MASTER")]
             BRIDGE_MASTER = 1,
             
-            [global::ProtoBuf.ProtoEnum(Name=@"BRIDGE_SLAVE", Value=2)]
+            [global::ProtoBuf.ProtoEnum(Name=@"BRIDGE_SLAVE")]
             BRIDGE_SLAVE = 2,
             
-            [global::ProtoBuf.ProtoEnum(Name=@"MASTER_CLOCK", Value=3)]
+            [global::ProtoBuf.ProtoEnum(Name=@"MASTER_CLOCK")]
             MASTER_CLOCK = 3,
         }
   
     }
 
     [global::ProtoBuf.ProtoContract(Name = @"CANconfig")]
-    [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class CANconfig : global::ProtoBuf.IExtensible
     {
         static CANconfig()
@@ -298,18 +298,18 @@ namespace configurationMG412
         public enum SpeedMode
         {
 
-            [global::ProtoBuf.ProtoEnum(Name = @"LOWSPEED_125K", Value = 0)]
+            [global::ProtoBuf.ProtoEnum(Name = @"LOWSPEED_125K")]
             LOWSPEED_125K = 0,
-            [global::ProtoBuf.ProtoEnum(Name = @"NORMALSPEED_500K", Value = 1)]
+            [global::ProtoBuf.ProtoEnum(Name = @"NORMALSPEED_500K")]
             NORMALSPEED_500K = 1,
-            [global::ProtoBuf.ProtoEnum(Name = @"HIGHSPEED_1000K", Value = 2)]
+            [global::ProtoBuf.ProtoEnum(Name = @"HIGHSPEED_1000K")]
             HIGHSPEED_1000K = 2,
         }
 
     }
 
     [global::ProtoBuf.ProtoContract(Name = @"VlanTable")]
-    [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class VlanTable : global::ProtoBuf.IExtensible
     {
         static VlanTable()
@@ -342,7 +342,7 @@ namespace configurationMG412
         /// VlanTable's.
         /// </summary>
         [global::ProtoBuf.ProtoContract(Name = @"VlanTableEntry")]
-        [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
         public class VlanTableEntry : global::ProtoBuf.IExtensible
         {
             static VlanTableEntry()
@@ -401,7 +401,7 @@ namespace configurationMG412
     }
 
     [global::ProtoBuf.ProtoContract(Name = @"GatewayConfiguration")]
-    [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class GatewayConfiguration : global::ProtoBuf.IExtensible
     {
         /// <summary>
@@ -496,7 +496,7 @@ namespace configurationMG412
     }
 
     [global::ProtoBuf.ProtoContract(Name=@"SyncCanFrame")]
-    [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [global::System.Serializable, global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class SyncCanFrame : global::ProtoBuf.IExtensible
     {
         static SyncCanFrame()

@@ -260,7 +260,7 @@ namespace IntelliLock.Licensing
 			// The lock serializes fingerprint building, so HhNNqnc3jE(false) and the build that
 			// follows it run as one step. No other caller holding the same lock can run between
 			// them.
-			lock (tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.o2pZQhZjtm())
+			lock (tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.o2pZQhZjtm)
 			{
 				tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD.HhNNqnc3jE(false);
 				// The arguments here are in a different order from this method's own parameters:

@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using LicenseRuntime;
-using LicenseProtection;
+using LicenseStore = Licensing.EvaluationLicenseProvider;
+using RuntimeHelper = Resources.StringResources;
 
 namespace IntelliLock.Licensing
 {
@@ -474,9 +474,9 @@ namespace IntelliLock.Licensing
 						// is used.
 						LicenseStore.Initialize(true);
 						val = null;
-						LicenseStore.ReadFromSource(ref val, null, true);
-						LicenseStore.ReadFromType(ref val, GetType(), null);
-						LicenseStore.ReadFromStore(ref val, null, true);
+						LicenseStore.LoadLicenseFiles(ref val, null, true);
+						LicenseStore.LoadLicenseFromAssemblyAndDrives(ref val, GetType(), null);
+						LicenseStore.ReadLicensesFromCommonData(ref val, null, true);
 						if (val == null)
 						{
 							val = new LicenseStore.LicenseData();
@@ -511,9 +511,9 @@ namespace IntelliLock.Licensing
 					{
 						LicenseStore.Initialize(true);
 						val = null;
-						LicenseStore.ReadFromSource(ref val, null, true);
-						LicenseStore.ReadFromType(ref val, GetType(), null);
-						LicenseStore.ReadFromStore(ref val, null, true);
+						LicenseStore.LoadLicenseFiles(ref val, null, true);
+						LicenseStore.LoadLicenseFromAssemblyAndDrives(ref val, GetType(), null);
+						LicenseStore.ReadLicensesFromCommonData(ref val, null, true);
 						if (val == null)
 						{
 							val = new LicenseStore.LicenseData();
@@ -521,7 +521,7 @@ namespace IntelliLock.Licensing
 						// A null value makes Replace throw, and the catch below drops it, so
 						// nothing is written.
 						val.CustomValue = value.Replace(RuntimeHelper.GetString(8232), RuntimeHelper.GetString(13220));
-						LicenseStore.Write(ref val, GetType(), true, null);
+						LicenseStore.SaveLicenseEverywhere(ref val, GetType(), true, null);
 						// After writing, the value is copied into each cache that already holds
 						// data. Readers of those caches then see the new value without a reload,
 						// while a cache with no instance or no data is left alone.

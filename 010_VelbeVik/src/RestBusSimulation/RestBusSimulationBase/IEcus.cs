@@ -8,7 +8,7 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationBase
     /// Container of control unit nodes. The list itself is settable, so callers can replace it
     /// outright.
     /// </summary>
-    public interface IEcus :INodeElement
+    public interface IEcus :INodeElement, IDisposable
     {
         List<Node> nodes { get; set; }
         NamedElement ParentNamedElement { get; set; }

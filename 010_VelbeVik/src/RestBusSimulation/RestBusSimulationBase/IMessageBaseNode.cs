@@ -8,8 +8,6 @@ using System.Numerics;
 using IronPython.Runtime;
 using Dordalix.Core.Attributes;
 using Dordalix.Databases.Can;
-using Dordalix.Databases.Signals;
-using Dordalix.Databases.Signals.ViewModel;
 using System.Xml.Serialization;
 
 namespace VelbeVik.RestBusSimulation.RestBusSimulationBase

@@ -8,7 +8,7 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationBase
     /// <summary>
     /// A structure that holds all the data structure send within the ValueChanged event
     /// </summary>
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class ValueChangedArgsMsg : EventArgs
     {
         /// <summary>

@@ -6,8 +6,6 @@ using VelbeVik.MessageManagment;
 using Dordalix.Core.Attributes;
 using IronPython.Runtime;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
-using VelbeVik.Common;
-using VelbeVik.SimulationModels;
 using VelbeVik.Utilities;
 
 namespace VelbeVik.RestBusSimulation.RestBusSimulationCAN

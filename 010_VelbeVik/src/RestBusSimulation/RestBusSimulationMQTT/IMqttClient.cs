@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using MQTTnet.Client;
+using MQTTnet;
 using MQTTnet.Packets;
 
 namespace VelbeVik.RestBusSimulation.RestBusSimulationMQTT
@@ -14,7 +14,7 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationMQTT
         /// The underlying MQTTnet client. It is settable, so the wrapper can be given an existing
         /// client.
         /// </summary>
-        MQTTnet.Client.IMqttClient Client { get; set; }
+        MQTTnet.IMqttClient Client { get; set; }
         /// <summary>
         /// Read this before publishing or subscribing, because the connection can drop at any time.
         /// </summary>

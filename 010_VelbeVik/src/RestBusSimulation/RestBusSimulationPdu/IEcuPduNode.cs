@@ -2,7 +2,6 @@ using IronPython.Runtime;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using VelbeVik.RestBusSimulation.RestBusSimulationSignals;
 using VelbeVik.Utilities;
-using Dordalix.Databases.Automotive.Ethernet.Api;
 
 namespace VelbeVik.RestBusSimulation.RestBusSimulationPdu
 {

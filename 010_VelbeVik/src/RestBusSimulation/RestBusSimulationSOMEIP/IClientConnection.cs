@@ -1,5 +1,4 @@
 using Dordalix.Core.Attributes;
-using Dordalix.Databases.Automotive.Ethernet.Api;
 namespace VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP
 {
     /// <summary>

@@ -1,11 +1,10 @@
 using System;
-using Dordalix.LicenseProvider;
 using System.Collections;
 using System.Linq;
 
 namespace VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP
 {
-    [DordalixLicenseProvider]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class MethodCalledArgs: EventArgs
     {
         private readonly UInt16 _serviceId;

@@ -1,10 +1,9 @@
 using System;
-using Dordalix.LicenseProvider;
 using VelbeVik.MessageManagment;
 
 namespace VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP
 {
-    [DordalixLicenseProvider]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class ReceivingEventArgs: EventArgs
     {
         /// <summary>

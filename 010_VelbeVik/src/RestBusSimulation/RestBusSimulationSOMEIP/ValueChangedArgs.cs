@@ -8,7 +8,7 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP
     /// <summary>
     ///     A structure that holds all the data structure send within the ValueChanged event
     /// </summary>
-    [LicenseProvider(typeof(EncryptHideLicense))]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class ValueChangedArgs : EventArgs
     {
         /// <summary>

@@ -4,14 +4,11 @@ using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik.TestCaseLibrary;
 using VelbeVik.Utilities;
 using Dordalix.Core.Attributes;
-using Dordalix.Databases.Components;
 using Dordalix.Databases.Valremex;
 using System.Collections.Generic;
 using VelbeVik.MessageManagment;
-using Dordalix.Databases.Signals;
 using VelbeVik.Events;
 using Dordalix.Databases.Can;
-using Dordalix.Core.Collections;
 
 namespace VelbeVik.RestBusSimulation.RestBusSimulationValremex
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dordalix.Core.Collections;
 using VelbeVik.BaseElement;
 using VelbeVik.Utilities;
 using Dordalix.Databases.Valremex;

@@ -6,11 +6,10 @@ using VelbeVik.MessageManagment;
 using VelbeVik.RestBusSimulation;
 using VelbeVik.Utilities;
 using Dordalix.Databases.Can;
-using Dordalix.LicenseProvider;
 
 namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 {
-    [DordalixLicenseProvider]
+    [LicenseProvider(typeof(global::Licensing.EvaluationLicenseProvider))]
     public class RbsSignalValue: SignalValue
     {
         private readonly ISignalInstance        _firstSignalInstance;                   //private because if possible only the Set method of all signal instances should be called and not the reset

@@ -1,0 +1,9 @@
+namespace VelbeVik.NetWorksConfig
+{
+    /// <summary>
+    /// A serial channel recorded through PLP.
+    /// </summary>
+    public interface IPlpSerialChannelAdapter : IChannelAdapter
+    {
+    }
+}
