@@ -13,6 +13,12 @@ namespace Xml.Schema.Linq
         /// <summary>No declared order: new children go to the end.</summary>
         public static readonly ContentModelEntity Default = new SequenceContentModelEntity();
 
+        /// <summary>A sequence of the given entities.</summary>
+        public static ContentModelEntity Sequence(params ContentModelEntity[] items) => new SequenceContentModelEntity(items);
+
+        /// <summary>One named child element.</summary>
+        public static ContentModelEntity Element(XName name) => new NamedContentModelEntity(name);
+
         internal abstract void CollectNames(List<XName> names);
 
         /// <summary>Position of a child name in schema order, -1 when the model does not name it.</summary>
@@ -26,17 +32,23 @@ namespace Xml.Schema.Linq
 
     public class NamedContentModelEntity : ContentModelEntity
     {
-        public NamedContentModelEntity(XName name) { Name = name; }
+        public NamedContentModelEntity(XName elementName) { Name = elementName; }
         /// <summary>The flag the generated classes pass beside the name does not change the order.</summary>
-        public NamedContentModelEntity(XName name, bool flag) : this(name) { }
+        public NamedContentModelEntity(XName elementName, bool flag) : this(elementName) { }
+        /// <summary>A second descriptor some generated classes give beside the name (its type name, namespace or nested model); the order does not depend on it.</summary>
+        public NamedContentModelEntity(XName elementName, object descriptor) : this(elementName) { }
         public XName Name { get; }
         internal override void CollectNames(List<XName> names) { if (!names.Contains(Name)) names.Add(Name); }
     }
 
-    public class SequenceContentModelEntity : ContentModelEntity
+    public class SequenceContentModelEntity : ContentModelEntity, IEnumerable<ContentModelEntity>
     {
-        readonly ContentModelEntity[] items;
-        public SequenceContentModelEntity(params ContentModelEntity[] items) { this.items = items ?? new ContentModelEntity[0]; }
+        readonly List<ContentModelEntity> items;
+        public SequenceContentModelEntity(params ContentModelEntity[] childEntities) { items = new List<ContentModelEntity>(childEntities ?? new ContentModelEntity[0]); }
+        /// <summary>Adds an entity (the collection-initializer form of the generated classes).</summary>
+        public void Add(ContentModelEntity entity) => items.Add(entity);
+        public IEnumerator<ContentModelEntity> GetEnumerator() => items.GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
         internal override void CollectNames(List<XName> names) { foreach (var i in items) i?.CollectNames(names); }
     }
 
@@ -111,6 +123,8 @@ namespace Xml.Schema.Linq
         {
             Start = start; Accept = accept ?? new Set<int>(); Trans = transitions ?? new Dictionary<int, Transitions>();
         }
+        public FSM(int start, Set<int> accept, IDictionary<int, Transitions> transitions)
+            : this(start, accept, transitions == null ? null : new Dictionary<int, Transitions>(transitions)) { }
         public int Start { get; }
         public Set<int> Accept { get; }
         public Dictionary<int, Transitions> Trans { get; }

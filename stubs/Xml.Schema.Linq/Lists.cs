@@ -57,15 +57,15 @@ namespace Xml.Schema.Linq
     {
         readonly ILinqToXsdTypeManager typeManager;
 
-        public XTypedList(XTypedElement container, ILinqToXsdTypeManager typeManager, XName name) : base(container, name)
+        public XTypedList(XTypedElement owner, ILinqToXsdTypeManager manager, XName container) : base(owner, container)
         {
-            this.typeManager = typeManager;
+            this.typeManager = manager;
         }
 
-        public static XTypedList<T> Initialize(XTypedElement container, ILinqToXsdTypeManager typeManager, IEnumerable<T> items, XName name)
+        public static XTypedList<T> Initialize(XTypedElement owner, ILinqToXsdTypeManager manager, IEnumerable<T> value, XName container)
         {
-            var list = new XTypedList<T>(container, typeManager, name);
-            XTypedServices.SetList(list, items);
+            var list = new XTypedList<T>(owner, manager, container);
+            XTypedServices.SetList(list, value);
             return list;
         }
 

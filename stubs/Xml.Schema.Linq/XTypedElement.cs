@@ -79,8 +79,8 @@ namespace Xml.Schema.Linq
             SetElement(name, value, typeDef.DataType);
         }
 
-        protected void SetAttribute(XName name, object value, XmlSchemaDatatype datatype)
-            => Untyped.SetAttributeValue(name, value == null ? null : XTypedServices.ToXmlString(value, datatype));
+        protected void SetAttribute(XName name, object value, XmlSchemaDatatype dt)
+            => Untyped.SetAttributeValue(name, value == null ? null : XTypedServices.ToXmlString(value, dt));
 
         protected void SetListAttribute(XName name, object value, XmlSchemaDatatype datatype) => SetAttribute(name, value, datatype);
 

@@ -58,8 +58,9 @@ namespace Xml.Schema.Linq
         // ---- binding ----
 
         /// <summary>The typed object bound to an element: the one already bound, else a new one (of the xsi:type when given).</summary>
-        public static T ToXTypedElement<T>(XElement xe, ILinqToXsdTypeManager typeManager) where T : XTypedElement
+        public static T ToXTypedElement<T>(XElement content, ILinqToXsdTypeManager manager) where T : XTypedElement
         {
+            XElement xe = content; ILinqToXsdTypeManager typeManager = manager;
             if (xe == null) return null;
             var bound = xe.Annotation<T>();
             if (bound != null) return bound;
@@ -110,6 +111,10 @@ namespace Xml.Schema.Linq
         static object Create(Type type, XTypedElement content)
             => Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { content }, null);
 
+        /// <summary>A copy of an element given as its base type, typed as T.</summary>
+        public static T CloneXTypedElement<T>(XTypedElement element) where T : XTypedElement
+            => (T)CloneXTypedElement(element);
+
         public static T CloneXTypedElement<T>(T source) where T : XTypedElement
         {
             var copy = (T)Activator.CreateInstance(source.GetType(), true);
@@ -145,6 +150,14 @@ namespace Xml.Schema.Linq
             foreach (var i in items) list.Add(i);
         }
 
+        /// <summary>Replaces the items of a list (a typed or simple list given as IList).</summary>
+        public static void SetList<T>(IList<T> list, IEnumerable<T> value)
+        {
+            var items = value.ToList();
+            list.Clear();
+            foreach (var i in items) list.Add(i);
+        }
+
         public static void SetList<T>(XSimpleList<T> list, IEnumerable<T> value)
         {
             var items = value.ToList();
@@ -166,8 +179,8 @@ namespace Xml.Schema.Linq
         public static T ParseValue<T>(XElement element, XmlSchemaDatatype datatype)
             => element == null ? default : ParseValue<T>(element.Value, datatype, element);
 
-        public static T ParseValue<T>(XAttribute attribute, XmlSchemaDatatype datatype)
-            => attribute == null ? default : ParseValue<T>(attribute.Value, datatype, attribute.Parent);
+        public static T ParseValue<T>(XAttribute a, XmlSchemaDatatype dt)
+            => a == null ? default : ParseValue<T>(a.Value, dt, a.Parent);
 
         public static T ParseValue<T>(XAttribute attribute, XmlSchemaDatatype datatype, T defaultValue)
             => attribute == null ? defaultValue : ParseValue<T>(attribute, datatype);

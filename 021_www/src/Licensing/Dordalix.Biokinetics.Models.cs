@@ -6,6 +6,7 @@ namespace Licensing
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Threading.Tasks;
+    using ScanResult = LicenseRuntime.LicenseStore.LicenseData;
 
     internal partial class ComInteropLicenseProvider : LicenseProvider
     {

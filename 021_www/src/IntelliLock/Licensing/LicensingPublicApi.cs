@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using LicenseProtection;
 using LicenseRuntime;
 
 namespace IntelliLock.Licensing

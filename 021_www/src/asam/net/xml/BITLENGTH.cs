@@ -12,7 +12,7 @@ namespace www.asam.net.xml
     /// Every instance carries a licence check through this provider; the static constructor below
     /// validates the type before any member runs.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProtectedLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class BITLENGTH : XTypedElement, IXMetaData
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -82,13 +82,13 @@ namespace www.asam.net.xml
             {
                 // CATEGORY values are written with underscores while the enum names have none, so
                 // the underscores are stripped before parsing. If the CATEGORY element is absent,
-                // CATEGORY is null and this call throws instead of falling back to UNDEF.
+                // CATEGORY is null and this call throws instead of falling back to UNKNOWN.
                 if (!Enum.TryParse(CATEGORY.Replace("_", ""), out Dordalix.Databases.Common.COMPU_METHOD_CATEGORY cat))
                 {
                     // Any category text that matches no enum name, compared case-sensitively, maps
-                    // to UNDEF rather than throwing, so unknown categories from newer files still
+                    // to UNKNOWN rather than throwing, so unknown categories from newer files still
                     // load.
-                    return Dordalix.Databases.Common.COMPU_METHOD_CATEGORY.UNDEF;
+                    return Dordalix.Databases.Common.COMPU_METHOD_CATEGORY.UNKNOWN;
                 }
 
                 return cat;

@@ -12,7 +12,7 @@ namespace www.asam.net.xml
     /// Same licensing as the other element types: the static constructor validates before first
     /// use.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProtectedLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class DATE : XTypedElement, IXMetaData
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -11,9 +11,8 @@ namespace www.asam.net.xml {
 
     using System.Collections;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
 
-    [LicenseProviderAttribute(typeof(RuntimeProtection.ComponentLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class CODEDTYPE: XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -234,7 +233,7 @@ namespace www.asam.net.xml {
         }
     }
 
-    [LicenseProviderAttribute(typeof(RuntimeProtection.ComponentLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class COMPANIESDATA: XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

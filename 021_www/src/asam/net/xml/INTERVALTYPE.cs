@@ -90,7 +90,6 @@ namespace www.asam.net.xml
 			return XTypedServices.CloneXTypedElement<INTERVALTYPE>(this);
 		}
 
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		ContentModelEntity IXMetaData.GetContentModel()
 		{
 			return ContentModelEntity.Default;

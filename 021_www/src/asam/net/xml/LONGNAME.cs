@@ -8,14 +8,14 @@ namespace www.asam.net.xml
     /// xml:lang attribute as lang; the element has no child content model, so GetContentModel
     /// returns the default entity.
     /// </summary>
-    public class LONGNAME : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData
+    public class LONGNAME : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static explicit operator LONGNAME (XElement xe)
         {
             // Wraps an existing XElement instead of copying it, so edits made through the typed
             // object change that same element; the shared type manager resolves nested types.
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<LONGNAME>(xe, global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<LONGNAME>(xe, global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -31,7 +31,7 @@ namespace www.asam.net.xml
             {
                 // Reads the whole text content of the element as an xs:string, so an element with
                 // no text yields an empty string rather than null.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(Untyped, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(Untyped, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
@@ -54,7 +54,7 @@ namespace www.asam.net.xml
             {
                 // The attribute lives in the reserved XML namespace, so a plain unqualified "lang"
                 // attribute on the element is never read here.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseUnionValue(this.Attribute(XName.Get("lang", "http://www.w3.org/XML/1998/namespace")), global::www.w3.org.XML.Item1998.@namespace.lang.TypeDefinition);
+                return global::Xml.Schema.Linq.XTypedServices.ParseUnionValue(this.Attribute(XName.Get("lang", "http://www.w3.org/XML/1998/namespace")), global::www.w3.org.XML.Item1998.@namespace.lang.TypeDefinition);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
@@ -66,7 +66,7 @@ namespace www.asam.net.xml
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
@@ -78,17 +78,17 @@ namespace www.asam.net.xml
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
@@ -102,52 +102,52 @@ namespace www.asam.net.xml
         {
             // Saves the underlying untyped element, so anything set through the typed properties
             // is already in the XML.
-            global::System.Xml.Schema.Linq.XTypedServices.Save(xmlFile, Untyped);
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlFile, Untyped);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Save(global::System.IO.TextWriter tw)
         {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(tw, Untyped);
+            global::Xml.Schema.Linq.XTypedServices.Save(tw, Untyped);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Save(global::System.Xml.XmlWriter xmlWriter)
         {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(xmlWriter, Untyped);
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlWriter, Untyped);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static LONGNAME Load(string xmlFile)
         {
             // Load and Parse expect the root element to be LONG-NAME in the namespace above.
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<LONGNAME>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<LONGNAME>(xmlFile);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static LONGNAME Load(global::System.IO.TextReader xmlFile)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<LONGNAME>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<LONGNAME>(xmlFile);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static LONGNAME Parse(string xml)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.Parse<LONGNAME>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<LONGNAME>(xml);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+        public override global::Xml.Schema.Linq.XTypedElement Clone()
         {
             // Produces a deep copy bound to a new element, so changes to the clone do not reach
             // this instance.
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<LONGNAME>(this);
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<LONGNAME>(this);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
-            return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
 }

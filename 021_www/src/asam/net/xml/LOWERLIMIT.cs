@@ -9,7 +9,7 @@ namespace www.asam.net.xml
     using Xml.Schema.Linq;
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProtectedLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class LOWERLIMIT : XTypedElement, IXMetaData
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace www.asam.net.xml
     /// <summary>
     /// The licence is checked by the static constructor before first use.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProtectedLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MASK : XTypedElement, IXMetaData
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -128,7 +128,6 @@ namespace www.asam.net.xml
 			localElementDictionary.Add(XName.Get(Bb4G4RbaT(20316), Bb4G4RbaT(4384)), typeof(string));
 		}
 
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		ContentModelEntity IXMetaData.GetContentModel()
 		{
 			return contentModel;

@@ -8,7 +8,7 @@ namespace www.asam.net.xml
     /// Typed wrapper for PHYSICAL-TYPE: one optional PRECISION child element holding an xs:double
     /// and a BASE-DATA-TYPE attribute holding an xs:token.
     /// </summary>
-    public class PHYSICALTYPE : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData
+    public class PHYSICALTYPE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         /// <summary>
         /// Shared by all instances; maps each allowed child element name to the CLR type of its
@@ -22,12 +22,12 @@ namespace www.asam.net.xml
         /// static constructor and returned by GetContentModel.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static global::System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static explicit operator PHYSICALTYPE (XElement xe)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<PHYSICALTYPE>(xe, global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<PHYSICALTYPE>(xe, global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -39,7 +39,7 @@ namespace www.asam.net.xml
             BuildElementDictionary();
             // Any later child added to the schema must go both into this sequence, in schema
             // order, and into BuildElementDictionary, or typed access and ordering drift apart.
-            contentModel = new global::System.Xml.Schema.Linq.SequenceContentModelEntity(new global::System.Xml.Schema.Linq.NamedContentModelEntity(XName.Get("PRECISION", "http://www.asam.net/xml")));
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("PRECISION", "http://www.asam.net/xml")));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -66,7 +66,7 @@ namespace www.asam.net.xml
                 }
                 // Parsed with xs:double rules, so lexical forms such as "1E-3", "INF" or "NaN" are
                 // accepted as well as plain decimals.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<double>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<double>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
@@ -84,7 +84,7 @@ namespace www.asam.net.xml
             {
                 // Uses token rules, so surrounding whitespace is collapsed and inner runs of
                 // whitespace become one space when read.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(XName.Get("BASE-DATA-TYPE", "http://www.asam.net/xml")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Token).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(XName.Get("BASE-DATA-TYPE", "http://www.asam.net/xml")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Token).Datatype);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
@@ -96,7 +96,7 @@ namespace www.asam.net.xml
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        Dictionary<XName, Type> global::System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+        Dictionary<XName, Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
@@ -106,7 +106,7 @@ namespace www.asam.net.xml
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
@@ -117,17 +117,17 @@ namespace www.asam.net.xml
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
@@ -139,44 +139,44 @@ namespace www.asam.net.xml
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Save(string xmlFile)
         {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(xmlFile, Untyped);
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlFile, Untyped);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Save(global::System.IO.TextWriter tw)
         {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(tw, Untyped);
+            global::Xml.Schema.Linq.XTypedServices.Save(tw, Untyped);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Save(global::System.Xml.XmlWriter xmlWriter)
         {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(xmlWriter, Untyped);
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlWriter, Untyped);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static PHYSICALTYPE Load(string xmlFile)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<PHYSICALTYPE>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<PHYSICALTYPE>(xmlFile);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static PHYSICALTYPE Load(global::System.IO.TextReader xmlFile)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<PHYSICALTYPE>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<PHYSICALTYPE>(xmlFile);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static PHYSICALTYPE Parse(string xml)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.Parse<PHYSICALTYPE>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<PHYSICALTYPE>(xml);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+        public override global::Xml.Schema.Linq.XTypedElement Clone()
         {
             // Deep copy onto a new element; edits to the copy leave this instance untouched.
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<PHYSICALTYPE>(this);
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<PHYSICALTYPE>(this);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -187,7 +187,7 @@ namespace www.asam.net.xml
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
             return contentModel;
         }

@@ -8,13 +8,12 @@ namespace www.asam.net.xml
     using System.Xml.Schema;
     using System.ComponentModel;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     using www.zalvitia.com.xml.fbx;
     using dc = System.ComponentModel;
     
     
     /// <summary>Auto generated complex type for QName: {http://www.asam.net/xml}REVISIONTYPE.</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(ValidationLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class REVISIONTYPE : XTypedElement, IXMetaData
     {
         /// <summary>
@@ -258,7 +257,7 @@ namespace www.asam.net.xml
         }
         #endregion
         /// <summary>Auto generated complex type for QName: {http://www.asam.net/xml}REVISIONTYPE/{http://www.asam.net/xml}TEAMMEMBERREF.</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ValidationLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class TEAMMEMBERREFLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -345,7 +344,7 @@ namespace www.asam.net.xml
             #endregion
         }
         /// <summary>Auto generated complex type for QName: {http://www.asam.net/xml}REVISIONTYPE/{http://www.asam.net/xml}COMPANYREVISIONINFOS.</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ValidationLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class COMPANYREVISIONINFOSLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -477,7 +476,7 @@ namespace www.asam.net.xml
             }
             #endregion
             /// <summary>Auto generated complex type for QName: {http://www.asam.net/xml}REVISIONTYPE/{http://www.asam.net/xml}COMPANYREVISIONINFOS/{http://www.asam.net/xml}COMPANYREVISIONINFO.</summary>
-            [global::System.ComponentModel.LicenseProviderAttribute(typeof(ValidationLicenseProvider))]
+            [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
             public class COMPANYREVISIONINFOLocalType : XTypedElement, IXMetaData
             {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -623,7 +622,7 @@ namespace www.asam.net.xml
             }
         }
         /// <summary>Auto generated complex type for QName: {http://www.asam.net/xml}REVISIONTYPE/{http://www.asam.net/xml}MODIFICATIONS.</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ValidationLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class MODIFICATIONSLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

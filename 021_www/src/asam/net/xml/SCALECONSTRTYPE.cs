@@ -11,7 +11,7 @@ namespace www.asam.net.xml {
     /// by any number of SCALE-CONSTR children, in that order. It is exposed through IConstraint,
     /// and each child is exposed through IScaleConstraint.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SCALECONSTRTYPE : Xml.Schema.Linq.XTypedElement, Dordalix.Databases.Common.IConstraint, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -194,7 +194,7 @@ namespace www.asam.net.xml {
             return contentModel;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class SCALECONSTRLocalType : Xml.Schema.Linq.XTypedElement, Dordalix.Databases.Common.IScaleConstraint, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace www.asam.net.xml
 {
-  [LicenseProvider(typeof(Provider))]
+  [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public class TEAMMEMBER : XTypedElement, IXMetaData
   {
     #pragma warning disable 0169
@@ -390,7 +390,7 @@ namespace www.asam.net.xml
     /// <summary>
     /// ROLES holds a sequence of ROLE string elements; this local type wraps that container.
     /// </summary>
-    [LicenseProvider(typeof(Provider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class ROLESLocalType : XTypedElement, IXMetaData
     {
       #pragma warning disable 0169

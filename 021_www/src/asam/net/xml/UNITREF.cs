@@ -7,14 +7,14 @@ namespace www.asam.net.xml
     /// Typed wrapper for UNIT-REF, which carries only an ID-REF attribute and no child content, so
     /// GetContentModel returns the default entity.
     /// </summary>
-    public class UNITREF : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData
+    public class UNITREF : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static explicit operator UNITREF (XElement xe)
         {
             // Binds to the given XElement rather than copying it, so writes through IDREF change
             // that element directly.
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<UNITREF>(xe, global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<UNITREF>(xe, global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -34,7 +34,7 @@ namespace www.asam.net.xml
             {
                 // Parsed as xs:IDREF, so the value must be a valid NCName; whether a matching ID
                 // exists in the document is not checked here.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(XName.Get("ID-REF", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Idref).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.Attribute(XName.Get("ID-REF", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Idref).Datatype);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
@@ -46,7 +46,7 @@ namespace www.asam.net.xml
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
@@ -58,17 +58,17 @@ namespace www.asam.net.xml
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
@@ -82,51 +82,51 @@ namespace www.asam.net.xml
         {
             // Saves the underlying element, which already holds every change made through the
             // typed property.
-            global::System.Xml.Schema.Linq.XTypedServices.Save(xmlFile, Untyped);
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlFile, Untyped);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Save(global::System.IO.TextWriter tw)
         {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(tw, Untyped);
+            global::Xml.Schema.Linq.XTypedServices.Save(tw, Untyped);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Save(global::System.Xml.XmlWriter xmlWriter)
         {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(xmlWriter, Untyped);
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlWriter, Untyped);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static UNITREF Load(string xmlFile)
         {
             // Load and Parse require the root element to be UNIT-REF in the ASAM namespace.
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<UNITREF>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<UNITREF>(xmlFile);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static UNITREF Load(global::System.IO.TextReader xmlFile)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<UNITREF>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<UNITREF>(xmlFile);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static UNITREF Parse(string xml)
         {
-            return global::System.Xml.Schema.Linq.XTypedServices.Parse<UNITREF>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<UNITREF>(xml);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+        public override global::Xml.Schema.Linq.XTypedElement Clone()
         {
             // Deep copy bound to a new element, independent of this instance.
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<UNITREF>(this);
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<UNITREF>(this);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
-            return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
 }

@@ -5,7 +5,7 @@ namespace www.asam.net.xml {
     
     /// <summary>
     ///Represents the global element named http://www.asam.net/xml/fbx:UNIT-DEFS</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseSupport.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class UNITSPEC : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -243,7 +243,7 @@ namespace www.asam.net.xml {
         
         /// <summary>
         ///Represents the complex type anonymous in http://www.asam.net/xml/fbx:UNIT-DEFS/PHYSICAL-DIMENSIONS</summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseSupport.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class PHYSICALDIMENSIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -376,7 +376,7 @@ namespace www.asam.net.xml {
 
         /// <summary>
         ///Represents the complex type anonymous in http://www.asam.net/xml/fbx:UNIT-DEFS/UNIT-GROUPS</summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseSupport.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class UNITGROUPSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -498,7 +498,7 @@ namespace www.asam.net.xml {
         
         /// <summary>
         ///Represents the complex type anonymous in http://www.asam.net/xml/fbx:UNIT-DEFS/UNITS</summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseSupport.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class UNITSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -13,7 +13,7 @@ namespace www.asam.net.xml
     /// The static constructor validates against this provider, so the attribute and that call must
     /// stay together.
     /// </summary>
-    [LicenseProvider(typeof(LicenseSupport.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class V : XTypedElement, IXMetaData
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -5,7 +5,7 @@ namespace www.asam.net.xml {
     /// Typed wrapper for the company data type, holding a short name, any number of long names and
     /// descriptions, team members, and the ID and ROLE attributes.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class COMPANYDATA : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -221,7 +221,7 @@ namespace www.asam.net.xml {
         /// Typed wrapper for the anonymous TEAM-MEMBERS content, which is a repeated TEAM-MEMBER
         /// sequence.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Licensing.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class TEAMMEMBERSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -6,7 +6,7 @@ namespace www.asam.net.xml
     /// The licence provider is consulted through LicenseManager.Validate in the static constructor
     /// below, not on each instance.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::ProductLicensing.ProductLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class UNIT : global::Xml.Schema.Linq.XTypedElement, global::Dordalix.Databases.Common.Unit, global::Xml.Schema.Linq.IXMetaData
     {
         
@@ -382,7 +382,7 @@ namespace www.asam.net.xml
         /// This nested type only holds the validator for DISPLAY-NAME values. Its private
         /// constructor prevents it from being instantiated.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::ProductLicensing.ProductLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class DISPLAYNAMELocalType
         {
             
@@ -410,7 +410,7 @@ namespace www.asam.net.xml
         /// Typed wrapper for the PHYSICAL-DIMENSION-REF child. Its only data is the IDREF
         /// attribute.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::ProductLicensing.ProductLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class PHYSICALDIMENSIONREFLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             

@@ -14,7 +14,7 @@ namespace www.asam.net.xml
     /// <summary>
     /// Atomic XSD Simple Type mapped to .NET System.String
     /// </summary>
-    [LicenseProvider(typeof(Protection.ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class SHORTSTRING
     {
         

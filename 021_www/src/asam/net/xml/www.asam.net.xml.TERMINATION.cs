@@ -15,7 +15,7 @@ namespace www.asam.net.xml
     /// Atomic XSD Simple Type mapped to .NET System.String based on an XML Schema
     /// enumeration
     /// </summary>
-    [LicenseProvider(typeof(Protection.ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class TERMINATION
     {
         

@@ -3,7 +3,7 @@ namespace www.asam.net.xml {
     ///Physikalische Dimension mit Namen, Beschreibung und den Exponenten<para/>
     ///der physikalischen Basisdimensionen.
     ///</summary>
-[System.ComponentModel.LicenseProviderAttribute(typeof(www.zalvitia.com.xml.fbx.Licenses))]
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 public class PHYSICALDIMENSION : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 #region LINQ to XSD
 

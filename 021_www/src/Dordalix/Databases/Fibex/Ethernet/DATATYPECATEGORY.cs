@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 
 using System.Xml.Linq;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 using Dordalix.Databases.Ethernet;
 
@@ -11,6 +11,11 @@ namespace Dordalix.Databases.Fibex.Ethernet
     public class DATATYPECATEGORY : IManufacturerParameterExtension
     {
         private readonly XElement element;
+
+        public DATATYPECATEGORY(XElement element)
+        {
+            this.element = element;
+        }
 
         private string[] _functional_partial_network;
         /// <summary>
@@ -44,8 +49,8 @@ namespace Dordalix.Databases.Fibex.Ethernet
         {
             get
             {
-                // A missing DefaultValue is read as UND, and any text that does not parse as a
-                // DataTypeCategory name also falls back to UND.
+                // A missing DefaultValue is read as UND; that and any text that does not parse as a
+                // DataTypeCategory name also falls back to UNKNOWN (a missing value too).
                 string defaultValue;
                 var node = element.Element(XName.Get("DefaultValue"));
                 if (node == null)
@@ -56,7 +61,7 @@ namespace Dordalix.Databases.Fibex.Ethernet
                 if(Enum.TryParse(defaultValue , out Dordalix.Databases.Ethernet.DataTypeCategory result))
                     return result;
 
-                return Dordalix.Databases.Ethernet.DataTypeCategory.UND;
+                return Dordalix.Databases.Ethernet.DataTypeCategory.UNKNOWN;
             }
         }
 

@@ -8,6 +8,11 @@ namespace Dordalix.Databases.Fibex.Ethernet
     {
         private readonly XElement element;
 
+        public TIMINGS(XElement element)
+        {
+            this.element = element;
+        }
+
         // Method value when set, otherwise the event value
         public decimal debounce_time
         {

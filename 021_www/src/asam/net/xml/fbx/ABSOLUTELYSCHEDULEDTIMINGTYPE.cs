@@ -13,7 +13,7 @@ namespace www.asam.net.xml.fbx{
 	/// Timing of a frame sent in a fixed slot, from a base cycle repeated at a set interval. Child
 	/// elements are in the fbx namespace, except DESC, which has none.
 	/// </summary>
-	[LicenseProvider(typeof(Licensing.FibexLicenseProvider))]
+	[LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class ABSOLUTELYSCHEDULEDTIMINGTYPE :
 		XTypedElement, IXMetaData
 	{

@@ -10,7 +10,7 @@ namespace www.asam.net.xml.fbx {
     /// <summary>
     /// <para>xsd:token</para>
     /// </summary>
-    [LicenseProviderAttribute(typeof(Xfc_Licensing.NetLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class ACTIVECONDITIONSYSTEMSTATETYPE {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -8,14 +8,14 @@ namespace www.asam.net.xml.fbx
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
 	using System.Xml.Linq;
-	using System.Xml.Schema.Linq;
+	using Xml.Schema.Linq;
 	using System.ComponentModel;
 	using System.Runtime.CompilerServices;
 	using System.Diagnostics;
 
 	#endregion
 
-	[System.ComponentModel.LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class CHANNELREFS : XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -5,7 +5,6 @@ namespace www.asam.net.xml.fbx
     using System.ComponentModel;
     using System.Linq;
     using System.Xml.Schema;
-    using com.zalvitia.techonline;
 
     using Dordalix.Databases;
     using Dordalix.Databases.Can;
@@ -15,7 +14,7 @@ namespace www.asam.net.xml.fbx
     /// <summary>
     /// <para>A channel may be an intelligent bus like FlexRay, UART, SPI, I2C or also a memory interface.</para>
     /// </summary>
-    [LicenseProvider(typeof(DemoLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class CHANNELTYPE : REVISEDELEMENTTYPE, IChannel
     {
         private FIBEX _Fibex;

@@ -12,7 +12,7 @@ using Xml.Schema.Linq;
 
 namespace www.asam.net.xml.fbx
 {
-    [LicenseProviderAttribute(typeof(FibexLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class COMPLEXDATATYPETYPE : DATATYPETYPE, IXMetaData
     {
         private Parameter[] _members;
@@ -198,7 +198,7 @@ namespace www.asam.net.xml.fbx
         /// <summary>
         /// Typed wrapper for the MEMBERS container, which holds only a sequence of MEMBER elements.
         /// </summary>
-        [LicenseProviderAttribute(typeof(FibexLicenseProvider))]
+        [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class MEMBERSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -11,7 +11,7 @@ namespace www.asam.net.xml.fbx {
     /// <summary>
     /// <para>xsd:string</para>
     /// </summary>
-    [LicenseProviderAttribute(typeof(Xfc_Licensing.NetLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class COMPOSITIONLEVELTYPE {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

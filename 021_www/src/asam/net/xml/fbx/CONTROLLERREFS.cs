@@ -5,7 +5,7 @@ namespace www.asam.net.xml.fbx {
 	/// Type initialization validates a license through this provider; if validation throws, the
 	/// type cannot be used at all.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.ComponentLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class CONTROLLERREFS : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 		
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -4,7 +4,7 @@ using Dordalix.Databases.Utils;
 namespace www.asam.net.xml.fbx {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml.Schema.Linq.CodeGenerator", "4.0.0.0")]
-    [global::System.ComponentModel.LicenseProvider(typeof(Dordalix.Databases.License.DataLicenseProvider))]
+    [global::System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class COUPLINGELEMENTTYPE : NAMEDELEMENTTYPE, global::Dordalix.Databases.Ethernet.CouplingElement, global::Xml.Schema.Linq.IXMetaData {
         private string _name;
         private string _uuid;
@@ -180,7 +180,7 @@ namespace www.asam.net.xml.fbx {
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml.Schema.Linq.CodeGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.LicenseProvider(typeof(Dordalix.Databases.License.DataLicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class COUPLINGPORTSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private global::Xml.Schema.Linq.XTypedList<COUPLINGPORTTYPE> COUPLINGPORTField;
@@ -319,7 +319,7 @@ namespace www.asam.net.xml.fbx {
         private static void BuildElementDictionary() {
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx"), typeof(SHORTNAME));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LONG-NAME", "http://www.asam.net/xml/fbx"), typeof(LONGNAME));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", "http://www.asam.net/xml/fbx"), typeof(global::www.asam.net.xml.fbx.DESC));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", "http://www.asam.net/xml/fbx"), typeof(global::www.asam.net.xml.DESC));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CLUSTER-REF", "http://www.asam.net/xml/fbx"), typeof(CLUSTERREF));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ECU-REF", "http://www.asam.net/xml/fbx"), typeof(ECUREF));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COUPLING-PORTS", "http://www.asam.net/xml/fbx"), typeof(COUPLINGELEMENTTYPE.COUPLINGPORTSLocalType));

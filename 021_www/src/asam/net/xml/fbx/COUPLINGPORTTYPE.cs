@@ -4,7 +4,7 @@ namespace www.asam.net.xml.fbx {
 	/// <summary>
 	/// Same license check as the list type, triggered by this type's own static constructor.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.ComponentLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class COUPLINGPORTTYPE : IDENTIFIABLEELEMENTTYPE, Xml.Schema.Linq.IXMetaData {
 		
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -197,11 +197,11 @@ namespace www.asam.net.xml.fbx
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DEFAULTVALUE", ""), typeof(string));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("UTILIZATION", ""), typeof(global::www.asam.net.xml.fbx.UTILIZATIONTYPE));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SIGNALREF", ""), typeof(global::www.asam.net.xml.fbx.SIGNALREF));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LONGNAME", "http://www.asam.net/xml"), typeof(global::www.asam.net.xml.fbx.LONGNAME));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LONGNAME", "http://www.asam.net/xml"), typeof(global::www.asam.net.xml.LONGNAME));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MANUFACTUREREXTENSION", ""), typeof(global::www.asam.net.xml.fbx.MANUFACTURERDATATYPEDECLARATIONEXTENSION));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORTNAME", "http://www.asam.net/xml"), typeof(global::www.asam.net.xml.fbx.SHORTNAME));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORTNAME", "http://www.asam.net/xml"), typeof(global::www.asam.net.xml.SHORTNAME));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ARRAYDECLARATION", ""), typeof(global::www.asam.net.xml.fbx.DATATYPEDECLARATIONTYPE.ARRAYDECLARATIONLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", "http://www.asam.net/xml"), typeof(global::www.asam.net.xml.fbx.DESC));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", "http://www.asam.net/xml"), typeof(global::www.asam.net.xml.DESC));
             // The unqualified SHORTNAME is mapped to void, unlike the namespaced SHORTNAME, which
             // has a typed wrapper.
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORTNAME", ""), typeof(void));
@@ -939,7 +939,7 @@ namespace www.asam.net.xml.fbx
                 _phys_constr = signal.compu_methods
                          .Where(compu_method => compu_method.categorie == COMPU_METHOD_CATEGORY.COMPU_SCALE)
                          .SelectMany(scale => scale.internal_constr.scale_constrs)
-                         .FirstOrDefault(scale => scale?.validity == VALIDITY.VALID);
+                         .FirstOrDefault(scale => scale?.validity == Dordalix.Databases.Common.VALIDITY.VALID);
                 _phys_constr_chached = true;
                 return _phys_constr;
             }

@@ -19,7 +19,7 @@ using Linq = global::System.Linq.Expressions;
 using Other = global::System.Collections.Generic;
 
 namespace www.asam.net.xml.fbx {
-    [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class ECUSENDINGBEHAVIORS : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

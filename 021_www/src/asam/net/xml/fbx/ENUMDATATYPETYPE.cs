@@ -8,8 +8,7 @@ namespace www.asam.net.xml.fbx
     using System.Xml.Serialization;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
-    using System.Xml.Schema.Linq;
-    using System.Xml.Schema.Linq.RuntimeTypeInfo;
+    using Xml.Schema.Linq;
     using Dordalix.Databases.Ethernet;
     
     /// <remarks>

@@ -28,7 +28,7 @@ namespace www.asam.net.xml.fbx
         {
             // Falls back to the Other category rather than leaving the type undefined.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return DataTypeCategory.Other; }
+            get { return DataTypeCategory.OTHER; }
         }
 
         /// <inheritdoc />

@@ -16,7 +16,7 @@ namespace www.asam.net.xml.fbx {
         /// as a TypeInitializationException on first use of the type. After that, the type stays
         /// unusable for the rest of the AppDomain; retrying does not re-run the check.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public abstract class MANUFACTURERABSTRACTEXTENSION : XTypedElement, IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private static FSM validationStates;
@@ -106,7 +106,7 @@ validationStates = new FSM(1, new Set<int>(new int[] {
         /// its own root and does not derive from it, so its static constructor and licence check
         /// run independently.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public abstract class MANUFACTURERAPPLICATIONENDPOINTEXTENSION : XTypedElement, IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private static FSM validationStates;
@@ -187,7 +187,7 @@ validationStates = new FSM(1, new Set<int>(new int[] {
         /// members rather than the base's. Creating an instance triggers both this static
         /// constructor and the base one, so both licence checks must pass.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class MANUFACTURERCHANNELEXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private static FSM validationStates;
@@ -260,7 +260,7 @@ validationStates = new FSM(1, new Set<int>(new int[] {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class MANUFACTURERCLUSTEREXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private static FSM validationStates;
@@ -331,7 +331,7 @@ validationStates = new FSM(1, new Set<int>(new int[] {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class MANUFACTURERCODINGEXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private static FSM validationStates;

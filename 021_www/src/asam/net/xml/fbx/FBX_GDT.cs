@@ -14,7 +14,7 @@ namespace www.asam.net.xml.fbx {
     /// The license provider named here is the one LicenseManager.Validate consults in the static
     /// constructor. Removing the attribute changes which provider performs that check.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class ECUREF : Xml.Schema.Linq.XTypedElement, IXMetaData {
         
         #region Explicit conversions
@@ -130,7 +130,6 @@ namespace www.asam.net.xml.fbx {
         #endregion
         
         #region Content model
-        [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() {
             // The element has no child content of its own, only the ID-REF attribute, so the
@@ -152,7 +151,7 @@ namespace www.asam.net.xml.fbx {
     /// <summary>
     /// The license provider named here is consulted by the static constructor's license check.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class ECUPORTREF : Xml.Schema.Linq.XTypedElement, IXMetaData {
         
         #region Explicit conversions
@@ -259,7 +258,6 @@ namespace www.asam.net.xml.fbx {
         #endregion
         
         #region Content model
-        [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() {
             // The element carries only an attribute, so the default content model applies.
@@ -278,7 +276,7 @@ namespace www.asam.net.xml.fbx {
     /// <summary>
     /// The license provider named here is consulted by the static constructor's license check.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class COUPLINGPORTREF : Xml.Schema.Linq.XTypedElement, IXMetaData {
         
         #region Explicit conversions
@@ -385,7 +383,6 @@ namespace www.asam.net.xml.fbx {
         #endregion
         
         #region Content model
-        [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() {
             // The element carries only an attribute, so the default content model applies.
@@ -404,7 +401,7 @@ namespace www.asam.net.xml.fbx {
     /// <summary>
     /// The license provider named here is consulted by the static constructor's license check.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class DATATYPEREF : Xml.Schema.Linq.XTypedElement, IXMetaData {
         
         #region Explicit conversions
@@ -511,7 +508,6 @@ namespace www.asam.net.xml.fbx {
         #endregion
         
         #region Content model
-        [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() {
             // The element carries only an attribute, so the default content model applies.

@@ -19,7 +19,7 @@ namespace www.asam.net.xml.fbx
     /// <summary>
     /// XSD-typed element EXTENT holding a string value and an optional FULL attribute.
     /// </summary>
-    [LicenseProvider(typeof(Protection.ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class EXTENT : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable( DebuggerBrowsableState.Never)]
@@ -180,7 +180,7 @@ namespace www.asam.net.xml.fbx
     /// <summary>
     /// XSD-typed reference element FRAMEREF holding an IDREF attribute.
     /// </summary>
-    [LicenseProvider(typeof(Protection.ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class FRAMEREF : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable( DebuggerBrowsableState.Never)]
@@ -296,7 +296,7 @@ namespace www.asam.net.xml.fbx
     /// <summary>
     /// XSD-typed reference element FRAMETRIGGERINGREF holding an IDREF attribute.
     /// </summary>
-    [LicenseProvider(typeof(Protection.ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class FRAMETRIGGERINGREF : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable( DebuggerBrowsableState.Never)]
@@ -403,7 +403,7 @@ namespace www.asam.net.xml.fbx
     /// <summary>
     /// XSD-typed reference element FUNCTIONREF holding an IDREF attribute.
     /// </summary>
-    [LicenseProvider(typeof(Protection.ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class FUNCTIONREF : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable( DebuggerBrowsableState.Never)]

@@ -18,7 +18,7 @@ namespace www.asam.net.xml.fbx {
     /// <summary>
     /// Represents the FIBEX element
     /// </summary>
-    [LicenseProviderAttribute(typeof(RuntimeLicensing.Provider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERSUBFRAMEEXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData {
 
         #region - Constructors -
@@ -176,7 +176,7 @@ namespace www.asam.net.xml.fbx {
     /// <summary>
     /// Represents the FIBEX element
     /// </summary>
-    [LicenseProviderAttribute(typeof(RuntimeLicensing.Provider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERSWITCHEXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData {
 
         #region - Constructors -
@@ -319,7 +319,7 @@ namespace www.asam.net.xml.fbx {
     /// <summary>
     /// Represents the FIBEX element
     /// </summary>
-    [LicenseProviderAttribute(typeof(RuntimeLicensing.Provider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class BITPOSITION : XTypedElement, IXMetaData {
 
         #region - Constructors -
@@ -488,7 +488,7 @@ namespace www.asam.net.xml.fbx {
     /// <summary>
     /// Represents the FIBEX element
     /// </summary>
-    [LicenseProviderAttribute(typeof(RuntimeLicensing.Provider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class PHYSICALVERSION : XTypedElement, IXMetaData {
 
         #region - Constructors -
@@ -650,7 +650,7 @@ namespace www.asam.net.xml.fbx {
     /// <summary>
     /// Represents the FIBEX element
     /// </summary>
-    [LicenseProviderAttribute(typeof(RuntimeLicensing.Provider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class PROTOCOLVERSION : XTypedElement, IXMetaData {
 
         #region - Constructors -

@@ -7,7 +7,6 @@ namespace www.asam.net.xml.fbx
 	using sl = global::System.Xml.Serialization;
 	using sc = global::System.Collections;
 	using scg = global::System.Collections.Generic;
-	using Fx = global::Xml.Schema.Linq.Extensions;
 	using xl = global::System.Xml.Linq;
 	using global::System.Linq;
 	using global::Xml.Schema.Linq;

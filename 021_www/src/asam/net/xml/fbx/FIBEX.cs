@@ -14,7 +14,6 @@ namespace www.asam.net.xml.fbx {
     using Dordalix.Databases.Can;
     using Dordalix.Databases.Lin;
     using Dordalix.Databases.Ethernet;
-	using Dordalix.Databases.FlexRay;
     
     /// <summary>
     /// Typed root of a FIBEX document. It serves the CAN signal catalog and the Ethernet parser
@@ -310,7 +309,7 @@ namespace www.asam.net.xml.fbx {
         public DATABASE_TYPE get_database_type() {
             // Any frame at all classifies the file as CAN. A file with no frames, including one
             // with no ELEMENTS, is reported as ETHERNET.
-            return frames.Any() ? DATABASE_TYPE.CAN : DATABASE_TYPE.ETHERNET;
+            return frames?.Any() == true ? DATABASE_TYPE.CAN : DATABASE_TYPE.ETHERNET;
         }
 
         public IEnumerable<ISignalCoding> codings {

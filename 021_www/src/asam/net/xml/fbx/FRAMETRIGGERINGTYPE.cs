@@ -15,7 +15,7 @@ namespace www.asam.net.xml.fbx
 	/// <para>
 	/// XML Schema complexType type</para>
 	/// </summary>
-	[LicenseProviderAttribute(typeof(Licensing.FibexLicenseProvider))]
+	[LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class FRAMETRIGGERINGTYPE
 		: IDENTIFIABLEELEMENTTYPE, Dordalix.Databases.Can.IFrameTriggering, Dordalix.Databases.Can.IDatabaseObject, Xml.Schema.Linq.IXMetaData
 	{

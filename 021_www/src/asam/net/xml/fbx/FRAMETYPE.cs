@@ -112,7 +112,7 @@ namespace www.asam.net.xml.fbx
 				          	global::Dordalix.Databases.Can.FrameType result;
 				          	if(global::System.Enum.TryParse(this.FRAMETYPE1?.Replace("-","_"), out result))
 				          		return result;
-				          	return global::Dordalix.Databases.Can.FrameType.STATIC;
+				          	return global::Dordalix.Databases.Can.FrameType.OTHER;
 				        
 #pragma warning restore 162
 			}

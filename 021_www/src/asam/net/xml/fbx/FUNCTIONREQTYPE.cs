@@ -6,7 +6,7 @@ using Xml.Schema.Linq;
 
 namespace www.asam.net.xml.fbx
 {
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(ProtectionLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class FUNCTIONREQTYPE : XTypedElement, IXMetaData
     {
         

@@ -16,7 +16,7 @@ namespace www.asam.net.xml.fbx
     ///         Frame definition based on points in time, aggregation of a set of Time definitions.
     ///       
     /// </summary>
-    [LicenseProvider(typeof(Manager))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class FRAMETIMINGS : XTypedElement, IXMetaData
     {
         /// <summary>
@@ -184,7 +184,7 @@ namespace www.asam.net.xml.fbx
     ///         Definition of the receiving or sending port of a function.
     ///       
     /// </summary>
-    [LicenseProvider(typeof(Manager))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class FUNCPORTTYPE : IDENTIFIABLEELEMENTTYPE, IXMetaData
     {
         /// <summary>

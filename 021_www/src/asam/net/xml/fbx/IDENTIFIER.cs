@@ -17,7 +17,7 @@ namespace www.asam.net.xml.fbx
     /// MANUFACTURER-EXTENSION. The licence provider attribute is read by the static constructor's
     /// licence check.
     /// </summary>
-    [LicenseProviderAttribute(typeof(global::Licensing.LibraryLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class IDENTIFIER : XTypedElement, IXMetaData
     {
 

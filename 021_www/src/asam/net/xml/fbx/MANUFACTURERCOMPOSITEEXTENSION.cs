@@ -4,7 +4,7 @@ namespace www.asam.net.xml.fbx {
     /// <summary>
     /// There are no comments for www.asam.net.xml.fbx.MANUFACTURERCOMPOSITEEXTENSION in the schema.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERCOMPOSITEEXTENSION : MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData {
         
         /// <summary>

@@ -4,7 +4,7 @@ namespace www.asam.net.xml.fbx {
     /// <summary>
     /// There are no comments for www.asam.net.xml.fbx.MANUFACTURERCONNECTORMAPPINGEXTENSION in the schema.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERCONNECTORMAPPINGEXTENSION : MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData {
         
         /// <summary>

@@ -13,7 +13,7 @@ namespace www.asam.net.xml.fbx {
     /// the licence attribute names the provider that the static constructor's Validate call
     /// consults.
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERCONTROLLEREXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Xml.Schema.Linq.FSM validationStates;

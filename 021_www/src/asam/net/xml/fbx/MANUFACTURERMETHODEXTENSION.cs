@@ -11,7 +11,7 @@ namespace www.asam.net.xml.fbx
 	/// target namespace. Licence validation runs in the static constructor, so the first use of the
 	/// type fails if validation fails.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class MANUFACTURERMETHODEXTENSION : MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

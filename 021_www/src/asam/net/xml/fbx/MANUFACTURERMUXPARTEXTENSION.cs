@@ -11,7 +11,7 @@ namespace www.asam.net.xml.fbx
 	/// other than the target one. A licence check runs once per type before its validation
 	/// automaton exists.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class MANUFACTURERMUXPARTEXTENSION : MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -10,7 +10,7 @@ namespace www.asam.net.xml.fbx
 	/// Extension element for network endpoints whose content is open to any elements outside the
 	/// target namespace. Its licence is validated once, when the type is first touched.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class MANUFACTURERNETWORKENDPOINTEXTENSION : MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -10,7 +10,7 @@ namespace www.asam.net.xml.fbx
 	/// Extension element for notifiers that accepts any children from namespaces other than the
 	/// target one. A licence check runs in the static constructor on first use.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class MANUFACTURERNOTIFIEREXTENSION : MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

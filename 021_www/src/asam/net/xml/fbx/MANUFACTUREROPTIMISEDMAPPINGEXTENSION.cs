@@ -10,7 +10,7 @@ namespace www.asam.net.xml.fbx
 	/// Extension element for optimised mappings with open content from namespaces other than the
 	/// target namespace. Its licence is validated once per type on first use.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class MANUFACTUREROPTIMISEDMAPPINGEXTENSION : MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -8,7 +8,7 @@ namespace www.asam.net.xml.fbx {
     /// cast. If validation throws, the type fails to initialise and every later use throws
     /// TypeInitializationException.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProviderBase))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERREMOTINGTECHNOLOGYEXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

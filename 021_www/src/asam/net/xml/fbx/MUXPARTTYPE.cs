@@ -1,5 +1,4 @@
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions.Validation;
 using System;
 using System.Xml.Linq;
 using System.Diagnostics;
@@ -19,7 +18,7 @@ namespace www.asam.net.xml.fbx
 
     #region System.Xml.Linq.XTypedElement Class: MUXPARTTYPE
 
-    [global::System.ComponentModel.LicenseProvider(typeof(LicenseToPilot))]
+    [global::System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MUXPARTTYPE : NAMEDELEMENTTYPE, IXMetaData
     {
         #region Constructors

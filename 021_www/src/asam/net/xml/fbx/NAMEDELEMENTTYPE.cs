@@ -5,7 +5,7 @@ namespace www.asam.net.xml.fbx
     /// <summary>
     ///Type-safe class for schema element NAMED-ELEMENT-TYPE.
     ///</summary>
-    [global::System.ComponentModel.LicenseProvider(typeof(global::LicenseProtection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public abstract class NAMEDELEMENTTYPE : global::www.asam.net.xml.fbx.IDENTIFIABLEELEMENTTYPE, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -241,7 +241,7 @@ namespace www.asam.net.xml.fbx
 		/// Wrapper for the EXTERNAL-REFERENCES child; it holds a sequence of EXTERNAL-REFERENCE
 		/// elements.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProvider(typeof(global::LicenseProtection.AssemblyLicenseProvider))]
+		[global::System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 		public class EXTERNALREFERENCESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -15,7 +15,7 @@ namespace www.asam.net.xml.fbx
     /// Attribute-only reference to a protocol data unit triggering through its IDREF attribute. The
     /// licence provider attribute is read by the static constructor's licence check.
     /// </summary>
-    [LicenseProviderAttribute(typeof(global::Licensing.LibraryLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class PDUTRIGGERINGREF : XTypedElement, IXMetaData
     {
 

@@ -48,7 +48,7 @@ namespace www.asam.net.xml.fbx {
         /// Any PDU-TYPE text that does not parse as a FrameType, including a missing value, maps to
         /// Unspecified.
         /// </summary>
-        public FrameType pdu_type => Enum.TryParse(PDUTYPE1, out FrameType result) ? result : FrameType.Unspecified;
+        public FrameType pdu_type => Enum.TryParse(PDUTYPE1, out FrameType result) ? result : FrameType.UNKNOWN;
         public ISignalInstance multiplexer_selector {
             get {
                 var identifiable_switch = MULTIPLEXER?.SWITCH as IDENTIFIABLEELEMENTTYPE;
@@ -321,7 +321,6 @@ namespace www.asam.net.xml.fbx {
             localElementDictionary.Add(XName.Get("DESC", "http://www.asam.net/xml/fbx"), typeof(DESC));
             localElementDictionary.Add(XName.Get("INFO", "http://www.asam.net/xml"), typeof(void));
             localElementDictionary.Add(XName.Get("ANY", "http://www.asam.net/xml"), typeof(void));
-            localElementDictionary.Add(XName.Get("#PCDATA", "http://www.asam.net/xml"), typeof(void));
             localElementDictionary.Add(XName.Get("BYTE-LENGTH", "http://www.asam.net/xml"), typeof(uint));
             localElementDictionary.Add(XName.Get("PDU-TYPE", "http://www.asam.net/xml"), typeof(string));
             localElementDictionary.Add(XName.Get("SIGNAL-INSTANCES", "http://www.asam.net/xml"), typeof(SIGNALINSTANCES));

@@ -8,7 +8,7 @@ namespace www.asam.net.xml.fbx {
     ///<para xml:lang="de">Referenzen (Pr&#228;zisionshinweis: Endprodukt)</para>
     ///<para xml:lang="en">References (Precision Remark: Final Product)</para>
     ///</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Dordalix.Databases.Xml.FbxLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class PORTREFS : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -266,7 +266,7 @@ namespace www.asam.net.xml.fbx {
         ///<para xml:lang="de">http://www.asam.net/xml/fbx:FUNCINPUTPORTREFLocalType</para>
         ///<para xml:lang="en">http://www.asam.net/xml/fbx:FUNCINPUTPORTREFLocalType</para>
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Dordalix.Databases.Xml.FbxLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class FUNCINPUTPORTREFLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -343,7 +343,7 @@ namespace www.asam.net.xml.fbx {
         ///<para xml:lang="de">http://www.asam.net/xml/fbx:FUNCOUTPUTPORTREFLocalType</para>
         ///<para xml:lang="en">http://www.asam.net/xml/fbx:FUNCOUTPUTPORTREFLocalType</para>
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Dordalix.Databases.Xml.FbxLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class FUNCOUTPUTPORTREFLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -413,7 +413,7 @@ namespace www.asam.net.xml.fbx {
         ///<para xml:lang="de">Referenz auf den Eingang einer ECU</para>
         ///<para xml:lang="en">Reference to an ECU input</para>
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Dordalix.Databases.Xml.FbxLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class ECUINPUTPORTREFLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]

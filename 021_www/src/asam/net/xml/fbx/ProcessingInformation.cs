@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 
 namespace www.asam.net.xml.fbx {
     public class PROCESSINGINFORMATION : XTypedElement, IXMetaData {

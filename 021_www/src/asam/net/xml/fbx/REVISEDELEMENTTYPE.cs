@@ -8,7 +8,7 @@ namespace www.asam.net.xml.fbx {
     using System.Runtime.CompilerServices;
     using Xml.Schema.Linq;
     
-    [LicenseProviderAttribute(typeof(LicenseToXsdInstanceContextProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public abstract class REVISEDELEMENTTYPE : NAMEDELEMENTTYPE, IXMetaData {
         
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -134,7 +134,7 @@ namespace www.asam.net.xml.fbx {
             return contentModel;
         }
         
-        [LicenseProviderAttribute(typeof(LicenseToXsdInstanceContextProvider))]
+        [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class ELEMENTREVISIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -248,7 +248,7 @@ namespace www.asam.net.xml.fbx {
             }
         }
         
-        [LicenseProviderAttribute(typeof(LicenseToXsdInstanceContextProvider))]
+        [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class PRODUCTREFLocalType : XTypedElement, IXMetaData {
             
             [MethodImplAttribute(MethodImplOptions.NoInlining)]

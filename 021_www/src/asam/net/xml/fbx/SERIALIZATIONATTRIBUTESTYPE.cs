@@ -4,7 +4,6 @@ namespace www.asam.net.xml.fbx
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Diagnostics;
-    using Dordalix.Licensing;
     using Xml.Schema.Linq;
     using System.Runtime.CompilerServices;
     using System.Xml;
@@ -16,7 +15,7 @@ namespace www.asam.net.xml.fbx
     /// The license provider is consulted through LicenseManager.Validate in the static constructor,
     /// so this attribute must stay in place for that check to find its provider.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SERIALIZATIONATTRIBUTESTYPE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -10,7 +10,7 @@ using System.Xml.Serialization;
 using RuntimeSupport;
 using Xml.Schema.Linq;
 namespace www.asam.net.xml.fbx {
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::www.asam.net.xml.fbx.LicenseSupport.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SERVICEINTERFACETYPE : REVISEDELEMENTTYPE, IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<XName, global::System.Type> localElementDictionary;

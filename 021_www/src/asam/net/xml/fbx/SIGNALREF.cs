@@ -12,7 +12,7 @@ namespace www.asam.net.xml.fbx{
 	/// Typed wrapper over an element carrying only an ID-REF attribute; the licence check runs in
 	/// the static constructor, so it happens once per process before first use.
 	/// </summary>
-	[LicenseProvider(typeof(Licensing.FibexLicenseProvider))]
+	[LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class SIGNALREF :
 		XTypedElement, IXMetaData
 	{

@@ -8,12 +8,11 @@ namespace www.asam.net.xml.fbx {
     using System.Xml.Linq;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using LicenseSupport;
     using Xml.Schema.Linq;
     
     
     /// <summary>The type SIGNALTYPETYPE.</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SIGNALTYPETYPE : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -158,7 +157,7 @@ namespace www.asam.net.xml.fbx {
 
         
         /// <summary>The Element ATTRIBUTES.</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class ATTRIBUTESLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -277,7 +276,7 @@ namespace www.asam.net.xml.fbx {
 
             
             /// <summary>The Element ATTRIBUTES/ATTRIBUTE.</summary>
-            [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+            [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
             public class ATTRIBUTELocalType : XTypedElement, IXMetaData {
                 
                 /// <summary>Explicitly converts value from XElement.</summary>

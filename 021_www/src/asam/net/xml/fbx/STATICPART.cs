@@ -17,7 +17,7 @@ namespace www.asam.net.xml.fbx {
     /// [XE]{STATIC-PART}
     /// [XE]{STATIC-PDU-INSTANCE} of { GENERIC-PDU-INSTANCE-TYPE }
     /// </summary>
-    [LicenseProvider(typeof(Licensing.Licenser))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class STATICPART : MUXPARTTYPE, Dordalix.Databases.Can.IMultiplexedPart, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -150,9 +150,9 @@ namespace www.asam.net.xml.fbx {
         {
             // Each child element name maps to the typed wrapper used when reading that child. Add
             // throws on a duplicate name, so each name may appear only once.
-            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.SHORTNAME));
-            localElementDictionary.Add(XName.Get("LONG-NAME", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.LONGNAME));
-            localElementDictionary.Add(XName.Get("DESC", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.DESC));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.SHORTNAME));
+            localElementDictionary.Add(XName.Get("LONG-NAME", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.LONGNAME));
+            localElementDictionary.Add(XName.Get("DESC", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.DESC));
             localElementDictionary.Add(XName.Get("SEGMENT-POSITIONS", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.SEGMENTPOSITIONS));
             localElementDictionary.Add(XName.Get("MANUFACTURER-MUX-PART-EXTENSION", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.MANUFACTURERMUXPARTEXTENSION));
             // The STATIC-PDU-INSTANCE element is bound to the generic PDU instance type, not to a

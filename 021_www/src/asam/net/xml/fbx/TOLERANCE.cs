@@ -14,7 +14,7 @@ namespace www.asam.net.xml.fbx
 	/// <summary>
 	/// There are no type comments for fbx::TOLERANCE.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public partial class TOLERANCE : XTypedElement, IXMetaData
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]

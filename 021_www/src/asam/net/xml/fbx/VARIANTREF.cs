@@ -12,7 +12,7 @@ namespace www.asam.net.xml.fbx{
 	/// Typed wrapper over an element carrying only an ID-REF attribute that points at a variant; it
 	/// checks its licence once, when the type is first used.
 	/// </summary>
-	[LicenseProvider(typeof(Licensing.FibexLicenseProvider))]
+	[LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class VARIANTREF :
 		XTypedElement, IXMetaData
 	{

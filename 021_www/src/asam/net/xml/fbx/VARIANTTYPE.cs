@@ -10,7 +10,7 @@ namespace www.asam.net.xml.fbx {
     using System.ComponentModel;
     
     
-    [LicenseProviderAttribute(typeof(Xfc_Licensing.NetLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class VARIANTTYPE : REVISEDELEMENTTYPE, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -148,7 +148,7 @@ namespace www.asam.net.xml.fbx {
             return contentModel;
         }
         
-        [LicenseProviderAttribute(typeof(Xfc_Licensing.NetLicenseProvider))]
+        [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class VARIANTREFSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

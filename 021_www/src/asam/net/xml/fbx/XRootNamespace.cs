@@ -12,7 +12,7 @@ namespace www.asam.net.xml.fbx
     /// The licence provider named here is the one LicenseManager.Validate in the static constructor
     /// consults for this type.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(www.asam.net.xml.fbx.LicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class XRootNamespace
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

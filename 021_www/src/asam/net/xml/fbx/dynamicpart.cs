@@ -8,7 +8,7 @@ namespace www.asam.net.xml.fbx
     /// <summary>
     /// There are no comments for DYNAMIC-PARTType in the schema.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProductLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class DYNAMICPART : MUXPARTTYPE, Dordalix.Databases.Can.IMultiplexedPart, Xml.Schema.Linq.IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;

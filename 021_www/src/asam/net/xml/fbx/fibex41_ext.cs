@@ -4,7 +4,7 @@ namespace www.asam.net.xml.fbx {
     /// named licence provider. Removing the attribute changes how the check is resolved for this
     /// type.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERPORTREQEXTENSION : MANUFACTURERABSTRACTEXTENSION, Xml.Schema.Linq.IXMetaData {
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -110,7 +110,7 @@ namespace www.asam.net.xml.fbx {
     /// This type has the same shape as the port request extension: a licence check on first use,
     /// and content of any number of fbx-namespace elements, including none.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERPROJECTEXTENSION : MANUFACTURERABSTRACTEXTENSION, Xml.Schema.Linq.IXMetaData {
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -188,7 +188,7 @@ namespace www.asam.net.xml.fbx {
     /// This type has the same licence-then-automaton setup as the other extension types in this
     /// namespace. Each one keeps its own static validationStates.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERPROVIDEDAVSTREAMEXTENSION : MANUFACTURERABSTRACTEXTENSION, Xml.Schema.Linq.IXMetaData {
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -266,7 +266,7 @@ namespace www.asam.net.xml.fbx {
     /// This type has the same pattern: a per-type licence check on first use, and open content
     /// limited to the fbx namespace.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERPROVIDEDSERVICEINSTANCEEXTENSION : MANUFACTURERABSTRACTEXTENSION, Xml.Schema.Linq.IXMetaData {
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -342,7 +342,7 @@ namespace www.asam.net.xml.fbx {
     /// This type follows the same pattern as the other extension types: licence validation in the
     /// static constructor, and an automaton that accepts any sequence of fbx-namespace elements.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERRELATIVELYSCHEDULEDTIMINGEXTENSION : MANUFACTURERABSTRACTEXTENSION, Xml.Schema.Linq.IXMetaData {
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -5,7 +5,7 @@ namespace www.asam.net.xml.fbx {
     /// Typed wrapper for the event handler extension element. Its content model is one wildcard
     /// loop, so any number of matching elements, including none, is valid content.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProtectionLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTUREREVENTHANDLEREXTENSION : global::www.asam.net.xml.fbx.MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -100,7 +100,7 @@ namespace www.asam.net.xml.fbx {
     /// Typed wrapper for the external reference extension element. It uses the same single-state
     /// wildcard model as the other extensions here, and only the element name differs.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProtectionLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTUREREXTERNALREFERENCEEXTENSION : global::www.asam.net.xml.fbx.MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -176,7 +176,7 @@ namespace www.asam.net.xml.fbx {
     /// Typed wrapper for the frame extension element, with the same open wildcard content model as
     /// its siblings.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProtectionLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERFRAMEEXTENSION : global::www.asam.net.xml.fbx.MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -252,7 +252,7 @@ namespace www.asam.net.xml.fbx {
     /// Typed wrapper for the frame mapping extension element, with the same open wildcard content
     /// model as its siblings.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProtectionLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERFRAMEMAPPINGEXTENSION : global::www.asam.net.xml.fbx.MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -329,7 +329,7 @@ namespace www.asam.net.xml.fbx {
     /// Typed wrapper for the frame triggering extension element, with the same open wildcard
     /// content model as its siblings.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProtectionLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERFRAMETRIGGERINGEXTENSION : global::www.asam.net.xml.fbx.MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -133,9 +133,9 @@ namespace www.asam.net.xml.fbx
         {
             // Maps each child element name to the typed class used when the child is read; a name
             // added twice would throw at type initialisation.
-            localElementDictionary.Add(XName.Get("SHORTNAME", "http://www.zalvitia.com/xml/fbx"), typeof(global::www.asam.net.xml.fbx.SHORTNAME));
-            localElementDictionary.Add(XName.Get("LONGNAME", "http://www.zalvitia.com/xml/fbx"), typeof(global::www.asam.net.xml.fbx.LONGNAME));
-            localElementDictionary.Add(XName.Get("DESC", "http://www.zalvitia.com/xml/fbx"), typeof(global::www.asam.net.xml.fbx.DESC));
+            localElementDictionary.Add(XName.Get("SHORTNAME", "http://www.zalvitia.com/xml/fbx"), typeof(global::www.asam.net.xml.SHORTNAME));
+            localElementDictionary.Add(XName.Get("LONGNAME", "http://www.zalvitia.com/xml/fbx"), typeof(global::www.asam.net.xml.LONGNAME));
+            localElementDictionary.Add(XName.Get("DESC", "http://www.zalvitia.com/xml/fbx"), typeof(global::www.asam.net.xml.DESC));
             localElementDictionary.Add(XName.Get("PACKAGEREF", "http://www.zalvitia.com/xml/fbx"), typeof(global::www.asam.net.xml.fbx.PACKAGEREF));
             localElementDictionary.Add(XName.Get("MANUFACTURERDATATYPEEXTENSION", "http://www.zalvitia.com/xml/fbx"), typeof(global::www.asam.net.xml.fbx.MANUFACTURERDATATYPEEXTENSION));
             localElementDictionary.Add(XName.Get("CODINGREF", "http://www.zalvitia.com/xml/fbx"), typeof(global::www.asam.net.xml.fbx.CODINGREF));

@@ -6,7 +6,7 @@ namespace www.asam.net.xml.fbx
 	/// Typed wrapper for the SEGMENT-POSITIONS element. Its content model is a sequence of
 	/// SEGMENTPOSITION children, each exposed through the nested local type.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.FibexLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class SEGMENTPOSITIONS : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 	{
 		
@@ -156,7 +156,7 @@ namespace www.asam.net.xml.fbx
 		/// One segment position, exposed to the shared bus database through ISegmentPosition. The
 		/// lower-case members adapt the typed XML values to that interface.
 		/// </summary>
-		[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.FibexLicenseProvider))]
+		[System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 		public class SEGMENTPOSITIONLocalType : Xml.Schema.Linq.XTypedElement, Dordalix.Databases.Can.ISegmentPosition, Xml.Schema.Linq.IXMetaData
 		{
 			
@@ -378,7 +378,7 @@ namespace www.asam.net.xml.fbx
 	/// Reference from a signal to a signal instance by ID-REF attribute. Exposed to the bus
 	/// database as ISignalInstanceRef.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.FibexLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class SIGNALINSTANCEREF : Xml.Schema.Linq.XTypedElement, Dordalix.Databases.Can.ISignalInstanceRef, Xml.Schema.Linq.IXMetaData
 	{
 		

@@ -3,7 +3,7 @@
 namespace www.asam.net.xml.fbx {
     
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERIDENTIFIEREXTENSION : www.asam.net.xml.fbx.MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::Xml.Schema.Linq.FSM validationStates;
@@ -72,7 +72,7 @@ namespace www.asam.net.xml.fbx {
         }
     }
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERINFRASTRUCTURESERVICESEXTENSION : www.asam.net.xml.fbx.MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::Xml.Schema.Linq.FSM validationStates;
@@ -141,7 +141,7 @@ namespace www.asam.net.xml.fbx {
         }
     }
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERIPV4DHCPSERVERCONFIGURATIONEXTENSION : www.asam.net.xml.fbx.MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::Xml.Schema.Linq.FSM validationStates;
@@ -210,7 +210,7 @@ namespace www.asam.net.xml.fbx {
         }
     }
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERIPV6DHCPSERVERCONFIGURATIONEXTENSION : www.asam.net.xml.fbx.MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::Xml.Schema.Linq.FSM validationStates;
@@ -279,7 +279,7 @@ namespace www.asam.net.xml.fbx {
         }
     }
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERITTPEXTENSION : www.asam.net.xml.fbx.MANUFACTURERABSTRACTEXTENSION, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::Xml.Schema.Linq.FSM validationStates;

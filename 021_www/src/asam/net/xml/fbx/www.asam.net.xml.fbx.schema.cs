@@ -17,7 +17,7 @@ namespace www.asam.net.xml.fbx {
     /// Validate in the static constructor reads this attribute, so AssemblyLicenseProvider decides
     /// whether the type may be used at all.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class COMPOSITEREF : XTypedElement, IXMetaData {
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -149,7 +149,7 @@ namespace www.asam.net.xml.fbx {
         }
     }
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class CONNECTORREF : XTypedElement, IXMetaData {
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -265,7 +265,7 @@ namespace www.asam.net.xml.fbx {
         }
     }
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class CONTROLLERREF : XTypedElement, IXMetaData {
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -380,7 +380,7 @@ namespace www.asam.net.xml.fbx {
         }
     }
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class COUPLINGELEMENTREF : XTypedElement, IXMetaData {
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -8,7 +8,6 @@ namespace www.asam.net.xml.fbx
     using System.Runtime;
     using System.Runtime.CompilerServices;
     using Licensing;
-    using Bootstrap;
     using StringStore;
     using System.Xml.Schema;
     using Xml.Schema.Linq;
@@ -20,7 +19,7 @@ namespace www.asam.net.xml.fbx
     /// This is one of five bindings with identical structure that differ only in element name. The
     /// licence attribute is what LicenseManager.Validate in the static constructor consults.
     /// </summary>
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERSERVICEINTERFACEEXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData
     {
         
@@ -125,7 +124,7 @@ namespace www.asam.net.xml.fbx
     }
 
 
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERSIGNALEXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData
     {
         
@@ -217,7 +216,7 @@ namespace www.asam.net.xml.fbx
     }
 
 
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERSIGNALGROUPEXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData
     {
         
@@ -308,7 +307,7 @@ namespace www.asam.net.xml.fbx
     }
 
 
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERSIGNALINSTANCEEXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData
     {
         
@@ -398,7 +397,7 @@ namespace www.asam.net.xml.fbx
     }
 
 
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MANUFACTURERSIGNALMAPPINGEXTENSION : MANUFACTURERABSTRACTEXTENSION, IXMetaData
     {
         

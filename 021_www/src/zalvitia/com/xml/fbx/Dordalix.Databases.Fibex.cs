@@ -4,7 +4,7 @@ namespace www.zalvitia.com.xml.fbx {
     /// <summary>
     ///  The root XML namespace
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class XRootNamespace {
         
         /// <summary>

@@ -16,7 +16,7 @@ namespace www.zalvitia.com.xml.fbx{
 /// validation throws, the type initializer fails and every later use of this class throws
 /// TypeInitializationException.
 /// </summary>
-[System.ComponentModel.LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+[System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 			public sealed class FUNCTIONALPNVEHICLESTATEONTYPE{
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -43,7 +43,7 @@ namespace www.zalvitia.com.xml.fbx{
 /// <summary>
 /// Restricted string type with only a length limit; only the static TypeDefinition is used.
 /// </summary>
-[System.ComponentModel.LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+[System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 			public sealed class ACTIVATIONQUALITY{
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -66,7 +66,7 @@ namespace www.zalvitia.com.xml.fbx{
 /// <summary>
 /// Token enumeration of diagnostic kinds; only the static TypeDefinition is used.
 /// </summary>
-[System.ComponentModel.LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+[System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 			public sealed class TYPETYPE{
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -95,7 +95,7 @@ namespace www.zalvitia.com.xml.fbx{
 /// <summary>
 /// Token enumeration for CAN frame receive behaviour.
 /// </summary>
-[System.ComponentModel.LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+[System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 			public sealed class CANFRAMERXBEHAVIORENUM{
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -120,7 +120,7 @@ namespace www.zalvitia.com.xml.fbx{
 /// <summary>
 /// Token enumeration for CAN frame transmit behaviour.
 /// </summary>
-[System.ComponentModel.LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+[System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 			public sealed class CANFRAMETXBEHAVIORENUM{
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
@@ -142,7 +142,7 @@ namespace www.zalvitia.com.xml.fbx{
 
 #region XTypedElement Class
 
-[System.ComponentModel.LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+[System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 			public class MANUFACTURERCHANNELEXTENSION: www.asam.net.xml.fbx.MANUFACTURERCHANNELEXTENSION, Xml.Schema.Linq.IXMetaData{
 				[MethodImplAttribute(MethodImplOptions.NoInlining)]
 				public static explicit operator MANUFACTURERCHANNELEXTENSION(XElement xe){
@@ -210,7 +210,7 @@ namespace www.zalvitia.com.xml.fbx{
 /// <summary>
 /// Typed wrapper for the cluster extension, built the same way as the channel extension.
 /// </summary>
-[System.ComponentModel.LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+[System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 			public class MANUFACTURERCLUSTEREXTENSION: www.asam.net.xml.fbx.MANUFACTURERCLUSTEREXTENSION, Xml.Schema.Linq.IXMetaData{
 				[MethodImplAttribute(MethodImplOptions.NoInlining)]
 				public static explicit operator MANUFACTURERCLUSTEREXTENSION(XElement xe){
@@ -267,7 +267,7 @@ namespace www.zalvitia.com.xml.fbx{
 /// <summary>
 /// Typed wrapper for the coding extension, built the same way as the channel extension.
 /// </summary>
-[System.ComponentModel.LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+[System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 			public class MANUFACTURERCODINGEXTENSION: www.asam.net.xml.fbx.MANUFACTURERCODINGEXTENSION, Xml.Schema.Linq.IXMetaData{
 				[MethodImplAttribute(MethodImplOptions.NoInlining)]
 				public static explicit operator MANUFACTURERCODINGEXTENSION(XElement xe){
@@ -323,7 +323,7 @@ namespace www.zalvitia.com.xml.fbx{
 /// <summary>
 /// Typed wrapper for the composite extension, built the same way as the channel extension.
 /// </summary>
-[System.ComponentModel.LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+[System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 			public class MANUFACTURERCOMPOSITEEXTENSION: www.asam.net.xml.fbx.MANUFACTURERCOMPOSITEEXTENSION, Xml.Schema.Linq.IXMetaData{
 				[MethodImplAttribute(MethodImplOptions.NoInlining)]
 				public static explicit operator MANUFACTURERCOMPOSITEEXTENSION(XElement xe){
@@ -379,7 +379,7 @@ namespace www.zalvitia.com.xml.fbx{
 /// <summary>
 /// Typed wrapper for the cyclic timing extension, built the same way as the channel extension.
 /// </summary>
-[System.ComponentModel.LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+[System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 			public class MANUFACTURERCYCLICTIMINGEXTENSION: www.asam.net.xml.fbx.MANUFACTURERCYCLICTIMINGEXTENSION, Xml.Schema.Linq.IXMetaData{
 				[MethodImplAttribute(MethodImplOptions.NoInlining)]
 				public static explicit operator MANUFACTURERCYCLICTIMINGEXTENSION(XElement xe){

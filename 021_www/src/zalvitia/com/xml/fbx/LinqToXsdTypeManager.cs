@@ -13,7 +13,6 @@ namespace www.zalvitia.com.xml.fbx
     using System.Threading;
     using System.Linq.Expressions;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
 
 
     /// <summary>
@@ -24,7 +23,7 @@ namespace www.zalvitia.com.xml.fbx
     /// attribute names the provider that LicenseManager.Validate consults in the static
     /// constructor.
     /// </summary>
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class LinqToXsdTypeManager : ILinqToXsdTypeManager
     {
         /// <summary>
@@ -261,14 +260,14 @@ namespace www.zalvitia.com.xml.fbx
             typeDictionary.Add(XName.Get("MANUFACTURER-FUNCTION-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERFUNCTIONEXTENSION));
             typeDictionary.Add(XName.Get("MANUFACTURER-GATEWAY-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERGATEWAYEXTENSION));
             typeDictionary.Add(XName.Get("MANUFACTURER-PDU-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERPDUEXTENSION));
-            typeDictionary.Add(XName.Get("MANUFACTURER-PROJECT-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERPROJECTEXTENSION));
-            typeDictionary.Add(XName.Get("MANUFACTURER-SIGNAL-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERSIGNALEXTENSION));
-            typeDictionary.Add(XName.Get("MANUFACTURER-SIGNAL-GROUP-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERSIGNALGROUPEXTENSION));
-            typeDictionary.Add(XName.Get("MANUFACTURER-SWITCH-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERSWITCHEXTENSION));
-            typeDictionary.Add(XName.Get("MANUFACTURER-DATA-TYPE-DECLARATION-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERDATATYPEDECLARATIONEXTENSION));
-            typeDictionary.Add(XName.Get("MANUFACTURER-GETTER-SETTER-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERGETTERSETTEREXTENSION));
-            typeDictionary.Add(XName.Get("MANUFACTURER-METHOD-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERMETHODEXTENSION));
-            typeDictionary.Add(XName.Get("MANUFACTURER-NOTIFIER-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERNOTIFIEREXTENSION));
+            typeDictionary.Add(XName.Get("MANUFACTURER-PROJECT-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(www.asam.net.xml.fbx.MANUFACTURERPROJECTEXTENSION));
+            typeDictionary.Add(XName.Get("MANUFACTURER-SIGNAL-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(www.asam.net.xml.fbx.MANUFACTURERSIGNALEXTENSION));
+            typeDictionary.Add(XName.Get("MANUFACTURER-SIGNAL-GROUP-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(www.asam.net.xml.fbx.MANUFACTURERSIGNALGROUPEXTENSION));
+            typeDictionary.Add(XName.Get("MANUFACTURER-SWITCH-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(www.asam.net.xml.fbx.MANUFACTURERSWITCHEXTENSION));
+            typeDictionary.Add(XName.Get("MANUFACTURER-DATA-TYPE-DECLARATION-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(www.asam.net.xml.fbx.MANUFACTURERDATATYPEDECLARATIONEXTENSION));
+            typeDictionary.Add(XName.Get("MANUFACTURER-GETTER-SETTER-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(www.asam.net.xml.fbx.MANUFACTURERGETTERSETTEREXTENSION));
+            typeDictionary.Add(XName.Get("MANUFACTURER-METHOD-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(www.asam.net.xml.fbx.MANUFACTURERMETHODEXTENSION));
+            typeDictionary.Add(XName.Get("MANUFACTURER-NOTIFIER-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(www.asam.net.xml.fbx.MANUFACTURERNOTIFIEREXTENSION));
             typeDictionary.Add(XName.Get("MANUFACTURER-APPLICATION-ENDPOINT-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERAPPLICATIONENDPOINTEXTENSION));
             typeDictionary.Add(XName.Get("MANUFACTURER-CONNECTOR-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERCONNECTOREXTENSION));
             typeDictionary.Add(XName.Get("MANUFACTURER-CONSUMED-EVENT-GROUP-EXTENSION", "http://www.asam.net/xml/fbx/manufacturer"), typeof(MANUFACTURERCONSUMEDEVENTGROUPEXTENSION));

@@ -12,7 +12,7 @@ namespace www.zalvitia.com.xml.fbx {
         /// typed view and the raw element refer to the same XML.
         /// </summary>
         public static explicit operator MANUFACTURERECUEXTENSION(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<MANUFACTURERECUEXTENSION>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<MANUFACTURERECUEXTENSION>(xe, global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace www.zalvitia.com.xml.fbx {
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             [global::System.Diagnostics.DebuggerStepThroughAttribute]
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance;
             }
         }
 

@@ -11,7 +11,7 @@ namespace www.zalvitia.com.xml.fbx {
         /// Typed view over the given XElement, resolved through the shared type manager.
         /// </summary>
         public static explicit operator MANUFACTUREREVENTCONTROLLEDTIMINGEXTENSION(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<MANUFACTUREREVENTCONTROLLEDTIMINGEXTENSION>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<MANUFACTUREREVENTCONTROLLEDTIMINGEXTENSION>(xe, global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace www.zalvitia.com.xml.fbx {
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             [global::System.Diagnostics.DebuggerStepThroughAttribute]
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance;
             }
         }
 

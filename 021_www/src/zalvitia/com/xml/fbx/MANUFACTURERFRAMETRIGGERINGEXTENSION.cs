@@ -11,7 +11,7 @@ namespace www.zalvitia.com.xml.fbx {
         /// Explicit cast from XElement, bound to this type through the shared type manager.
         /// </summary>
         public static explicit operator MANUFACTURERFRAMETRIGGERINGEXTENSION(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<MANUFACTURERFRAMETRIGGERINGEXTENSION>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<MANUFACTURERFRAMETRIGGERINGEXTENSION>(xe, global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace www.zalvitia.com.xml.fbx {
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             [global::System.Diagnostics.DebuggerStepThroughAttribute]
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance;
             }
         }
 

@@ -11,7 +11,7 @@ namespace www.zalvitia.com.xml.fbx {
         /// Turns a raw XElement into this typed wrapper through the shared type manager.
         /// </summary>
         public static explicit operator MANUFACTURERGATEWAYEXTENSION(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<MANUFACTURERGATEWAYEXTENSION>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<MANUFACTURERGATEWAYEXTENSION>(xe, global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace www.zalvitia.com.xml.fbx {
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             [global::System.Diagnostics.DebuggerStepThroughAttribute]
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance;
             }
         }
 

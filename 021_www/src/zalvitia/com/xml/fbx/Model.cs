@@ -12,7 +12,7 @@ namespace www.zalvitia.com.xml.fbx {
     using System.Xml.Serialization;
 
 
-    [LicenseProvider(typeof(SchemaLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class DEPRECATEDIDENTIFIER : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -215,7 +215,7 @@ namespace www.zalvitia.com.xml.fbx {
         }
     }
     
-    [LicenseProvider(typeof(SchemaLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SIGNALINSTANCEREF : XTypedElement, IXMetaData {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static explicit operator SIGNALINSTANCEREF(XElement xe) {

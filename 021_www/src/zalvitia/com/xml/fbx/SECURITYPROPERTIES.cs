@@ -15,7 +15,7 @@ namespace www.zalvitia.com.xml.fbx
     
     /// <summary>
     ///The security level. It can be easily exchanged with the specific DataConstr or CompuMethod.</summary>
-    [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SECURITYPROPERTIES : XTypedElement, IXMetaData
     {
         
@@ -214,7 +214,7 @@ localElementDictionary = new Dictionary<XName, Type>();
         
         /// <summary>
         ///Gets or sets the CLR datatype of the DATAID element.</summary>
-        [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+        [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class DATAIDLocalType
         {
             
@@ -240,7 +240,7 @@ TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleTyp
         
         /// <summary>
         ///Gets or sets the CLR datatype of the MACLENGTH element.</summary>
-        [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+        [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class MACLENGTHLocalType
         {
             
@@ -262,7 +262,7 @@ TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleTyp
         
         /// <summary>
         ///Gets or sets the CLR datatype of the FRESHNESSVALUEID element.</summary>
-        [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+        [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class FRESHNESSVALUEIDLocalType
         {
             
@@ -282,7 +282,7 @@ TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleTyp
         
         /// <summary>
         ///Gets or sets the CLR datatype of the FRESHNESSVALUELENGTH element.</summary>
-        [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+        [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class FRESHNESSVALUELENGTHLocalType
         {
             
@@ -302,7 +302,7 @@ TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleTyp
         
         /// <summary>
         ///Gets or sets the CLR datatype of the USEFRESHNESSTIMESTAMP element.</summary>
-        [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+        [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class USEFRESHNESSTIMESTAMPLocalType
         {
             
@@ -323,7 +323,7 @@ TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleTyp
         /// <summary>
         ///If the value is chosen as "true", then the security is calculated by the complete payload.
         ///Otherwise the calculation is performed from the MESSAGELINKPOSITION with the length of the MESSAGELINKLENGTH.</summary>
-        [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+        [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class PAYLOADINCLUDEDLocalType : XTypedElement, IXMetaData
         {
             
@@ -399,7 +399,7 @@ TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleTyp
         /// <summary>
         ///Reference to the PDU/ISIGNAL. If there is no dynamic security, it is therefore necessary to reference the corresponding PDU/SIGNAL,
         ///since parameterization also took place and therefore should also be able to recognize which a PDU/SIGNAL belongs.</summary>
-        [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+        [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class PAYLOADLocalType : XTypedElement, IXMetaData
         {
             
@@ -554,7 +554,7 @@ localElementDictionary.Add(XName.Get("FIELDREF", ""), typeof(FIELDREFLocalType))
             /// <summary>
             ///Reference to a FIBEX PDU object which is referenced here for specifying the information
             ///transported during the Event to which these Security properties are associated.</summary>
-            [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+            [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
             public class PDUREFLocalType : XTypedElement, IXMetaData
             {
                 
@@ -643,7 +643,7 @@ localElementDictionary.Add(XName.Get("FIELDREF", ""), typeof(FIELDREFLocalType))
             /// <summary>
             ///Reference to a FIBEX Event object which is referenced here for specifying the information
             ///transported during the Event to which these Security properties are associated.</summary>
-            [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+            [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
             public class EVENTREFLocalType : XTypedElement, IXMetaData
             {
                 
@@ -724,7 +724,7 @@ localElementDictionary.Add(XName.Get("FIELDREF", ""), typeof(FIELDREFLocalType))
             /// <summary>
             ///Reference to a FIBEX FIELD object which is referenced here for specifying the information
             ///transported during the Event to which these Security properties are associated.</summary>
-            [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+            [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
             public class FIELDREFLocalType : XTypedElement, IXMetaData
             {
                 
@@ -804,7 +804,7 @@ localElementDictionary.Add(XName.Get("FIELDREF", ""), typeof(FIELDREFLocalType))
         
         /// <summary>
         ///Gets or sets the CLR datatype of the MESSAGELINKLENGTH element.</summary>
-        [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+        [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class MESSAGELINKLENGTHLocalType
         {
             
@@ -824,7 +824,7 @@ TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleTyp
         
         /// <summary>
         ///Gets or sets the CLR datatype of the MESSAGELINKPOSITION element.</summary>
-        [LicenseProvider(typeof(Microsoft.LinqToXsd.License.LicenseProvider))]
+        [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class MESSAGELINKPOSITIONLocalType
         {
             

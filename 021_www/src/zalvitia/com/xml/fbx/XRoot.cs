@@ -18,7 +18,7 @@ namespace www.zalvitia.com.xml.fbx {
     /// Documentation: Namespace wide documentation.
     /// </remarks>
     /// </summary>
-    [LicenseProvider(typeof(Licensing.FibexLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class XRoot
     {
         

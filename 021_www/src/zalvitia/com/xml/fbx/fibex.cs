@@ -8,7 +8,7 @@ namespace www.zalvitia.com.xml.fbx
   using Xml.Schema.Linq;
   using www.asam.net.xml.fbx;
   
-  [LicenseProviderAttribute(typeof(LicenseProvider_a524a636872a4510bde32534ade48453))]
+  [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public partial class MANUFACTURERAPPLICATIONENDPOINTEXTENSION : global::www.asam.net.xml.fbx.MANUFACTURERAPPLICATIONENDPOINTEXTENSION, IXMetaData
   {
     /// <summary>
@@ -105,7 +105,7 @@ namespace www.zalvitia.com.xml.fbx
   using Xml.Schema.Linq;
   using www.asam.net.xml.fbx;
   
-  [LicenseProviderAttribute(typeof(LicenseProvider_a524a636872a4510bde32534ade48453))]
+  [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public partial class MANUFACTURERCONNECTOREXTENSION : global::www.asam.net.xml.fbx.MANUFACTURERCONNECTOREXTENSION, IXMetaData
   {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -184,7 +184,7 @@ namespace www.zalvitia.com.xml.fbx
   using Xml.Schema.Linq;
   using www.asam.net.xml.fbx;
   
-  [LicenseProviderAttribute(typeof(LicenseProvider_a524a636872a4510bde32534ade48453))]
+  [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public partial class MANUFACTURERCONSUMEDEVENTGROUPEXTENSION : global::www.asam.net.xml.fbx.MANUFACTURERCONSUMEDEVENTGROUPEXTENSION, IXMetaData
   {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -258,7 +258,7 @@ namespace www.zalvitia.com.xml.fbx
   using Xml.Schema.Linq;
   using www.asam.net.xml.fbx;
   
-  [LicenseProviderAttribute(typeof(LicenseProvider_a524a636872a4510bde32534ade48453))]
+  [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public partial class MANUFACTURERCONSUMEDSERVICEINSTANCEEXTENSION : global::www.asam.net.xml.fbx.MANUFACTURERCONSUMEDSERVICEINSTANCEEXTENSION, IXMetaData
   {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -330,7 +330,7 @@ namespace www.zalvitia.com.xml.fbx
   using Xml.Schema.Linq;
   using www.asam.net.xml.fbx;
   
-  [LicenseProviderAttribute(typeof(LicenseProvider_a524a636872a4510bde32534ade48453))]
+  [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public partial class MANUFACTUREREVENTHANDLEREXTENSION : global::www.asam.net.xml.fbx.MANUFACTUREREVENTHANDLEREXTENSION, IXMetaData
   {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -401,7 +401,7 @@ namespace www.zalvitia.com.xml.fbx
   using Xml.Schema.Linq;
   using www.asam.net.xml.fbx;
   
-  [LicenseProviderAttribute(typeof(LicenseProvider_a524a636872a4510bde32534ade48453))]
+  [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public partial class MANUFACTURERNETWORKENDPOINTEXTENSION : global::www.asam.net.xml.fbx.MANUFACTURERNETWORKENDPOINTEXTENSION, IXMetaData
   {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -473,7 +473,7 @@ namespace www.zalvitia.com.xml.fbx
   using Xml.Schema.Linq;
   using www.asam.net.xml.fbx;
   
-  [LicenseProviderAttribute(typeof(LicenseProvider_a524a636872a4510bde32534ade48453))]
+  [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
   public partial class MANUFACTURERPROVIDEDSERVICEINSTANCEEXTENSION : global::www.asam.net.xml.fbx.MANUFACTURERPROVIDEDSERVICEINSTANCEEXTENSION, IXMetaData
   {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -8,9 +8,6 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using Xml.Schema.Linq;
 using System.Collections.Generic;
-using www.asam.net.xml.fbx.iso.dis;
-using www.asam.net.xml.fbx.textt;
-using www.asam.net.xml.fbx.utility;
 using www.zalvitia.com.xml.fbx;
 
 namespace www.asam.net.xml.fbx.ethernet

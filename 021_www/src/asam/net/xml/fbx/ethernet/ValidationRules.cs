@@ -8,7 +8,7 @@ namespace www.asam.net.xml.fbx.ethernet
     /// Simple Type Info.
     /// Name: COUPLING-ELEMENT-TYPE
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Validator.ValLic))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class COUPLINGELEMENTTYPETYPE
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -37,7 +37,7 @@ namespace www.asam.net.xml.fbx.ethernet
     /// Simple Type Info.
     /// Name: MAC-ADDRESS-TYPE
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Validator.ValLic))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class MACADDRESSTYPE
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -61,7 +61,7 @@ namespace www.asam.net.xml.fbx.ethernet
     /// Simple Type Info.
     /// Name: VLAN-IDENTIFIER-TYPE
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Validator.ValLic))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class VLANIDENTIFIERTYPE
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

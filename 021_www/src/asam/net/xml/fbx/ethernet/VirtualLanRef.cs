@@ -7,7 +7,7 @@ namespace www.asam.net.xml.fbx.ethernet
     /// XML Element Info.
     /// Name: VIRTUAL-LAN-REF
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Validator.ValLic))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class VIRTUALLANREF : XTypedElement, IXMetaData
     {
         

@@ -12,7 +12,7 @@ namespace www.asam.net.xml.fbx.ethernet
     /// Name: VIRTUAL-LAN
     /// Base Type: NAMED-ELEMENT-TYPE
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Validator.ValLic))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class VIRTUALLANTYPE : NAMEDELEMENTTYPE, IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

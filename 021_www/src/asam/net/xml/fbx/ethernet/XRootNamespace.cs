@@ -11,7 +11,7 @@ namespace www.asam.net.xml.fbx.ethernet
     /// <summary>
     /// Provides access to XML content via convenient CLR properties having the same names as element and attribute names.<br />
     /// </summary>
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class XRootNamespace
     {
         #region Fields

@@ -5,7 +5,7 @@ namespace www.asam.net.xml.fbx.flexray
     /// clock-correction and startup elements on top of the common controller base. Range-restricted
     /// setters check values against the nested LocalType validators before writing.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class CONTROLLERTYPE : global::www.asam.net.xml.fbx.CONTROLLERTYPE, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -654,7 +654,7 @@ namespace www.asam.net.xml.fbx.flexray
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("UNNAMED2", "http://www.asam.net/xml"), typeof(string));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("UNNAMED3", "http://www.asam.net/xml"), typeof(ulong));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("UUID", "http://www.asam.net/xml"), typeof(string));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MANUFACTURERCONTROLLEREXTENSION", "http://www.asam.net/xml"), typeof(global::www.asam.net.xml.MANUFACTURERCONTROLLEREXTENSION));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MANUFACTURERCONTROLLEREXTENSION", "http://www.asam.net/xml"), typeof(global::www.asam.net.xml.fbx.MANUFACTURERCONTROLLEREXTENSION));
             // Each value type listed here should agree with the CLR type its property parses. For
             // example, LISTENTIMEOUT maps to uint, matching ParseValue<uint>.
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("KEYSLOTUSAGE", "http://www.asam.net/xml/fbx/flexray"), typeof(global::www.asam.net.xml.fbx.flexray.KEYSLOTUSAGE));
@@ -700,7 +700,7 @@ namespace www.asam.net.xml.fbx.flexray
         /// Each LocalType holds only a static validator. The private constructor prevents
         /// instances, and the static constructor creates the validator on first use.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class MAXDYNAMICPAYLOADLENGTHLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -743,7 +743,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class CLUSTERDRIFTDAMPINGLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -783,7 +783,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class DECODINGCORRECTIONLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -823,7 +823,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class LISTENTIMEOUTLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -863,7 +863,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class MAXDRIFTLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -903,7 +903,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class EXTERNOFFSETCORRECTIONLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -943,7 +943,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class EXTERNRATECORRECTIONLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -983,7 +983,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class LATESTTXLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1023,7 +1023,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class MICROPERCYCLELocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1063,7 +1063,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class OFFSETCORRECTIONOUTLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1103,7 +1103,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class RATECORRECTIONOUTLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1143,7 +1143,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class SAMPLESPERMICROTICKLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1186,7 +1186,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class DELAYCOMPENSATIONALocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1226,7 +1226,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class DELAYCOMPENSATIONBLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1266,7 +1266,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class WAKEUPPATTERNLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1306,7 +1306,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class ALLOWPASSIVETOACTIVELocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1346,7 +1346,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class ACCEPTEDSTARTUPRANGELocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1386,7 +1386,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class MACROINITIALOFFSETALocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1426,7 +1426,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class MACROINITIALOFFSETBLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1466,7 +1466,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class MICROINITIALOFFSETALocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1506,7 +1506,7 @@ namespace www.asam.net.xml.fbx.flexray
             #endregion Constructors
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         private class MICROINITIALOFFSETBLocalType
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -5,7 +5,6 @@ namespace www.asam.net.xml.fbx.flexray {
     using System.Xml.Linq;
     using System.Collections.Generic;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     using System.Runtime.CompilerServices;
 
 

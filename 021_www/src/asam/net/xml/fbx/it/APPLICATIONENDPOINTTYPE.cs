@@ -37,17 +37,17 @@ namespace www.asam.net.xml.fbx.it
         /// </summary>
         public Protocols? transport_protocol =>
             ITTRANSPORTPROTOCOLCONFIGURATION?.UDPTP?.UDPPORT != null
-                ? Protocols.Udp
+                ? Protocols.UDP
                 : ITTRANSPORTPROTOCOLCONFIGURATION?.TCPTP?.TCPPORT != null
-                    ? Protocols.Tcp : default(Protocols?);
+                    ? Protocols.TCP : default(Protocols?);
         /// <summary>
         /// Follows transport_protocol. With both ports declared it reads the UDP port's flag, and
         /// with neither it returns null.
         /// </summary>
         public bool? dynamically_assigned =>
-            transport_protocol==Protocols.Tcp
+            transport_protocol==Protocols.TCP
                 ? ITTRANSPORTPROTOCOLCONFIGURATION?.TCPTP?.TCPPORT?.DYNAMICALLYASSIGNED
-                : transport_protocol == Protocols.Udp
+                : transport_protocol == Protocols.UDP
                     ? ITTRANSPORTPROTOCOLCONFIGURATION?.UDPTP?.UDPPORT?.DYNAMICALLYASSIGNED
                     : default(bool?);
 
@@ -112,9 +112,9 @@ namespace www.asam.net.xml.fbx.it
             get
             {
                 var udp = ITTRANSPORTPROTOCOLCONFIGURATION?.UDPTP?.UDPPORT;
-                if (udp != null) return Protocols.Udp.ToString();
+                if (udp != null) return Protocols.UDP.ToString();
                 var tcp = ITTRANSPORTPROTOCOLCONFIGURATION?.TCPTP?.TCPPORT;
-                if (tcp != null) return Protocols.Tcp.ToString();
+                if (tcp != null) return Protocols.TCP.ToString();
                 return "Other";
             }
         }

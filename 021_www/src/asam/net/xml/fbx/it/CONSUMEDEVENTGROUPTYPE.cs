@@ -7,8 +7,6 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Databases.FIBEX;
-using Dordalix.Databases.FIBEX.Ixvivan;
 using Dordalix.WireBytes.ScalarConversions;
 using Dordalix.WireBytes.ValueModels;
 using Xml.Schema.Linq;

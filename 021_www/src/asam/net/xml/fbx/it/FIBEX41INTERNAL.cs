@@ -5,7 +5,7 @@ namespace www.asam.net.xml.fbx.it {
     
     /// <summary>Application level endpoint of consumed event groups and provided (AV)streams
     ///                </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.LibraryLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class APPLICATIONENDPOINTREF : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -132,7 +132,7 @@ namespace www.asam.net.xml.fbx.it {
     /// <summary>The CONSUMED-EVENT-GROUP-REF is a ReferenceType which is needed by the APPLICATION-ENDPOINT in order  
     ///    to identify the event group which is consumed
     ///                 </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.LibraryLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class CONSUMEDEVENTGROUPREF : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -253,7 +253,7 @@ namespace www.asam.net.xml.fbx.it {
     /// <summary>The PROVIDED-AVSTREAM-REF is a ReferenceType which is needed by the APPLICATION-ENDPOINT in order  
     ///    to identify the AVSTREAM which is provided
     ///                 </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.LibraryLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class PROVIDEDAVSTREAMREF : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -369,7 +369,7 @@ namespace www.asam.net.xml.fbx.it {
     /// <summary>The PROVIDED-SERVICE-INSTANCE-REF is a ReferenceType which is needed by the APPLICATION-ENDPOINT 
     ///    in order to identify the SERVICE-INSTANCE which is provided
     ///                 </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.LibraryLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class PROVIDEDSERVICEINSTANCEREF : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

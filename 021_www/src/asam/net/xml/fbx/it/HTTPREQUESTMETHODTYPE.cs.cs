@@ -6,8 +6,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using tormeVik11ODC9ip7NOh9O;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.RegularExpressions;
-using Xml.Schema.Linq.Extensions;
 namespace www.asam.net.xml.fbx.it
 {
     /// <summary>

@@ -7,7 +7,7 @@ namespace www.asam.net.xml.fbx.it {
     /// Typed view of a web transport element holding an address, a request method, a content type,
     /// a protocol version and a nested TCP configuration.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class HTTPTPTYPE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -8,7 +8,7 @@ namespace www.asam.net.xml.fbx.it {
     /// time, a version and a subtype. It reads and writes the wrapped XML in place rather than
     /// keeping its own copy of the values.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class IEEE1722TPTYPE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -12,7 +12,7 @@ namespace www.asam.net.xml.fbx.it {
     /// <summary>
     ///A data type for an configuration of an IPv4 DHCP server
     ///          </summary>
-    [LicenseProvider(typeof(RuntimeLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class IPV4DHCPSERVERCONFIGURATIONTYPE : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -238,7 +238,7 @@ namespace www.asam.net.xml.fbx.it {
         /// <summary>
         ///Definition of a list of DNS server addresses
         ///              </summary>
-        [LicenseProvider(typeof(RuntimeLicenseProvider))]
+        [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class DNSSERVERSLocalType : XTypedElement, IXMetaData {
             
             /// <summary>

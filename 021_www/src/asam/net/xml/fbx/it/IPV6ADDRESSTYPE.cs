@@ -6,7 +6,7 @@ namespace www.asam.net.xml.fbx.it
 	/// Validator-only holder for the IPv6 address simple type; the private constructor prevents
 	/// instances.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.RuntimeLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public sealed class IPV6ADDRESSTYPE
 	{
 		

@@ -124,12 +124,12 @@ namespace www.asam.net.xml.fbx.it {
             }
         }
         
-        public global::www.asam.net.xml.fbx.it.MANUFACTURERIPV6DHCPSERVERCONFIGURATIONEXTENSION MANUFACTUREREXTENSION {
+        public global::www.asam.net.xml.fbx.MANUFACTURERIPV6DHCPSERVERCONFIGURATIONEXTENSION MANUFACTUREREXTENSION {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // The cast binds the child to the extension class through the same type manager
                 // used elsewhere in this file.
-                return ((global::www.asam.net.xml.fbx.it.MANUFACTURERIPV6DHCPSERVERCONFIGURATIONEXTENSION)(GetElement(global::System.Xml.Linq.XName.Get("MANUFACTUREREXTENSION", "http://www.asam.net/xml/fbx/it"))));
+                return ((global::www.asam.net.xml.fbx.MANUFACTURERIPV6DHCPSERVERCONFIGURATIONEXTENSION)(GetElement(global::System.Xml.Linq.XName.Get("MANUFACTUREREXTENSION", "http://www.asam.net/xml/fbx/it"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
@@ -192,7 +192,7 @@ namespace www.asam.net.xml.fbx.it {
             // Registered as TimeSpan, the non-nullable type. Absence is expressed by the nullable
             // property, not by this entry.
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DEFAULTLEASETIME", "http://www.asam.net/xml/fbx/it"), typeof(global::System.TimeSpan));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MANUFACTUREREXTENSION", "http://www.asam.net/xml/fbx/it"), typeof(global::www.asam.net.xml.fbx.it.MANUFACTURERIPV6DHCPSERVERCONFIGURATIONEXTENSION));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MANUFACTUREREXTENSION", "http://www.asam.net/xml/fbx/it"), typeof(global::www.asam.net.xml.fbx.MANUFACTURERIPV6DHCPSERVERCONFIGURATIONEXTENSION));
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -11,7 +11,7 @@ namespace www.asam.net.xml.fbx.it
 	/// Typed wrapper for the transport protocol element. Each property reads or writes one child
 	/// element, and the children are treated as alternatives.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseSupport.ComponentLicenseProvider))] public class ITTPTYPE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))] public class ITTPTYPE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 	{
 		/// <summary>
 		/// Shared by every instance. It maps each child element name to the CLR type used to wrap

@@ -6,7 +6,7 @@ namespace www.asam.net.xml.fbx.it {
     using System.Xml;
     using System.Xml.Linq;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
 

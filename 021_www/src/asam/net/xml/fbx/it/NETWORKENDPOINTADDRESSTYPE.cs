@@ -10,7 +10,7 @@ using Xml.Schema.Linq;
 namespace www.asam.net.xml.fbx.it {
 	using Dordalix.Databases.Ethernet;
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::__XsdGeneratedCode.__LicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class NETWORKENDPOINTADDRESSTYPE : XTypedElement, INetworkEndpointAddress, IXMetaData {
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -44,18 +44,18 @@ namespace www.asam.net.xml.fbx.it {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                IPv4AddresSource net = IPv4AddresSource.None;
+                IPv4AddresSource net = IPv4AddresSource.FIXED;
 
                 // Contains is an ordinal, case-sensitive substring test, so any value that
                 // includes the token matches. The result is None when IPV4 or its source is
                 // absent.
                 if (IPV4?.IPV4ADDRESSSOURCE?.Contains("FBX_IPV4_INTERNAL") == true)
-                    net |= IPv4AddresSource.Internal;
+                    net |= IPv4AddresSource.INTERNAL;
 
                 // This test is independent of the one above, and both flags can be combined into
                 // the result with |=.
                 if (IPV4?.IPV4ADDRESSSOURCE?.Contains("FBX_IPV4") == true)
-                    net |= IPv4AddresSource.Static;
+                    net |= IPv4AddresSource.FIXED;
 
                 return net;
             }

@@ -11,7 +11,7 @@ namespace www.asam.net.xml.fbx.it
 	/// Typed wrapper for one indexed reference to a time sync server. The element holds an unsigned
 	/// index followed by the reference element.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseSupport.ComponentLicenseProvider))] public class ORDEREDTIMESYNCSERVERREFSTYPE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))] public class ORDEREDTIMESYNCSERVERREFSTYPE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 	{
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
 		/// <summary>

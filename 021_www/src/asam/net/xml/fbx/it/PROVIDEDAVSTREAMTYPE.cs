@@ -1,6 +1,6 @@
 namespace www.asam.net.xml.fbx.it
 {
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.RuntimeLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class PROVIDEDAVSTREAMTYPE : NAMEDELEMENTTYPE, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -93,7 +93,7 @@ namespace www.asam.net.xml.fbx.it
                 // The bitrate is checked against SPEEDTYPE's definition before it is written, so a
                 // value outside that simple type's facets is rejected rather than stored.
                 // Assigning null goes through the same call.
-                base.SetElementWithValidation(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(42582), Protection.StringTable.Get(12012)), value, Protection.StringTable.Get(42602), global::www.asam.net.xml.fbx.it.SPEEDTYPE.TypeDefinition);
+                base.SetElementWithValidation(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(42582), Protection.StringTable.Get(12012)), value, Protection.StringTable.Get(42602), global::www.asam.net.xml.fbx.SPEEDTYPE.TypeDefinition);
             }
         }
         public bool? ISHIGHLOWBYTEORDER
@@ -120,13 +120,13 @@ namespace www.asam.net.xml.fbx.it
                 base.SetElement(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(24250), Protection.StringTable.Get(12012)), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
             }
         }
-        public global::www.asam.net.xml.fbx.it.MANUFACTURERPROVIDEDAVSTREAMEXTENSION MANUFACTUREREXTENSION
+        public global::www.asam.net.xml.fbx.MANUFACTURERPROVIDEDAVSTREAMEXTENSION MANUFACTUREREXTENSION
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 // This returns null when no extension child is present.
-                return ((global::www.asam.net.xml.fbx.it.MANUFACTURERPROVIDEDAVSTREAMEXTENSION)(base.GetElement(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(21820), Protection.StringTable.Get(12012)))));
+                return ((global::www.asam.net.xml.fbx.MANUFACTURERPROVIDEDAVSTREAMEXTENSION)(base.GetElement(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(21820), Protection.StringTable.Get(12012)))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
@@ -194,9 +194,9 @@ namespace www.asam.net.xml.fbx.it
                 // Each key here must match a name in the content model above. Dictionary.Add
                 // throws on a duplicate key, so an element name listed twice would fail the static
                 // constructor and leave the type unusable.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(19098), Protection.StringTable.Get(4384)), typeof(global::www.asam.net.xml.fbx.it.SHORTNAME));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(18766), Protection.StringTable.Get(4384)), typeof(global::www.asam.net.xml.fbx.it.LONGNAME));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(4372), Protection.StringTable.Get(4384)), typeof(global::www.asam.net.xml.fbx.it.DESC));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(19098), Protection.StringTable.Get(4384)), typeof(global::www.asam.net.xml.SHORTNAME));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(18766), Protection.StringTable.Get(4384)), typeof(global::www.asam.net.xml.LONGNAME));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(4372), Protection.StringTable.Get(4384)), typeof(global::www.asam.net.xml.DESC));
                 // This entry maps to typeof(void) rather than a generated class. Its namespace key
                 // also differs from the three inherited name entries and from this type's own
                 // fields.
@@ -204,7 +204,7 @@ namespace www.asam.net.xml.fbx.it
                 localElementDictionary.Add(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(42534), Protection.StringTable.Get(12012)), typeof(global::www.asam.net.xml.fbx.it.PROVIDEDAVSTREAMTYPE.MEDIASTREAMENCODINGSLocalType));
                 localElementDictionary.Add(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(42582), Protection.StringTable.Get(12012)), typeof(ulong));
                 localElementDictionary.Add(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(24250), Protection.StringTable.Get(12012)), typeof(bool));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(21820), Protection.StringTable.Get(12012)), typeof(global::www.asam.net.xml.fbx.it.MANUFACTURERPROVIDEDAVSTREAMEXTENSION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get(Protection.StringTable.Get(21820), Protection.StringTable.Get(12012)), typeof(global::www.asam.net.xml.fbx.MANUFACTURERPROVIDEDAVSTREAMEXTENSION));
             }
         }
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -220,7 +220,7 @@ namespace www.asam.net.xml.fbx.it
         {
             return false;
         }
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.RuntimeLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class MEDIASTREAMENCODINGSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

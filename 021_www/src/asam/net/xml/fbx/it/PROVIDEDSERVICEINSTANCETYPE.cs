@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 using Dordalix.Databases.CommonClasses;
 using Dordalix.Databases.Ethernet;

@@ -19,7 +19,7 @@ namespace www.asam.net.xml.fbx.it
     ///<para>- VERSION................Version information. </para>
     ///<para>- MANUFACTURERREMOTINGTECHNOLOGYEXTENSION...Manufacturer extension </para>
     ///</summary>
-    [LicenseProviderAttribute(typeof(Protection.ComponentLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class REMOTINGTECHNOLOGYTYPE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         
@@ -100,7 +100,7 @@ namespace www.asam.net.xml.fbx.it
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElementWithValidation(XName.Get("VERSION", "http://www.asam.net/xml/fbx/it"), value, "VERSION", www.asam.net.xml.fbx.it.SHORTSTRING.TypeDefinition);
+                base.SetElementWithValidation(XName.Get("VERSION", "http://www.asam.net/xml/fbx/it"), value, "VERSION", www.asam.net.xml.SHORTSTRING.TypeDefinition);
             }
         }
         
@@ -108,12 +108,12 @@ namespace www.asam.net.xml.fbx.it
         /// The XML element is MANUFACTUREREXTENSION, while its content type is
         /// MANUFACTURERREMOTINGTECHNOLOGYEXTENSION.
         /// </summary>
-        public www.asam.net.xml.fbx.it.MANUFACTURERREMOTINGTECHNOLOGYEXTENSION MANUFACTUREREXTENSION
+        public www.asam.net.xml.fbx.MANUFACTURERREMOTINGTECHNOLOGYEXTENSION MANUFACTUREREXTENSION
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((www.asam.net.xml.fbx.it.MANUFACTURERREMOTINGTECHNOLOGYEXTENSION)(base.GetElement(XName.Get("MANUFACTUREREXTENSION", "http://www.asam.net/xml/fbx/it"))));
+                return ((www.asam.net.xml.fbx.MANUFACTURERREMOTINGTECHNOLOGYEXTENSION)(base.GetElement(XName.Get("MANUFACTUREREXTENSION", "http://www.asam.net/xml/fbx/it"))));
             }
             // Stores the typed element as given, with no simple-type validation.
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -181,7 +181,7 @@ namespace www.asam.net.xml.fbx.it
         {
             localElementDictionary.Add(XName.Get("REMOTINGTECHNOLOGYNAME", "http://www.asam.net/xml/fbx/it"), typeof(string));
             localElementDictionary.Add(XName.Get("VERSION", "http://www.asam.net/xml/fbx/it"), typeof(string));
-            localElementDictionary.Add(XName.Get("MANUFACTUREREXTENSION", "http://www.asam.net/xml/fbx/it"), typeof(www.asam.net.xml.fbx.it.MANUFACTURERREMOTINGTECHNOLOGYEXTENSION));
+            localElementDictionary.Add(XName.Get("MANUFACTUREREXTENSION", "http://www.asam.net/xml/fbx/it"), typeof(www.asam.net.xml.fbx.MANUFACTURERREMOTINGTECHNOLOGYEXTENSION));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -19,7 +19,7 @@ namespace www.asam.net.xml.fbx.it
     ///<para>- TCPCONFIGURATION...Transport Layer Protocol Configuration for TCP. </para>
     ///<para>- UDPCONFIGURATION... Transport Layer Protocol Configuration for UDP. </para>
     ///</summary>
-    [LicenseProviderAttribute(typeof(Protection.ComponentLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class RTPTPTYPE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         

@@ -6,7 +6,7 @@ namespace www.asam.net.xml.fbx.it {
     /// <summary>
     ///There are no comments for SDCLIENTPARAMETERTYPE in the schema.
     ///</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Activation.RuntimeLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SDCLIENTPARAMETERTYPE : Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         /// <summary>
         ///Gets or sets the TTL element value.There are no comments for SDCLIENTPARAMETERTYPE/TTLTYPE in the schema.
@@ -145,7 +145,7 @@ namespace www.asam.net.xml.fbx.it {
         /// <summary>
         ///Defines an inner class for anonymous complexType Local element SDCLIENTPARAMETERTYPE/CAPABILITYRECORDSLocalType.There are no comments for anonymous complexType of SDCLIENTPARAMETERTYPE/CAPABILITYRECORDSLocalType in the schema.
         ///</summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(global::Activation.RuntimeLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class CAPABILITYRECORDSLocalType : Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Xml.Schema.Linq.XTypedList<CAPABILITYRECORDTYPE> CAPABILITYRECORDField;

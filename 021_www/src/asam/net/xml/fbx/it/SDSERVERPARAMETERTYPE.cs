@@ -7,7 +7,7 @@ namespace www.asam.net.xml.fbx.it {
     using System.Xml.Schema;
     using Xml.Schema.Linq;
 
-    [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SDSERVERPARAMETERTYPE : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -219,7 +219,7 @@ namespace www.asam.net.xml.fbx.it {
         /// Wrapper for the capability-records container, which holds a repeated list of capability
         /// record elements.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+        [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class CAPABILITYRECORDSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -6,7 +6,7 @@ namespace www.asam.net.xml.fbx.it
 	/// Remarks: <br/>
 	/// Type definition for serialization formats <br/>
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.RuntimeLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public sealed class SERIALIZATIONTECHNOLOGYNAMETYPE
 	{
 		

@@ -14,7 +14,7 @@ namespace www.asam.net.xml.fbx.it
 	/// <summary>
 	/// An object representing the XML type TIMESYNCCLIENTTYPE.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.ProtectedLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class TIMESYNCCLIENTTYPE : XTypedElement, IXMetaData
 	{
 
@@ -162,7 +162,7 @@ namespace www.asam.net.xml.fbx.it
 			return global::www.asam.net.xml.fbx.it.TIMESYNCCLIENTTYPE.contentModel;
 		}
 
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.ProtectedLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 		public class ORDEREDMASTERLISTLocalType : XTypedElement, IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsableAttribute( global::System.Diagnostics.DebuggerBrowsableState.Never  ) ]

@@ -6,7 +6,7 @@ namespace www.asam.net.xml.fbx.it {
     /// <summary>
     ///TIMESYNCHRONIZATIONTYPE
     ///</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.FibexLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class TIMESYNCHRONIZATIONTYPE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

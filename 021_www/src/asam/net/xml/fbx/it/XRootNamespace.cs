@@ -7,7 +7,7 @@ namespace www.asam.net.xml.fbx.it
 	/// Wraps a loaded document and its typed root. Only the loaders create instances, so doc and
 	/// rootObject are both set on every instance.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.RuntimeLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public class XRootNamespace
 	{
 		

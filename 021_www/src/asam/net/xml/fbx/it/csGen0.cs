@@ -6,7 +6,7 @@ namespace www.asam.net.xml.fbx.it {
     /// <summary>
     ///Typisierungsschema für den Inhaltstyp "CONSUMED-AV-STREAM"
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class CONSUMEDAVSTREAMTYPE : NAMEDELEMENTTYPE, Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -74,7 +74,7 @@ namespace www.asam.net.xml.fbx.it {
         /// Keyed by the sixth and last name in the sequence, so this element follows the stream
         /// reference when written.
         /// </summary>
-        public global::www.asam.net.xml.fbx.it.MANUFACTURERCONSUMEDAVSTREAMEXTENSION MANUFACTUREREXTENSION {
+        public global::www.asam.net.xml.fbx.MANUFACTURERCONSUMEDAVSTREAMEXTENSION MANUFACTUREREXTENSION {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((MANUFACTURERCONSUMEDAVSTREAMEXTENSION)(this.GetElement(global::System.Xml.Linq.XName.Get(global::Resources.EncodedStrings.Get(21820), global::Resources.EncodedStrings.Get(12012)))));
@@ -149,7 +149,7 @@ namespace www.asam.net.xml.fbx.it {
     /// <summary>
     ///Typisierungsschema für den Inhaltstyp "DHCP-SERVER"
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class DHCPSERVERTYPE : global::Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -13,7 +13,7 @@ using Dordalix.WireBytes;
 
 namespace www.asam.net.xml.fbx.services
 {
-    [LicenseProvider(typeof(Dordalix.Databases.FibexLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class EVENTGROUPTYPE : SERVICEINTERFACETYPE, Dordalix.Databases.Ethernet.IEventGroup, IXMetaData
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -239,7 +239,7 @@ namespace www.asam.net.xml.fbx.services
 
         #region Local Type Declarations
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Dordalix.Databases.FibexLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class EVENTREFSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -363,7 +363,7 @@ namespace www.asam.net.xml.fbx.services
             #endregion
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Dordalix.Databases.FibexLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class FIELDREFSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -449,41 +449,32 @@ namespace www.asam.net.xml.fbx.services
             return @field.ToString();
         }
 
-        public int bit_position
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int get_bit_position()
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return ((Parameter)@field).bit_position;
-            }
+            return ((Parameter)@field).get_bit_position();
         }
 
-        public int length
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int get_length()
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return ((Parameter)@field).length;
-            }
+            return ((Parameter)@field).get_length();
+        }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-                ((Parameter)@field).length = value;
-            }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void set_length(int value)
+        {
+            ((Parameter)@field).set_length(value);
         }
 
         /// <summary>
         /// Write-only: the offset is pushed into the referenced field and is never read back
         /// through this reference.
         /// </summary>
-        public int payload_offset
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void set_payload_offset(int value)
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-                ((Parameter)@field).payload_offset = value;
-            }
+            ((Parameter)@field).set_payload_offset(value);
         }
 
         public string string_encoding

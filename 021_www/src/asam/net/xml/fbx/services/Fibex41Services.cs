@@ -13,7 +13,7 @@ namespace www.asam.net.xml.fbx.services
     /// <summary>
     /// Typed wrapper for the EVENT-TIMING element, which holds two optional duration children.
     /// </summary>
-    [LicenseProvider(typeof(www.zalvitia.net.cadm.codegen.XObjectsLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class EVENTTIMINGTYPE : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -158,7 +158,7 @@ namespace www.asam.net.xml.fbx.services
     /// Typed wrapper for the METHOD-TIMING element, with five optional duration children covering
     /// request, response and wait timing.
     /// </summary>
-    [LicenseProvider(typeof(www.zalvitia.net.cadm.codegen.XObjectsLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class METHODTIMINGTYPE : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -351,7 +351,7 @@ namespace www.asam.net.xml.fbx.services
     /// Holds only the validator for the access-permission string type. The private constructor
     /// means it is never instantiated.
     /// </summary>
-    [LicenseProvider(typeof(www.zalvitia.net.cadm.codegen.XObjectsLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class ACCESSPERMISSIONTYPE
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

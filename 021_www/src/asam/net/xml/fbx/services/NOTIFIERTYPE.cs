@@ -6,7 +6,7 @@ namespace www.asam.net.xml.fbx.services {
     /// Typed wrapper for one notifier element. Each child is reached by its qualified name, and all
     /// names share the namespace from string 16626.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.LicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class NOTIFIERTYPE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -14,7 +14,7 @@ namespace www.asam.net.xml.fbx.services
     /// The license attribute names the provider that LicenseManager.Validate consults in the static
     /// constructor, so removing it changes how that check resolves.
     /// </summary>
-    [LicenseProviderAttribute(typeof(www.zalvitia.com.xml.fbx.LicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class CALLSEMANTICTYPE
     {
         /// <summary>
@@ -48,7 +48,7 @@ namespace www.asam.net.xml.fbx.services
         {
         }
     }
-    [LicenseProviderAttribute(typeof(www.zalvitia.com.xml.fbx.LicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class METHODIDTYPE
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -71,7 +71,7 @@ namespace www.asam.net.xml.fbx.services
         {
         }
     }
-    [LicenseProviderAttribute(typeof(www.zalvitia.com.xml.fbx.LicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class MODIFIERTYPE
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -106,7 +106,7 @@ namespace www.asam.net.xml.fbx.services
         {
         }
     }
-    [LicenseProviderAttribute(typeof(www.zalvitia.com.xml.fbx.LicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class XRootNamespace
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

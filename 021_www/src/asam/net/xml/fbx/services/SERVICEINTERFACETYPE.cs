@@ -332,21 +332,21 @@ namespace www.asam.net.xml.fbx.services
         /// </summary>
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("APIVERSION", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.APIVERSIONTYPE));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("APIVERSION", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.services.APIVERSIONTYPE));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://www.asam.net/xml/fbx"), typeof(void));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("UNKNOWN-ELEMENT-1", "http://www.asam.net/xml/fbx"), typeof(void));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("UNKNOWN-ELEMENT-2", "http://www.asam.net/xml/fbx"), typeof(void));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("UNKNOWN-ELEMENT-3", "http://www.asam.net/xml/fbx"), typeof(string));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("LONG-NAME", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.LONGNAME));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("SERVICE-INTERFACE-REF", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.SERVICEINTERFACEREF));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("LONG-NAME", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.LONGNAME));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("SERVICE-INTERFACE-REF", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.services.SERVICEINTERFACEREF));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("METHODS", "http://www.asam.net/xml/fbx"), typeof(SERVICEINTERFACETYPE.METHODSLocalType));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("EVENTS", "http://www.asam.net/xml/fbx"), typeof(SERVICEINTERFACETYPE.EVENTSLocalType));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("FIELDS", "http://www.asam.net/xml/fbx"), typeof(SERVICEINTERFACETYPE.FIELDSLocalType));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("EVENTGROUPS", "http://www.asam.net/xml/fbx"), typeof(SERVICEINTERFACETYPE.EVENTGROUPSLocalType));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("MODIFIERS", "http://www.asam.net/xml/fbx"), typeof(SERVICEINTERFACETYPE.MODIFIERSLocalType));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("MANUFACTURER-SERVICE-INTERFACE-EXTENSION", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.MANUFACTURERSERVICEINTERFACEEXTENSION));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("DESC", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.DESC));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.SHORTNAME));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("DESC", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.DESC));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.SHORTNAME));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("PACKAGE-REF", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.PACKAGEREF));
         }
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
@@ -385,7 +385,7 @@ namespace www.asam.net.xml.fbx.services
             Xml.Schema.Linq.IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.METHODTYPE> METHODField;
+            Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.services.METHODTYPE> METHODField;
             public static explicit operator SERVICEINTERFACETYPE.METHODSLocalType(System.Xml.Linq.XElement xe)
             {
                 return Xml.Schema.Linq.XTypedServices.ToXTypedElement<SERVICEINTERFACETYPE.METHODSLocalType>(xe, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
@@ -410,13 +410,13 @@ namespace www.asam.net.xml.fbx.services
             /// The list is created on first read and bound to this element, so it reflects the
             /// current METHOD children. When there are none it is empty, not null.
             /// </summary>
-            public System.Collections.Generic.IList<www.asam.net.xml.fbx.METHODTYPE> METHOD
+            public System.Collections.Generic.IList<www.asam.net.xml.fbx.services.METHODTYPE> METHOD
             {
                 get
                 {
                     if ((METHODField == null))
                     {
-                        METHODField = new Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.METHODTYPE>(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("METHOD", "http://www.asam.net/xml/fbx"));
+                        METHODField = new Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.services.METHODTYPE>(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("METHOD", "http://www.asam.net/xml/fbx"));
                     }
                     return METHODField;
                 }
@@ -435,7 +435,7 @@ namespace www.asam.net.xml.fbx.services
                         // earlier references to the list stay valid.
                         if ((METHODField == null))
                         {
-                            METHODField = Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.METHODTYPE>.Initialize(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("METHOD", "http://www.asam.net/xml/fbx"));
+                            METHODField = Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.services.METHODTYPE>.Initialize(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("METHOD", "http://www.asam.net/xml/fbx"));
                         }
                         else
                         {
@@ -489,7 +489,7 @@ namespace www.asam.net.xml.fbx.services
 
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(System.Xml.Linq.XName.Get("METHOD", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.METHODTYPE));
+                localElementDictionary.Add(System.Xml.Linq.XName.Get("METHOD", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.services.METHODTYPE));
             }
             Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
             {
@@ -506,7 +506,7 @@ namespace www.asam.net.xml.fbx.services
             Xml.Schema.Linq.IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.METHODTYPE> EVENTField;
+            Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.services.METHODTYPE> EVENTField;
             public static explicit operator SERVICEINTERFACETYPE.EVENTSLocalType(System.Xml.Linq.XElement xe)
             {
                 return Xml.Schema.Linq.XTypedServices.ToXTypedElement<SERVICEINTERFACETYPE.EVENTSLocalType>(xe, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
@@ -529,13 +529,13 @@ namespace www.asam.net.xml.fbx.services
             /// The list is created on first read and bound to this element. It is empty when there
             /// are no EVENT children.
             /// </summary>
-            public System.Collections.Generic.IList<www.asam.net.xml.fbx.METHODTYPE> EVENT
+            public System.Collections.Generic.IList<www.asam.net.xml.fbx.services.METHODTYPE> EVENT
             {
                 get
                 {
                     if ((EVENTField == null))
                     {
-                        EVENTField = new Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.METHODTYPE>(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EVENT", "http://www.asam.net/xml/fbx"));
+                        EVENTField = new Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.services.METHODTYPE>(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EVENT", "http://www.asam.net/xml/fbx"));
                     }
                     return EVENTField;
                 }
@@ -553,7 +553,7 @@ namespace www.asam.net.xml.fbx.services
                         // contents in place.
                         if ((EVENTField == null))
                         {
-                            EVENTField = Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.METHODTYPE>.Initialize(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EVENT", "http://www.asam.net/xml/fbx"));
+                            EVENTField = Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.services.METHODTYPE>.Initialize(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EVENT", "http://www.asam.net/xml/fbx"));
                         }
                         else
                         {
@@ -607,7 +607,7 @@ namespace www.asam.net.xml.fbx.services
 
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(System.Xml.Linq.XName.Get("EVENT", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.METHODTYPE));
+                localElementDictionary.Add(System.Xml.Linq.XName.Get("EVENT", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.services.METHODTYPE));
             }
             Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
             {
@@ -623,7 +623,7 @@ namespace www.asam.net.xml.fbx.services
             Xml.Schema.Linq.IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.FIELDTYPE> FIELDField;
+            Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.services.FIELDTYPE> FIELDField;
             public static explicit operator SERVICEINTERFACETYPE.FIELDSLocalType(System.Xml.Linq.XElement xe)
             {
                 return Xml.Schema.Linq.XTypedServices.ToXTypedElement<SERVICEINTERFACETYPE.FIELDSLocalType>(xe, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
@@ -645,13 +645,13 @@ namespace www.asam.net.xml.fbx.services
             /// <summary>
             /// The list is created on first read and is empty when there are no FIELD children.
             /// </summary>
-            public System.Collections.Generic.IList<www.asam.net.xml.fbx.FIELDTYPE> FIELD
+            public System.Collections.Generic.IList<www.asam.net.xml.fbx.services.FIELDTYPE> FIELD
             {
                 get
                 {
                     if ((FIELDField == null))
                     {
-                        FIELDField = new Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.FIELDTYPE>(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("FIELD", "http://www.asam.net/xml/fbx"));
+                        FIELDField = new Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.services.FIELDTYPE>(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("FIELD", "http://www.asam.net/xml/fbx"));
                     }
                     return FIELDField;
                 }
@@ -669,7 +669,7 @@ namespace www.asam.net.xml.fbx.services
                         // contents in place.
                         if ((FIELDField == null))
                         {
-                            FIELDField = Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.FIELDTYPE>.Initialize(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("FIELD", "http://www.asam.net/xml/fbx"));
+                            FIELDField = Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.services.FIELDTYPE>.Initialize(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("FIELD", "http://www.asam.net/xml/fbx"));
                         }
                         else
                         {
@@ -723,7 +723,7 @@ namespace www.asam.net.xml.fbx.services
 
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(System.Xml.Linq.XName.Get("FIELD", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.FIELDTYPE));
+                localElementDictionary.Add(System.Xml.Linq.XName.Get("FIELD", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.services.FIELDTYPE));
             }
             Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
             {
@@ -739,7 +739,7 @@ namespace www.asam.net.xml.fbx.services
             Xml.Schema.Linq.IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.EVENTGROUPTYPE> EVENTGROUPField;
+            Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.services.EVENTGROUPTYPE> EVENTGROUPField;
             public static explicit operator SERVICEINTERFACETYPE.EVENTGROUPSLocalType(System.Xml.Linq.XElement xe)
             {
                 return Xml.Schema.Linq.XTypedServices.ToXTypedElement<SERVICEINTERFACETYPE.EVENTGROUPSLocalType>(xe, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
@@ -762,13 +762,13 @@ namespace www.asam.net.xml.fbx.services
             /// The list is created on first read and is empty when there are no EVENTGROUP
             /// children.
             /// </summary>
-            public System.Collections.Generic.IList<www.asam.net.xml.fbx.EVENTGROUPTYPE> EVENTGROUP
+            public System.Collections.Generic.IList<www.asam.net.xml.fbx.services.EVENTGROUPTYPE> EVENTGROUP
             {
                 get
                 {
                     if ((EVENTGROUPField == null))
                     {
-                        EVENTGROUPField = new Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.EVENTGROUPTYPE>(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EVENTGROUP", "http://www.asam.net/xml/fbx"));
+                        EVENTGROUPField = new Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.services.EVENTGROUPTYPE>(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EVENTGROUP", "http://www.asam.net/xml/fbx"));
                     }
                     return EVENTGROUPField;
                 }
@@ -786,7 +786,7 @@ namespace www.asam.net.xml.fbx.services
                         // contents in place.
                         if ((EVENTGROUPField == null))
                         {
-                            EVENTGROUPField = Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.EVENTGROUPTYPE>.Initialize(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EVENTGROUP", "http://www.asam.net/xml/fbx"));
+                            EVENTGROUPField = Xml.Schema.Linq.XTypedList<www.asam.net.xml.fbx.services.EVENTGROUPTYPE>.Initialize(this, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EVENTGROUP", "http://www.asam.net/xml/fbx"));
                         }
                         else
                         {
@@ -840,7 +840,7 @@ namespace www.asam.net.xml.fbx.services
 
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(System.Xml.Linq.XName.Get("EVENTGROUP", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.EVENTGROUPTYPE));
+                localElementDictionary.Add(System.Xml.Linq.XName.Get("EVENTGROUP", "http://www.asam.net/xml/fbx"), typeof(www.asam.net.xml.fbx.services.EVENTGROUPTYPE));
             }
             Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
             {

@@ -11,7 +11,7 @@ using Xml.Schema.Linq;
 
 namespace www.asam.net.xml.fbx.services
 {
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProductLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class EVENTGROUPREF : XTypedElement, IXMetaData
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -81,7 +81,7 @@ namespace www.asam.net.xml.fbx.services
         }
     }
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProductLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class METHODREF : XTypedElement, IXMetaData
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -150,7 +150,7 @@ namespace www.asam.net.xml.fbx.services
         }
     }
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProductLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SERVICEINTERFACEREF : XTypedElement, IXMetaData
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -222,7 +222,7 @@ namespace www.asam.net.xml.fbx.services
 	/// Unlike the reference types above, this type has no Save, Load or Parse members. Instances
 	/// come from the constructor, from the explicit cast, or from a parent element.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProductLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class APIVERSIONTYPE : XTypedElement, IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

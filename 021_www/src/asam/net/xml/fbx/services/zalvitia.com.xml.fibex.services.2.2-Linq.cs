@@ -8,7 +8,7 @@ namespace www.asam.net.xml.fbx.services {
     using Xml.Schema.Linq;
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Obfuscation.ProductLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SEGMENTATIONATTRIBUTESTYPE : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -176,7 +176,7 @@ namespace www.asam.net.xml.fbx.services {
         }
     }
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Obfuscation.ProductLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SERVICETIMINGTYPE : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

@@ -1,7 +1,7 @@
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using www.w3.org.Item2000.Item09.xmldsig;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 #pragma warning disable 1591
 

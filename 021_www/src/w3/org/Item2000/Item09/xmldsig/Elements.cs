@@ -10,7 +10,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig
     using System.Diagnostics.CodeAnalysis;
     
     
-    [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class SPKIData : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -213,7 +213,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig
         #endregion
     }
 
-    [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class Object : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -428,7 +428,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig
         #endregion
     }
 
-    [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class Manifest : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

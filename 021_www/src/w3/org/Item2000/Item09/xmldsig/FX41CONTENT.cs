@@ -11,7 +11,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     using System.Linq;
     using www.zalvitia.com.xml.fbx;
     
-    [LicenseProvider(typeof(global::Licensing.ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class KeyInfo : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         /// <summary>
@@ -296,7 +296,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     /// <para xml:lang="en">Element containing the name of a key.</para>
     /// 
     /// </summary>
-    [LicenseProvider(typeof(global::Licensing.ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class KeyName : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -412,7 +412,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         }
     }
     
-    [LicenseProvider(typeof(global::Licensing.ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class MgmtData : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -524,7 +524,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     /// <para xml:lang="en">Element containing a key value</para>
     /// 
     /// </summary>
-    [LicenseProvider(typeof(global::Licensing.ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class KeyValue : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         /// <summary>

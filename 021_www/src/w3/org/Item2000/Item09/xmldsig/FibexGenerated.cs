@@ -15,7 +15,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig
     /// &lt;/xs:complexType&gt;
     /// </pre>
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.FibexLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class X509IssuerSerialType : global::Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         
@@ -221,7 +221,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig
     /// &lt;/xs:complexType&gt;
     /// </pre>
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.FibexLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class PGPDataType : global::Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         

@@ -5,7 +5,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     /// <summary>
     /// Type <HMACOutputLengthType.Type> represents the SimpleType http://www.w3.org/2000/09/xmldsig#:HMACOutputLengthType.
     /// </summary>
-    [LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class HMACOutputLengthType {
         /// <summary>
         /// Public shared validator for integer values of this simple type; it is null until the

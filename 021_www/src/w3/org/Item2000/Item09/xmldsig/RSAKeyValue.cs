@@ -12,12 +12,8 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     using System.Xml.XPath;
     using System.Xml.Serialization;
     using System.IO;
-    using LicenseSupport;
     using StringSupport;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
-    using Xml.Schema.Linq.CodeGen;
-    using Xml.Schema.Linq.RegularExpressions;
     
     
     /// <remarks>
@@ -25,7 +21,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     /// Target XML Schema is the http://www.w3.org/TR/2002/REC-xmldsig-core-20020212/xmldsig-core-schema.xsd schema file, with attribute FormDefault="qualified" and elementFormDefault="qualified". The target namespace is "http://www.w3.org/2000/09/xmldsig#".
     /// </para>
     /// </remarks>
-    [LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class RSAKeyValue : XTypedElement, IXMetaData {
         
         /// <summary>

@@ -5,7 +5,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     /// Typed wrapper for the xmldsig Reference element. As with SignatureMethodType, the license
     /// check in the static constructor gates every use of the class.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class ReferenceType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

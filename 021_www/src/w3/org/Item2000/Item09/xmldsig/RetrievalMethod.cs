@@ -12,7 +12,7 @@ using www.w3.org.Item2000.Item09.xmldsig;
 
 namespace www.w3.org.Item2000.Item09.xmldsig
 {
-	[LicenseProvider(typeof(ProductLicenseProvider))]
+	[LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
 	public partial class RetrievalMethod : XTypedElement, IXMetaData
 	{
 		/// <summary>

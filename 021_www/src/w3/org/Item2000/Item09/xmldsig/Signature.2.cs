@@ -3,7 +3,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
 
     /// <summary>Represents a element in XML.</summary>
     /// <remarks>Element has a named type.</remarks>
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class Transforms : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         /// <summary>
@@ -182,7 +182,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
 
     /// <summary>Represents a element in XML.</summary>
     /// <remarks>Element has a named type.</remarks>
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class Transform : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         /// <summary>
@@ -352,7 +352,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
 
     /// <summary>Represents a element in XML.</summary>
     /// <remarks>Element has a named type.</remarks>
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class DigestMethod : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         /// <summary>
@@ -511,7 +511,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
 
     /// <summary>Represents a element in XML.</summary>
     /// <remarks>Element has a named type.</remarks>
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class DigestValue : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         /// <summary>Gets the element as typed <see cref="DigestValueType"/>.</summary>

@@ -5,7 +5,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     /// Typed wrapper for the xmldsig SignatureMethod element. The license provider is consulted by
     /// the static constructor, so the first use of the type fails if validation fails.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SignatureMethodType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

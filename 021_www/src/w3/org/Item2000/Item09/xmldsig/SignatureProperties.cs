@@ -11,7 +11,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     using www.zalvitia.com.xml.fbx;
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class SignatureProperties : XTypedElement, IXMetaData {
         
         /// <summary>

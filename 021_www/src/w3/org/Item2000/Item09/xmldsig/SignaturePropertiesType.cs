@@ -5,7 +5,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     /// <summary>
     /// Class that represents the SignaturePropertiesType type declared in document "fibex.xsd".
     /// </summary>
-    [LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SignaturePropertiesType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Backing list for the SignatureProperty children, created on first read of the property

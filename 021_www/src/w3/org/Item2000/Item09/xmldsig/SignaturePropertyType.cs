@@ -5,7 +5,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     /// <summary>
     /// Class that represents the SignaturePropertyType type declared in document "fibex.xsd".
     /// </summary>
-    [LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SignaturePropertyType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Finite state machine for the wildcard content, built once in InitFSM and shared by every

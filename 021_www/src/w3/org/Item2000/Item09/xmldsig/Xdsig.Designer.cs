@@ -1,5 +1,5 @@
 namespace www.w3.org.Item2000.Item09.xmldsig {
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Xml.Serialization;
     using System.Xml;
     using System.Diagnostics;
@@ -9,7 +9,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     using System;
     
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenceProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class TransformsType : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -116,7 +116,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         }
     }
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenceProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class TransformType : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -250,7 +250,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         }
     }
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenceProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class DigestMethodType : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -338,7 +338,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         }
     }
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenceProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public  sealed class DigestValueType {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

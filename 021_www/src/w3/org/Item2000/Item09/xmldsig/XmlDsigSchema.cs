@@ -9,7 +9,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     using System.Collections.Generic;
     
     
-    [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class DSAKeyValueType : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -198,7 +198,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         }
     }
     
-    [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public partial class RSAKeyValueType : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

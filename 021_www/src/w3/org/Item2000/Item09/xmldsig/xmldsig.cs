@@ -15,7 +15,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     /// Typed view of an XML-DSig Signature element: one SignedInfo, one SignatureValue, one
     /// KeyInfo, then any number of Object children, plus an optional Id attribute.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SignatureType : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -194,7 +194,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
     /// Typed view of a signature value: element text holding base64 binary, plus an optional Id
     /// attribute.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SignatureValueType : XTypedElement, IXMetaData {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

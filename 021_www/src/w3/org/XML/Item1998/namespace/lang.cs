@@ -7,12 +7,8 @@ namespace www.w3.org.XML.Item1998.@namespace {
     using System.Xml.Schema;
     using System.Xml.XPath;
     using System.Xml.Serialization;
-    using LicenseSupport;
     using StringSupport;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
-    using Xml.Schema.Linq.CodeGen;
-    using Xml.Schema.Linq.RegularExpressions;
     
     
     /// <remarks>
@@ -20,7 +16,7 @@ namespace www.w3.org.XML.Item1998.@namespace {
     /// Target XML Schema is the http://www.w3.org/2001/xml.xsd schema file, with attribute FormDefault="unqualified" and elementFormDefault="qualified". The target namespace is "http://www.w3.org/XML/1998/namespace".
     /// </para>
     /// </remarks>
-    [LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+    [LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public sealed class lang {
         
         /// <summary>

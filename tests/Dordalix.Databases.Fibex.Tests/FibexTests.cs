@@ -1,0 +1,111 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using Dordalix.Databases.Common;
+using Dordalix.Databases.Ethernet;
+using www.asam.net.xml.fbx;
+using Xunit;
+
+namespace Dordalix.Databases.Fibex.Tests
+{
+    /// <summary>
+    /// Small FIBEX files in the element names the classes use. Identifiers (the ID attribute) and
+    /// several other names are hidden strings, so references between elements do not resolve here.
+    /// </summary>
+    public class FibexTests : IDisposable
+    {
+        private const string Head = "<fibex xmlns='urn:fibex-schema' xmlns:fx='http://www.asam.net/xml/fbx' xmlns:ho='http://www.asam.net/xml'"
+            + " xmlns:eth='http://www.asam.net/xml/fbx/ethernet' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance'>";
+
+        private readonly string dir = Directory.CreateTempSubdirectory("fibex").FullName;
+
+        public void Dispose() => Directory.Delete(dir, true);
+
+        private FIBEX Load(string elements)
+        {
+            string path = Path.Combine(dir, "db.xml");
+            File.WriteAllText(path, Head + elements + "</fibex>");
+            return FIBEX.Load(path);
+        }
+
+        [Fact]
+        public void CanCluster_LoadsAsCanDatabase()
+        {
+            FIBEX fibex = Load("<elements>"
+                + "<fx:CLUSTERS><fx:CLUSTER><fx:SHORT-NAME>CAN_Cluster</fx:SHORT-NAME><SPEED xmlns=''>500000</SPEED></fx:CLUSTER></fx:CLUSTERS>"
+                + "<fx:CHANNELS><fx:CHANNEL><fx:SHORT-NAME>CAN1</fx:SHORT-NAME><fx:FRAME-TRIGGERINGS><fx:FRAME-TRIGGERING>"
+                + "<fx:IDENTIFIER><fx:IDENTIFIER-VALUE>291</fx:IDENTIFIER-VALUE></fx:IDENTIFIER></fx:FRAME-TRIGGERING></fx:FRAME-TRIGGERINGS></fx:CHANNEL></fx:CHANNELS>"
+                + "<fx:ECUS><fx:ECU><fx:SHORT-NAME>Engine</fx:SHORT-NAME></fx:ECU></fx:ECUS>"
+                + "<fx:PDUS><fx:PDU><fx:SHORT-NAME>EnginePdu</fx:SHORT-NAME><ho:BYTE-LENGTH>8</ho:BYTE-LENGTH></fx:PDU></fx:PDUS>"
+                + "<fx:FRAMES><fx:FRAME><fx:SHORT-NAME>EngineFrame</fx:SHORT-NAME><BYTE-LENGTH xmlns=''>8</BYTE-LENGTH>"
+                + "<FRAMETYPE xmlns=''>APPLICATION</FRAMETYPE></fx:FRAME></fx:FRAMES></elements>");
+
+            Assert.Equal(DATABASE_TYPE.CAN, fibex.get_database_type());
+            Assert.Equal("CAN_Cluster", fibex.clusters.Single().name);
+            Assert.Equal(500000UL, ((CLUSTERTYPE)fibex.clusters.Single()).SPEED);
+            Assert.Equal("CAN1", fibex.channels.Single().name);
+            Assert.Equal(291u, fibex.frame_triggerings.Single().id);
+            Assert.Equal("Engine", fibex.ecus.Single().name);
+            var frame = fibex.frames.Single();
+            Assert.Equal(("EngineFrame", 8u, Can.FrameType.APPLICATION), (frame.name, frame.length, frame.frame_type));
+            Assert.Equal(("EnginePdu", 8u), (fibex.pdus.Single().name, fibex.pdus.Single().byte_length));
+        }
+
+        [Fact]
+        public void EthernetCluster_LoadsSomeIpService()
+        {
+            FIBEX fibex = Load("<elements>"
+                + "<fx:CLUSTERS><fx:CLUSTER xsi:type='eth:CLUSTER-TYPE'><fx:SHORT-NAME>ETH_Cluster</fx:SHORT-NAME></fx:CLUSTER></fx:CLUSTERS>"
+                + "<fx:CHANNELS><fx:CHANNEL xsi:type='eth:CHANNEL-TYPE'><fx:SHORT-NAME>ETH1</fx:SHORT-NAME></fx:CHANNEL></fx:CHANNELS>"
+                + "<fx:ECUS><fx:ECU><fx:SHORT-NAME>Gateway</fx:SHORT-NAME></fx:ECU></fx:ECUS>"
+                + "<fx:SERVICE-INTERFACES><fx:SERVICE-INTERFACE><fx:SHORT-NAME>SpeedService</fx:SHORT-NAME>"
+                + "<fx:METHODS><fx:METHOD><fx:SHORT-NAME>GetSpeed</fx:SHORT-NAME><fx:METHOD-IDENTIFIER>0x0102</fx:METHOD-IDENTIFIER>"
+                + "<fx:CALL-SEMANTIC>REQUEST_RESPONSE</fx:CALL-SEMANTIC></fx:METHOD></fx:METHODS>"
+                + "<fx:EVENTS><fx:EVENT><fx:SHORT-NAME>SpeedChanged</fx:SHORT-NAME><fx:METHOD-IDENTIFIER>0x8001</fx:METHOD-IDENTIFIER></fx:EVENT></fx:EVENTS>"
+                + "</fx:SERVICE-INTERFACE></fx:SERVICE-INTERFACES></elements>");
+            IEthernetFibex ethernet = fibex;
+
+            Assert.Equal(DATABASE_TYPE.ETHERNET, fibex.get_database_type());
+            Assert.IsType<www.asam.net.xml.fbx.ethernet.CLUSTERTYPE>(fibex.clusters.Single());
+            Assert.Equal("ETH1", ((IEthernetBaseParser)fibex).channels.Single().name);
+            Assert.Equal("Gateway", ethernet.ecus.Single().name);
+            IServiceInterface service = ethernet.services.Single();
+            Assert.Equal("SpeedService", service.name);
+            // SERVICE-IDENTIFIER and API-VERSION sit under hidden names: the defaults stand.
+            Assert.Equal((0, 1u), (service.service_id, service.major_version));
+            Method method = service.methods.Single();
+            Assert.Equal(("GetSpeed", (ushort)0x0102, CALLSEMANTIC.REQUEST_RESPONSE), (method.name, method.identifier_integer, method.call_semantic));
+            Assert.Equal(0x8001, service.events.Single().identifier_integer);
+        }
+
+        [Theory]
+        [InlineData("", DATABASE_TYPE.ETHERNET)]
+        [InlineData("<elements><fx:FRAMES/></elements>", DATABASE_TYPE.ETHERNET)]
+        [InlineData("<elements><fx:FRAMES><fx:FRAME/></fx:FRAMES></elements>", DATABASE_TYPE.CAN)]
+        public void DatabaseType_IsCanOnlyWithAFrame(string elements, DATABASE_TYPE expected)
+        {
+            Assert.Equal(expected, Load(elements).get_database_type());
+        }
+
+        [Fact]
+        public void Ecus_AssignedListIsWhatFrameInstancesFollow()
+        {
+            FIBEX fibex = Load("<elements><fx:ECUS><fx:ECU><fx:SHORT-NAME>Engine</fx:SHORT-NAME></fx:ECU></fx:ECUS></elements>");
+
+            fibex.ecus = new Can.ISignalEcu[0];
+
+            Assert.Empty(fibex.frame_instances);
+            Assert.Single(((IEthernetFibex)fibex).ecus);
+        }
+
+        [Fact]
+        public void LicenceCheck_FindsNoLicence()
+        {
+            var provider = new tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD();
+
+            Assert.Null(provider.ValidateLicense(typeof(FIBEX), null, false));
+            Assert.Throws<LicenseException>(() => provider.ValidateLicense(typeof(FIBEX), null, true));
+        }
+    }
+}
