@@ -37,7 +37,7 @@ namespace Dordalix.Databases.CommonClasses
 		
 		///<summary>Reference to the domain layer that holds the
 		/// socket interface.</summary>
-		public IController controller { get; internal set; }
+		public IController controller { get; set; }
 		
 		///<summary>Container for EcuPort (input side).</summary>
 		public IEnumerable<IEcuPort> input_ports { get; set; }

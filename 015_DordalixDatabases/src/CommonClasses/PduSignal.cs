@@ -23,7 +23,7 @@ namespace Dordalix.Databases.CommonClasses
         public string id_string { get; set; }
         public ISignalCoding coding { get; set; }
         public string base_data_type { get; set; }
-        public List<ISignalActivation> signal_activation_configs { get; internal set; }
+        public List<ISignalActivation> signal_activation_configs { get; set; }
         public bool? is_high_low_byte_order { get; set; }
         public bool is_signed { get; set; }
 

@@ -4,7 +4,7 @@ namespace Dordalix.Databases.CommonClasses
     /// Mutable holder for a transport-protocol setup. Each connection kind gets its own sequence,
     /// and every collection stays null until assigned.
     /// </summary>
-    internal class TpConfig : Dordalix.Databases.Common.ITpConfig
+    public class TpConfig : Dordalix.Databases.Common.ITpConfig
     {
         public string uuid { get; set; }
         public string name { get; set; }
