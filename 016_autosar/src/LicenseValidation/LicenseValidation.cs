@@ -250,7 +250,7 @@ namespace LicenseValidation
       }
     }
 
-    internal class TrialLicense : License
+    internal class TrialLicense : System.ComponentModel.License
     {
       private object owner;
       private string licenseKey;

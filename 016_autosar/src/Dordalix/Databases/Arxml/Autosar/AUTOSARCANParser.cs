@@ -5,7 +5,7 @@ using Dordalix.Databases.Common;
 using autosar.org.schema.r4.Item0;
 using Dordalix.Databases.Arxml.Utils;
 using System.Xml.Serialization;
-using Dordalix.Databases.Arxml.Utils.CustomizedE2EConfig;
+using static Dordalix.Databases.Arxml.Utils.CustomizedE2EConfig;
 
 namespace Dordalix.Databases.Arxml.Autosar
 {
@@ -52,7 +52,7 @@ namespace Dordalix.Databases.Arxml.Autosar
         public IEnumerable<Dordalix.Databases.Lin.ScheduleTable> schedule_tables => Enumerable.Empty<Dordalix.Databases.Lin.ScheduleTable>();
         public DATABASE_TYPE get_database_type()
         {
-            return DATABASE_TYPE.AUTOSAR;
+            return DATABASE_TYPE.CAN;
         }
 
         public static AUTOSARCANParser TryLinkToDatabase(IEnumerable<autosar.org.schema.r4.Item0.AUTOSAR> models,

@@ -15,11 +15,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azd;
+                return this.securedIPdusWithPath;
             }
             set
             {
-                this.azd = value;
+                this.securedIPdusWithPath = value;
             }
         }
 
@@ -31,11 +31,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.aze;
+                return this.pduTriggeringsWithPath;
             }
             set
             {
-                this.aze = value;
+                this.pduTriggeringsWithPath = value;
             }
         }
 
@@ -43,11 +43,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azf;
+                return this.iSignals;
             }
             set
             {
-                this.azf = value;
+                this.iSignals = value;
             }
         }
 
@@ -55,11 +55,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azg;
+                return this.systemSignals;
             }
             set
             {
-                this.azg = value;
+                this.systemSignals = value;
             }
         }
 
@@ -67,11 +67,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azh;
+                return this.compuMethods;
             }
             set
             {
-                this.azh = value;
+                this.compuMethods = value;
             }
         }
 
@@ -79,11 +79,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azi;
+                return this.dataConstrs;
             }
             set
             {
-                this.azi = value;
+                this.dataConstrs = value;
             }
         }
 
@@ -91,11 +91,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azj;
+                return this.units;
             }
             set
             {
-                this.azj = value;
+                this.units = value;
             }
         }
 
@@ -103,11 +103,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azk;
+                return this.gatewayElements;
             }
             set
             {
-                this.azk = value;
+                this.gatewayElements = value;
             }
         }
 
@@ -119,11 +119,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azl;
+                return this.gatewayPduMappings;
             }
             set
             {
-                this.azl = value;
+                this.gatewayPduMappings = value;
             }
         }
 
@@ -135,11 +135,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azm;
+                return this.gatewaySignalMappings;
             }
             set
             {
-                this.azm = value;
+                this.gatewaySignalMappings = value;
             }
         }
 
@@ -147,11 +147,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azn;
+                return this.pduTriggerings;
             }
             set
             {
-                this.azn = value;
+                this.pduTriggerings = value;
             }
         }
 
@@ -159,11 +159,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azo;
+                return this.iSignalGroups;
             }
             set
             {
-                this.azo = value;
+                this.iSignalGroups = value;
             }
         }
 
@@ -171,11 +171,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azp;
+                return this.systemSignalGroups;
             }
             set
             {
-                this.azp = value;
+                this.systemSignalGroups = value;
             }
         }
 
@@ -183,11 +183,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azq;
+                return this.transformationTechnologies;
             }
             set
             {
-                this.azq = value;
+                this.transformationTechnologies = value;
             }
         }
 
@@ -195,11 +195,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azr;
+                return this.swBaseTypes;
             }
             set
             {
-                this.azr = value;
+                this.swBaseTypes = value;
             }
         }
 
@@ -207,11 +207,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azs;
+                return this.authenticationProps;
             }
             set
             {
-                this.azs = value;
+                this.authenticationProps = value;
             }
         }
 
@@ -219,11 +219,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azt;
+                return this.freshnessProps;
             }
             set
             {
-                this.azt = value;
+                this.freshnessProps = value;
             }
         }
         /// <summary>
@@ -235,11 +235,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azu;
+                return this.socketAddresses;
             }
             set
             {
-                this.azu = value;
+                this.socketAddresses = value;
             }
         }
         /// <summary>
@@ -250,11 +250,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azv;
+                return this.socketAddressesWithPath;
             }
             set
             {
-                this.azv = value;
+                this.socketAddressesWithPath = value;
             }
         }
         /// <summary>
@@ -265,11 +265,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.azw;
+                return this.socketConnectionBundles;
             }
             set
             {
-                this.azw = value;
+                this.socketConnectionBundles = value;
             }
         }
     }

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Dordalix.Databases.Arxml.Utils;
 using System.Xml.Serialization;
-using Dordalix.Databases.Arxml.XML;
 using System.IO;
 using autosar.org.schema.r4.Item0;
-using Dordalix.Databases.Arxml.Constants;
 
 namespace Dordalix.Databases.Arxml.Autosar
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using autosar.org.schema.r4.Item0;
-using Dordalix.Databases.Arxml.Contracts;
-using Dordalix.Databases.Arxml.FileSupport;
 using Dordalix.Databases.Arxml.Utils;
 
 namespace Dordalix.Databases.Arxml.Autosar

@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Autosar;
 using autosar.org.schema.r4.Item0;
-using autosar.org.schema.r4.Item1;
-using autosar.org.schema.r4.Item2;
-using autosar.org.schema.r4.Item3;
 
 namespace Dordalix.Databases.Arxml.Autosar
 {

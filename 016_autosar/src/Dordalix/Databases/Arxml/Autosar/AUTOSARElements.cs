@@ -4,12 +4,11 @@ using System.ComponentModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using autosar.org.schema.r4.Item0;
-using Dordalix.Databases.Arxml.Licensing;
 using Dordalix.Databases.Arxml.Utils;
 
 namespace Dordalix.Databases.Arxml.Autosar
 {
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public abstract partial class AUTOSARElements : IDisposable
     {
         private IEnumerable<Tuple<string, ARPACKAGE>> arPackages;
@@ -114,13 +113,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 
         private IEnumerable<SOCKETCONNECTIONBUNDLE> socketConnectionBundles;
 
-        public Dictionary<string, GATEWAY> Gateways { get; set; }
 
         /// <summary>
         /// Lists each gateway's PDU mappings under the gateway's dictionary key. Every mapping is
-        /// paired with a label of the form "gateway short name/mapping type name/mapping short
-        /// name". For example, gateway "GW1" with an IPDUMAPPING named "M1" gives
-        /// "GW1/IPDUMAPPING/M1".
+        /// paired with a label of the form "gateway short name/mapping type name/position" (the
+        /// mappings have no short name). For example, the first IPDUMAPPING of gateway "GW1" gives
+        /// "GW1/IPDUMAPPING/0".
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private Dictionary<string, List<Tuple<string, IPDUMAPPING>>> GetGatewayPduMappings(Dictionary<string, GATEWAY> Gateways)
@@ -138,9 +136,9 @@ namespace Dordalix.Databases.Arxml.Autosar
                 // Add throws on a duplicate key. Keys come from the source dictionary, so they are
                 // already unique. The label uses the runtime type name, so subclasses of
                 // IPDUMAPPING show their own type name.
-                dictionary.Add(gateway.Key, mappings.Select((IPDUMAPPING im) =>
+                dictionary.Add(gateway.Key, mappings.Select((IPDUMAPPING im, int index) =>
                     new Tuple<string, IPDUMAPPING>(
-                        string.Format("{0}/{1}/{2}", gateway.Value.SHORTNAME, im.GetType().Name, im.SHORTNAME),
+                        string.Format("{0}/{1}/{2}", gateway.Value.SHORTNAME?.TypedValue, im.GetType().Name, index),
                         im)).ToList());
             }
 
@@ -148,9 +146,8 @@ namespace Dordalix.Databases.Arxml.Autosar
         }
 
         /// <summary>
-        /// Same layout as the PDU mappings, applied to signal mappings. For example, gateway "GW1"
-        /// with signal mapping "S1" gives "GW1/ISIGNALMAPPING/S1" when the runtime type is
-        /// ISIGNALMAPPING.
+        /// Same layout as the PDU mappings, applied to signal mappings. For example, the first
+        /// signal mapping of gateway "GW1" gives "GW1/ISIGNALMAPPING/0".
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private Dictionary<string, List<Tuple<string, ISIGNALMAPPING>>> GetGatewaySignalMappings(Dictionary<string, GATEWAY> Gateways)
@@ -165,9 +162,9 @@ namespace Dordalix.Databases.Arxml.Autosar
                 // A missing SIGNALMAPPINGS element gives an empty list rather than leaving the
                 // gateway out.
                 List<ISIGNALMAPPING> mappings = (gateway.Value.SIGNALMAPPINGS?.ISIGNALMAPPING).SelfOrEmpty().ToList();
-                dictionary.Add(gateway.Key, mappings.Select((ISIGNALMAPPING sm) =>
+                dictionary.Add(gateway.Key, mappings.Select((ISIGNALMAPPING sm, int index) =>
                     new Tuple<string, ISIGNALMAPPING>(
-                        string.Format("{0}/{1}/{2}", gateway.Value.SHORTNAME, sm.GetType().Name, sm.SHORTNAME),
+                        string.Format("{0}/{1}/{2}", gateway.Value.SHORTNAME?.TypedValue, sm.GetType().Name, index),
                         sm)).ToList());
             }
 
@@ -184,7 +181,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                     packagePair.Item2.ELEMENTS?.ContainedElements?.OfType<SECOCCRYPTOSERVICEMAPPING>()
                         .Select(cert => new Tuple<string, SECOCCRYPTOSERVICEMAPPING>(packagePair.Item1, cert)) ??
                     Enumerable.Empty<Tuple<string, SECOCCRYPTOSERVICEMAPPING>>())
-                .GroupBy(x => x.Item2.SHORTNAME)
+                .GroupBy(x => x.Item2.SHORTNAME?.TypedValue)
                 .ToDictionary(x => x.Key, x => x.First().Item2);
         }
 

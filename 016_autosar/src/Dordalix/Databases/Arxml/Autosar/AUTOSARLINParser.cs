@@ -140,7 +140,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                     var conf_frames = connector.LINCONFIGURABLEFRAMES?.LINCONFIGURABLEFRAME;
                     // Unordered configurable frames are added first, in document order, before the
                     // ordered ones of the same connector.
-                    foreach (var configurable_frame in conf_frames ?? Enumerable.Empty<Dordalix.Databases.Arxml.Autosar.autosar.org.schema.r4.Item0.LINCONFIGURABLEFRAME>())
+                    foreach (var configurable_frame in conf_frames ?? Enumerable.Empty<autosar.org.schema.r4.Item0.LINCONFIGURABLEFRAME>())
                     {
                         var f = GetFrame(configurable_frame.FRAMEREF?.TypedValue, frames);
                         if (f != null)
@@ -153,7 +153,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                     var frame_conf = connector.LINORDEREDCONFIGURABLEFRAMES?.LINORDEREDCONFIGURABLEFRAME;
                     // Ordered frames are sorted by INDEX, a missing index counting as 0; OrderBy
                     // is stable, so equal indexes keep document order.
-                    foreach (var configurable_frame in (frame_conf ?? Enumerable.Empty<Dordalix.Databases.Arxml.Autosar.autosar.org.schema.r4.Item0.LINORDEREDCONFIGURABLEFRAME>()).OrderBy(f => Utils.Utils.ReadInt32(f.INDEX, 0)))
+                    foreach (var configurable_frame in (frame_conf ?? Enumerable.Empty<autosar.org.schema.r4.Item0.LINORDEREDCONFIGURABLEFRAME>()).OrderBy(f => Utils.Utils.ReadInt32(f.INDEX, 0)))
                     {
                         var f = GetFrame(configurable_frame.FRAMEREF?.TypedValue, frames);
                         if (f != null)

@@ -8,7 +8,6 @@ using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
 using Dordalix.Databases.CommonClasses;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Databases.Exceptions;
 using Dordalix.Databases.Lin;
 using autosar.org.schema.r4.Item0;
 using static Dordalix.Databases.Arxml.Utils.NetworkUtils;
@@ -61,7 +60,7 @@ namespace Dordalix.Databases.Arxml.Autosar
         private IEnumerable<CouplingElement> _coupling_elements;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public DATABASE_TYPE get_database_type() => DATABASE_TYPE.AUTOSARPDU;
+        public DATABASE_TYPE get_database_type() => DATABASE_TYPE.PDU;
 
         public static AUTOSARPDUParser TryLinkToDatabase(IEnumerable<AUTOSAR> models)
         {
@@ -161,7 +160,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                 .Select(ci => ci.First());
 
             var signalTriggeringRefConds = Utils.Utils.TryGet<PDUTRIGGERING>(elements.AllPduTriggering, pduTriggering.IPDUREF)?.ISIGNALTRIGGERINGS?.ISIGNALTRIGGERINGREFCONDITIONAL;
-            var ecu_port = GetEcuPort(elements, TryReadInt32(portTuple?.Item2?.KEYID), portTuple.Item1, port.UUID, signalTriggeringRefConds, trigger);
+            var ecu_port = GetEcuPort(elements, Utils.Utils.TryReadInt32(portTuple?.Item2?.KEYID), portTuple.Item1, port.UUID, signalTriggeringRefConds, trigger);
 
             foreach (var connectionInfo in connectionInfos)
             {
@@ -179,7 +178,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                 // and no SecOC authentication signal. They reuse the container's source,
                 // destination and collection settings.
                 var payloadPdus = frame.pdu_instances.Select(pi => pi.pdu)
-                    .Where(p => p.payload_pdus.Count > 0 && p.secoc.auth_signal == null && p.header_type == HeaderType.SHORT)
+                    .Where(p => p.payload_pdus.Count > 0 && p.secoc.auth_signal == null && p.header_type == HeaderType.SHORT_HEADER)
                     .SelectMany(p => p.payload_pdus);
 
                 foreach (var payload_pdu in payloadPdus)
@@ -198,7 +197,7 @@ namespace Dordalix.Databases.Arxml.Autosar
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static CommonClasses.EcuPort GetEcuPort(PDUElements elements,
+        private static Dordalix.Databases.CommonClasses.EcuPort GetEcuPort(PDUElements elements,
             int? key_id,
             string path,
             string uuid,
@@ -206,7 +205,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             IPduTriggering pduTriggering
             )
         {
-            var frame_port = new CommonClasses.EcuPort
+            var frame_port = new Dordalix.Databases.CommonClasses.EcuPort
             {
                 id_string = path,
                 uuid = uuid ?? path,

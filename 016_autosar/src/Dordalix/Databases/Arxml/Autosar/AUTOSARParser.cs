@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 using System.Xml.Linq;
 using Dordalix.Databases.Arxml.Autosar;
 using Dordalix.Databases.Arxml.Utils;
-using Dordalix.Databases.Arxml.Utils.CustomizedE2EConfig.MainConfig;
+using static Dordalix.Databases.Arxml.Utils.CustomizedE2EConfig.MainConfig;
 using Dordalix.Databases.Common;
 using Trace = System.Diagnostics.Trace;
 
@@ -92,7 +92,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
             switch (type)
             {
-                case DATABASE_TYPE.Can:
+                case DATABASE_TYPE.CAN:
                     {
                         // A CAN request also takes in the FlexRay clusters; Distinct drops any
                         // that appear in both lists.
@@ -103,11 +103,11 @@ namespace Dordalix.Databases.Arxml.Autosar
                             OemName,
                             e2eCutomizedConfigs);
                     }
-                case DATABASE_TYPE.Lin:
+                case DATABASE_TYPE.LIN:
                     {
                         return AUTOSARLINParser.TryLinkToDatabase(LINElements.GetDataBaseLin(_parsers));
                     }
-                case DATABASE_TYPE.Pdu:
+                case DATABASE_TYPE.PDU:
                     {
                         var model = AUTOSARPDUParser.TryLinkToDatabase(_parsers);
                         // Only this field is released; the same array stays reachable through the
@@ -115,7 +115,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                         _parsers = null;
                         return model;
                     }
-                case DATABASE_TYPE.Ethernet:
+                case DATABASE_TYPE.ETHERNET:
                     {
                         var model = AutosarEthernetParser.TryLinkToDatabase(_parsers);
                         _parsers = null;

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
-using Dordalix.Databases.Arxml.SimplifiedCan;
 using Dordalix.Databases.Arxml.SimplifiedEthernet;
 using Dordalix.Databases.Arxml.Utils;
-using Dordalix.Databases.Byn.xCan;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.CommonClasses;
 using Dordalix.Databases.Ethernet;
@@ -37,7 +35,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
           // Only the first conditional timer config reference is used; when it resolves, timing
           // comes from that config, otherwise from SDSERVERCONFIG.
-          var sRef = psInstance.SDSERVERTIMERCONFIGS?.SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONAL?.Select(v => v).FirstOrDefault();
+          var sRef = psInstance.SDSERVERTIMERCONFIGS?.SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONAL?.Select(v => v.SOMEIPSDSERVERSERVICEINSTANCECONFIGREF).FirstOrDefault();
           var c = Utils.Utils.TryGet(Elements.SomeipSdServerServiceInstanceConfig, sRef);
           if (c != null)
           {
@@ -98,7 +96,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             int.TryParse(eh.MULTICASTTHRESHOLD?.TypedValue, out int multicastThreshold);
             // The handler's direct endpoint reference wins; otherwise the first endpoint of its
             // multicast addresses is used, and null if neither exists.
-            var applicationReferenceId = eh.APPLICATIONENDPOINTREF?.TypedValue ?? eh.EVENTMULTICASTADDRESSS?.APPLICATIONENDPOINTREFCONDITIONAL?.SelfOrEmpty().Select(v => v.TypedValue).FirstOrDefault();
+            var applicationReferenceId = eh.APPLICATIONENDPOINTREF?.TypedValue ?? eh.EVENTMULTICASTADDRESSS?.APPLICATIONENDPOINTREFCONDITIONAL?.SelfOrEmpty().Select(v => v.APPLICATIONENDPOINTREF?.TypedValue).FirstOrDefault();
             var eha = CreateApplication(applicationReferenceId, connector);
             foreach (REF r in consumedEventGroupRefs)
             {

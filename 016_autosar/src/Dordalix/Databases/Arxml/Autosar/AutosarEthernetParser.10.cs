@@ -2,11 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using autosar.org.schema.r4.Item0;
-using Dordalix.Databases.Arxml.Service;
 using Dordalix.Databases.Arxml.SimplifiedEthernet;
 using Dordalix.Databases.Arxml.Utils;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Databases.Ethernet.IPv6.SomeIp;
 using System;
 using System.Xml;
 using System.Runtime.CompilerServices;
@@ -91,12 +89,15 @@ namespace Dordalix.Databases.Arxml.Autosar
             GC.Collect();
         }
 
+        /// <summary>Namespace of the AUTOSAR schema elements read as plain XML.</summary>
+        private static readonly XNamespace AutosarNamespace = "http://autosar.org/schema/r4.0";
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private Dictionary<string, ushort> GetTlvMapping(TRANSFORMATIONPROPSTOSERVICEINTERFACEELEMENTMAPPING transformationMapping)
         {
             var map = new Dictionary<string, ushort>();
 
-            var list = transformationMapping?.Untyped.Element(XmlNamespace.Ara + "MAPPINGRULES")?.Elements();
+            var list = transformationMapping?.Untyped.Element(AutosarNamespace + "MAPPINGRULES")?.Elements();
 
             // A null mapping or one without MAPPINGRULES gives an empty map.
             foreach (var rule in list.SelfOrEmpty())
@@ -104,9 +105,9 @@ namespace Dordalix.Databases.Arxml.Autosar
                 // A rule without TLV-VALUE throws here; a non-numeric value or one above 65535
                 // makes ushort.Parse throw.
                 string tlv_value =
-                    rule.Element(XmlNamespace.Ara + "TLV-VALUE").Value;
+                    rule.Element(AutosarNamespace + "TLV-VALUE").Value;
 
-                string dataPrototypeRef = rule.Element(XmlNamespace.Ara + "DATA-PROTOTYPE-REF")?.Value;
+                string dataPrototypeRef = rule.Element(AutosarNamespace + "DATA-PROTOTYPE-REF")?.Value;
 
                 // Rules with no data prototype are skipped; a repeated reference keeps the last
                 // TLV value.

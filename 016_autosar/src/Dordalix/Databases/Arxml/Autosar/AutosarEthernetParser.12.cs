@@ -152,10 +152,9 @@ namespace Dordalix.Databases.Arxml.Autosar
             }
             else if (category == "STRUCTURE" || category == "VOID")
             {
-                // Structure-backed arrays are ordered by union selector case, so index 0 is the
-                // length element and index 1 holds the element array.
-                var ss = implType.Elements.OrderBy(e  => e.SW_DATA_DEF_PROPS.SW_UNION_MEMBER_SELECTOR.CASE)
-                    .ToArray();
+                // Structure-backed arrays hold, in document order, the length element at index 0
+                // and the element array at index 1.
+                var ss = implType.Elements.ToArray();
                 var lengthElem = ss[0];
                 var parameterType = GetParameter(lengthElem, someipProps);
                 // The configured struct length size takes precedence; otherwise the length

@@ -8,7 +8,6 @@ namespace Dordalix.Databases.Arxml.Autosar
     using System.Runtime.CompilerServices;
 
     using autosar.org.schema.r4.Item0;
-    using Ldf;
     using Ethernet;
     using SimplifiedEthernet;
     using Utils;

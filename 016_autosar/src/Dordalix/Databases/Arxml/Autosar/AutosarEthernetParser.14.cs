@@ -150,7 +150,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             var conditional = variants?.SWDATADEFPROPSCONDITIONAL;
             // Returns the first implementation type ref found across all conditional variants, or
             // null.
-            var variant = conditional?.Select(c => c.IMPLEMENTATIONTYPEREF)?.FirstOrDefault(v => v != null);
+            var variant = conditional?.Select(c => c.IMPLEMENTATIONDATATYPEREF)?.FirstOrDefault(v => v != null);
 
             return variant;
         }
@@ -284,7 +284,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
             // Keys are the lower limits formatted by Convert.ToString with the current culture. A
             // later scale with the same lower limit overwrites the earlier one.
-            foreach (var compu_method in compu_methods.Where(c => c.category == ProtectedStrings.Get(4412)))
+            foreach (var compu_method in compu_methods.Where(c => (c as ParameterComppuMethod)?.category == ProtectedStrings.Get(4412)))
             {
                 foreach (var scale in compu_method.internal_to_phys)
                 {
@@ -311,26 +311,26 @@ namespace Dordalix.Databases.Arxml.Autosar
 
             var dataCompuMethod = Elements.CompuMethods.TryGet(dataCompuMethodRef);
 
-            var dataUnitRef = dataCompuMethod?.CompuMethod?.UNITREF;
+            var dataUnitRef = dataCompuMethod?.UNITREF;
 
             var dataConstrRef = swDataDef?.DATACONSTRREF;
 
-            var dataConstr = Elements.DataConstraints.TryGet(dataConstrRef);
+            var dataConstr = Elements.CONSTRAINTS.TryGet(dataConstrRef)?.DATACONSTRRULES?.DATACONSTRRULE?.FirstOrDefault()?.PHYSCONSTRS;
 
             autosar.org.schema.r4.Item0.REF physDimRef = null;
             string unitModel = null;
 
-            // Looks up the unit by short name. Its display name is used when found; otherwise the
+            // Looks up the unit by its path. Its display name is used when found; otherwise the
             // raw reference text stands in for it.
             foreach (var unit in Elements.Units)
             {
-                if (unit.SHORTNAME != dataUnitRef?.TypedValue)
+                if (unit.Key != dataUnitRef?.TypedValue)
                 {
                     continue;
                 }
 
-                physDimRef = unit.PHYSICALDIMENSIONREF;
-                unitModel = unit.DISPLAYNAME;
+                physDimRef = unit.Value.PHYSICALDIMENSIONREF;
+                unitModel = unit.Value.DISPLAYNAME?.Untyped?.Value;
                 break;
             }
 
@@ -341,13 +341,13 @@ namespace Dordalix.Databases.Arxml.Autosar
 
             foreach (var compu in Elements.CompuMethods)
             {
-                if (compu.CompuMethod.UNITREF?.TypedValue != dataCompuMethod?.CompuMethod?.UNITREF?.TypedValue &&
+                if (compu.Value.UNITREF?.TypedValue != dataCompuMethod?.UNITREF?.TypedValue &&
                     dataUnitRef != null)
                 {
                     continue;
                 }
 
-                var method = compu.CompuMethod;
+                var method = compu.Value;
 
                 var internal_values = method.COMPUINTERNALTOPHYS?.COMPUSCALES?.COMPUSCALE;
 
@@ -365,12 +365,10 @@ namespace Dordalix.Databases.Arxml.Autosar
 
                     var compu_method_ret = new ParameterComppuMethod();
 
-                    var lower = value.LOWERLIMIT.Untyped;
-                    var upper = value.UPPERLIMIT.Untyped;
+                    var lower = (decimal?)value.LOWERLIMIT?.Untyped;
+                    var upper = (decimal?)value.UPPERLIMIT?.Untyped;
                     var convert = value.COMPUINVERSEVALUE;
-                    // Both operands of the ?? read the same path, so only IMPLEMENTATIONDT is a
-                    // real fallback.
-                    var desc = method.DESC?.L2?.Value?.Value ?? method.DESC?.L2?.Value?.Value ?? method.IMPLEMENTATIONDT;
+                    var desc = method.DESC?.L2?.FirstOrDefault()?.Untyped?.Value;
 
                     // Missing limits fall back to the decimal extremes before the cast to double.
                     // An absent lower limit of about -7.9e28 stays far from double.MinValue.
@@ -389,52 +387,30 @@ namespace Dordalix.Databases.Arxml.Autosar
                                     // never read "0".
                                     lower_limit = lower_limit == 0 ? double.MinValue : lower_limit,
                                     upper_limit = upper_limit == 0 ? double.MaxValue : upper_limit,
-                                    compu_const = convert.ItemElementName == autosar.org.schema.r4.Item0.ItemChoiceType4.V ? convert.Item?.TypedValue : convert.Item?.VT?.TypedValue,
+                                    compu_const = convert.VT?.TypedValue ?? convert.Untyped?.Value,
                                     category = method.CATEGORY?.TypedValue,
                                 },
                             };
 
                     compu_method_ret.unit_name = unitModel;
 
-                    compu_method_ret.category = dataCompuMethod?.CompuMethod?.CATEGORY.TypedValue;
+                    compu_method_ret.category = dataCompuMethod?.CATEGORY.TypedValue;
 
                     compu_method_ret.physicaldimension = new ParameterPhysicalDimension();
-                    // For CURVE, exponents come from the first unit element of the compu method.
-                    // Otherwise they come from the physical dimension found through the unit.
+                    // The exponents come from the physical dimension found through the unit.
                     // Constraint limits are copied only when a data constraint is referenced.
-                    if (dataCompuMethod?.CompuMethod?.CATEGORY.TypedValue == "CURVE")
+                    var physDim = Elements.Dimensions.TryGet(physDimRef);
+                    compu_method_ret.physicaldimension.length = physDim?.LENGTHEXP?.TypedValue;
+                    compu_method_ret.physicaldimension.current = physDim?.CURRENTEXP?.TypedValue;
+                    compu_method_ret.physicaldimension.amount_of_substance = physDim?.MOLARAMOUNTEXP?.TypedValue;
+                    compu_method_ret.physicaldimension.mass = physDim?.MASSEXP?.TypedValue;
+                    compu_method_ret.physicaldimension.luminous_intensity = physDim?.LUMINOUSINTENSITYEXP?.TypedValue;
+                    compu_method_ret.physicaldimension.time = physDim?.TIMEEXP?.TypedValue;
+                    compu_method_ret.physicaldimension.temperature = physDim?.TEMPERATUREEXP?.TypedValue;
+                    if (dataConstr != null)
                     {
-                        var unitElement = Elements.UnitElements.TryGet(dataCompuMethod.CompuMethod.UnitElements?.UnitElement?.FirstOrDefault()?.REF);
-                        compu_method_ret.physicaldimension.length = unitElement?.LengthExponent;
-                        compu_method_ret.physicaldimension.current = unitElement?.CurrentExponent;
-                        compu_method_ret.physicaldimension.amount_of_substance = unitElement?.MolarAmountExponent;
-                        compu_method_ret.physicaldimension.mass = unitElement?.MassExponent;
-                        compu_method_ret.physicaldimension.luminous_intensity = unitElement?.LuminousIntensityExponent;
-                        compu_method_ret.physicaldimension.angle = unitElement?.PlaneAngleExponent;
-                        compu_method_ret.physicaldimension.time = unitElement?.TimeExponent;
-                        compu_method_ret.physicaldimension.temperature = unitElement?.TemperatureExponent;
-                        if (dataConstr != null)
-                        {
-                            compu_method_ret.unit_max = dataConstr.PHYSCONSTRS.UPPERLIMIT.TypedValue;
-                            compu_method_ret.unit_min = dataConstr.PHYSCONSTRS.LOWERLIMIT.TypedValue;
-                        }
-                    }
-                    else
-                    {
-                        var physDim = Elements.Dimensions.TryGet(physDimRef);
-                        compu_method_ret.physicaldimension.length = physDim?.LENGTHEXP;
-                        compu_method_ret.physicaldimension.current = physDim?.CURRENTEXP;
-                        compu_method_ret.physicaldimension.amount_of_substance = physDim?.MOLARAMOUNTEXP;
-                        compu_method_ret.physicaldimension.mass = physDim?.MASSEXP;
-                        compu_method_ret.physicaldimension.luminous_intensity = physDim?.LUMINOUSINTENSITYEXP;
-                        compu_method_ret.physicaldimension.angle = physDim?.PLANEANGLEEXP;
-                        compu_method_ret.physicaldimension.time = physDim?.TIMEEXP;
-                        compu_method_ret.physicaldimension.temperature = physDim?.TEMPERATUREEXP;
-                        if (dataConstr != null)
-                        {
-                            compu_method_ret.unit_max = dataConstr.PHYSCONSTRS.UPPERLIMIT.TypedValue;
-                            compu_method_ret.unit_min = dataConstr.PHYSCONSTRS.LOWERLIMIT.TypedValue;
-                        }
+                        compu_method_ret.unit_max = dataConstr.UPPERLIMIT?.Untyped?.Value;
+                        compu_method_ret.unit_min = dataConstr.LOWERLIMIT?.Untyped?.Value;
                     }
                     yield return compu_method_ret;
                 }

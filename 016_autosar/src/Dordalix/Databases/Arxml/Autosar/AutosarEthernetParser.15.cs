@@ -1,5 +1,3 @@
-using Dordalix.Databases.Arxml.Interface;
-using Dordalix.Wirebytes.Types;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
@@ -43,7 +41,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                 {
                     // This is the same member object, so setting its size below also changes it
                     // inside the original param.
-                    SimplifiedEthernet.ParameterSimple retParam = param.members[1];
+                    SimplifiedEthernet.ParameterSimple retParam = (SimplifiedEthernet.ParameterSimple)param.members[1];
                     // The first member's bit length becomes the type-field size of the member that
                     // is returned, so the two-part layout reads as one parameter.
                     retParam.type_field_size = (uint)param.members[0].bit_length;
@@ -53,7 +51,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             }
             return param;
         }
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         class SomeipProps
         {
             readonly string jalnorex_tlv_gid;
@@ -61,6 +59,25 @@ namespace Dordalix.Databases.Arxml.Autosar
             readonly Dictionary<string, ushort> TlvMapping;
             readonly bool? transformerEndianness;
             readonly SomeipSignal someipSignal;
+            readonly APSOMEIPTRANSFORMATIONPROPS apTransformation;
+
+            /// <summary>
+            /// Serialization settings of one SOME/IP element: the signal's first SOME/IP
+            /// transformation props, else the adaptive transformation props; the byte order of the
+            /// transformer; the TLV data ids by element path.
+            /// </summary>
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public SomeipProps(SomeipSignal someipSignal, TRANSFORMATIONTECHNOLOGY transformationTech, APSOMEIPTRANSFORMATIONPROPS apTransformation, Dictionary<string, ushort> tlvMapping = null)
+            {
+                this.someipSignal = someipSignal;
+                this.apTransformation = apTransformation;
+                Transformation = someipSignal?.Signal?.TRANSFORMATIONISIGNALPROPSS?.SOMEIPTRANSFORMATIONISIGNALPROPS?.FirstOrDefault()
+                    ?.SOMEIPTRANSFORMATIONISIGNALPROPSVARIANTS?.SOMEIPTRANSFORMATIONISIGNALPROPSCONDITIONAL?.FirstOrDefault();
+                TlvMapping = tlvMapping ?? new Dictionary<string, ushort>();
+                var byteOrder = transformationTech?.TRANSFORMATIONDESCRIPTIONS?.SOMEIPTRANSFORMATIONDESCRIPTION?.FirstOrDefault()?.BYTEORDER?.TypedValue
+                    ?? apTransformation?.BYTEORDER?.TypedValue;
+                transformerEndianness = Utils.ParserUtils.GetHighLowOrder(byteOrder);
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             bool IsTlvTag(SDG sdg) => sdg.GID == jalnorex_tlv_gid;
 
@@ -83,16 +100,16 @@ namespace Dordalix.Databases.Arxml.Autosar
             /// SIZEOF... fields hold bytes; multiplying by 8 gives bits, so a value of 4 yields 32.
             /// A missing transformation or unreadable value gives null rather than zero.
             /// </summary>
-            public uint? SizeOfStructLength => Transformation?.SIZEOFSTRUCTLENGTHFIELDS?.TryReadUInt32() * 8;
-            public uint? SizeOfUnionLength => Transformation?.SIZEOFUNIONLENGTHFIELDS?.TryReadUInt32() * 8;
-            public uint? SizeOfArrayLength => Transformation?.SIZEOFARRAYLENGTHFIELDS?.TryReadUInt32() * 8;
-            public uint? SizeOfStringLength => Transformation?.SIZEOFSTRINGLENGTHFIELDS?.TryReadUInt32() * 8;
+            public uint? SizeOfStructLength => (Transformation?.SIZEOFSTRUCTLENGTHFIELDS ?? apTransformation?.SIZEOFSTRUCTLENGTHFIELD)?.TryReadUInt32() * 8;
+            public uint? SizeOfUnionLength => (Transformation?.SIZEOFUNIONLENGTHFIELDS ?? apTransformation?.SIZEOFUNIONLENGTHFIELD)?.TryReadUInt32() * 8;
+            public uint? SizeOfArrayLength => (Transformation?.SIZEOFARRAYLENGTHFIELDS ?? apTransformation?.SIZEOFARRAYLENGTHFIELD)?.TryReadUInt32() * 8;
+            public uint? SizeOfStringLength => (Transformation?.SIZEOFSTRINGLENGTHFIELDS ?? apTransformation?.SIZEOFSTRINGLENGTHFIELD)?.TryReadUInt32() * 8;
 
             public bool? TransformerEndianness => transformerEndianness;
 
             public SomeipSignal SomeipSignal => someipSignal;
         }
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         class SomeipSignal
         {
             public ISIGNALIPDU SignalIPdu { get; internal set; }
@@ -110,12 +127,12 @@ namespace Dordalix.Databases.Arxml.Autosar
         /// Only the first map in the group is used; the remaining entries are ignored.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        IMPLEMENTATIONDATATYPE GetImplType(IGrouping<string, DATATYPEMAP> g) => TryGet(Elements.ImplementationDataTypes, g.First().IMPLEMENTATIONDATATYPEREF);
+        IMPLEMENTATIONDATATYPE GetImplType(IGrouping<string, DATATYPEMAP> g) => Utils.Utils.TryGet(Elements.ImplementationDataTypes, g.First().IMPLEMENTATIONDATATYPEREF);
         /// <summary>
         /// Only the first connection in the group supplies the TP SDU reference.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        PDUTRIGGERING GetPduTriggering(IGrouping<string, SOMEIPTPCONNECTION> c) => TryGet(Elements.PduTriggerings, c.First().TPSDUREF);
+        PDUTRIGGERING GetPduTriggering(IGrouping<string, SOMEIPTPCONNECTION> c) => Utils.Utils.TryGet(Elements.PduTriggerings, c.First().TPSDUREF);
 
     }
 }

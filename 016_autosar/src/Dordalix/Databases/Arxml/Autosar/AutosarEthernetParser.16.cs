@@ -4,13 +4,9 @@ using Dordalix.Databases.Common;
 using Dordalix.Databases.Ethernet;
 using System.Linq;
 using autosar.org.schema.r4.Item0;
-using Dordalix.Databases.Ethernet.Tp;
 using Dordalix.Databases.Arxml.Utils;
 using System.Data;
-using static Dordalix.Databases.Arxml.DataTypeMappingSetExtractors;
 using System.Collections;
-using Dordalix.Databases.Arxml.Extractors;
-using Ldf;
 using Dordalix.Databases.Arxml.SimplifiedEthernet;
 
 namespace Dordalix.Databases.Arxml.Autosar { 

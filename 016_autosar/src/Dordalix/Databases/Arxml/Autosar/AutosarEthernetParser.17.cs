@@ -34,9 +34,11 @@ namespace Dordalix.Databases.Arxml.Autosar
                 => a.APPLICATIONENDPOINTREF?.TypedValue;
             internal static bool ceh() => true;
             internal static bool cei() => false;
+
+            public static readonly AutosarEthernetParser.ga<TExchangedServiceInstance> ced;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         [System.Serializable]
         private sealed class gb<TExchangedEventGroup> where TExchangedEventGroup : autosar.org.schema.r4.Item0.IExchangedEventGroup
         {
@@ -99,7 +101,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             public static System.Func<autosar.org.schema.r4.Item0.REF, string> cet;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class gc
         {
             public autosar.org.schema.r4.Item0.REF comRef;
@@ -125,7 +127,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool cfi() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class gd
         {
             public string name;
@@ -149,7 +151,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool cfl() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class ge
         {
             public string ecu_path;
@@ -184,7 +186,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool cfq() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class gf
         {
             public System.Collections.Generic.KeyValuePair<string, autosar.org.schema.r4.Item0.ETHERNETCOMMUNICATIONCONNECTOR> ethConnector;
@@ -208,7 +210,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool cft() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class gg
         {
             public autosar.org.schema.r4.Item0.ETHERNETPHYSICALCHANNEL channel;
@@ -232,7 +234,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool cfw() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class gh
         {
             public string channelUuid;
@@ -256,7 +258,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool cfz() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class gi
         {
             public Dordalix.Databases.Arxml.SimplifiedEthernet.ServiceInterfaceSimple firstService;
@@ -287,7 +289,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool cgh() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class gj
         {
             public Dordalix.Databases.Arxml.SimplifiedEthernet.EventSimple evt;
@@ -305,7 +307,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                 // event's own service. Even when the ids match, the result is false unless the
                 // event's uuid appears among the events of some consumed event group.
                 if (c.service.service_id == evt.service_parent.service_id)
-                    return c.consumed_event_groups.SelectMany(d => d.events).Select(f => f.uuid)
+                    return c.consumed_event_groups.SelectMany(d => d.eventgroup.events).Select(f => f.uuid)
                         .Contains(evt.uuid);
                 return false;
             }
@@ -320,7 +322,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool cgk() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class gk
         {
             public Dordalix.Databases.Arxml.SimplifiedEthernet.ServiceInterfaceSimple service;
@@ -344,7 +346,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool cgn() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class gl
         {
             public Dordalix.Databases.Ethernet.Field field;
@@ -368,7 +370,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool cgq() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class gm
         {
             public Dordalix.Databases.Ethernet.CouplingPort connection;
@@ -394,7 +396,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool cgu() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class gn
         {
             public string serviceName;
@@ -418,7 +420,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool cgx() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class go
         {
             public ushort member_id;
@@ -444,7 +446,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool chb() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed class gp
         {
             public System.Collections.Generic.List<System.Tuple<string, string, ushort>> possibleFields;
@@ -470,7 +472,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             internal static bool chf() => false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         private sealed partial class gq
         {
             public System.Tuple<autosar.org.schema.r4.Item0.REF, string> item;

@@ -17,7 +17,7 @@ namespace Dordalix.Databases.Arxml.Autosar
         /// <summary>
         /// Yields one simplified endpoint per application endpoint that lies on a referenced
         /// network endpoint and sits in a matching socket address. Services are resolved against
-        /// the connector whose network name equals the tuple's string.
+        /// the connector whose path equals the tuple's string.
         /// </summary>
         private IEnumerable<IApplicationEndpoint> GetApplicationEndpoints(IEnumerable<Tuple<REF, string>> connectorNetworkEndpointRefs,
                                                                          Can.IConnector[] connectors)
@@ -30,9 +30,9 @@ namespace Dordalix.Databases.Arxml.Autosar
 
             foreach (Tuple<REF, string> item in connectorNetworkEndpointRefs)
             {
-              // Null when no connector's network name matches, and endpoints are still produced
+              // Null when no connector's path matches, and endpoints are still produced
               // with a null connector.
-              Can.IConnector connector = System.Linq.Enumerable.ToList(connectors).Find(c => c.Network.Name == item.Item2);
+              Can.IConnector connector = System.Linq.Enumerable.ToList(connectors).Find(c => c.path == item.Item2);
               REF net_ref = item.Item1;
 
               IEnumerable<string> sockets_uuids = Enumerable.Empty<string>();
@@ -43,14 +43,14 @@ namespace Dordalix.Databases.Arxml.Autosar
               {
                 // This query is deferred, so it is re-evaluated for each Contains call in the
                 // filter below.
-                sockets_uuids = Elements.SocketAddressesDict.Where(si => si.Value.NETWORKENDPOINTREF.UUIDREF == item.Item1.UUIDREF).Select(ss => ss.Key);
+                sockets_uuids = Elements.SocketAddressesDict.Where(si => si.Value.APPLICATIONENDPOINT?.NETWORKENDPOINTREF?.TypedValue == item.Item1?.TypedValue).Select(ss => ss.Key);
               }
               else
               {
-                sockets_uuids = Elements.SocketAddressesDict.Where(s => s.Value.APPLICATIONENDPOINTREF != null).Select(ss => ss.Key);
+                sockets_uuids = Elements.SocketAddressesDict.Where(s => s.Value.APPLICATIONENDPOINT != null).Select(ss => ss.Key);
               }
 
-              foreach (var application_endpoint_pair in Elements.ApplicationEndpoints.Where(a => a.Value?.NETWORKENDPOINTREF?.UUIDREF == net_ref?.UUIDREF && sockets_uuids.Contains(a.Key)))
+              foreach (var application_endpoint_pair in Elements.ApplicationEndpoints.Where(a => a.Value?.NETWORKENDPOINTREF?.TypedValue == net_ref?.TypedValue && sockets_uuids.Contains(a.Key)))
               {
                 if (application_endpoint_pair.Value == null)
                 {
@@ -62,7 +62,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                 // throws otherwise.
                 var socket = (SOCKETADDRESS)application_endpoint.Untyped.Parent;
                 // First throws when the socket is not in the dictionary.
-                string socket_address_key = Elements.SocketAddressesDict.Where(x => x.Value == socket).First().Key;
+                string socket_address_key = Elements.SocketAddressesDict.Where(x => x.Value.Untyped == socket.Untyped).First().Key;
 
                 Elements.SocketConnectionsBySocketAddressRef.TryGetValue(socket_address_key, out var socket_connections);
 
@@ -93,8 +93,8 @@ namespace Dordalix.Databases.Arxml.Autosar
                 var consumed_services = GetExchangedServices(consumed_services_list_ref?.CONSUMEDSERVICEINSTANCE, application_endpoint_pair.Key, Elements.ConsumedServices);
 
                 // Both are materialised so the endpoint holds fixed arrays.
-                app.consumedServices = GetConsumedServices(consumed_services, app, connector).ToArray();
-                app.providedServices = GetProvidedServices(provided_services, app, connector).ToArray();
+                app.consumedServices = BuildConsumedServices(consumed_services, app, connector).ToArray();
+                app.providedServices = CreateProvidedServices(provided_services, app, connector).ToArray();
                 yield return app;
               }
             }

@@ -32,7 +32,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
                     // Only the first client timer config reference is used; any further
                     // conditional references are ignored.
-                    var reference = serviceInstance.SDCLIENTTIMERCONFIGS?.SOMEIPSDCLIENTSERVICEINSTANCECONFIGREFCONDITIONAL?.Select(it => it.Item)?.FirstOrDefault();
+                    var reference = serviceInstance.SDCLIENTTIMERCONFIGS?.SOMEIPSDCLIENTSERVICEINSTANCECONFIGREFCONDITIONAL?.Select(it => it.SOMEIPSDCLIENTSERVICEINSTANCECONFIGREF)?.FirstOrDefault();
                     var clientConfig = Elements.SomeipSdClientServiceInstanceConfig.TryGet(reference);
 
                     ushort instanceId = serviceInstance.INSTANCEIDENTIFIER.ReadUInt16(0x1);

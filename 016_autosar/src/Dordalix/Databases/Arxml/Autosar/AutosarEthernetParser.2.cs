@@ -127,10 +127,10 @@ namespace Dordalix.Databases.Arxml.Autosar
         [MethodImpl(MethodImplOptions.NoInlining)]
         EthernetEcuSimple CreateEthernetEcu(string ecu_path, string uuid, string ecu_name, IList<ETHERNETCOMMUNICATIONCONNECTOR> ethernetConnectors, IList<ETHERNETCOMMUNICATIONCONTROLLER> ethcontrollers, ADMINDATA admin_data, List<IChannel> channels)
         {
-            // Connectors are keyed by their communication port instance reference, which the
+            // Connectors are keyed by their path (ECU path and connector name), which the
             // network, connector and SOME/IP lookups below all use.
             var ethernetConnectorsDict = ethernetConnectors.SelfOrEmpty()
-                .Select(e => Tuple.Create(e.ECUCOMMPORTINSTANCEREF.TypedValue, e)).ToAutosarDictionary();
+                .Select(e => Tuple.Create(ecu_path + "/" + e.SHORTNAME?.TypedValue, e)).ToAutosarDictionary();
             var networkRefs = Utils.NetworkUtils.GetNetworkRefs(Elements, ethernetConnectorsDict);
             var networkRefs2 = networkRefs.Select(kv => kv.Item1).ToArray();
             var ips = Utils.NetworkUtils.GetIps(Elements, networkRefs2).ToArray();
@@ -149,12 +149,12 @@ namespace Dordalix.Databases.Arxml.Autosar
             // Application endpoints found through the networks come first, followed by those built
             // from SOME/IP service deployments.
             applications.AddRange(GetSomeipServiceDeployments(ethernetConnectorsDict, connectors));
-            var provided_services = applications.SelectMany(e2 => e2.ProvidedService).ToArray();
-            var consumed_services = applications.SelectMany(e2 => e2.ConsumedService).ToArray();
+            var provided_services = applications.SelectMany(e2 => e2.providedServices).ToArray();
+            var consumed_services = applications.SelectMany(e2 => e2.consumedServices).ToArray();
             // The response address is the first diagnostic address flagged as a response; it is
             // null when none is.
             var diag_addresses = ParserUtils.GetTpAdresses(uuid, admin_data).ToList();
-            var response_adr = diag_addresses.ToList().Find(a => a.response_addr == true);
+            var response_adr = diag_addresses.ToList().Find(a => (a as TpAddressSimple)?.response_addr == true);
             var ecu = new EthernetEcuSimple()
             {
                 ecu_id = ecu_path,
@@ -171,20 +171,6 @@ namespace Dordalix.Databases.Arxml.Autosar
                 response_address = response_adr,
                 diagnostic_addresses = diag_addresses
             };
-            // Everything computed inside this loop stays in local variables, so the loop leaves
-            // the returned unit unchanged.
-            ecu.connectors.ToList().ForEach((con) =>
-            {
-                var prov_services = ecu.applications.SelectMany(a => a.ProvidedService);
-                var consr_services = ecu.applications.SelectMany(a => a.ConsumedService);
-                var channel_prov_service = prov_services
-                    .Where(p => p.channels.Find(s => s.channel_id == con.channel_id) != null).ToArray();
-                var channel_consr_service = consr_services
-                    .Where(p => p.channels.Find(s => s.channel_id == con.channel_id) != null).ToArray();
-                // The bitwise OR builds one combined flag value, and the comparison is made
-                // against that combination, not against either flag alone.
-                var ignored = prov_services.ToList().FindAll(p => p.channels.Find(s => s.channel_id == con.channel_id && s.tsyn_domain != (EthernetTimeSyncDomainSimple.TSyn_Off | EthernetTimeSyncDomainSimple.TSyn_Default) && ecu.applications.Length > 1) != null);
-            });
             return ecu;
         }
 
@@ -233,8 +219,8 @@ namespace Dordalix.Databases.Arxml.Autosar
             var networkRefs2 = networkRefs.Select(kv => kv.Item1).ToArray();
             var ips = Utils.NetworkUtils.GetIps(Elements, networkRefs2).ToArray();
             var networks = GetNeworks(networkRefs2);
-            var provided_services = applications.SelectMany(e2 => e2.ProvidedService).ToArray();
-            var consumed_services = applications.SelectMany(e2 => e2.ConsumedService).ToArray();
+            var provided_services = applications.SelectMany(e2 => e2.providedServices).ToArray();
+            var consumed_services = applications.SelectMany(e2 => e2.consumedServices).ToArray();
             // Endpoints that neither offer nor use any service do not justify a placeholder unit
             // either.
             if (!provided_services.Any() && !consumed_services.Any())

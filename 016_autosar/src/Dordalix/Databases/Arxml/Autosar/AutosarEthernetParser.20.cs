@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dordalix.Databases.Arxml.SimplifiedCan;
 using Dordalix.Databases.Arxml.Utils;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.CommonClasses;
@@ -11,9 +10,8 @@ namespace Dordalix.Databases.Arxml.Autosar
 {
     public partial class AutosarEthernetParser : IDisposable
     {
-        public IEnumerable<Dordalix.Databases.Arxml.SimplifiedEthernet.ApplicationEndpointSimple> GetEthernetApplications(IConnector[] connectors)
+        public IEnumerable<Dordalix.Databases.Arxml.SimplifiedEthernet.ApplicationEndpointSimple> GetEthernetApplications(Dictionary<string, autosar.org.schema.r4.Item0.ETHERNETCOMMUNICATIONCONNECTOR> ethernetConnectors, IConnector[] connectors)
         {
-            Dictionary<string, autosar.org.schema.r4.Item0.ETHERNETCOMMUNICATIONCONNECTOR> ethernetConnectors = null;
             var someipServicesToMachinesMappings = Elements.SomeipServiceToMachineMappings;
             foreach (var item in someipServicesToMachinesMappings)
             {
@@ -24,10 +22,10 @@ namespace Dordalix.Databases.Arxml.Autosar
                 }
                 if (ethernetConnectors.TryGetValue(comRef?.TypedValue ?? string.Empty, out var conn))
                 {
-                    // The connector is matched by suffix. If several names joined with '$' end
-                    // with the reference path, Find picks the first such connector in array order.
+                    // The connector is matched by suffix. If several connector paths end with the
+                    // reference path, Find picks the first such connector in array order.
                     // If none match, the connector stays null.
-                    var selected = connectors.ToList().Find(cfg => { return cfg.name.ToNameString('$').EndsWith(comRef.TypedValue); }) ;
+                    var selected = connectors.ToList().Find(cfg => { return cfg.path?.EndsWith(comRef.TypedValue) == true; }) ;
                     var network = GetNetwork(conn?.UNICASTNETWORKENDPOINTREF);
                     var udpPort = GetPort(item.Value.UDPPORT);
                     var tcpPort = GetPort(item.Value.TCPPORT);

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using autosar.org.schema.r4.Item0;
 using Dordalix.Databases.Arxml.SimplifiedEthernet;
 using Dordalix.Databases.Arxml.Utils;
-using Dordalix.Databases.Arxml.VRte;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.CommonClasses;
 using Dordalix.Databases.Ethernet;
@@ -42,42 +41,26 @@ namespace Dordalix.Databases.Arxml.Autosar
                         name = foundController?.SHORTNAME?.TypedValue ?? ethConnector.Value.COMMCONTROLLERREF?.TypedValue?.Split('/')?.Last()
                     };
                 }
-                // Connectors are matched by the inner text of the conditional reference, so the
-                // key must be the full reference path; channels of category TSN_PHY_CHANNEL are
+                // Connectors are matched by the connector references of the physical channels, so
+                // the key must be the full reference path; channels of category TSN_PHY_CHANNEL are
                 // skipped, and if several remain with the same reference the first one wins.
-                COMMUNICATIONCONNECTORREFCONDITIONAL conditional = Elements.EthernetPhysicalChannels
-                    .Where(x => x.CATEGORY?.TypedValue != "TSN_PHY_CHANNEL")
-                    .SelectMany(x => x.COMMUNICATIONCONNECTORREFS.COMMUNICATIONCONNECTORREFCONDITIONAL)
-                    .ToList()
-                    .Find(d => (d?.Untyped.InnerText == ethConnector.Key));
+                KeyValuePair<string, IAutosarChannel> foundChannel = Elements.Channels.ToList().Find(d =>
+                    (d.Value as ETHERNETPHYSICALCHANNEL)?.CATEGORY?.TypedValue != "TSN_PHY_CHANNEL" &&
+                    (d.Value.CommunicationConnectors?.COMMUNICATIONCONNECTORREFCONDITIONAL).SelfOrEmpty()
+                        .Any(c => c.COMMUNICATIONCONNECTORREF?.TypedValue == ethConnector.Key));
 
-                if (conditional != null)
+                // Find returns the default pair when nothing matches, so comparing with
+                // default detects an unknown channel.
+                if (foundChannel.Equals(default(KeyValuePair<string, IAutosarChannel>)))
                 {
-                    // The conditional element sits two levels below its physical channel (channel,
-                    // refs list, conditional), so climbing the parent twice reaches the channel;
-                    // the cast throws if that layout differs.
-                    ETHERNETPHYSICALCHANNEL physicalChannelObject = (ETHERNETPHYSICALCHANNEL)conditional?.Untyped?.Parent?.Parent;
-
-                    // A missing or non-numeric VLAN identifier leaves vlanId at zero instead of
-                    // throwing.
-                    decimal.TryParse(physicalChannelObject?.VLAN?.VLANIDENTIFIER?.TypedValue, out decimal vlanId);
-
-                    KeyValuePair<string, IAutosarChannel> foundChannel = Elements.Channels.ToList().Find(d =>
-                        (d.Key == physicalChannelObject?.Path || d.Key == physicalChannelObject?.UUID));
-
-                    // Find returns the default pair when nothing matches, so comparing with
-                    // default detects an unknown channel.
-                    if (foundChannel.Equals(default(KeyValuePair<string, IAutosarChannel>)))
-                    {
-                        Trace.TraceWarning($"Ethernet Element Error! Ethernet Channel {physicalChannelObject?.SHORTNAME?.TypedValue} is not found. The connector {ethConnector.Key}");
-                    }
-                    else
-                    {
-                        string channelUuid = foundChannel.Value?.UUID ?? foundChannel.Key;
-                        // Find yields null when no channel in the list carries this uuid, and that
-                        // null is stored on the connector.
-                        channel = channels.ToList().Find(x => x.uuid == channelUuid);
-                    }
+                    Trace.TraceWarning($"Ethernet Element Error! No Ethernet Channel found for the connector {ethConnector.Key}");
+                }
+                else
+                {
+                    string channelUuid = foundChannel.Value?.UUID ?? foundChannel.Key;
+                    // Find yields null when no channel in the list carries this uuid, and that
+                    // null is stored on the connector.
+                    channel = channels.ToList().Find(x => x.uuid == channelUuid);
                 }
 
                 INetwork[] networks = (ethConnector.Value.NETWORKENDPOINTREFS?.NETWORKENDPOINTREF?.ToList() ?? Enumerable.Empty<REF>())
@@ -160,13 +143,12 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             var pduIdentifiers = Elements.PduIdentifiers;
 
-            // Only SOME/IP TP connections whose TX and RX PDUs both lack a UDP TP port reference
-            // are kept.
-            var SocketConnectionTriggerings = Elements.Packages.SelectMany(x => x.Item2.ELEMENTS.SOMEIPTPCONFIG).SelectMany(x => x.CONNECTIONS.SOMEIPTPCONNECTION).Where(x => x.SOMEIPTPTXPDU?.UDPTPPORTREF == null && x.SOMEIPTPRXPDU?.UDPTPPORTREF == null);
-            // Connections are grouped by their identifier reference, and only the first of each
-            // group is used, preferring its TX triggering over its RX one. ToDictionary throws if
-            // a group key is null.
-            var UninitializedConnectionsDictionary = SocketConnectionTriggerings.GroupBy(x => x.SOCONIPDUIDENTIFIERREFS?.SOCONIPDUIDENTIFIERREF.TypedValue).ToDictionary(x => x.Key, y => Utils.Utils.TryGet(Elements.PduTriggerings, y.FirstOrDefault()?.SOMEIPTPTXPDU?.PDUTRIGGERINGREF != null ? y.FirstOrDefault()?.SOMEIPTPTXPDU?.PDUTRIGGERINGREF : y.FirstOrDefault()?.SOMEIPTPRXPDU?.PDUTRIGGERINGREF));
+            // Only SOME/IP TP connections with both a transport PDU and a TP SDU reference are
+            // kept.
+            var SocketConnectionTriggerings = Elements.Packages.SelectMany(x => (x.Item2.ELEMENTS?.SOMEIPTPCONFIG).SelfOrEmpty()).SelectMany(x => (x.TPCONNECTIONS?.SOMEIPTPCONNECTION).SelfOrEmpty()).Where(x => x.TRANSPORTPDUREF != null && x.TPSDUREF != null);
+            // Connections are grouped by their transport PDU triggering, and only the first of
+            // each group is used: its TP SDU triggering carries the segmented PDU.
+            var UninitializedConnectionsDictionary = SocketConnectionTriggerings.GroupBy(x => x.TRANSPORTPDUREF.TypedValue).ToDictionary(x => x.Key, GetPduTriggering);
 
             var signals = new Dictionary<string, SomeipSignal>();
             foreach (var pduIdentifier in pduIdentifiers)

@@ -54,7 +54,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
             // Time domains may refer to ports of both coupling elements and controllers, so both
             // sets are passed, after FillConnectedPorts has run.
-            output.global_time_domains = ParserUtils.GetGlobalDomains(Elements.GlobalDomains, connectors.ToList(), output.coupling_elements.SelectMany(item => item.Ports).Concat(controllers.SelectMany(item => item.coupling_ports)));
+            output.global_time_domains = ParserUtils.GetGlobalDomains(Elements.GlobalDomains, connectors.ToList(), output.coupling_elements.SelectMany(item => item.ports).Concat(controllers.SelectMany(item => item.ports)));
 
             signals = GetSomeipSignals();
 
@@ -124,7 +124,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                 ServiceInterfaceSimple firstService = group.First();
                 foreach (ServiceInterfaceSimple service in group)
                 {
-                    service.fields = fields_list.Where(item => item.service_parent_identifier == firstService.service_id).Select(item => item.Clone()).ToArray();
+                    service.fields = fields_list.Where(item => item.service_parent_identifier == firstService.service_id).Select(item => (Field)item.Clone()).ToArray();
                     Field[] fields_temp = service.fields;
                     for (int j = 0; j < fields_temp.Length; j++)
                     {
@@ -132,14 +132,14 @@ namespace Dordalix.Databases.Arxml.Autosar
                     }
                     ValidateFields(service, service.fields);
 
-                    service.events = events_list.Where(item => item.service_parent_identifier == firstService.service_id).Select(item => item.Clone()).ToArray();
+                    service.events = events_list.Where(item => item.service_parent_identifier == firstService.service_id).Select(item => (Event)item.Clone()).ToArray();
                     Event[] events_temp = service.events;
                     for (int j = 0; j < events_temp.Length; j++)
                     {
                         ((EventSimple)events_temp[j]).service_parent = service;
                     }
 
-                    service.methods = methods_list.Where(item => item.service_parent_identifier == firstService.service_id).Select(item => item.Clone()).ToArray();
+                    service.methods = methods_list.Where(item => item.service_parent_identifier == firstService.service_id).Select(item => (Method)item.Clone()).ToArray();
                     Method[] service_methods = service.methods;
                     for (int j = 0; j < service_methods.Length; j++)
                     {
@@ -154,7 +154,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
             // Header ids are cast to uint and grouped with a lookup, so several PDU identifiers
             // may share one header id.
-            ILookup<uint, ISocketConnectionIPduIdentifier> pdu_identifiers = Elements.PduIdentifiers.ToLookup(item => (uint)item.HEADERID.Value);
+            ILookup<uint, ISocketConnectionIPduIdentifier> pdu_identifiers = Elements.PduIdentifiers.ToLookup(item => Utils.Utils.ReadUInt32(item.HEADERID));
 
             foreach (KeyValuePair<CONSUMEDEVENTGROUP, ConsumedEventGroupSimple> item in ConsumedEventGroups)
             {
@@ -174,7 +174,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
             // The key is service id, major version and event group id; consumers that share all
             // three end up in one array, so a minor-version mismatch does not keep them apart.
-            Dictionary<global::System.Tuple<UInt16, uint, UInt16>, IConsumedEventGroup[]> lookup_consumed = output.ecus.SelectMany(ecu => ecu.consumed_services).SelectMany(service => service.consumed_eventgroups).GroupBy(item => global::System.Tuple.Create<UInt16, uint, UInt16>(item.service.service_id, item.service.major_version, item.event_group_identifier)).ToDictionary(item => item.Key, item => item.ToArray());
+            Dictionary<global::System.Tuple<UInt16, uint, UInt16>, IConsumedEventGroup[]> lookup_consumed = output.ecus.SelectMany(ecu => ecu.consumed_services).SelectMany(service => service.consumed_event_groups).GroupBy(item => global::System.Tuple.Create<UInt16, uint, UInt16>(item.service.service_id, item.service.major_version, item.identifier)).ToDictionary(item => item.Key, item => item.ToArray());
 
             //Link provided event handlers to the matching consumed event groups
             foreach (IProvidedService item in output.ecus.SelectMany(ecu => ecu.provided_services))

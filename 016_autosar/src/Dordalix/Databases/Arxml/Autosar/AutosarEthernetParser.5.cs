@@ -20,7 +20,7 @@ namespace Dordalix.Databases.Arxml.Autosar
       string reliable = null;
       // Only the first consumed service across all ECUs that has the event's service ID is used.
       var consumedservice = output.ecus.SelectMany(_ => _.consumed_services)
-        .ToList().Find(consumption => consumption.service_id == evt.service_parent_identifier);
+        .ToList().Find(consumption => consumption.service?.service_id == evt.service_parent_identifier);
       reliable = ((INetworkConfiguration)consumedservice?.application)?.protocol;
       // Anything other than exactly "reliable", including a missing service or protocol, yields
       // false.
@@ -166,12 +166,12 @@ namespace Dordalix.Databases.Arxml.Autosar
       List<CouplingPort> all = couplings.SelectMany((Func<CouplingElement, IEnumerable<CouplingPort>>) (_ => (IEnumerable<CouplingPort>) _.ports)).ToList<CouplingPort>();
       List<CouplingPort> list = ethernetcontrollers.SelectMany((Func<IController, IEnumerable<CouplingPort>>) (_ => (IEnumerable<CouplingPort>) _.ports)).ToList<CouplingPort>();
       all.AddRange((IEnumerable<CouplingPort>) list);
-      foreach (CouplingPort connection in clusters.SelectMany((Func<ICluster, IEnumerable<CouplingPort>>) (_ => (IEnumerable<CouplingPort>) _.couplingports)))
+      foreach (CouplingPort connection in clusters.SelectMany((Func<ICluster, IEnumerable<CouplingPort>>) (_ => (IEnumerable<CouplingPort>) (_ as Dordalix.Databases.CommonClasses.SimpleCluster)?.ports ?? Enumerable.Empty<CouplingPort>())))
       {
-        // One end of the link is found by reference to crossed_port and the other by matching id.
-        // Both ends are then pointed at each other.
-        CouplingPortSimple port1 = (CouplingPortSimple) all.ToList<CouplingPort>().Find((Predicate<CouplingPort>) (_ => _ == connection.crossed_port));
-        CouplingPortSimple port2 = (CouplingPortSimple) all.ToList<CouplingPort>().Find((Predicate<CouplingPort>) (_ => _.id == connection.id));
+        // Each cluster entry holds the first port's reference as id and the second port's as
+        // connected_to.id; both ends are found by path and then pointed at each other.
+        CouplingPortSimple port1 = (CouplingPortSimple) all.ToList<CouplingPort>().Find((Predicate<CouplingPort>) (_ => _.id_string == connection.connected_to?.id));
+        CouplingPortSimple port2 = (CouplingPortSimple) all.ToList<CouplingPort>().Find((Predicate<CouplingPort>) (_ => _.id_string == connection.id));
         if (port1 == null || port2 == null)
           Trace.TraceWarning("Connected coupling port not found for port id: " + connection.id + " in Autosar eth file");
         else

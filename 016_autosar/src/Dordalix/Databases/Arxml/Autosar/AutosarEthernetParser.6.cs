@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Linq;
-using Dordalix.Databases.Arxml.Autosar.Builders;
 using Dordalix.Databases.Arxml.Utils;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Ethernet;
@@ -150,31 +149,15 @@ public partial class AutosarEthernetParser : IDisposable {
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private IEnumerable<IApplicationEndpoint> GetApplicationEndpoints(IEnumerable<Tuple<REF, string>> connectorNetworkEndpointRefs,
-		Dordalix.Databases.Can.IConnector[] connectors) {
-		foreach(var connector_ref in connectorNetworkEndpointRefs) {
-			// Connectors or endpoints not found are skipped silently, so the result may be shorter
-			// than the input refs.
-			var connector = connectors.Find(c => c.uuid == connector_ref.Item1.Value);
-			if(connector == null)
-				continue;
-			var endp = connector.NetworkEndpoints.Find(ne => ne.uuid == connector_ref.Item2);
-			if(endp == null)
-				continue;
-			yield return endp;
-		}
-	}
-
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	private Dictionary<string, TExchangedServiceInstance> GetExchangedServices<TExchangedServiceInstance>(
 		IEnumerable<TExchangedServiceInstance> localInstances, string appEndpoint,
 		Dictionary<string, TExchangedServiceInstance> globalIntances) where TExchangedServiceInstance : IExchangedServiceInstance {
-		var result = localInstances.SelfOrEmpty().Select(o => new Tuple<string, TExchangedServiceInstance>(o.Name, o)).ToAutosarDictionary();
+		var result = localInstances.SelfOrEmpty().Select(o => new Tuple<string, TExchangedServiceInstance>(o.SHORTNAME?.TypedValue, o)).ToAutosarDictionary();
 		foreach(var instance in globalIntances) {
 			// A global instance is included when one of its local unicast addresses equals the
 			// endpoint or its key contains the endpoint name; global entries override local ones
 			// with the same key.
-			if(instance.Value.LocalUnicastAddresss.Select(a => a.Value).ToList().Contains(appEndpoint))
+			if(instance.Value.LocalUnicastAddresss.SelfOrEmpty().Select(a => a.APPLICATIONENDPOINTREF?.TypedValue).ToList().Contains(appEndpoint))
 				result[instance.Key] = instance.Value;
 			else if(instance.Key.Contains((appEndpoint)))
 				result[instance.Key] = instance.Value;

@@ -23,8 +23,8 @@ namespace Dordalix.Databases.Arxml.Autosar
             {
                 // Lookups tolerate duplicate identifiers and return empty sequences for unknown
                 // ones.
-                var events_lookup = service.events.ToLookup(e => e.id);
-                var fields_lookup = service.fields.ToLookup(f => f.id);
+                var events_lookup = service.events.ToLookup(e => e.identifier_integer);
+                var fields_lookup = service.fields.ToLookup(f => f.identifier);
                 // Event handlers with routing groups are skipped here: neither branch runs for
                 // them, so nothing is added.
                 if(routingGroup.Any() && !(pair is EVENTHANDLER))
@@ -45,16 +45,18 @@ namespace Dordalix.Databases.Arxml.Autosar
                 }
                 else if(!routingGroup.Any())
                 {
-                    var headers = pair.PduActivationRoutingGroups?.Where(r => r.TypedValue is TRANSMITONLY).SelectMany(r => (r.TypedValue as TRANSMITONLY).TRANSMITROUTINGGROUPREFS).Select(r => r.TypedValue).ToList() ?? new List<string>();
-                    var footers = pair.PduActivationRoutingGroups?.Where(r => r.TypedValue is RECEIVEONLY).SelectMany(r => (r.TypedValue as RECEIVEONLY).RECEIVEROUTINGGROUPREFS).Select(r => r.TypedValue).ToList() ?? new List<string>();
+                    // Without routing groups the PDU activation routing groups name the PDU
+                    // identifiers directly, TCP ones first, then UDP ones.
+                    var headers = pair.PduActivationRoutingGroups.SelfOrEmpty().SelectMany(r => (r.IPDUIDENTIFIERTCPREFS?.IPDUIDENTIFIERTCPREF).SelfOrEmpty()).Select(r => r.TypedValue).ToList();
+                    var footers = pair.PduActivationRoutingGroups.SelfOrEmpty().SelectMany(r => (r.IPDUIDENTIFIERUDPREFS?.IPDUIDENTIFIERUDPREF).SelfOrEmpty()).Select(r => r.TypedValue).ToList();
                     routingGroup.AddRange(headers);
                     routingGroup.AddRange(footers);
                     foreach(var consumedRouting in routingGroup)
                     {
-                        // The first header connection whose footer references this routing group
-                        // supplies the identifier; if none matches, Find returns null and reading
-                        // HEADERID throws.
-                        var event_group_identifier = (ushort)Utils.Utils.ReadUInt32(Elements.PduIdentifiers.ToList().Find(p => p.TypedValue is HEADERCONNECTION && (p.TypedValue as HEADERCONNECTION).FOOTERCONNECTIONREFS.Any(f => f.TypedValue == consumedRouting)).HEADERID, 0);
+                        // The first PDU identifier named by the reference's last segment supplies
+                        // the identifier; if none matches, Find returns null and reading HEADERID
+                        // throws.
+                        var event_group_identifier = (ushort)Utils.Utils.ReadUInt32(Elements.PduIdentifiers.ToList().Find(p => p.name == consumedRouting.Split('/').Last()).HEADERID, 0);
                         foreach(var eventgroup in eventgroups)
                         {
                             if(eventgroup.name == pair.SHORTNAME.TypedValue)

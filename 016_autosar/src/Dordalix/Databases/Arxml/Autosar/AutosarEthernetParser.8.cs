@@ -132,7 +132,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             // variable.
             input_params = isTrigger ? new ParameterSimple[0] : input_params;
             // Every method built here has no output parameters.
-            return CreateMethod (signal, input_params, new Parameter[0], name, id_string, uuid, signal.PduIdentifier, CALLSEMANTIC.COLLINGOFMETHOD);
+            return CreateMethod (signal, input_params, new Parameter[0], name, id_string, uuid, signal.PduIdentifier, CALLSEMANTIC.REQUEST_RESPONSE);
         }
 
         [MethodImpl (MethodImplOptions.NoInlining)]

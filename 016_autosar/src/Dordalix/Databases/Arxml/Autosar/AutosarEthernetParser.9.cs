@@ -4,7 +4,6 @@ using System.Linq;
 using System.Diagnostics;
 using System.Xml;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Databases.Arxml.Common;
 using Dordalix.Databases.Arxml.SimplifiedEthernet;
 using Dordalix.Databases.Arxml.Utils;
 using Dordalix.Databases.Arxml.Autosar;
@@ -107,7 +106,7 @@ namespace Dordalix.Databases.Arxml.Autosar {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private IE2EInformation GetE2EInformation(SomeipSignal signal) {
             var pduTriggering = Elements.PduTriggerings.TryGet(signal.PduIdentifier.PduTriggeringRef);
-            var signalInstances = Elements.GetSignalInstances(signal.SignalIPdu?.ISIGNALTOPDUMAPPINGS?.ISIGNALTOIPDUMAPPING, pduTriggering?.IPDUREF.TypedValue).ToArray();
+            var signalInstances = ParserUtils.EnumerateSignalInstances(signal.SignalIPdu?.ISIGNALTOPDUMAPPINGS?.ISIGNALTOIPDUMAPPING, Elements, pduTriggering?.IPDUREF.TypedValue).ToArray();
 
             //2c. Get E2E info for the signal
             return Utils.E2EUtils.GetE2EInfo(Elements, signal.Signal, pduTriggering?.IPDUREF, signalInstances);
@@ -126,9 +125,9 @@ namespace Dordalix.Databases.Arxml.Autosar {
             // The identifier falls back to the reference text when the operation cannot be
             // resolved. When nameId is itself null, this line throws.
             var id = operation?.UUID ?? nameId.TypedValue;
-            var arguments = (operation?.ARGUMENTS?.ARGUMENTDATAPROTOTYPE).SelfOrEmpty();
-            var input_parameters = GetParameters(nameId, arguments.Where(arg => arg.DIRECTION == autosar.org.schema.r4.Item0.PARAMETERDIRECTIONEnum.IN), call, Location.GetConstant(3006));
-            var return_parameters = GetParameters(nameId, arguments.Where(arg => arg.DIRECTION == autosar.org.schema.r4.Item0.PARAMETERDIRECTIONEnum.OUT), @return, Location.GetConstant(3014));
+            var arguments = (IEnumerable<autosar.org.schema.r4.Item0.ARGUMENTDATAPROTOTYPE>)operation?.ARGUMENTS?.ARGUMENTDATAPROTOTYPE ?? Enumerable.Empty<autosar.org.schema.r4.Item0.ARGUMENTDATAPROTOTYPE>();
+            var input_parameters = ExtractParameters(call, null, arguments.Where(arg => arg.DIRECTION?.TypedValue == "IN"), nameId, nameId?.TypedValue, Location.GetConstant(3006));
+            var return_parameters = ExtractParameters(@return, null, arguments.Where(arg => arg.DIRECTION?.TypedValue == "OUT"), nameId, nameId?.TypedValue, Location.GetConstant(3014));
             var pduIdentifier = call?.PduIdentifier ?? @return?.PduIdentifier;
             // A mapping with neither a call nor a return signal has no header identifier, so it is
             // skipped with a warning and a null result. Callers must drop the null.
@@ -140,7 +139,7 @@ namespace Dordalix.Databases.Arxml.Autosar {
             // normal method.
             var fireAndForget = (Elements.ClientServerOperations.TryGet(mapping.CLIENTSERVEROPERATIONIREF.TARGETOPERATIONREF)?.FIREANDFORGET).TryReadBool().GetValueOrDefault();
 
-            return CreateMethod(call, input_parameters, return_parameters, name, uuid, id, pduIdentifier, fireAndForget ? CALLSEMANTIC.FireAndForget : CALLSEMANTIC.Method);
+            return CreateMethod(call, input_parameters, return_parameters, name, uuid, id, pduIdentifier, fireAndForget ? CALLSEMANTIC.FIRE_AND_FORGET : CALLSEMANTIC.REQUEST_RESPONSE);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -243,7 +242,7 @@ namespace Dordalix.Databases.Arxml.Autosar {
             var cast = (ushort)headerId;
             var tp = new SomeIpTPSimple();
             tp.max_segment_length = signal.TpPdu?.byte_length;
-            return new EventSimple(cycle, name, id_string, uuid, cast, CALLSEMANTIC.FireAndForget, manu, input_parameters.ToArray(),
+            return new EventSimple(cycle, name, id_string, uuid, cast, CALLSEMANTIC.FIRE_AND_FORGET, manu, input_parameters.ToArray(),
                 //2e-6 Get reliable
                 false,
                e2e, tp) {

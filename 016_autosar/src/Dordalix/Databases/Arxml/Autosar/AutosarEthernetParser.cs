@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using autosar.org.schema.r4.Item0;
-using ISignalPdu = Dordalix.Databases.Arxml.SimplifiedEthernet.ISignalPdu;
+using Dordalix.Databases.Arxml.Utils;
 
 namespace Dordalix.Databases.Arxml.Autosar
 {
-    [LicenseProvider(typeof(ArxmlFileLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class AutosarEthernetParser : IDisposable
     {
         /// <summary>
@@ -39,100 +39,8 @@ namespace Dordalix.Databases.Arxml.Autosar
             Dictionary<string, ETHERNETCOMMUNICATIONCONNECTOR> ethernetConnectors,
             Can.IConnector[] connectors)
         {
-            Dictionary<string, string> NetworkPortMaps = new Dictionary<string, string>();
-            if (Elements.AutosarDiagnosticAddresses.Count > 0)
-            {
-                foreach (var connector in ethernetConnectors.Values)
-                {
-                    var addresses = connector.Items.OfType<AUTOSARDIAGNOSTICADDRESS[]>().SelectMany(m => m).ToArray();
-                    foreach (var address in addresses)
-                    {
-                        var ip = address.Ip?.TypedValue;
-                        var port = address.PORT?.TypedValue;
-                        if (ip != null && port != null)
-                        {
-                            // This key format must match the net_port format built for each
-                            // machine below, or the port_name lookup finds nothing.
-                            var key = $"{ip}:{port}";
-                            if (NetworkPortMaps.TryGetValue(key, out var name))
-                            {
-                                // Several addresses can share one ip:port, so their names are
-                                // joined with ';' in the order they are found.
-                                NetworkPortMaps[key] = $"{name};{address.NAME.TypedValue}";
-                            }
-                            else
-                            {
-                                NetworkPortMaps[key] = address.NAME.TypedValue;
-                            }
-                        }
-                    }
-                }
-            }
-
-            // This is an iterator, so nothing here runs until the caller enumerates the result.
-            // Only SOME/IP instance-to-machine mappings produce endpoints; every other mapping
-            // kind is skipped.
-            foreach (var softwareCluster in Elements.SystemMappings.SELECT(s => s.SWMAPPINGS))
-            {
-                switch (softwareCluster.SOFTWARECLUSTER.Item)
-                {
-                    default:
-                        continue;
-                    case SOMEIPSERVICEINSTANCETOMACHINEMAPPING iPSERVICEINSTANCETOMACHINEMAPPING:
-                        if (iPSERVICEINSTANCETOMACHINEMAPPING.MACHINEREFS == null)
-                        {
-                            continue;
-                        }
-
-                        var Deployment = Utils.Utils.TryGet<SOMEIPSERVICEINTERFACEDEPLOYMENT>(
-                            Elements.ServiceInterfaceDeployments,
-                            iPSERVICEINSTANCETOMACHINEMAPPING.SERVICEINTERFACEDEPLOYMENTREF);
-
-                        // Built once per mapping, before the machine loop, and shared by every
-                        // endpoint it yields. GetServiceInterface caches the result by deployment
-                        // reference.
-                        var _si = GetServiceInterface(iPSERVICEINSTANCETOMACHINEMAPPING.SERVICEINTERFACEDEPLOYMENTREF, Elements.EndToEndProtectionSets.SelectMany(se => se.EndToEndProtections?.ENDTOENDEVENTPROTECTIONPROPS ?? Enumerable.Empty<END2ENDEVENTPROTECTIONPROPS>()));
-                        foreach (var machineRef in iPSERVICEINSTANCETOMACHINEMAPPING.MACHINEREFS)
-                        {
-                            var machine = Utils.Utils.TryGet<MACHINE>(Elements.Machines, machineRef);
-                            // Only the first SOME/IP provided instance of the mapping is used, and
-                            // it is reused for every machine in the mapping.
-                            var instanceProvided = iPSERVICEINSTANCETOMACHINEMAPPING.PROVIDEDSERVICEINSTANCES.OfType<SOMEIPPROVIDEDSERVICEINSTANCE>().FirstOrDefault();
-                            var port = GetPort(instanceProvided.LOCALUNICASTADDRESS.PORT);
-                            // When the instance has no unicast port, port is null and the key
-                            // becomes "ip:", which matches no entry in NetworkPortMaps.
-                            var net_port = $"{Deployment.IP.TypedValue}:{port}";
-                            foreach (var connectorReferenceConditional in machine.CONNECTORS.NETWORKENDPOINTREFS)
-                            {
-                                ETHERNETCOMMUNICATIONCONNECTOR ethernetCommunicationConnector = ethernetConnectors[connectorReferenceConditional.Value.TypedValue];
-                                // Picks the first CAN connector whose first physical channel has
-                                // the same category as this Ethernet connector. First throws if
-                                // none matches.
-                                CAN.CONNECTOR __connector = connectors.OfType<CAN.CONNECTOR>()
-                                    .First(e => ((CANPHYSICALCHANNEL) e.PhysicalChannels.First()).CATEGORY == ethernetCommunicationConnector.COMMUNICATIONCONNECTOR.CATEGORY);
-                                // protocol_version strips "SOMEIP_V" from the connector category
-                                // and parses the rest as a ConnectorCategory. Enum.Parse throws if
-                                // the remainder is neither a member name nor a number.
-                                yield return new SimplifiedEthernet.ApplicationEndpointSimple
-                                {
-                                    name = iPSERVICEINSTANCETOMACHINEMAPPING.SHORTNAME.TypedValue,
-                                    presentation_name = ethernetCommunicationConnector.COMMUNICATIONCONNECTOR.SHORTNAME.TypedValue,
-                                    service_interface_deployment_ref = iPSERVICEINSTANCETOMACHINEMAPPING.SERVICEINTERFACEDEPLOYMENTREF.TypedValue,
-                                    _instant_id = instanceProvided.INSTANCEIDENTIFIER.TypedValue,
-                                    port_name = Utils.Utils.TryGet(NetworkPortMaps, net_port),
-                                    service_interface = _si,
-                                    ip = Deployment.IP.TypedValue,
-                                    port = port,
-                                    connector = __connector,
-                                    t = instanceProvided.Item as TCPITEMS?,
-                                    protocol_version = (ConnectorCategory)Enum.Parse(typeof(ConnectorCategory), ethernetCommunicationConnector.COMMUNICATIONCONNECTOR.CATEGORY.Replace("SOMEIP_V", String.Empty)),
-                                };
-                            }
-                        }
-
-                        continue;
-                }
-            }
+            // The SOME/IP service-instance-to-machine mappings are read by GetEthernetApplications.
+            return GetEthernetApplications(ethernetConnectors, connectors);
         }
 
         /// <summary>
@@ -205,7 +113,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                             var _type_ref = eventRef.TYPETREF;
                             var transform_single = GetTransformationProps(evt_ref);
                             var _props_single = new SomeipProps(default, default, transform_single);
-                            var propMapping_single = Elements.TransformationMappings.Values.ToList().Find(m => m.DATAPROTOTYPEREF.TypedValue == evt_ref);
+                            var propMapping_single = Elements.TransformationMappings.Values.ToList().Find(m => MapsElement(m, evt_ref));
                             var propMappingProps_single = Utils.Utils.TryGet<APSOMEIPTRANSFORMATIONPROPS>(
                                 Elements.ApSomeIpTransformationProps, propMapping_single?.TRANSFORMATIONPROPSREF);
                             single_event.input_parameters = GetParameter(eventRef.SHORTNAME, _type_ref, _props_single).members;
@@ -214,7 +122,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                             single_event.e2e = GetE2E(deploymentRef, event_protections, uuid);
                             // For these E2E profiles the payload parameters are wrapped in one
                             // virtual parameter built from the E2E settings.
-                            if (single_event.e2e.profile == DataProtectionProfile.Profile11 || single_event.e2e.profile == DataProtectionProfile.Profile22 || single_event.e2e.profile == DataProtectionProfile.Profile5)
+                            if (E2EUtils.NormalizeProfileName(single_event.e2e.profile) is "11" or "22" or "5")
                             {
                                 single_event.input_parameters = new[] { CreateVirtualParameter(single_event.e2e, single_event.input_parameters) };
                             }
@@ -337,27 +245,20 @@ namespace Dordalix.Databases.Arxml.Autosar
                             };
                             // Throws if the method reference names no operation of the interface.
                             var single_operation = method_interfaces[single_method.name];
-                            var propMapping_single = Elements.TransformationMappings.Values.ToList().Find(m => m.DATAPROTOTYPEREF.TypedValue == method_ref);
+                            var propMapping_single = Elements.TransformationMappings.Values.ToList().Find(m => MapsElement(m, method_ref));
                             var args = single_operation.ARGUMENTS?.ARGUMENTDATAPROTOTYPE.SelfOrEmpty() ?? Enumerable.Empty<ARGUMENTDATAPROTOTYPE>();
                             // A missing FIREANDFORGET counts as false. Fire-and-forget methods are
                             // marked NOTIFIER and all others REQUEST.
                             var firand = Utils.Utils.TryReadBool(single_operation.FIREANDFORGET) ?? default;
-                            single_method.call_semantic = firand ? CALLSEMANTIC.NOTIFIER : CALLSEMANTIC.REQUEST;
-                            foreach (var parentArg in args.Select(a => a.TYPEDEFINITIONREF))
-                            {
-                                // Arguments are split by direction: IN arguments become input
-                                // parameters and OUT arguments become return parameters.
-                                single_method.input_parameters = GetParameters(parentArg,
-                                    args.Where(a => a.DEFINITIONROLE == ARGUMENTDATAPROTOTYPEDEFINITIONROLE.IN),
-                                    propMapping: propMapping_single,
-                                    method_ref: method_ref)
-                                    .ToArray();
-                                single_method.return_parameters = GetParameters(parentArg,
-                                    args.Where(a => a.DEFINITIONROLE == ARGUMENTDATAPROTOTYPEDEFINITIONROLE.OUT),
-                                    propMapping: propMapping_single,
-                                    method_ref: method_ref)
-                                    .ToArray();
-                            }
+                            single_method.call_semantic = firand ? Ethernet.CALLSEMANTIC.FIRE_AND_FORGET : Ethernet.CALLSEMANTIC.REQUEST_RESPONSE;
+                            // Arguments are split by direction: IN arguments become input
+                            // parameters and OUT arguments become return parameters.
+                            single_method.input_parameters = ExtractParameters(null, propMapping_single,
+                                args.Where(a => a.DIRECTION?.TypedValue == "IN"), method.METHODREF, method_ref, "IN")
+                                .ToArray();
+                            single_method.return_parameters = ExtractParameters(null, propMapping_single,
+                                args.Where(a => a.DIRECTION?.TypedValue == "OUT"), method.METHODREF, method_ref, "OUT")
+                                .ToArray();
                             method_list.Add(single_method);
                         }
                     }
@@ -379,23 +280,21 @@ namespace Dordalix.Databases.Arxml.Autosar
         }
 
         /// <summary>
-        /// Looks up transformation props in this order: by input element reference value, then by
-        /// the reference item, then by data prototype reference. Returns whatever TryGet gives when
-        /// no mapping matches.
+        /// Looks up the transformation props of the first mapping that names the element among its
+        /// event, field, method or trigger references. Returns whatever TryGet gives when no mapping
+        /// matches.
         /// </summary>
         private APSOMEIPTRANSFORMATIONPROPS GetTransformationProps(string element_ref)
         {
-            var propMapping = Elements.TransformationMappings.Values.ToList().Find(m => m.INPUTELEMENTREF?.TypedValue == element_ref);
-            if (propMapping == null)
-            {
-                propMapping = Elements.TransformationMappings.Values.ToList().Find(m => m.INPUTELEMENTREF?.Item == element_ref);
-            }
-
-            if (propMapping == null)
-            {
-                propMapping = Elements.TransformationMappings.Values.ToList().Find(m => m.DATAPROTOTYPEREF?.TypedValue == element_ref);
-            }
+            var propMapping = Elements.TransformationMappings.Values.ToList().Find(m => MapsElement(m, element_ref));
             return Utils.Utils.TryGet<APSOMEIPTRANSFORMATIONPROPS>(Elements.ApSomeIpTransformationProps, propMapping?.TRANSFORMATIONPROPSREF);
         }
+
+        private static bool MapsElement(TRANSFORMATIONPROPSTOSERVICEINTERFACEELEMENTMAPPING m, string element_ref) =>
+            (m.EVENTREFS?.EVENTREF).SelfOrEmpty()
+                .Concat((m.FIELDREFS?.FIELDREF).SelfOrEmpty())
+                .Concat((m.METHODREFS?.METHODREF).SelfOrEmpty())
+                .Concat((m.TRIGGERREFS?.TRIGGERREF).SelfOrEmpty())
+                .Any(r => r.TypedValue == element_ref);
     }
 }

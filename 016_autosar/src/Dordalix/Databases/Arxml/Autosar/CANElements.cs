@@ -8,7 +8,7 @@ using Dordalix.Databases.Arxml.Utils;
 
 namespace Dordalix.Databases.Arxml.Autosar
 {
-    public class CANElements : AUTOSARElements
+    public partial class CANElements : AUTOSARElements
     {
         #region  Properties
 

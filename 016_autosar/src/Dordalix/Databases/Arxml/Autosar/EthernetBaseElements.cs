@@ -5,11 +5,10 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using autosar.org.schema.r4.Item0;
 using Dordalix.Databases.Utils;
-using XObjectsCore.Utils;
 
 namespace Dordalix.Databases.Arxml.Autosar
 {
-    [LicenseProvider(typeof(XObjLicensing.AuthorizedLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public abstract partial class EthernetBaseElements : AUTOSARElements
     {
         public Dictionary<string,IEnumerable<Tuple<ISocketConnectionIPduIdentifier, SOCKETCONNECTION, SOCKETCONNECTIONBUNDLE>>> SocketConnections

@@ -17,6 +17,25 @@ namespace Dordalix.Databases.Arxml.Autosar
             LicenseManager.Validate(typeof(EthernetElements));
         }
 
+        private Dictionary<string, PROVIDEDSERVICEINSTANCE> dhv;
+        private Dictionary<string, CONSUMEDSERVICEINSTANCE> dhw;
+        private readonly Dictionary<string, CONSUMEDEVENTGROUP> dhx;
+        private ISocketConnectionIPduIdentifier[] dhy;
+        private Dictionary<string, PDUTRIGGERING> dhz;
+        private CLIENTSERVERTOSIGNALMAPPING[] dia;
+        private SENDERRECEIVERTOSIGNALMAPPING[] dib;
+        private SENDERRECEIVERTOSIGNALGROUPMAPPING[] dic;
+        private TRIGGERTOSIGNALMAPPING[] did;
+        private Dictionary<string, CLIENTSERVEROPERATION> die;
+        private Dictionary<string, SENDERRECEIVERINTERFACE> dif;
+        private Dictionary<string, IMPLEMENTATIONDATATYPE> dig;
+        private Dictionary<string, STDCPPIMPLEMENTATIONDATATYPE> dih;
+        private Dictionary<string, APPLICATIONPRIMITIVEDATATYPE> dii;
+        private Dictionary<string, APPLICATIONRECORDDATATYPE> dij;
+        private Dictionary<string, APPLICATIONARRAYDATATYPE> dik;
+        private Dictionary<string, Tuple<VARIABLEDATAPROTOTYPE, SENDERRECEIVERINTERFACE>> dil;
+        private Dictionary<string, TRIGGER> dim;
+
         public Dictionary<string, PROVIDEDSERVICEINSTANCE> ProvidedServices { get => dhv; set => dhv = value; }
 
         public Dictionary<string, CONSUMEDSERVICEINSTANCE> ConsumedServices { get => dhw; set => dhw = value; }
@@ -157,11 +176,11 @@ namespace Dordalix.Databases.Arxml.Autosar
         /// Matches by short-name prefix, so any package whose name merely begins this way counts as
         /// classic Ethernet content.
         /// </summary>
-        private static bool IsClassic(IList<ARPACKAGE> package) => package.Any(t => t.SHORTNAME.StartsWith("BaseStructTypes"));
+        private static bool IsClassic(IList<ARPACKAGE> package) => package.Any(t => t.SHORTNAME?.TypedValue?.StartsWith("BaseStructTypes") == true);
         /// <summary>
         /// The prefix is short and case-sensitive, so any top-level package whose short name begins
         /// with these letters is treated as adaptive content.
         /// </summary>
-        private static bool IsAdaptive(IList<ARPACKAGE> package) => package.Any(t => t.SHORTNAME.StartsWith("ara"));
+        private static bool IsAdaptive(IList<ARPACKAGE> package) => package.Any(t => t.SHORTNAME?.TypedValue?.StartsWith("ara") == true);
     }
 }

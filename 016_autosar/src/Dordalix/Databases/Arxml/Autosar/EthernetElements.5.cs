@@ -1,7 +1,6 @@
 namespace Dordalix.Databases.Arxml.Autosar
 {
     using autosar.org.schema.r4.Item0;
-    using JetBrains.Annotations;
     using System;
     using System.Collections.Generic;
     using System.IO;

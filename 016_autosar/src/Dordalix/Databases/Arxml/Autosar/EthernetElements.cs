@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml.Linq;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using Dordalix.Databases.Arxml.Utils;
-using Dordalix.Databases.Arxml.Utils.XML_Helpers;
 using autosar.org.schema.r4.Item0;
 
 namespace Dordalix.Databases.Arxml.Autosar
@@ -24,84 +24,23 @@ namespace Dordalix.Databases.Arxml.Autosar
         public Dictionary<string, E2EPROFILECONFIGURATION> E2EProfileConfig { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public Dictionary<string, TRANSFORMATIONPROPSTOSERVICEINTERFACEELEMENTMAPPING> TransformationMappings { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public Dictionary<string, APSOMEIPTRANSFORMATIONPROPS> ApSomeIpTransformationProps { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
-        public Dictionary<string, PROVIDEDSERVICEINSTANCE> ProvidedServiceInstance { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-        public Dictionary<string, CONSUMEDSERVICEINSTANCE> ConsumedServiceInstance { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        /// <summary>
-        /// Filled from socket addresses rather than packages, so its keys follow the address path
-        /// format built in GetConsumedEventGroups.
-        /// </summary>
-        readonly Dictionary<string, CONSUMEDEVENTGROUP> ConsumedEventGroup;
-
-        /// <summary>
-        /// Holds the socket-connection PDU identifiers. This setter is private, while the
-        /// service-instance tables above have public setters.
-        /// </summary>
-        public ISocketConnectionIPduIdentifier[] SocketConnectionIPduIdentifierType { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public Dictionary<string, PDUTRIGGERING> PduTriggerings { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public CLIENTSERVERTOSIGNALMAPPING[] ClientServerToSignalMappings { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public SENDERRECEIVERTOSIGNALMAPPING[] SenderReceiverToSignalMappings { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public SENDERRECEIVERTOSIGNALGROUPMAPPING[] SenderReceiverToSignalGroupMappings { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public TRIGGERTOSIGNALMAPPING[] TriggerToSignalMappings { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public Dictionary<string, CLIENTSERVEROPERATION> ClientServerOperations { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public Dictionary<string, SENDERRECEIVERINTERFACE> SenderReceiverInterface { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public Dictionary<string, IMPLEMENTATIONDATATYPE> ImplementationDataTypes { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public Dictionary<string, STDCPPIMPLEMENTATIONDATATYPE> ImplementationStdCppDataTypes { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public Dictionary<string, APPLICATIONPRIMITIVEDATATYPE> ApplicationPrimitiveDataTypes { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public Dictionary<string, APPLICATIONRECORDDATATYPE> ApplicationRecordDataTypes { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public Dictionary<string, APPLICATIONARRAYDATATYPE> ApplicationArrayDataTypes { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        /// <summary>
-        /// Each value pairs a data element with its declaring sender/receiver interface. See
-        /// GetVariableDataProtoType.
-        /// </summary>
-        public Dictionary<string, Tuple<VARIABLEDATAPROTOTYPE, SENDERRECEIVERINTERFACE>> VariableDataPrototype { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
-        public Dictionary<string, TRIGGER> Triggers { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
-
         [MethodImpl(MethodImplOptions.NoInlining)]
         Dictionary<string, APSOMEIPTRANSFORMATIONPROPS> GetApSomeIpTransformationProps(IEnumerable<Tuple<string, ARPACKAGE>> packages)
         {
             // Keys take the form "/{package path}/{short name}". Item1 of each tuple is the
             // package path without its leading slash.
             return packages
-                .SelectMany(p => p.Item2.ELEMENTS.APSOMEIPTRANSFORMATIONPROPS
-                    .Select(e => new Tuple<string, APSOMEIPTRANSFORMATIONPROPS>($"/{p.Item1}/{e.SHORTNAME.TypedValue}", e)))
+                .SelectMany(p => (p.Item2.ELEMENTS?.TRANSFORMATIONPROPSSET).SelfOrEmpty().SelectMany(set => (set.TRANSFORMATIONPROPSS?.APSOMEIPTRANSFORMATIONPROPS).SelfOrEmpty()
+                    .Select(e => new Tuple<string, APSOMEIPTRANSFORMATIONPROPS>($"/{p.Item1}/{set.SHORTNAME?.TypedValue}/{e.SHORTNAME.TypedValue}", e))))
                 .ToAutosarDictionary();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         Dictionary<string, TRANSFORMATIONPROPSTOSERVICEINTERFACEELEMENTMAPPING> GetTransformationMappings(IEnumerable<Tuple<string, ARPACKAGE>> packages)
         {
-            // Mappings nested inside sender/receiver-to-signal mapping containers are keyed one
-            // level deeper, e.g. "/Pkg/Container/Mapping". Top-level ones are keyed
-            // "/Pkg/Mapping". Both kinds share one table.
-            var senderReceiver = packages
-                .SelectMany(p => p.Item2.ELEMENTS.SENDERRECEIVERTOSIGNALMAPPINGS
-                    .SelectMany(m => m.TRANSFORMATIONPROPSTOSERVICEINTERFACEELEMENTMAPPING
-                        .Select(e => new Tuple<string, TRANSFORMATIONPROPSTOSERVICEINTERFACEELEMENTMAPPING>(
-                            $"/{p.Item1}/{m.SHORTNAME.TypedValue}/{e.SHORTNAME.TypedValue}", e))));
-
-            // Top-level mappings are enumerated first and the nested ones are appended after them.
-            // Any handling of equal keys by ToAutosarDictionary therefore sees them in that order.
-            return packages
-                .SelectMany(p => p.Item2.ELEMENTS.TRANSFORMATIONPROPSTOSERVICEINTERFACEELEMENTMAPPINGS
-                    .Select(e => new Tuple<string, TRANSFORMATIONPROPSTOSERVICEINTERFACEELEMENTMAPPING>(
-                        $"/{p.Item1}/{e.SHORTNAME.TypedValue}", e)))
-                .Concat(senderReceiver)
-                .ToAutosarDictionary();
+            // Every mapping of the packages, whether a package element of its own or nested in a
+            // mapping set, keyed by its path, e.g. "/Pkg/Set/Mapping" or "/Pkg/Mapping".
+            return GetElementsByName<TRANSFORMATIONPROPSTOSERVICEINTERFACEELEMENTMAPPING>("TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPING");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -109,8 +48,10 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             // Key example: package path "A/B" and short name "P1" give "/A/B/P1".
             return packages
-                .SelectMany(p => p.Item2.ELEMENTS.E2EPROFILECONFIGURATIONS
-                    .Select(e => new Tuple<string, E2EPROFILECONFIGURATION>($"/{p.Item1}/{e.SHORTNAME.TypedValue}", e)))
+                .SelectMany(p => (p.Item2.ELEMENTS?.E2EPROFILECONFIGURATIONSET).SelfOrEmpty()
+                    .SelectMany(set => set.Untyped.Descendants(XName.Get("E2E-PROFILE-CONFIGURATION", "http://autosar.org/schema/r4.0")))
+                    .Select(xe => (E2EPROFILECONFIGURATION)xe)
+                    .Select(e => new Tuple<string, E2EPROFILECONFIGURATION>(PathOf(e.Untyped), e)))
                 .ToAutosarDictionary();
         }
 
@@ -118,8 +59,8 @@ namespace Dordalix.Databases.Arxml.Autosar
         Dictionary<string, TRIGGER> GetTriggers(IEnumerable<Tuple<string, ARPACKAGE>> packages)
         {
             return packages
-                .SelectMany(p => p.Item2.ELEMENTS.TRIGGERS
-                    .Select(e => new Tuple<string, TRIGGER>($"/{p.Item1}/{e.SHORTNAME.TypedValue}", e)))
+                .SelectMany(p => (p.Item2.ELEMENTS?.TRIGGERINTERFACE).SelfOrEmpty().SelectMany(i => (i.TRIGGERS?.TRIGGER).SelfOrEmpty()
+                    .Select(e => new Tuple<string, TRIGGER>($"/{p.Item1}/{i.SHORTNAME?.TypedValue}/{e.SHORTNAME.TypedValue}", e))))
                 .ToAutosarDictionary();
         }
 
@@ -131,7 +72,9 @@ namespace Dordalix.Databases.Arxml.Autosar
         TRIGGERTOSIGNALMAPPING[] GetTriggerToSignalMappings(IEnumerable<Tuple<string, ARPACKAGE>> packages)
         {
             return packages
-                .SelectMany(p => p.Item2.ELEMENTS.TRIGGERTOSIGNALMAPPINGS)
+                .SelectMany(p => (p.Item2.ELEMENTS?.SYSTEM).SelfOrEmpty())
+                .SelectMany(s => s.Untyped.Descendants(XName.Get("TRIGGER-TO-SIGNAL-MAPPING", "http://autosar.org/schema/r4.0")))
+                .Select(xe => (TRIGGERTOSIGNALMAPPING)xe)
                 .ToArray();
         }
 

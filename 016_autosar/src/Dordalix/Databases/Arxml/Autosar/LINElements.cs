@@ -6,7 +6,7 @@ using autosar.org.schema.r4.Item0;
 
 namespace Dordalix.Databases.Arxml.Autosar
 {
-    public class LINElements : AUTOSARElements
+    public partial class LINElements : AUTOSARElements
     {
         private Dictionary<string, IEnumerable<IAutosarFrameTriggering>> dse;
 

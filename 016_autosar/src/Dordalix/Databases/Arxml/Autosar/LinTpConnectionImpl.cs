@@ -145,7 +145,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return AddressingFormat.NORMAL;
+				return AddressingFormat.Standard;
 			}
 		}
 

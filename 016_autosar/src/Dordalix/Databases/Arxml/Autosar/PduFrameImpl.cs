@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
-using XObjectsCore;
 
 namespace Dordalix.Databases.Arxml.Autosar
 {
@@ -19,6 +18,32 @@ namespace Dordalix.Databases.Arxml.Autosar
         /// The PDU type
         /// </summary>
         private readonly IPduType pdu;
+
+        /// <summary>
+        /// One frame of a PDU sent over a socket connection: the port's PDU triggering gives the
+        /// PDU, channel and timing, and <paramref name="id"/> is the header id of the connection.
+        /// </summary>
+        public PduFrameImpl(IEcuPort ecu_port, uint? id, Ethernet.INetworkConfiguration src, Ethernet.INetworkConfiguration dst,
+            double? pdu_collection_pdu_timeout, string pdu_collection_trigger)
+        {
+            _ecu_port = ecu_port;
+            _pdu_triggering = ecu_port?.pdu_triggering;
+            pdu = _pdu_triggering?.pdu;
+            _id = id;
+            _uuid = ecu_port?.uuid;
+            _name = ecu_port?.name ?? pdu?.name;
+            _id_string = ecu_port?.id_string;
+            _src = src;
+            _dst = dst;
+            _channel = _pdu_triggering?.channel;
+            _timing = _pdu_triggering?.timing;
+            _included_pdus = ecu_port?.included_pdus;
+            _pdu_instances = Dordalix.Databases.CommonClasses.PduInstance.FromOnePdu(pdu);
+            _frame_triggering = this;
+            _signal_activation_configs = new List<ISignalActivation>();
+            _pdu_collection_pdu_timeout = pdu_collection_pdu_timeout;
+            _pdu_collection_trigger = pdu_collection_trigger;
+        }
         /// <summary>
         /// The generic identifier
         /// </summary>
@@ -244,7 +269,7 @@ namespace Dordalix.Databases.Arxml.Autosar
         /// <value>
         /// The type of the frame.
         /// </value>
-        public FrameType frame_type { get { return FrameType.Unspecified; } }
+        public FrameType frame_type { get { return FrameType.OTHER; } }
         /// <summary>
         /// Gets the timing.
         /// </summary>

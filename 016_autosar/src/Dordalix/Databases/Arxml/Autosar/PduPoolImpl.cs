@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
-using XObjectsCore;
 
 namespace Dordalix.Databases.Arxml.Autosar
 {

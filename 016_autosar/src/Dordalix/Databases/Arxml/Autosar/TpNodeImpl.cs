@@ -1,6 +1,5 @@
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
-using XObjectsCore;
 
 namespace Dordalix.Databases.Arxml.Autosar
 {

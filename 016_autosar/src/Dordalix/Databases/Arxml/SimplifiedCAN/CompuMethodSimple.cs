@@ -29,7 +29,7 @@ namespace Dordalix.Databases.Arxml.SimplifiedCAN
             phys_constr = mPhysConstrs;
             rationalCoeffs = mRationalCoeffs ?? new List<IRationalCoeff>();
             unit = mUnit;
-            compu_method_name = mName;
+            name = mName;
         }
 
         public COMPU_METHOD_CATEGORY categorie { get; private set; }
@@ -44,7 +44,7 @@ namespace Dordalix.Databases.Arxml.SimplifiedCAN
 
         public Unit unit { get; private set; }
 
-        public string compu_method_name { get; private set; }
+        public string name { get; private set; }
         public ICoding coding { get; private set; }
     }
 

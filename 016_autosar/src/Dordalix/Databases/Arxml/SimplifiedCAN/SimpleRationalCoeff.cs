@@ -2,7 +2,6 @@ namespace Dordalix.Databases.Arxml.SimplifiedCAN
 {
     using Can;
     using Common;
-    using Arxml.Ethernet;
 
     public class SimpleRationalCoeff : IRationalCoeff
     {

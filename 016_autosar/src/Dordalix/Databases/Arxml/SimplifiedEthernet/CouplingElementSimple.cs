@@ -5,7 +5,7 @@ namespace Dordalix.Databases.Arxml.SimplifiedEthernet
     /// <summary>
     /// C# class for AUTOSAR simplified data model
     /// </summary> 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CouplingElementSimple : global::Dordalix.Databases.Ethernet.CouplingElement
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 	/// The static constructor runs once per type before first use, so a failed license check
 	/// surfaces as TypeInitializationException and leaves this type unusable for the process.
 	/// </summary>
-	[System.ComponentModel.LicenseProvider(typeof(ModuleLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CouplingPortSchedulerSimple : ICouplingPortScheduler
 	{
 		static CouplingPortSchedulerSimple()

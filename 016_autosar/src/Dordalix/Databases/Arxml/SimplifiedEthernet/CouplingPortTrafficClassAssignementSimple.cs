@@ -3,7 +3,7 @@ using Dordalix.Databases.Ethernet;
 
 namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 {
-	[System.ComponentModel.LicenseProvider(typeof(ModuleLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CouplingPortTrafficClassAssignementSimple : ICouplingPortTrafficClassAssignment
 	{
 		static CouplingPortTrafficClassAssignementSimple()

@@ -99,6 +99,11 @@ namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 			internal set;
 		}
 
+		public EventSimple()
+		{
+			this.e2e = Dordalix.Databases.Can.E2EInformationImpl.None;
+		}
+
 		public EventSimple(decimal? application_cycle, string name, string id_string, string uuid, ushort identifier_integer, Dordalix.Databases.Ethernet.CALLSEMANTIC call_semantic, IManufacturerMethodExtension manufacturer_extension, Parameter[] input_parameters, bool? reliable, Dordalix.Databases.Can.IE2EInformation e2e, Dordalix.Databases.Ethernet.SomeIpTP tp)
 		{
 			// Overwritten below by the e2e argument, so a null argument leaves e2e null rather

@@ -227,7 +227,7 @@ namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 		/// </summary>
 		public int get_bit_position()
 		{
-			return this.Parameter.bit_position;
+			return this.Parameter.get_bit_position();
 		}
 
 		public int position
@@ -317,7 +317,7 @@ namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 
 		public int get_length()
 		{
-			return this.Parameter.length;
+			return this.Parameter.get_length();
 		}
 
 		/// <summary>
@@ -326,7 +326,7 @@ namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 		/// </summary>
 		public void set_length(int p0)
 		{
-			this.Parameter.length = p0;
+			this.Parameter.set_length(p0);
 		}
 
 		/// <summary>
@@ -334,7 +334,7 @@ namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 		/// </summary>
 		public void set_payload_offset(int payloadOffset)
 		{
-			this.Parameter.payload_offset = payloadOffset;
+			this.Parameter.set_payload_offset(payloadOffset);
 		}
 
 		/// <summary>

@@ -9,6 +9,12 @@ namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 	/// </summary>
 	public class ManufacturerMethodExtensionSimple : Dordalix.Databases.Ethernet.IManufacturerMethodExtension
 	{
+		public ManufacturerMethodExtensionSimple(decimal debounce_time, decimal buffer_retention)
+		{
+			this.debounce_time = debounce_time;
+			this.buffer_retention = buffer_retention;
+		}
+
 		public decimal debounce_time
 		{
 			get;

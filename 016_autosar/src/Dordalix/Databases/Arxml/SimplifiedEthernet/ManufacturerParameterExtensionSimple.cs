@@ -5,7 +5,7 @@ using Dordalix.Databases.Ethernet;
 namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 {
     /// <summary>   (Immutable) an manufacturer paramter extension simple. </summary>
-    [LicenseProvider(typeof(Dordalix.Databases.License.DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ManufacturerParameterExtensionSimple : IManufacturerParameterExtension
     {
         /// <summary>   Validates the license for this type. </summary>

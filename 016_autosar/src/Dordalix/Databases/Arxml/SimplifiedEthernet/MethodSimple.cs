@@ -6,7 +6,7 @@ using Dordalix.Databases.Ethernet;
 namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 {
     /// <summary>   (Immutable) a method simple. </summary>
-    [LicenseProvider(typeof(Dordalix.Databases.License.DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MethodSimple : Method, ICloneable
     {
         /// <summary>   Validates the license for this type. </summary>

@@ -5,7 +5,7 @@ using Dordalix.Databases.Ethernet;
 namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 {
     /// <summary>   an network configuration simple. </summary>
-    [LicenseProvider(typeof(Dordalix.Databases.License.DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class NetworkConfigurationSimple : INetworkConfiguration
     {
         /// <summary>   Validates the license for this type. </summary>

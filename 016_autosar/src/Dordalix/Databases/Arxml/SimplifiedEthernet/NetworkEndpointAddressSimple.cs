@@ -5,7 +5,7 @@ using Dordalix.Databases.Ethernet;
 namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 {
     /// <summary>   (Immutable) a network endpoint address simple. </summary>
-    [LicenseProvider(typeof(Dordalix.Databases.License.DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class NetworkEndpointAddressSimple : INetworkEndpointAddress
     {
         /// <summary>   Validates the license for this type. </summary>

@@ -7,7 +7,7 @@ using Dordalix.Databases.Ethernet;
 namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 {
     /// <summary>   (Immutable) a network simple. </summary>
-    [LicenseProvider(typeof(Dordalix.Databases.License.DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class NetworkSimple : INetwork
     {
         /// <summary>   Validates the license for this type. </summary>

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 {
     /// <summary>   (Immutable) a package simple. </summary>
-    [LicenseProvider(typeof(Dordalix.Databases.License.DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PackageSimple : Ethernet.Package
     {
         /// <summary>   Validates the license for this type. </summary>

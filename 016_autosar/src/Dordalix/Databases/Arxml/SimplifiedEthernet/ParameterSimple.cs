@@ -11,7 +11,7 @@ namespace Dordalix.Databases.Arxml.SimplifiedEthernet
     /// Each instance carries the encoding details of one data parameter. Every setter is internal,
     /// so outside this assembly the object can only be read once it has been filled in.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProviders.DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ParameterSimple : Parameter
     {
         private uint? typeFieldSize;

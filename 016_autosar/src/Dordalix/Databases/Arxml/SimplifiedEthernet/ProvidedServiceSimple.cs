@@ -8,7 +8,7 @@ namespace Dordalix.Databases.Arxml.SimplifiedEthernet
     /// Describes one service instance offered on the network, including its announcement timing.
     /// Licence validation happens once per application domain, in the static constructor.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProviders.DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ProvidedServiceSimple : NetworkConfigurationSimple, IProvidedService, INetworkConfiguration
     {
         private int timeToLive;

@@ -8,7 +8,7 @@ namespace Dordalix.Databases.Arxml.SimplifiedEthernet
     /// Describes a service interface, holding its events, methods, fields and event groups. It is
     /// licence-checked once per application domain.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProviders.DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ServiceInterfaceSimple : IServiceInterface
     {
         private ushort serviceId;

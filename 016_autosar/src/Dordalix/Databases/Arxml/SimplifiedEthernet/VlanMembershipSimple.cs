@@ -3,7 +3,7 @@ using Dordalix.Databases.Ethernet;
 
 namespace Dordalix.Databases.Arxml.SimplifiedEthernet
 {
-	[LicenseProvider(typeof(LicenseProviderDemo))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class VlanMembershipSimple : VlanMembership
 	{
 		public IChannelEthernet channel { get; internal set; }

@@ -201,7 +201,7 @@ namespace Dordalix.Databases.Arxml.Utils
                         ulong.TryParse(instance.SELECTORFIELDCODE?.TypedValue, out selector_code);
                         bool.TryParse(instance.INITIALDYNAMICPART?.TypedValue, out var initial_dynamic_part);
 
-                        var instance_pdu = GetPdu(elements, instance.IPDUREF, FrameType.NoDlcCheck);
+                        var instance_pdu = GetPdu(elements, instance.IPDUREF, FrameType.NO_DLC_CHECK);
 
                         var inst = new SwitchedPduInstance(instance_pdu, selector_code, initial_dynamic_part);
                         pdu_instances.Add(inst);
@@ -242,7 +242,7 @@ namespace Dordalix.Databases.Arxml.Utils
             foreach (var part in pdu.STATICPARTS?.STATICPART)
             {
                 var pdu_instances      = new List<ISwitchedPduInstance>();
-                var instance_pdu       = GetPdu(elements, part.IPDUREF, FrameType.NoDlcCheck);
+                var instance_pdu       = GetPdu(elements, part.IPDUREF, FrameType.NO_DLC_CHECK);
 
                 // A static part always holds exactly one PDU, with no selector code, and is never
                 // the initial dynamic part.
@@ -292,19 +292,19 @@ namespace Dordalix.Databases.Arxml.Utils
 
             // The indexer overwrites duplicates, so a PDU triggering id that appears on several
             // channels maps to the last one seen.
-            foreach (var pdutriggering in channels.SelectMany(channel => channel.PduTriggerings))
+            foreach (var pdutriggering in channels.SelectMany(channel => channel.pdu_triggerings))
             {
                 pduTriggerings[pdutriggering.id_string] = pdutriggering;
             }
 
             // ToDictionary throws on a duplicate key, so signal triggering ids must be unique
             // across all channels.
-            var signalTriggerings = channels.SelectMany(channel => channel.SignalTriggerings).ToDictionary(signaltriggering => signaltriggering.id_string);
+            var signalTriggerings = channels.SelectMany(channel => channel.signal_triggerings).ToDictionary(signaltriggering => signaltriggering.id_string);
 
             foreach (var gateway in elements.Gateways)
             {
                // When no ECU matches, the gateway is built with a null ECU.
-               var ecu = ecus.ToList ().Find (e => e.id_string == gateway.Value.ECUREF.Value);
+               var ecu = ecus.ToList ().Find (e => e.ecu_id == gateway.Value.ECUREF?.TypedValue);
 
                 List<Tuple<string, IPDUMAPPING>> thisPduMapping;
                 IEnumerable<GatewayPduMapping> pduMapping;
@@ -352,11 +352,10 @@ namespace Dordalix.Databases.Arxml.Utils
                     signalTriggerings.TryGetValue (map[0], out sourceTriggering);
                     signalTriggerings.TryGetValue (map[1], out targetTriggering);
 
-                    yield return new GatewaySignalMapping() {
-                        name = signalMapping.Item2.SHORTNAME?.TypedValue,
-                        source_signal_triggering = sourceTriggering,
-                        target_signal_triggering = targetTriggering,
-                        mapping_direction = signalMapping.Item2.MAPPINGDIRECTION?.TypedValue
+                    yield return new SimpleGatewaySignalMapping() {
+                        uuid = signalMapping.Item1,
+                        source_signal = sourceTriggering,
+                        target_signal = targetTriggering
                     };
                 }
             }
@@ -379,11 +378,10 @@ namespace Dordalix.Databases.Arxml.Utils
                     pduTriggerings.TryGetValue (map[0], out sourcePduTriggering);
                     pduTriggerings.TryGetValue (map[1], out targetPduTriggering);
 
-                    yield return new GatewayPduMapping () {
-                        name                    = pduMapping.Item2.SHORTNAME?.TypedValue,
-                        source_pdu_triggering   = sourcePduTriggering,
-                        target_pdu_triggering   = targetPduTriggering,
-                        mapping_direction       = pduMapping.Item2.MAPPINGDIRECTION?.TypedValue
+                    yield return new SimpleGatewayPduMapping () {
+                        uuid                    = pduMapping.Item1,
+                        source_pdu              = sourcePduTriggering,
+                        target_pdu              = targetPduTriggering
                     };
                 }
             }
@@ -408,7 +406,7 @@ namespace Dordalix.Databases.Arxml.Utils
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEnumerable<TpAddress> GetTpAdresses(string ecu_id, ADMINDATA admin_data)
         {
-            return null;
+            return EnumerateTpAddress(ecu_id, admin_data);
         }
 
         #endregion

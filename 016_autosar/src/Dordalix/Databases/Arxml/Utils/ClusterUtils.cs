@@ -2,7 +2,6 @@ namespace Dordalix.Databases.Arxml.Utils
 {
     using Dordalix.Databases.CommonClasses;
     using Can;
-    using Vector;
     using autosar.org.schema.r4.Item0;
     using System;
     using System.Collections.Generic;
@@ -13,7 +12,6 @@ namespace Dordalix.Databases.Arxml.Utils
     using Arxml.CommonClasses;
     using Common;
     using SimplifiedEthernet;
-    using autosar.org.schema.r4.Item0.VehicleIntegrationFrameTransmission;
     using Ethernet;
 
     public static class ClusterUtils

@@ -165,9 +165,9 @@ namespace Dordalix.Databases.Arxml.Utils
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static IPv4AddresSource GetSource(string source) => source switch
         {
-            "IP-ADDRESS-SOURCE:DHCP" => IPv4AddresSource.Dhcp,
-            "IP-ADDRESS-SOURCE:FIXED" => IPv4AddresSource.Fixed,
-            _ => IPv4AddresSource.Unkown,
+            "IP-ADDRESS-SOURCE:DHCP" => IPv4AddresSource.DHCPV4,
+            "IP-ADDRESS-SOURCE:FIXED" => IPv4AddresSource.FIXED,
+            _ => IPv4AddresSource.UNKNOWN,
         };
 
         [MethodImpl(MethodImplOptions.NoInlining)]

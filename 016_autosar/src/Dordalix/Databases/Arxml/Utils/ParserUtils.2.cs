@@ -7,7 +7,6 @@ using Dordalix.Databases.Arxml.Autosar;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.CommonClasses;
 using Dordalix.Databases.Common;
-using Dordalix.Databases.Linkers;
 using Dordalix.Databases.Utils;
 using Dordalix.WireBytes;
 
@@ -63,7 +62,7 @@ namespace Dordalix.Databases.Arxml.Utils
 					// Matches on the system signal uuid, falling back to the raw reference text
 					// when the signal is not found, so unresolved references can still match
 					// instances keyed by that text.
-					var ipdu = pduTriggering?.pdu?.signal_instances?.ToList().Find(s => s.system_signal?.uuid == signal_uuid);
+					var ipdu = pduTriggering?.pdu?.signal_instances?.ToList().Find(s => s.signal?.uuid == signal_uuid);
 					if (ipdu != null)
 						included_signals.Add(ipdu);
 				}
@@ -230,17 +229,12 @@ namespace Dordalix.Databases.Arxml.Utils
 		{
 			// Looks inside the free-form description for the named element and reads its first
 			// Defines child.
-			var ordered = signal.DESC?.ANY?.Find(s => s.LocalName == state)?.Elements()?.Where(a => a.Name.LocalName == "Defines")?.FirstOrDefault()?.Elements();
+			var ordered = signal.DESC?.Untyped.Descendants().FirstOrDefault(s => s.Name.LocalName == state)?.Elements()?.Where(a => a.Name.LocalName == "Defines")?.FirstOrDefault()?.Elements();
 			var cat = ordered?.Where(s => s.Name.LocalName == caterory)?.FirstOrDefault()?.FirstAttribute?.Value;
 			var val = ordered?.Where(s => s.Name.LocalName == "VALUE")?.FirstOrDefault()?.Value;
 			// Always yields exactly one activation, with null fields when the description lacks
 			// the element, so each signal gets two entries.
-			yield return new SignalActivation()
-			{
-				activation = state,
-				caterory = cat,
-				value = val
-			};
+			yield return new SignalActivation(state, val, null, cat);
 		}
 	}
 }

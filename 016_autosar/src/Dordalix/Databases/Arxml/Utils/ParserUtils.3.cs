@@ -2,7 +2,6 @@ using System;
 using Dordalix.Databases.CommonClasses;
 using Dordalix.Databases.Common;
 using System.Diagnostics;
-using Dordalix.Databases.Arxml.Factories;
 using System.Collections.Generic;
 using autosar.org.schema.r4.Item0;
 using Dordalix.Databases.Can;
@@ -109,7 +108,7 @@ namespace Dordalix.Databases.Arxml.Utils
             // shorter than the input.
             foreach (var v in constr)
             {
-                if (!elements.Constrs.TryGetValue(v, out var constr_value))
+                if (!elements.CONSTRAINTS.TryGetValue(v, out var constr_value))
                     continue;
                 if (constr_value is null)
                     continue;
@@ -165,8 +164,8 @@ namespace Dordalix.Databases.Arxml.Utils
             // Only the first DATACONSTR contributes physical and internal constraints. If that
             // first entry lacks one of them, the result has no limits for that side, even when a
             // later entry has them.
-            var physical_constrs = constr.Select(_ => _.PHYSCONSTRS).FirstOrDefault();
-            var internal_constrs =  constr.Select(_ => _.INTERNALCONSTRS).FirstOrDefault();
+            var physical_constrs = constr.Select(_ => _.DATACONSTRRULES?.DATACONSTRRULE?.FirstOrDefault()?.PHYSCONSTRS).FirstOrDefault();
+            var internal_constrs =  constr.Select(_ => _.DATACONSTRRULES?.DATACONSTRRULE?.FirstOrDefault()?.INTERNALCONSTRS).FirstOrDefault();
             // GetConstraint always builds a constraint object, even from null input; only a null
             // sequence yields (null, null).
             var phys = GetConstraint(physical_constrs, physical_constrs?.SCALECONSTRS?.SCALECONSTR);
@@ -249,7 +248,7 @@ namespace Dordalix.Databases.Arxml.Utils
             switch (category)
             {
                 case "text_table":
-                    return new CompuMethodSimple(COMPU_METHOD_CATEGORY.TAB_NOINTP, internalconstr, compu_scales, physconstr, null, unit, name);
+                    return new CompuMethodSimple(COMPU_METHOD_CATEGORY.TABNOINTP, internalconstr, compu_scales, physconstr, null, unit, name);
                 case "text_formula":
                     return new CompuMethodSimple(COMPU_METHOD_CATEGORY.TEXTFORMULA, internalconstr, compu_scales, physconstr, null, unit, name);
                 case "linear":
@@ -430,7 +429,7 @@ namespace Dordalix.Databases.Arxml.Utils
         /// <param name="frame_type"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static IPduType GetPdu(AUTOSARElements elements, REF pduRef, FrameType frame_type = FrameType.Any, REF secOcCryptoMappingRef = null, string OemName = null, List<CustomizedE2EConfig.MainConfig.CustomizedConfig> e2eCutomizedConfigs = null)
+        internal static IPduType GetPdu(this AUTOSARElements elements, REF pduRef, FrameType frame_type = FrameType.ANY, REF secOcCryptoMappingRef = null, string OemName = null, List<CustomizedE2EConfig.MainConfig.CustomizedConfig> e2eCutomizedConfigs = null)
         {
             var pdu = GetPduImpl(elements, pduRef, frame_type, secOcCryptoMappingRef, OemName, e2eCutomizedConfigs);
             // A null reference returns null quietly; only a reference that fails to resolve

@@ -106,7 +106,7 @@ namespace Dordalix.Databases.Arxml.Utils
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static PduImpl GetPduImpl(AUTOSARElements elements, REF pduRef, FrameType frame_type = FrameType.Other
+        internal static PduImpl GetPduImpl(AUTOSARElements elements, REF pduRef, FrameType frame_type = FrameType.OTHER
             , REF secOcCryptoMappingRef = null, string OemName = null, List<CustomizedE2EConfig.MainConfig.CustomizedConfig> e2eCutomizedConfigs = null)
         {
             var destPdu = pduRef?.DEST;
@@ -137,7 +137,7 @@ namespace Dordalix.Databases.Arxml.Utils
             Dordalix.Databases.Common.ISecOCConfiguration secoc = Dordalix.Databases.Common.SecOCConfiguration.None;
             List<IPduType> payload_pdus = new List<IPduType>();
             // Other is treated as a plain bus PDU. NM, DCM and XCP cases override this below.
-            FrameType pdu_type_out = frame_type == FrameType.Other ? FrameType.Bus : frame_type;
+            FrameType pdu_type_out = frame_type == FrameType.OTHER ? FrameType.BUS : frame_type;
             ISignalInstance multiplexer_selector = null;
             IMultiplexedPart[] dynamic_parts = new IMultiplexedPart[0];
             IMultiplexedPart[] static_parts = new IMultiplexedPart[0];
@@ -145,7 +145,7 @@ namespace Dordalix.Databases.Arxml.Utils
             IAutosarPdu pdu;
             switch (destPdu)
             {
-                case "NPDU":
+                case "N-PDU":
                     var npdu = Utils.TryGet(elements.NPdus, pduRef);
                     if (npdu == null)
                     {
@@ -154,14 +154,14 @@ namespace Dordalix.Databases.Arxml.Utils
                     pdu = npdu;
                     signal_instances = GetSignalInstancesFromTpConnection(elements, pduRef.TypedValue).ToArray();
                     break;
-                case "ISIGNAL-IPDU":
+                case "I-SIGNAL-I-PDU":
                     var isipdu = Utils.TryGet(elements.SignalsPdus, pduRef);
                     if (isipdu == null)
                     {
                         return null;
                     }
                     pdu = isipdu;
-                    signal_instances = GetSignalInstances(elements, isipdu.ISIGNALTOPDUMAPPINGS?.ISIGNALTOIPDUMAPPING, pduRef.TypedValue).ToArray();
+                    signal_instances = EnumerateSignalInstances(isipdu.ISIGNALTOPDUMAPPINGS?.ISIGNALTOIPDUMAPPING, elements, pduRef.TypedValue).ToArray();
                     signal_group_instances = GetSignalGroupInstances(elements, isipdu.ISIGNALTOPDUMAPPINGS?.ISIGNALTOIPDUMAPPING, signal_instances).ToArray();
                     e2e = E2EUtils.GetE2EInfo(elements, null, pduRef, signal_instances, OemName, e2eCutomizedConfigs);
                     unused_bit_pattern = Utils.TryReadInt32(isipdu.UNUSEDBITPATTERN);
@@ -174,7 +174,7 @@ namespace Dordalix.Databases.Arxml.Utils
                     }
                     pdu = nmpdu;
                     unused_bit_pattern = Utils.TryReadInt32(nmpdu.UNUSEDBITPATTERN);
-                    signal_instances = GetSignalInstances(elements, nmpdu.ISIGNALTOIPDUMAPPINGS?.ISIGNALTOIPDUMAPPING, pduRef.TypedValue).ToArray();
+                    signal_instances = EnumerateSignalInstances(nmpdu.ISIGNALTOIPDUMAPPINGS?.ISIGNALTOIPDUMAPPING, elements, pduRef.TypedValue).ToArray();
                     pdu_type_out = FrameType.NM;
                     break;
                 case "MULTIPLEXED-I-PDU":
@@ -265,11 +265,11 @@ namespace Dordalix.Databases.Arxml.Utils
             var byte_length = Utils.ReadInt32(pdu.LENGTH, 0);
             uint.TryParse(pdu.CONTAINEDIPDUPROPS?.OFFSET?.TypedValue, out var offset);
             // The file's "HEADER-TYPE" prefix is rewritten to match the HeaderType enum names.
-            // Values that still do not match become HeaderType.None.
+            // Values that still do not match become HeaderType.NO_HEADER.
             var htype = pdu.HEADERTYPE?.TypedValue?.Replace("HEADER-TYPE", "Header_Type"); 
             var hType = htype != null && Enum.IsDefined(typeof(HeaderType), htype)
                 ? (HeaderType)Enum.Parse(typeof(HeaderType), htype, true)
-                : HeaderType.None;
+                : HeaderType.NO_HEADER;
             return new PduImpl()
             {
                 uuid = uuid,

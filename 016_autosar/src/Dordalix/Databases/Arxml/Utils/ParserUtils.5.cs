@@ -23,10 +23,10 @@ namespace Dordalix.Databases.Arxml.Utils
             var dic = new List<Tuple<IChannel, ISignalGroup>>();
             foreach (var channel in channels)
             {
-                // A triggering whose signal_itref is null or not a signal group instance is
+                // A triggering whose signal_group is null or not a signal group instance is
                 // skipped; the "as" cast cannot yield null after the type test, so the later null
                 // check never drops anything.
-                var signal_groups = channel.signal_triggerings.Where(s => s.signal_itref != null && (s.signal_itref is ISignalGroupInstance)).Select(s => s.signal_itref as ISignalGroupInstance);
+                var signal_groups = channel.signal_triggerings.Where(s => s.signal_group != null && (s.signal_group is ISignalGroupInstance)).Select(s => s.signal_group as ISignalGroupInstance);
                 foreach (ISignalGroup sg in signal_groups)
                 {
                     if (sg != null)
@@ -114,8 +114,8 @@ namespace Dordalix.Databases.Arxml.Utils
                 {
                     name = slave.SHORTNAME?.TypedValue,
                     uuid = slave.UUID,
-                    connector = connectors.ToList().Find(c => c.UUID == slave.CONNECTORREF.TypedValue),
-                    crc_validated = Enum.TryParse(slave.CRCVALIDATED?.TypedValue?.Replace("_", "") ?? "", out GLOBAL_TIME_CRC_VALIDATION result_crc_validated) ? result_crc_validated : GLOBAL_TIME_CRC_VALIDATION.NOT_VALIDATED,
+                    connector = connectors.ToList().Find(c => c.uuid == slave.COMMUNICATIONCONNECTORREF?.TypedValue),
+                    crc_validated = Enum.TryParse(slave.CRCVALIDATED?.TypedValue?.Replace("_", "") ?? "", out GLOBAL_TIME_CRC_VALIDATION result_crc_validated) ? result_crc_validated : GLOBAL_TIME_CRC_VALIDATION.CRC_NOT_VALIDATED,
                     follow_up_timeout = slave.FOLLOWUPTIMEOUTVALUE?.TypedValue,
                     time_leap_future_threshold = slave.TIMELEAPFUTURETHRESHOLD?.TypedValue,
                     time_leap_past_threshold = slave.TIMELEAPPASTTHRESHOLD?.TypedValue,
@@ -156,13 +156,13 @@ namespace Dordalix.Databases.Arxml.Utils
             {
                 var managedCouplingPort = new ManagedCouplingPortSimple
                 {
-                    coupling_port = coupling_ports.ToList().Find(c => c.UUID == ethernet_global_managed_coupling.COUPLINGPORTREF.TypedValue),
+                    coupling_port = coupling_ports.ToList().Find(c => c.id == ethernet_global_managed_coupling.COUPLINGPORTREF.TypedValue),
                     pdelay_request_period = ethernet_global_managed_coupling.PDELAYREQUESTPERIOD?.TypedValue,
-                    pdelay_response_enabled = Utils.ReadBool(ethernet_global_managed_coupling.PDELAYRESPONSEENABLED),
+                    pdelay_response_enabled = Utils.ReadBool(ethernet_global_managed_coupling.PDELAYRESPONSEENABLED, false),
                     pdelay_resq_and_resp_follow_up_timeout = ethernet_global_managed_coupling.PDELAYRESPANDRESPFOLLOWUPTIMEOUT?.TypedValue,
                     pdeplay_latancy_threshold = ethernet_global_managed_coupling.PDELAYLATENCYTHRESHOLD?.TypedValue,
                     global_time_tx_period = (decimal?)ethernet_global_managed_coupling.GLOBALTIMETXPERIOD?.TypedValue,
-                    global_time_port_role = Enum.TryParse(ethernet_global_managed_coupling.GLOBALTIMEPORTROLE?.TypedValue?.Replace("_", "") ?? "", out GLOBAL_TIME_PORT_ROLE result_port_role) ? result_port_role : GLOBAL_TIME_PORT_ROLE.NO_ROLE,
+                    global_time_port_role = Enum.TryParse(ethernet_global_managed_coupling.GLOBALTIMEPORTROLE?.TypedValue?.Replace("_", "") ?? "", out GLOBAL_TIME_PORT_ROLE result_port_role) ? result_port_role : GLOBAL_TIME_PORT_ROLE.UNKNOWN,
                 };
                 ethernetGlobalTimeManagedCouplingPort.Add(managedCouplingPort);
             }
@@ -178,7 +178,7 @@ namespace Dordalix.Databases.Arxml.Utils
                 // Signals are matched by full path; a reference naming a signal that was not
                 // parsed is dropped silently, so the group may hold fewer signals than the file
                 // lists.
-                var sign = signals.ToList().Find(s => s.path == signal_ref.TypedValue);
+                var sign = signals.ToList().Find(s => s.id_string == signal_ref.TypedValue);
                 if (sign != null) signs.Add(sign);
             }
             return signs;
@@ -195,14 +195,14 @@ namespace Dordalix.Databases.Arxml.Utils
                 // Only PDUs with at least one mapping whose ITREF type is a signal group get a
                 // fresh signal_group_instances list; PDUs with no such mapping keep whatever list
                 // they already had.
-                if (!group_mappings.Any(g=> g.ITREF.TYPE.TypedValue == "http://autosar.org/schema/r4.0#ISIGNALGROUP")) continue;
+                if (!group_mappings.Any(g=> g.ISIGNALGROUPREF != null)) continue;
                 pdu.signal_group_instances = new List<ISignalGroupInstance>();
                 // Every mapping of a qualifying PDU is tried, but only those whose ITREF path
                 // matches a known signal group produce an instance, so plain signal mappings fall
                 // out here.
                 foreach (var signalGroupMapping in group_mappings)
                 {
-                    var signal_group = signal_groups.ToList().Find(s=> s.path== signalGroupMapping.ITREF.TypedValue);
+                    var signal_group = signal_groups.ToList().Find(s=> s.path== signalGroupMapping.ISIGNALGROUPREF?.TypedValue);
                     if (signal_group != null)
                         pdu.signal_group_instances.Add(GetSignalGroupInstance(signalGroupMapping,signal_group));
                 }
@@ -265,8 +265,8 @@ namespace Dordalix.Databases.Arxml.Utils
             {
                 name = name,
                 uuid = id,
-                ecu = ecus.ToList().Find(ecu => ecu.id_string == coupling_element.Value.ECU?.TypedValue),
-                cluster = clusters.ToList().Find(cluster => cluster.path == coupling_element.Value.CLUSTER?.TypedValue),
+                ecu = ecus.ToList().Find(ecu => ecu.ecu_id == coupling_element.Value.ECUINSTANCEREF?.TypedValue),
+                cluster = clusters.ToList().Find(cluster => cluster.id_string == coupling_element.Value.COMMUNICATIONCLUSTERREF?.TypedValue),
                 coupling_type = coupling_element.Value.COUPLINGTYPE?.TypedValue,
             };
             foreach (var port in port_elements)

@@ -4,12 +4,10 @@ using System.Collections;
 using System.Collections.Generic;
 using autosar.org.schema.r4.Item0;
 using Dordalix.Databases.Arxml.Autosar;
-using Dordalix.Databases.Arxml.client_ext;
 using Dordalix.Databases.Can;
 using Xml.Schema.Linq;
 namespace Dordalix.Databases.Arxml.Utils
 {
-    using Utils = Dordalix.Databases.Arxml.client_ext.Utils;
 
     internal static partial class ParserUtils
     {
@@ -22,7 +20,7 @@ namespace Dordalix.Databases.Arxml.Utils
         {
             foreach (string compuR in compu)
             {
-                if (elements.COMPUMETHODS.TryGetValue(compuR, out COMPUMETHOD compuInt))
+                if (elements.CompuMethods.TryGetValue(compuR, out COMPUMETHOD compuInt))
                 {
                     yield return compuInt;
                 }
@@ -87,9 +85,9 @@ namespace Dordalix.Databases.Arxml.Utils
                     // The XML element name doubles as the reference's destination type, so it must
                     // match the names listed in pduTypes for the frame type to resolve.
                     REF elemRef = new REF { DEST = element.Untyped.Name.LocalName, TypedValue = key };
-                    // A PDU whose element name has no entry in pduTypes gets FrameType.Unknown
+                    // A PDU whose element name has no entry in pduTypes gets FrameType.UNKNOWN
                     // rather than being skipped, so every collected PDU is still returned.
-                    FrameType pduType = pduTypes.Find(type => type.Item1 == elemRef.DEST)?.Item2 ?? FrameType.Unknown;
+                    FrameType pduType = pduTypes.Find(type => type.Item1 == elemRef.DEST)?.Item2 ?? FrameType.UNKNOWN;
                     Tuple<string, PDUTRIGGERING> PduTriggeringBySecured = Utils.TryGet(elements.PduTriggeringBySecured, elemRef);
 
                     // Only PDUs that appear in PduTriggeringBySecured carry a SecOC crypto

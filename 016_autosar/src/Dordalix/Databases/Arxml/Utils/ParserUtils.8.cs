@@ -2,21 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Dordalix.Embedded;
 using Dordalix.WireBytes;
 using Dordalix.WireBytes.IsoTp;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Ldf;
 using Dordalix.Databases.Common;
-using Dordalix.Databases.Ldf.Node;
 using autosar.org.schema.r4.Item0;
-using autosar.org.schema.r4.Item1;
 using Dordalix.Databases.CommonClasses;
 using Dordalix.Databases.Arxml.SimplifiedEthernet;
 using Dordalix.Databases.Arxml.Utils;
-using Dordalix.Databases.Arxml.PDUTrigger;
 using Dordalix.Databases.Arxml.Autosar;
-using Dordalix.Databases.CommunicationVariant;
 
 namespace Dordalix.Databases.Arxml.Utils
 {

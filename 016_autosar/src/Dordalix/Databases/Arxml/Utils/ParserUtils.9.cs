@@ -3,7 +3,7 @@ using Dordalix.Databases.CommonClasses;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static autosar.org.schema.r4.Item0;
+using autosar.org.schema.r4.Item0;
 
 namespace Dordalix.Databases.Arxml.Utils
 {

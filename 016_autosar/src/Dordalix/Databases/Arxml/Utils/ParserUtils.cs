@@ -11,8 +11,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Dordalix.WireBytes;
 using Dordalix.Databases.Can;
-using CustomizedE2EConfig;
-using static CustomizedE2EConfig.MainConfig;
+using static Dordalix.Databases.Arxml.Utils.CustomizedE2EConfig.MainConfig;
 
 namespace Dordalix.Databases.Arxml.Utils
 {
@@ -38,9 +37,9 @@ namespace Dordalix.Databases.Arxml.Utils
         {
             // The TP connection whose PDU ref matches is looked up across all CAN TP configs, and
             // only its SDU ref is kept. Non-CAN elements always give an empty result.
-            string tpsduRef = (elements as CANElements)?.CanTpConfigs?.SelectMany(kvp => kvp.Value.CANTPCHANNEL.CANTPADDRESS.CANTPCONNECTION)
+            string tpsduRef = (elements as CANElements)?.CanTpConfigs?.SelectMany(kvp => (kvp.Value.TPCONNECTIONS?.CANTPCONNECTION).SelfOrEmpty())
               .ToList()
-              .Find(connection => connection.TPPDUREF.TypedValue == pduRef)
+              .Find(connection => connection.DATAPDUREF?.TypedValue == pduRef)
               ?.TPSDUREF
               ?.TypedValue;
             if (tpsduRef != null)
@@ -49,7 +48,7 @@ namespace Dordalix.Databases.Arxml.Utils
                 // through to the empty sequence.
                 elements.SignalsPdus.TryGetValue(tpsduRef, out autosar.org.schema.r4.Item0.ISIGNALIPDU signalIpdu);
                 if (signalIpdu != null)
-                    return GetSignalInstances(elements, signalIpdu.ISIGNALTOPDUMAPPINGS?.ISIGNALTOIPDUMAPPING, tpsduRef);
+                    return EnumerateSignalInstances(signalIpdu.ISIGNALTOPDUMAPPINGS?.ISIGNALTOIPDUMAPPING, elements, tpsduRef);
             }
             return Enumerable.Empty<ISignalInstance>();
         }
@@ -96,7 +95,7 @@ namespace Dordalix.Databases.Arxml.Utils
                   kvp.Value
                       ?.ETHERNETCOMMUNICATIONCONTROLLERVARIANTS
                       ?.ETHERNETCOMMUNICATIONCONTROLLERCONDITIONAL
-                      ?.SelectMany(v => v.COUPLINGPORTS);
+                      ?.SelectMany(v => (v.COUPLINGPORTS?.COUPLINGPORT).SelfOrEmpty());
 
                 // A controller with no variants or coupling ports still gets an empty port list,
                 // never null.
@@ -161,7 +160,7 @@ namespace Dordalix.Databases.Arxml.Utils
 
                 // PDU instances without a uuid are recorded in pduTypes with their frame's type,
                 // so callers can classify them later. The caller's list is mutated.
-                pduinstances.Where(a => a.uuid is null).ToList().ForEach(a => pduTypes.Add(new Tuple<string, FrameType>(a.name, frame_type_value)));
+                pduinstances.Where(a => a.uuid is null).ToList().ForEach(a => pduTypes.Add(new Tuple<string, FrameType>(a.pdu?.id_string, frame_type_value)));
 
                 var frame = CreateFrame(uuid, frame_key, frame_name, frame_type_value, byte_length, pduinstances);
                 frames.Add(frame);
@@ -266,10 +265,9 @@ namespace Dordalix.Databases.Arxml.Utils
                 }
 
                 string tuple_key = kvp.Key;
-                // Triggering keys are channel keys with a trailing "_" suffix appended, so
-                // everything before the last underscore is the channel id. A key with no
-                // underscore makes LastIndexOf return -1 and Substring throw.
-                var channel_key = tuple_key.Substring(0, tuple_key.LastIndexOf("_"));
+                // Triggering keys are the channel path followed by "/" and the triggering name, so
+                // everything before the last slash is the channel id.
+                var channel_key = tuple_key.Substring(0, tuple_key.LastIndexOf("/"));
 
                 var channel = mChannels.ToList().Find(a => a.id_string == channel_key);
 

@@ -14,6 +14,13 @@ namespace Dordalix.Databases.Arxml.Utils
     /// </summary>
     static class TimingUtils
     {
+        /// <summary>The cyclic and event timings of a PDU, gathered from its timing specifications.</summary>
+        internal static Can.IPduTiming GetPduTiming(AUTOSARElements elements, REF pduRef)
+        {
+            var timings = GetPduTimings(elements, pduRef);
+            return new PduTiming(GetCyclicTimings(timings).ToArray(), GetEventTimings(timings).ToArray());
+        }
+
         private static IList<IPDUTIMING> GetPduTimings(AUTOSARElements elements, REF pduRef)
         {
             var pduTimings = new List<IPDUTIMING>();
@@ -113,7 +120,7 @@ namespace Dordalix.Databases.Arxml.Utils
                 // With a period of 0.1 and a relative tolerance of 10, the tolerance is 0.01 and
                 // the window is 0.09 to 0.11. If neither tolerance is given, the nullable
                 // arithmetic leaves both bounds null.
-                yield return new CommonClasses.CyclicTiming(tPeriodValue, tPeriodValue - tolerance, tPeriodValue + tolerance);
+                yield return new Dordalix.Databases.CommonClasses.CyclicTiming(tPeriodValue, tPeriodValue - tolerance, tPeriodValue + tolerance);
             }
         }
 

@@ -6,11 +6,9 @@ namespace Dordalix.Databases.Arxml.Utils
     using System.Linq;
     using System.Runtime.CompilerServices;
     using Dordalix.Databases.Arxml.Autosar;
-    using Dordalix.Databases.Arxml.Mcnet;
     using Dordalix.Databases.Arxml.SimplifiedEthernet;
     using Dordalix.Databases.Can;
     using Dordalix.Databases.CommonClasses;
-    using Dordalix.Databases.Extentions;
 
     /// <summary>
     /// Maps transport-protocol configurations for CAN, FlexRay, FlexRay AR, LIN and DoIP into the

@@ -50,9 +50,9 @@ namespace Dordalix.Databases.Arxml.Utils {
             return IPAddress.TryParse(addr, out var _) && is_multicast(addr);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool ReadBool(BOOLEAN value, bool fallback) { return TryReadBool(value) ?? fallback; }
+        internal static bool ReadBool(this BOOLEAN value, bool fallback) { return TryReadBool(value) ?? fallback; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool? TryReadBool(BOOLEAN value) {
+        internal static bool? TryReadBool(this BOOLEAN value) {
             var str = value?.TypedValue;
             if (str is null) { return null; }
             // bool.TryParse accepts only "true" or "false" in any case; the schema's numeric forms
@@ -64,14 +64,14 @@ namespace Dordalix.Databases.Arxml.Utils {
             return null;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static ushort ReadUInt16(POSITIVEINTEGER value, ushort fallback = 0) {
+        internal static ushort ReadUInt16(this POSITIVEINTEGER value, ushort fallback = 0) {
             var str = value?.TypedValue;
             if (str is null) { return fallback; }
             // Parse failures, including values above 65535, are swallowed and yield the fallback.
             try { return NumericParser.ParseUInt16(str); } catch { return fallback; }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static ushort ReadUInt16(ANYSERVICEINSTANCEID value, ushort fallback = 0) {
+        internal static ushort ReadUInt16(this ANYSERVICEINSTANCEID value, ushort fallback = 0) {
             var str = value?.TypedValue;
             switch (str) {
                 // The literal "ANY" wildcard is mapped to 65535, so a real instance id of 0xFFFF
@@ -85,18 +85,18 @@ namespace Dordalix.Databases.Arxml.Utils {
             }	
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static uint? TryReadUInt32(POSITIVEINTEGER value) {
+        internal static uint? TryReadUInt32(this POSITIVEINTEGER value) {
             var i = value?.TypedValue;
             if (i is null) { return null; }
             try { return NumericParser.ParseUInt32(i); } catch { return null; }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int? TryReadInt32(POSITIVEINTEGER value) { return TryReadInt32(value?.TypedValue); }	
+        internal static int? TryReadInt32(this POSITIVEINTEGER value) { return TryReadInt32(value?.TypedValue); }	
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int? TryReadInt32(UNLIMITEDINTEGER value) { return TryReadInt32(value?.TypedValue); }	
+        internal static int? TryReadInt32(this UNLIMITEDINTEGER value) { return TryReadInt32(value?.TypedValue); }	
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int? TryReadInt32(POSITIVEUNLIMITEDINTEGER value) { return TryReadInt32(value?.TypedValue); }	
+        internal static int? TryReadInt32(this POSITIVEUNLIMITEDINTEGER value) { return TryReadInt32(value?.TypedValue); }	
 
         /// <summary>
         /// Shared by the INTEGER, UNLIMITEDINTEGER and POSITIVEUNLIMITEDINTEGER overloads; values
@@ -109,33 +109,33 @@ namespace Dordalix.Databases.Arxml.Utils {
         }
 		
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int ReadInt32(INTEGER value, int fallback = 0) { return TryReadInt32(value) ?? fallback; }	
+        internal static int ReadInt32(this INTEGER value, int fallback = 0) { return TryReadInt32(value) ?? fallback; }	
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int ReadInt32(UNLIMITEDINTEGER value, int fallback = 0) { return TryReadInt32(value) ?? fallback; }	
+        internal static int ReadInt32(this UNLIMITEDINTEGER value, int fallback = 0) { return TryReadInt32(value) ?? fallback; }	
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int ReadInt32(POSITIVEUNLIMITEDINTEGER value, int fallback = 0) { return TryReadInt32(value) ?? fallback; }
+        internal static int ReadInt32(this POSITIVEUNLIMITEDINTEGER value, int fallback = 0) { return TryReadInt32(value) ?? fallback; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int? TryReadInt32(INTEGER value) { return TryReadInt32(value?.TypedValue); }
+        internal static int? TryReadInt32(this INTEGER value) { return TryReadInt32(value?.TypedValue); }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static ulong? TryReadUInt64(POSITIVEINTEGER value) { return TryReadUInt64(value?.TypedValue); }
+        internal static ulong? TryReadUInt64(this POSITIVEINTEGER value) { return TryReadUInt64(value?.TypedValue); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static ulong? TryReadUInt64(string value) {
             if (value is null) { return null; }
             try { return NumericParser.ParseUInt64(value); } catch { return null; }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static long? TryReadInt64(INTEGER value) {
+        public static long? TryReadInt64(this INTEGER value) {
             var i = value?.TypedValue;
             if (i is null) { return null; }
             try { return NumericParser.ParseInt64(i); } catch { return null; }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static uint ReadUInt32(POSITIVEINTEGER value, uint fallback = 0) { return TryReadUInt32(value) ?? fallback; }
+        public static uint ReadUInt32(this POSITIVEINTEGER value, uint fallback = 0) { return TryReadUInt32(value) ?? fallback; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static ulong ReadUInt64(POSITIVEINTEGER value, ulong fallback = 0) { return TryReadUInt64(value) ?? fallback; }
+        public static ulong ReadUInt64(this POSITIVEINTEGER value, ulong fallback = 0) { return TryReadUInt64(value) ?? fallback; }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static long ReadInt64(INTEGER value, long fallback = 0) { return TryReadInt64(value) ?? fallback; }
+        public static long ReadInt64(this INTEGER value, long fallback = 0) { return TryReadInt64(value) ?? fallback; }
 
         /// <summary>
         /// Maps an encoding name and bit size to a type name, for example ("uint", 16) gives
@@ -160,6 +160,6 @@ namespace Dordalix.Databases.Arxml.Utils {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static T TryGet<T>(Dictionary<string, T> dict, REF id) { return dict.TryGetValue(id?.TypedValue ?? string.Empty, out var vlan) ? vlan : default; }		
+        internal static T TryGet<T>(this Dictionary<string, T> dict, REF id) { return dict.TryGetValue(id?.TypedValue ?? string.Empty, out var vlan) ? vlan : default; }		
     }
 }

@@ -1,5 +1,4 @@
 using Dordalix.Databases.Arxml;
-using Dordalix.Databases.Diag;
 using xo = autosar.org.schema.r4.Item0;
 
 namespace autosar.org.schema.r40

@@ -1,6 +1,6 @@
 namespace autosar.org.schema.r4.Item0 {
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOFTWAREPACKAGESTEP : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -208,7 +208,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -321,7 +321,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TRANSFERSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -17,7 +17,7 @@ namespace autosar.org.schema.r4.Item0
 	/// or writes one child element by its namespaced name, so the names used in the getters,
 	/// setters, the content model and the dictionary must stay in step.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ModelLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class DATATRANSFORMATION : XTypedElement, IXMetaData
 	{
 		
@@ -253,7 +253,6 @@ namespace autosar.org.schema.r4.Item0
 
         #region IXMetaData Members
 
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ContentModelEntity IXMetaData.GetContentModel()
         {
             return contentModel;
@@ -264,7 +263,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// Wrapper for the ANNOTATIONS container, holding any number of ANNOTATION children.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ModelLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 
@@ -371,7 +370,6 @@ namespace autosar.org.schema.r4.Item0
 
             #region IXMetaData Members
 
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             ContentModelEntity IXMetaData.GetContentModel()
             {
                 // The default content model places no sequence rule on the children, unlike the
@@ -386,7 +384,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the TRANSFORMER-CHAIN-REFS container, holding repeated TRANSFORMER-CHAIN-REF
         /// children typed as REF.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ModelLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TRANSFORMERCHAINREFSLocalType : XTypedElement, IXMetaData
         {
 
@@ -496,7 +494,6 @@ namespace autosar.org.schema.r4.Item0
 
             #region IXMetaData Members
 
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             ContentModelEntity IXMetaData.GetContentModel()
             {
                 return ContentModelEntity.Default;

@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Instances are subject to license checks through this provider. The static constructor calls
     /// LicenseManager.Validate for this type.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ModuleLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ADAPTIVEFIREWALLMODULEINSTANTIATION: XTypedElement, IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary;
@@ -203,7 +203,7 @@ namespace autosar.org.schema.r4.Item0 {
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ModuleLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType: XTypedElement, IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             private XTypedList<ANNOTATION> ANNOTATIONField;
@@ -306,7 +306,7 @@ namespace autosar.org.schema.r4.Item0 {
                 return ContentModelEntity.Default;
             }
         }
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ModuleLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class STATEDEPFIREWALLREFSLocalType: XTypedElement, IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             private XTypedList<REF> STATEDEPFIREWALLREFField;

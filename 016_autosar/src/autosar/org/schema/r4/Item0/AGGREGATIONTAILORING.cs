@@ -223,7 +223,6 @@ namespace autosar.org.schema.r4.Item0 {
             localElementDictionary.Add(System.Xml.Linq.XName.Get("TYPE-TAILORINGS", "http://autosar.org/schema/r4.0"), typeof(AGGREGATIONTAILORING.TYPETAILORINGSLocalType));
         }
         
-        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return contentModel;
         }
@@ -320,7 +319,6 @@ namespace autosar.org.schema.r4.Item0 {
                 localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
                 // The default content model is used here, since this holder declares no ordered
                 // sequence of its own.
@@ -448,7 +446,6 @@ namespace autosar.org.schema.r4.Item0 {
                 localElementDictionary.Add(System.Xml.Linq.XName.Get("CONCRETE-CLASS-TAILORING", "http://autosar.org/schema/r4.0"), typeof(CONCRETECLASSTAILORING));
             }
             
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
                 // The default content model is used here, so the order between the two kinds of
                 // tailoring is not fixed by this class.

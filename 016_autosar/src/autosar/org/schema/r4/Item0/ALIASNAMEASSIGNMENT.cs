@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     ///       	Assignment of an alias name, i.e. a different name describing the same object of a different context.
     ///       
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ALIASNAMEASSIGNMENT : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

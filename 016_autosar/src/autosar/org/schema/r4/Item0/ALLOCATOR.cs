@@ -8,7 +8,7 @@ using Xml.Schema.Linq;
 
 namespace autosar.org.schema.r4.Item0
 {
-    [LicenseProvider(typeof(Licensing.DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ALLOCATOR : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -42,14 +42,14 @@ namespace autosar.org.schema.r4.Item0
             // place elements in. Keep it in step with the schema and with BuildElementDictionary.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[]
             {
-                new NamedContentModelEntity(XName.Get("SHORT-NAME", "")),
-                new NamedContentModelEntity(XName.Get("DESC", "")),
-                new NamedContentModelEntity(XName.Get("CATEGORY", "")),
-                new NamedContentModelEntity(XName.Get("ADMIN-DATA", "")),
-                new NamedContentModelEntity(XName.Get("ANNOTATIONS", "")),
-                new NamedContentModelEntity(XName.Get("VARIATION-POINT", "")),
-                new NamedContentModelEntity(XName.Get("HEADER-FILE", "")),
-                new NamedContentModelEntity(XName.Get("NAMESPACES", ""))
+                new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("HEADER-FILE", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("NAMESPACES", "http://autosar.org/schema/r4.0"))
             });
         }
 
@@ -61,65 +61,65 @@ namespace autosar.org.schema.r4.Item0
         public IDENTIFIER SHORTNAME
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return (IDENTIFIER)GetElement(XName.Get("SHORT-NAME", "")); }
+            get { return (IDENTIFIER)GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { SetElement(XName.Get("SHORT-NAME", ""), value); }
+            set { SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value); }
         }
 
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("DESC", "")); }
+            get { return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0")); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { SetElement(XName.Get("DESC", ""), value); }
+            set { SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value); }
         }
 
         public CATEGORYSTRING CATEGORY
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return (CATEGORYSTRING)GetElement(XName.Get("CATEGORY", "")); }
+            get { return (CATEGORYSTRING)GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { SetElement(XName.Get("CATEGORY", ""), value); }
+            set { SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value); }
         }
 
         public ADMINDATA ADMINDATA
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return (ADMINDATA)GetElement(XName.Get("ADMIN-DATA", "")); }
+            get { return (ADMINDATA)GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { SetElement(XName.Get("ADMIN-DATA", ""), value); }
+            set { SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value); }
         }
 
         public ALLOCATOR.ANNOTATIONSLocalType ANNOTATIONS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return (ALLOCATOR.ANNOTATIONSLocalType)GetElement(XName.Get("ANNOTATIONS", "")); }
+            get { return (ALLOCATOR.ANNOTATIONSLocalType)GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { SetElement(XName.Get("ANNOTATIONS", ""), value); }
+            set { SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value); }
         }
 
         public VARIATIONPOINT VARIATIONPOINT
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return (VARIATIONPOINT)GetElement(XName.Get("VARIATION-POINT", "")); }
+            get { return (VARIATIONPOINT)GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { SetElement(XName.Get("VARIATION-POINT", ""), value); }
+            set { SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value); }
         }
 
         public STRING HEADERFILE
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return (STRING)GetElement(XName.Get("HEADER-FILE", "")); }
+            get { return (STRING)GetElement(XName.Get("HEADER-FILE", "http://autosar.org/schema/r4.0")); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { SetElement(XName.Get("HEADER-FILE", ""), value); }
+            set { SetElement(XName.Get("HEADER-FILE", "http://autosar.org/schema/r4.0"), value); }
         }
 
         public ALLOCATOR.NAMESPACESLocalType NAMESPACES
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return (ALLOCATOR.NAMESPACESLocalType)GetElement(XName.Get("NAMESPACES", "")); }
+            get { return (ALLOCATOR.NAMESPACESLocalType)GetElement(XName.Get("NAMESPACES", "http://autosar.org/schema/r4.0")); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { SetElement(XName.Get("NAMESPACES", ""), value); }
+            set { SetElement(XName.Get("NAMESPACES", "http://autosar.org/schema/r4.0"), value); }
         }
 
         public string UUID
@@ -145,7 +145,7 @@ namespace autosar.org.schema.r4.Item0
         XName IXMetaData.SchemaName
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return XName.Get("ALLOCATOR", ""); }
+            get { return XName.Get("ALLOCATOR", "http://autosar.org/schema/r4.0"); }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -179,18 +179,18 @@ namespace autosar.org.schema.r4.Item0
             // Dictionary.Add throws on a duplicate key, so each child name may appear only once
             // here. All names use the empty namespace, matching the XName.Get calls in the
             // properties.
-            localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
             // ANNOTATIONS maps to the nested ANNOTATIONSLocalType, which holds the repeated
             // ANNOTATION children.
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(ALLOCATOR.ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(XName.Get("HEADER-FILE", ""), typeof(STRING));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ALLOCATOR.ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("HEADER-FILE", "http://autosar.org/schema/r4.0"), typeof(STRING));
             // NAMESPACES maps to the nested NAMESPACESLocalType, not a top-level type, so typed
             // access to its children goes through that class.
-            localElementDictionary.Add(XName.Get("NAMESPACES", ""), typeof(ALLOCATOR.NAMESPACESLocalType));
+            localElementDictionary.Add(XName.Get("NAMESPACES", "http://autosar.org/schema/r4.0"), typeof(ALLOCATOR.NAMESPACESLocalType));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -202,7 +202,7 @@ namespace autosar.org.schema.r4.Item0
         }
 
         #region Nested Types
-        [LicenseProvider(typeof(Licensing.DatabaseLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -237,7 +237,7 @@ namespace autosar.org.schema.r4.Item0
                     // tied to this element and the ANNOTATION name.
                     if ((object)ANNOTATIONField == null)
                     {
-                        ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                        ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return ANNOTATIONField;
                 }
@@ -255,7 +255,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         // With no cached list yet, Initialize creates one bound to this element
                         // and fills it from value.
-                        ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                        ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     else
                     {
@@ -279,7 +279,7 @@ namespace autosar.org.schema.r4.Item0
             XName IXMetaData.SchemaName
             {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                get { return XName.Get("ANNOTATIONS", ""); }
+                get { return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"); }
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -309,7 +309,7 @@ namespace autosar.org.schema.r4.Item0
             private static void BuildElementDictionary()
             {
                 // Only one child name is registered for this type.
-                localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -321,7 +321,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [LicenseProvider(typeof(Licensing.DatabaseLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NAMESPACESLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -358,7 +358,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         // The XML name is SYMBOL-PROPS with a hyphen, while the property is
                         // SYMBOLPROPS; lookups must use the hyphenated name.
-                        SYMBOLPROPSField = new XTypedList<SYMBOLPROPS>(this, LinqToXsdTypeManager.Instance, XName.Get("SYMBOL-PROPS", ""));
+                        SYMBOLPROPSField = new XTypedList<SYMBOLPROPS>(this, LinqToXsdTypeManager.Instance, XName.Get("SYMBOL-PROPS", "http://autosar.org/schema/r4.0"));
                     }
                     return SYMBOLPROPSField;
                 }
@@ -375,7 +375,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         // First assignment: Initialize builds the list bound to this element from
                         // value.
-                        SYMBOLPROPSField = XTypedList<SYMBOLPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYMBOL-PROPS", ""));
+                        SYMBOLPROPSField = XTypedList<SYMBOLPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYMBOL-PROPS", "http://autosar.org/schema/r4.0"));
                     }
                     else
                     {
@@ -399,7 +399,7 @@ namespace autosar.org.schema.r4.Item0
             XName IXMetaData.SchemaName
             {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                get { return XName.Get("NAMESPACES", ""); }
+                get { return XName.Get("NAMESPACES", "http://autosar.org/schema/r4.0"); }
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -428,7 +428,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("SYMBOL-PROPS", ""), typeof(SYMBOLPROPS));
+                localElementDictionary.Add(XName.Get("SYMBOL-PROPS", "http://autosar.org/schema/r4.0"), typeof(SYMBOLPROPS));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

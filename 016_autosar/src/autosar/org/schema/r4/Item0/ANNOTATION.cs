@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for the ANNOTATION element of the r4.0 namespace, with a single child
     /// ANNOTATION-ORIGIN typed as STRING.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ANNOTATION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
 

@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for ANY-INSTANCE-REF: a list of context element refs, one target ref and an
     /// optional variation point.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ANYINSTANCEREF : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
 

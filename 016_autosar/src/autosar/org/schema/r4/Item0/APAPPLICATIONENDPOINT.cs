@@ -70,7 +70,7 @@ namespace autosar.org.schema.r4.Item0
                     // therefore returns an empty list, not null.
                     if ((this.ANNOTATIONField == null))
                     {
-                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -90,7 +90,7 @@ namespace autosar.org.schema.r4.Item0
                         // that list that callers already hold stay valid.
                         if ((this.ANNOTATIONField == null))
                         {
-                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -116,7 +116,7 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("ANNOTATIONS", "");
+                    return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -149,7 +149,7 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -183,7 +183,7 @@ namespace autosar.org.schema.r4.Item0
                 // meant to appear. Through this choice model, setting one transport property
                 // affects where the other is placed, unlike the sequence used by the outer
                 // element.
-                contentModel = new global::Xml.Schema.Linq.ChoiceContentModelEntity(new NamedContentModelEntity(XName.Get("TCPTP","")), new NamedContentModelEntity(XName.Get("UDPTP","")));
+                contentModel = new global::Xml.Schema.Linq.ChoiceContentModelEntity(new NamedContentModelEntity(XName.Get("TCPTP","http://autosar.org/schema/r4.0")), new NamedContentModelEntity(XName.Get("UDPTP","http://autosar.org/schema/r4.0")));
                 BuildElementDictionary();
             }
             
@@ -199,14 +199,14 @@ namespace autosar.org.schema.r4.Item0
                 {
                     // Returns null when no TCPTP child is present, for example when the
                     // configuration holds UDPTP.
-                    return ((TCPTP)(base.GetElement(XName.Get("TCPTP", ""))));
+                    return ((TCPTP)(base.GetElement(XName.Get("TCPTP", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
                     // The element is set by name. Passing null removes the child instead of
                     // writing an empty element.
-                    base.SetElement(XName.Get("TCPTP", ""), value);
+                    base.SetElement(XName.Get("TCPTP", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
@@ -215,12 +215,12 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((UDPTP)(base.GetElement(XName.Get("UDPTP", ""))));
+                    return ((UDPTP)(base.GetElement(XName.Get("UDPTP", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(XName.Get("UDPTP", ""), value);
+                    base.SetElement(XName.Get("UDPTP", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
@@ -242,7 +242,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     // The XML name uses a hyphen, unlike the C# type name, which has none. Lookups
                     // by schema name must use the hyphenated form.
-                    return XName.Get("TP-CONFIGURATION", "");
+                    return XName.Get("TP-CONFIGURATION", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -275,8 +275,8 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("TCPTP", ""), typeof(TCPTP));
-                localElementDictionary.Add(XName.Get("UDPTP", ""), typeof(UDPTP));
+                localElementDictionary.Add(XName.Get("TCPTP", "http://autosar.org/schema/r4.0"), typeof(TCPTP));
+                localElementDictionary.Add(XName.Get("UDPTP", "http://autosar.org/schema/r4.0"), typeof(UDPTP));
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -295,12 +295,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((IDENTIFIER)(this.GetElement(XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(this.GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("SHORT-NAME", ""), value);
+                this.SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -309,12 +309,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(this.GetElement(XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(this.GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("DESC", ""), value);
+                this.SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -323,12 +323,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((CATEGORYSTRING)(this.GetElement(XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(this.GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("CATEGORY", ""), value);
+                this.SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -337,12 +337,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((ADMINDATA)(this.GetElement(XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(this.GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("ADMIN-DATA", ""), value);
+                this.SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -351,12 +351,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((ANNOTATIONSLocalType)(this.GetElement(XName.Get("ANNOTATIONS", ""))));
+                return ((ANNOTATIONSLocalType)(this.GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("ANNOTATIONS", ""), value);
+                this.SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -369,12 +369,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((POSITIVEINTEGER)(this.GetElement(XName.Get("PRIORITY", ""))));
+                return ((POSITIVEINTEGER)(this.GetElement(XName.Get("PRIORITY", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("PRIORITY", ""), value);
+                this.SetElement(XName.Get("PRIORITY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -383,12 +383,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((TPCONFIGURATIONLocalType)(this.GetElement(XName.Get("TP-CONFIGURATION", ""))));
+                return ((TPCONFIGURATIONLocalType)(this.GetElement(XName.Get("TP-CONFIGURATION", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("TP-CONFIGURATION", ""), value);
+                this.SetElement(XName.Get("TP-CONFIGURATION", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -430,7 +430,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // This is the schema name reported to the metadata interface. It must match the
                 // element name used in the document for typed lookup to pick this class.
-                return XName.Get("AP-APPLICATION-ENDPOINT", "");
+                return XName.Get("AP-APPLICATION-ENDPOINT", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -479,7 +479,7 @@ namespace autosar.org.schema.r4.Item0
             // DESC, CATEGORY, ADMIN-DATA, ANNOTATIONS, PRIORITY, TP-CONFIGURATION. The property
             // setters place each child according to this order, so reordering entries here changes
             // where new children land in the output XML.
-            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("SHORT-NAME","")), new NamedContentModelEntity(XName.Get("DESC","")), new NamedContentModelEntity(XName.Get("CATEGORY","")), new NamedContentModelEntity(XName.Get("ADMIN-DATA","")), new NamedContentModelEntity(XName.Get("ANNOTATIONS","")), new NamedContentModelEntity(XName.Get("PRIORITY","")), new NamedContentModelEntity(XName.Get("TP-CONFIGURATION","")));
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("SHORT-NAME","http://autosar.org/schema/r4.0")), new NamedContentModelEntity(XName.Get("DESC","http://autosar.org/schema/r4.0")), new NamedContentModelEntity(XName.Get("CATEGORY","http://autosar.org/schema/r4.0")), new NamedContentModelEntity(XName.Get("ADMIN-DATA","http://autosar.org/schema/r4.0")), new NamedContentModelEntity(XName.Get("ANNOTATIONS","http://autosar.org/schema/r4.0")), new NamedContentModelEntity(XName.Get("PRIORITY","http://autosar.org/schema/r4.0")), new NamedContentModelEntity(XName.Get("TP-CONFIGURATION","http://autosar.org/schema/r4.0")));
             BuildElementDictionary();
         }
         
@@ -489,15 +489,15 @@ namespace autosar.org.schema.r4.Item0
             // Each element name maps to the typed wrapper used when a child is read back. A name
             // missing from this table is not wrapped as its typed class, so every name in the
             // content model needs an entry here.
-            localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("PRIORITY", ""), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("PRIORITY", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
             // Add throws on a duplicate key, so registering the same element name twice makes the
             // static constructor fail and the type becomes unusable.
-            localElementDictionary.Add(XName.Get("TP-CONFIGURATION", ""), typeof(TPCONFIGURATIONLocalType));
+            localElementDictionary.Add(XName.Get("TP-CONFIGURATION", "http://autosar.org/schema/r4.0"), typeof(TPCONFIGURATIONLocalType));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

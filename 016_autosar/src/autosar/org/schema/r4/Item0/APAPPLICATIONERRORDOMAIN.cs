@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0
     /// reads and writes a child element or attribute of the underlying XElement, so the XML tree
     /// stays the single source of truth.
     /// </summary>
-    [global::System.ComponentModel.LicenseProvider(typeof(global::XmlSchemaClassGenerator.LicenseProvider))]
+    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class APAPPLICATIONERRORDOMAIN : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         
@@ -278,7 +278,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the ANNOTATIONS child. It holds a repeated ANNOTATION list and has no
         /// ordered sequence of its own.
         /// </summary>
-        [global::System.ComponentModel.LicenseProvider(typeof(global::XmlSchemaClassGenerator.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -416,7 +416,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the NAMESPACES child, which holds a repeated SYMBOL-PROPS list. Its getter
         /// and setter follow the same rules as ANNOTATIONSLocalType.
         /// </summary>
-        [global::System.ComponentModel.LicenseProvider(typeof(global::XmlSchemaClassGenerator.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NAMESPACESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             

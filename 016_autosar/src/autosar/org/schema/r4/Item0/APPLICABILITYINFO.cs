@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// <para>Contents of an Elemet APPLICABILITYINFO in Autosar Schema</para><para>Type Content information:</para><para>APPLICABILITYINFO</para><para>    ITREF</para><para>    STDREFS</para><para>    TRACEREF</para>
     /// </summary>
-    [LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class APPLICABILITYINFO : XTypedElement, IXMetaData
     {
 
@@ -41,9 +41,9 @@ namespace autosar.org.schema.r4.Item0
             // The sequence fixes the child order ITREF, STDREFS, TRACEREF. Setting a property
             // places its element in this order, whatever order the properties are assigned in.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                        new NamedContentModelEntity(XName.Get("ITREF", "autosar.org.schema.r4.Item0")),
-                        new NamedContentModelEntity(XName.Get("STDREFS", "autosar.org.schema.r4.Item0")),
-                        new NamedContentModelEntity(XName.Get("TRACEREF", "autosar.org.schema.r4.Item0"))});
+                        new NamedContentModelEntity(XName.Get("ITREF", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("STDREFS", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("TRACEREF", "http://autosar.org/schema/r4.0"))});
         }
 
         public APPLICABILITYINFO() : 
@@ -61,11 +61,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((autosar.org.schema.r4.Item0.REF)(base.GetElement(XName.Get("ITREF", "autosar.org.schema.r4.Item0"))));
+                return ((autosar.org.schema.r4.Item0.REF)(base.GetElement(XName.Get("ITREF", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                base.SetElement(XName.Get("ITREF", "autosar.org.schema.r4.Item0"), value);
+                base.SetElement(XName.Get("ITREF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         #endregion
@@ -75,11 +75,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((autosar.org.schema.r4.Item0.APPLICABILITYINFO.STDREFSLocalType)(base.GetElement(XName.Get("STDREFS", "autosar.org.schema.r4.Item0"))));
+                return ((autosar.org.schema.r4.Item0.APPLICABILITYINFO.STDREFSLocalType)(base.GetElement(XName.Get("STDREFS", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                base.SetElement(XName.Get("STDREFS", "autosar.org.schema.r4.Item0"), value);
+                base.SetElement(XName.Get("STDREFS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         #endregion
@@ -92,11 +92,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((autosar.org.schema.r4.Item0.REF)(base.GetElement(XName.Get("TRACEREF", "autosar.org.schema.r4.Item0"))));
+                return ((autosar.org.schema.r4.Item0.REF)(base.GetElement(XName.Get("TRACEREF", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                base.SetElement(XName.Get("TRACEREF", "autosar.org.schema.r4.Item0"), value);
+                base.SetElement(XName.Get("TRACEREF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         #endregion
@@ -120,7 +120,7 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return XName.Get("APPLICABILITYINFO", "autosar.org.schema.r4.Item0");
+                return XName.Get("APPLICABILITYINFO", "http://autosar.org/schema/r4.0");
             }
         }
 
@@ -160,9 +160,9 @@ namespace autosar.org.schema.r4.Item0
             localElementDictionary = new Dictionary<XName, Type>();
             // These name-to-type entries must match the properties' names and casts, or reading a
             // child yields the wrong typed wrapper.
-            localElementDictionary.Add(XName.Get("ITREF", "autosar.org.schema.r4.Item0"), typeof(autosar.org.schema.r4.Item0.REF));
-            localElementDictionary.Add(XName.Get("STDREFS", "autosar.org.schema.r4.Item0"), typeof(autosar.org.schema.r4.Item0.APPLICABILITYINFO.STDREFSLocalType));
-            localElementDictionary.Add(XName.Get("TRACEREF", "autosar.org.schema.r4.Item0"), typeof(autosar.org.schema.r4.Item0.REF));
+            localElementDictionary.Add(XName.Get("ITREF", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.REF));
+            localElementDictionary.Add(XName.Get("STDREFS", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.APPLICABILITYINFO.STDREFSLocalType));
+            localElementDictionary.Add(XName.Get("TRACEREF", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.REF));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()
@@ -173,7 +173,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// <para>Contents of an Elemet STDREFS in Autosar Schema</para><para>Type Content information:</para><para>STDREFS</para><para>    STDREF</para>
         /// </summary>
-        [LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class STDREFSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -213,7 +213,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.STDREFField == null))
                     {
-                        this.STDREFField = new XTypedList<autosar.org.schema.r4.Item0.REF>(this, LinqToXsdTypeManager.Instance, XName.Get("STDREF", "autosar.org.schema.r4.Item0"));
+                        this.STDREFField = new XTypedList<autosar.org.schema.r4.Item0.REF>(this, LinqToXsdTypeManager.Instance, XName.Get("STDREF", "http://autosar.org/schema/r4.0"));
                     }
                     return this.STDREFField;
                 }
@@ -232,7 +232,7 @@ namespace autosar.org.schema.r4.Item0
                         // references to the list stay valid.
                         if ((this.STDREFField == null))
                         {
-                            this.STDREFField = XTypedList<autosar.org.schema.r4.Item0.REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STDREF", "autosar.org.schema.r4.Item0"));
+                            this.STDREFField = XTypedList<autosar.org.schema.r4.Item0.REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STDREF", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -261,7 +261,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 get
                 {
-                    return XName.Get("STDREFS", "autosar.org.schema.r4.Item0");
+                    return XName.Get("STDREFS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -291,7 +291,7 @@ namespace autosar.org.schema.r4.Item0
             private static void BuildElementDictionary()
             {
                 localElementDictionary = new Dictionary<XName, Type>();
-                localElementDictionary.Add(XName.Get("STDREF", "autosar.org.schema.r4.Item0"), typeof(autosar.org.schema.r4.Item0.REF));
+                localElementDictionary.Add(XName.Get("STDREF", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.REF));
             }
 
             ContentModelEntity IXMetaData.GetContentModel()

@@ -34,7 +34,7 @@ namespace autosar.org.schema.r4.Item0
             localElementDictionary = new Dictionary<XName, Type>();
             // Child order is fixed: root, then context, then target; GetContentModel hands this
             // sequence to the library so elements stay in schema order.
-            contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {new NamedContentModelEntity(XName.Get("ROOT-DATA-PROTOTYPE-REF", "")), new NamedContentModelEntity(XName.Get("CONTEXT-DATA-PROTOTYPE-REF", "")), new NamedContentModelEntity(XName.Get("TARGET-DATA-PROTOTYPE-REF", ""))});
+            contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {new NamedContentModelEntity(XName.Get("ROOT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0")), new NamedContentModelEntity(XName.Get("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0")), new NamedContentModelEntity(XName.Get("TARGET-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"))});
             // Runs after the dictionary is created, since BuildElementDictionary adds to it and
             // would fail on a null field.
             BuildElementDictionary();
@@ -49,12 +49,12 @@ namespace autosar.org.schema.r4.Item0
             get
             {
                 // Returns null when the element has no ROOT-DATA-PROTOTYPE-REF child.
-                return ((REF)(GetElement(XName.Get("ROOT-DATA-PROTOTYPE-REF", ""))));
+                return ((REF)(GetElement(XName.Get("ROOT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("ROOT-DATA-PROTOTYPE-REF", ""), value);
+                SetElement(XName.Get("ROOT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -68,7 +68,7 @@ namespace autosar.org.schema.r4.Item0
                 // element with no context references still returns an empty list, never null.
                 if ((this.CONTEXTDATAPROTOTYPEREFField == null))
                 {
-                    this.CONTEXTDATAPROTOTYPEREFField = new XTypedList<REF>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("CONTEXT-DATA-PROTOTYPE-REF", ""));
+                    this.CONTEXTDATAPROTOTYPEREFField = new XTypedList<REF>(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, XName.Get("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"));
                 }
                 return this.CONTEXTDATAPROTOTYPEREFField;
             }
@@ -84,7 +84,7 @@ namespace autosar.org.schema.r4.Item0
                 }
                 if ((this.CONTEXTDATAPROTOTYPEREFField == null))
                 {
-                    this.CONTEXTDATAPROTOTYPEREFField = XTypedList<REF>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("CONTEXT-DATA-PROTOTYPE-REF", ""));
+                    this.CONTEXTDATAPROTOTYPEREFField = XTypedList<REF>.Initialize(((XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, XName.Get("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"));
                 }
                 else
                 {
@@ -100,12 +100,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((REF)(GetElement(XName.Get("TARGET-DATA-PROTOTYPE-REF", ""))));
+                return ((REF)(GetElement(XName.Get("TARGET-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("TARGET-DATA-PROTOTYPE-REF", ""), value);
+                SetElement(XName.Get("TARGET-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -123,7 +123,7 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return XName.Get("APPLICATION-COMPOSITE-ELEMENT-IN-PORT-INTERFACE-INSTANCE-REF", "");
+                return XName.Get("APPLICATION-COMPOSITE-ELEMENT-IN-PORT-INTERFACE-INSTANCE-REF", "http://autosar.org/schema/r4.0");
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -158,9 +158,9 @@ namespace autosar.org.schema.r4.Item0
         {
             // Each name may be added once; a duplicate key would make Dictionary.Add throw inside
             // the static constructor and leave the type unusable.
-            localElementDictionary.Add(XName.Get("ROOT-DATA-PROTOTYPE-REF", ""), typeof(REF));
-            localElementDictionary.Add(XName.Get("CONTEXT-DATA-PROTOTYPE-REF", ""), typeof(REF));
-            localElementDictionary.Add(XName.Get("TARGET-DATA-PROTOTYPE-REF", ""), typeof(REF));
+            localElementDictionary.Add(XName.Get("ROOT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(XName.Get("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(XName.Get("TARGET-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         ContentModelEntity IXMetaData.GetContentModel()

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0 {
     using Xml.Schema.Linq;
 
     /// <location file="AUTOSAR.xsd" line="35267" column="9" path="http://autosar.org/schema/r4.0" />
-    [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class APPLICATIONDEFERREDDATATYPE : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;
@@ -273,7 +273,7 @@ namespace autosar.org.schema.r4.Item0 {
         }
         
         /// <location file="AUTOSAR.xsd" line="35296" column="13" path="http://autosar.org/schema/r4.0" />
-        [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private XTypedList<ANNOTATION> ANNOTATIONField;

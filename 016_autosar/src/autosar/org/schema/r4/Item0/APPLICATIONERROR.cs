@@ -7,7 +7,7 @@ using System.Collections;
 using System.Xml.Linq;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 namespace autosar.org.schema.r4.Item0
 {

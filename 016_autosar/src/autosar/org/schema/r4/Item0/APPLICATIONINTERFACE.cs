@@ -23,7 +23,7 @@ namespace autosar.org.schema.r4.Item0
 	    ///<remarks>
 	    ///<para title="CTOR/DE">Das Interface wird für die Applicaton-Schicht einer Applikation verwendet.</para>
 	    ///</remarks>
-	    [global::System.ComponentModel.LicenseProvider(typeof(global::Dordalix.Databases.Arxml.LicenseValidationProvider))]
+	    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	    public class APPLICATIONINTERFACE : XTypedElement, IXMetaData
 	    {
 
@@ -388,7 +388,7 @@ namespace autosar.org.schema.r4.Item0
 		    ///<remarks>
 		    ///<para title="CTOR/DE">Anmerkungen oder Hinweise</para>
 		    ///</remarks>
-		    [global::System.ComponentModel.LicenseProvider(typeof(global::Dordalix.Databases.Arxml.LicenseValidationProvider))]
+		    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		    public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		    {
 
@@ -538,7 +538,7 @@ namespace autosar.org.schema.r4.Item0
 		    ///<remarks>
 		    ///<para title="CTOR/DE">Dieses Element dient zur syntaktischen Unterstützung der Definition von hierarchischen Namensräumen.</para>
 		    ///</remarks>
-		    [global::System.ComponentModel.LicenseProvider(typeof(global::Dordalix.Databases.Arxml.LicenseValidationProvider))]
+		    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		    public class NAMESPACESLocalType : XTypedElement, IXMetaData
 		    {
 
@@ -672,7 +672,7 @@ namespace autosar.org.schema.r4.Item0
 		    ///<remarks>
 		    ///<para title="CTOR/DE">Dieses Element repräsentiert die verschiedenen Datenattribute (Felder), die über die Serviceschnittstelle ausgetauscht werden sollen.</para>
 		    ///</remarks>
-		    [global::System.ComponentModel.LicenseProvider(typeof(global::Dordalix.Databases.Arxml.LicenseValidationProvider))]
+		    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		    public class ATTRIBUTESLocalType : XTypedElement, IXMetaData
 		    {
 
@@ -805,7 +805,7 @@ namespace autosar.org.schema.r4.Item0
 		    ///<remarks>
 		    ///<para title="CTOR/DE">Diese Art von Pollingdatenelement wird für diese Serviceschnittstelle zur Verfügung gestellt. Sie ist sehr ähnlich zu einem C-Funktionsprototypen. Sie enthält operationsspezifische Nachrichtenparameter.</para>
 		    ///</remarks>
-		    [global::System.ComponentModel.LicenseProvider(typeof(global::Dordalix.Databases.Arxml.LicenseValidationProvider))]
+		    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		    public class COMMANDSLocalType : XTypedElement, IXMetaData
 		    {
 
@@ -941,7 +941,7 @@ namespace autosar.org.schema.r4.Item0
 		    ///<remarks>
 		    ///<para title="CTOR/DE">Dieses Element ist eine Art Datenelement, das von der Service-Schnittstelle asynchron zur Verfügung gestellt werden soll. Dies bedeutet, neue Daten sollten immer gesendet werden, wenn eine Änderung von der Datenquelle signalisiert wird. Dieses Datenelement-Verfahren sollte und wird immer dann verwendet, wenn neue Daten schnellstmöglich bzw. so schnell wie möglich gesendet werden sollen.</para>
 		    ///</remarks>
-		    [global::System.ComponentModel.LicenseProvider(typeof(global::Dordalix.Databases.Arxml.LicenseValidationProvider))]
+		    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		    public class INDICATIONSLocalType : XTypedElement, IXMetaData
 		    {
 

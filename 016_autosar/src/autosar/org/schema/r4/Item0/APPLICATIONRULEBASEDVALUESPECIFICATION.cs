@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0
 	using Xml.Schema.Linq;
 	
 	
-	[LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class APPLICATIONRULEBASEDVALUESPECIFICATION : XTypedElement, IXMetaData
 	{
 		
@@ -201,7 +201,7 @@ namespace autosar.org.schema.r4.Item0
 			return contentModel;
 		}
 		
-		[LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+		[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class SWAXISCONTSLocalType : XTypedElement, IXMetaData
 		{
 			

@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Linq;
 
     /// <summary>There is no doc for this element</summary>
-    [global::System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class APSOMEIPTRANSFORMATIONPROPS : XTypedElement, IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
@@ -363,7 +363,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// The nested type holds the repeated ANNOTATION children that sit inside a single
         /// ANNOTATIONS element.
         /// </summary>
-        [global::System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private XTypedList<ANNOTATION> ANNOTATIONField;

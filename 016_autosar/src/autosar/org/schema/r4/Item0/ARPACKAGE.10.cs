@@ -1,5 +1,5 @@
-using Protection;
 #pragma warning disable 1591
+using Protection;
 
 namespace autosar.org.schema.r4.Item0
 {

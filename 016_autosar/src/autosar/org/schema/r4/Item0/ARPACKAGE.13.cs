@@ -3,7 +3,7 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
@@ -60,7 +60,7 @@ namespace autosar.org.schema.r4.Item0
                         // following get returns the same instance. The XName must match the schema
                         // element name exactly, and it uses the empty namespace, so editing the
                         // string changes which child elements the list reads and writes.
-                        this.SOMEIPREMOTEUNICASTCONFIGField = new XTypedList<SOMEIPREMOTEUNICASTCONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-REMOTE-UNICAST-CONFIG", ""));
+                        this.SOMEIPREMOTEUNICASTCONFIGField = new XTypedList<SOMEIPREMOTEUNICASTCONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-REMOTE-UNICAST-CONFIG", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SOMEIPREMOTEUNICASTCONFIGField;
                 }
@@ -81,7 +81,7 @@ namespace autosar.org.schema.r4.Item0
                         // element and the SOMEIP-REMOTE-UNICAST-CONFIG name in one step.
                         if (object.ReferenceEquals(this.SOMEIPREMOTEUNICASTCONFIGField, null))
                         {
-                            this.SOMEIPREMOTEUNICASTCONFIGField = XTypedList<SOMEIPREMOTEUNICASTCONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-REMOTE-UNICAST-CONFIG", ""));
+                            this.SOMEIPREMOTEUNICASTCONFIGField = XTypedList<SOMEIPREMOTEUNICASTCONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-REMOTE-UNICAST-CONFIG", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -104,7 +104,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if (object.ReferenceEquals(this.SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIGField, null))
                     {
-                        this.SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIGField = new XTypedList<SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG", ""));
+                        this.SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIGField = new XTypedList<SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIGField;
                 }
@@ -123,7 +123,7 @@ namespace autosar.org.schema.r4.Item0
                         // After that, later assignments reuse the existing list through SetList.
                         if (object.ReferenceEquals(this.SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIGField, null))
                         {
-                            this.SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIGField = XTypedList<SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG", ""));
+                            this.SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIGField = XTypedList<SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -142,7 +142,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if (object.ReferenceEquals(this.SOMEIPSDCLIENTSERVICEINSTANCECONFIGField, null))
                     {
-                        this.SOMEIPSDCLIENTSERVICEINSTANCECONFIGField = new XTypedList<SOMEIPSDCLIENTSERVICEINSTANCECONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG", ""));
+                        this.SOMEIPSDCLIENTSERVICEINSTANCECONFIGField = new XTypedList<SOMEIPSDCLIENTSERVICEINSTANCECONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SOMEIPSDCLIENTSERVICEINSTANCECONFIGField;
                 }
@@ -159,7 +159,7 @@ namespace autosar.org.schema.r4.Item0
                         // items. Otherwise the existing list's contents are replaced.
                         if (object.ReferenceEquals(this.SOMEIPSDCLIENTSERVICEINSTANCECONFIGField, null))
                         {
-                            this.SOMEIPSDCLIENTSERVICEINSTANCECONFIGField = XTypedList<SOMEIPSDCLIENTSERVICEINSTANCECONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG", ""));
+                            this.SOMEIPSDCLIENTSERVICEINSTANCECONFIGField = XTypedList<SOMEIPSDCLIENTSERVICEINSTANCECONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -178,7 +178,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if (object.ReferenceEquals(this.SOMEIPSDSERVEREVENTGROUPTIMINGCONFIGField, null))
                     {
-                        this.SOMEIPSDSERVEREVENTGROUPTIMINGCONFIGField = new XTypedList<SOMEIPSDSERVEREVENTGROUPTIMINGCONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG", ""));
+                        this.SOMEIPSDSERVEREVENTGROUPTIMINGCONFIGField = new XTypedList<SOMEIPSDSERVEREVENTGROUPTIMINGCONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SOMEIPSDSERVEREVENTGROUPTIMINGCONFIGField;
                 }
@@ -195,7 +195,7 @@ namespace autosar.org.schema.r4.Item0
                         // keep the same list object and swap its items.
                         if (object.ReferenceEquals(this.SOMEIPSDSERVEREVENTGROUPTIMINGCONFIGField, null))
                         {
-                            this.SOMEIPSDSERVEREVENTGROUPTIMINGCONFIGField = XTypedList<SOMEIPSDSERVEREVENTGROUPTIMINGCONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG", ""));
+                            this.SOMEIPSDSERVEREVENTGROUPTIMINGCONFIGField = XTypedList<SOMEIPSDSERVEREVENTGROUPTIMINGCONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -214,7 +214,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if (object.ReferenceEquals(this.SOMEIPSDSERVERSERVICEINSTANCECONFIGField, null))
                     {
-                        this.SOMEIPSDSERVERSERVICEINSTANCECONFIGField = new XTypedList<SOMEIPSDSERVERSERVICEINSTANCECONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG", ""));
+                        this.SOMEIPSDSERVERSERVICEINSTANCECONFIGField = new XTypedList<SOMEIPSDSERVERSERVICEINSTANCECONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SOMEIPSDSERVERSERVICEINSTANCECONFIGField;
                 }
@@ -231,7 +231,7 @@ namespace autosar.org.schema.r4.Item0
                         // keep the same list object and swap its items.
                         if (object.ReferenceEquals(this.SOMEIPSDSERVERSERVICEINSTANCECONFIGField, null))
                         {
-                            this.SOMEIPSDSERVERSERVICEINSTANCECONFIGField = XTypedList<SOMEIPSDSERVERSERVICEINSTANCECONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG", ""));
+                            this.SOMEIPSDSERVERSERVICEINSTANCECONFIGField = XTypedList<SOMEIPSDSERVERSERVICEINSTANCECONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -250,7 +250,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if (object.ReferenceEquals(this.SOMEIPSERVICEINSTANCETOMACHINEMAPPINGField, null))
                     {
-                        this.SOMEIPSERVICEINSTANCETOMACHINEMAPPINGField = new XTypedList<SOMEIPSERVICEINSTANCETOMACHINEMAPPING>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING", ""));
+                        this.SOMEIPSERVICEINSTANCETOMACHINEMAPPINGField = new XTypedList<SOMEIPSERVICEINSTANCETOMACHINEMAPPING>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SOMEIPSERVICEINSTANCETOMACHINEMAPPINGField;
                 }
@@ -267,7 +267,7 @@ namespace autosar.org.schema.r4.Item0
                         // keep the same list object and swap its items.
                         if (object.ReferenceEquals(this.SOMEIPSERVICEINSTANCETOMACHINEMAPPINGField, null))
                         {
-                            this.SOMEIPSERVICEINSTANCETOMACHINEMAPPINGField = XTypedList<SOMEIPSERVICEINSTANCETOMACHINEMAPPING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING", ""));
+                            this.SOMEIPSERVICEINSTANCETOMACHINEMAPPINGField = XTypedList<SOMEIPSERVICEINSTANCETOMACHINEMAPPING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -286,7 +286,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if (object.ReferenceEquals(this.SOMEIPSERVICEINTERFACEDEPLOYMENTField, null))
                     {
-                        this.SOMEIPSERVICEINTERFACEDEPLOYMENTField = new XTypedList<SOMEIPSERVICEINTERFACEDEPLOYMENT>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SERVICE-INTERFACE-DEPLOYMENT", ""));
+                        this.SOMEIPSERVICEINTERFACEDEPLOYMENTField = new XTypedList<SOMEIPSERVICEINTERFACEDEPLOYMENT>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SERVICE-INTERFACE-DEPLOYMENT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SOMEIPSERVICEINTERFACEDEPLOYMENTField;
                 }
@@ -303,7 +303,7 @@ namespace autosar.org.schema.r4.Item0
                         // keep the same list object and swap its items.
                         if (object.ReferenceEquals(this.SOMEIPSERVICEINTERFACEDEPLOYMENTField, null))
                         {
-                            this.SOMEIPSERVICEINTERFACEDEPLOYMENTField = XTypedList<SOMEIPSERVICEINTERFACEDEPLOYMENT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SERVICE-INTERFACE-DEPLOYMENT", ""));
+                            this.SOMEIPSERVICEINTERFACEDEPLOYMENTField = XTypedList<SOMEIPSERVICEINTERFACEDEPLOYMENT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SERVICE-INTERFACE-DEPLOYMENT", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -322,7 +322,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if (object.ReferenceEquals(this.SOMEIPTPCONFIGField, null))
                     {
-                        this.SOMEIPTPCONFIGField = new XTypedList<SOMEIPTPCONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-TP-CONFIG", ""));
+                        this.SOMEIPTPCONFIGField = new XTypedList<SOMEIPTPCONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-TP-CONFIG", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SOMEIPTPCONFIGField;
                 }
@@ -339,7 +339,7 @@ namespace autosar.org.schema.r4.Item0
                         // keep the same list object and swap its items.
                         if (object.ReferenceEquals(this.SOMEIPTPCONFIGField, null))
                         {
-                            this.SOMEIPTPCONFIGField = XTypedList<SOMEIPTPCONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-TP-CONFIG", ""));
+                            this.SOMEIPTPCONFIGField = XTypedList<SOMEIPTPCONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-TP-CONFIG", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -358,7 +358,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if (object.ReferenceEquals(this.STARTUPCONFIGField, null))
                     {
-                        this.STARTUPCONFIGField = new XTypedList<STARTUPCONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("STARTUP-CONFIG", ""));
+                        this.STARTUPCONFIGField = new XTypedList<STARTUPCONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("STARTUP-CONFIG", "http://autosar.org/schema/r4.0"));
                     }
                     return this.STARTUPCONFIGField;
                 }
@@ -377,7 +377,7 @@ namespace autosar.org.schema.r4.Item0
                         // keep the same list object and swap its items.
                         if (object.ReferenceEquals(this.STARTUPCONFIGField, null))
                         {
-                            this.STARTUPCONFIGField = XTypedList<STARTUPCONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STARTUP-CONFIG", ""));
+                            this.STARTUPCONFIGField = XTypedList<STARTUPCONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STARTUP-CONFIG", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -396,7 +396,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if (object.ReferenceEquals(this.STATEDEPENDENTFIREWALLField, null))
                     {
-                        this.STATEDEPENDENTFIREWALLField = new XTypedList<STATEDEPENDENTFIREWALL>(this, LinqToXsdTypeManager.Instance, XName.Get("STATE-DEPENDENT-FIREWALL", ""));
+                        this.STATEDEPENDENTFIREWALLField = new XTypedList<STATEDEPENDENTFIREWALL>(this, LinqToXsdTypeManager.Instance, XName.Get("STATE-DEPENDENT-FIREWALL", "http://autosar.org/schema/r4.0"));
                     }
                     return this.STATEDEPENDENTFIREWALLField;
                 }
@@ -413,7 +413,7 @@ namespace autosar.org.schema.r4.Item0
                         // keep the same list object and swap its items.
                         if (object.ReferenceEquals(this.STATEDEPENDENTFIREWALLField, null))
                         {
-                            this.STATEDEPENDENTFIREWALLField = XTypedList<STATEDEPENDENTFIREWALL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STATE-DEPENDENT-FIREWALL", ""));
+                            this.STATEDEPENDENTFIREWALLField = XTypedList<STATEDEPENDENTFIREWALL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STATE-DEPENDENT-FIREWALL", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -435,7 +435,7 @@ namespace autosar.org.schema.r4.Item0
                         // The name string is spelled STATE-MANAGEMEN-PHM-ERROR-INTERFACE, and it
                         // must keep that exact form to match the element this list binds to. The
                         // getter, setter and Initialize call all use the same string.
-                        this.STATEMANAGEMENPHMERRORINTERFACEField = new XTypedList<STATEMANAGEMENPHMERRORINTERFACE>(this, LinqToXsdTypeManager.Instance, XName.Get("STATE-MANAGEMEN-PHM-ERROR-INTERFACE", ""));
+                        this.STATEMANAGEMENPHMERRORINTERFACEField = new XTypedList<STATEMANAGEMENPHMERRORINTERFACE>(this, LinqToXsdTypeManager.Instance, XName.Get("STATE-MANAGEMEN-PHM-ERROR-INTERFACE", "http://autosar.org/schema/r4.0"));
                     }
                     return this.STATEMANAGEMENPHMERRORINTERFACEField;
                 }
@@ -452,7 +452,7 @@ namespace autosar.org.schema.r4.Item0
                         {
                             // The same spelling must be used as in the getter, or the setter would
                             // bind to a different element name than the one the getter reads.
-                            this.STATEMANAGEMENPHMERRORINTERFACEField = XTypedList<STATEMANAGEMENPHMERRORINTERFACE>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STATE-MANAGEMEN-PHM-ERROR-INTERFACE", ""));
+                            this.STATEMANAGEMENPHMERRORINTERFACEField = XTypedList<STATEMANAGEMENPHMERRORINTERFACE>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STATE-MANAGEMEN-PHM-ERROR-INTERFACE", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -471,7 +471,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if (object.ReferenceEquals(this.STATEMANAGEMENTDIAGTRIGGERINTERFACEField, null))
                     {
-                        this.STATEMANAGEMENTDIAGTRIGGERINTERFACEField = new XTypedList<STATEMANAGEMENTDIAGTRIGGERINTERFACE>(this, LinqToXsdTypeManager.Instance, XName.Get("STATE-MANAGEMENT-DIAG-TRIGGER-INTERFACE", ""));
+                        this.STATEMANAGEMENTDIAGTRIGGERINTERFACEField = new XTypedList<STATEMANAGEMENTDIAGTRIGGERINTERFACE>(this, LinqToXsdTypeManager.Instance, XName.Get("STATE-MANAGEMENT-DIAG-TRIGGER-INTERFACE", "http://autosar.org/schema/r4.0"));
                     }
                     return this.STATEMANAGEMENTDIAGTRIGGERINTERFACEField;
                 }
@@ -488,7 +488,7 @@ namespace autosar.org.schema.r4.Item0
                         // keep the same list object and swap its items.
                         if (object.ReferenceEquals(this.STATEMANAGEMENTDIAGTRIGGERINTERFACEField, null))
                         {
-                            this.STATEMANAGEMENTDIAGTRIGGERINTERFACEField = XTypedList<STATEMANAGEMENTDIAGTRIGGERINTERFACE>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STATE-MANAGEMENT-DIAG-TRIGGER-INTERFACE", ""));
+                            this.STATEMANAGEMENTDIAGTRIGGERINTERFACEField = XTypedList<STATEMANAGEMENTDIAGTRIGGERINTERFACE>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STATE-MANAGEMENT-DIAG-TRIGGER-INTERFACE", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {

@@ -2,7 +2,6 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Schema;
     using System.Runtime.CompilerServices;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     
     
     public partial class ARPACKAGE : XTypedElement, IXMetaData {

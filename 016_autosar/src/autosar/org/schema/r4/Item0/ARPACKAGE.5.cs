@@ -2,13 +2,12 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     ///A package within a package structuring hierarchy. ARPACKAGEs may contain any kind of meta-class instances.&lt;br /&gt;&lt;br /&gt;Please note that it is possible to have package-local atpType-s, by aggregating the type within a package (using &lt;br /&gt;the atpType.package shortName qualifier).&lt;br /&gt;&lt;br /&gt;Variability aspects are attached to the ARPACKAGE when they are applicable to all contained elements.&lt;br /&gt;&lt;br /&gt;In order to have associations pointing to this element&lt;br /&gt;the referencing element shall possess an attribute atpUri.type&lt;br /&gt;pointing to class {0}.&lt;br /&gt;
     ///</summary>
-    [System.ComponentModel.LicenseProvider(typeof(global::LicenseProtection.ComponentLicenseProvider))]
     public partial class ARPACKAGE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         /// <summary>
         ///Container for all meta-classes contained within the package.
         ///</summary>
-        [System.ComponentModel.LicenseProvider(typeof(global::LicenseProtection.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public partial class ELEMENTSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             /// <summary>

@@ -2,9 +2,6 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Linq;
     using System.Collections.Generic;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
-    using Xml.Schema.Linq.Utilities;
-    using Xml.Schema.Linq.CodeGen;
     using System.Runtime.CompilerServices;
     using System.Xml.Schema;
     
@@ -81,13 +78,13 @@ namespace autosar.org.schema.r4.Item0 {
             }
             
             // CHILD SEQUENCE
-            public IList<NmPdu> NmPdus {
+            public IList<NMPDU> NmPdus {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     if ((this.NMPDUField == null)) {
                         // The property name differs from its field, but the list is keyed only by
                         // the element name NM-PDU.
-                        this.NMPDUField = new XTypedList<NmPdu>(this, LinqToXsdTypeManager.Instance, XName.Get(@"NM-PDU", @"http://autosar.org/schema/r4.0"));
+                        this.NMPDUField = new XTypedList<NMPDU>(this, LinqToXsdTypeManager.Instance, XName.Get(@"NM-PDU", @"http://autosar.org/schema/r4.0"));
                     }
                     return this.NMPDUField;
                 }
@@ -100,7 +97,7 @@ namespace autosar.org.schema.r4.Item0 {
                     if ((this.NMPDUField == null)) {
                         // The setter must use the same NM-PDU name as the getter, or set items
                         // would not be read back.
-                        this.NMPDUField = XTypedList<NmPdu>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get(@"NM-PDU", @"http://autosar.org/schema/r4.0"));
+                        this.NMPDUField = XTypedList<NMPDU>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get(@"NM-PDU", @"http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.NMPDUField, value);

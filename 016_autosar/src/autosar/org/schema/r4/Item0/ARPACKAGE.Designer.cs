@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.Linq;
 using System.Runtime.CompilerServices;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 namespace autosar.org.schema.r4.Item0
 {
     public partial class ARPACKAGE : XTypedElement, IXMetaData

@@ -11,7 +11,7 @@ using Xml.Schema.Linq;
 
 namespace autosar.org.schema.r4.Item0
 {
-    [LicenseProvider(typeof(Protection.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class ARPACKAGE : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -194,7 +194,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Holds a list of annotation children; it has no fixed sequence of its own.
         /// </summary>
-        [LicenseProvider(typeof(Protection.AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             #region Private fields

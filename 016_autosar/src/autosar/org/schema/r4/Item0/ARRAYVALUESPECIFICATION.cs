@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0
     using System.Xml.Linq;
     using Xml.Schema.Linq;
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ARRAYVALUESPECIFICATION : XTypedElement, IXMetaData
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -196,7 +196,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ELEMENTSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -8,15 +8,15 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Collections.Generic;
     using System.Xml.XPath;
     using Licensing;
-    using Protection;
     using System.Runtime.CompilerServices;
+    using Protection;
     
     
     /// <summary>
     /// The license attribute names the provider that LicenseManager.Validate consults in the static
     /// constructor.
     /// </summary>
-    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ASSEMBLYSWCONNECTOR : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -258,7 +258,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [LicenseProvider(typeof(ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -8,7 +8,6 @@ namespace autosar.org.schema.r4.Item0
     using System.Xml;
     using System.Xml.Schema;
     using Xml.Schema.Linq;
-    using global::autosar.org.schema.r4.Item1;
     
     
     /// <summary>There are no comments for COLLECTABLE-ELEMENT-SUBTYPES-ENUM in the schema.</summary>
@@ -517,7 +516,6 @@ namespace autosar.org.schema.r4.Item0
     using System.Xml;
     using System.Xml.Schema;
     using Xml.Schema.Linq;
-    using global::autosar.org.schema.r4.Item1;
     
     
     /// <summary>There are no comments for COMMUNICATION-CLUSTER-SUBTYPES-ENUM in the schema.</summary>
@@ -566,7 +564,6 @@ namespace autosar.org.schema.r4.Item0
     using System.Xml;
     using System.Xml.Schema;
     using Xml.Schema.Linq;
-    using global::autosar.org.schema.r4.Item1;
     
     
     /// <summary>There are no comments for COMMUNICATION-CONNECTOR-SUBTYPES-ENUM in the schema.</summary>

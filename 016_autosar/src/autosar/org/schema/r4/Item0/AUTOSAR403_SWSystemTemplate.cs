@@ -2,7 +2,7 @@ namespace autosar.org.schema.r4.Item0 {
 
 
     /// <remarks/>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class INDEXENTRY : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -182,7 +182,7 @@ namespace autosar.org.schema.r4.Item0 {
     }
 
     /// <remarks/>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class INDEXEDARRAYELEMENT : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 
 

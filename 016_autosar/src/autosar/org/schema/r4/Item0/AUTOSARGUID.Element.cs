@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper over the SDG-FOREIGN-REFERENCE-WITH-VARIATION element. Each property reads or
     /// writes a child element of the underlying XML, so changes show up directly in the tree.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SDGFOREIGNREFERENCEWITHVARIATION : XTypedElement, IXMetaData
     {
         #region Constructors 
@@ -342,7 +342,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Holds the repeated ANNOTATION children of an ANNOTATIONS element.
         /// </summary>
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             #region Constructors 
@@ -471,7 +471,7 @@ namespace autosar.org.schema.r4.Item0
         /// Holds the repeated VALID-BINDING-TIME children. It follows the same lazy-list rules as
         /// ANNOTATIONSLocalType.
         /// </summary>
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class VALIDBINDINGTIMESLocalType : XTypedElement, IXMetaData
         {
             #region Constructors 

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// LicenseManager.Validate in the static constructor consults this provider, so the two must
     /// name the same provider type.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::autosar.org.schema.r4.Item0.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class AUTOSAROPERATIONARGUMENTINSTANCE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -250,7 +250,7 @@ namespace autosar.org.schema.r4.Item0
         /// This is the type for the ANNOTATIONS child. It holds a repeated list of ANNOTATION
         /// elements and registers its own lookup table, separate from the outer type's one.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::autosar.org.schema.r4.Item0.SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -1,6 +1,5 @@
 namespace autosar.org.schema.r4.Item0 {
 	using Licensing;
-	using Protection;
 	using System;
 	using System.Xml.Linq;
 	using System.Diagnostics;
@@ -8,12 +7,13 @@ namespace autosar.org.schema.r4.Item0 {
 	using System.Xml.Serialization;
 	using Xml.Schema.Linq;
 	using System.ComponentModel;
+	using Protection;
 
 	
 	/// <summary>
 	///XML Schema "AUTOSAR_00047.xsd#IEEE1722TpRvfPixelDepthEnum.Simple"
 	///</summary>
-	[LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]public sealed class IEEE1722TPRVFPIXELDEPTHENUMSIMPLE
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]public sealed class IEEE1722TPRVFPIXELDEPTHENUMSIMPLE
 	{
 		
 		/// <summary>
@@ -49,7 +49,7 @@ namespace autosar.org.schema.r4.Item0 {
 	///Simple Type "IEEE1722TpRvfPixelFormatEnum.Simple"
 	///XML Schema "AUTOSAR_00047.xsd#IEEE1722TpRvfPixelFormatEnum"
 	///</summary>
-	[LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]public class IEEE1722TPRVFPIXELFORMATENUM : XTypedElement, IXMetaData
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]public class IEEE1722TPRVFPIXELFORMATENUM : XTypedElement, IXMetaData
 	{
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -135,7 +135,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// <summary>
 	///XML Schema "AUTOSAR_00047.xsd#IEEE1722TpRvfPixelFormatEnum.Simple"
 	///</summary>
-	[LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]public sealed class IEEE1722TPRVFPIXELFORMATENUMSIMPLE
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]public sealed class IEEE1722TPRVFPIXELFORMATENUMSIMPLE
 	{
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -162,7 +162,7 @@ namespace autosar.org.schema.r4.Item0 {
 	///Simple Type "IkeAuthenticationMethodEnum.Simple"
 	///XML Schema "AUTOSAR_00047.xsd#IkeAuthenticationMethodEnum"
 	///</summary>
-	[LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]public class IKEAUTHENTICATIONMETHODENUM : XTypedElement, IXMetaData
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]public class IKEAUTHENTICATIONMETHODENUM : XTypedElement, IXMetaData
 	{
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -231,7 +231,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// <summary>
 	///XML Schema "AUTOSAR_00047.xsd#IkeAuthenticationMethodEnum.Simple"
 	///</summary>
-	[LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]public sealed class IKEAUTHENTICATIONMETHODENUMSIMPLE
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]public sealed class IKEAUTHENTICATIONMETHODENUMSIMPLE
 	{
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -256,7 +256,7 @@ namespace autosar.org.schema.r4.Item0 {
 	///Simple Type "INTEGER.Simple"
 	///XML Schema "AUTOSAR_00047.xsd#INTEGER"
 	///</summary>
-	[LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]public class INTEGER : XTypedElement, IXMetaData
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]public class INTEGER : XTypedElement, IXMetaData
 	{
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -328,7 +328,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// <summary>
 	///XML Schema "AUTOSAR_00047.xsd#INTEGER.Simple"
 	///</summary>
-	[LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]public sealed class INTEGERSIMPLE
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]public sealed class INTEGERSIMPLE
 	{
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -353,7 +353,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// <summary>
 	///XML Schema "AUTOSAR_00047.xsd#IntervalTypeEnum.Simple"
 	///</summary>
-	[LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]public sealed class INTERVALTYPEENUMSIMPLE
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]public sealed class INTERVALTYPEENUMSIMPLE
 	{
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Typed wrapper for an element with a single short-name child.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PNCMAPPINGIDENT : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -129,7 +129,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Typed wrapper for an element with a value type reference followed by a variation point.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PORTDEFINEDARGUMENTBLUEPRINT : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

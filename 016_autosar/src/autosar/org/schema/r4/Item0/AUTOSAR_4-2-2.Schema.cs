@@ -3,7 +3,7 @@
 namespace autosar.org.schema.r4.Item0 {
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CLIENTSERVERINTERFACETOBSWMODULEENTRYBLUEPRINTMAPPING : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -188,7 +188,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -299,7 +299,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class OPERATIONMAPPINGSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -402,7 +402,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PORTDEFINEDARGUMENTBLUEPRINTSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 namespace autosar.org.schema.r4.Item0
 {
     #region local type CanFrameRxBehaviorEnum
@@ -15,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     ///Simple type "CanFrameRxBehaviorEnum".
     /// <para>To create an instance: Use <see cref="CANFRAMERXBEHAVIORENUM.CANFRAMERXBEHAVIORENUM"/>.</para>
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CANFRAMERXBEHAVIORENUM : XTypedElement, IXMetaData
     {
         /// <summary>
@@ -85,7 +84,7 @@ namespace autosar.org.schema.r4.Item0
         [MethodImpl(MethodImplOptions.NoInlining)] static CANFRAMERXBEHAVIORENUM() { LicenseManager.Validate(typeof(CANFRAMERXBEHAVIORENUM)); }
     }
     /// <summary>Provides the global instance of <see cref="SimpleTypeValidator"/> for this <see cref="CANFRAMERXBEHAVIORENUM"/>.</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class CANFRAMERXBEHAVIORENUMSIMPLE
     {
         /// <summary>
@@ -113,7 +112,7 @@ namespace autosar.org.schema.r4.Item0
     ///Simple type "CanFrameTxBehaviorEnum".
     /// <para>To create an instance: Use <see cref="CANFRAMETXBEHAVIORENUM.CANFRAMETXBEHAVIORENUM"/>.</para>
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CANFRAMETXBEHAVIORENUM : XTypedElement, IXMetaData
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -165,7 +164,7 @@ namespace autosar.org.schema.r4.Item0
         [MethodImpl(MethodImplOptions.NoInlining)] static CANFRAMETXBEHAVIORENUM() { LicenseManager.Validate(typeof(CANFRAMETXBEHAVIORENUM)); }
     }
     /// <summary>Provides the global instance of <see cref="SimpleTypeValidator"/> for this <see cref="CANFRAMETXBEHAVIORENUM"/>.</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class CANFRAMETXBEHAVIORENUMSIMPLE
     {
         /// <summary>
@@ -193,7 +192,7 @@ namespace autosar.org.schema.r4.Item0
     ///Simple type "CanTpAddressingFormatType".
     /// <para>To create an instance: Use <see cref="CANTPADDRESSINGFORMATTYPE.CANTPADDRESSINGFORMATTYPE"/>.</para>
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CANTPADDRESSINGFORMATTYPE : XTypedElement, IXMetaData
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -245,7 +244,7 @@ namespace autosar.org.schema.r4.Item0
         [MethodImpl(MethodImplOptions.NoInlining)] static CANTPADDRESSINGFORMATTYPE() { LicenseManager.Validate(typeof(CANTPADDRESSINGFORMATTYPE)); }
     }
     /// <summary>Provides the global instance of <see cref="SimpleTypeValidator"/> for this <see cref="CANTPADDRESSINGFORMATTYPE"/>.</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class CANTPADDRESSINGFORMATTYPESIMPLE
     {
         /// <summary>
@@ -271,7 +270,7 @@ namespace autosar.org.schema.r4.Item0
     ///Simple type "CanTpChannelModeType".
     /// <para>To create an instance: Use <see cref="CANTPCHANNELMODETYPE.CANTPCHANNELMODETYPE"/>.</para>
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CANTPCHANNELMODETYPE : XTypedElement, IXMetaData
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -322,7 +321,7 @@ namespace autosar.org.schema.r4.Item0
         [MethodImpl(MethodImplOptions.NoInlining)] static CANTPCHANNELMODETYPE() { LicenseManager.Validate(typeof(CANTPCHANNELMODETYPE)); }
     }
     /// <summary>Provides the global instance of <see cref="SimpleTypeValidator"/> for this <see cref="CANTPCHANNELMODETYPE"/>.</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class CANTPCHANNELMODETYPESIMPLE
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for the ALIAS-NAME-SET element in the r4.0 namespace. Each property reads or
     /// writes one child element or attribute of the underlying XML.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ALIASNAMESET : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -166,7 +166,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the ANNOTATIONS child. It holds a repeating list of ANNOTATION elements and
         /// checks its own licence apart from the outer class.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -270,7 +270,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the ALIAS-NAMES child. It holds a repeating list of assignment elements and
         /// checks its own licence apart from the outer class.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ALIASNAMESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             

@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed binding for COMPOSITE-NETWORK-REPRESENTATION, which pairs a reference to a leaf data
     /// element with the network representation properties that apply to it.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProtectionLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class COMPOSITENETWORKREPRESENTATION : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         

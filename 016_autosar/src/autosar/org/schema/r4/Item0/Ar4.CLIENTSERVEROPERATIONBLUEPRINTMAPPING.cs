@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// Type access runs the static constructor, which validates the licence before anything else,
 	/// so a failed check stops every use of this wrapper, including casts from XElement.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(system.xml.schema.linq.License))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CLIENTSERVEROPERATIONBLUEPRINTMAPPING: XTypedElement, IXMetaData {
 		
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1810:InitializeReferenceTypeStaticFieldsInline", Justification="Explicit cctor required to support XSD generated partial classes")]
@@ -121,7 +121,7 @@ namespace autosar.org.schema.r4.Item0 {
 			}
 		}
 		
-		/// <summary>Returns a copy of the current <see cref="T:System.Xml.Schema.Linq.XTypedElement" /> instance. </summary>
+		/// <summary>Returns a copy of the current <see cref="T:Xml.Schema.Linq.XTypedElement" /> instance. </summary>
 		/// <returns>A copy of the current instance. </returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override XTypedElement Clone() {

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// per type; the nested ARGUMENTMAPPINGSLocalType carries its own attribute and is validated
 	/// separately, the first time that nested type is used.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(system.xml.schema.linq.License))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CLIENTSERVEROPERATIONMAPPING: XTypedElement, IXMetaData {
 		
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1810:InitializeReferenceTypeStaticFieldsInline", Justification="Explicit cctor required to support XSD generated partial classes")]
@@ -146,7 +146,7 @@ namespace autosar.org.schema.r4.Item0 {
 			}
 		}
 		
-		/// <summary>Returns a copy of the current <see cref="T:System.Xml.Schema.Linq.XTypedElement" /> instance. </summary>
+		/// <summary>Returns a copy of the current <see cref="T:Xml.Schema.Linq.XTypedElement" /> instance. </summary>
 		/// <returns>A copy of the current instance. </returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override XTypedElement Clone() {
@@ -171,7 +171,7 @@ namespace autosar.org.schema.r4.Item0 {
 			return CLIENTSERVEROPERATIONMAPPING.contentModel;
 		}
 		#region Child element definitions
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(system.xml.schema.linq.License))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ARGUMENTMAPPINGSLocalType: XTypedElement, IXMetaData {
 			
 			/// <summary>
@@ -281,7 +281,7 @@ namespace autosar.org.schema.r4.Item0 {
 				}
 			}
 			
-			/// <summary>Returns a copy of the current <see cref="T:System.Xml.Schema.Linq.XTypedElement" /> instance. </summary>
+			/// <summary>Returns a copy of the current <see cref="T:Xml.Schema.Linq.XTypedElement" /> instance. </summary>
 			/// <returns>A copy of the current instance. </returns>
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override XTypedElement Clone() {

@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Linq;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     
     
     /// <summary>

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for TRIGGER-I-P-D-U-SEND-CONDITION, holding the mode declaration references
     /// that the condition depends on.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TRIGGERIPDUSENDCONDITION : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -127,7 +127,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
 
-        [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class MODEDECLARATIONREFSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -244,7 +244,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for TRIGGER-IN-SYSTEM-INSTANCE-REF: a path of context references through the
     /// component hierarchy to the target trigger.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TRIGGERINSYSTEMINSTANCEREF : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

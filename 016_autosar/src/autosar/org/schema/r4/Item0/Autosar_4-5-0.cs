@@ -4,8 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
-    using System.Xml.Schema.Linq.RuntimeTypeModel;
+    using Xml.Schema.Linq;
     
     
     /// <summary>

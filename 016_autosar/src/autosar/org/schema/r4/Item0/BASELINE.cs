@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     ///  Defines a collection of specific versions of standards document(s) and their constraints. 
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProductLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class BASELINE : XTypedElement, IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -147,7 +147,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         ///  Defines the STANDARD(s) to which the vehicle network communication database(s) was/were developed's spec document(s). E.g. &quot;AUTOSAR X.Y.Z&quot;.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProductLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class STANDARDREVISIONSLocalType : XTypedElement, IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -263,7 +263,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         ///  Specific custom specification documents that are part of this Custom implementation.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProductLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CUSTOMSPECIFICATIONREFSLocalType : XTypedElement, IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -370,7 +370,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         ///  Specific custom symbol definition documents that are part of this Custom implementation.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProductLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CUSTOMSDGDEFREFSLocalType : XTypedElement, IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

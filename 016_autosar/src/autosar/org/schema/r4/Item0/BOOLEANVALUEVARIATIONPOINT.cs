@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
 	using System.ComponentModel;
 	using System.Xml.Linq;
 	using System.Collections.Generic;
-	using System.Xml.Schema.Linq;
+	using Xml.Schema.Linq;
 	using System.Collections;
 	using System.Runtime.CompilerServices;
 	
@@ -205,7 +205,7 @@ namespace autosar.org.schema.r4.Item0
 			get
 			{
 				// Metadata comes from compiled type information rather than a loaded schema set.
-				return global::System.Xml.Schema.Linq.SchemaOrigin.FromTypeInfo;
+				return global::Xml.Schema.Linq.SchemaOrigin.FromTypeInfo;
 			}
 		}
 		

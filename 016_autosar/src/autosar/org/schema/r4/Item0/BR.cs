@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0
 	using System.Xml;
 	using System.ComponentModel;
 	using System.Xml.Linq;
-	using System.Xml.Schema.Linq;
+	using Xml.Schema.Linq;
 	using System.Runtime.CompilerServices;
 	
 	
@@ -47,7 +47,7 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return global::System.Xml.Schema.Linq.SchemaOrigin.FromTypeInfo;
+				return global::Xml.Schema.Linq.SchemaOrigin.FromTypeInfo;
 			}
 		}
 		

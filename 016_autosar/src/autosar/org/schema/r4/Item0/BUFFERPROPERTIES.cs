@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
 	using System.ComponentModel;
 	using System.Xml.Linq;
 	using System.Collections.Generic;
-	using System.Xml.Schema.Linq;
+	using Xml.Schema.Linq;
 	using System.Runtime.CompilerServices;
 	
 	
@@ -129,7 +129,7 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return global::System.Xml.Schema.Linq.SchemaOrigin.FromTypeInfo;
+				return global::Xml.Schema.Linq.SchemaOrigin.FromTypeInfo;
 			}
 		}
 		

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
 	/// <summary>
 	/// There are no supported docs for this component.<para>Default implementation for element 'CAN-CLUSTER'.</para>
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.LicenseProviders.LinqToXsd.LinqToXsdLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CANCLUSTER : XTypedElement, IAutosarNamed, IXMetaData
 	{
 		
@@ -172,7 +172,7 @@ namespace autosar.org.schema.r4.Item0
 			}
 		}
 		
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.LicenseProviders.LinqToXsd.LinqToXsdLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			
@@ -379,7 +379,7 @@ namespace autosar.org.schema.r4.Item0
 			}
 		}
 		
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.LicenseProviders.LinqToXsd.LinqToXsdLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class CANCLUSTERVARIANTSLocalType : XTypedElement, IXMetaData
 		{
 			

@@ -18,7 +18,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Used XML representation: <paramref name="CAN-CLUSTER-CONDITIONAL" />
 	/// </para>
 	/// </summary>
-	[LicenseProvider(typeof(RuntimeLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CANCLUSTERCONDITIONAL : XTypedElement, Xml.Schema.Linq.IXMetaData, IAutosarClusterProps
 	{
 		/// <summary>
@@ -50,7 +50,6 @@ namespace autosar.org.schema.r4.Item0
 		/// </summary>
 		public CANCLUSTERCONDITIONAL() : base() { }
 
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		[DebuggerNonUserCode]
 		static CANCLUSTERCONDITIONAL()
 		{
@@ -323,7 +322,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Used XML representation: <paramref name="PHYSICAL-CHANNELS" />
 		/// </para>
 		/// </summary>
-		[LicenseProvider(typeof(RuntimeLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class PHYSICALCHANNELSLocalType : XTypedElement, Xml.Schema.Linq.IXMetaData
 		{
 			#region Local fields
@@ -355,7 +354,6 @@ namespace autosar.org.schema.r4.Item0
 			/// </summary>
 			public PHYSICALCHANNELSLocalType() : base() { }
 
-			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			[DebuggerNonUserCode]
 			static PHYSICALCHANNELSLocalType()
 			{

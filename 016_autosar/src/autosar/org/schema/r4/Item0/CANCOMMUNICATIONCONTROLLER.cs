@@ -8,8 +8,6 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml;
     using Xml.Schema.Linq;
     using System.Xml.Linq;
-    using Bootstrap;
-    using StringResources;
     using Licensing;
     using System.ComponentModel;
     
@@ -18,7 +16,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Every nested type repeats this attribute and its own LicenseManager.Validate call, because
     /// the check runs per type and not once for the outer class.
     /// </summary>
-    [LicenseProvider(typeof(SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CANCOMMUNICATIONCONTROLLER : XTypedElement, IAutosarController, IAutosarNamed, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -238,7 +236,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// This holds only the repeated annotation children. It has no fixed sequence, so
         /// GetContentModel returns the default entity.
         /// </summary>
-        [LicenseProvider(typeof(SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -355,7 +353,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// This holds the conditional controller entries, one per variant. It follows the same lazy
         /// list pattern as the annotations type.
         /// </summary>
-        [LicenseProvider(typeof(SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CANCOMMUNICATIONCONTROLLERVARIANTSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

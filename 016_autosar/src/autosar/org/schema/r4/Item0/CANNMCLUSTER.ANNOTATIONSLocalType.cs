@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Specifies a container type to hold a set of local or inline
         /// element declarations.    
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProductLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -19,7 +19,7 @@ namespace autosar.org.schema.r4.Item0 {
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator ANNOTATIONSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -47,7 +47,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // The list is created on first access, so reading the property never returns
                     // null.
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(30828), global::Protection.StringStore.Get(6802)));
+                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(30828), global::Protection.StringStore.Get(6802)));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -63,7 +63,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // assignments keep the same list object and replace its contents through
                         // SetList.
                         if ((this.ANNOTATIONField == null)) {
-                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(30828), global::Protection.StringStore.Get(6802)));
+                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(30828), global::Protection.StringStore.Get(6802)));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(this.ANNOTATIONField, value);
@@ -102,7 +102,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
 

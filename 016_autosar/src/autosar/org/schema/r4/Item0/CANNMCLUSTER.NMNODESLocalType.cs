@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Specifies a container type to hold a set of local or inline
         /// element declarations.    
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProductLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NMNODESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -26,7 +26,7 @@ namespace autosar.org.schema.r4.Item0 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator NMNODESLocalType(global::System.Xml.Linq.XElement xe) {
                 // Wraps an existing XElement through the shared type manager.
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<NMNODESLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<NMNODESLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -50,7 +50,7 @@ namespace autosar.org.schema.r4.Item0 {
                 get {
                     // Created on first read, so this getter never returns null.
                     if ((this.CANNMNODEField == null)) {
-                        this.CANNMNODEField = new global::Xml.Schema.Linq.XTypedList<CANNMNODE>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(40206), global::Protection.StringStore.Get(6802)));
+                        this.CANNMNODEField = new global::Xml.Schema.Linq.XTypedList<CANNMNODE>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(40206), global::Protection.StringStore.Get(6802)));
                     }
                     return this.CANNMNODEField;
                 }
@@ -65,7 +65,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // The first non-null assignment initialises the list from the given items.
                         // Any later assignment replaces the contents in place.
                         if ((this.CANNMNODEField == null)) {
-                            this.CANNMNODEField = global::Xml.Schema.Linq.XTypedList<CANNMNODE>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(40206), global::Protection.StringStore.Get(6802)));
+                            this.CANNMNODEField = global::Xml.Schema.Linq.XTypedList<CANNMNODE>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(40206), global::Protection.StringStore.Get(6802)));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(this.CANNMNODEField, value);
@@ -80,7 +80,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // Keyed by name 80844. This key must match the one registered in
                     // BuildElementDictionary.
                     if ((this.FLEXRAYNMNODEField == null)) {
-                        this.FLEXRAYNMNODEField = new global::Xml.Schema.Linq.XTypedList<FLEXRAYNMNODE>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(80844), global::Protection.StringStore.Get(6802)));
+                        this.FLEXRAYNMNODEField = new global::Xml.Schema.Linq.XTypedList<FLEXRAYNMNODE>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(80844), global::Protection.StringStore.Get(6802)));
                     }
                         return this.FLEXRAYNMNODEField;
                 }
@@ -92,7 +92,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.FLEXRAYNMNODEField == null)) {
-                            this.FLEXRAYNMNODEField = global::Xml.Schema.Linq.XTypedList<FLEXRAYNMNODE>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(80844), global::Protection.StringStore.Get(6802)));
+                            this.FLEXRAYNMNODEField = global::Xml.Schema.Linq.XTypedList<FLEXRAYNMNODE>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(80844), global::Protection.StringStore.Get(6802)));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(this.FLEXRAYNMNODEField, value);
@@ -106,7 +106,7 @@ namespace autosar.org.schema.r4.Item0 {
                 get {
                     // Keyed by name 180578, which must match its dictionary entry.
                     if ((this.UDPNMNODEField == null)) {
-                        this.UDPNMNODEField = new global::Xml.Schema.Linq.XTypedList<UDPNMNODE>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(180578), global::Protection.StringStore.Get(6802)));
+                        this.UDPNMNODEField = new global::Xml.Schema.Linq.XTypedList<UDPNMNODE>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(180578), global::Protection.StringStore.Get(6802)));
                     }
                     return this.UDPNMNODEField;
                 }
@@ -118,7 +118,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.UDPNMNODEField == null)) {
-                            this.UDPNMNODEField = global::Xml.Schema.Linq.XTypedList<UDPNMNODE>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(180578), global::Protection.StringStore.Get(6802)));
+                            this.UDPNMNODEField = global::Xml.Schema.Linq.XTypedList<UDPNMNODE>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringStore.Get(180578), global::Protection.StringStore.Get(6802)));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(this.UDPNMNODEField, value);
@@ -156,7 +156,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
 

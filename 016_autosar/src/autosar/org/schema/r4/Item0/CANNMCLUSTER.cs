@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     ///Short definition of CAN NM cluster.
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProductLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class CANNMCLUSTER : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         /// <summary>
@@ -30,7 +30,7 @@ namespace autosar.org.schema.r4.Item0 {
             // The shared LinqToXsdTypeManager instance is the same one returned by TypeManager
             // below. Both must name the same manager, or conversions of child elements could
             // resolve to different types.
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CANNMCLUSTER>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CANNMCLUSTER>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -635,7 +635,7 @@ namespace autosar.org.schema.r4.Item0 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // Must return the same manager that the explicit operator uses.
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
 

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
 
     using System.Xml.Linq;
 
-    [LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CANTPADDRESS : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         
@@ -231,7 +231,7 @@ namespace autosar.org.schema.r4.Item0
         /// The nested type models the ANNOTATIONS wrapper element, which holds a repeated
         /// ANNOTATION list and nothing else.
         /// </summary>
-        [LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             

@@ -17,7 +17,7 @@ namespace autosar.org.schema.r4.Item0
 	/// written to the wrapped XML, so property values always reflect the current tree rather than a
 	/// cached copy.
 	/// </summary>
-	[LicenseProvider(typeof(ProductLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CANTPCONFIG : XTypedElement, IAutosarNamed, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -357,7 +357,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Container for the annotation list. It holds no content of its own besides repeated child
 		/// items.
 		/// </summary>
-		[LicenseProvider(typeof(ProductLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -490,7 +490,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Container for the address list. Its list property follows the same lazy creation and
 		/// null-reset rules as the annotations container.
 		/// </summary>
-		[LicenseProvider(typeof(ProductLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TPADDRESSSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -614,7 +614,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// Container for the channel list, with the same list semantics as the other containers.
 		/// </summary>
-		[LicenseProvider(typeof(ProductLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TPCHANNELSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -736,7 +736,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// Container for the connection list, with the same list semantics as the other containers.
 		/// </summary>
-		[LicenseProvider(typeof(ProductLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TPCONNECTIONSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -859,7 +859,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Container for the control unit list, with the same list semantics as the other
 		/// containers.
 		/// </summary>
-		[LicenseProvider(typeof(ProductLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TPECUSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -981,7 +981,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// Container for the node list, with the same list semantics as the other containers.
 		/// </summary>
-		[LicenseProvider(typeof(ProductLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TPNODESLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

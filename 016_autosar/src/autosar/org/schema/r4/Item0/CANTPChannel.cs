@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0
     using Xml.Schema.Linq;
     
     
-    [System.ComponentModel.LicenseProvider(typeof(DatabaseLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class CANTPCHANNEL : XTypedElement, IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -284,7 +284,7 @@ namespace autosar.org.schema.r4.Item0
         /// Holds only a repeated ANNOTATION child; it has its own static dictionary, separate from
         /// the outer class.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(DatabaseLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     /// The license check applies to every instance, through the static constructor's
     /// LicenseManager.Validate call.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.RuntimeLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CANTPNODE : XTypedElement, IAutosarTpNode, IAutosarNamed, IXMetaData
     {
         /// <summary>
@@ -310,7 +310,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper element holding a repeated list of ANNOTATION children. It has no named members
         /// of its own.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.RuntimeLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

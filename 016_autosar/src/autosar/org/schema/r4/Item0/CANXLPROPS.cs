@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// The ECU properties that belong to the concrete variant of the ECU; and that are relevant with respect to the CAN XL bus system
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CANXLPROPS : XTypedElement, IXMetaData
     {
         
@@ -304,7 +304,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// xs:element name="ANNOTATIONS" xmlns:xs="http://www.w3.org/2001/XMLSchema"
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             

@@ -32,8 +32,8 @@ namespace autosar.org.schema.r4.Item0
             // matter which property is assigned first, so reordering these entries changes the XML
             // produced.
             contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
-                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("SHORT-NAME", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DESC", ""))});
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"))});
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CAPTION()
@@ -45,13 +45,13 @@ namespace autosar.org.schema.r4.Item0
             get
             {
                 // Returns null when the element has no SHORT-NAME child.
-                return (IDENTIFIER)GetElement(System.Xml.Linq.XName.Get("SHORT-NAME", ""));
+                return (IDENTIFIER)GetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // Assigning null removes the SHORT-NAME child.
-                SetElement(System.Xml.Linq.XName.Get("SHORT-NAME", ""), value);
+                SetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC
@@ -60,13 +60,13 @@ namespace autosar.org.schema.r4.Item0
             get
             {
                 // Returns null when the element has no DESC child.
-                return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(System.Xml.Linq.XName.Get("DESC", ""));
+                return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // Assigning null removes the DESC child.
-                SetElement(System.Xml.Linq.XName.Get("DESC", ""), value);
+                SetElement(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -84,7 +84,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return System.Xml.Linq.XName.Get("CAPTION", "");
+                return System.Xml.Linq.XName.Get("CAPTION", "http://autosar.org/schema/r4.0");
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -119,8 +119,8 @@ namespace autosar.org.schema.r4.Item0
         {
             // Dictionary.Add throws on a duplicate name, which would fail the static constructor
             // and make the type unusable; each child name may appear only once.
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()

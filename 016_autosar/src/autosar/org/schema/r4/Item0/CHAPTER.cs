@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// KEEP-WITH-PREVIOUS, HELP-ENTRY) are read and written with an empty namespace. Mixing the two
     /// up makes lookups silently find nothing.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CHAPTER : XTypedElement, IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -596,7 +596,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// There are no comments for ANNOTATIONSLocalType in the schema.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

@@ -33,7 +33,7 @@ namespace autosar.org.schema.r4.Item0
 	///&lt;dd>-&lt;/dd>
 	///&lt;/dl>
 	///
-	[LicenseProvider(typeof(Licenser))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CLASSCONTENTCONDITIONAL : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 	{
 		
@@ -322,7 +322,7 @@ namespace autosar.org.schema.r4.Item0
 		/// This is the local type of the ANNOTATIONS child. It carries its own licence check in its
 		/// static constructor.
 		/// </summary>
-		[System.ComponentModel.LicenseProviderAttribute(typeof(Licenser))]
+		[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 		{
 			
@@ -461,7 +461,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// This is the local type of the CONDITION child.
 		/// </summary>
-		[System.ComponentModel.LicenseProviderAttribute(typeof(Licenser))]
+		[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class CONDITIONLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 		{
 			
@@ -638,7 +638,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// ATTRIBUTETAILORINGS mixes three kinds of tailoring child, each exposed as its own list.
 		/// </summary>
-		[System.ComponentModel.LicenseProviderAttribute(typeof(Licenser))]
+		[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ATTRIBUTETAILORINGSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 		{
 			
@@ -843,7 +843,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// This is the local type of the CONSTRAINTTAILORINGS child, holding a single list.
 		/// </summary>
-		[System.ComponentModel.LicenseProviderAttribute(typeof(Licenser))]
+		[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class CONSTRAINTTAILORINGSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 		{
 			
@@ -966,7 +966,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// This is the local type of the SDGTAILORINGS child, holding a single list.
 		/// </summary>
-		[System.ComponentModel.LicenseProviderAttribute(typeof(Licenser))]
+		[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class SDGTAILORINGSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 		{
 			

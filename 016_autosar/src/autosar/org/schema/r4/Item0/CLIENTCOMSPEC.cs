@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0 {
     using Xml.Schema.Linq;
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CLIENTCOMSPEC : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -203,7 +203,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Typed wrapper for the transformation properties element, holding two repeating child
         /// lists.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TRANSFORMATIONCOMSPECPROPSSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// The license provider is consulted by LicenseManager.Validate in the static constructors of
     /// this type and of its nested type.
     /// </summary>
-    [global::System.ComponentModel.LicenseProvider(typeof(Protection.ProductLicenseProvider))]
+    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CLIENTIDDEFINITION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -254,7 +254,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProvider(typeof(Protection.ProductLicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -44,7 +44,7 @@ namespace autosar.org.schema.r4.Item0
 	///&lt;/xs:element>
 	/// </code>
 	/// </remarks>
-	[LicenseProvider(typeof(SchemaLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CLIENTSERVERANNOTATION : XTypedElement, IXMetaData
 	{
 		
@@ -218,7 +218,6 @@ namespace autosar.org.schema.r4.Item0
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static Dictionary <XName, System.Type> localElementDictionary = new Dictionary <XName, System.Type>();
 		
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		ContentModelEntity IXMetaData.GetContentModel()
 		{

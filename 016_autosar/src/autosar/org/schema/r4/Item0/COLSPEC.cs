@@ -16,7 +16,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Class for a table column specification element. Its six layout settings are all unqualified
     /// attributes held as strings, and it has no child content model.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class COLSPEC : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Class for a common signal path element. Its three children are a variation point, an
     /// operations group and a signals group, kept in a fixed sequence.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class COMMONSIGNALPATH : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Local class for the operations group. Its schema name is the element name itself, since
         /// it has no named schema type of its own.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class OPERATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -249,7 +249,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Local class for the signals group. Like OPERATIONSLocalType, it is named by its element
         /// and has no typed children.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SIGNALSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,6 +1,6 @@
 namespace autosar.org.schema.r4.Item0
 {
-	[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.ArxmlLicenseProvider))]
+	[global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class COMPLEXDEVICEDRIVERSWCOMPONENTTYPE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 	{
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -412,7 +412,7 @@ namespace autosar.org.schema.r4.Item0
 			return contentModel;
 		}
         
-		[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.ArxmlLicenseProvider))]
+		[global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -552,7 +552,7 @@ namespace autosar.org.schema.r4.Item0
 			}
 		}
 		
-		[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.ArxmlLicenseProvider))]
+		[global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class SWCOMPONENTDOCUMENTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -684,7 +684,7 @@ namespace autosar.org.schema.r4.Item0
 			}
 		}
 		
-		[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.ArxmlLicenseProvider))]
+		[global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class CONSISTENCYNEEDSSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -819,7 +819,7 @@ namespace autosar.org.schema.r4.Item0
         /// 
         ///       Aggregation of the Ports of the SW Component type.
         /// </summary>
-		[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.ArxmlLicenseProvider))]
+		[global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class PORTSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			/// <summary>
@@ -1049,7 +1049,7 @@ namespace autosar.org.schema.r4.Item0
         /// 
         ///       Aggregation of the PortGroups of the SW Component type.
         /// </summary>
-		[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.ArxmlLicenseProvider))]
+		[global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class PORTGROUPSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1178,7 +1178,7 @@ namespace autosar.org.schema.r4.Item0
 			}
 		}
 		
-		[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.ArxmlLicenseProvider))]
+		[global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class UNITGROUPREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			/// <summary>
@@ -1318,7 +1318,7 @@ namespace autosar.org.schema.r4.Item0
 		/// This is the wrapper for INTERNAL-BEHAVIORS. It is the one nested type with no typed
 		/// child properties, so it carries the element only as a container.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.ArxmlLicenseProvider))]
+		[global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class INTERNALBEHAVIORSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1386,7 +1386,7 @@ namespace autosar.org.schema.r4.Item0
 			}
 		}
 		
-		[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.ArxmlLicenseProvider))]
+		[global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class HARDWAREELEMENTREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			/// <summary>

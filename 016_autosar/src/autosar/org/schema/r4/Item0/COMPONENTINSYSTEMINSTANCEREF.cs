@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Licence checking is attached at class level; the static constructor enforces it before any
     /// instance or conversion can be used.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class COMPONENTINSYSTEMINSTANCEREF : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.REF> CONTEXTCOMPONENTREFField;

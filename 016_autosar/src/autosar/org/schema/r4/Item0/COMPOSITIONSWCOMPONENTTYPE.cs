@@ -7,7 +7,6 @@ namespace autosar.org.schema.r4.Item0
     using System.Xml.Schema;
     using Xml.Schema.Linq;
     using System;
-    using autosar.org.schema.Item0;
     
     
     /// <summary>

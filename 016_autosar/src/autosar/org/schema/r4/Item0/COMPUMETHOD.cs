@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// The licence provider attribute is read by LicenseManager.Validate in the static constructor,
     /// so removing it changes how the licence check runs for this type.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class COMPUMETHOD : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -297,7 +297,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// This nested type wraps the ANNOTATIONS child. Unlike its parent, it has no
         /// disabled-check guard, so its licence check always runs on first use.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
     /// Each nested type carries its own licence attribute and validates separately in its own type
     /// initializer.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProviderEx))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CONCRETECLASSTAILORING : XTypedElement, IXMetaData
     {
 
@@ -337,7 +337,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the ANNOTATIONS element. It holds only a repeated ANNOTATION list, with its
         /// own dictionary and content model.
         /// </summary>
-        [LicenseProvider(typeof(LicenseProviderEx))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
 
@@ -474,7 +474,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the CLASS-CONTENTS element. It holds only a repeated
         /// CLASS-CONTENT-CONDITIONAL list.
         /// </summary>
-        [LicenseProvider(typeof(LicenseProviderEx))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CLASSCONTENTSLocalType : XTypedElement, IXMetaData
         {
 

@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0 {
     using Xml.Schema.Linq;
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CONDITIONBYFORMULA : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -46,7 +46,7 @@ namespace autosar.org.schema.r4.Item0 {
                 if ((this.SYSCSTRINGREFField == null)) {
                     // Created lazily on first read, so reading never yields null and an empty list
                     // reflects no matching child elements.
-                    this.SYSCSTRINGREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("SYSC-STRING-REF", ""));
+                    this.SYSCSTRINGREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("SYSC-STRING-REF", "http://autosar.org/schema/r4.0"));
                 }
                 return this.SYSCSTRINGREFField;
             }
@@ -59,7 +59,7 @@ namespace autosar.org.schema.r4.Item0 {
                 }
                 else {
                     if ((this.SYSCSTRINGREFField == null)) {
-                        this.SYSCSTRINGREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYSC-STRING-REF", ""));
+                        this.SYSCSTRINGREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYSC-STRING-REF", "http://autosar.org/schema/r4.0"));
                     }
                     else {
                         // Reuses the existing wrapper so its binding to this element and the
@@ -76,7 +76,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 if ((this.SYSCREFField == null)) {
                     // Same lazy pattern as SYSCSTRINGREF, bound to the SYSC-REF child elements.
-                    this.SYSCREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("SYSC-REF", ""));
+                    this.SYSCREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("SYSC-REF", "http://autosar.org/schema/r4.0"));
                 }
                 return this.SYSCREFField;
             }
@@ -87,7 +87,7 @@ namespace autosar.org.schema.r4.Item0 {
                 }
                 else {
                     if ((this.SYSCREFField == null)) {
-                        this.SYSCREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYSC-REF", ""));
+                        this.SYSCREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYSC-REF", "http://autosar.org/schema/r4.0"));
                     }
                     else {
                         XTypedServices.SetList<REF>(this.SYSCREFField, value);
@@ -126,7 +126,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // The element name this type binds to, with an empty namespace like the child
                 // names.
-                return XName.Get("CONDITION-BY-FORMULA", "");
+                return XName.Get("CONDITION-BY-FORMULA", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -157,8 +157,8 @@ namespace autosar.org.schema.r4.Item0 {
         private static void BuildElementDictionary() {
             // Both element names map to REF, so the dictionary tells the runtime which typed
             // wrapper to build for each child element name.
-            localElementDictionary.Add(XName.Get("SYSC-STRING-REF", ""), typeof(REF));
-            localElementDictionary.Add(XName.Get("SYSC-REF", ""), typeof(REF));
+            localElementDictionary.Add(XName.Get("SYSC-STRING-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(XName.Get("SYSC-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -18,7 +18,7 @@ namespace autosar.org.schema.r4.Item0
     /// element in the AUTOSAR r4.0 namespace, with child order fixed by the content model built in
     /// the static constructor.
     /// </summary>
-    [LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CONSISTENCYNEEDS : XTypedElement, IXMetaData
     {
         
@@ -306,7 +306,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -433,7 +433,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DPGDOESNOTREQUIRECOHERENCYSLocalType : XTypedElement, IXMetaData
         {
             
@@ -556,7 +556,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DPGREQUIRESCOHERENCYSLocalType : XTypedElement, IXMetaData
         {
             
@@ -675,7 +675,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class REGDOESNOTREQUIRESTABILITYSLocalType : XTypedElement, IXMetaData
         {
             
@@ -796,7 +796,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class REGREQUIRESSTABILITYSLocalType : XTypedElement, IXMetaData
         {
             

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// This entity represents a service instance for consumption.
     /// </summary>
-    [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CONSUMEDSERVICEINSTANCE : XTypedElement, IExchangedServiceInstance, IAutosarNamed, IXMetaData {
         
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -485,7 +485,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -603,7 +603,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// A collection of service capabilities.
         /// </summary>
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CAPABILITYRECORDSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -707,7 +707,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// This association is used to assign routing groups based on the used method ID.
         /// </summary>
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class METHODACTIVATIONROUTINGGROUPSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -808,7 +808,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ROUTINGGROUPREFSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -908,7 +908,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ALLOWEDSERVICEPROVIDERSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -1017,7 +1017,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class BLACKLISTEDVERSIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -1118,7 +1118,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class BLOCKLISTEDVERSIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -1222,7 +1222,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// This element specifies the event groups which are consumed.
         /// </summary>
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CONSUMEDEVENTGROUPSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -1325,7 +1325,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// It references the address configuration for the multicast subscriptions.
         /// </summary>
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTMULTICASTSUBSCRIPTIONADDRESSSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -1429,7 +1429,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// This association is used to reference address configurations needed for service unicast communication.
         /// </summary>
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class LOCALUNICASTADDRESSSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -1533,7 +1533,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// This association is used to reference address configurations needed for service unicast communication.
         /// </summary>
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class REMOTEUNICASTADDRESSSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -1637,7 +1637,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// This element defines the service instances references which are used for SD timer customization.
         /// </summary>
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SDCLIENTTIMERCONFIGSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

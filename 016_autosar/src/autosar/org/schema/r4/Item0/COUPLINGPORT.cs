@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// check throws, the type initializer fails, and every later use of COUPLINGPORT throws
     /// TypeInitializationException for the rest of the process.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class COUPLINGPORT : XTypedElement, IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -56,7 +56,7 @@ namespace autosar.org.schema.r4.Item0 {
                         , new NamedContentModelEntity(XName.Get("VLAN-MEMBERSHIPS", "http://autosar.org/schema/r4.0"))
                         , new NamedContentModelEntity(XName.Get("VLAN-MODIFIER-REF", "http://autosar.org/schema/r4.0"))
                         , new NamedContentModelEntity(XName.Get("WAKE-UP-SLEEP-ON-DATA-LINE-CONFIG-REF", "http://autosar.org/schema/r4.0"))
-                        , new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))}, null, Occurs.Once);
+                        , new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))});
             // This must run inside the static constructor. IXMetaData.LocalElementsDictionary
             // returns the field directly and would be null if it were built anywhere later.
             BuildElementDictionary();
@@ -392,7 +392,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -519,7 +519,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class MACMULTICASTADDRESSREFSLocalType : Xml.Schema.Linq.XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -631,7 +631,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class MACSECPROPSSLocalType : Xml.Schema.Linq.XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -741,7 +741,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PNCMAPPINGREFSLocalType : Xml.Schema.Linq.XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -850,7 +850,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class VLANMEMBERSHIPSLocalType : Xml.Schema.Linq.XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -24,7 +24,7 @@ namespace autosar.org.schema.r4.Item0
 ///         (upper boundary) to which credit can accrue
 ///         while a frame is waiting in queue for transmission.
 ///       </summary>
-    [LicenseProvider(typeof(LicenseToLinq))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class COUPLINGPORTCREDITBASEDSHAPER : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] static Dictionary<XName, System.Type> localElementDictionary;
@@ -310,7 +310,7 @@ namespace autosar.org.schema.r4.Item0
         }
         #endregion
         
-        [LicenseProvider(typeof(LicenseToLinq))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             /// <summary>

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// exception surfaces as a TypeInitializationException, and the type stays unusable for the
     /// rest of the process.
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class COUPLINGPORTFIFO : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -290,7 +290,7 @@ namespace autosar.org.schema.r4.Item0
         /// This is a wrapper for the ANNOTATIONS element that holds a repeated ANNOTATION child.
         /// Like the outer type, it checks its license in its own static constructor.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -428,7 +428,7 @@ namespace autosar.org.schema.r4.Item0
         /// This is a wrapper for ASSIGNED-TRAFFIC-CLASSS. Its repeated child is
         /// ASSIGNED-TRAFFIC-CLASS in the singular, and each entry is a POSITIVEINTEGER element.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ASSIGNEDTRAFFICCLASSSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -559,7 +559,7 @@ namespace autosar.org.schema.r4.Item0
         /// This wrapper holds exactly one of two shaper elements, as set out in the choice content
         /// model below.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SHAPERLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             

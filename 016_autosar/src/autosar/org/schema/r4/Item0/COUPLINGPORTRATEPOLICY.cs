@@ -304,7 +304,6 @@ namespace autosar.org.schema.r4.Item0
                 localElementDictionary.Add(XName.Get("VLAN-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             }
             
-            [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             XSOM.ContentModelEntity XSOM.IXMetaData.GetContentModel()
             {
                 // No ordered content model is declared for the container, so the default entity is
@@ -313,7 +312,6 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         XSOM.ContentModelEntity XSOM.IXMetaData.GetContentModel()
         {
             return contentModel;

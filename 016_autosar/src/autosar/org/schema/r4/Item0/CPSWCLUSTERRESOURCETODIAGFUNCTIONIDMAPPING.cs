@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for one mapping element. Every child is read and written through the untyped
     /// base element, so the wrapper holds no state of its own beyond the underlying XML.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     
     public class CPSWCLUSTERRESOURCETODIAGFUNCTIONIDMAPPING : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
@@ -252,7 +252,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {

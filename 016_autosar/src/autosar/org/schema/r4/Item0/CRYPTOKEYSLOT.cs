@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Represents the XML Schema (XSD) global element declaration for {http://autosar.org/schema/r4.0}CRYPTO-KEY-SLOT.
     /// </summary>
-    [LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CRYPTOKEYSLOT : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -343,7 +343,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Represents the anonymous XML Schema type fragment for &lt;xs:element&gt; {http://autosar.org/schema/r4.0}ANNOTATIONS.
         /// </summary>
-        [LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -483,7 +483,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Represents the anonymous XML Schema type fragment for &lt;xs:element&gt; {http://autosar.org/schema/r4.0}KEY-SLOT-CONTENT-ALLOWED-USAGES.
         /// </summary>
-        [LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class KEYSLOTCONTENTALLOWEDUSAGESLocalType : XTypedElement, IXMetaData
         {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// This meta class represents the model description elements related to the description of cryptographic keys at the start-of-production. Key values can be represented by different value specification.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.Provider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public  partial class CRYPTOSERVICEKEY : XTypedElement, IAutosarNamed, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -366,7 +366,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// This meta class represents the following local complex type: CRYPTOSERVICEKEY.ANNOTATIONS
         /// </summary>
-        [LicenseProvider(typeof(Licensing.Provider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public partial class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -500,7 +500,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// This meta class represents the following local complex type: CRYPTOSERVICEKEY.DEVELOPMENTVALUE
         /// </summary>
-        [LicenseProvider(typeof(Licensing.Provider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public partial class DEVELOPMENTVALUELocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -1,13 +1,13 @@
-using Protection;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Linq;
 using Xml.Schema.Linq;
+using Protection;
 
 
 namespace autosar.org.schema.r4.Item0
 {
-	[System.ComponentModel.LicenseProvider(typeof(global::Protection.AssemblyLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CRYPTOSERVICEPRIMITIVE : XTypedElement, IAutosarNamed, IXMetaData
 	{
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -283,7 +283,7 @@ namespace autosar.org.schema.r4.Item0
 			return contentModel;
 		}
 		
-		[System.ComponentModel.LicenseProvider(typeof(global::Protection.AssemblyLicenseProvider))]
+		[System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
 	/// validates it before anything else. A failed check makes the type unusable for the rest of
 	/// the process.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CUSTOMCPPIMPLEMENTATIONDATATYPE : XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -393,7 +393,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// The ANNOTATIONS wrapper holds only a repeated ANNOTATION child, exposed as a live list.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -533,7 +533,7 @@ namespace autosar.org.schema.r4.Item0
 		/// The NAMESPACES wrapper holds a repeated SYMBOL-PROPS child and follows the same
 		/// lazy-list pattern as ANNOTATIONSLocalType.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class NAMESPACESLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -661,7 +661,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// The SUBELEMENTS wrapper holds a repeated CPP-IMPLEMENTATION-DATA-TYPE-ELEMENT child.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class SUBELEMENTSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -790,7 +790,7 @@ namespace autosar.org.schema.r4.Item0
 		/// The TEMPLATEARGUMENTS wrapper holds a repeated CPP-TEMPLATE-ARGUMENT child. Item order
 		/// in the list follows document order.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TEMPLATEARGUMENTSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper over one XML element whose only child is an INTEGER cycle counter; reads and
     /// writes go straight to the underlying XElement.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AADevLicDetails))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CYCLECOUNTER : global::Xml.Schema.Linq.XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

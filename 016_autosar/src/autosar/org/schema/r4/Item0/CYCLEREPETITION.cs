@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Wraps a cycle repetition: a base cycle followed by a repetition value, in that schema order.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AADevLicDetails))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CYCLEREPETITION : global::Xml.Schema.Linq.XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Wraps a cyclic timing with five children in fixed order: description, category, admin data,
     /// time offset and time period.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AADevLicDetails))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CYCLICTIMING : global::Xml.Schema.Linq.XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

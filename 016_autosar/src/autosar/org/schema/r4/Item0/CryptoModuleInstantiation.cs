@@ -13,7 +13,7 @@ using Xml.Schema.Linq;
 
 namespace autosar.org.schema.r4.Item0
 {
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CRYPTOMODULEINSTANTIATION : XTypedElement, IXMetaData
     {
         
@@ -227,7 +227,7 @@ namespace autosar.org.schema.r4.Item0
         /// This wraps the ANNOTATIONS container, which holds a repeated ANNOTATION list. Its
         /// children are not in a fixed sequence, so GetContentModel returns the default model.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicensing.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -334,7 +334,7 @@ namespace autosar.org.schema.r4.Item0
         /// This container type defines no typed child list and no element dictionary, so its
         /// children can only be reached through the underlying XElement.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicensing.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CERTIFICATETOKEYSLOTMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             
@@ -388,7 +388,7 @@ namespace autosar.org.schema.r4.Item0
         /// This wraps the CRYPTO-CERTIFICATES container and exposes its CRYPTO-CERTIFICATE children
         /// as a typed list. It keeps the same lazy-list and null-set rules as ANNOTATIONSLocalType.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicensing.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CRYPTOCERTIFICATESLocalType : XTypedElement, IXMetaData
         {
             
@@ -488,7 +488,7 @@ namespace autosar.org.schema.r4.Item0
         /// This wraps the CRYPTO-PROVIDERS container and exposes its CRYPTO-PROVIDER children as a
         /// typed list, under the same lazy-list and null-set rules.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicensing.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CRYPTOPROVIDERSLocalType : XTypedElement, IXMetaData
         {
             

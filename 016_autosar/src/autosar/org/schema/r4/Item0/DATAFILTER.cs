@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// The licence provider is consulted by LicenseManager.Validate in the static constructor, so a
     /// missing or rejected licence blocks the type on first touch.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LibraryLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DATAFILTER : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -37,13 +37,13 @@ namespace autosar.org.schema.r4.Item0 {
             // children in the produced XML.
             contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(
                     new global::Xml.Schema.Linq.ContentModelEntity[] {
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DATAFILTER-TYPE", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MASK", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MAX", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MIN", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("OFFSET", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PERIOD", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("X", ""))});
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DATAFILTER-TYPE", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MASK", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MAX", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MIN", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("OFFSET", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PERIOD", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("X", "http://autosar.org/schema/r4.0"))});
         }
         
         /// <summary>
@@ -59,46 +59,46 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // GetElement returns null when the DATAFILTER-TYPE child is absent; the cast then
                 // yields null rather than throwing.
-                return ((DATAFILTERTYPEENUM)(base.GetElement(global::System.Xml.Linq.XName.Get("DATAFILTER-TYPE", ""))));
+                return ((DATAFILTERTYPEENUM)(base.GetElement(global::System.Xml.Linq.XName.Get("DATAFILTER-TYPE", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 // Passing null to SetElement is the way to drop the child element; a non-null
                 // value creates or replaces it in its sequence position.
-                base.SetElement(global::System.Xml.Linq.XName.Get("DATAFILTER-TYPE", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("DATAFILTER-TYPE", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public UNLIMITEDINTEGER MASK {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((UNLIMITEDINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("MASK", ""))));
+                return ((UNLIMITEDINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("MASK", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("MASK", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("MASK", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public UNLIMITEDINTEGER MAX {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((UNLIMITEDINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("MAX", ""))));
+                return ((UNLIMITEDINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("MAX", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("MAX", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("MAX", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public UNLIMITEDINTEGER MIN {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((UNLIMITEDINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("MIN", ""))));
+                return ((UNLIMITEDINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("MIN", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("MIN", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("MIN", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -109,33 +109,33 @@ namespace autosar.org.schema.r4.Item0 {
         public POSITIVEINTEGER OFFSET {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("OFFSET", ""))));
+                return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("OFFSET", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("OFFSET", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("OFFSET", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public POSITIVEINTEGER PERIOD {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("PERIOD", ""))));
+                return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("PERIOD", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("PERIOD", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("PERIOD", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public UNLIMITEDINTEGER X {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((UNLIMITEDINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("X", ""))));
+                return ((UNLIMITEDINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("X", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("X", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("X", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -156,7 +156,7 @@ namespace autosar.org.schema.r4.Item0 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // The element name is in the empty namespace, matching the child names above.
-                return global::System.Xml.Linq.XName.Get("DATAFILTER", "");
+                return global::System.Xml.Linq.XName.Get("DATAFILTER", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -187,13 +187,13 @@ namespace autosar.org.schema.r4.Item0 {
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DATAFILTER-TYPE", ""), typeof(DATAFILTERTYPEENUM));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MASK", ""), typeof(UNLIMITEDINTEGER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MAX", ""), typeof(UNLIMITEDINTEGER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MIN", ""), typeof(UNLIMITEDINTEGER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("OFFSET", ""), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PERIOD", ""), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("X", ""), typeof(UNLIMITEDINTEGER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DATAFILTER-TYPE", "http://autosar.org/schema/r4.0"), typeof(DATAFILTERTYPEENUM));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MASK", "http://autosar.org/schema/r4.0"), typeof(UNLIMITEDINTEGER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MAX", "http://autosar.org/schema/r4.0"), typeof(UNLIMITEDINTEGER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MIN", "http://autosar.org/schema/r4.0"), typeof(UNLIMITEDINTEGER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("OFFSET", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PERIOD", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("X", "http://autosar.org/schema/r4.0"), typeof(UNLIMITEDINTEGER));
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

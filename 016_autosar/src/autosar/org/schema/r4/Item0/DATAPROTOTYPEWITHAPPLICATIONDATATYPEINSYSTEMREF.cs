@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0
     using System.Diagnostics;
     using System.Xml.Linq;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Collections.Generic;
 
     /// <summary>

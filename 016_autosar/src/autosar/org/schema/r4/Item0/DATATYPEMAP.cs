@@ -45,7 +45,6 @@ namespace autosar.org.schema.r4.Item0
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public REF APPLICATIONDATATYPEREF
         {
             get
@@ -63,7 +62,6 @@ namespace autosar.org.schema.r4.Item0
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public REF IMPLEMENTATIONDATATYPEREF
         {
             get
@@ -79,7 +77,6 @@ namespace autosar.org.schema.r4.Item0
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         [System.Diagnostics.DebuggerNonUserCode()]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName
         {
             get
@@ -92,7 +89,6 @@ namespace autosar.org.schema.r4.Item0
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         [System.Diagnostics.DebuggerNonUserCode()]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin
         {
             get
@@ -103,7 +99,6 @@ namespace autosar.org.schema.r4.Item0
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         [System.Diagnostics.DebuggerNonUserCode()]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager
         {
             get
@@ -133,7 +128,6 @@ namespace autosar.org.schema.r4.Item0
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         [System.Diagnostics.DebuggerNonUserCode()]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
         {
             get

@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// property reads or writes the underlying XElement directly, so changes made through the
     /// XElement show up here as well.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DATATYPEMAPPINGSET : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -43,14 +43,14 @@ namespace autosar.org.schema.r4.Item0 {
             // entries changes the XML that is written, and documents in the old order may then
             // fail the schema check.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                        new NamedContentModelEntity(XName.Get("SHORT-NAME", "")), 
-                        new NamedContentModelEntity(XName.Get("DESC", "")), 
-                        new NamedContentModelEntity(XName.Get("CATEGORY", "")), 
-                        new NamedContentModelEntity(XName.Get("ADMIN-DATA", "")), 
-                        new NamedContentModelEntity(XName.Get("ANNOTATIONS", "")), 
-                        new NamedContentModelEntity(XName.Get("VARIATION-POINT", "")), 
-                        new NamedContentModelEntity(XName.Get("DATATYPE-MAPS", "")), 
-                        new NamedContentModelEntity(XName.Get("MODE-REQUEST-TYPE-MAPS", ""))});
+                        new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")), 
+                        new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")), 
+                        new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")), 
+                        new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")), 
+                        new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")), 
+                        new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")), 
+                        new NamedContentModelEntity(XName.Get("DATATYPE-MAPS", "http://autosar.org/schema/r4.0")), 
+                        new NamedContentModelEntity(XName.Get("MODE-REQUEST-TYPE-MAPS", "http://autosar.org/schema/r4.0"))});
         }
         
         public DATATYPEMAPPINGSET() {
@@ -63,73 +63,73 @@ namespace autosar.org.schema.r4.Item0 {
         /// </summary>
         public IDENTIFIER SHORTNAME {
             get {
-                return ((IDENTIFIER)(GetElement(XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("SHORT-NAME", ""), value);
+                SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             get {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(GetElement(XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("DESC", ""), value);
+                SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public CATEGORYSTRING CATEGORY {
             get {
-                return ((CATEGORYSTRING)(GetElement(XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("CATEGORY", ""), value);
+                SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ADMINDATA ADMINDATA {
             get {
-                return ((ADMINDATA)(GetElement(XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("ADMIN-DATA", ""), value);
+                SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public DATATYPEMAPPINGSET.ANNOTATIONSLocalType ANNOTATIONS {
             get {
-                return ((DATATYPEMAPPINGSET.ANNOTATIONSLocalType)(GetElement(XName.Get("ANNOTATIONS", ""))));
+                return ((DATATYPEMAPPINGSET.ANNOTATIONSLocalType)(GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("ANNOTATIONS", ""), value);
+                SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public VARIATIONPOINT VARIATIONPOINT {
             get {
-                return ((VARIATIONPOINT)(GetElement(XName.Get("VARIATION-POINT", ""))));
+                return ((VARIATIONPOINT)(GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("VARIATION-POINT", ""), value);
+                SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public DATATYPEMAPPINGSET.DATATYPEMAPSLocalType DATATYPEMAPS {
             get {
-                return ((DATATYPEMAPPINGSET.DATATYPEMAPSLocalType)(GetElement(XName.Get("DATATYPE-MAPS", ""))));
+                return ((DATATYPEMAPPINGSET.DATATYPEMAPSLocalType)(GetElement(XName.Get("DATATYPE-MAPS", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("DATATYPE-MAPS", ""), value);
+                SetElement(XName.Get("DATATYPE-MAPS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public DATATYPEMAPPINGSET.MODEREQUESTTYPEMAPSLocalType MODEREQUESTTYPEMAPS {
             get {
-                return ((DATATYPEMAPPINGSET.MODEREQUESTTYPEMAPSLocalType)(GetElement(XName.Get("MODE-REQUEST-TYPE-MAPS", ""))));
+                return ((DATATYPEMAPPINGSET.MODEREQUESTTYPEMAPSLocalType)(GetElement(XName.Get("MODE-REQUEST-TYPE-MAPS", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("MODE-REQUEST-TYPE-MAPS", ""), value);
+                SetElement(XName.Get("MODE-REQUEST-TYPE-MAPS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -154,7 +154,7 @@ namespace autosar.org.schema.r4.Item0 {
         
         XName IXMetaData.SchemaName {
             get {
-                return XName.Get("DATATYPE-MAPPING-SET", "");
+                return XName.Get("DATATYPE-MAPPING-SET", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -189,14 +189,14 @@ namespace autosar.org.schema.r4.Item0 {
         /// or that child is not given its typed wrapper.
         /// </summary>
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(DATATYPEMAPPINGSET.ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(XName.Get("DATATYPE-MAPS", ""), typeof(DATATYPEMAPPINGSET.DATATYPEMAPSLocalType));
-            localElementDictionary.Add(XName.Get("MODE-REQUEST-TYPE-MAPS", ""), typeof(DATATYPEMAPPINGSET.MODEREQUESTTYPEMAPSLocalType));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(DATATYPEMAPPINGSET.ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("DATATYPE-MAPS", "http://autosar.org/schema/r4.0"), typeof(DATATYPEMAPPINGSET.DATATYPEMAPSLocalType));
+            localElementDictionary.Add(XName.Get("MODE-REQUEST-TYPE-MAPS", "http://autosar.org/schema/r4.0"), typeof(DATATYPEMAPPINGSET.MODEREQUESTTYPEMAPSLocalType));
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -208,7 +208,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// and its content model is the default, so the set adds no ordering rule between different
         /// children.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -242,7 +242,7 @@ namespace autosar.org.schema.r4.Item0 {
             public System.Collections.Generic.IList<ANNOTATION> ANNOTATION {
                 get {
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -256,7 +256,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.ANNOTATIONField == null)) {
-                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList(this.ANNOTATIONField, value);
@@ -273,7 +273,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             XName IXMetaData.SchemaName {
                 get {
-                    return XName.Get("ANNOTATIONS", "");
+                    return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -294,7 +294,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
             
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
             /// <summary>
@@ -310,7 +310,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Holds the list of mapping children. The child element name used for both the list and
         /// the dictionary is DATATYPE-MAPPING, not the DATATYPE-MAP name the property suggests.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DATATYPEMAPSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -339,7 +339,7 @@ namespace autosar.org.schema.r4.Item0 {
             public System.Collections.Generic.IList<DATATYPEMAP> DATATYPEMAP {
                 get {
                     if ((this.DATATYPEMAPField == null)) {
-                        this.DATATYPEMAPField = new XTypedList<DATATYPEMAP>(this, LinqToXsdTypeManager.Instance, XName.Get("DATATYPE-MAPPING", ""));
+                        this.DATATYPEMAPField = new XTypedList<DATATYPEMAP>(this, LinqToXsdTypeManager.Instance, XName.Get("DATATYPE-MAPPING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.DATATYPEMAPField;
                 }
@@ -351,7 +351,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.DATATYPEMAPField == null)) {
-                            this.DATATYPEMAPField = XTypedList<DATATYPEMAP>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("DATATYPE-MAPPING", ""));
+                            this.DATATYPEMAPField = XTypedList<DATATYPEMAP>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("DATATYPE-MAPPING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList(this.DATATYPEMAPField, value);
@@ -368,7 +368,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             XName IXMetaData.SchemaName {
                 get {
-                    return XName.Get("DATATYPE-MAPS", "");
+                    return XName.Get("DATATYPE-MAPS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -389,7 +389,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
             
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("DATATYPE-MAPPING", ""), typeof(DATATYPEMAP));
+                localElementDictionary.Add(XName.Get("DATATYPE-MAPPING", "http://autosar.org/schema/r4.0"), typeof(DATATYPEMAP));
             }
             
             ContentModelEntity IXMetaData.GetContentModel() {
@@ -401,7 +401,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Holds the list of MODE-REQUEST-TYPE-MAP children. It uses the same lazy, live-list
         /// pattern as the other two nested types.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class MODEREQUESTTYPEMAPSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -430,7 +430,7 @@ namespace autosar.org.schema.r4.Item0 {
             public System.Collections.Generic.IList<MODEREQUESTTYPEMAP> MODEREQUESTTYPEMAP {
                 get {
                     if ((this.MODEREQUESTTYPEMAPField == null)) {
-                        this.MODEREQUESTTYPEMAPField = new XTypedList<MODEREQUESTTYPEMAP>(this, LinqToXsdTypeManager.Instance, XName.Get("MODE-REQUEST-TYPE-MAP", ""));
+                        this.MODEREQUESTTYPEMAPField = new XTypedList<MODEREQUESTTYPEMAP>(this, LinqToXsdTypeManager.Instance, XName.Get("MODE-REQUEST-TYPE-MAP", "http://autosar.org/schema/r4.0"));
                     }
                     return this.MODEREQUESTTYPEMAPField;
                 }
@@ -442,7 +442,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.MODEREQUESTTYPEMAPField == null)) {
-                            this.MODEREQUESTTYPEMAPField = XTypedList<MODEREQUESTTYPEMAP>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("MODE-REQUEST-TYPE-MAP", ""));
+                            this.MODEREQUESTTYPEMAPField = XTypedList<MODEREQUESTTYPEMAP>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("MODE-REQUEST-TYPE-MAP", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList(this.MODEREQUESTTYPEMAPField, value);
@@ -459,7 +459,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             XName IXMetaData.SchemaName {
                 get {
-                    return XName.Get("MODE-REQUEST-TYPE-MAPS", "");
+                    return XName.Get("MODE-REQUEST-TYPE-MAPS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -480,7 +480,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
             
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("MODE-REQUEST-TYPE-MAP", ""), typeof(MODEREQUESTTYPEMAP));
+                localElementDictionary.Add(XName.Get("MODE-REQUEST-TYPE-MAP", "http://autosar.org/schema/r4.0"), typeof(MODEREQUESTTYPEMAP));
             }
             
             ContentModelEntity IXMetaData.GetContentModel() {

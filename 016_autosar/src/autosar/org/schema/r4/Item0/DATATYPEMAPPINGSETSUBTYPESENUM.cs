@@ -2,7 +2,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System;
     using System.Diagnostics;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
 
     /// <summary>
     /// Validator for the data type mapping set subtype name; the private constructor blocks

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
     using Xml.Schema.Linq;
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DCMIPDU : XTypedElement, IAutosarPdu, IAutosarNamed, IXMetaData
     {
         
@@ -356,7 +356,7 @@ namespace autosar.org.schema.r4.Item0
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DIAG-PDU-TYPE", "http://autosar.org/schema/r4.0"), typeof(DIAGPDUTYPE));
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             

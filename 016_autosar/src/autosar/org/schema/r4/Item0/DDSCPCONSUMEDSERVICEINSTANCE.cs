@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using System.ComponentModel;
 using System.Diagnostics;
 using Xml.Schema.Linq;
-using Dordalix.Databases.Arxml.Licensing;
 
 namespace autosar.org.schema.r4.Item0 {
     /// <summary>
@@ -14,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// LicenseManager.Validate before anything else, so a failed check stops the type from loading
     /// at all.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DDSCPCONSUMEDSERVICEINSTANCE : XTypedElement, IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -395,7 +394,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Wrapper for the ANNOTATIONS container. Its only repeated child is ANNOTATION.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -504,7 +503,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for the CAPABILITY-RECORDS container. It holds repeated TAG-WITH-OPTIONAL-VALUE
         /// children.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CAPABILITYRECORDSLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -598,7 +597,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for METHOD-ACTIVATION-ROUTING-GROUPS. Its children are
         /// PDU-ACTIVATION-ROUTING-GROUP elements, not a type with the container's own name.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class METHODACTIVATIONROUTINGGROUPSLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -690,7 +689,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Wrapper for ROUTING-GROUP-REFS. Each child is a ROUTING-GROUP-REF element read as REF.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ROUTINGGROUPREFSLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -783,7 +782,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for CONSUMED-DDS-OPERATIONS. Its repeated child is
         /// DDS-CP-SERVICE-INSTANCE-OPERATION.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CONSUMEDDDSOPERATIONSLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -876,7 +875,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for CONSUMED-DDS-SERVICE-EVENTS. Its repeated child is
         /// DDS-CP-SERVICE-INSTANCE-EVENT.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CONSUMEDDDSSERVICEEVENTSLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -970,7 +969,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// the same child name and type, so only the parent element name tells local,
         /// remote-multicast and remote-unicast entries apart.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class LOCALUNICASTADDRESSESLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1063,7 +1062,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for STATIC-REMOTE-MULTICAST-ADDRESSES. Its children are the same kind as in the
         /// local and remote-unicast containers, so an entry moved between them keeps its type.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class STATICREMOTEMULTICASTADDRESSESLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1156,7 +1155,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for STATIC-REMOTE-UNICAST-ADDRESSES. Its child name and type are the same as in
         /// the other two address containers.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class STATICREMOTEUNICASTADDRESSESLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -1,6 +1,6 @@
 namespace autosar.org.schema.r4.Item0
 {
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DDSCPDOMAIN : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         
@@ -259,7 +259,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -304,7 +304,7 @@ namespace autosar.org.schema.r4.Item0
         /// Local type for the annotations wrapper. Its only content is a repeated annotation
         /// element.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -413,7 +413,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -441,7 +441,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Local type for the partitions wrapper. Its only content is a repeated partition element.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DDSPARTITIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -548,7 +548,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -575,7 +575,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Local type for the topics wrapper. Its only content is a repeated topic element.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DDSTOPICSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -682,7 +682,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             

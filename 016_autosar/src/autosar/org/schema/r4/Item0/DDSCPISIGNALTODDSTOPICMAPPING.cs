@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
 	using System.Xml.Serialization;
 	using Xml.Schema.Linq;
 
-	[LicenseProvider(typeof(XObjectsCore.LicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class DDSCPISIGNALTODDSTOPICMAPPING : XTypedElement, IXMetaData
 	{
 		/// <summary>

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed binding for one event mapping element; the four child names in the static constructor
     /// fix both the child order and the type each child parses into.
     /// </summary>
-    [LicenseProviderAttribute(typeof(Protection.AssemblyLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DDSCPSERVICEINSTANCEEVENT : XTypedElement, IXMetaData
     {
 

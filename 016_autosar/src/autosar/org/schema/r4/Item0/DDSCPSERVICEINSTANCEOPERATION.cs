@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed binding for one operation mapping element with request trigger ref, response trigger
     /// ref and an optional variation point, in that order.
     /// </summary>
-    [LicenseProviderAttribute(typeof(Protection.AssemblyLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DDSCPSERVICEINSTANCEOPERATION : XTypedElement, IXMetaData
     {
 

@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Schema;
     using Xml.Schema.Linq;
 
-    [LicenseProvider(typeof(DesignerLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DDSCPTOPIC : XTypedElement, IXMetaData {
         
         /// <summary>
@@ -202,7 +202,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [LicenseProvider(typeof(DesignerLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]

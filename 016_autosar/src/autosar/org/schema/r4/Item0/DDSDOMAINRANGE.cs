@@ -17,7 +17,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     ///   This element describes a value domain range.
     /// </summary>
-    [LicenseProvider(typeof(ContentLicense))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DDSDOMAINRANGE : XTypedElement, IXMetaData
     {
         
@@ -265,7 +265,7 @@ namespace autosar.org.schema.r4.Item0
             return DDSDOMAINRANGE.contentModel;
         }
 
-        [LicenseProvider(typeof(ContentLicense))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             

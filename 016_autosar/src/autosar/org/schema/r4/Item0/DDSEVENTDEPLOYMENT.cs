@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0
     /// provider to ask. The two nested types carry the same attribute and run their own checks, so
     /// each of the three types is validated separately on first use.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DDSEVENTDEPLOYMENT : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         
@@ -28,7 +28,7 @@ namespace autosar.org.schema.r4.Item0
         {
             // The type argument fixes the result type. Which instance comes back for an element
             // that has already been wrapped is up to XTypedServices.
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<DDSEVENTDEPLOYMENT>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<DDSEVENTDEPLOYMENT>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -303,7 +303,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -341,7 +341,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -358,7 +358,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator ANNOTATIONSLocalType(global::System.Xml.Linq.XElement xe)
             {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -385,7 +385,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.ANNOTATIONField == null))
                     {
-                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
+                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -406,7 +406,7 @@ namespace autosar.org.schema.r4.Item0
                             // With no view cached yet, Initialize builds one from the given items.
                             // When a view already exists, SetList replaces its contents in place
                             // instead.
-                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
+                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -452,7 +452,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -477,7 +477,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TRANSPORTPROTOCOLSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -490,7 +490,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator TRANSPORTPROTOCOLSLocalType(global::System.Xml.Linq.XElement xe)
             {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TRANSPORTPROTOCOLSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TRANSPORTPROTOCOLSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -517,7 +517,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.TRANSPORTPROTOCOLField == null))
                     {
-                        this.TRANSPORTPROTOCOLField = new global::Xml.Schema.Linq.XTypedList<STRING>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("TRANSPORT-PROTOCOL", "http://autosar.org/schema/r4.0"));
+                        this.TRANSPORTPROTOCOLField = new global::Xml.Schema.Linq.XTypedList<STRING>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("TRANSPORT-PROTOCOL", "http://autosar.org/schema/r4.0"));
                     }
                     return this.TRANSPORTPROTOCOLField;
                 }
@@ -534,7 +534,7 @@ namespace autosar.org.schema.r4.Item0
                         {
                             // The first assignment initialises from the given items, and later
                             // assignments replace the contents through SetList.
-                            this.TRANSPORTPROTOCOLField = global::Xml.Schema.Linq.XTypedList<STRING>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("TRANSPORT-PROTOCOL", "http://autosar.org/schema/r4.0"));
+                            this.TRANSPORTPROTOCOLField = global::Xml.Schema.Linq.XTypedList<STRING>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("TRANSPORT-PROTOCOL", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -580,7 +580,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             

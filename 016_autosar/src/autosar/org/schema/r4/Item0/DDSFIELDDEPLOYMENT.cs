@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// element, or the identifier attribute, of the underlying XElement, all in one shared schema
     /// namespace.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DDSFIELDDEPLOYMENT : XTypedElement, IXMetaData
     {
 
@@ -268,7 +268,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the annotations container, which holds a repeated list of annotation
         /// children and nothing else.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
 

@@ -18,7 +18,7 @@ namespace autosar.org.schema.r4.Item0
     /// The license provider attribute is what LicenseManager.Validate in the static constructor
     /// reads. Removing or changing it changes how validation runs for this type.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::autosar.org.schema.r4.Item0.RuntimeLicense.Provider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DDSPROVIDEDSERVICEINSTANCE : XTypedElement, IXMetaData
     {
 
@@ -546,7 +546,7 @@ namespace autosar.org.schema.r4.Item0
         /// Nested wrapper for the annotations container. Its only content is a repeated list of
         /// ANNOTATION children.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(global::autosar.org.schema.r4.Item0.RuntimeLicense.Provider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
 
@@ -707,7 +707,7 @@ namespace autosar.org.schema.r4.Item0
         /// Nested wrapper for the event protection container. It holds a repeated list of
         /// END2ENDEVENTPROTECTIONPROPS children.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(global::autosar.org.schema.r4.Item0.RuntimeLicense.Provider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class E2EEVENTPROTECTIONPROPSSLocalType : XTypedElement, IXMetaData
         {
 
@@ -840,7 +840,7 @@ namespace autosar.org.schema.r4.Item0
         /// Nested wrapper for the method protection container. It holds a repeated list of
         /// END2ENDMETHODPROTECTIONPROPS children.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(global::autosar.org.schema.r4.Item0.RuntimeLicense.Provider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class E2EMETHODPROTECTIONPROPSSLocalType : XTypedElement, IXMetaData
         {
 
@@ -971,7 +971,7 @@ namespace autosar.org.schema.r4.Item0
         /// Nested wrapper for the secure communication container. It holds a repeated list of
         /// SERVICEINTERFACEELEMENTSECURECOMCONFIG children.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(global::autosar.org.schema.r4.Item0.RuntimeLicense.Provider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SECURECOMCONFIGSLocalType : XTypedElement, IXMetaData
         {
 
@@ -1102,7 +1102,7 @@ namespace autosar.org.schema.r4.Item0
         /// Nested wrapper for the event QoS container. It holds a repeated list of DDSEVENTQOSPROPS
         /// children.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(global::autosar.org.schema.r4.Item0.RuntimeLicense.Provider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTQOSPROPSSLocalType : XTypedElement, IXMetaData
         {
 
@@ -1233,7 +1233,7 @@ namespace autosar.org.schema.r4.Item0
         /// Nested wrapper for the field notifier QoS container. Its items are typed
         /// DDSFIELDQOSPROPS, even though the container is named for field notifiers.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(global::autosar.org.schema.r4.Item0.RuntimeLicense.Provider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class FIELDNOTIFIERQOSPROPSSLocalType : XTypedElement, IXMetaData
         {
 

@@ -22,7 +22,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for DDSSERVICEINSTANCETOMACHINEMAPPING in the schema.
     /// </summary>
-    [LicenseProvider(typeof(Licenser))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DDSSERVICEINSTANCETOMACHINEMAPPING : XTypedElement, IXMetaData
     {
         /// <summary>
@@ -432,7 +432,7 @@ namespace autosar.org.schema.r4.Item0
 
     
 
-        [LicenseProvider(typeof(Licenser))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             /// <summary>
@@ -555,7 +555,7 @@ namespace autosar.org.schema.r4.Item0
         }
     
     
-        [LicenseProvider(typeof(Licenser))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SECOCCOMPROPSFORMULTICASTREFSLocalType : XTypedElement, IXMetaData
         {
             /// <summary>
@@ -678,7 +678,7 @@ namespace autosar.org.schema.r4.Item0
         }
     
     
-        [LicenseProvider(typeof(Licenser))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SERVICEINSTANCEREFSLocalType : XTypedElement, IXMetaData
         {
             /// <summary>

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0 {
     ///
     ///Tags: atp.Status=obsolete</para>
     ///</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class DEFAULTVALUEELEMENT : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

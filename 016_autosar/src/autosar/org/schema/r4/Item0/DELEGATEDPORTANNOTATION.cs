@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     ///Represents the XML element &apos;DELEGATED-PORT-ANNOTATION&apos;.<para xml:space="preserve"></para>
     ///</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class DELEGATEDPORTANNOTATION : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

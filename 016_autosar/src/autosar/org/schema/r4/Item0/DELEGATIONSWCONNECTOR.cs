@@ -7,14 +7,13 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 namespace autosar.org.schema.r4.Item0
 {
     /// <summary>
     /// Every class here carries the same license provider, and each static constructor validates
     /// its own type separately.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DELEGATIONSWCONNECTOR : XTypedElement, IXMetaData
     {
         /// <summary>
@@ -181,7 +180,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         #endregion
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public static explicit operator DELEGATIONSWCONNECTOR.ANNOTATIONSLocalType (XElement xe)
@@ -337,7 +336,7 @@ namespace autosar.org.schema.r4.Item0
         }
         #endregion
     
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class INNERPORTIREFLocalType : XTypedElement, IXMetaData
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public static explicit operator DELEGATIONSWCONNECTOR.INNERPORTIREFLocalType (XElement xe)

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     /// the autosar r4.0 namespace and read back through GetElement, so the XML tree is the single
     /// source of truth.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DOCUMENTELEMENTSCOPE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -356,7 +356,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the ANNOTATIONS child. It holds a repeating ANNOTATION list and has no other
         /// content.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -503,7 +503,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the TAILORING-REFS child. It holds a repeating TAILORING-REF list of REF
         /// elements.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TAILORINGREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0
     using System;
     using System.Diagnostics;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
 
     /// <summary>
     /// Validator for the DoIP logic address subtype name; static-only, so it has a private

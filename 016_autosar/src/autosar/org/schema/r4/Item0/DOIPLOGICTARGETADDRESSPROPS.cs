@@ -1,14 +1,12 @@
 namespace autosar.org.schema.r4.Item0 {
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::SchemaLicensing.SchemaLicenseProvider))]
-    public class DOIPLOGICTARGETADDRESSPROPS : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData {
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
+    public class DOIPLOGICTARGETADDRESSPROPS : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
     
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        static global::System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        static global::Xml.Schema.Linq.ContentModelEntity contentModel;
 
         #region Constructors
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16,7 +14,7 @@ namespace autosar.org.schema.r4.Item0 {
         public static explicit operator DOIPLOGICTARGETADDRESSPROPS(global::System.Xml.Linq.XElement xe) {
             // Wraps an existing XElement without copying it. Edits through the typed properties
             // change that same tree.
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<DOIPLOGICTARGETADDRESSPROPS>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<DOIPLOGICTARGETADDRESSPROPS>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -43,12 +41,12 @@ namespace autosar.org.schema.r4.Item0 {
             // the right position, so reordering these entries changes the XML that gets written.
             // Every name here also needs an entry in BuildElementDictionary, or the child cannot
             // be typed when it is read.
-            contentModel = new global::System.Xml.Schema.Linq.SequenceContentModelEntity(new global::System.Xml.Schema.Linq.ContentModelEntity[] {
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0")), 
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")), 
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))});
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0")), 
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")), 
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))});
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -140,7 +138,7 @@ namespace autosar.org.schema.r4.Item0 {
                 // UUID is an unqualified attribute with an empty namespace, unlike the child
                 // elements, which use the r4.0 namespace. The result is null when the attribute is
                 // absent.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.Attribute(global::System.Xml.Linq.XName.Get("UUID", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.Attribute(global::System.Xml.Linq.XName.Get("UUID", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
@@ -153,7 +151,7 @@ namespace autosar.org.schema.r4.Item0 {
         #region ContentModel
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // Shares the one static table across all instances. It is null if the static
@@ -164,7 +162,7 @@ namespace autosar.org.schema.r4.Item0 {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // This must match the element name used in the file. The type manager relies on it
@@ -175,18 +173,18 @@ namespace autosar.org.schema.r4.Item0 {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // Fragment marks this as a type defined inside the schema rather than a top-level
                 // document element.
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
@@ -198,10 +196,10 @@ namespace autosar.org.schema.r4.Item0 {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone() {
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
             // Produces a new typed element over a copy of the underlying XML, so changes to the
             // clone do not reach this instance.
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<DOIPLOGICTARGETADDRESSPROPS>(this);
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<DOIPLOGICTARGETADDRESSPROPS>(this);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -224,7 +222,7 @@ namespace autosar.org.schema.r4.Item0 {
  
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
             // Returns the shared static sequence, which is null if the static constructor stopped
             // early.
             return DOIPLOGICTARGETADDRESSPROPS.contentModel;
@@ -234,14 +232,12 @@ namespace autosar.org.schema.r4.Item0 {
         /// Holds the ANNOTATIONS child. It has no fixed content sequence; it only lists repeated
         /// ANNOTATION elements.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::SchemaLicensing.SchemaLicenseProvider))]
-        public class ANNOTATIONSLocalType : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData {
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
+        public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
     
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            global::System.Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION> ANNOTATIONField;
+            global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION> ANNOTATIONField;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
 
@@ -250,7 +246,7 @@ namespace autosar.org.schema.r4.Item0 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     public static
                     explicit operator DOIPLOGICTARGETADDRESSPROPS.ANNOTATIONSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<DOIPLOGICTARGETADDRESSPROPS.ANNOTATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<DOIPLOGICTARGETADDRESSPROPS.ANNOTATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
         
             /// <summary>
@@ -283,7 +279,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // The list view is created lazily on first read and cached, so repeated reads
                     // return the same live list over the child elements.
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new global::System.Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
+                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -298,12 +294,12 @@ namespace autosar.org.schema.r4.Item0 {
                         if ((this.ANNOTATIONField == null)) {
                             // With no cached view yet, Initialize builds one and loads it from
                             // value.
-                            this.ANNOTATIONField = global::System.Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
+                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             // With a cached view already present, SetList replaces its contents
                             // with the items in value, and the same list object is kept.
-                            global::System.Xml.Schema.Linq.XTypedServices.SetList<autosar.org.schema.r4.Item0.ANNOTATION>(this.ANNOTATIONField, value);
+                            global::Xml.Schema.Linq.XTypedServices.SetList<autosar.org.schema.r4.Item0.ANNOTATION>(this.ANNOTATIONField, value);
                         }
                     }
                 }
@@ -313,7 +309,7 @@ namespace autosar.org.schema.r4.Item0 {
             #region ContentModel
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+            global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     // Separate from the outer type's table, because the nested type has its own
@@ -324,7 +320,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName {
+            global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
@@ -333,16 +329,16 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+            global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager {
+            global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
@@ -354,9 +350,9 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public override global::System.Xml.Schema.Linq.XTypedElement Clone() {
+            public override global::Xml.Schema.Linq.XTypedElement Clone() {
                 // Copies only this ANNOTATIONS subtree, not the enclosing props element.
-                return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<DOIPLOGICTARGETADDRESSPROPS.ANNOTATIONSLocalType>(this);
+                return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<DOIPLOGICTARGETADDRESSPROPS.ANNOTATIONSLocalType>(this);
             }
         
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -368,10 +364,10 @@ namespace autosar.org.schema.r4.Item0 {
  
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
                 // Default sets no ordering, which suits a container made only of repeated
                 // ANNOTATION children.
-                return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+                return global::Xml.Schema.Linq.ContentModelEntity.Default;
             }
             #endregion
         }

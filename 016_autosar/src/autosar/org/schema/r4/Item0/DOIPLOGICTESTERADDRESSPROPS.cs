@@ -3,7 +3,7 @@ using Xml.Schema.Linq;
 
 namespace autosar.org.schema.r4.Item0
 {
-    [System.ComponentModel.LicenseProviderAttribute(typeof(AUTOSARLicenser))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DOIPLOGICTESTERADDRESSPROPS : XTypedElement, IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -155,7 +155,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(AUTOSARLicenser))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -257,7 +257,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(AUTOSARLicenser))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DOIPTESTERROUTINGACTIVATIONREFSLocalType : XTypedElement, IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

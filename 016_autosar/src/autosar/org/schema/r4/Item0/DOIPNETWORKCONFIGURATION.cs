@@ -43,18 +43,18 @@ namespace autosar.org.schema.r4.Item0 {
             // step with the properties below, because it decides where a newly set child is placed
             // among its siblings.
             contentModel = new SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
-                        new NamedContentModelEntity(XName.Get("EID-RETRIEVAL", "autosar.org/schema/r4.0")),
-                        new NamedContentModelEntity(XName.Get("IS-ACTIVATION-LINE-DEPENDENT", "autosar.org/schema/r4.0")),
-                        new NamedContentModelEntity(XName.Get("MAX-INITIAL-VEHICLE-ANNOUNCEMENT-TIME", "autosar.org/schema/r4.0")),
-                        new NamedContentModelEntity(XName.Get("MAX-TESTER-CONNECTIONS", "autosar.org/schema/r4.0")),
-                        new NamedContentModelEntity(XName.Get("NETWORK-CONFIGURATION-REFS", "autosar.org/schema/r4.0")),
-                        new NamedContentModelEntity(XName.Get("NETWORK-INTERFACE-ID", "autosar.org/schema/r4.0")),
-                        new NamedContentModelEntity(XName.Get("TCP-ALIVE-CHECK-RESPONSE-TIMEOUT", "autosar.org/schema/r4.0")),
-                        new NamedContentModelEntity(XName.Get("TCP-GENERAL-INACTIVITY-TIME", "autosar.org/schema/r4.0")),
-                        new NamedContentModelEntity(XName.Get("TCP-INITIAL-INACTIVITY-TIME", "autosar.org/schema/r4.0")),
-                        new NamedContentModelEntity(XName.Get("VEHICLE-ANNOUNCEMENT-COUNT", "autosar.org/schema/r4.0")),
-                        new NamedContentModelEntity(XName.Get("VEHICLE-ANNOUNCEMENT-INTERVAL", "autosar.org/schema/r4.0")),
-                        new NamedContentModelEntity(XName.Get("VEHICLE-IDENTIFICATION-SYNC-STATUS", "autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("EID-RETRIEVAL", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("IS-ACTIVATION-LINE-DEPENDENT", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("MAX-INITIAL-VEHICLE-ANNOUNCEMENT-TIME", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("MAX-TESTER-CONNECTIONS", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("NETWORK-CONFIGURATION-REFS", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("NETWORK-INTERFACE-ID", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("TCP-ALIVE-CHECK-RESPONSE-TIMEOUT", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("TCP-GENERAL-INACTIVITY-TIME", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("TCP-INITIAL-INACTIVITY-TIME", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("VEHICLE-ANNOUNCEMENT-COUNT", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("VEHICLE-ANNOUNCEMENT-INTERVAL", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("VEHICLE-IDENTIFICATION-SYNC-STATUS", "http://autosar.org/schema/r4.0")),
                     });
         }
         
@@ -68,132 +68,132 @@ namespace autosar.org.schema.r4.Item0 {
                 // Every accessor repeats the element name literal. A rename must change this name,
                 // the content model entry and the dictionary entry together, or reads and writes
                 // will address a different child than the one validated.
-                return ((DOIPEIDRETRIEVALENUM)(base.GetElement(XName.Get("EID-RETRIEVAL", "autosar.org/schema/r4.0"))));
+                return ((DOIPEIDRETRIEVALENUM)(base.GetElement(XName.Get("EID-RETRIEVAL", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("EID-RETRIEVAL", "autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("EID-RETRIEVAL", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public BOOLEAN ISACTIVATIONLINEDEPENDENT {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((BOOLEAN)(base.GetElement(XName.Get("IS-ACTIVATION-LINE-DEPENDENT", "autosar.org/schema/r4.0"))));
+                return ((BOOLEAN)(base.GetElement(XName.Get("IS-ACTIVATION-LINE-DEPENDENT", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("IS-ACTIVATION-LINE-DEPENDENT", "autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("IS-ACTIVATION-LINE-DEPENDENT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TIMEVALUE MAXINITIALVEHICLEANNOUNCEMENTTIME {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((TIMEVALUE)(base.GetElement(XName.Get("MAX-INITIAL-VEHICLE-ANNOUNCEMENT-TIME", "autosar.org/schema/r4.0"))));
+                return ((TIMEVALUE)(base.GetElement(XName.Get("MAX-INITIAL-VEHICLE-ANNOUNCEMENT-TIME", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("MAX-INITIAL-VEHICLE-ANNOUNCEMENT-TIME", "autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("MAX-INITIAL-VEHICLE-ANNOUNCEMENT-TIME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public POSITIVEINTEGER MAXTESTERCONNECTIONS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("MAX-TESTER-CONNECTIONS", "autosar.org/schema/r4.0"))));
+                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("MAX-TESTER-CONNECTIONS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("MAX-TESTER-CONNECTIONS", "autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("MAX-TESTER-CONNECTIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public DOIPNETWORKCONFIGURATION.NETWORKCONFIGURATIONREFSLocalType NETWORKCONFIGURATIONREFS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((DOIPNETWORKCONFIGURATION.NETWORKCONFIGURATIONREFSLocalType)(base.GetElement(XName.Get("NETWORK-CONFIGURATION-REFS", "autosar.org/schema/r4.0"))));
+                return ((DOIPNETWORKCONFIGURATION.NETWORKCONFIGURATIONREFSLocalType)(base.GetElement(XName.Get("NETWORK-CONFIGURATION-REFS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("NETWORK-CONFIGURATION-REFS", "autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("NETWORK-CONFIGURATION-REFS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public POSITIVEINTEGER NETWORKINTERFACEID {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("NETWORK-INTERFACE-ID", "autosar.org/schema/r4.0"))));
+                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("NETWORK-INTERFACE-ID", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("NETWORK-INTERFACE-ID", "autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("NETWORK-INTERFACE-ID", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TIMEVALUE TCPALIVECHECKRESPONSETIMEOUT {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((TIMEVALUE)(base.GetElement(XName.Get("TCP-ALIVE-CHECK-RESPONSE-TIMEOUT", "autosar.org/schema/r4.0"))));
+                return ((TIMEVALUE)(base.GetElement(XName.Get("TCP-ALIVE-CHECK-RESPONSE-TIMEOUT", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("TCP-ALIVE-CHECK-RESPONSE-TIMEOUT", "autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("TCP-ALIVE-CHECK-RESPONSE-TIMEOUT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TIMEVALUE TCPGENERALINACTIVITYTIME {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((TIMEVALUE)(base.GetElement(XName.Get("TCP-GENERAL-INACTIVITY-TIME", "autosar.org/schema/r4.0"))));
+                return ((TIMEVALUE)(base.GetElement(XName.Get("TCP-GENERAL-INACTIVITY-TIME", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("TCP-GENERAL-INACTIVITY-TIME", "autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("TCP-GENERAL-INACTIVITY-TIME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TIMEVALUE TCPINITIALINACTIVITYTIME {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((TIMEVALUE)(base.GetElement(XName.Get("TCP-INITIAL-INACTIVITY-TIME", "autosar.org/schema/r4.0"))));
+                return ((TIMEVALUE)(base.GetElement(XName.Get("TCP-INITIAL-INACTIVITY-TIME", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("TCP-INITIAL-INACTIVITY-TIME", "autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("TCP-INITIAL-INACTIVITY-TIME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public POSITIVEINTEGER VEHICLEANNOUNCEMENTCOUNT {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("VEHICLE-ANNOUNCEMENT-COUNT", "autosar.org/schema/r4.0"))));
+                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("VEHICLE-ANNOUNCEMENT-COUNT", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("VEHICLE-ANNOUNCEMENT-COUNT", "autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("VEHICLE-ANNOUNCEMENT-COUNT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TIMEVALUE VEHICLEANNOUNCEMENTINTERVAL {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((TIMEVALUE)(base.GetElement(XName.Get("VEHICLE-ANNOUNCEMENT-INTERVAL", "autosar.org/schema/r4.0"))));
+                return ((TIMEVALUE)(base.GetElement(XName.Get("VEHICLE-ANNOUNCEMENT-INTERVAL", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("VEHICLE-ANNOUNCEMENT-INTERVAL", "autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("VEHICLE-ANNOUNCEMENT-INTERVAL", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public BOOLEAN VEHICLEIDENTIFICATIONSYNCSTATUS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((BOOLEAN)(base.GetElement(XName.Get("VEHICLE-IDENTIFICATION-SYNC-STATUS", "autosar.org/schema/r4.0"))));
+                return ((BOOLEAN)(base.GetElement(XName.Get("VEHICLE-IDENTIFICATION-SYNC-STATUS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("VEHICLE-IDENTIFICATION-SYNC-STATUS", "autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("VEHICLE-IDENTIFICATION-SYNC-STATUS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -211,7 +211,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // Must match the element name the schema declares for this type. The type manager
                 // uses it to associate XML elements with this class.
-                return XName.Get("DOIP-NETWORK-CONFIGURATION", "autosar.org/schema/r4.0");
+                return XName.Get("DOIP-NETWORK-CONFIGURATION", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -245,20 +245,20 @@ namespace autosar.org.schema.r4.Item0 {
             // Dictionary.Add throws on a duplicate key. A repeated name here would make the static
             // constructor fail, and the type would become unusable with a
             // TypeInitializationException.
-            localElementDictionary.Add(XName.Get("EID-RETRIEVAL", "autosar.org/schema/r4.0"), typeof(DOIPEIDRETRIEVALENUM));
-            localElementDictionary.Add(XName.Get("IS-ACTIVATION-LINE-DEPENDENT", "autosar.org/schema/r4.0"), typeof(BOOLEAN));
-            localElementDictionary.Add(XName.Get("MAX-INITIAL-VEHICLE-ANNOUNCEMENT-TIME", "autosar.org/schema/r4.0"), typeof(TIMEVALUE));
-            localElementDictionary.Add(XName.Get("MAX-TESTER-CONNECTIONS", "autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("EID-RETRIEVAL", "http://autosar.org/schema/r4.0"), typeof(DOIPEIDRETRIEVALENUM));
+            localElementDictionary.Add(XName.Get("IS-ACTIVATION-LINE-DEPENDENT", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(XName.Get("MAX-INITIAL-VEHICLE-ANNOUNCEMENT-TIME", "http://autosar.org/schema/r4.0"), typeof(TIMEVALUE));
+            localElementDictionary.Add(XName.Get("MAX-TESTER-CONNECTIONS", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
             // This child is a nested local type, not a shared schema type, so it is keyed to the
             // inner class declared further down.
-            localElementDictionary.Add(XName.Get("NETWORK-CONFIGURATION-REFS", "autosar.org/schema/r4.0"), typeof(DOIPNETWORKCONFIGURATION.NETWORKCONFIGURATIONREFSLocalType));
-            localElementDictionary.Add(XName.Get("NETWORK-INTERFACE-ID", "autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(XName.Get("TCP-ALIVE-CHECK-RESPONSE-TIMEOUT", "autosar.org/schema/r4.0"), typeof(TIMEVALUE));
-            localElementDictionary.Add(XName.Get("TCP-GENERAL-INACTIVITY-TIME", "autosar.org/schema/r4.0"), typeof(TIMEVALUE));
-            localElementDictionary.Add(XName.Get("TCP-INITIAL-INACTIVITY-TIME", "autosar.org/schema/r4.0"), typeof(TIMEVALUE));
-            localElementDictionary.Add(XName.Get("VEHICLE-ANNOUNCEMENT-COUNT", "autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(XName.Get("VEHICLE-ANNOUNCEMENT-INTERVAL", "autosar.org/schema/r4.0"), typeof(TIMEVALUE));
-            localElementDictionary.Add(XName.Get("VEHICLE-IDENTIFICATION-SYNC-STATUS", "autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(XName.Get("NETWORK-CONFIGURATION-REFS", "http://autosar.org/schema/r4.0"), typeof(DOIPNETWORKCONFIGURATION.NETWORKCONFIGURATIONREFSLocalType));
+            localElementDictionary.Add(XName.Get("NETWORK-INTERFACE-ID", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("TCP-ALIVE-CHECK-RESPONSE-TIMEOUT", "http://autosar.org/schema/r4.0"), typeof(TIMEVALUE));
+            localElementDictionary.Add(XName.Get("TCP-GENERAL-INACTIVITY-TIME", "http://autosar.org/schema/r4.0"), typeof(TIMEVALUE));
+            localElementDictionary.Add(XName.Get("TCP-INITIAL-INACTIVITY-TIME", "http://autosar.org/schema/r4.0"), typeof(TIMEVALUE));
+            localElementDictionary.Add(XName.Get("VEHICLE-ANNOUNCEMENT-COUNT", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("VEHICLE-ANNOUNCEMENT-INTERVAL", "http://autosar.org/schema/r4.0"), typeof(TIMEVALUE));
+            localElementDictionary.Add(XName.Get("VEHICLE-IDENTIFICATION-SYNC-STATUS", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -304,7 +304,7 @@ namespace autosar.org.schema.r4.Item0 {
 					// once yields a live collection tied to the XML children.
 					if ((this.NETWORKCONFIGURATIONREFField == null)) {
 						this.NETWORKCONFIGURATIONREFField = new XTypedList<REF>(
-								this, LinqToXsdTypeManager.Instance, XName.Get("NETWORK-CONFIGURATION-REF", "autosar.org/schema/r4.0"));
+								this, LinqToXsdTypeManager.Instance, XName.Get("NETWORK-CONFIGURATION-REF", "http://autosar.org/schema/r4.0"));
 					}
 					return this.NETWORKCONFIGURATIONREFField;
                 }
@@ -321,7 +321,7 @@ namespace autosar.org.schema.r4.Item0 {
 						// list.
 						if ((this.NETWORKCONFIGURATIONREFField == null)) {
 							this.NETWORKCONFIGURATIONREFField = XTypedList<REF>.Initialize(
-									this, LinqToXsdTypeManager.Instance, value, XName.Get("NETWORK-CONFIGURATION-REF", "autosar.org/schema/r4.0"));
+									this, LinqToXsdTypeManager.Instance, value, XName.Get("NETWORK-CONFIGURATION-REF", "http://autosar.org/schema/r4.0"));
 						}
 						else {
 							// When a list already exists, its contents are replaced by the
@@ -344,7 +344,7 @@ namespace autosar.org.schema.r4.Item0 {
             System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("NETWORK-CONFIGURATION-REFS", "autosar.org/schema/r4.0");
+                    return XName.Get("NETWORK-CONFIGURATION-REFS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -373,7 +373,7 @@ namespace autosar.org.schema.r4.Item0 {
             private static void BuildElementDictionary() {
                 // This is the only child this container allows. Its REF type decides how each
                 // entry is wrapped.
-                localElementDictionary.Add(XName.Get("NETWORK-CONFIGURATION-REF", "autosar.org/schema/r4.0"), typeof(REF));
+                localElementDictionary.Add(XName.Get("NETWORK-CONFIGURATION-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]

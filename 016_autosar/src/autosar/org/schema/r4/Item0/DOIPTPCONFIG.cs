@@ -17,7 +17,7 @@
         /// Each generated type carries its own licence provider, so each one, including every
         /// nested wrapper type, is checked separately the first time it is touched.
         /// </summary>
-        [LicenseProviderAttribute(typeof(Common::ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DOIPTPCONFIG : XTypedElement, IAutosarNamed, IXMetaData
         {
 
@@ -47,15 +47,15 @@
                 // property through SetElement places its element by this sequence, so SHORT-NAME
                 // stays first and TP-CONNECTIONS last, whatever order the setters are called in.
                 contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-              new NamedContentModelEntity(XName.Get("SHORT-NAME", "")),
-              new NamedContentModelEntity(XName.Get("DESC", "")),
-              new NamedContentModelEntity(XName.Get("CATEGORY", "")),
-              new NamedContentModelEntity(XName.Get("ADMIN-DATA", "")),
-              new NamedContentModelEntity(XName.Get("ANNOTATIONS", "")),
-              new NamedContentModelEntity(XName.Get("VARIATION-POINT", "")),
-              new NamedContentModelEntity(XName.Get("COMMUNICATION-CLUSTER-REF", "")),
-              new NamedContentModelEntity(XName.Get("DOIP-LOGIC-ADDRESSS", "")),
-              new NamedContentModelEntity(XName.Get("TP-CONNECTIONS", ""))});
+              new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+              new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+              new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+              new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+              new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+              new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+              new NamedContentModelEntity(XName.Get("COMMUNICATION-CLUSTER-REF", "http://autosar.org/schema/r4.0")),
+              new NamedContentModelEntity(XName.Get("DOIP-LOGIC-ADDRESSS", "http://autosar.org/schema/r4.0")),
+              new NamedContentModelEntity(XName.Get("TP-CONNECTIONS", "http://autosar.org/schema/r4.0"))});
 
                 // The dictionary must exist before BuildElementDictionary fills it, and both must
                 // finish before any instance is typed, because the library looks up child element
@@ -78,14 +78,14 @@
                 {
                     // Returns null when the SHORT-NAME child is absent; callers must not assume a
                     // name is present.
-                    return (IDENTIFIER)base.GetElement(XName.Get("SHORT-NAME", ""));
+                    return (IDENTIFIER)base.GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
                     // Assigning null removes the SHORT-NAME element; assigning a value replaces
                     // any existing one, so there is at most one.
-                    base.SetElement(XName.Get("SHORT-NAME", ""), value);
+                    base.SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -95,12 +95,12 @@
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return (MULTILANGUAGEOVERVIEWPARAGRAPH)base.GetElement(XName.Get("DESC", ""));
+                    return (MULTILANGUAGEOVERVIEWPARAGRAPH)base.GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(XName.Get("DESC", ""), value);
+                    base.SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -110,12 +110,12 @@
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return (CATEGORYSTRING)base.GetElement(XName.Get("CATEGORY", ""));
+                    return (CATEGORYSTRING)base.GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(XName.Get("CATEGORY", ""), value);
+                    base.SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -125,12 +125,12 @@
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return (ADMINDATA)base.GetElement(XName.Get("ADMIN-DATA", ""));
+                    return (ADMINDATA)base.GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(XName.Get("ADMIN-DATA", ""), value);
+                    base.SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -141,12 +141,12 @@
                 get
                 {
                     // Null when the document has no ANNOTATIONS wrapper; reading never creates it.
-                    return (DOIPTPCONFIG.ANNOTATIONSLocalType)base.GetElement(XName.Get("ANNOTATIONS", ""));
+                    return (DOIPTPCONFIG.ANNOTATIONSLocalType)base.GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(XName.Get("ANNOTATIONS", ""), value);
+                    base.SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -156,12 +156,12 @@
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return (VARIATIONPOINT)base.GetElement(XName.Get("VARIATION-POINT", ""));
+                    return (VARIATIONPOINT)base.GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(XName.Get("VARIATION-POINT", ""), value);
+                    base.SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -171,12 +171,12 @@
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return (REF)base.GetElement(XName.Get("COMMUNICATION-CLUSTER-REF", ""));
+                    return (REF)base.GetElement(XName.Get("COMMUNICATION-CLUSTER-REF", "http://autosar.org/schema/r4.0"));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(XName.Get("COMMUNICATION-CLUSTER-REF", ""), value);
+                    base.SetElement(XName.Get("COMMUNICATION-CLUSTER-REF", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -188,12 +188,12 @@
                 {
                     // Null when the wrapper is absent; add the wrapper before touching its
                     // DOIPLOGICADDRESS list.
-                    return (DOIPTPCONFIG.DOIPLOGICADDRESSSLocalType)base.GetElement(XName.Get("DOIP-LOGIC-ADDRESSS", ""));
+                    return (DOIPTPCONFIG.DOIPLOGICADDRESSSLocalType)base.GetElement(XName.Get("DOIP-LOGIC-ADDRESSS", "http://autosar.org/schema/r4.0"));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(XName.Get("DOIP-LOGIC-ADDRESSS", ""), value);
+                    base.SetElement(XName.Get("DOIP-LOGIC-ADDRESSS", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -203,12 +203,12 @@
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return (DOIPTPCONFIG.TPCONNECTIONSLocalType)base.GetElement(XName.Get("TP-CONNECTIONS", ""));
+                    return (DOIPTPCONFIG.TPCONNECTIONSLocalType)base.GetElement(XName.Get("TP-CONNECTIONS", "http://autosar.org/schema/r4.0"));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(XName.Get("TP-CONNECTIONS", ""), value);
+                    base.SetElement(XName.Get("TP-CONNECTIONS", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -246,7 +246,7 @@
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("DOIP-TP-CONFIG", "");
+                    return XName.Get("DOIP-TP-CONFIG", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -281,15 +281,15 @@
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-                localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-                localElementDictionary.Add(XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
-                localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-                localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-                localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(DOIPTPCONFIG.ANNOTATIONSLocalType));
-                localElementDictionary.Add(XName.Get("DOIP-LOGIC-ADDRESSS", ""), typeof(DOIPTPCONFIG.DOIPLOGICADDRESSSLocalType));
-                localElementDictionary.Add(XName.Get("COMMUNICATION-CLUSTER-REF", ""), typeof(REF));
-                localElementDictionary.Add(XName.Get("TP-CONNECTIONS", ""), typeof(DOIPTPCONFIG.TPCONNECTIONSLocalType));
+                localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+                localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+                localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+                localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+                localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+                localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(DOIPTPCONFIG.ANNOTATIONSLocalType));
+                localElementDictionary.Add(XName.Get("DOIP-LOGIC-ADDRESSS", "http://autosar.org/schema/r4.0"), typeof(DOIPTPCONFIG.DOIPLOGICADDRESSSLocalType));
+                localElementDictionary.Add(XName.Get("COMMUNICATION-CLUSTER-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+                localElementDictionary.Add(XName.Get("TP-CONNECTIONS", "http://autosar.org/schema/r4.0"), typeof(DOIPTPCONFIG.TPCONNECTIONSLocalType));
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -300,7 +300,7 @@
                 return contentModel;
             }
             
-            [LicenseProviderAttribute(typeof(Common::ArxmlLicenseProvider))]
+            [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
             public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
             {
 
@@ -344,7 +344,7 @@
                         // empty list, never null.
                         if ((this.ANNOTATIONField == null))
                         {
-                            this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         return this.ANNOTATIONField;
                     }
@@ -363,7 +363,7 @@
                             {
                                 // With no cached list yet, a new one is built from the supplied
                                 // items and bound to this element.
-                                this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                                this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                             }
                             else
                             {
@@ -392,7 +392,7 @@
                     [MethodImpl(MethodImplOptions.NoInlining)]
                     get
                     {
-                        return XName.Get("ANNOTATIONS", "");
+                        return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                     }
                 }
 
@@ -425,7 +425,7 @@
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private static void BuildElementDictionary()
                 {
-                    localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                    localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -437,7 +437,7 @@
                 }
             }
 
-            [LicenseProviderAttribute(typeof(Common::ArxmlLicenseProvider))]
+            [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
             public class DOIPLOGICADDRESSSLocalType : XTypedElement, IXMetaData
             {
 
@@ -478,7 +478,7 @@
                         // than null when there are none.
                         if ((this.DOIPLOGICADDRESSField == null))
                         {
-                            this.DOIPLOGICADDRESSField = new XTypedList<DOIPLOGICADDRESS>(this, LinqToXsdTypeManager.Instance, XName.Get("DOIP-LOGIC-ADDRESS", ""));
+                            this.DOIPLOGICADDRESSField = new XTypedList<DOIPLOGICADDRESS>(this, LinqToXsdTypeManager.Instance, XName.Get("DOIP-LOGIC-ADDRESS", "http://autosar.org/schema/r4.0"));
                         }
                         return this.DOIPLOGICADDRESSField;
                     }
@@ -494,7 +494,7 @@
                         {
                             if ((this.DOIPLOGICADDRESSField == null))
                             {
-                                this.DOIPLOGICADDRESSField = XTypedList<DOIPLOGICADDRESS>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("DOIP-LOGIC-ADDRESS", ""));
+                                this.DOIPLOGICADDRESSField = XTypedList<DOIPLOGICADDRESS>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("DOIP-LOGIC-ADDRESS", "http://autosar.org/schema/r4.0"));
                             }
                             else
                             {
@@ -522,7 +522,7 @@
                     [MethodImpl(MethodImplOptions.NoInlining)]
                     get
                     {
-                        return XName.Get("DOIP-LOGIC-ADDRESSS", "");
+                        return XName.Get("DOIP-LOGIC-ADDRESSS", "http://autosar.org/schema/r4.0");
                     }
                 }
 
@@ -555,7 +555,7 @@
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private static void BuildElementDictionary()
                 {
-                    localElementDictionary.Add(XName.Get("DOIP-LOGIC-ADDRESS", ""), typeof(DOIPLOGICADDRESS));
+                    localElementDictionary.Add(XName.Get("DOIP-LOGIC-ADDRESS", "http://autosar.org/schema/r4.0"), typeof(DOIPLOGICADDRESS));
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -565,7 +565,7 @@
                 }
             }
 
-            [LicenseProviderAttribute(typeof(Common::ArxmlLicenseProvider))]
+            [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
             public class TPCONNECTIONSLocalType : XTypedElement, IXMetaData
             {
 
@@ -606,7 +606,7 @@
                         // than null when there are none.
                         if ((this.DOIPTPCONNECTIONField == null))
                         {
-                            this.DOIPTPCONNECTIONField = new XTypedList<DOIPTPCONNECTION>(this, LinqToXsdTypeManager.Instance, XName.Get("DOIP-TP-CONNECTION", ""));
+                            this.DOIPTPCONNECTIONField = new XTypedList<DOIPTPCONNECTION>(this, LinqToXsdTypeManager.Instance, XName.Get("DOIP-TP-CONNECTION", "http://autosar.org/schema/r4.0"));
                         }
                         return this.DOIPTPCONNECTIONField;
                     }
@@ -623,7 +623,7 @@
                         {
                             if ((this.DOIPTPCONNECTIONField == null))
                             {
-                                this.DOIPTPCONNECTIONField = XTypedList<DOIPTPCONNECTION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("DOIP-TP-CONNECTION", ""));
+                                this.DOIPTPCONNECTIONField = XTypedList<DOIPTPCONNECTION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("DOIP-TP-CONNECTION", "http://autosar.org/schema/r4.0"));
                             }
                             else
                             {
@@ -650,7 +650,7 @@
                     [MethodImpl(MethodImplOptions.NoInlining)]
                     get
                     {
-                        return XName.Get("TP-CONNECTIONS", "");
+                        return XName.Get("TP-CONNECTIONS", "http://autosar.org/schema/r4.0");
                     }
                 }
 
@@ -683,7 +683,7 @@
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private static void BuildElementDictionary()
                 {
-                    localElementDictionary.Add(XName.Get("DOIP-TP-CONNECTION", ""), typeof(DOIPTPCONNECTION));
+                    localElementDictionary.Add(XName.Get("DOIP-TP-CONNECTION", "http://autosar.org/schema/r4.0"), typeof(DOIPTPCONNECTION));
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]

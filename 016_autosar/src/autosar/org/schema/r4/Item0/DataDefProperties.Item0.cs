@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed binding for DATA-DEFINITION-PROPERTIES-COMPONENT-SEPARATION, holding an optional
     /// variation point, a mapping scope and the wrapper of separated component references.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProtectionLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class COMPONENTSEPARATION : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         
@@ -137,7 +137,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper element whose only children are repeated SEPARATED-COMPONENT-IREF entries; it
         /// uses the default content model, so no fixed sequence is declared here.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProtectionLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SEPARATEDCOMPONENTIREFSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Each element name maps to the typed wrapper (REF or VARIATIONPOINT) that the type manager
     /// uses for that child.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DATATRANSFORMATIONREFCONDITIONAL : Xml.Schema.Linq.XTypedElement, IXMetaData
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

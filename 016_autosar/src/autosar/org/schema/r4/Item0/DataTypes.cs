@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
 	using System;
 	
 	
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class INNERDATAPROTOTYPEGROUPINCOMPOSITIONINSTANCEREF : Xml.Schema.Linq.XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -171,7 +171,7 @@ namespace autosar.org.schema.r4.Item0
 	}
 	
 	
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class INNERPORTGROUPINCOMPOSITIONINSTANCEREF : XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

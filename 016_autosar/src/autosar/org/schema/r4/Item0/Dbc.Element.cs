@@ -12,14 +12,10 @@ namespace autosar.org.schema.r4.Item0
     using System.ComponentModel;
 
     using Xml.Schema.Linq;
-    
-    using Dordalix.Licensing;
-
 
     public partial class ARPACKAGE : IXMetaData
     {
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(FeatureRestrictionProvider))]
         public partial class ELEMENTSLocalType : XTypedElement, IXMetaData
         {
             /// <summary>
@@ -76,49 +72,11 @@ namespace autosar.org.schema.r4.Item0
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private XTypedList<APPLICATIONPARTITION> APPLICATIONPARTITIONField;
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<APPLICATIONPRIMITIVEDATATYPE> APPLICATIONPRIMITIVEDATATYPEField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<APPLICATIONRECORDDATATYPE> APPLICATIONRECORDDATATYPEField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<APPLICATIONSWCOMPONENTTYPE> APPLICATIONSWCOMPONENTTYPEField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<ARTIFACTCHECKSUMTOCRYPTOPROVIDERMAPPING> ARTIFACTCHECKSUMTOCRYPTOPROVIDERMAPPINGField;
-
             /// <summary>
             /// The fields for bus clusters and frames (CAN, Ethernet, FlexRay, LIN and
             /// user-defined) are separate lists, one per kind. A package that mixes buses fills
             /// several of these lists.
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<CANCLUSTER> CANCLUSTERField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<CANFRAME> CANFRAMEField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<CANTPCONFIG> CANTPCONFIGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<CANXLPROPS> CANXLPROPSField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<CLIENTIDDEFINITIONSET> CLIENTIDDEFINITIONSETField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<CLIENTSERVERINTERFACE> CLIENTSERVERINTERFACEField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<CLIENTSERVERINTERFACETOBSWMODULEENTRYBLUEPRINTMAPPING> CLIENTSERVERINTERFACETOBSWMODULEENTRYBLUEPRINTMAPPINGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<COLLECTION> COLLECTIONField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<COMPLEXDEVICEDRIVERSWCOMPONENTTYPE> COMPLEXDEVICEDRIVERSWCOMPONENTTYPEField;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private XTypedList<COMPOSITIONPPORTTOEXECUTABLEPPORTMAPPING> COMPOSITIONPPORTTOEXECUTABLEPPORTMAPPINGField;
@@ -530,42 +488,6 @@ namespace autosar.org.schema.r4.Item0
             private XTypedList<PROCESSTOMACHINEMAPPINGSET> PROCESSTOMACHINEMAPPINGSETField;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<PROVIDEDSERVICEINSTANCETOSWCLUSTERDESIGNPPORTPROTOTYPEMAPPING> PROVIDEDSERVICEINSTANCETOSWCLUSTERDESIGNPPORTPROTOTYPEMAPPINGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<PROVIDEDSOMEIPSERVICEINSTANCE> PROVIDEDSOMEIPSERVICEINSTANCEField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<PROVIDEDUSERDEFINEDSERVICEINSTANCE> PROVIDEDUSERDEFINEDSERVICEINSTANCEField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<RAPIDPROTOTYPINGSCENARIO> RAPIDPROTOTYPINGSCENARIOField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<RAWDATASTREAMCLIENTINTERFACE> RAWDATASTREAMCLIENTINTERFACEField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<RAWDATASTREAMDEPLOYMENT> RAWDATASTREAMDEPLOYMENTField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<RAWDATASTREAMGRANTDESIGN> RAWDATASTREAMGRANTDESIGNField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<RAWDATASTREAMSERVERINTERFACE> RAWDATASTREAMSERVERINTERFACEField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<RECOVERYNOTIFICATION> RECOVERYNOTIFICATIONField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<RECOVERYNOTIFICATIONTOPPORTPROTOTYPEMAPPING> RECOVERYNOTIFICATIONTOPPORTPROTOTYPEMAPPINGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<REQUIREDSERVICEINSTANCETOSWCLUSTERDESIGNRPORTPROTOTYPEMAPPING> REQUIREDSERVICEINSTANCETOSWCLUSTERDESIGNRPORTPROTOTYPEMAPPINGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<REQUIREDSOMEIPSERVICEINSTANCE> REQUIREDSOMEIPSERVICEINSTANCEField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private XTypedList<REQUIREDUSERDEFINEDSERVICEINSTANCE> REQUIREDUSERDEFINEDSERVICEINSTANCEField;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -685,42 +607,6 @@ namespace autosar.org.schema.r4.Item0
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private XTypedList<SOMEIPREMOTEMULTICASTCONFIG> SOMEIPREMOTEMULTICASTCONFIGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<SOMEIPREMOTEUNICASTCONFIG> SOMEIPREMOTEUNICASTCONFIGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIG> SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<SOMEIPSDCLIENTSERVICEINSTANCECONFIG> SOMEIPSDCLIENTSERVICEINSTANCECONFIGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<SOMEIPSDSERVEREVENTGROUPTIMINGCONFIG> SOMEIPSDSERVEREVENTGROUPTIMINGCONFIGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<SOMEIPSDSERVERSERVICEINSTANCECONFIG> SOMEIPSDSERVERSERVICEINSTANCECONFIGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<SOMEIPSERVICEINSTANCETOMACHINEMAPPING> SOMEIPSERVICEINSTANCETOMACHINEMAPPINGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<SOMEIPSERVICEINTERFACEDEPLOYMENT> SOMEIPSERVICEINTERFACEDEPLOYMENTField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<SOMEIPTPCONFIG> SOMEIPTPCONFIGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<STARTUPCONFIG> STARTUPCONFIGField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<STATEDEPENDENTFIREWALL> STATEDEPENDENTFIREWALLField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<STATEMANAGEMENPHMERRORINTERFACE> STATEMANAGEMENPHMERRORINTERFACEField;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private XTypedList<STATEMANAGEMENTDIAGTRIGGERINTERFACE> STATEMANAGEMENTDIAGTRIGGERINTERFACEField;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private XTypedList<STATEMANAGEMENTEMERRORINTERFACE> STATEMANAGEMENTEMERRORINTERFACEField;

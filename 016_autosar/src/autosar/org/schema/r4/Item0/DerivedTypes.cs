@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.ComponentModel;
     using System.Xml.Linq;
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicensingSupport.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MULTILANGUAGEOVERVIEWPARAGRAPH : XTypedElement, IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -135,7 +135,7 @@ namespace autosar.org.schema.r4.Item0 {
          }
     }
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicensingSupport.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MULTIDIMENSIONALTIME : XTypedElement, IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -246,7 +246,7 @@ namespace autosar.org.schema.r4.Item0 {
          }
     }
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicensingSupport.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MULTIPLICITYRESTRICTIONWITHSEVERITY : XTypedElement, IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -37,7 +37,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// UUID is an attribute rather than a child element, so it is absent from the content model
         /// and the element dictionary.
         /// </summary>
-        private static readonly XName UuidName = XName.Get("UUID", "");
+        private static readonly XName UuidName = XName.Get("UUID", "http://autosar.org/schema/r4.0");
         
         private static readonly XName TypeSchemaName = XName.Get("SUPERVISIONCHECKPOINT", ElementNamespace);
         

@@ -7,7 +7,6 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 
 namespace autosar.org.schema.r4.Item0
 {

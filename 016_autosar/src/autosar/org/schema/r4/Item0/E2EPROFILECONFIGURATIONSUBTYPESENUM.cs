@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0
     using System;
     using System.Diagnostics;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
 
     /// <summary>
     /// Validator for the E2E profile configuration subtype name; the class holds only this static

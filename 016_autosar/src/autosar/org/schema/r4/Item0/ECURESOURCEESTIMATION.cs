@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for one ECU-RESOURCE-ESTIMATION element. Each property reads or writes the
     /// matching child element in the r4.0 namespace.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ECURESOURCEESTIMATION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -194,7 +194,7 @@ namespace autosar.org.schema.r4.Item0
         /// Typed wrapper for the SW-COMP-TO-ECU-MAPPING-REFS container. Its only child kind is a
         /// repeated SW-COMP-TO-ECU-MAPPING-REF, each typed as REF.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SWCOMPTOECUMAPPINGREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

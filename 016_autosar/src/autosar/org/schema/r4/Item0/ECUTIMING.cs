@@ -8,14 +8,13 @@ namespace autosar.org.schema.r4.Item0
   using System.Xml.Linq;
   using Xml.Schema.Linq;
   
-  [LicenseProvider(typeof(LicenseProviderX))]
+  [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
   public class ECUTIMING : XTypedElement, IXMetaData
   {
     #region XMetaData implementation for local elements ...
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     static Dictionary<XName, Type> localElementDictionary;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.NoInlining)]
     Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
     {
       // This returns the shared static dictionary, so changes made through this interface affect
@@ -25,7 +24,6 @@ namespace autosar.org.schema.r4.Item0
     #endregion
     #region XMetaData implementation for global element ...
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.NoInlining)]
     XName IXMetaData.SchemaName
     {
       // The name lies in the r4.0 namespace. Elements with the same local name in any other
@@ -35,7 +33,6 @@ namespace autosar.org.schema.r4.Item0
     #endregion
     #region XMetaData implementation for schema type ...
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.NoInlining)]
     SchemaOrigin IXMetaData.TypeOrigin
     {
       // Fragment marks this as a type that belongs to a larger schema, not a standalone root
@@ -45,7 +42,6 @@ namespace autosar.org.schema.r4.Item0
     #endregion
     #region TypeManager implementation ...
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.NoInlining)]
     ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
     #endregion
     #region private fields to hold child items ...
@@ -380,7 +376,7 @@ namespace autosar.org.schema.r4.Item0
       return (XTypedServices.CloneXTypedElement<ECUTIMING>(this));
     }
     #endregion
-    [LicenseProvider(typeof(LicenseProviderX))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     #region Local type TIMINGCONDITIONSLocalType ...
     public class TIMINGCONDITIONSLocalType : XTypedElement, IXMetaData
     {
@@ -388,7 +384,6 @@ namespace autosar.org.schema.r4.Item0
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       static Dictionary<XName, Type> localElementDictionary;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
       {
         get { return localElementDictionary; }
@@ -396,7 +391,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for global element ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       XName IXMetaData.SchemaName
       {
         get { return XName.Get("TIMING-CONDITIONS", "http://autosar.org/schema/r4.0"); }
@@ -404,7 +398,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for schema type ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       SchemaOrigin IXMetaData.TypeOrigin
       {
         get { return SchemaOrigin.Fragment; }
@@ -412,7 +405,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region TypeManager implementation ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
       #endregion
       #region private fields to hold child items ...
@@ -519,7 +511,7 @@ namespace autosar.org.schema.r4.Item0
       #endregion
     }
     #endregion
-    [LicenseProvider(typeof(LicenseProviderX))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     #region Local type ANNOTATIONSLocalType ...
     public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
     {
@@ -527,7 +519,6 @@ namespace autosar.org.schema.r4.Item0
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       static Dictionary<XName, Type> localElementDictionary;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
       {
         get { return localElementDictionary; }
@@ -535,7 +526,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for global element ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       XName IXMetaData.SchemaName
       {
         get { return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"); }
@@ -543,7 +533,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for schema type ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       SchemaOrigin IXMetaData.TypeOrigin
       {
         get { return SchemaOrigin.Fragment; }
@@ -551,7 +540,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region TypeManager implementation ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
       #endregion
       #region private fields to hold child items ...
@@ -646,7 +634,7 @@ namespace autosar.org.schema.r4.Item0
       #endregion
     }
     #endregion
-    [LicenseProvider(typeof(LicenseProviderX))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     #region Local type TIMINGCLOCKSLocalType ...
     public class TIMINGCLOCKSLocalType : XTypedElement, IXMetaData
     {
@@ -654,7 +642,6 @@ namespace autosar.org.schema.r4.Item0
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       static Dictionary<XName, Type> localElementDictionary;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
       {
         get { return localElementDictionary; }
@@ -662,7 +649,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for global element ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       XName IXMetaData.SchemaName
       {
         get { return XName.Get("TIMING-CLOCKS", "http://autosar.org/schema/r4.0"); }
@@ -670,7 +656,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for schema type ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       SchemaOrigin IXMetaData.TypeOrigin
       {
         get { return SchemaOrigin.Fragment; }
@@ -678,7 +663,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region TypeManager implementation ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
       #endregion
       #region private fields to hold child items ...
@@ -774,7 +758,7 @@ namespace autosar.org.schema.r4.Item0
       #endregion
     }
     #endregion
-    [LicenseProvider(typeof(LicenseProviderX))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     #region Local type TIMINGCLOCKSYNCACCURACYSLocalType ...
     public class TIMINGCLOCKSYNCACCURACYSLocalType : XTypedElement, IXMetaData
     {
@@ -782,7 +766,6 @@ namespace autosar.org.schema.r4.Item0
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       static Dictionary<XName, Type> localElementDictionary;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
       {
         get { return localElementDictionary; }
@@ -790,7 +773,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for global element ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       XName IXMetaData.SchemaName
       {
         get { return XName.Get("TIMING-CLOCK-SYNC-ACCURACYS", "http://autosar.org/schema/r4.0"); }
@@ -798,7 +780,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for schema type ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       SchemaOrigin IXMetaData.TypeOrigin
       {
         get { return SchemaOrigin.Fragment; }
@@ -806,7 +787,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region TypeManager implementation ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
       #endregion
       #region private fields to hold child items ...
@@ -901,7 +881,7 @@ namespace autosar.org.schema.r4.Item0
       #endregion
     }
     #endregion
-    [LicenseProvider(typeof(LicenseProviderX))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     #region Local type TIMINGDESCRIPTIONSLocalType ...
     public class TIMINGDESCRIPTIONSLocalType : XTypedElement, IXMetaData
     {
@@ -909,7 +889,6 @@ namespace autosar.org.schema.r4.Item0
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       static Dictionary<XName, Type> localElementDictionary;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
       {
         get { return localElementDictionary; }
@@ -917,7 +896,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for global element ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       XName IXMetaData.SchemaName
       {
         get { return XName.Get("TIMING-DESCRIPTIONS", "http://autosar.org/schema/r4.0"); }
@@ -925,7 +903,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for schema type ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       SchemaOrigin IXMetaData.TypeOrigin
       {
         get { return SchemaOrigin.Fragment; }
@@ -933,7 +910,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region TypeManager implementation ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
       #endregion
       #region private fields to hold child items ...
@@ -1028,7 +1004,7 @@ namespace autosar.org.schema.r4.Item0
       #endregion
     }
     #endregion
-    [LicenseProvider(typeof(LicenseProviderX))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     #region Local type TIMINGGUARANTEESLocalType ...
     public class TIMINGGUARANTEESLocalType : XTypedElement, IXMetaData
     {
@@ -1036,7 +1012,6 @@ namespace autosar.org.schema.r4.Item0
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       static Dictionary<XName, Type> localElementDictionary;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
       {
         get { return localElementDictionary; }
@@ -1044,7 +1019,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for global element ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       XName IXMetaData.SchemaName
       {
         get { return XName.Get("TIMING-GUARANTEES", "http://autosar.org/schema/r4.0"); }
@@ -1052,7 +1026,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for schema type ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       SchemaOrigin IXMetaData.TypeOrigin
       {
         get { return SchemaOrigin.Fragment; }
@@ -1060,7 +1033,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region TypeManager implementation ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
       #endregion
       #region private fields to hold child items ...
@@ -1547,7 +1519,7 @@ namespace autosar.org.schema.r4.Item0
       #endregion
     }
     #endregion
-    [LicenseProvider(typeof(LicenseProviderX))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     #region Local type TIMINGREQUIREMENTSLocalType ...
     public class TIMINGREQUIREMENTSLocalType : XTypedElement, IXMetaData
     {
@@ -1555,7 +1527,6 @@ namespace autosar.org.schema.r4.Item0
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       static Dictionary<XName, Type> localElementDictionary;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
       {
         get { return localElementDictionary; }
@@ -1563,7 +1534,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for global element ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       XName IXMetaData.SchemaName
       {
         get { return XName.Get("TIMING-REQUIREMENTS", "http://autosar.org/schema/r4.0"); }
@@ -1571,7 +1541,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region XMetaData implementation for schema type ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       SchemaOrigin IXMetaData.TypeOrigin
       {
         get { return SchemaOrigin.Fragment; }
@@ -1579,7 +1548,6 @@ namespace autosar.org.schema.r4.Item0
       #endregion
       #region TypeManager implementation ...
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      [MethodImpl(MethodImplOptions.NoInlining)]
       ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
       #endregion
       #region private fields to hold child items ...

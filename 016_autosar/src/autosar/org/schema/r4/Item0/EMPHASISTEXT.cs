@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     /// children plus three plain string attributes. Every member reads and writes the underlying
     /// XElement directly, so changes show up in the XML tree at once.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class EMPHASISTEXT : XTypedElement, IXMetaData
     {
         

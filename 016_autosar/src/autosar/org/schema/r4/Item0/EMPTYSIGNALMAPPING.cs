@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed view of an empty signal mapping whose only content is an optional reference to a
     /// system signal.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class EMPTYSIGNALMAPPING : XTypedElement, IXMetaData
     {
         

@@ -17,20 +17,19 @@ namespace autosar.org.schema.r4.Item0
 
     using System.Xml.Serialization;
 
-    using RuntimeSupport;
 
-    using ResourceStrings;
 
     using System.Runtime.CompilerServices;
 
     using Licensing;
+    using RuntimeSupport;
 
     /// <summary>
     /// Typed view over one end-to-end protection element. Every child element name pairs a
     /// StringTable entry with the shared namespace entry 6802. The static constructor fills the
     /// name-to-type map and the child order before any instance can be used.
     /// </summary>
-    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ENDTOENDPROTECTION : XTypedElement, IXMetaData
     {
 
@@ -348,7 +347,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper type for the annotation list. Its only child kind is ANNOTATION, named by entry
         /// 30828.
         /// </summary>
-        [LicenseProvider(typeof(ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
 
@@ -497,7 +496,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Wrapper type for the protected PDU list. Items use entry 69238.
         /// </summary>
-        [LicenseProvider(typeof(ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ENDTOENDPROTECTIONISIGNALIPDUSLocalType : XTypedElement, IXMetaData
         {
 
@@ -639,7 +638,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Wrapper type for the protected variable prototype list. Items use entry 69474.
         /// </summary>
-        [LicenseProvider(typeof(ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ENDTOENDPROTECTIONVARIABLEPROTOTYPESLocalType : XTypedElement, IXMetaData
         {
 

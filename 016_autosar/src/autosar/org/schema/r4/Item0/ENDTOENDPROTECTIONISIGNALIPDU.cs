@@ -1,7 +1,7 @@
 namespace autosar.org.schema.r4.Item0
 {
    
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.RuntimeLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 public  class ENDTOENDPROTECTIONISIGNALIPDU : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         
@@ -32,10 +32,10 @@ static ENDTOENDPROTECTIONISIGNALIPDU()
     // whatever order the setters run in. Keep this list, the properties and the dictionary in step
     // when adding an element.
     contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DATA-OFFSET", ""), false),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ISIGNAL-GROUP-REF", ""), false),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ISIGNAL-I-PDU-REF", ""), false),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), false)});
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DATA-OFFSET", "http://autosar.org/schema/r4.0"), false),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ISIGNAL-GROUP-REF", "http://autosar.org/schema/r4.0"), false),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ISIGNAL-I-PDU-REF", "http://autosar.org/schema/r4.0"), false),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), false)});
     // The dictionary must exist before BuildElementDictionary runs, because that method adds to it
     // and would hit a null field otherwise.
     localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
@@ -60,12 +60,12 @@ public ENDTOENDPROTECTIONISIGNALIPDU()
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (INTEGER)GetElement(global::System.Xml.Linq.XName.Get("DATA-OFFSET", ""));
+                return (INTEGER)GetElement(global::System.Xml.Linq.XName.Get("DATA-OFFSET", "http://autosar.org/schema/r4.0"));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(global::System.Xml.Linq.XName.Get("DATA-OFFSET", ""), value);
+                SetElement(global::System.Xml.Linq.XName.Get("DATA-OFFSET", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -78,12 +78,12 @@ public ENDTOENDPROTECTIONISIGNALIPDU()
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (REF)GetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-GROUP-REF", ""));
+                return (REF)GetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-GROUP-REF", "http://autosar.org/schema/r4.0"));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-GROUP-REF", ""), value);
+                SetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-GROUP-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -92,12 +92,12 @@ public ENDTOENDPROTECTIONISIGNALIPDU()
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (REF)GetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-I-PDU-REF", ""));
+                return (REF)GetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-I-PDU-REF", "http://autosar.org/schema/r4.0"));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-I-PDU-REF", ""), value);
+                SetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-I-PDU-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -109,12 +109,12 @@ public ENDTOENDPROTECTIONISIGNALIPDU()
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (VARIATIONPOINT)GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""));
+                return (VARIATIONPOINT)GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), value);
+                SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -135,7 +135,7 @@ System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName
     get
     {
         // The name is empty-namespace, which matches the element names used above.
-        return global::System.Xml.Linq.XName.Get("ENDTOENDPROTECTIONISIGNALIPDU", "");
+        return global::System.Xml.Linq.XName.Get("ENDTOENDPROTECTIONISIGNALIPDU", "http://autosar.org/schema/r4.0");
     }
 }
 
@@ -176,10 +176,10 @@ private static void BuildElementDictionary()
 {
     // Each name maps to the typed wrapper that GetElement builds for that child. Both reference
     // elements map to REF and are told apart only by name.
-    localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DATA-OFFSET", ""), typeof(INTEGER));
-    localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ISIGNAL-GROUP-REF", ""), typeof(REF));
-    localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ISIGNAL-I-PDU-REF", ""), typeof(REF));
-    localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
+    localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DATA-OFFSET", "http://autosar.org/schema/r4.0"), typeof(INTEGER));
+    localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ISIGNAL-GROUP-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+    localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ISIGNAL-I-PDU-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+    localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
 }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

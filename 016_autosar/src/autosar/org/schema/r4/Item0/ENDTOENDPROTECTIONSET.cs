@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for one end-to-end protection set element; each property reads or writes one
     /// named child element or attribute of the wrapped XML.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseSupport.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ENDTOENDPROTECTIONSET : XTypedElement, IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -270,7 +270,7 @@ namespace autosar.org.schema.r4.Item0
             return false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseSupport.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -416,7 +416,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseSupport.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ENDTOENDPROTECTIONSLocalType : XTypedElement, IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0
     /// The license provider named here is what LicenseManager.Validate consults in the static
     /// constructor, so removing this attribute changes how that validation resolves for this type.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::autosar.Licensing.ProductLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ENDTOENDTRANSFORMATIONDESCRIPTION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Typed view over one Ethernet cluster element. Every child is reached by its qualified name,
     /// so all child names here share the one namespace string used throughout this file.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ETHERNETCLUSTER : global::Xml.Schema.Linq.XTypedElement, IEthernetCluster, IAutosarNamed, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -256,7 +256,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Wrapper that holds any number of conditional cluster entries, all under one child name.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ETHERNETCLUSTERVARIANTSLocalType : global::Xml.Schema.Linq.XTypedElement, IEthernetVariantCluster, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -373,7 +373,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper holding any number of annotation entries under one child name. Its list behaves
         /// like the conditional list above.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

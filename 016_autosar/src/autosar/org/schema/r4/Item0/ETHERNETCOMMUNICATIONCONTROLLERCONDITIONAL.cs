@@ -8,7 +8,6 @@ namespace autosar.org.schema.r4.Item0
     using System.Runtime.CompilerServices;
     using System.Xml.Linq;
     using System.Xml.Serialization;
-    using autosar.org.schema.r4.xmlns;
     using Xml.Schema.Linq;
     
     [LicenseProviderAttribute(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]

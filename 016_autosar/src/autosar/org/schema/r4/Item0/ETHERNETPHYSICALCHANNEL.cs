@@ -86,20 +86,20 @@ namespace autosar.org.schema.r4.Item0 {
             // the dictionary together. Otherwise the content model and the name-to-type map stop
             // agreeing.
             contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("COMM-CONNECTORS", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("FRAME-TRIGGERINGS", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERINGS", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REFS", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PDU-TRIGGERINGS", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINTS", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SOAD-CONFIG", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VLAN", ""))});
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("COMM-CONNECTORS", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("FRAME-TRIGGERINGS", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINTS", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SOAD-CONFIG", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VLAN", "http://autosar.org/schema/r4.0"))});
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -115,13 +115,13 @@ namespace autosar.org.schema.r4.Item0 {
                 // The getter casts whatever GetElement returns for SHORT-NAME to IDENTIFIER. If
                 // the child is absent the result is null. Callers must check for null before they
                 // use the name.
-                return ((global::autosar.org.schema.r4.Item0.IDENTIFIER)(base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""))));
+                return ((global::autosar.org.schema.r4.Item0.IDENTIFIER)(base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 // The setter replaces or adds the SHORT-NAME child through SetElement, so the XML
                 // tree changes immediately.
-                base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -131,11 +131,11 @@ namespace autosar.org.schema.r4.Item0 {
         public global::autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((global::autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(global::System.Xml.Linq.XName.Get("DESC", ""))));
+                return ((global::autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("DESC", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -145,11 +145,11 @@ namespace autosar.org.schema.r4.Item0 {
         public global::autosar.org.schema.r4.Item0.CATEGORYSTRING CATEGORY {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((global::autosar.org.schema.r4.Item0.CATEGORYSTRING)(base.GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""))));
+                return ((global::autosar.org.schema.r4.Item0.CATEGORYSTRING)(base.GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -159,11 +159,11 @@ namespace autosar.org.schema.r4.Item0 {
         public global::autosar.org.schema.r4.Item0.ADMINDATA ADMINDATA {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((global::autosar.org.schema.r4.Item0.ADMINDATA)(base.GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""))));
+                return ((global::autosar.org.schema.r4.Item0.ADMINDATA)(base.GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -173,11 +173,11 @@ namespace autosar.org.schema.r4.Item0 {
         public ANNOTATIONSLocalType ANNOTATIONS {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((ANNOTATIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""))));
+                return ((ANNOTATIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -187,11 +187,11 @@ namespace autosar.org.schema.r4.Item0 {
         public COMMCONNECTORSLocalType COMMCONNECTORS {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((COMMCONNECTORSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("COMM-CONNECTORS", ""))));
+                return ((COMMCONNECTORSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("COMM-CONNECTORS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("COMM-CONNECTORS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("COMM-CONNECTORS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -201,11 +201,11 @@ namespace autosar.org.schema.r4.Item0 {
         public ETHERNETPHYSICALCHANNEL.FRAMETRIGGERINGSLocalType FRAMETRIGGERINGS {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((ETHERNETPHYSICALCHANNEL.FRAMETRIGGERINGSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("FRAME-TRIGGERINGS", ""))));
+                return ((ETHERNETPHYSICALCHANNEL.FRAMETRIGGERINGSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("FRAME-TRIGGERINGS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("FRAME-TRIGGERINGS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("FRAME-TRIGGERINGS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -215,11 +215,11 @@ namespace autosar.org.schema.r4.Item0 {
         public ETHERNETPHYSICALCHANNEL.ISIGNALTRIGGERINGSLocalType ISIGNALTRIGGERINGS {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((ETHERNETPHYSICALCHANNEL.ISIGNALTRIGGERINGSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERINGS", ""))));
+                return ((ETHERNETPHYSICALCHANNEL.ISIGNALTRIGGERINGSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERINGS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -229,11 +229,11 @@ namespace autosar.org.schema.r4.Item0 {
         public MANAGEDPHYSICALCHANNELREFSLocalType MANAGEDPHYSICALCHANNELREFS {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((MANAGEDPHYSICALCHANNELREFSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REFS", ""))));
+                return ((MANAGEDPHYSICALCHANNELREFSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REFS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -243,11 +243,11 @@ namespace autosar.org.schema.r4.Item0 {
         public PDUTRIGGERINGSLocalType PDUTRIGGERINGS {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((PDUTRIGGERINGSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("PDU-TRIGGERINGS", ""))));
+                return ((PDUTRIGGERINGSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("PDU-TRIGGERINGS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -257,11 +257,11 @@ namespace autosar.org.schema.r4.Item0 {
         public global::autosar.org.schema.r4.Item0.VARIATIONPOINT VARIATIONPOINT {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((global::autosar.org.schema.r4.Item0.VARIATIONPOINT)(base.GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""))));
+                return ((global::autosar.org.schema.r4.Item0.VARIATIONPOINT)(base.GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -271,11 +271,11 @@ namespace autosar.org.schema.r4.Item0 {
         public NETWORKENDPOINTSLocalType NETWORKENDPOINTS {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((NETWORKENDPOINTSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINTS", ""))));
+                return ((NETWORKENDPOINTSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINTS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINTS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINTS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -285,11 +285,11 @@ namespace autosar.org.schema.r4.Item0 {
         public global::autosar.org.schema.r4.Item0.SOADCONFIG SOADCONFIG {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((global::autosar.org.schema.r4.Item0.SOADCONFIG)(base.GetElement(global::System.Xml.Linq.XName.Get("SOAD-CONFIG", ""))));
+                return ((global::autosar.org.schema.r4.Item0.SOADCONFIG)(base.GetElement(global::System.Xml.Linq.XName.Get("SOAD-CONFIG", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("SOAD-CONFIG", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SOAD-CONFIG", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -299,11 +299,11 @@ namespace autosar.org.schema.r4.Item0 {
         public global::autosar.org.schema.r4.Item0.VLANCONFIG VLAN {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((global::autosar.org.schema.r4.Item0.VLANCONFIG)(base.GetElement(global::System.Xml.Linq.XName.Get("VLAN", ""))));
+                return ((global::autosar.org.schema.r4.Item0.VLANCONFIG)(base.GetElement(global::System.Xml.Linq.XName.Get("VLAN", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("VLAN", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("VLAN", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -346,7 +346,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // The schema name has an empty namespace, like every child name in this file.
                 // Lookups against this binding must likewise use names without a namespace.
-                return global::System.Xml.Linq.XName.Get("ETHERNET-PHYSICAL-CHANNEL", "");
+                return global::System.Xml.Linq.XName.Get("ETHERNET-PHYSICAL-CHANNEL", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -384,23 +384,23 @@ namespace autosar.org.schema.r4.Item0 {
             // Dictionary.Add throws on a duplicate key. Each element name may therefore appear
             // only once here. A repeated name makes the static constructor fail, and the whole
             // type becomes unusable for the rest of the process.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), typeof(global::autosar.org.schema.r4.Item0.IDENTIFIER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", ""), typeof(global::autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", ""), typeof(global::autosar.org.schema.r4.Item0.CATEGORYSTRING));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), typeof(global::autosar.org.schema.r4.Item0.ADMINDATA));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.IDENTIFIER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.CATEGORYSTRING));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.ADMINDATA));
             // ANNOTATIONS and most of the keys below map to nested local types of this class
             // rather than to shared schema types. A child with the same name under another parent
             // can therefore have a different CLR type.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), typeof(ANNOTATIONSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COMM-CONNECTORS", ""), typeof(COMMCONNECTORSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("FRAME-TRIGGERINGS", ""), typeof(FRAMETRIGGERINGSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERINGS", ""), typeof(ISIGNALTRIGGERINGSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REFS", ""), typeof(MANAGEDPHYSICALCHANNELREFSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PDU-TRIGGERINGS", ""), typeof(PDUTRIGGERINGSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), typeof(global::autosar.org.schema.r4.Item0.VARIATIONPOINT));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINTS", ""), typeof(NETWORKENDPOINTSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SOAD-CONFIG", ""), typeof(global::autosar.org.schema.r4.Item0.SOADCONFIG));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VLAN", ""), typeof(global::autosar.org.schema.r4.Item0.VLANCONFIG));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ANNOTATIONSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COMM-CONNECTORS", "http://autosar.org/schema/r4.0"), typeof(COMMCONNECTORSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("FRAME-TRIGGERINGS", "http://autosar.org/schema/r4.0"), typeof(FRAMETRIGGERINGSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0"), typeof(ISIGNALTRIGGERINGSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0"), typeof(MANAGEDPHYSICALCHANNELREFSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0"), typeof(PDUTRIGGERINGSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.VARIATIONPOINT));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINTS", "http://autosar.org/schema/r4.0"), typeof(NETWORKENDPOINTSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SOAD-CONFIG", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.SOADCONFIG));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VLAN", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.VLANCONFIG));
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -455,7 +455,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // The first read builds an XTypedList bound to this element and to the child
                     // name. Later reads return the same wrapper, so references to it stay live.
                     if ((COMMUNICATIONCONNECTORREFCONDITIONALField == null)) {
-                        COMMUNICATIONCONNECTORREFCONDITIONALField = new global::Xml.Schema.Linq.XTypedList<COMMUNICATIONCONNECTORREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("COMMUNICATION-CONNECTOR-REF-CONDITIONAL", ""));
+                        COMMUNICATIONCONNECTORREFCONDITIONALField = new global::Xml.Schema.Linq.XTypedList<COMMUNICATIONCONNECTORREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("COMMUNICATION-CONNECTOR-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                     }
                     return COMMUNICATIONCONNECTORREFCONDITIONALField;
                 }
@@ -471,7 +471,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // With one cached, SetList loads the values into the existing wrapper, so
                         // earlier references to it see the new contents.
                         if ((COMMUNICATIONCONNECTORREFCONDITIONALField == null)) {
-                            COMMUNICATIONCONNECTORREFCONDITIONALField = global::Xml.Schema.Linq.XTypedList<COMMUNICATIONCONNECTORREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("COMMUNICATION-CONNECTOR-REF-CONDITIONAL", ""));
+                            COMMUNICATIONCONNECTORREFCONDITIONALField = global::Xml.Schema.Linq.XTypedList<COMMUNICATIONCONNECTORREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("COMMUNICATION-CONNECTOR-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(COMMUNICATIONCONNECTORREFCONDITIONALField, value);
@@ -494,7 +494,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("COMM-CONNECTORS", "");
+                    return global::System.Xml.Linq.XName.Get("COMM-CONNECTORS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -523,7 +523,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COMMUNICATION-CONNECTOR-REF-CONDITIONAL", ""), typeof(COMMUNICATIONCONNECTORREFCONDITIONAL));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COMMUNICATION-CONNECTOR-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"), typeof(COMMUNICATIONCONNECTORREFCONDITIONAL));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -576,7 +576,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // name. Reading the property on an empty element returns an empty list, not
                     // null.
                     if ((PDUTRIGGERINGField == null)) {
-                        PDUTRIGGERINGField = new global::Xml.Schema.Linq.XTypedList<PDUTRIGGERING>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("PDU-TRIGGERING", ""));
+                        PDUTRIGGERINGField = new global::Xml.Schema.Linq.XTypedList<PDUTRIGGERING>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("PDU-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return PDUTRIGGERINGField;
                 }
@@ -589,7 +589,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((PDUTRIGGERINGField == null)) {
-                            PDUTRIGGERINGField = global::Xml.Schema.Linq.XTypedList<PDUTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("PDU-TRIGGERING", ""));
+                            PDUTRIGGERINGField = global::Xml.Schema.Linq.XTypedList<PDUTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("PDU-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(PDUTRIGGERINGField, value);
@@ -612,7 +612,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("PDU-TRIGGERINGS", "");
+                    return global::System.Xml.Linq.XName.Get("PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -641,7 +641,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PDU-TRIGGERING", ""), typeof(PDUTRIGGERING));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PDU-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(PDUTRIGGERING));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -690,7 +690,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // The wrapper is created on first read. An element with no I-SIGNAL-TRIGGERING
                     // children yields an empty list rather than null.
                     if ((ISIGNALTRIGGERINGField == null)) {
-                        ISIGNALTRIGGERINGField = new global::Xml.Schema.Linq.XTypedList<ISIGNALTRIGGERING>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERING", ""));
+                        ISIGNALTRIGGERINGField = new global::Xml.Schema.Linq.XTypedList<ISIGNALTRIGGERING>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return ISIGNALTRIGGERINGField;
                 }
@@ -703,7 +703,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((ISIGNALTRIGGERINGField == null)) {
-                            ISIGNALTRIGGERINGField = global::Xml.Schema.Linq.XTypedList<ISIGNALTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERING", ""));
+                            ISIGNALTRIGGERINGField = global::Xml.Schema.Linq.XTypedList<ISIGNALTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(ISIGNALTRIGGERINGField, value);
@@ -726,7 +726,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERINGS", "");
+                    return global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -755,7 +755,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERING", ""), typeof(ISIGNALTRIGGERING));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("I-SIGNAL-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(ISIGNALTRIGGERING));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -802,7 +802,7 @@ namespace autosar.org.schema.r4.Item0 {
                 get {
                     // The first read builds the ANNOTATION list wrapper, and later reads reuse it.
                     if ((ANNOTATIONField == null)) {
-                        ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                        ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return ANNOTATIONField;
                 }
@@ -815,7 +815,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((ANNOTATIONField == null)) {
-                            ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                            ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(ANNOTATIONField, value);
@@ -838,7 +838,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "");
+                    return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -867,7 +867,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", ""), typeof(global::autosar.org.schema.r4.Item0.ANNOTATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.ANNOTATION));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -927,7 +927,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // Each of the four frame lists is created lazily and separately. Reading one
                     // list does not create the others.
                     if ((CANFRAMETRIGGERINGField == null)) {
-                        CANFRAMETRIGGERINGField = new global::Xml.Schema.Linq.XTypedList<CANFRAMETRIGGERING>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("CAN-FRAME-TRIGGERING", ""));
+                        CANFRAMETRIGGERINGField = new global::Xml.Schema.Linq.XTypedList<CANFRAMETRIGGERING>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("CAN-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return CANFRAMETRIGGERINGField;
                 }
@@ -940,7 +940,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((CANFRAMETRIGGERINGField == null)) {
-                            CANFRAMETRIGGERINGField = global::Xml.Schema.Linq.XTypedList<CANFRAMETRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("CAN-FRAME-TRIGGERING", ""));
+                            CANFRAMETRIGGERINGField = global::Xml.Schema.Linq.XTypedList<CANFRAMETRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("CAN-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(CANFRAMETRIGGERINGField, value);
@@ -956,7 +956,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((ETHERNETFRAMETRIGGERINGField == null)) {
-                        ETHERNETFRAMETRIGGERINGField = new global::Xml.Schema.Linq.XTypedList<ETHERNETFRAMETRIGGERING>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ETHERNET-FRAME-TRIGGERING", ""));
+                        ETHERNETFRAMETRIGGERINGField = new global::Xml.Schema.Linq.XTypedList<ETHERNETFRAMETRIGGERING>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ETHERNET-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return ETHERNETFRAMETRIGGERINGField;
                 }
@@ -969,7 +969,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((ETHERNETFRAMETRIGGERINGField == null)) {
-                            ETHERNETFRAMETRIGGERINGField = global::Xml.Schema.Linq.XTypedList<ETHERNETFRAMETRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ETHERNET-FRAME-TRIGGERING", ""));
+                            ETHERNETFRAMETRIGGERINGField = global::Xml.Schema.Linq.XTypedList<ETHERNETFRAMETRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ETHERNET-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(ETHERNETFRAMETRIGGERINGField, value);
@@ -985,7 +985,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((FLEXRAYFRAMETRIGGERINGField == null)) {
-                        FLEXRAYFRAMETRIGGERINGField = new global::Xml.Schema.Linq.XTypedList<FLEXRAYFRAMETRIGGERING>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("FLEXRAY-FRAME-TRIGGERING", ""));
+                        FLEXRAYFRAMETRIGGERINGField = new global::Xml.Schema.Linq.XTypedList<FLEXRAYFRAMETRIGGERING>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("FLEXRAY-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return FLEXRAYFRAMETRIGGERINGField;
                 }
@@ -997,7 +997,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((FLEXRAYFRAMETRIGGERINGField == null)) {
-                            FLEXRAYFRAMETRIGGERINGField = global::Xml.Schema.Linq.XTypedList<FLEXRAYFRAMETRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("FLEXRAY-FRAME-TRIGGERING", ""));
+                            FLEXRAYFRAMETRIGGERINGField = global::Xml.Schema.Linq.XTypedList<FLEXRAYFRAMETRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("FLEXRAY-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(FLEXRAYFRAMETRIGGERINGField, value);
@@ -1013,7 +1013,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((LINFRAMETRIGGERINGField == null)) {
-                        LINFRAMETRIGGERINGField = new global::Xml.Schema.Linq.XTypedList<LINFRAMETRIGGERING>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("LIN-FRAME-TRIGGERING", ""));
+                        LINFRAMETRIGGERINGField = new global::Xml.Schema.Linq.XTypedList<LINFRAMETRIGGERING>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("LIN-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return LINFRAMETRIGGERINGField;
                 }
@@ -1025,7 +1025,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((LINFRAMETRIGGERINGField == null)) {
-                            LINFRAMETRIGGERINGField = global::Xml.Schema.Linq.XTypedList<LINFRAMETRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("LIN-FRAME-TRIGGERING", ""));
+                            LINFRAMETRIGGERINGField = global::Xml.Schema.Linq.XTypedList<LINFRAMETRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("LIN-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(LINFRAMETRIGGERINGField, value);
@@ -1048,7 +1048,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("FRAME-TRIGGERINGS", "");
+                    return global::System.Xml.Linq.XName.Get("FRAME-TRIGGERINGS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1080,10 +1080,10 @@ namespace autosar.org.schema.r4.Item0 {
                 // The four frame-triggering kinds are separate child names, each with its own CLR
                 // type. One FRAME-TRIGGERINGS element can hold any mix of them. A reader must
                 // check all four lists to see every triggering.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CAN-FRAME-TRIGGERING", ""), typeof(CANFRAMETRIGGERING));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ETHERNET-FRAME-TRIGGERING", ""), typeof(ETHERNETFRAMETRIGGERING));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("FLEXRAY-FRAME-TRIGGERING", ""), typeof(FLEXRAYFRAMETRIGGERING));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LIN-FRAME-TRIGGERING", ""), typeof(LINFRAMETRIGGERING));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CAN-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(CANFRAMETRIGGERING));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ETHERNET-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(ETHERNETFRAMETRIGGERING));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("FLEXRAY-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(FLEXRAYFRAMETRIGGERING));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LIN-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(LINFRAMETRIGGERING));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1132,7 +1132,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // MANAGED-PHYSICAL-CHANNEL-REF name, so an absent set of references reads as
                     // an empty list.
                     if ((MANAGEDPHYSICALCHANNELREFField == null)) {
-                        MANAGEDPHYSICALCHANNELREFField = new global::Xml.Schema.Linq.XTypedList<REF>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REF", ""));
+                        MANAGEDPHYSICALCHANNELREFField = new global::Xml.Schema.Linq.XTypedList<REF>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0"));
                     }
                     return MANAGEDPHYSICALCHANNELREFField;
                 }
@@ -1145,7 +1145,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((MANAGEDPHYSICALCHANNELREFField == null)) {
-                            MANAGEDPHYSICALCHANNELREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REF", ""));
+                            MANAGEDPHYSICALCHANNELREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(MANAGEDPHYSICALCHANNELREFField, value);
@@ -1168,7 +1168,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REFS", "");
+                    return global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1197,7 +1197,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REF", ""), typeof(REF));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MANAGED-PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1245,7 +1245,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // The wrapper is created on first read and reused afterwards. An empty element
                     // reads as an empty list.
                     if ((NETWORKENDPOINTField == null)) {
-                        NETWORKENDPOINTField = new global::Xml.Schema.Linq.XTypedList<NETWORKENDPOINT>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINT", ""));
+                        NETWORKENDPOINTField = new global::Xml.Schema.Linq.XTypedList<NETWORKENDPOINT>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINT", "http://autosar.org/schema/r4.0"));
                     }
                     return NETWORKENDPOINTField;
                 }
@@ -1258,7 +1258,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((NETWORKENDPOINTField == null)) {
-                            NETWORKENDPOINTField = global::Xml.Schema.Linq.XTypedList<NETWORKENDPOINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINT", ""));
+                            NETWORKENDPOINTField = global::Xml.Schema.Linq.XTypedList<NETWORKENDPOINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(NETWORKENDPOINTField, value);
@@ -1281,7 +1281,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINTS", "");
+                    return global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINTS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1310,7 +1310,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINT", ""), typeof(NETWORKENDPOINT));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NETWORK-ENDPOINT", "http://autosar.org/schema/r4.0"), typeof(NETWORKENDPOINT));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

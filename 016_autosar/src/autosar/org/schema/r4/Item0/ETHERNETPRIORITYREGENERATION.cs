@@ -1,6 +1,7 @@
 namespace autosar.org.schema.r4.Item0 {
     
     
+    using Xml.Schema.Linq;
     public class ETHERNETPRIORITYREGENERATION : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

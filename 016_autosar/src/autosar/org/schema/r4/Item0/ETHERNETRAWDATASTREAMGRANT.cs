@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Creating or loading this type goes through license validation in the static constructor,
     /// guarded by a flag check.
     /// </summary>
-    [LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ETHERNETRAWDATASTREAMGRANT : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -244,7 +244,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

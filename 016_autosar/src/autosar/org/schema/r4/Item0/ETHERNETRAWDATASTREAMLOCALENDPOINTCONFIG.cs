@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Binding for the local endpoint of a raw data stream: its connector and its TCP and UDP port
 	/// references, all optional in the property API.
 	/// </summary>
-	[LicenseProvider(typeof(ArxmlLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class ETHERNETRAWDATASTREAMLOCALENDPOINTCONFIG : XTypedElement, IXMetaData
 	{
 		
@@ -24,13 +24,13 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// Returns null when the element is absent; the cast fails if the element was
 				// mapped to a type other than REF.
-				return ((REF)(GetElement(XName.Get("LOCAL-COMM-CONNECTOR-REF", "Item0.0.8.11.21--IS-SCHEMA"))));
+				return ((REF)(GetElement(XName.Get("LOCAL-COMM-CONNECTOR-REF", "http://autosar.org/schema/r4.0"))));
 			}
 			set
 			{
 				// Assigning null removes the element, so an unset reference and a removed one look
 				// the same to readers.
-				SetElement(XName.Get("LOCAL-COMM-CONNECTOR-REF", "Item0.0.8.11.21--IS-SCHEMA"), ((XTypedElement)(value)));
+				SetElement(XName.Get("LOCAL-COMM-CONNECTOR-REF", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		
@@ -38,11 +38,11 @@ namespace autosar.org.schema.r4.Item0
 		{
 			get
 			{
-				return ((REF)(GetElement(XName.Get("LOCAL-TCP-PORT-REF", "Item0.0.8.11.21--IS-SCHEMA"))));
+				return ((REF)(GetElement(XName.Get("LOCAL-TCP-PORT-REF", "http://autosar.org/schema/r4.0"))));
 			}
 			set
 			{
-				SetElement(XName.Get("LOCAL-TCP-PORT-REF", "Item0.0.8.11.21--IS-SCHEMA"), ((XTypedElement)(value)));
+				SetElement(XName.Get("LOCAL-TCP-PORT-REF", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		
@@ -50,11 +50,11 @@ namespace autosar.org.schema.r4.Item0
 		{
 			get
 			{
-				return ((REF)(GetElement(XName.Get("LOCAL-UDP-PORT-REF", "Item0.0.8.11.21--IS-SCHEMA"))));
+				return ((REF)(GetElement(XName.Get("LOCAL-UDP-PORT-REF", "http://autosar.org/schema/r4.0"))));
 			}
 			set
 			{
-				SetElement(XName.Get("LOCAL-UDP-PORT-REF", "Item0.0.8.11.21--IS-SCHEMA"), ((XTypedElement)(value)));
+				SetElement(XName.Get("LOCAL-UDP-PORT-REF", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		
@@ -72,7 +72,7 @@ namespace autosar.org.schema.r4.Item0
 		{
 			get
 			{
-				return XName.Get("ETHERNET-RAW-DATA-STREAM-LOCAL-ENDPOINT-CONFIG", "Item0.0.8.11.21--IS-SCHEMA");
+				return XName.Get("ETHERNET-RAW-DATA-STREAM-LOCAL-ENDPOINT-CONFIG", "http://autosar.org/schema/r4.0");
 			}
 		}
 		
@@ -121,9 +121,9 @@ namespace autosar.org.schema.r4.Item0
 		{
 			// All three references share the REF type, so lookup by element name is the only thing
 			// that tells them apart.
-			localElementDictionary.Add(XName.Get("LOCAL-COMM-CONNECTOR-REF", "Item0.0.8.11.21--IS-SCHEMA"), typeof(REF));
-			localElementDictionary.Add(XName.Get("LOCAL-TCP-PORT-REF", "Item0.0.8.11.21--IS-SCHEMA"), typeof(REF));
-			localElementDictionary.Add(XName.Get("LOCAL-UDP-PORT-REF", "Item0.0.8.11.21--IS-SCHEMA"), typeof(REF));
+			localElementDictionary.Add(XName.Get("LOCAL-COMM-CONNECTOR-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+			localElementDictionary.Add(XName.Get("LOCAL-TCP-PORT-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+			localElementDictionary.Add(XName.Get("LOCAL-UDP-PORT-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
 		}
 		
 		ContentModelEntity IXMetaData.GetContentModel()
@@ -168,9 +168,9 @@ namespace autosar.org.schema.r4.Item0
 			// reference, then TCP port, then UDP port. Setting a property inserts its element at
 			// the position this order gives, not at the end.
 			ETHERNETRAWDATASTREAMLOCALENDPOINTCONFIG.contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                new NamedContentModelEntity(System.Xml.Linq.XName.Get("LOCAL-COMM-CONNECTOR-REF", "Item0.0.8.11.21--IS-SCHEMA")),
-                new NamedContentModelEntity(System.Xml.Linq.XName.Get("LOCAL-TCP-PORT-REF", "Item0.0.8.11.21--IS-SCHEMA")),
-                new NamedContentModelEntity(System.Xml.Linq.XName.Get("LOCAL-UDP-PORT-REF", "Item0.0.8.11.21--IS-SCHEMA"))}
+                new NamedContentModelEntity(System.Xml.Linq.XName.Get("LOCAL-COMM-CONNECTOR-REF", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(System.Xml.Linq.XName.Get("LOCAL-TCP-PORT-REF", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(System.Xml.Linq.XName.Get("LOCAL-UDP-PORT-REF", "http://autosar.org/schema/r4.0"))}
             );
 		}
 	}
@@ -179,7 +179,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Binding for a remote client. Both children use the UDP credential type, while the server
 	/// binding below takes a TCP/UDP type for unicast.
 	/// </summary>
-	[LicenseProvider(typeof(ArxmlLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class ETHERNETRAWDATASTREAMREMOTECLIENTCONFIG : XTypedElement, IXMetaData
 	{
 		
@@ -187,11 +187,11 @@ namespace autosar.org.schema.r4.Item0
 		{
 			get
 			{
-				return ((RAWDATASTREAMETHERNETUDPCREDENTIALS)(GetElement(XName.Get("MULTICAST-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"))));
+				return ((RAWDATASTREAMETHERNETUDPCREDENTIALS)(GetElement(XName.Get("MULTICAST-CREDENTIALS", "http://autosar.org/schema/r4.0"))));
 			}
 			set
 			{
-				SetElement(XName.Get("MULTICAST-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"), ((XTypedElement)(value)));
+				SetElement(XName.Get("MULTICAST-CREDENTIALS", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		
@@ -199,11 +199,11 @@ namespace autosar.org.schema.r4.Item0
 		{
 			get
 			{
-				return ((RAWDATASTREAMETHERNETUDPCREDENTIALS)(GetElement(XName.Get("UNICAST-UDP-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"))));
+				return ((RAWDATASTREAMETHERNETUDPCREDENTIALS)(GetElement(XName.Get("UNICAST-UDP-CREDENTIALS", "http://autosar.org/schema/r4.0"))));
 			}
 			set
 			{
-				SetElement(XName.Get("UNICAST-UDP-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"), ((XTypedElement)(value)));
+				SetElement(XName.Get("UNICAST-UDP-CREDENTIALS", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		/// <summary>
@@ -224,7 +224,7 @@ namespace autosar.org.schema.r4.Item0
 		{
 			get
 			{
-				return XName.Get("ETHERNET-RAW-DATA-STREAM-REMOTE-CLIENT-CONFIG", "Item0.0.8.11.21--IS-SCHEMA");
+				return XName.Get("ETHERNET-RAW-DATA-STREAM-REMOTE-CLIENT-CONFIG", "http://autosar.org/schema/r4.0");
 			}
 		}
 		
@@ -269,8 +269,8 @@ namespace autosar.org.schema.r4.Item0
 		{
 			// The element names here must match those used by the properties; a mismatch would
 			// make lookups resolve the wrong type.
-			localElementDictionary.Add(XName.Get("MULTICAST-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"), typeof(RAWDATASTREAMETHERNETUDPCREDENTIALS));
-			localElementDictionary.Add(XName.Get("UNICAST-UDP-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"), typeof(RAWDATASTREAMETHERNETUDPCREDENTIALS));
+			localElementDictionary.Add(XName.Get("MULTICAST-CREDENTIALS", "http://autosar.org/schema/r4.0"), typeof(RAWDATASTREAMETHERNETUDPCREDENTIALS));
+			localElementDictionary.Add(XName.Get("UNICAST-UDP-CREDENTIALS", "http://autosar.org/schema/r4.0"), typeof(RAWDATASTREAMETHERNETUDPCREDENTIALS));
 		}
 		
 		ContentModelEntity IXMetaData.GetContentModel()
@@ -308,8 +308,8 @@ namespace autosar.org.schema.r4.Item0
 			BuildElementDictionary();
 			// Multicast credentials come before unicast credentials in written output.
 			ETHERNETRAWDATASTREAMREMOTECLIENTCONFIG.contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                new NamedContentModelEntity(System.Xml.Linq.XName.Get("MULTICAST-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA")),
-                new NamedContentModelEntity(System.Xml.Linq.XName.Get("UNICAST-UDP-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"))}
+                new NamedContentModelEntity(System.Xml.Linq.XName.Get("MULTICAST-CREDENTIALS", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(System.Xml.Linq.XName.Get("UNICAST-UDP-CREDENTIALS", "http://autosar.org/schema/r4.0"))}
             );
 		}
 	}
@@ -318,7 +318,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Binding for a remote server. The unicast element has a different name and type from the
 	/// client's, so the two configs cannot share property code.
 	/// </summary>
-	[LicenseProvider(typeof(ArxmlLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class ETHERNETRAWDATASTREAMREMOTESERVERCONFIG : XTypedElement, IXMetaData
 	{
 		
@@ -326,11 +326,11 @@ namespace autosar.org.schema.r4.Item0
 		{
 			get
 			{
-				return ((RAWDATASTREAMETHERNETUDPCREDENTIALS)(GetElement(XName.Get("MULTICAST-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"))));
+				return ((RAWDATASTREAMETHERNETUDPCREDENTIALS)(GetElement(XName.Get("MULTICAST-CREDENTIALS", "http://autosar.org/schema/r4.0"))));
 			}
 			set
 			{
-				SetElement(XName.Get("MULTICAST-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"), ((XTypedElement)(value)));
+				SetElement(XName.Get("MULTICAST-CREDENTIALS", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		
@@ -342,11 +342,11 @@ namespace autosar.org.schema.r4.Item0
 		{
 			get
 			{
-				return ((RAWDATASTREAMETHERNETTCPUDPCREDENTIALS)(GetElement(XName.Get("UNICAST-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"))));
+				return ((RAWDATASTREAMETHERNETTCPUDPCREDENTIALS)(GetElement(XName.Get("UNICAST-CREDENTIALS", "http://autosar.org/schema/r4.0"))));
 			}
 			set
 			{
-				SetElement(XName.Get("UNICAST-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"), ((XTypedElement)(value)));
+				SetElement(XName.Get("UNICAST-CREDENTIALS", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 
@@ -364,7 +364,7 @@ namespace autosar.org.schema.r4.Item0
 		{
 			get
 			{
-				return XName.Get("ETHERNET-RAW-DATA-STREAM-REMOTE-SERVER-CONFIG", "Item0.0.8.11.21--IS-SCHEMA");
+				return XName.Get("ETHERNET-RAW-DATA-STREAM-REMOTE-SERVER-CONFIG", "http://autosar.org/schema/r4.0");
 			}
 		}
 		
@@ -407,9 +407,9 @@ namespace autosar.org.schema.r4.Item0
 		/// </summary>
 		private static void BuildElementDictionary()
 		{
-			localElementDictionary.Add(XName.Get("MULTICAST-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"), typeof(RAWDATASTREAMETHERNETUDPCREDENTIALS));
+			localElementDictionary.Add(XName.Get("MULTICAST-CREDENTIALS", "http://autosar.org/schema/r4.0"), typeof(RAWDATASTREAMETHERNETUDPCREDENTIALS));
 			// Must stay in step with the type cast in UNICASTCREDENTIALS above.
-			localElementDictionary.Add(XName.Get("UNICAST-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"), typeof(RAWDATASTREAMETHERNETTCPUDPCREDENTIALS));
+			localElementDictionary.Add(XName.Get("UNICAST-CREDENTIALS", "http://autosar.org/schema/r4.0"), typeof(RAWDATASTREAMETHERNETTCPUDPCREDENTIALS));
 		}
 		
 		ContentModelEntity IXMetaData.GetContentModel()
@@ -447,8 +447,8 @@ namespace autosar.org.schema.r4.Item0
 			// The sequence order sets where SetElement inserts each child: multicast first, then
 			// unicast.
 			ETHERNETRAWDATASTREAMREMOTESERVERCONFIG.contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                new NamedContentModelEntity(System.Xml.Linq.XName.Get("MULTICAST-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA")),
-                new NamedContentModelEntity(System.Xml.Linq.XName.Get("UNICAST-CREDENTIALS", "Item0.0.8.11.21--IS-SCHEMA"))}
+                new NamedContentModelEntity(System.Xml.Linq.XName.Get("MULTICAST-CREDENTIALS", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(System.Xml.Linq.XName.Get("UNICAST-CREDENTIALS", "http://autosar.org/schema/r4.0"))}
             );
 		}
 	}

@@ -14,14 +14,14 @@ namespace autosar.org.schema.r4.Item0
 	/// <summary>
 	/// XSD comment.
 	/// </summary>
-	[LicenseProvider(typeof(SchemaLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class ETHERNETRAWDATASTREAMSERVERMAPPING: XTypedElement, IXMetaData
 	{
 		
 		/// <summary>
 		/// XSD annotations.
 		/// </summary>
-		[LicenseProvider(typeof(SchemaLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType: XTypedElement, IXMetaData
 		{
 			
@@ -161,7 +161,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// XSD comment.
 		/// </summary>
-		[LicenseProvider(typeof(SchemaLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class SOCKETOPTIONSLocalType: XTypedElement, IXMetaData
 		{
 			

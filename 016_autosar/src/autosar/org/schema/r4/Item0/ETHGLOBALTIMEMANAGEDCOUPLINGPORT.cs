@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Ties the type to the product licence provider, which the static constructor consults through
 	/// LicenseManager on first use.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class ETHGLOBALTIMEMANAGEDCOUPLINGPORT : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 	{
 		

@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.ComponentModel;
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ETHTCPIPICMPPROPS : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         /// <summary>
@@ -282,7 +282,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// An optional container to hold comments, annotations and labels for any 
         ///                 model element.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

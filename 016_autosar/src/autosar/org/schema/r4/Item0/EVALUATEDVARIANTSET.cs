@@ -1,6 +1,4 @@
 using Licensing;
-using RuntimeProtection;
-using StringProtection;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,6 +7,7 @@ using System.Runtime.CompilerServices;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using Xml.Schema.Linq;
+using StringProtection;
 
 namespace autosar.org.schema.r4.Item0
 {
@@ -16,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed view of one evaluated-variant-set element. Each property reads or writes one child
     /// element or attribute, and all children share a single namespace.
     /// </summary>
-    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class EVALUATEDVARIANTSET : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -251,7 +250,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Typed view of the ANNOTATIONS wrapper. Its only content is a repeated ANNOTATION child.
         /// </summary>
-        [LicenseProvider(typeof(ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -364,7 +363,7 @@ namespace autosar.org.schema.r4.Item0
         /// Typed view of the EVALUATEDELEMENTREFS wrapper, holding repeated REF children under one
         /// element name.
         /// </summary>
-        [LicenseProvider(typeof(ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVALUATEDELEMENTREFSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -475,7 +474,7 @@ namespace autosar.org.schema.r4.Item0
         /// Typed view of the EVALUATEDVARIANTREFS wrapper. It mirrors EVALUATEDELEMENTREFSLocalType
         /// with its own child name.
         /// </summary>
-        [LicenseProvider(typeof(ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVALUATEDVARIANTREFSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -9,7 +9,6 @@ namespace autosar.org.schema.r4.Item0
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     
     
     [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]

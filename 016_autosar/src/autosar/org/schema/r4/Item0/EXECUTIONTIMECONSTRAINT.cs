@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0 {
     using Xml.Schema.Linq;
     
     
-    [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class EXECUTIONTIMECONSTRAINT : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -297,7 +297,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Wrapper for the ANNOTATIONS element, which holds only a repeated ANNOTATION child.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -412,7 +412,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for the TRACE-REFS element, which holds only a repeated TRACE-REF child of type
         /// REF.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TRACEREFSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for the ETHERNET-TCP-IP-PROPS element. Every property reads or writes the
     /// underlying XElement directly, so the wrapper keeps no state of its own besides that element.
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(LicenseToCopy))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public  class ETHTCPIPPROPS : XTypedElement, IXMetaData
     {
         public IDENTIFIER SHORTNAME
@@ -246,7 +246,7 @@ namespace autosar.org.schema.r4.Item0
         }
         
         // Complex type ANNOTATIONS
-        [System.ComponentModel.LicenseProvider(typeof(LicenseToCopy))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             /// <summary>

@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for FIELD in the schema.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class FIELD : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         
@@ -382,7 +382,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for ANNOTATIONSLocalType in the schema.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
 

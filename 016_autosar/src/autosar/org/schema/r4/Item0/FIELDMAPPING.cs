@@ -20,7 +20,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for FIELDMAPPING in the schema.
     /// </summary>
-    [LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class FIELDMAPPING : XTypedElement, IXMetaData
     {
         #region Static
@@ -263,7 +263,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for FIELDMAPPING.ANNOTATIONSLocalType in the schema.
         /// </summary>
-        [LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             #region Static

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// This is an XTypedElement class.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class FIELDSENDERCOMSPEC : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace autosar.org.schema.r4.Item0
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static explicit operator FIELDSENDERCOMSPEC(XElement xe) { return Xml.Schema.Linq.XTypedServices.ToXTypedElement<FIELDSENDERCOMSPEC>(xe, LinqToXsdTypeManager.Instance); }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class COMPOSITENETWORKREPRESENTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -158,7 +158,7 @@ namespace autosar.org.schema.r4.Item0
             Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() { return Xml.Schema.Linq.ContentModelEntity.Default; }
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class INITVALUELocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

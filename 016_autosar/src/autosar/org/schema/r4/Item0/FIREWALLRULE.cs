@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
         
         public static explicit operator FIREWALLRULE(global::System.Xml.Linq.XElement xe)
         {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<FIREWALLRULE>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<FIREWALLRULE>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -284,7 +284,7 @@ namespace autosar.org.schema.r4.Item0
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -336,7 +336,7 @@ namespace autosar.org.schema.r4.Item0
             
             public static explicit operator ANNOTATIONSLocalType(global::System.Xml.Linq.XElement xe)
             {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -359,7 +359,7 @@ namespace autosar.org.schema.r4.Item0
                     // The list is created lazily and bound to this element. An empty list is
                     // returned, never null, even when no ANNOTATION children exist.
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
+                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -374,7 +374,7 @@ namespace autosar.org.schema.r4.Item0
                     // With no wrapper yet, Initialize builds one from the given items. Otherwise
                     // SetList replaces the contents of the existing wrapper.
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
+                        this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     global::Xml.Schema.Linq.XTypedServices.SetList<global::autosar.org.schema.r4.Item0.ANNOTATION>(this.ANNOTATIONField, value);
@@ -409,7 +409,7 @@ namespace autosar.org.schema.r4.Item0
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -444,7 +444,7 @@ namespace autosar.org.schema.r4.Item0
             
             public static explicit operator NETWORKLAYERRULELocalType(global::System.Xml.Linq.XElement xe)
             {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<NETWORKLAYERRULELocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<NETWORKLAYERRULELocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -518,7 +518,7 @@ namespace autosar.org.schema.r4.Item0
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -553,7 +553,7 @@ namespace autosar.org.schema.r4.Item0
             
             public static explicit operator PAYLOADBYTEPATTERNRULESLocalType(global::System.Xml.Linq.XElement xe)
             {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<PAYLOADBYTEPATTERNRULESLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<PAYLOADBYTEPATTERNRULESLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -576,7 +576,7 @@ namespace autosar.org.schema.r4.Item0
                     // The list is built lazily over this element's children. It is never returned
                     // as null, and is empty when no pattern rules exist.
                     if ((this.PAYLOADBYTEPATTERNRULEField == null)) {
-                        this.PAYLOADBYTEPATTERNRULEField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.PAYLOADBYTEPATTERNRULE>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("PAYLOAD-BYTE-PATTERN-RULE", "http://autosar.org/schema/r4.0"));
+                        this.PAYLOADBYTEPATTERNRULEField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.PAYLOADBYTEPATTERNRULE>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("PAYLOAD-BYTE-PATTERN-RULE", "http://autosar.org/schema/r4.0"));
                     }
                     return this.PAYLOADBYTEPATTERNRULEField;
                 }
@@ -591,7 +591,7 @@ namespace autosar.org.schema.r4.Item0
                     // Initialize the first time a list is assigned; later assignments replace the
                     // items through SetList.
                     if ((this.PAYLOADBYTEPATTERNRULEField == null)) {
-                        this.PAYLOADBYTEPATTERNRULEField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.PAYLOADBYTEPATTERNRULE>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("PAYLOAD-BYTE-PATTERN-RULE", "http://autosar.org/schema/r4.0"));
+                        this.PAYLOADBYTEPATTERNRULEField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.PAYLOADBYTEPATTERNRULE>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("PAYLOAD-BYTE-PATTERN-RULE", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     global::Xml.Schema.Linq.XTypedServices.SetList<global::autosar.org.schema.r4.Item0.PAYLOADBYTEPATTERNRULE>(this.PAYLOADBYTEPATTERNRULEField, value);
@@ -626,7 +626,7 @@ namespace autosar.org.schema.r4.Item0
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -659,7 +659,7 @@ namespace autosar.org.schema.r4.Item0
             
             public static explicit operator TRANSPORTLAYERRULELocalType(global::System.Xml.Linq.XElement xe)
             {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TRANSPORTLAYERRULELocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TRANSPORTLAYERRULELocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -732,7 +732,7 @@ namespace autosar.org.schema.r4.Item0
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             

@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// directly, with no separate copy of the data. All child names share one namespace key, so a
     /// child in any other namespace is not seen by these properties.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.LicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class FIREWALLSTATESWITCHINTERFACE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -259,7 +259,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper element that holds a repeated ANNOTATION child. It has no ordering of its own
         /// beyond that one child name.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -376,7 +376,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper element that holds a repeated SYMBOLPROPS child. Its list property follows the
         /// same lazy, cached pattern as ANNOTATIONS.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NAMESPACESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -483,7 +483,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper element that holds a repeated MODEDECLARATIONGROUPPROTOTYPE child, one per state
         /// machine.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class FIREWALLSTATEMACHINESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

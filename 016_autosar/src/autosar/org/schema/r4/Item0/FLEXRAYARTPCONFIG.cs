@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0
 	/// in each static constructor reads it, so removing the attribute changes which provider is
 	/// consulted.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class FLEXRAYARTPCONFIG : global::Xml.Schema.Linq.XTypedElement, IAutosarNamed, global::Xml.Schema.Linq.IXMetaData
 	{
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -290,7 +290,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 		#endregion
 		
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			
@@ -428,7 +428,7 @@ namespace autosar.org.schema.r4.Item0
 			#endregion
 		}
 		
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TPADDRESSSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			
@@ -564,7 +564,7 @@ namespace autosar.org.schema.r4.Item0
 			#endregion
 		}
 		
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TPCHANNELSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			
@@ -698,7 +698,7 @@ namespace autosar.org.schema.r4.Item0
 			#endregion
 		}
 		
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TPNODESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			

@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// attribute of the underlying XML, so changes through this object go straight into the
     /// document tree.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class FLEXRAYCLUSTER : Xml.Schema.Linq.XTypedElement, IAutosarNamed, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -209,7 +209,7 @@ namespace autosar.org.schema.r4.Item0 {
 			return contentModel;
 		}
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -319,7 +319,7 @@ namespace autosar.org.schema.r4.Item0 {
 			}
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class FLEXRAYCLUSTERVARIANTSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

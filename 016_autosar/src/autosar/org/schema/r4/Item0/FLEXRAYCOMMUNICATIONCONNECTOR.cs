@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0 {
     using Xml.Schema.Linq;
     
     
-    [System.ComponentModel.LicenseProvider(typeof(SchemaLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class FLEXRAYCOMMUNICATIONCONNECTOR : XTypedElement, IAutosarConnector, IAutosarNamed, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -316,7 +316,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Wrapper for the ANNOTATIONS child, holding a repeatable list of ANNOTATION elements.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -426,7 +426,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for ECU-COMM-PORT-INSTANCES, holding frame, I-PDU and I-signal port lists, each
         /// bound to its own child name.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ECUCOMMPORTINSTANCESLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -591,7 +591,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for PNC-FILTER-ARRAY-MASKS, a repeatable list of PNC-FILTER-ARRAY-MASK integer
         /// values.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PNCFILTERARRAYMASKSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

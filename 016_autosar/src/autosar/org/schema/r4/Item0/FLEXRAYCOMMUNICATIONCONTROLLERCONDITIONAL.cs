@@ -18,7 +18,7 @@ namespace autosar.org.schema.r4.Item0
     /// content model, the element dictionary and the property accessors must stay identical. A
     /// spelling or namespace mismatch in any one of them breaks the link for that child.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class FLEXRAYCOMMUNICATIONCONTROLLERCONDITIONAL : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -32,7 +32,7 @@ namespace autosar.org.schema.r4.Item0
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static explicit operator FLEXRAYCOMMUNICATIONCONTROLLERCONDITIONAL(global::System.Xml.Linq.XElement xe)
         {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<FLEXRAYCOMMUNICATIONCONTROLLERCONDITIONAL>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<FLEXRAYCOMMUNICATIONCONTROLLERCONDITIONAL>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         static FLEXRAYCOMMUNICATIONCONTROLLERCONDITIONAL()
@@ -650,7 +650,7 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -724,7 +724,7 @@ namespace autosar.org.schema.r4.Item0
         /// FLEXRAY-FIFO-CONFIGURATION elements and has its own static dictionary, separate from the
         /// outer class even though the field name is the same.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class FLEXRAYFIFOSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             /// <summary>
@@ -739,7 +739,7 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             public static explicit operator FLEXRAYCOMMUNICATIONCONTROLLERCONDITIONAL.FLEXRAYFIFOSLocalType(global::System.Xml.Linq.XElement xe)
             {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<FLEXRAYCOMMUNICATIONCONTROLLERCONDITIONAL.FLEXRAYFIFOSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<FLEXRAYCOMMUNICATIONCONTROLLERCONDITIONAL.FLEXRAYFIFOSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             static FLEXRAYFIFOSLocalType()
@@ -767,7 +767,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.FLEXRAYFIFOCONFIGURATIONField == null))
                     {
-                        this.FLEXRAYFIFOCONFIGURATIONField = new global::Xml.Schema.Linq.XTypedList<FLEXRAYFIFOCONFIGURATION>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("FLEXRAY-FIFO-CONFIGURATION", "http://autosar.org/schema/r4.0"));
+                        this.FLEXRAYFIFOCONFIGURATIONField = new global::Xml.Schema.Linq.XTypedList<FLEXRAYFIFOCONFIGURATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("FLEXRAY-FIFO-CONFIGURATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.FLEXRAYFIFOCONFIGURATIONField;
                 }
@@ -786,7 +786,7 @@ namespace autosar.org.schema.r4.Item0
                         {
                             // With no wrapper yet, a new one is built from the given values
                             // through Initialize.
-                            this.FLEXRAYFIFOCONFIGURATIONField = global::Xml.Schema.Linq.XTypedList<FLEXRAYFIFOCONFIGURATION>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("FLEXRAY-FIFO-CONFIGURATION", "http://autosar.org/schema/r4.0"));
+                            this.FLEXRAYFIFOCONFIGURATIONField = global::Xml.Schema.Linq.XTypedList<FLEXRAYFIFOCONFIGURATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("FLEXRAY-FIFO-CONFIGURATION", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -837,7 +837,7 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             

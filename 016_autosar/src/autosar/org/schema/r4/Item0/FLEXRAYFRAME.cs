@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0
     /// reads and writes child elements of the underlying XML, so there is no separate state to keep
     /// in sync.
     /// </summary>
-    public class FLEXRAYFRAME : Xml.Schema.Linq.XTypedElement, Dordalix.Databases.Arxml.Schema.IAutosarFrame, Dordalix.Databases.Arxml.Schema.IAutosarNamed, Xml.Schema.Linq.IXMetaData
+    public class FLEXRAYFRAME : Xml.Schema.Linq.XTypedElement, autosar.org.schema.r4.Item0.IAutosarFrame, autosar.org.schema.r4.Item0.IAutosarNamed, Xml.Schema.Linq.IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
@@ -176,7 +176,7 @@ namespace autosar.org.schema.r4.Item0
         /// It returns the same object as the public property, so it is null when the element has no
         /// PDU-TO-FRAME-MAPPINGS child.
         /// </summary>
-        Dordalix.Databases.Arxml.Schema.IFrameMapping Dordalix.Databases.Arxml.Schema.IAutosarFrame.PDUTOFRAMEMAPPINGS
+        autosar.org.schema.r4.Item0.IFrameMapping autosar.org.schema.r4.Item0.IAutosarFrame.PDUTOFRAMEMAPPINGS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
@@ -289,7 +289,7 @@ namespace autosar.org.schema.r4.Item0
 		/// PDU-TO-FRAME-MAPPING entries. It implements IFrameMapping so the frame interface can
 		/// return it.
 		/// </summary>
-		public class PDUTOFRAMEMAPPINGSLocalType : Xml.Schema.Linq.XTypedElement, Dordalix.Databases.Arxml.Schema.IFrameMapping, Xml.Schema.Linq.IXMetaData
+		public class PDUTOFRAMEMAPPINGSLocalType : Xml.Schema.Linq.XTypedElement, autosar.org.schema.r4.Item0.IFrameMapping, Xml.Schema.Linq.IXMetaData
 		{
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 			private Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.PDUTOFRAMEMAPPING> PDUTOFRAMEMAPPINGField;

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Typed wrapper for ANNOTATIONS. Unlike the triggering containers, it is not exposed
 		/// through any channel interface.
 		/// </summary>
-		[LicenseProvider(typeof(ProtectionLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

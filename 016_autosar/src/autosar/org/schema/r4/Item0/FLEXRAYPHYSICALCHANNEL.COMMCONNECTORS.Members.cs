@@ -21,7 +21,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Typed wrapper for COMM-CONNECTORS. Its only children are
 		/// COMMUNICATION-CONNECTOR-REF-CONDITIONAL entries.
 		/// </summary>
-		[LicenseProvider(typeof(ProtectionLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class COMMCONNECTORSLocalType : XTypedElement, ICommunicationConnector, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

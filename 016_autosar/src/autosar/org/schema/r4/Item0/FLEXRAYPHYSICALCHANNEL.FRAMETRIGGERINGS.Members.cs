@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Holds four independent lists, one per bus kind. Each list sees only children of its own
 		/// element name.
 		/// </summary>
-		[LicenseProvider(typeof(ProtectionLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class FRAMETRIGGERINGSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

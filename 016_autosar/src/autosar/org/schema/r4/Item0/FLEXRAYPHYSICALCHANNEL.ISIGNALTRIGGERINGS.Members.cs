@@ -21,7 +21,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Typed wrapper for I-SIGNAL-TRIGGERINGS. Its only children are I-SIGNAL-TRIGGERING
 		/// entries.
 		/// </summary>
-		[LicenseProvider(typeof(ProtectionLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ISIGNALTRIGGERINGSLocalType : XTypedElement, ISignalTriggerings, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Typed wrapper for MANAGED-PHYSICAL-CHANNEL-REFS. Each child is a REF element pointing to
 		/// another channel.
 		/// </summary>
-		[LicenseProvider(typeof(ProtectionLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class MANAGEDPHYSICALCHANNELREFSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -9,7 +9,7 @@ using Xml.Schema.Linq;
 
 namespace autosar.org.schema.r4.Item0
 {
-	[LicenseProvider(typeof(ProtectionLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public partial class FLEXRAYPHYSICALCHANNEL : XTypedElement, IAutosarChannel, IAutosarNamed, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -20,7 +20,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// Typed wrapper for PDU-TRIGGERINGS. Its only children are PDU-TRIGGERING entries.
 		/// </summary>
-		[LicenseProvider(typeof(ProtectionLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class PDUTRIGGERINGSLocalType : XTypedElement, IPduTriggerings, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -8,7 +8,6 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
     
     
     public partial class FLEXRAYTPCONNECTION : XTypedElement, IXMetaData {

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// LicenseManager.Validate reads this attribute to find the provider that decides whether the
     /// type may be used. The nested types carry the same attribute for the same reason.
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(Protection.RuntimeLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class FORBIDDENSIGNALPATH : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -166,7 +166,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [System.ComponentModel.LicenseProvider(typeof(Protection.RuntimeLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class OPERATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -222,7 +222,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProvider(typeof(Protection.RuntimeLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PHYSICALCHANNELREFSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -340,7 +340,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProvider(typeof(Protection.RuntimeLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SIGNALSLocalType : XTypedElement, IXMetaData {
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

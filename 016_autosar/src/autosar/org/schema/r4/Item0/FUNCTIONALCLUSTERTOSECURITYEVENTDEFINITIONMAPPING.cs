@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace autosar.org.schema.r4.Item0
 {
-    [System.ComponentModel.LicenseProvider(typeof(ProtectionLicensing.RuntimeLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class FUNCTIONALCLUSTERTOSECURITYEVENTDEFINITIONMAPPING : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -257,7 +257,7 @@ namespace autosar.org.schema.r4.Item0
             // static constructor.
             return contentModel;
         }
-        [System.ComponentModel.LicenseProvider(typeof(ProtectionLicensing.RuntimeLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,5 +1,5 @@
 namespace autosar.org.schema.r4.Item0 {
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class INVALIDATIONPOLICY : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
@@ -130,7 +130,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// An inverted condition.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class INVERTCONDITION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
@@ -242,7 +242,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Complex type.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CONDITIONLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
 using Licensing;
-using Startup;
 using System.Runtime;
 
 namespace autosar.org.schema.r4.Item0 {
@@ -16,7 +15,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// Binds one general-purpose connection element. Each type in this file is checked by the
 	/// licence provider in its static constructor before any member runs.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class GENERALPURPOSECONNECTION : XTypedElement, IXMetaData {
 		
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -43,13 +42,13 @@ namespace autosar.org.schema.r4.Item0 {
 			// BuildElementDictionary and in the properties below, or SetElement may place children
 			// in a different order.
 			contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-				new NamedContentModelEntity(XName.Get("SHORT-NAME", "tM7FYNCsuOPRqdUWTy")), 
-				new NamedContentModelEntity(XName.Get("DESC", "tM7FYNCsuOPRqdUWTy")), 
-				new NamedContentModelEntity(XName.Get("CATEGORY", "tM7FYNCsuOPRqdUWTy")), 
-				new NamedContentModelEntity(XName.Get("ADMIN-DATA", "tM7FYNCsuOPRqdUWTy")), 
-				new NamedContentModelEntity(XName.Get("ANNOTATIONS", "tM7FYNCsuOPRqdUWTy")), 
-				new NamedContentModelEntity(XName.Get("VARIATION-POINT", "tM7FYNCsuOPRqdUWTy")), 
-				new NamedContentModelEntity(XName.Get("PDU-TRIGGERING-REFS", "tM7FYNCsuOPRqdUWTy"))
+				new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")), 
+				new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")), 
+				new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")), 
+				new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")), 
+				new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")), 
+				new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")), 
+				new NamedContentModelEntity(XName.Get("PDU-TRIGGERING-REFS", "http://autosar.org/schema/r4.0"))
 				});
 		}
 		
@@ -65,79 +64,79 @@ namespace autosar.org.schema.r4.Item0 {
 			get {
 				// Returns null when the element is absent. The cast assumes the type manager
 				// produced an IDENTIFIER for this name, as registered in BuildElementDictionary.
-				return ((IDENTIFIER)(base.GetElement(XName.Get("SHORT-NAME", "tM7FYNCsuOPRqdUWTy"))));
+				return ((IDENTIFIER)(base.GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				// The value is passed to SetElement unchanged, including null. The same pattern
 				// applies to every element property below.
-				base.SetElement(XName.Get("SHORT-NAME", "tM7FYNCsuOPRqdUWTy"), ((XTypedElement)(value)));
+				base.SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		
 		public MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
-				return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(XName.Get("DESC", "tM7FYNCsuOPRqdUWTy"))));
+				return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
-				base.SetElement(XName.Get("DESC", "tM7FYNCsuOPRqdUWTy"), ((XTypedElement)(value)));
+				base.SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		
 		public CATEGORYSTRING CATEGORY {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
-				return ((CATEGORYSTRING)(base.GetElement(XName.Get("CATEGORY", "tM7FYNCsuOPRqdUWTy"))));
+				return ((CATEGORYSTRING)(base.GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
-				base.SetElement(XName.Get("CATEGORY", "tM7FYNCsuOPRqdUWTy"), ((XTypedElement)(value)));
+				base.SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		
 		public ADMINDATA ADMINDATA {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
-				return ((ADMINDATA)(base.GetElement(XName.Get("ADMIN-DATA", "tM7FYNCsuOPRqdUWTy"))));
+				return ((ADMINDATA)(base.GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
-				base.SetElement(XName.Get("ADMIN-DATA", "tM7FYNCsuOPRqdUWTy"), ((XTypedElement)(value)));
+				base.SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		
 		public ANNOTATIONSLocalType ANNOTATIONS {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
-				return ((ANNOTATIONSLocalType)(base.GetElement(XName.Get("ANNOTATIONS", "tM7FYNCsuOPRqdUWTy"))));
+				return ((ANNOTATIONSLocalType)(base.GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
-				base.SetElement(XName.Get("ANNOTATIONS", "tM7FYNCsuOPRqdUWTy"), ((XTypedElement)(value)));
+				base.SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		
 		public VARIATIONPOINT VARIATIONPOINT {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
-				return ((VARIATIONPOINT)(base.GetElement(XName.Get("VARIATION-POINT", "tM7FYNCsuOPRqdUWTy"))));
+				return ((VARIATIONPOINT)(base.GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
-				base.SetElement(XName.Get("VARIATION-POINT", "tM7FYNCsuOPRqdUWTy"), ((XTypedElement)(value)));
+				base.SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		
 		public PDUTRIGGERINGREFSLocalType PDUTRIGGERINGREFS {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
-				return ((PDUTRIGGERINGREFSLocalType)(base.GetElement(XName.Get("PDU-TRIGGERING-REFS", "tM7FYNCsuOPRqdUWTy"))));
+				return ((PDUTRIGGERINGREFSLocalType)(base.GetElement(XName.Get("PDU-TRIGGERING-REFS", "http://autosar.org/schema/r4.0"))));
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
-				base.SetElement(XName.Get("PDU-TRIGGERING-REFS", "tM7FYNCsuOPRqdUWTy"), ((XTypedElement)(value)));
+				base.SetElement(XName.Get("PDU-TRIGGERING-REFS", "http://autosar.org/schema/r4.0"), ((XTypedElement)(value)));
 			}
 		}
 		
@@ -173,7 +172,7 @@ namespace autosar.org.schema.r4.Item0 {
 			get {
 				// This name must match the element name used in the namespace above. The type
 				// manager maps elements to this class by it.
-				return XName.Get("GENERAL-PURPOSE-CONNECTION", "tM7FYNCsuOPRqdUWTy");
+				return XName.Get("GENERAL-PURPOSE-CONNECTION", "http://autosar.org/schema/r4.0");
 			}
 		}
 		
@@ -200,13 +199,13 @@ namespace autosar.org.schema.r4.Item0 {
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private static void BuildElementDictionary() {
-			localElementDictionary.Add(XName.Get("SHORT-NAME", "tM7FYNCsuOPRqdUWTy"), typeof(IDENTIFIER));
-			localElementDictionary.Add(XName.Get("DESC", "tM7FYNCsuOPRqdUWTy"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-			localElementDictionary.Add(XName.Get("CATEGORY", "tM7FYNCsuOPRqdUWTy"), typeof(CATEGORYSTRING));
-			localElementDictionary.Add(XName.Get("ADMIN-DATA", "tM7FYNCsuOPRqdUWTy"), typeof(ADMINDATA));
-			localElementDictionary.Add(XName.Get("ANNOTATIONS", "tM7FYNCsuOPRqdUWTy"), typeof(ANNOTATIONSLocalType));
-			localElementDictionary.Add(XName.Get("VARIATION-POINT", "tM7FYNCsuOPRqdUWTy"), typeof(VARIATIONPOINT));
-			localElementDictionary.Add(XName.Get("PDU-TRIGGERING-REFS", "tM7FYNCsuOPRqdUWTy"), typeof(PDUTRIGGERINGREFSLocalType));
+			localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+			localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+			localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+			localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+			localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ANNOTATIONSLocalType));
+			localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+			localElementDictionary.Add(XName.Get("PDU-TRIGGERING-REFS", "http://autosar.org/schema/r4.0"), typeof(PDUTRIGGERINGREFSLocalType));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -216,7 +215,7 @@ namespace autosar.org.schema.r4.Item0 {
 			return contentModel;
 		}
 		
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
 			
 			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -252,7 +251,7 @@ namespace autosar.org.schema.r4.Item0 {
 				get {
 					// On the first read, an empty wrapper is created over the existing children.
 					// Reading the property never returns null.
-					if (null == ANNOTATIONField) ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "tM7FYNCsuOPRqdUWTy"));
+					if (null == ANNOTATIONField) ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
 					return ANNOTATIONField;
 				}
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -264,7 +263,7 @@ namespace autosar.org.schema.r4.Item0 {
 						// The first assignment initialises a bound list from the given items.
 						// Later assignments replace the contents of the existing list through
 						// SetList, so the same list object is kept.
-						if (null == ANNOTATIONField) ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "tM7FYNCsuOPRqdUWTy"));
+						if (null == ANNOTATIONField) ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
 						else XTypedServices.SetList(ANNOTATIONField, value);
 					}
 				}
@@ -282,7 +281,7 @@ namespace autosar.org.schema.r4.Item0 {
 			XName IXMetaData.SchemaName {
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				get {
-					return XName.Get("ANNOTATIONS", "tM7FYNCsuOPRqdUWTy");
+					return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
 				}
 			}
 			
@@ -309,7 +308,7 @@ namespace autosar.org.schema.r4.Item0 {
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			private static void BuildElementDictionary() {
-				localElementDictionary.Add(XName.Get("ANNOTATION", "tM7FYNCsuOPRqdUWTy"), typeof(ANNOTATION));
+				localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
 			}
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -320,7 +319,7 @@ namespace autosar.org.schema.r4.Item0 {
 			}
 		}
 		
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class PDUTRIGGERINGREFSLocalType : XTypedElement, IXMetaData {
 			
 			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -356,7 +355,7 @@ namespace autosar.org.schema.r4.Item0 {
 				get {
 					// Created lazily on the first read, so the getter never returns null, even
 					// when there are no references.
-					if (null == PDUTRIGGERINGREFField) PDUTRIGGERINGREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("PDU-TRIGGERING-REF", "tM7FYNCsuOPRqdUWTy"));
+					if (null == PDUTRIGGERINGREFField) PDUTRIGGERINGREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("PDU-TRIGGERING-REF", "http://autosar.org/schema/r4.0"));
 					return PDUTRIGGERINGREFField;
 				}
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -366,7 +365,7 @@ namespace autosar.org.schema.r4.Item0 {
 					else {
 						// The first non-null assignment builds the bound list. Any later
 						// assignment reuses it and replaces its items.
-						if (null == PDUTRIGGERINGREFField) PDUTRIGGERINGREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("PDU-TRIGGERING-REF", "tM7FYNCsuOPRqdUWTy"));
+						if (null == PDUTRIGGERINGREFField) PDUTRIGGERINGREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("PDU-TRIGGERING-REF", "http://autosar.org/schema/r4.0"));
 						else XTypedServices.SetList(PDUTRIGGERINGREFField, value);
 					}
 				}
@@ -384,7 +383,7 @@ namespace autosar.org.schema.r4.Item0 {
 			XName IXMetaData.SchemaName {
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				get {
-					return XName.Get("PDU-TRIGGERING-REFS", "tM7FYNCsuOPRqdUWTy");
+					return XName.Get("PDU-TRIGGERING-REFS", "http://autosar.org/schema/r4.0");
 				}
 			}
 			
@@ -413,7 +412,7 @@ namespace autosar.org.schema.r4.Item0 {
 			private static void BuildElementDictionary() {
 				// This single registration lets the type manager return REF objects for the list
 				// items.
-				localElementDictionary.Add(XName.Get("PDU-TRIGGERING-REF", "tM7FYNCsuOPRqdUWTy"), typeof(REF));
+				localElementDictionary.Add(XName.Get("PDU-TRIGGERING-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
 			}
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

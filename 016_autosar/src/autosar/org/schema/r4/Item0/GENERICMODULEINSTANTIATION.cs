@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// The licence provider is looked up from this attribute by LicenseManager.Validate in the
     /// static constructor.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProviderImpl))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class GENERICMODULEINSTANTIATION : XTypedElement, IXMetaData
     {
         
@@ -163,7 +163,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProviderImpl))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             

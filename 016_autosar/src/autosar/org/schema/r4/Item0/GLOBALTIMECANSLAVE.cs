@@ -1,7 +1,7 @@
 using Xml.Schema.Linq;
 namespace autosar.org.schema.r4.Item0
 {
-    [System.ComponentModel.LicenseProviderAttribute(typeof(RuntimeProtection.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class GLOBALTIMECANSLAVE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -396,7 +396,7 @@ namespace autosar.org.schema.r4.Item0
  }
         #endregion
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(RuntimeProtection.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

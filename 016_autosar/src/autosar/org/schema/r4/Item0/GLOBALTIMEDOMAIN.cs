@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0
     /// Target Namespace: http://autosar.org/schema/r4.0
     /// </para>
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.XmlLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class GLOBALTIMEDOMAIN : Xml.Schema.Linq.XTypedElement, IAutosarNamed, Xml.Schema.Linq.IXMetaData
     {
         
@@ -660,7 +660,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// A C# representation of the &lt;ANNOTATIONS&gt; child element of the &lt;GLOBAL-TIME-DOMAIN&gt; element.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.XmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -804,7 +804,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// A C# representation of the &lt;COMMUNICATION-CLUSTER-REFS&gt; child element of the &lt;GLOBAL-TIME-DOMAIN&gt; element.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.XmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class COMMUNICATIONCLUSTERREFSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -940,7 +940,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// A C# representation of the &lt;GATEWAYS&gt; child element of the &lt;GLOBAL-TIME-DOMAIN&gt; element.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.XmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class GATEWAYSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -1072,7 +1072,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// A C# representation of the &lt;GLOBAL-TIME-DOMAIN-PROPERTYS&gt; child element of the &lt;GLOBAL-TIME-DOMAIN&gt; element.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.XmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class GLOBALTIMEDOMAINPROPERTYSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -1284,7 +1284,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// A C# representation of the &lt;GLOBAL-TIME-DOMAIN-PROPS&gt; child element of the &lt;GLOBAL-TIME-DOMAIN&gt; element.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.XmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class GLOBALTIMEDOMAINPROPSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -1442,7 +1442,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// A C# representation of the &lt;GLOBAL-TIME-MASTERS&gt; child element of the &lt;GLOBAL-TIME-DOMAIN&gt; element.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.XmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class GLOBALTIMEMASTERSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -1690,7 +1690,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// A C# representation of the &lt;GLOBAL-TIME-SUB-DOMAINS&gt; child element of the &lt;GLOBAL-TIME-DOMAIN&gt; element.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.XmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class GLOBALTIMESUBDOMAINSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -1824,7 +1824,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// A C# representation of the &lt;MASTER&gt; child element of the &lt;GLOBAL-TIME-DOMAIN&gt; element.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.XmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class MASTERLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -1992,7 +1992,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// A C# representation of the &lt;PDU-TRIGGERINGS&gt; child element of the &lt;GLOBAL-TIME-DOMAIN&gt; element.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.XmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PDUTRIGGERINGSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -2126,7 +2126,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// A C# representation of the &lt;SLAVES&gt; child element of the &lt;GLOBAL-TIME-DOMAIN&gt; element.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.XmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SLAVESLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -2372,7 +2372,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// A C# representation of the &lt;SUBDOMAIN-REFS&gt; child element of the &lt;GLOBAL-TIME-DOMAIN&gt; element.
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.XmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SUBDOMAINREFSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             

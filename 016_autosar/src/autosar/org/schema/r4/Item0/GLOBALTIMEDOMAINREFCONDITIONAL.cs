@@ -11,7 +11,6 @@ using doKU7neSEUKkEWYqkb;
 using HjvBLbZ6V31OWBWLuH;
 using Microsoft.CSharp;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 namespace autosar.org.schema.r4.Item0
 {
     #region Schema Element GLOBALTIMEDOMAINREFCONDITIONAL

@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0
     using System.Runtime.CompilerServices;
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class GLOBALTIMEFRMASTER : XTypedElement, IXMetaData
     {
         
@@ -340,7 +340,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0 {
     using global::System.Xml.Schema;
 
 
-    [LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class GLOBALTIMEFRSLAVE : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ContentModelEntity contentModel;
@@ -350,7 +350,7 @@ namespace autosar.org.schema.r4.Item0 {
             return GLOBALTIMEFRSLAVE.contentModel;
         }
 
-        [LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private XTypedList<ANNOTATION> ANNOTATIONField;

@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
 	using Xml.Schema.Linq;
 	using System;
 	
-	[System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AssemblyLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class GLOBALTIMEGATEWAY : XTypedElement, IXMetaData
 	{
 		
@@ -307,7 +307,7 @@ namespace autosar.org.schema.r4.Item0
 			return contentModel;
 		}
 		
-		[System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AssemblyLicenseProvider))]
+		[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			

@@ -10,7 +10,7 @@ using Xml.Schema.Linq;
 namespace autosar.org.schema.r4.Item0 {
     
     
-    [LicenseProviderAttribute(typeof(LicenseSupport.ComponentLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class HEALTHCHANNELSUPERVISION : XTypedElement, IXMetaData {
         
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -223,7 +223,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [LicenseProviderAttribute(typeof(LicenseSupport.ComponentLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -343,7 +343,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProviderAttribute(typeof(LicenseSupport.ComponentLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class RECOVERYNOTIFICATIONREFSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

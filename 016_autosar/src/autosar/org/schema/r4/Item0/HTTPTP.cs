@@ -1,6 +1,6 @@
 namespace autosar.org.schema.r4.Item0
 {
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using HjvBLbZ6V31OWBWLuH;
     using System;
     using System.Collections.Generic;

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// There are no comments for IAMMODULEINSTANTIATION in the schema.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IAMMODULEINSTANTIATION : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -265,7 +265,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// There are no comments for ANNOTATIONSLocalType in the schema.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -385,7 +385,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// There are no comments for GRANTREFSLocalType in the schema.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class GRANTREFSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using Xml.Schema.Linq;
 namespace autosar.org.schema.r4.Item0
 {
-    [LicenseProvider(typeof(Protection.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IDSMINSTANCEREFCONDITIONAL : XTypedElement, IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -2,7 +2,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// There are no comments available for the schema component.
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class IDSMTIMESTAMPPROVIDERMAPPING : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -293,7 +293,7 @@ namespace autosar.org.schema.r4.Item0 {
             return IDSMTIMESTAMPPROVIDERMAPPING.contentModel;
         }
         
-        [System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public partial class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

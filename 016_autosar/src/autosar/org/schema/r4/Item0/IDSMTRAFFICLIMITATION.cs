@@ -35,13 +35,13 @@ namespace autosar.org.schema.r4.Item0
 			// SHORT-NAME always precedes TIME-INTERVAL in the written XML regardless of the order
 			// properties are assigned.
 			contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-						new NamedContentModelEntity(XName.Get("SHORT-NAME", "")),
-						new NamedContentModelEntity(XName.Get("DESC", "")),
-						new NamedContentModelEntity(XName.Get("CATEGORY", "")),
-						new NamedContentModelEntity(XName.Get("ADMIN-DATA", "")),
-						new NamedContentModelEntity(XName.Get("ANNOTATIONS", "")),
-						new NamedContentModelEntity(XName.Get("MAX-BYTES-IN-INTERVAL", "")),
-						new NamedContentModelEntity(XName.Get("TIME-INTERVAL", ""))});
+						new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+						new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+						new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+						new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+						new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+						new NamedContentModelEntity(XName.Get("MAX-BYTES-IN-INTERVAL", "http://autosar.org/schema/r4.0")),
+						new NamedContentModelEntity(XName.Get("TIME-INTERVAL", "http://autosar.org/schema/r4.0"))});
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public IDSMTRAFFICLIMITATION()
@@ -53,14 +53,14 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((IDENTIFIER)(GetElement(XName.Get("SHORT-NAME", ""))));
+				return ((IDENTIFIER)(GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
 				// Passing null to SetElement removes the SHORT-NAME child; the other element
 				// setters in this class behave the same way.
-				SetElement(XName.Get("SHORT-NAME", ""), value);
+				SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -69,12 +69,12 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(GetElement(XName.Get("DESC", ""))));
+				return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(XName.Get("DESC", ""), value);
+				SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -83,12 +83,12 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((CATEGORYSTRING)(GetElement(XName.Get("CATEGORY", ""))));
+				return ((CATEGORYSTRING)(GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(XName.Get("CATEGORY", ""), value);
+				SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -97,12 +97,12 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((ADMINDATA)(GetElement(XName.Get("ADMIN-DATA", ""))));
+				return ((ADMINDATA)(GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(XName.Get("ADMIN-DATA", ""), value);
+				SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -111,12 +111,12 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((IDSMTRAFFICLIMITATION.ANNOTATIONSLocalType)(GetElement(XName.Get("ANNOTATIONS", ""))));
+				return ((IDSMTRAFFICLIMITATION.ANNOTATIONSLocalType)(GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(XName.Get("ANNOTATIONS", ""), value);
+				SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -129,12 +129,12 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((POSITIVEINTEGER)(GetElement(XName.Get("MAX-BYTES-IN-INTERVAL", ""))));
+				return ((POSITIVEINTEGER)(GetElement(XName.Get("MAX-BYTES-IN-INTERVAL", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(XName.Get("MAX-BYTES-IN-INTERVAL", ""), value);
+				SetElement(XName.Get("MAX-BYTES-IN-INTERVAL", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -143,12 +143,12 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((FLOAT)(GetElement(XName.Get("TIME-INTERVAL", ""))));
+				return ((FLOAT)(GetElement(XName.Get("TIME-INTERVAL", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(XName.Get("TIME-INTERVAL", ""), value);
+				SetElement(XName.Get("TIME-INTERVAL", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -185,7 +185,7 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// The element name this type binds to; the explicit XElement conversion relies on
 				// the type manager mapping this name to this class.
-				return XName.Get("IDS-M-TRAFFIC-LIMITATION", "");
+				return XName.Get("IDS-M-TRAFFIC-LIMITATION", "http://autosar.org/schema/r4.0");
 			}
 		}
 		
@@ -230,13 +230,13 @@ namespace autosar.org.schema.r4.Item0
 			// Names carry the empty namespace, matching the XName.Get calls in the properties; a
 			// name that differs here from the one in the property would leave that element
 			// untyped.
-			localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-			localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-			localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-			localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-			localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(IDSMTRAFFICLIMITATION.ANNOTATIONSLocalType));
-			localElementDictionary.Add(XName.Get("MAX-BYTES-IN-INTERVAL", ""), typeof(POSITIVEINTEGER));
-			localElementDictionary.Add(XName.Get("TIME-INTERVAL", ""), typeof(FLOAT));
+			localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+			localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+			localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+			localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+			localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(IDSMTRAFFICLIMITATION.ANNOTATIONSLocalType));
+			localElementDictionary.Add(XName.Get("MAX-BYTES-IN-INTERVAL", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+			localElementDictionary.Add(XName.Get("TIME-INTERVAL", "http://autosar.org/schema/r4.0"), typeof(FLOAT));
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -279,7 +279,7 @@ namespace autosar.org.schema.r4.Item0
 					// list is a live view over the ANNOTATION children, not a copy.
 					if ((this.ANNOTATIONField == null))
 					{
-						this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+						this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
 					}
 					return this.ANNOTATIONField;
 				}
@@ -299,7 +299,7 @@ namespace autosar.org.schema.r4.Item0
 						// wrapper stays in use.
 						if ((this.ANNOTATIONField == null))
 						{
-							this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+							this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
 						}
 						else
 						{
@@ -325,7 +325,7 @@ namespace autosar.org.schema.r4.Item0
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get
 				{
-					return XName.Get("ANNOTATIONS", "");
+					return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
 				}
 			}
 			
@@ -358,7 +358,7 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private static void BuildElementDictionary()
 			{
-				localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+				localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]

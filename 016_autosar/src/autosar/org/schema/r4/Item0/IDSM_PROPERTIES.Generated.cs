@@ -9,7 +9,6 @@ namespace autosar.org.schema.r4.Item0
 	using System.Xml.Schema;
 	using System.Diagnostics;
 	using Xml.Schema.Linq;
-	using Xml.Schema.Linq.Extensions;
 
 	public class IDSMPROPERTIES : XTypedElement, IXMetaData
 	{

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Typed wrapper for the IEEE-1722-TPAAF-FORMAT-ENUM element. The text is stored as a plain
     /// string, and the allowed values are enforced only through TypedValue's setter.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IEEE1722TPAAFFORMATENUM : XTypedElement, IXMetaData {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static explicit operator IEEE1722TPAAFFORMATENUM(XElement xe) {
@@ -86,7 +86,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Holds the validator for the format enumeration. It has a private constructor, so the class
     /// is never instantiated and only its static TypeDefinition is used.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class IEEE1722TPAAFFORMATENUMSIMPLE {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

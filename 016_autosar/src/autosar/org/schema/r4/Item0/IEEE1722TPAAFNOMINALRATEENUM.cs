@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Typed wrapper for the IEEE-1722-TPAAF-NOMINAL-RATE-ENUM element. The value stays a string
     /// rather than a number.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IEEE1722TPAAFNOMINALRATEENUM : XTypedElement, IXMetaData {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static explicit operator IEEE1722TPAAFNOMINALRATEENUM(XElement xe) {
@@ -86,7 +86,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// Static holder for the nominal-rate validator. It is never instantiated.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class IEEE1722TPAAFNOMINALRATEENUMSIMPLE {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

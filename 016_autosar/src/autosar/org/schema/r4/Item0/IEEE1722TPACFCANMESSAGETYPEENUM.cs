@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Typed wrapper for the IEEE-1722-TPACF-CAN-MESSAGE-TYPE-ENUM element, which accepts exactly
     /// two string values.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IEEE1722TPACFCANMESSAGETYPEENUM : XTypedElement, IXMetaData {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static explicit operator IEEE1722TPACFCANMESSAGETYPEENUM(XElement xe) {
@@ -86,7 +86,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Static holder for the CAN message type validator. The private constructor prevents
     /// instances.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class IEEE1722TPACFCANMESSAGETYPEENUMSIMPLE {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

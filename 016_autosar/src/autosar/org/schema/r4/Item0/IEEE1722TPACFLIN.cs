@@ -35,14 +35,14 @@ namespace autosar.org.schema.r4.Item0
 		    global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
 		    {
 		        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		        get { return global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""); }
+		        get { return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"); }
 		    }
 		    
 		    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		    global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return global::Xml.Schema.Linq.SchemaOrigin.Fragment; } }
 		    
 		    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		    global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return global::LinqToXsdTypeManager.Instance; } }
+		    global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance; } }
 		    
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		    global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
@@ -56,7 +56,7 @@ namespace autosar.org.schema.r4.Item0
 		    {
 		        // Casting an XElement wraps it as this typed class through the shared type
 		        // manager.
-		        return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ANNOTATIONSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+		        return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ANNOTATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
 		    }
 		    
 		    //---------------------------------------------------------------------
@@ -89,7 +89,7 @@ namespace autosar.org.schema.r4.Item0
 		            // The list is created on first read and cached, so repeated reads return the
 		            // same live list bound to this element's ANNOTATION children.
 		            return this.ANNOTATIONField = this.ANNOTATIONField ?? new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>(
-		                        this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+		                        this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
 		        }
 		        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		        set
@@ -101,7 +101,7 @@ namespace autosar.org.schema.r4.Item0
 		            else
 		                if(this.ANNOTATIONField == null)
 		                    this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>.Initialize(
-		                        this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+		                        this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
 		                else
 		                    global::Xml.Schema.Linq.XTypedServices.SetList<global::autosar.org.schema.r4.Item0.ANNOTATION>(
 		                        this.ANNOTATIONField, value);
@@ -118,7 +118,7 @@ namespace autosar.org.schema.r4.Item0
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		    private static void BuildElementDictionary()
 		    {
-		        localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", ""), typeof(global::autosar.org.schema.r4.Item0.ANNOTATION));
+		        localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.ANNOTATION));
 		    }
 				}
 		
@@ -144,14 +144,14 @@ namespace autosar.org.schema.r4.Item0
 		    global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
 		    {
 		        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		        get { return global::System.Xml.Linq.XName.Get("ACF-PARTS", ""); }
+		        get { return global::System.Xml.Linq.XName.Get("ACF-PARTS", "http://autosar.org/schema/r4.0"); }
 		    }
 		    
 		    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		    global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return global::Xml.Schema.Linq.SchemaOrigin.Fragment; } }
 		    
 		    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		    global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return global::LinqToXsdTypeManager.Instance; } }
+		    global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance; } }
 		    
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		    global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
@@ -163,7 +163,7 @@ namespace autosar.org.schema.r4.Item0
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		    public static explicit operator ACFPARTSLocalType(global::System.Xml.Linq.XElement xe)
 		    {
-		        return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ACFPARTSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+		        return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ACFPARTSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
 		    }
 		    
 		    //---------------------------------------------------------------------
@@ -194,7 +194,7 @@ namespace autosar.org.schema.r4.Item0
 		            // Cached like the other child lists, so callers adding to the returned list
 		            // change the underlying XML directly.
 		            return this.IEEE1722TPACFCANPARTField = this.IEEE1722TPACFCANPARTField ?? new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.IEEE1722TPACFCANPART>(
-		                        this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-CAN-PART", ""));
+		                        this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-CAN-PART", "http://autosar.org/schema/r4.0"));
 		        }
 		        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		        set
@@ -206,7 +206,7 @@ namespace autosar.org.schema.r4.Item0
 		            else
 		                if(this.IEEE1722TPACFCANPARTField == null)
 		                    this.IEEE1722TPACFCANPARTField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.IEEE1722TPACFCANPART>.Initialize(
-		                        this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-CAN-PART", ""));
+		                        this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-CAN-PART", "http://autosar.org/schema/r4.0"));
 		                else
 		                    global::Xml.Schema.Linq.XTypedServices.SetList<global::autosar.org.schema.r4.Item0.IEEE1722TPACFCANPART>(
 		                        this.IEEE1722TPACFCANPARTField, value);
@@ -222,7 +222,7 @@ namespace autosar.org.schema.r4.Item0
 		        get
 		        {
 		            return this.IEEE1722TPACFLINPARTField = this.IEEE1722TPACFLINPARTField ?? new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.IEEE1722TPACFLINPART>(
-		                        this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-LIN-PART", ""));
+		                        this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-LIN-PART", "http://autosar.org/schema/r4.0"));
 		        }
 		        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		        set
@@ -232,7 +232,7 @@ namespace autosar.org.schema.r4.Item0
 		            else
 		                if(this.IEEE1722TPACFLINPARTField == null)
 		                    this.IEEE1722TPACFLINPARTField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.IEEE1722TPACFLINPART>.Initialize(
-		                        this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-LIN-PART", ""));
+		                        this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-LIN-PART", "http://autosar.org/schema/r4.0"));
 		                else
 		                    global::Xml.Schema.Linq.XTypedServices.SetList<global::autosar.org.schema.r4.Item0.IEEE1722TPACFLINPART>(
 		                        this.IEEE1722TPACFLINPARTField, value);
@@ -251,8 +251,8 @@ namespace autosar.org.schema.r4.Item0
 		    {
 		        // Both part kinds are registered here so that reading either child yields its
 		        // typed class; an unregistered child name would not be mapped to a typed class.
-		        localElementDictionary.Add(global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-CAN-PART", ""), typeof(global::autosar.org.schema.r4.Item0.IEEE1722TPACFCANPART));
-		        localElementDictionary.Add(global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-LIN-PART", ""), typeof(global::autosar.org.schema.r4.Item0.IEEE1722TPACFLINPART));
+		        localElementDictionary.Add(global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-CAN-PART", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.IEEE1722TPACFCANPART));
+		        localElementDictionary.Add(global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-LIN-PART", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.IEEE1722TPACFLINPART));
 		    }
 				}
 		#region XMetaData Implementation
@@ -277,7 +277,7 @@ namespace autosar.org.schema.r4.Item0
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return global::Xml.Schema.Linq.SchemaOrigin.Fragment; } }
 		
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return global::LinqToXsdTypeManager.Instance; } }
+		global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance; } }
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
@@ -292,7 +292,7 @@ namespace autosar.org.schema.r4.Item0
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static explicit operator IEEE1722TPACFLIN(global::System.Xml.Linq.XElement xe)
 		{
-		    return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN>(xe, global::LinqToXsdTypeManager.Instance);
+		    return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
 		}
 		
 		//---------------------------------------------------------------------
@@ -314,17 +314,17 @@ namespace autosar.org.schema.r4.Item0
 		    // already holds SHORT-NAME and ACF-PARTS inserts BUS-ID after ACF-PARTS, not at the
 		    // end if later children exist.
 		    contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new ContentModelEntity[] {
-		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("SHORT-NAME", "")),
-		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("DESC", "")),
-		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("CATEGORY", "")),
-		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("ADMIN-DATA", "")),
-		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("ANNOTATIONS", "")),
-		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("ACF-PARTS", "")),
-		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("BUS-ID", "")),
-		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("VARIATION-POINT", "")),
-		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("BASE-FREQUENCY", "")),
-		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("FRAME-SYNC-ENABLED", "")),
-		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("TIMESTAMP-INTERVAL", ""))
+		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("ACF-PARTS", "http://autosar.org/schema/r4.0")),
+		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("BUS-ID", "http://autosar.org/schema/r4.0")),
+		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("BASE-FREQUENCY", "http://autosar.org/schema/r4.0")),
+		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("FRAME-SYNC-ENABLED", "http://autosar.org/schema/r4.0")),
+		        new global::Xml.Schema.Linq.NamedContentModelEntity(XName.Get("TIMESTAMP-INTERVAL", "http://autosar.org/schema/r4.0"))
 		    });
 		}
 		
@@ -341,90 +341,90 @@ namespace autosar.org.schema.r4.Item0
 		public global::autosar.org.schema.r4.Item0.IDENTIFIER SHORTNAME
 		{
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    get { return (global::autosar.org.schema.r4.Item0.IDENTIFIER)base.GetElement(XName.Get("SHORT-NAME", "")); }
+		    get { return (global::autosar.org.schema.r4.Item0.IDENTIFIER)base.GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")); }
 		    // Setting a child places it according to the content model sequence.
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    set { base.SetElement(XName.Get("SHORT-NAME", ""), value); }
+		    set { base.SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value); }
 		}
 		
 		public global::autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH DESC
 		{
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    get { return (global::autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH)base.GetElement(XName.Get("DESC", "")); }
+		    get { return (global::autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH)base.GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0")); }
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    set { base.SetElement(XName.Get("DESC", ""), value); }
+		    set { base.SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value); }
 		}
 		
 		public global::autosar.org.schema.r4.Item0.CATEGORYSTRING CATEGORY
 		{
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    get { return (global::autosar.org.schema.r4.Item0.CATEGORYSTRING)base.GetElement(XName.Get("CATEGORY", "")); }
+		    get { return (global::autosar.org.schema.r4.Item0.CATEGORYSTRING)base.GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")); }
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    set { base.SetElement(XName.Get("CATEGORY", ""), value); }
+		    set { base.SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value); }
 		}
 		
 		public global::autosar.org.schema.r4.Item0.ADMINDATA ADMINDATA
 		{
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    get { return (global::autosar.org.schema.r4.Item0.ADMINDATA)base.GetElement(XName.Get("ADMIN-DATA", "")); }
+		    get { return (global::autosar.org.schema.r4.Item0.ADMINDATA)base.GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")); }
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    set { base.SetElement(XName.Get("ADMIN-DATA", ""), value); }
+		    set { base.SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value); }
 		}
 		
 		public global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ANNOTATIONSLocalType ANNOTATIONS
 		{
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    get { return (global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ANNOTATIONSLocalType)base.GetElement(XName.Get("ANNOTATIONS", "")); }
+		    get { return (global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ANNOTATIONSLocalType)base.GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")); }
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    set { base.SetElement(XName.Get("ANNOTATIONS", ""), value); }
+		    set { base.SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value); }
 		}
 		
 		public global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ACFPARTSLocalType ACFPARTS
 		{
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    get { return (global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ACFPARTSLocalType)base.GetElement(XName.Get("ACF-PARTS", "")); }
+		    get { return (global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ACFPARTSLocalType)base.GetElement(XName.Get("ACF-PARTS", "http://autosar.org/schema/r4.0")); }
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    set { base.SetElement(XName.Get("ACF-PARTS", ""), value); }
+		    set { base.SetElement(XName.Get("ACF-PARTS", "http://autosar.org/schema/r4.0"), value); }
 		}
 		
 		public global::autosar.org.schema.r4.Item0.POSITIVEINTEGER BUSID
 		{
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    get { return (global::autosar.org.schema.r4.Item0.POSITIVEINTEGER)base.GetElement(XName.Get("BUS-ID", "")); }
+		    get { return (global::autosar.org.schema.r4.Item0.POSITIVEINTEGER)base.GetElement(XName.Get("BUS-ID", "http://autosar.org/schema/r4.0")); }
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    set { base.SetElement(XName.Get("BUS-ID", ""), value); }
+		    set { base.SetElement(XName.Get("BUS-ID", "http://autosar.org/schema/r4.0"), value); }
 		}
 		
 		public global::autosar.org.schema.r4.Item0.VARIATIONPOINT VARIATIONPOINT
 		{
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    get { return (global::autosar.org.schema.r4.Item0.VARIATIONPOINT)base.GetElement(XName.Get("VARIATION-POINT", "")); }
+		    get { return (global::autosar.org.schema.r4.Item0.VARIATIONPOINT)base.GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")); }
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    set { base.SetElement(XName.Get("VARIATION-POINT", ""), value); }
+		    set { base.SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value); }
 		}
 		
 		public global::autosar.org.schema.r4.Item0.POSITIVEINTEGER BASEFREQUENCY
 		{
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    get { return (global::autosar.org.schema.r4.Item0.POSITIVEINTEGER)base.GetElement(XName.Get("BASE-FREQUENCY", "")); }
+		    get { return (global::autosar.org.schema.r4.Item0.POSITIVEINTEGER)base.GetElement(XName.Get("BASE-FREQUENCY", "http://autosar.org/schema/r4.0")); }
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    set { base.SetElement(XName.Get("BASE-FREQUENCY", ""), value); }
+		    set { base.SetElement(XName.Get("BASE-FREQUENCY", "http://autosar.org/schema/r4.0"), value); }
 		}
 		
 		public global::autosar.org.schema.r4.Item0.BOOLEAN FRAMESYNCENABLED
 		{
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    get { return (global::autosar.org.schema.r4.Item0.BOOLEAN)base.GetElement(XName.Get("FRAME-SYNC-ENABLED", "")); }
+		    get { return (global::autosar.org.schema.r4.Item0.BOOLEAN)base.GetElement(XName.Get("FRAME-SYNC-ENABLED", "http://autosar.org/schema/r4.0")); }
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    set { base.SetElement(XName.Get("FRAME-SYNC-ENABLED", ""), value); }
+		    set { base.SetElement(XName.Get("FRAME-SYNC-ENABLED", "http://autosar.org/schema/r4.0"), value); }
 		}
 		
 		public global::autosar.org.schema.r4.Item0.POSITIVEINTEGER TIMESTAMPINTERVAL
 		{
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    get { return (global::autosar.org.schema.r4.Item0.POSITIVEINTEGER)base.GetElement(XName.Get("TIMESTAMP-INTERVAL", "")); }
+		    get { return (global::autosar.org.schema.r4.Item0.POSITIVEINTEGER)base.GetElement(XName.Get("TIMESTAMP-INTERVAL", "http://autosar.org/schema/r4.0")); }
 		    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		    set { base.SetElement(XName.Get("TIMESTAMP-INTERVAL", ""), value); }
+		    set { base.SetElement(XName.Get("TIMESTAMP-INTERVAL", "http://autosar.org/schema/r4.0"), value); }
 		}
 		
 		/// <summary>
@@ -451,19 +451,19 @@ namespace autosar.org.schema.r4.Item0
 		{
 		    // Each child name maps to the typed class used when that child is read; a name added
 		    // twice makes Dictionary.Add throw and the type initializer fail.
-		    localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(global::autosar.org.schema.r4.Item0.IDENTIFIER));
-		    localElementDictionary.Add(XName.Get("DESC", ""), typeof(global::autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH));
-		    localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(global::autosar.org.schema.r4.Item0.CATEGORYSTRING));
-		    localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(global::autosar.org.schema.r4.Item0.ADMINDATA));
-		    localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ANNOTATIONSLocalType));
-		    localElementDictionary.Add(XName.Get("ACF-PARTS", ""), typeof(global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ACFPARTSLocalType));
+		    localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.IDENTIFIER));
+		    localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH));
+		    localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.CATEGORYSTRING));
+		    localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.ADMINDATA));
+		    localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ANNOTATIONSLocalType));
+		    localElementDictionary.Add(XName.Get("ACF-PARTS", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.IEEE1722TPACFLIN.ACFPARTSLocalType));
 		    // BUS-ID, BASE-FREQUENCY and TIMESTAMP-INTERVAL all map to the same POSITIVEINTEGER
 		    // type, so they differ only by element name.
-		    localElementDictionary.Add(XName.Get("BUS-ID", ""), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
-		    localElementDictionary.Add(XName.Get("VARIATION-POINT", ""), typeof(global::autosar.org.schema.r4.Item0.VARIATIONPOINT));
-		    localElementDictionary.Add(XName.Get("BASE-FREQUENCY", ""), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
-		    localElementDictionary.Add(XName.Get("FRAME-SYNC-ENABLED", ""), typeof(global::autosar.org.schema.r4.Item0.BOOLEAN));
-		    localElementDictionary.Add(XName.Get("TIMESTAMP-INTERVAL", ""), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
+		    localElementDictionary.Add(XName.Get("BUS-ID", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
+		    localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.VARIATIONPOINT));
+		    localElementDictionary.Add(XName.Get("BASE-FREQUENCY", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
+		    localElementDictionary.Add(XName.Get("FRAME-SYNC-ENABLED", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.BOOLEAN));
+		    localElementDictionary.Add(XName.Get("TIMESTAMP-INTERVAL", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
 		}
 		
 			}

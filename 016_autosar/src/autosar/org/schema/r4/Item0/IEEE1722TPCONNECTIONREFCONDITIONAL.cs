@@ -7,7 +7,6 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 #pragma warning disable 436
 
@@ -15,7 +14,7 @@ using Xml.Schema.Linq.CodeGen;
 
 namespace autosar.org.schema.r4.Item0
 {
-	[LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class IEEE1722TPCONNECTIONREFCONDITIONAL : XTypedElement, IXMetaData
 	{
 		// Old XSD name: IEEE1722TpConnectionRef-CONDITIONAL

@@ -9,7 +9,7 @@ using System.Xml.Schema;
 using Xml.Schema.Linq;
 namespace autosar.org.schema.r4.Item0
 {
-	[LicenseProvider(typeof(ArxmlLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class IEEE1722TPCRFCONNECTION : XTypedElement, IXMetaData
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -315,7 +315,7 @@ namespace autosar.org.schema.r4.Item0
 		/// This nested type carries its own licence provider attribute, so it is checked separately
 		/// from the outer class.
 		/// </summary>
-		[LicenseProvider(typeof(ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -421,7 +421,7 @@ namespace autosar.org.schema.r4.Item0
 		/// This nested type also carries its own licence provider attribute and is checked
 		/// separately.
 		/// </summary>
-		[LicenseProvider(typeof(ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class SDUREFSLocalType : XTypedElement, IXMetaData
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// Typed wrapper for the IEEE-1722-TPCRF-PULL-ENUM element. The value is kept as a string.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IEEE1722TPCRFPULLENUM : XTypedElement, IXMetaData {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static explicit operator IEEE1722TPCRFPULLENUM(XElement xe) {
@@ -84,7 +84,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// Static holder for the pull validator. It is never instantiated.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class IEEE1722TPCRFPULLENUMSIMPLE {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

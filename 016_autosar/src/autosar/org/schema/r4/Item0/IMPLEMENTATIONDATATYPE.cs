@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     ///Used to describe an implementation data type.
     ///</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.ProtectedLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IMPLEMENTATIONDATATYPE : Xml.Schema.Linq.XTypedElement, ImplementationDataType, IAutosarNamed, Xml.Schema.Linq.IXMetaData
     {
         
@@ -353,7 +353,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.ProtectedLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -491,7 +491,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.ProtectedLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SUBELEMENTSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             

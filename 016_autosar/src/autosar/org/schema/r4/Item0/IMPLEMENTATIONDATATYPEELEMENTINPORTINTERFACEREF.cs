@@ -20,7 +20,7 @@ namespace autosar.org.schema.r4.Item0
         /// </summary>
         public static explicit operator IMPLEMENTATIONDATATYPEELEMENTINPORTINTERFACEREF(global::System.Xml.Linq.XElement xe)
         {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<IMPLEMENTATIONDATATYPEELEMENTINPORTINTERFACEREF>(xe, global::Xml.Schema.Linq.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<IMPLEMENTATIONDATATYPEELEMENTINPORTINTERFACEREF>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -137,7 +137,7 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return global::Xml.Schema.Linq.LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -171,7 +171,7 @@ namespace autosar.org.schema.r4.Item0
         {
             public static explicit operator ROOTDATAPROTOTYPEREFLocalType(global::System.Xml.Linq.XElement xe)
             {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ROOTDATAPROTOTYPEREFLocalType>(xe, global::Xml.Schema.Linq.LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ROOTDATAPROTOTYPEREFLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             public ROOTDATAPROTOTYPEREFLocalType()
@@ -217,7 +217,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -246,7 +246,7 @@ namespace autosar.org.schema.r4.Item0
             
             public static explicit operator CONTEXTIMPLEMENTATIONDATAELEMENTREFSLocalType(global::System.Xml.Linq.XElement xe)
             {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONTEXTIMPLEMENTATIONDATAELEMENTREFSLocalType>(xe, global::Xml.Schema.Linq.LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONTEXTIMPLEMENTATIONDATAELEMENTREFSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             static CONTEXTIMPLEMENTATIONDATAELEMENTREFSLocalType()
@@ -268,7 +268,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.CONTEXTIMPLEMENTATIONDATAELEMENTREFField == null))
                     {
-                        this.CONTEXTIMPLEMENTATIONDATAELEMENTREFField = new global::Xml.Schema.Linq.XTypedList<CONTEXTIMPLEMENTATIONDATAELEMENTREFLocalType>(this, global::Xml.Schema.Linq.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0"));
+                        this.CONTEXTIMPLEMENTATIONDATAELEMENTREFField = new global::Xml.Schema.Linq.XTypedList<CONTEXTIMPLEMENTATIONDATAELEMENTREFLocalType>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0"));
                     }
                     return this.CONTEXTIMPLEMENTATIONDATAELEMENTREFField;
                 }
@@ -285,7 +285,7 @@ namespace autosar.org.schema.r4.Item0
                         if ((this.CONTEXTIMPLEMENTATIONDATAELEMENTREFField == null))
                         {
                             // First assignment builds a bound list from the given items.
-                            this.CONTEXTIMPLEMENTATIONDATAELEMENTREFField = global::Xml.Schema.Linq.XTypedList<CONTEXTIMPLEMENTATIONDATAELEMENTREFLocalType>.Initialize(this, global::Xml.Schema.Linq.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0"));
+                            this.CONTEXTIMPLEMENTATIONDATAELEMENTREFField = global::Xml.Schema.Linq.XTypedList<CONTEXTIMPLEMENTATIONDATAELEMENTREFLocalType>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -329,7 +329,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -356,7 +356,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 public static explicit operator CONTEXTIMPLEMENTATIONDATAELEMENTREFLocalType(global::System.Xml.Linq.XElement xe)
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONTEXTIMPLEMENTATIONDATAELEMENTREFLocalType>(xe, global::Xml.Schema.Linq.LinqToXsdTypeManager.Instance);
+                    return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONTEXTIMPLEMENTATIONDATAELEMENTREFLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
                 }
                 
                 public CONTEXTIMPLEMENTATIONDATAELEMENTREFLocalType()
@@ -398,7 +398,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     get
                     {
-                        return global::Xml.Schema.Linq.LinqToXsdTypeManager.Instance;
+                        return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                     }
                 }
                 
@@ -422,7 +422,7 @@ namespace autosar.org.schema.r4.Item0
         {
             public static explicit operator TARGETIMPLEMENTATIONDATATYPEELEMENTREFLocalType(global::System.Xml.Linq.XElement xe)
             {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TARGETIMPLEMENTATIONDATATYPEELEMENTREFLocalType>(xe, global::Xml.Schema.Linq.LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TARGETIMPLEMENTATIONDATATYPEELEMENTREFLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             public TARGETIMPLEMENTATIONDATATYPEELEMENTREFLocalType()
@@ -467,7 +467,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     /// child element of the underlying XElement, so edits through this object change the XML tree
     /// directly and no separate copy exists to keep in sync.
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(ShippedXsdLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IMPOSITIONTIMEDEFINITIONGROUP : XTypedElement, IXMetaData
     {
         
@@ -44,13 +44,13 @@ namespace autosar.org.schema.r4.Item0
             // IMPOSITION-TIMES. Reordering these entries changes where SetElement inserts a new
             // child, so a written document would no longer follow the schema order.
             contentModel = new SequenceContentModelEntity(
-                new NamedContentModelEntity(XName.Get("SHORT-NAME", "")), 
-                new NamedContentModelEntity(XName.Get("DESC", "")), 
-                new NamedContentModelEntity(XName.Get("CATEGORY", "")), 
-                new NamedContentModelEntity(XName.Get("ADMIN-DATA", "")), 
-                new NamedContentModelEntity(XName.Get("ANNOTATIONS", "")), 
-                new NamedContentModelEntity(XName.Get("VARIATION-POINT", "")), 
-                new NamedContentModelEntity(XName.Get("IMPOSITION-TIMES", "")));
+                new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")), 
+                new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")), 
+                new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")), 
+                new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")), 
+                new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")), 
+                new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")), 
+                new NamedContentModelEntity(XName.Get("IMPOSITION-TIMES", "http://autosar.org/schema/r4.0")));
         }
         
         public IMPOSITIONTIMEDEFINITIONGROUP()
@@ -64,14 +64,14 @@ namespace autosar.org.schema.r4.Item0
                 // Returns null when no SHORT-NAME child is present. The same holds for every
                 // element property below, so callers must check for null before using an optional
                 // part.
-                return ((IDENTIFIER)(this.GetElement(XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(this.GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
                 // Setting null goes through SetElement like any other value, and that helper
                 // decides whether the child is removed. The position of a newly added child
                 // follows the content model order.
-                this.SetElement(XName.Get("SHORT-NAME", ""), value);
+                this.SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -79,11 +79,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(this.GetElement(XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(this.GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                this.SetElement(XName.Get("DESC", ""), value);
+                this.SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -91,11 +91,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((CATEGORYSTRING)(this.GetElement(XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(this.GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                this.SetElement(XName.Get("CATEGORY", ""), value);
+                this.SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -103,11 +103,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((ADMINDATA)(this.GetElement(XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(this.GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                this.SetElement(XName.Get("ADMIN-DATA", ""), value);
+                this.SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -115,11 +115,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((ANNOTATIONSLocalType)(this.GetElement(XName.Get("ANNOTATIONS", ""))));
+                return ((ANNOTATIONSLocalType)(this.GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                this.SetElement(XName.Get("ANNOTATIONS", ""), value);
+                this.SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -127,11 +127,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((VARIATIONPOINT)(this.GetElement(XName.Get("VARIATION-POINT", ""))));
+                return ((VARIATIONPOINT)(this.GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                this.SetElement(XName.Get("VARIATION-POINT", ""), value);
+                this.SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -139,11 +139,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((IMPOSITIONTIMESLocalType)(this.GetElement(XName.Get("IMPOSITION-TIMES", ""))));
+                return ((IMPOSITIONTIMESLocalType)(this.GetElement(XName.Get("IMPOSITION-TIMES", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                this.SetElement(XName.Get("IMPOSITION-TIMES", ""), value);
+                this.SetElement(XName.Get("IMPOSITION-TIMES", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -178,7 +178,7 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return XName.Get("IMPOSITION-TIME-DEFINITION-GROUP", "");
+                return XName.Get("IMPOSITION-TIME-DEFINITION-GROUP", "http://autosar.org/schema/r4.0");
             }
         }
 
@@ -217,13 +217,13 @@ namespace autosar.org.schema.r4.Item0
         /// </summary>
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(XName.Get("IMPOSITION-TIMES", ""), typeof(IMPOSITIONTIMESLocalType));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("IMPOSITION-TIMES", "http://autosar.org/schema/r4.0"), typeof(IMPOSITIONTIMESLocalType));
         }
         
         ContentModelEntity IXMetaData.GetContentModel()
@@ -234,7 +234,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Wrapper for the ANNOTATIONS child, which holds only a repeated ANNOTATION list.
         /// </summary>
-        [global::System.ComponentModel.LicenseProvider(typeof(global::autosar.org.schema.r4.ShippedXsdLicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -271,7 +271,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.ANNOTATIONField == null))
                     {
-                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -292,7 +292,7 @@ namespace autosar.org.schema.r4.Item0
                             // name ANNOTATION. Later assignments go through SetList, which
                             // replaces the contents of the existing list, so the list object stays
                             // the same across assignments.
-                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -316,7 +316,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 get
                 {
-                    return XName.Get("ANNOTATIONS", "");
+                    return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -345,7 +345,7 @@ namespace autosar.org.schema.r4.Item0
             
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
             /// <summary>
@@ -362,7 +362,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the IMPOSITION-TIMES child. It mirrors ANNOTATIONSLocalType, with
         /// IMPOSITION-TIME as its only repeated child.
         /// </summary>
-        [global::System.ComponentModel.LicenseProvider(typeof(global::autosar.org.schema.r4.ShippedXsdLicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class IMPOSITIONTIMESLocalType : XTypedElement, IXMetaData
         {
             
@@ -399,7 +399,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.IMPOSITIONTIMEField == null))
                     {
-                        this.IMPOSITIONTIMEField = new XTypedList<IMPOSITIONTIME>(this, LinqToXsdTypeManager.Instance, XName.Get("IMPOSITION-TIME", ""));
+                        this.IMPOSITIONTIMEField = new XTypedList<IMPOSITIONTIME>(this, LinqToXsdTypeManager.Instance, XName.Get("IMPOSITION-TIME", "http://autosar.org/schema/r4.0"));
                     }
                     return this.IMPOSITIONTIMEField;
                 }
@@ -415,7 +415,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.IMPOSITIONTIMEField == null))
                         {
-                            this.IMPOSITIONTIMEField = XTypedList<IMPOSITIONTIME>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("IMPOSITION-TIME", ""));
+                            this.IMPOSITIONTIMEField = XTypedList<IMPOSITIONTIME>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("IMPOSITION-TIME", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -439,7 +439,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 get
                 {
-                    return XName.Get("IMPOSITION-TIMES", "");
+                    return XName.Get("IMPOSITION-TIMES", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -468,7 +468,7 @@ namespace autosar.org.schema.r4.Item0
             
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("IMPOSITION-TIME", ""), typeof(IMPOSITIONTIME));
+                localElementDictionary.Add(XName.Get("IMPOSITION-TIME", "http://autosar.org/schema/r4.0"), typeof(IMPOSITIONTIME));
             }
             
             /// <summary>

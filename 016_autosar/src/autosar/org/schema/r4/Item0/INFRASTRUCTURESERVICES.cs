@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for the INFRASTRUCTURE-SERVICES element, holding up to one DHCP server
     /// configuration, one DoIP entity and one time synchronization child, in that order.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class INFRASTRUCTURESERVICES : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         

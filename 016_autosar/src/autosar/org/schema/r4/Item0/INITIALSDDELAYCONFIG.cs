@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for INITIAL-SD-DELAY-CONFIG, grouping the initial delay bounds, the base delay
     /// for repetitions and the repetition count.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class INITIALSDDELAYCONFIG : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         

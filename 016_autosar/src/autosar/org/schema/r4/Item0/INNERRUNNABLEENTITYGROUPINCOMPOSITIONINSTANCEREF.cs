@@ -6,8 +6,6 @@ using System.Diagnostics;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
-using Xml.Schema.Linq.xPathMethods;
 
 namespace autosar.org.schema.r4.Item0 {
 	using global::autosar.org.schema.r4.Item0;
@@ -16,7 +14,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// <summary>
 	/// This meta-class represents the XSD element &lt;c&gt;INNER-RUNNABLE-ENTITY-GROUP-IN-COMPOSITION-INSTANCE-REF&lt;/c&gt;.
 	/// </summary>
-	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.ArxmlLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class INNERRUNNABLEENTITYGROUPINCOMPOSITIONINSTANCEREF : XTypedElement, IXMetaData {
 		
 		/// <summary>

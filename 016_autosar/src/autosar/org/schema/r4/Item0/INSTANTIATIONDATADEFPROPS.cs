@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Generated typed wrapper for the INSTANTIATION-DATA-DEF-PROPS element; the license provider
     /// attribute lets the static constructor validate the type before any instance exists.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class INSTANTIATIONDATADEFPROPS : XTypedElement, IXMetaData {
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

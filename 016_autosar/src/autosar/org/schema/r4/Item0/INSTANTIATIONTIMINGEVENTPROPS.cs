@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Generated typed wrapper for the INSTANTIATION-TIMING-EVENT-PROPS element, built on the same
     /// pattern as the data-def props class, with license validation in the static constructor.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class INSTANTIATIONTIMINGEVENTPROPS : XTypedElement, IXMetaData {
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
 	using Protection;
 	
 	
-	[LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class INTEGERVALUEVARIATIONPOINT : XTypedElement, IXMetaData
 	{
 		

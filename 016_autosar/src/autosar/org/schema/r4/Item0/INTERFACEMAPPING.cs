@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper over one INTERFACE-MAPPING element. Each property reads or writes a child
     /// element or attribute of the wrapped XML in place.
     /// </summary>
-    [LicenseProvider(typeof(LinqToXsdLicense))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class INTERFACEMAPPING : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -315,7 +315,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the ANNOTATIONS container. It holds any number of ANNOTATION children,
         /// reached through one list property.
         /// </summary>
-        [LicenseProvider(typeof(LinqToXsdLicense))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -455,7 +455,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the EVENT-MAPPINGS container, holding repeated EVENT-MAPPING children. It
         /// follows the same pattern as ANNOTATIONSLocalType.
         /// </summary>
-        [LicenseProvider(typeof(LinqToXsdLicense))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -585,7 +585,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the FIELD-MAPPINGS container, holding repeated FIELD-MAPPING children. It
         /// follows the same pattern as the other containers.
         /// </summary>
-        [LicenseProvider(typeof(LinqToXsdLicense))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class FIELDMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -713,7 +713,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the FIRE-AND-FORGET-METHOD-MAPPINGS container, holding repeated
         /// FIRE-AND-FORGET-METHOD-MAPPING children.
         /// </summary>
-        [LicenseProvider(typeof(LinqToXsdLicense))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class FIREANDFORGETMETHODMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -840,7 +840,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Wrapper for the METHOD-MAPPINGS container, holding repeated METHOD-MAPPING children.
         /// </summary>
-        [LicenseProvider(typeof(LinqToXsdLicense))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class METHODMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

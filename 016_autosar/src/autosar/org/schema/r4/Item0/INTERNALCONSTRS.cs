@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// There are no comments for INTERNALCONSTRS complex type.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(RuntimeSupport.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class INTERNALCONSTRS : global::Xml.Schema.Linq.XTypedElement, IAutosarConstrs, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -19,7 +19,7 @@ namespace autosar.org.schema.r4.Item0 {
         public static explicit operator INTERNALCONSTRS(global::System.Xml.Linq.XElement xe) {
             // The conversion goes through the shared type manager, so the element's name and
             // namespace must map to this type for the cast to yield an INTERNALCONSTRS.
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<INTERNALCONSTRS>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<INTERNALCONSTRS>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -182,7 +182,7 @@ namespace autosar.org.schema.r4.Item0 {
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -220,7 +220,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// There are no comments for SCALECONSTRSLocalType complex type.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(RuntimeSupport.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SCALECONSTRSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -231,7 +231,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator SCALECONSTRSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<INTERNALCONSTRS.SCALECONSTRSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<INTERNALCONSTRS.SCALECONSTRSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -264,7 +264,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // the property therefore never returns null, even when no SCALECONSTR
                         // children exist, and adding to the list writes child elements under this
                         // one.
-                        this.SCALECONSTRField = new global::Xml.Schema.Linq.XTypedList<SCALECONSTR>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(RuntimeSupport.StringTable.Get(184410), RuntimeSupport.StringTable.Get(6802)));
+                        this.SCALECONSTRField = new global::Xml.Schema.Linq.XTypedList<SCALECONSTR>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(RuntimeSupport.StringTable.Get(184410), RuntimeSupport.StringTable.Get(6802)));
                     }
                     return this.SCALECONSTRField;
                 }
@@ -279,7 +279,7 @@ namespace autosar.org.schema.r4.Item0 {
                         if ((this.SCALECONSTRField == null)) {
                             // With no wrapper yet, a new bound list is built and filled from the
                             // given sequence.
-                            this.SCALECONSTRField = global::Xml.Schema.Linq.XTypedList<SCALECONSTR>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(RuntimeSupport.StringTable.Get(184410), RuntimeSupport.StringTable.Get(6802)));
+                            this.SCALECONSTRField = global::Xml.Schema.Linq.XTypedList<SCALECONSTR>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(RuntimeSupport.StringTable.Get(184410), RuntimeSupport.StringTable.Get(6802)));
                         }
                         else {
                             // With a wrapper already present, its contents are replaced by the
@@ -320,7 +320,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     /// Every use of this type first runs the static constructor below, so a failed licence check
     /// makes the whole type unusable.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IPDUSIGNALPROCESSINGENUM : XTypedElement, IXMetaData
     {
         
@@ -110,7 +110,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Holds only the shared validator for the allowed values and is never instantiated.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class IPDUSIGNALPROCESSINGENUMSIMPLE
     {
         

@@ -8,7 +8,7 @@ using Xml.Schema.Linq;
 
 namespace autosar.org.schema.r4.Item0
 {
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IPSECCONFIGPROPS : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -277,7 +277,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
 
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -381,7 +381,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class AHCIPHERSUITENAMESLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -482,7 +482,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ESPCIPHERSUITENAMESLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

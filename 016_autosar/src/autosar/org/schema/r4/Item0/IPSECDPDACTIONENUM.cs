@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     /// The static constructor checks the licence on first use, and the type stays unusable if that
     /// check fails.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IPSECDPDACTIONENUM : XTypedElement, IXMetaData
     {
         
@@ -105,7 +105,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Static holder for the validator, with a private constructor so it is never instantiated.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class IPSECDPDACTIONENUMSIMPLE
     {
         

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     /// The licence is validated once, on first use of the type. Failure leaves the type permanently
     /// unusable in the process.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IPSECHEADERTYPEENUM : XTypedElement, IXMetaData
     {
         
@@ -105,7 +105,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Exists only to hold TypeDefinition and is never instantiated.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class IPSECHEADERTYPEENUMSIMPLE
     {
         

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     /// The static constructor checks the licence the first time this type is touched. If that
     /// fails, the type cannot be used.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IPSECIPPROTOCOLENUM : XTypedElement, IXMetaData
     {
         
@@ -105,7 +105,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Never instantiated. Only its static validator is used.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class IPSECIPPROTOCOLENUMSIMPLE
     {
         

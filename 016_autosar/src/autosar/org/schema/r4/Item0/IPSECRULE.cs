@@ -18,7 +18,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <para>Type: IPSECRULE (Global)</para>
     /// <para>Base Type: IdentifiableABRefWithADData (Global)</para>
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IPSECRULE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -762,7 +762,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// </item>
         /// </list>
         /// </remarks>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -915,7 +915,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// </item>
         /// </list>
         /// </remarks>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class LOCALCERTIFICATEREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1053,7 +1053,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// </item>
         /// </list>
         /// </remarks>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class REMOTECERTIFICATEREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1187,7 +1187,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// </item>
         /// </list>
         /// </remarks>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class REMOTEIPADDRESSREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0
     /// Licensing is checked when the type is first initialized, through the static constructor,
     /// rather than per instance.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::ProductLicensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IPV4RULE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

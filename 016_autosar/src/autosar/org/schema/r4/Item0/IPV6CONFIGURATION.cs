@@ -1,7 +1,7 @@
 namespace autosar.org.schema.r4.Item0 {
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IPV6CONFIGURATION : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         /// <summary>
@@ -234,7 +234,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DNSSERVERADDRESSESLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             /// <summary>

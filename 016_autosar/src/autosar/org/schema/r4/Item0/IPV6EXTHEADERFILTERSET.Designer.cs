@@ -19,13 +19,13 @@ namespace autosar.org.schema.r4.Item0
             localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
             BuildElementDictionary();
             contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
-                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("SHORT-NAME", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DESC", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("CATEGORY", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ADMIN-DATA", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ANNOTATIONS", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("VARIATION-POINT", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("EXT-HEADER-FILTER-LISTS", ""))});
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("EXT-HEADER-FILTER-LISTS", "http://autosar.org/schema/r4.0"))});
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -35,77 +35,77 @@ namespace autosar.org.schema.r4.Item0
         public IDENTIFIER SHORTNAME {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((IDENTIFIER)(base.GetElement(System.Xml.Linq.XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(base.GetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("SHORT-NAME", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(System.Xml.Linq.XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("DESC", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public CATEGORYSTRING CATEGORY {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((CATEGORYSTRING)(base.GetElement(System.Xml.Linq.XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(base.GetElement(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("CATEGORY", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ADMINDATA ADMINDATA {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((ADMINDATA)(base.GetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(base.GetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public IPV6EXTHEADERFILTERSET.ANNOTATIONSLocalType ANNOTATIONS {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((IPV6EXTHEADERFILTERSET.ANNOTATIONSLocalType)(base.GetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", ""))));
+                return ((IPV6EXTHEADERFILTERSET.ANNOTATIONSLocalType)(base.GetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public VARIATIONPOINT VARIATIONPOINT {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((VARIATIONPOINT)(base.GetElement(System.Xml.Linq.XName.Get("VARIATION-POINT", ""))));
+                return ((VARIATIONPOINT)(base.GetElement(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("VARIATION-POINT", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public IPV6EXTHEADERFILTERSET.EXTHEADERFILTERLISTSLocalType EXTHEADERFILTERLISTS {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((IPV6EXTHEADERFILTERSET.EXTHEADERFILTERLISTSLocalType)(base.GetElement(System.Xml.Linq.XName.Get("EXT-HEADER-FILTER-LISTS", ""))));
+                return ((IPV6EXTHEADERFILTERSET.EXTHEADERFILTERLISTSLocalType)(base.GetElement(System.Xml.Linq.XName.Get("EXT-HEADER-FILTER-LISTS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("EXT-HEADER-FILTER-LISTS", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("EXT-HEADER-FILTER-LISTS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -132,7 +132,7 @@ namespace autosar.org.schema.r4.Item0
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return System.Xml.Linq.XName.Get("IPV6-EXT-HEADER-FILTER-SET", "");
+                return System.Xml.Linq.XName.Get("IPV6-EXT-HEADER-FILTER-SET", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -159,13 +159,13 @@ namespace autosar.org.schema.r4.Item0
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATIONS", ""), typeof(IPV6EXTHEADERFILTERSET.ANNOTATIONSLocalType));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("EXT-HEADER-FILTER-LISTS", ""), typeof(IPV6EXTHEADERFILTERSET.EXTHEADERFILTERLISTSLocalType));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(IPV6EXTHEADERFILTERSET.ANNOTATIONSLocalType));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("EXT-HEADER-FILTER-LISTS", "http://autosar.org/schema/r4.0"), typeof(IPV6EXTHEADERFILTERSET.EXTHEADERFILTERLISTSLocalType));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -201,7 +201,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new Xml.Schema.Linq.XTypedList<ANNOTATION>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new Xml.Schema.Linq.XTypedList<ANNOTATION>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -212,7 +212,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     else {
                         if ((this.ANNOTATIONField == null)) {
-                            this.ANNOTATIONField = Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             Xml.Schema.Linq.XTypedServices.SetList(this.ANNOTATIONField, value);
@@ -233,7 +233,7 @@ namespace autosar.org.schema.r4.Item0
             System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return System.Xml.Linq.XName.Get("ANNOTATIONS", "");
+                    return System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -260,7 +260,7 @@ namespace autosar.org.schema.r4.Item0
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -297,7 +297,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.IPV6EXTHEADERFILTERLISTField == null)) {
-                        this.IPV6EXTHEADERFILTERLISTField = new Xml.Schema.Linq.XTypedList<IPV6EXTHEADERFILTERLIST>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("IPV6-EXT-HEADER-FILTER-LIST", ""));
+                        this.IPV6EXTHEADERFILTERLISTField = new Xml.Schema.Linq.XTypedList<IPV6EXTHEADERFILTERLIST>(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("IPV6-EXT-HEADER-FILTER-LIST", "http://autosar.org/schema/r4.0"));
                     }
                     return this.IPV6EXTHEADERFILTERLISTField;
                 }
@@ -308,7 +308,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     else {
                         if ((this.IPV6EXTHEADERFILTERLISTField == null)) {
-                            this.IPV6EXTHEADERFILTERLISTField = Xml.Schema.Linq.XTypedList<IPV6EXTHEADERFILTERLIST>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("IPV6-EXT-HEADER-FILTER-LIST", ""));
+                            this.IPV6EXTHEADERFILTERLISTField = Xml.Schema.Linq.XTypedList<IPV6EXTHEADERFILTERLIST>.Initialize(this, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("IPV6-EXT-HEADER-FILTER-LIST", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             Xml.Schema.Linq.XTypedServices.SetList(this.IPV6EXTHEADERFILTERLISTField, value);
@@ -329,7 +329,7 @@ namespace autosar.org.schema.r4.Item0
             System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return System.Xml.Linq.XName.Get("EXT-HEADER-FILTER-LISTS", "");
+                    return System.Xml.Linq.XName.Get("EXT-HEADER-FILTER-LISTS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -356,7 +356,7 @@ namespace autosar.org.schema.r4.Item0
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(System.Xml.Linq.XName.Get("IPV6-EXT-HEADER-FILTER-LIST", ""), typeof(IPV6EXTHEADERFILTERLIST));
+                localElementDictionary.Add(System.Xml.Linq.XName.Get("IPV6-EXT-HEADER-FILTER-LIST", "http://autosar.org/schema/r4.0"), typeof(IPV6EXTHEADERFILTERLIST));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

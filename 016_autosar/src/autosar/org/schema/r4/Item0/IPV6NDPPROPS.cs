@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// static constructor. If the provider refuses, the type initializer fails and every later use
     /// of the class throws TypeInitializationException.
     /// </summary>
-    [LicenseProvider(typeof(SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IPV6NDPPROPS : XTypedElement, IXMetaData {
         [MethodImpl(MethodImplOptions.NoInlining)]
         static IPV6NDPPROPS() {

@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     ///Information for defining an IPv6 rule for the in respectively out 
     ///filtering</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Dordalix.Databases.Arxml.LicenseProvider.Internal.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IPV6RULE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -1,7 +1,7 @@
 namespace autosar.org.schema.r4.Item0 {
     
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LinqToXsd.BusinessEntityLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ISIGNAL : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -22,22 +22,22 @@ namespace autosar.org.schema.r4.Item0 {
             // ISIGNAL-PROPS comes before NETWORK-REPRESENTATION-PROPS here but after it below.
             // When changing element order, edit this list, not the property order.
             contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATIONS", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DATA-TYPE-POLICY", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ISIGNAL-PROPS", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ISIGNAL-TYPE", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("INIT-VALUE", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LENGTH", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NETWORK-REPRESENTATION-PROPS", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TIMEOUT-SUBSTITUTION-VALUE", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS", ""))});
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATIONS", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DATA-TYPE-POLICY", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ISIGNAL-PROPS", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ISIGNAL-TYPE", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("INIT-VALUE", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LENGTH", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NETWORK-REPRESENTATION-PROPS", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TIMEOUT-SUBSTITUTION-VALUE", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS", "http://autosar.org/schema/r4.0"))});
             // The content model is assigned before license validation, so it is already set even
             // if validation throws and the type fails to initialise.
             global::System.ComponentModel.LicenseManager.Validate(typeof(ISIGNAL));
@@ -62,77 +62,77 @@ namespace autosar.org.schema.r4.Item0 {
         public IDENTIFIER SHORTNAME {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((IDENTIFIER)(base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(global::System.Xml.Linq.XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("DESC", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public CATEGORYSTRING CATEGORY {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((CATEGORYSTRING)(base.GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(base.GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ADMINDATA ADMINDATA {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((ADMINDATA)(base.GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(base.GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ANNOTATIONSLocalType ANNOTATIONS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((ANNOTATIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""))));
+                return ((ANNOTATIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public VARIATIONPOINT VARIATIONPOINT {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((VARIATIONPOINT)(base.GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""))));
+                return ((VARIATIONPOINT)(base.GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public DATATRANSFORMATIONSLocalType DATATRANSFORMATIONS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((DATATRANSFORMATIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATIONS", ""))));
+                return ((DATATRANSFORMATIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATIONS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -143,22 +143,22 @@ namespace autosar.org.schema.r4.Item0 {
         public SWDATADEFPROPS NETWORKREPRESENTATIONPROPS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((SWDATADEFPROPS)(base.GetElement(global::System.Xml.Linq.XName.Get("NETWORK-REPRESENTATION-PROPS", ""))));
+                return ((SWDATADEFPROPS)(base.GetElement(global::System.Xml.Linq.XName.Get("NETWORK-REPRESENTATION-PROPS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("NETWORK-REPRESENTATION-PROPS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("NETWORK-REPRESENTATION-PROPS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ISIGNALPROPS ISIGNALPROPS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((ISIGNALPROPS)(base.GetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-PROPS", ""))));
+                return ((ISIGNALPROPS)(base.GetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-PROPS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-PROPS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-PROPS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -169,11 +169,11 @@ namespace autosar.org.schema.r4.Item0 {
         public DATATYPEPOLICYENUM DATATYPEPOLICY {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((DATATYPEPOLICYENUM)(base.GetElement(global::System.Xml.Linq.XName.Get("DATA-TYPE-POLICY", ""))));
+                return ((DATATYPEPOLICYENUM)(base.GetElement(global::System.Xml.Linq.XName.Get("DATA-TYPE-POLICY", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("DATA-TYPE-POLICY", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("DATA-TYPE-POLICY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -184,44 +184,44 @@ namespace autosar.org.schema.r4.Item0 {
         public REF SYSTEMSIGNALREF {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", ""))));
+                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ISIGNALTYPEENUM ISIGNALTYPE {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((ISIGNALTYPEENUM)(base.GetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-TYPE", ""))));
+                return ((ISIGNALTYPEENUM)(base.GetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-TYPE", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-TYPE", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ISIGNAL-TYPE", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public INITVALUELocalType INITVALUE {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((INITVALUELocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("INIT-VALUE", ""))));
+                return ((INITVALUELocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("INIT-VALUE", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("INIT-VALUE", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("INIT-VALUE", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TIMEOUTSUBSTITUTIONVALUELocalType TIMEOUTSUBSTITUTIONVALUE {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((TIMEOUTSUBSTITUTIONVALUELocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("TIMEOUT-SUBSTITUTION-VALUE", ""))));
+                return ((TIMEOUTSUBSTITUTIONVALUELocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("TIMEOUT-SUBSTITUTION-VALUE", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("TIMEOUT-SUBSTITUTION-VALUE", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("TIMEOUT-SUBSTITUTION-VALUE", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -232,22 +232,22 @@ namespace autosar.org.schema.r4.Item0 {
         public UNLIMITEDINTEGER LENGTH {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((UNLIMITEDINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("LENGTH", ""))));
+                return ((UNLIMITEDINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("LENGTH", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("LENGTH", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("LENGTH", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TRANSFORMATIONISIGNALPROPSSLocalType TRANSFORMATIONISIGNALPROPSS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((TRANSFORMATIONISIGNALPROPSSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS", ""))));
+                return ((TRANSFORMATIONISIGNALPROPSSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -280,7 +280,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // The schema name is I-SIGNAL with a hyphen, while the class is ISIGNAL. Lookups
                 // by element name must use the hyphenated form.
-                return global::System.Xml.Linq.XName.Get("I-SIGNAL", "");
+                return global::System.Xml.Linq.XName.Get("I-SIGNAL", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -309,24 +309,24 @@ namespace autosar.org.schema.r4.Item0 {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), typeof(ANNOTATIONSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATIONS", ""), typeof(DATATRANSFORMATIONSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ANNOTATIONSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATIONS", "http://autosar.org/schema/r4.0"), typeof(DATATRANSFORMATIONSLocalType));
             // The entries are in property declaration order, not content model order. Only the
             // name-to-type pairs matter here, not their order.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NETWORK-REPRESENTATION-PROPS", ""), typeof(SWDATADEFPROPS));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ISIGNAL-PROPS", ""), typeof(ISIGNALPROPS));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DATA-TYPE-POLICY", ""), typeof(DATATYPEPOLICYENUM));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", ""), typeof(REF));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ISIGNAL-TYPE", ""), typeof(ISIGNALTYPEENUM));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("INIT-VALUE", ""), typeof(INITVALUELocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TIMEOUT-SUBSTITUTION-VALUE", ""), typeof(TIMEOUTSUBSTITUTIONVALUELocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LENGTH", ""), typeof(UNLIMITEDINTEGER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS", ""), typeof(TRANSFORMATIONISIGNALPROPSSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NETWORK-REPRESENTATION-PROPS", "http://autosar.org/schema/r4.0"), typeof(SWDATADEFPROPS));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ISIGNAL-PROPS", "http://autosar.org/schema/r4.0"), typeof(ISIGNALPROPS));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DATA-TYPE-POLICY", "http://autosar.org/schema/r4.0"), typeof(DATATYPEPOLICYENUM));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ISIGNAL-TYPE", "http://autosar.org/schema/r4.0"), typeof(ISIGNALTYPEENUM));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("INIT-VALUE", "http://autosar.org/schema/r4.0"), typeof(INITVALUELocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TIMEOUT-SUBSTITUTION-VALUE", "http://autosar.org/schema/r4.0"), typeof(TIMEOUTSUBSTITUTIONVALUELocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LENGTH", "http://autosar.org/schema/r4.0"), typeof(UNLIMITEDINTEGER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS", "http://autosar.org/schema/r4.0"), typeof(TRANSFORMATIONISIGNALPROPSSLocalType));
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -334,7 +334,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LinqToXsd.BusinessEntityLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -369,7 +369,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -385,7 +385,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // wrapper, its contents are replaced through SetList so the same instance
                         // stays in use.
                         if ((this.ANNOTATIONField == null)) {
-                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList<ANNOTATION>(((global::System.Collections.Generic.IList<ANNOTATION>)(this.ANNOTATIONField)), value);
@@ -406,7 +406,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "");
+                    return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -435,7 +435,7 @@ namespace autosar.org.schema.r4.Item0 {
             private static void BuildElementDictionary() {
                 // The single child name maps to ANNOTATION. The list property and this entry must
                 // use the same name.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -446,7 +446,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LinqToXsd.BusinessEntityLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DATATRANSFORMATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -481,7 +481,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.DATATRANSFORMATIONREFCONDITIONALField == null)) {
-                        this.DATATRANSFORMATIONREFCONDITIONALField = new global::Xml.Schema.Linq.XTypedList<DATATRANSFORMATIONREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATION-REF-CONDITIONAL", ""));
+                        this.DATATRANSFORMATIONREFCONDITIONALField = new global::Xml.Schema.Linq.XTypedList<DATATRANSFORMATIONREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATION-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                     }
                     return this.DATATRANSFORMATIONREFCONDITIONALField;
                 }
@@ -494,7 +494,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.DATATRANSFORMATIONREFCONDITIONALField == null)) {
-                            this.DATATRANSFORMATIONREFCONDITIONALField = global::Xml.Schema.Linq.XTypedList<DATATRANSFORMATIONREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATION-REF-CONDITIONAL", ""));
+                            this.DATATRANSFORMATIONREFCONDITIONALField = global::Xml.Schema.Linq.XTypedList<DATATRANSFORMATIONREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATION-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList<DATATRANSFORMATIONREFCONDITIONAL>(((global::System.Collections.Generic.IList<DATATRANSFORMATIONREFCONDITIONAL>)(this.DATATRANSFORMATIONREFCONDITIONALField)), value);
@@ -515,7 +515,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATIONS", "");
+                    return global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -542,7 +542,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATION-REF-CONDITIONAL", ""), typeof(DATATRANSFORMATIONREFCONDITIONAL));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DATA-TRANSFORMATION-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"), typeof(DATATRANSFORMATIONREFCONDITIONAL));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -551,7 +551,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LinqToXsd.BusinessEntityLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class INITVALUELocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -572,17 +572,17 @@ namespace autosar.org.schema.r4.Item0 {
                 // TIMEOUTSUBSTITUTIONVALUELocalType, and the two must be kept in step if the
                 // schema changes.
                 contentModel = new global::Xml.Schema.Linq.ChoiceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", ""))});
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))});
                 // The choice model is built before license validation, matching the order in
                 // ISIGNAL.
                 global::System.ComponentModel.LicenseManager.Validate(typeof(INITVALUELocalType));
@@ -603,121 +603,121 @@ namespace autosar.org.schema.r4.Item0 {
             public APPLICATIONASSOCMAPVALUESPECIFICATION APPLICATIONASSOCMAPVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((APPLICATIONASSOCMAPVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", ""))));
+                    return ((APPLICATIONASSOCMAPVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public APPLICATIONRULEBASEDVALUESPECIFICATION APPLICATIONRULEBASEDVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((APPLICATIONRULEBASEDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", ""))));
+                    return ((APPLICATIONRULEBASEDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public APPLICATIONVALUESPECIFICATION APPLICATIONVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((APPLICATIONVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", ""))));
+                    return ((APPLICATIONVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public ARRAYVALUESPECIFICATION ARRAYVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((ARRAYVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", ""))));
+                    return ((ARRAYVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public COMPOSITERULEBASEDVALUESPECIFICATION COMPOSITERULEBASEDVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((COMPOSITERULEBASEDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", ""))));
+                    return ((COMPOSITERULEBASEDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public NOTAVAILABLEVALUESPECIFICATION NOTAVAILABLEVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((NOTAVAILABLEVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", ""))));
+                    return ((NOTAVAILABLEVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public NUMERICALRULEBASEDVALUESPECIFICATION NUMERICALRULEBASEDVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((NUMERICALRULEBASEDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", ""))));
+                    return ((NUMERICALRULEBASEDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public NUMERICALVALUESPECIFICATION NUMERICALVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((NUMERICALVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", ""))));
+                    return ((NUMERICALVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public RECORDVALUESPECIFICATION RECORDVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((RECORDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", ""))));
+                    return ((RECORDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public REFERENCEVALUESPECIFICATION REFERENCEVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((REFERENCEVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", ""))));
+                    return ((REFERENCEVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public TEXTVALUESPECIFICATION TEXTVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((TEXTVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", ""))));
+                    return ((TEXTVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
@@ -733,7 +733,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("INIT-VALUE", "");
+                    return global::System.Xml.Linq.XName.Get("INIT-VALUE", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -762,17 +762,17 @@ namespace autosar.org.schema.r4.Item0 {
             private static void BuildElementDictionary() {
                 // The eleven entries pair each alternative's element name with its wrapper type.
                 // They must match the choice list above one for one.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", ""), typeof(APPLICATIONASSOCMAPVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", ""), typeof(APPLICATIONRULEBASEDVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", ""), typeof(APPLICATIONVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", ""), typeof(ARRAYVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", ""), typeof(COMPOSITERULEBASEDVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", ""), typeof(NOTAVAILABLEVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", ""), typeof(NUMERICALRULEBASEDVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", ""), typeof(NUMERICALVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", ""), typeof(RECORDVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", ""), typeof(REFERENCEVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", ""), typeof(TEXTVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(APPLICATIONASSOCMAPVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(APPLICATIONRULEBASEDVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(APPLICATIONVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(ARRAYVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(COMPOSITERULEBASEDVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(NOTAVAILABLEVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(NUMERICALRULEBASEDVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(NUMERICALVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(RECORDVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(REFERENCEVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(TEXTVALUESPECIFICATION));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -782,7 +782,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LinqToXsd.BusinessEntityLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TIMEOUTSUBSTITUTIONVALUELocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -802,17 +802,17 @@ namespace autosar.org.schema.r4.Item0 {
                 // this type. Any change in INIT-VALUE's alternatives likely needs the same change
                 // here.
                 contentModel = new global::Xml.Schema.Linq.ChoiceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", ""))});
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))});
                 global::System.ComponentModel.LicenseManager.Validate(typeof(TIMEOUTSUBSTITUTIONVALUELocalType));
                 global::LinqToXsd.LicenseManagerWrapper.SetRuntimeValue();
                 localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
@@ -827,121 +827,121 @@ namespace autosar.org.schema.r4.Item0 {
             public APPLICATIONASSOCMAPVALUESPECIFICATION APPLICATIONASSOCMAPVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((APPLICATIONASSOCMAPVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", ""))));
+                    return ((APPLICATIONASSOCMAPVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public APPLICATIONRULEBASEDVALUESPECIFICATION APPLICATIONRULEBASEDVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((APPLICATIONRULEBASEDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", ""))));
+                    return ((APPLICATIONRULEBASEDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public APPLICATIONVALUESPECIFICATION APPLICATIONVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((APPLICATIONVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", ""))));
+                    return ((APPLICATIONVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public ARRAYVALUESPECIFICATION ARRAYVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((ARRAYVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", ""))));
+                    return ((ARRAYVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public COMPOSITERULEBASEDVALUESPECIFICATION COMPOSITERULEBASEDVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((COMPOSITERULEBASEDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", ""))));
+                    return ((COMPOSITERULEBASEDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public NOTAVAILABLEVALUESPECIFICATION NOTAVAILABLEVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((NOTAVAILABLEVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", ""))));
+                    return ((NOTAVAILABLEVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public NUMERICALRULEBASEDVALUESPECIFICATION NUMERICALRULEBASEDVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((NUMERICALRULEBASEDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", ""))));
+                    return ((NUMERICALRULEBASEDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public NUMERICALVALUESPECIFICATION NUMERICALVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((NUMERICALVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", ""))));
+                    return ((NUMERICALVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public RECORDVALUESPECIFICATION RECORDVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((RECORDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", ""))));
+                    return ((RECORDVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public REFERENCEVALUESPECIFICATION REFERENCEVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((REFERENCEVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", ""))));
+                    return ((REFERENCEVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
             public TEXTVALUESPECIFICATION TEXTVALUESPECIFICATION {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((TEXTVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", ""))));
+                    return ((TEXTVALUESPECIFICATION)(base.GetElement(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
@@ -959,7 +959,7 @@ namespace autosar.org.schema.r4.Item0 {
                 get {
                     // The schema name differs from INIT-VALUE even though the content is
                     // identical. This is what tells the two elements apart.
-                    return global::System.Xml.Linq.XName.Get("TIMEOUT-SUBSTITUTION-VALUE", "");
+                    return global::System.Xml.Linq.XName.Get("TIMEOUT-SUBSTITUTION-VALUE", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -986,17 +986,17 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", ""), typeof(APPLICATIONASSOCMAPVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", ""), typeof(APPLICATIONRULEBASEDVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", ""), typeof(APPLICATIONVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", ""), typeof(ARRAYVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", ""), typeof(COMPOSITERULEBASEDVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", ""), typeof(NOTAVAILABLEVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", ""), typeof(NUMERICALRULEBASEDVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", ""), typeof(NUMERICALVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", ""), typeof(RECORDVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", ""), typeof(REFERENCEVALUESPECIFICATION));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", ""), typeof(TEXTVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(APPLICATIONASSOCMAPVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(APPLICATIONRULEBASEDVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(APPLICATIONVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(ARRAYVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(COMPOSITERULEBASEDVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(NOTAVAILABLEVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(NUMERICALRULEBASEDVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(NUMERICALVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(RECORDVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(REFERENCEVALUESPECIFICATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(TEXTVALUESPECIFICATION));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1005,7 +1005,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LinqToXsd.BusinessEntityLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TRANSFORMATIONISIGNALPROPSSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             /// <summary>
@@ -1050,7 +1050,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.ENDTOENDTRANSFORMATIONISIGNALPROPSField == null)) {
-                        this.ENDTOENDTRANSFORMATIONISIGNALPROPSField = new global::Xml.Schema.Linq.XTypedList<ENDTOENDTRANSFORMATIONISIGNALPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS", ""));
+                        this.ENDTOENDTRANSFORMATIONISIGNALPROPSField = new global::Xml.Schema.Linq.XTypedList<ENDTOENDTRANSFORMATIONISIGNALPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ENDTOENDTRANSFORMATIONISIGNALPROPSField;
                 }
@@ -1063,7 +1063,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.ENDTOENDTRANSFORMATIONISIGNALPROPSField == null)) {
-                            this.ENDTOENDTRANSFORMATIONISIGNALPROPSField = global::Xml.Schema.Linq.XTypedList<ENDTOENDTRANSFORMATIONISIGNALPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS", ""));
+                            this.ENDTOENDTRANSFORMATIONISIGNALPROPSField = global::Xml.Schema.Linq.XTypedList<ENDTOENDTRANSFORMATIONISIGNALPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList<ENDTOENDTRANSFORMATIONISIGNALPROPS>(((global::System.Collections.Generic.IList<ENDTOENDTRANSFORMATIONISIGNALPROPS>)(this.ENDTOENDTRANSFORMATIONISIGNALPROPSField)), value);
@@ -1080,7 +1080,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.SOMEIPTRANSFORMATIONISIGNALPROPSField == null)) {
-                        this.SOMEIPTRANSFORMATIONISIGNALPROPSField = new global::Xml.Schema.Linq.XTypedList<SOMEIPTRANSFORMATIONISIGNALPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS", ""));
+                        this.SOMEIPTRANSFORMATIONISIGNALPROPSField = new global::Xml.Schema.Linq.XTypedList<SOMEIPTRANSFORMATIONISIGNALPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SOMEIPTRANSFORMATIONISIGNALPROPSField;
                 }
@@ -1091,7 +1091,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.SOMEIPTRANSFORMATIONISIGNALPROPSField == null)) {
-                            this.SOMEIPTRANSFORMATIONISIGNALPROPSField = global::Xml.Schema.Linq.XTypedList<SOMEIPTRANSFORMATIONISIGNALPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS", ""));
+                            this.SOMEIPTRANSFORMATIONISIGNALPROPSField = global::Xml.Schema.Linq.XTypedList<SOMEIPTRANSFORMATIONISIGNALPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList<SOMEIPTRANSFORMATIONISIGNALPROPS>(((global::System.Collections.Generic.IList<SOMEIPTRANSFORMATIONISIGNALPROPS>)(this.SOMEIPTRANSFORMATIONISIGNALPROPSField)), value);
@@ -1108,7 +1108,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.USERDEFINEDTRANSFORMATIONISIGNALPROPSField == null)) {
-                        this.USERDEFINEDTRANSFORMATIONISIGNALPROPSField = new global::Xml.Schema.Linq.XTypedList<USERDEFINEDTRANSFORMATIONISIGNALPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS", ""));
+                        this.USERDEFINEDTRANSFORMATIONISIGNALPROPSField = new global::Xml.Schema.Linq.XTypedList<USERDEFINEDTRANSFORMATIONISIGNALPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS", "http://autosar.org/schema/r4.0"));
                     }
                     return this.USERDEFINEDTRANSFORMATIONISIGNALPROPSField;
                 }
@@ -1119,7 +1119,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.USERDEFINEDTRANSFORMATIONISIGNALPROPSField == null)) {
-                            this.USERDEFINEDTRANSFORMATIONISIGNALPROPSField = global::Xml.Schema.Linq.XTypedList<USERDEFINEDTRANSFORMATIONISIGNALPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS", ""));
+                            this.USERDEFINEDTRANSFORMATIONISIGNALPROPSField = global::Xml.Schema.Linq.XTypedList<USERDEFINEDTRANSFORMATIONISIGNALPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList<USERDEFINEDTRANSFORMATIONISIGNALPROPS>(((global::System.Collections.Generic.IList<USERDEFINEDTRANSFORMATIONISIGNALPROPS>)(this.USERDEFINEDTRANSFORMATIONISIGNALPROPSField)), value);
@@ -1140,7 +1140,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS", "");
+                    return global::System.Xml.Linq.XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1169,9 +1169,9 @@ namespace autosar.org.schema.r4.Item0 {
             private static void BuildElementDictionary() {
                 // These three names must match the names used when the list wrappers above are
                 // created.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS", ""), typeof(ENDTOENDTRANSFORMATIONISIGNALPROPS));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS", ""), typeof(SOMEIPTRANSFORMATIONISIGNALPROPS));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS", ""), typeof(USERDEFINEDTRANSFORMATIONISIGNALPROPS));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS", "http://autosar.org/schema/r4.0"), typeof(ENDTOENDTRANSFORMATIONISIGNALPROPS));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS", "http://autosar.org/schema/r4.0"), typeof(SOMEIPTRANSFORMATIONISIGNALPROPS));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS", "http://autosar.org/schema/r4.0"), typeof(USERDEFINEDTRANSFORMATIONISIGNALPROPS));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -16,59 +16,59 @@ public class ISIGNALGROUP:XTypedElement,IAutosarNamed,IXMetaData{[MethodImpl(Met
 explicit operator ISIGNALGROUP(XElement xe){return XTypedServices.ToXTypedElement<ISIGNALGROUP>(xe,LinqToXsdTypeManager.Instance);
 }[DebuggerBrowsable(DebuggerBrowsableState.Never)]static Dictionary<XName,System.Type>localElementDictionary;[
 DebuggerBrowsable(DebuggerBrowsableState.Never)]static ContentModelEntity contentModel=new SequenceContentModelEntity(new
- ContentModelEntity[]{new NamedContentModelEntity(XName.Get("SHORT-NAME",""),new ContentModelEntity[]{})
-,new NamedContentModelEntity(XName.Get("DESC",""),new ContentModelEntity[]{}),new NamedContentModelEntity(XName.Get("CATEGORY"
-,""),new ContentModelEntity[]{}),new NamedContentModelEntity(XName.Get("ADMIN-DATA",""),new ContentModelEntity[]{}),new 
-NamedContentModelEntity(XName.Get("ANNOTATIONS",""),new ContentModelEntity[]{}),new NamedContentModelEntity(XName.Get("VARIATION-POINT"
-,""),new ContentModelEntity[]{}),new NamedContentModelEntity(XName.Get("I-SIGNAL-REFS",""),new ContentModelEntity[]{}),new 
-NamedContentModelEntity(XName.Get("SYSTEM-SIGNAL-GROUP-REF",""),new ContentModelEntity[]{}),new NamedContentModelEntity(XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS"
+ ContentModelEntity[]{new NamedContentModelEntity(XName.Get("SHORT-NAME","http://autosar.org/schema/r4.0"),new ContentModelEntity[]{})
+,new NamedContentModelEntity(XName.Get("DESC","http://autosar.org/schema/r4.0"),new ContentModelEntity[]{}),new NamedContentModelEntity(XName.Get("CATEGORY"
+,""),new ContentModelEntity[]{}),new NamedContentModelEntity(XName.Get("ADMIN-DATA","http://autosar.org/schema/r4.0"),new ContentModelEntity[]{}),new 
+NamedContentModelEntity(XName.Get("ANNOTATIONS","http://autosar.org/schema/r4.0"),new ContentModelEntity[]{}),new NamedContentModelEntity(XName.Get("VARIATION-POINT"
+,""),new ContentModelEntity[]{}),new NamedContentModelEntity(XName.Get("I-SIGNAL-REFS","http://autosar.org/schema/r4.0"),new ContentModelEntity[]{}),new 
+NamedContentModelEntity(XName.Get("SYSTEM-SIGNAL-GROUP-REF","http://autosar.org/schema/r4.0"),new ContentModelEntity[]{}),new NamedContentModelEntity(XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS"
 ,""),new ContentModelEntity[]{})});[MethodImpl(MethodImplOptions.NoInlining)]static ISIGNALGROUP(){localElementDictionary=new Dictionary<XName,System.Type>()
 ;BuildElementDictionary();}[MethodImpl(MethodImplOptions.NoInlining)]public ISIGNALGROUP(){
 }public IDENTIFIER SHORTNAME{[MethodImpl(MethodImplOptions.NoInlining)]get{return(IDENTIFIER)GetElement(XName.Get("SHORT-NAME",""
-));}[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("SHORT-NAME",""),(XTypedElement)value);}}public MULTILANGUAGEOVERVIEWPARAGRAPH
- DESC{[MethodImpl(MethodImplOptions.NoInlining)]get{return(MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("DESC",""));}
+));}[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("SHORT-NAME","http://autosar.org/schema/r4.0"),(XTypedElement)value);}}public MULTILANGUAGEOVERVIEWPARAGRAPH
+ DESC{[MethodImpl(MethodImplOptions.NoInlining)]get{return(MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("DESC","http://autosar.org/schema/r4.0"));}
 // Every single-child property follows one pattern: the getter casts whatever GetElement returns to
 // the declared type, so a child registered under a different type in BuildElementDictionary fails
 // the cast at read time, not at load time. Passing null to a setter goes to SetElement, which for
 // LINQ to XSD removes that child.
-[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("DESC",""),(XTypedElement)value);}}public CATEGORYSTRING CATEGORY
-{[MethodImpl(MethodImplOptions.NoInlining)]get{return(CATEGORYSTRING)GetElement(XName.Get("CATEGORY",""));}[MethodImpl(MethodImplOptions.NoInlining)
-]set{SetElement(XName.Get("CATEGORY",""),(XTypedElement)value);}}public ADMINDATA ADMINDATA{[MethodImpl(MethodImplOptions.NoInlining)
-]get{return(ADMINDATA)GetElement(XName.Get("ADMIN-DATA",""));}[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("ADMIN-DATA"
+[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("DESC","http://autosar.org/schema/r4.0"),(XTypedElement)value);}}public CATEGORYSTRING CATEGORY
+{[MethodImpl(MethodImplOptions.NoInlining)]get{return(CATEGORYSTRING)GetElement(XName.Get("CATEGORY","http://autosar.org/schema/r4.0"));}[MethodImpl(MethodImplOptions.NoInlining)
+]set{SetElement(XName.Get("CATEGORY","http://autosar.org/schema/r4.0"),(XTypedElement)value);}}public ADMINDATA ADMINDATA{[MethodImpl(MethodImplOptions.NoInlining)
+]get{return(ADMINDATA)GetElement(XName.Get("ADMIN-DATA","http://autosar.org/schema/r4.0"));}[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("ADMIN-DATA"
 ,""),(XTypedElement)value);}}public ANNOTATIONSLocalType ANNOTATIONS{[MethodImpl(MethodImplOptions.NoInlining)]get{return(
-ANNOTATIONSLocalType)GetElement(XName.Get("ANNOTATIONS",""));}[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("ANNOTATIONS"
+ANNOTATIONSLocalType)GetElement(XName.Get("ANNOTATIONS","http://autosar.org/schema/r4.0"));}[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("ANNOTATIONS"
 ,""),(XTypedElement)value);}}public VARIATIONPOINT VARIATIONPOINT{[MethodImpl(MethodImplOptions.NoInlining)]get{return(VARIATIONPOINT)
-GetElement(XName.Get("VARIATION-POINT",""));}[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("VARIATION-POINT",
+GetElement(XName.Get("VARIATION-POINT","http://autosar.org/schema/r4.0"));}[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("VARIATION-POINT",
 ""),(XTypedElement)value);}}public ISIGNALREFSLocalType ISIGNALREFS{[MethodImpl(MethodImplOptions.NoInlining)]get{return(
-ISIGNALREFSLocalType)GetElement(XName.Get("I-SIGNAL-REFS",""));}[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("I-SIGNAL-REFS"
+ISIGNALREFSLocalType)GetElement(XName.Get("I-SIGNAL-REFS","http://autosar.org/schema/r4.0"));}[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("I-SIGNAL-REFS"
 ,""),(XTypedElement)value);}}public REF SYSTEMSIGNALGROUPREF{[MethodImpl(MethodImplOptions.NoInlining)]get{return(REF)GetElement(XName.Get(
 "SYSTEM-SIGNAL-GROUP-REF",""));}[MethodImpl(MethodImplOptions.NoInlining)]set{SetElement(XName.Get("SYSTEM-SIGNAL-GROUP-REF",
 ""),(XTypedElement)value);}}public TRANSFORMATIONISIGNALPROPSSLocalType TRANSFORMATIONISIGNALPROPSS{[MethodImpl(MethodImplOptions.NoInlining)]get{return(
-TRANSFORMATIONISIGNALPROPSSLocalType)GetElement(XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS",""));}[MethodImpl(MethodImplOptions.NoInlining)
-]set{SetElement(XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS",""),(XTypedElement)value);}}public string UUID{[MethodImpl(MethodImplOptions.NoInlining)]
+TRANSFORMATIONISIGNALPROPSSLocalType)GetElement(XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS","http://autosar.org/schema/r4.0"));}[MethodImpl(MethodImplOptions.NoInlining)
+]set{SetElement(XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS","http://autosar.org/schema/r4.0"),(XTypedElement)value);}}public string UUID{[MethodImpl(MethodImplOptions.NoInlining)]
 get{return XTypedServices.ParseValue<string>(Attribute(XName.Get("UUID","")),XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String
 ).Datatype);}[MethodImpl(MethodImplOptions.NoInlining)]set{SetAttribute(XName.Get("UUID",""),value,XmlSchemaType.GetBuiltInSimpleType
 (XmlTypeCode.String).Datatype);}}[DebuggerBrowsable(DebuggerBrowsableState.Never)]Dictionary
 <XName,System.Type>IXMetaData.LocalElementsDictionary{[MethodImpl(MethodImplOptions.NoInlining)]get{return localElementDictionary;
 }}[DebuggerBrowsable(DebuggerBrowsableState.Never)]XName IXMetaData.SchemaName{[MethodImpl(MethodImplOptions.NoInlining)
-]get{return XName.Get("SCHEMA-NAME","");}}[DebuggerBrowsable(DebuggerBrowsableState.Never)]SchemaOrigin IXMetaData.
+]get{return XName.Get("SCHEMA-NAME","http://autosar.org/schema/r4.0");}}[DebuggerBrowsable(DebuggerBrowsableState.Never)]SchemaOrigin IXMetaData.
 TypeOrigin{[MethodImpl(MethodImplOptions.NoInlining)]get{return SchemaOrigin.Autosar;}}[DebuggerBrowsable(
 DebuggerBrowsableState.Never)]ILinqToXsdTypeManager IXMetaData.TypeManager{[MethodImpl(MethodImplOptions.NoInlining)]get
 {return LinqToXsdTypeManager.Instance;}}[MethodImpl(MethodImplOptions.NoInlining)]public override XTypedElement Clone(){return 
 XTypedServices.CloneXTypedElement<ISIGNALGROUP>(this);}[MethodImpl(MethodImplOptions.NoInlining)]static void BuildElementDictionary(
-){localElementDictionary.Add(XName.Get("SHORT-NAME",""),typeof(IDENTIFIER));localElementDictionary.Add(XName.Get("DESC",""),typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+){localElementDictionary.Add(XName.Get("SHORT-NAME","http://autosar.org/schema/r4.0"),typeof(IDENTIFIER));localElementDictionary.Add(XName.Get("DESC","http://autosar.org/schema/r4.0"),typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
 // The name to type pairs here must match the names used in the properties and in contentModel. A
 // name missing from this dictionary is not mapped to its typed class, and a name added twice makes
 // Dictionary.Add throw inside the static constructor, which leaves the whole type unusable with a
 // TypeInitializationException.
-localElementDictionary.Add(XName.Get("CATEGORY",""),typeof(CATEGORYSTRING));localElementDictionary.Add(XName.Get("ADMIN-DATA",""),typeof(ADMINDATA));
+localElementDictionary.Add(XName.Get("CATEGORY","http://autosar.org/schema/r4.0"),typeof(CATEGORYSTRING));localElementDictionary.Add(XName.Get("ADMIN-DATA","http://autosar.org/schema/r4.0"),typeof(ADMINDATA));
 // ANNOTATIONS, I-SIGNAL-REFS and TRANSFORMATION-I-SIGNAL-PROPSS map to the nested local types
 // below, because each of those is a wrapper element holding a repeated child list rather than a
 // single value.
 localElementDictionary.Add(XName.Get
 ("ANNOTATIONS",""),typeof(ANNOTATIONSLocalType));localElementDictionary.Add
-(XName.Get("VARIATION-POINT",""),typeof(VARIATIONPOINT));localElementDictionary.Add
-(XName.Get("I-SIGNAL-REFS",""),typeof(ISIGNALREFSLocalType));localElementDictionary.Add(XName.Get("SYSTEM-SIGNAL-GROUP-REF",""
+(XName.Get("VARIATION-POINT","http://autosar.org/schema/r4.0"),typeof(VARIATIONPOINT));localElementDictionary.Add
+(XName.Get("I-SIGNAL-REFS","http://autosar.org/schema/r4.0"),typeof(ISIGNALREFSLocalType));localElementDictionary.Add(XName.Get("SYSTEM-SIGNAL-GROUP-REF",""
 ),typeof(REF));localElementDictionary.Add(XName.Get("TRANSFORMATION-I-SIGNAL-PROPSS",""
 ),typeof(TRANSFORMATIONISIGNALPROPSSLocalType));}[MethodImpl(MethodImplOptions.NoInlining)]ContentModelEntity IXMetaData.GetContentModel
 (){return contentModel;}public class 
@@ -84,15 +84,15 @@ ANNOTATION>ANNOTATIONField;[DebuggerBrowsable(DebuggerBrowsableState.Never)]stat
 // the first time builds a bound list from it, and later sets replace the contents of the bound
 // list through SetList.
 [MethodImpl(MethodImplOptions.NoInlining)]get{if((object)(ANNOTATIONField)==null){ANNOTATIONField=new XTypedList<ANNOTATION>((XTypedElement)this
-,LinqToXsdTypeManager.Instance,XName.Get("ANNOTATION",""));}return ANNOTATIONField;}[MethodImpl(MethodImplOptions.NoInlining)]set
+,LinqToXsdTypeManager.Instance,XName.Get("ANNOTATION","http://autosar.org/schema/r4.0"));}return ANNOTATIONField;}[MethodImpl(MethodImplOptions.NoInlining)]set
 {if(value==null){ANNOTATIONField=null;return;}if((object)(ANNOTATIONField)==null){ANNOTATIONField=XTypedList<ANNOTATION>.Initialize((XTypedElement
-)this,LinqToXsdTypeManager.Instance,value,XName.Get("ANNOTATION",""));}else{XTypedServices.SetList<ANNOTATION>(ANNOTATIONField,value);
+)this,LinqToXsdTypeManager.Instance,value,XName.Get("ANNOTATION","http://autosar.org/schema/r4.0"));}else{XTypedServices.SetList<ANNOTATION>(ANNOTATIONField,value);
 }}}[MethodImpl(MethodImplOptions.NoInlining)]public override XTypedElement Clone(){return XTypedServices.CloneXTypedElement
 <ANNOTATIONSLocalType>(this);}[MethodImpl(MethodImplOptions.NoInlining)]static void BuildElementDictionary(){localElementDictionary.Add
-(XName.Get("ANNOTATION",""),typeof(ANNOTATION));}[DebuggerBrowsable(DebuggerBrowsableState.Never)]Dictionary
+(XName.Get("ANNOTATION","http://autosar.org/schema/r4.0"),typeof(ANNOTATION));}[DebuggerBrowsable(DebuggerBrowsableState.Never)]Dictionary
 <XName,System.Type>IXMetaData.LocalElementsDictionary{[MethodImpl(MethodImplOptions.NoInlining)]get{return localElementDictionary;
 }}[DebuggerBrowsable(DebuggerBrowsableState.Never)]XName IXMetaData.SchemaName{[MethodImpl(MethodImplOptions.NoInlining)
-]get{return XName.Get("ANNOTATIONS","");}}[DebuggerBrowsable(DebuggerBrowsableState.Never)]SchemaOrigin IXMetaData.
+]get{return XName.Get("ANNOTATIONS","http://autosar.org/schema/r4.0");}}[DebuggerBrowsable(DebuggerBrowsableState.Never)]SchemaOrigin IXMetaData.
 TypeOrigin{[MethodImpl(MethodImplOptions.NoInlining)]get{return SchemaOrigin.Autosar;}}[DebuggerBrowsable(
 DebuggerBrowsableState.Never)]ILinqToXsdTypeManager IXMetaData.TypeManager{[MethodImpl(MethodImplOptions.NoInlining)]get
 {return LinqToXsdTypeManager.Instance;}}[MethodImpl(MethodImplOptions.NoInlining)]ContentModelEntity IXMetaData.GetContentModel
@@ -112,15 +112,15 @@ MethodImplOptions.NoInlining)]public ISIGNALREFSLocalType(){}public IList<REF>IS
 // leaves the REF children in the XML and only resets the cached wrapper, so the next get rebuilds
 // a list over the same elements.
 [MethodImpl(MethodImplOptions.NoInlining)]get{if((object)(ISIGNALREFField)==null){ISIGNALREFField=new XTypedList<REF>((XTypedElement
-)this,LinqToXsdTypeManager.Instance,XName.Get("I-SIGNAL-REF",""));}return ISIGNALREFField;}[MethodImpl(MethodImplOptions.
+)this,LinqToXsdTypeManager.Instance,XName.Get("I-SIGNAL-REF","http://autosar.org/schema/r4.0"));}return ISIGNALREFField;}[MethodImpl(MethodImplOptions.
 NoInlining)]set{if(value==null){ISIGNALREFField=null;return;}if((object)(ISIGNALREFField)==null){ISIGNALREFField=XTypedList<REF>.Initialize
-((XTypedElement)this,LinqToXsdTypeManager.Instance,value,XName.Get("I-SIGNAL-REF",""));}else{XTypedServices.SetList<REF>(ISIGNALREFField
+((XTypedElement)this,LinqToXsdTypeManager.Instance,value,XName.Get("I-SIGNAL-REF","http://autosar.org/schema/r4.0"));}else{XTypedServices.SetList<REF>(ISIGNALREFField
 ,value);}}}[MethodImpl(MethodImplOptions.NoInlining)]public override XTypedElement Clone(){return XTypedServices.
 CloneXTypedElement<ISIGNALREFSLocalType>(this);}[MethodImpl(MethodImplOptions.NoInlining)]static void BuildElementDictionary
-(){localElementDictionary.Add(XName.Get("I-SIGNAL-REF",""),typeof(REF));}[DebuggerBrowsable(DebuggerBrowsableState
+(){localElementDictionary.Add(XName.Get("I-SIGNAL-REF","http://autosar.org/schema/r4.0"),typeof(REF));}[DebuggerBrowsable(DebuggerBrowsableState
 .Never)]Dictionary<XName,System.Type>IXMetaData.LocalElementsDictionary{[MethodImpl(MethodImplOptions.NoInlining)]get{return localElementDictionary;
 }}[DebuggerBrowsable(DebuggerBrowsableState.Never)]XName IXMetaData.SchemaName{[MethodImpl(MethodImplOptions
-.NoInlining)]get{return XName.Get("I-SIGNAL-REFS","");}}[DebuggerBrowsable(DebuggerBrowsableState.Never)
+.NoInlining)]get{return XName.Get("I-SIGNAL-REFS","http://autosar.org/schema/r4.0");}}[DebuggerBrowsable(DebuggerBrowsableState.Never)
 ]SchemaOrigin IXMetaData.TypeOrigin{[MethodImpl(MethodImplOptions.NoInlining)]get{return SchemaOrigin.Autosar;}}
 /// <summary>
 /// TypeManager and TypeOrigin must return the same shared manager and origin as the outer class, so
@@ -148,7 +148,7 @@ MethodImplOptions.NoInlining)]static TRANSFORMATIONISIGNALPROPSSLocalType(){loca
 ();}[MethodImpl(MethodImplOptions.NoInlining)]public TRANSFORMATIONISIGNALPROPSSLocalType(){
 }public IList<ENDTOENDTRANSFORMATIONISIGNALPROPS>ENDTOENDTRANSFORMATIONISIGNALPROPS{[MethodImpl(MethodImplOptions.NoInlining)
 ]get{if((object)(ENDTOENDTRANSFORMATIONISIGNALPROPSField)==null){ENDTOENDTRANSFORMATIONISIGNALPROPSField=new XTypedList<ENDTOENDTRANSFORMATIONISIGNALPROPS>((
-XTypedElement)this,LinqToXsdTypeManager.Instance,XName.Get("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS",""));}return 
+XTypedElement)this,LinqToXsdTypeManager.Instance,XName.Get("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS","http://autosar.org/schema/r4.0"));}return 
 ENDTOENDTRANSFORMATIONISIGNALPROPSField;}[MethodImpl(MethodImplOptions.NoInlining)]set{if(value==null){
 // Setting null only clears the cached list, so the END-TO-END children already in the XML stay and
 // show up again on the next get.
@@ -159,7 +159,7 @@ ENDTOENDTRANSFORMATIONISIGNALPROPSField=XTypedList<ENDTOENDTRANSFORMATIONISIGNAL
 ,""));}else{XTypedServices.SetList<ENDTOENDTRANSFORMATIONISIGNALPROPS>(ENDTOENDTRANSFORMATIONISIGNALPROPSField,value);}}}public 
 IList<SOMEIPTRANSFORMATIONISIGNALPROPS>SOMEIPTRANSFORMATIONISIGNALPROPS{[MethodImpl(MethodImplOptions.NoInlining)]get{if((object)
 (SOMEIPTRANSFORMATIONISIGNALPROPSField)==null){SOMEIPTRANSFORMATIONISIGNALPROPSField=new XTypedList<SOMEIPTRANSFORMATIONISIGNALPROPS>((XTypedElement
-)this,LinqToXsdTypeManager.Instance,XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS",""));}return SOMEIPTRANSFORMATIONISIGNALPROPSField;
+)this,LinqToXsdTypeManager.Instance,XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS","http://autosar.org/schema/r4.0"));}return SOMEIPTRANSFORMATIONISIGNALPROPSField;
 }[MethodImpl(MethodImplOptions.NoInlining)]set{if(value==null){SOMEIPTRANSFORMATIONISIGNALPROPSField=null;return;}if((object)(
 SOMEIPTRANSFORMATIONISIGNALPROPSField)==null){SOMEIPTRANSFORMATIONISIGNALPROPSField=XTypedList<SOMEIPTRANSFORMATIONISIGNALPROPS>
 .Initialize((XTypedElement)this,LinqToXsdTypeManager.Instance,value,XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS",
@@ -172,20 +172,20 @@ IList<USERDEFINEDTRANSFORMATIONISIGNALPROPS>USERDEFINEDTRANSFORMATIONISIGNALPROP
 // Same first set and later set split as the END-TO-END list above, applied to USER-DEFINED
 // children only.
 USERDEFINEDTRANSFORMATIONISIGNALPROPSField=XTypedList<USERDEFINEDTRANSFORMATIONISIGNALPROPS>.Initialize((XTypedElement)this,
-LinqToXsdTypeManager.Instance,value,XName.Get("USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS",""));}else{XTypedServices.SetList
+LinqToXsdTypeManager.Instance,value,XName.Get("USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS","http://autosar.org/schema/r4.0"));}else{XTypedServices.SetList
 <USERDEFINEDTRANSFORMATIONISIGNALPROPS>(USERDEFINEDTRANSFORMATIONISIGNALPROPSField,value);}}}[MethodImpl(MethodImplOptions
 .NoInlining)]public override XTypedElement Clone(){return XTypedServices.CloneXTypedElement<TRANSFORMATIONISIGNALPROPSSLocalType>(
 this);}[MethodImpl(MethodImplOptions.NoInlining)]static void BuildElementDictionary(){
 // Each of these names must match the XName used by its list property. If they differ, the list
 // would create children that the type map does not turn into the typed class when the document is
 // read back.
-localElementDictionary.Add(XName.Get("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS",""),typeof(ENDTOENDTRANSFORMATIONISIGNALPROPS));
+localElementDictionary.Add(XName.Get("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS","http://autosar.org/schema/r4.0"),typeof(ENDTOENDTRANSFORMATIONISIGNALPROPS));
 // The SOMEIP name here must likewise match the one in the SOMEIP property, or its list and the
 // type map would disagree.
-localElementDictionary.Add(XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS",""),typeof(SOMEIPTRANSFORMATIONISIGNALPROPS));
+localElementDictionary.Add(XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS","http://autosar.org/schema/r4.0"),typeof(SOMEIPTRANSFORMATIONISIGNALPROPS));
 // This is the last entry, and the static constructor finishes once it is added. A duplicate name
 // anywhere in this method throws during type initialization.
-localElementDictionary.Add(XName.Get("USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS",""),typeof(USERDEFINEDTRANSFORMATIONISIGNALPROPS));
+localElementDictionary.Add(XName.Get("USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS","http://autosar.org/schema/r4.0"),typeof(USERDEFINEDTRANSFORMATIONISIGNALPROPS));
 }[DebuggerBrowsable(DebuggerBrowsableState.Never)]Dictionary<XName,System.Type>IXMetaData.LocalElementsDictionary
 {[MethodImpl(MethodImplOptions.NoInlining)]get{return localElementDictionary;}}[DebuggerBrowsable(DebuggerBrowsableState.
 Never)]XName IXMetaData.SchemaName{[MethodImpl(MethodImplOptions.NoInlining)]get{return XName.Get(

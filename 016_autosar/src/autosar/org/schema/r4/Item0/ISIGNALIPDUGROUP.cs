@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// There are no comments defined for this element
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Databases.Arxml.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ISIGNALIPDUGROUP : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -260,7 +260,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// There are no comments defined for this element
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Databases.Arxml.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -373,7 +373,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// There are no comments defined for this element
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Databases.Arxml.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CONTAINEDISIGNALIPDUGROUPREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -479,7 +479,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// There are no comments defined for this element
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Databases.Arxml.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ISIGNALIPDUSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -585,7 +585,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// There are no comments defined for this element
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Databases.Arxml.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NMPDUSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Binds the ISIGNAL-PORT element: each property reads or writes one child element or attribute
 	/// in the underlying XML, so changes made through this object show up when the XML is saved.
 	/// </summary>
-	[LicenseProvider(typeof(ProductLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ISIGNALPORT : XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -304,7 +304,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wraps the ANNOTATIONS child of a signal port, which holds a repeating list of ANNOTATION
 		/// elements.
 		/// </summary>
-		[LicenseProvider(typeof(ProductLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

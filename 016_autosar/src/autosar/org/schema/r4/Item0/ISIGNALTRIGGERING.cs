@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// <para>An I-SIGNAL-TRIGGERING is the actual occuring of a set of I-SIGNAL-GROUPs (I-SIGNALs) in the vehicle-wide networks (connections).</para>
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToolkit))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ISIGNALTRIGGERING : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         
@@ -325,7 +325,7 @@ namespace autosar.org.schema.r4.Item0
         /// This nested wrapper has its own licence check and its own static constructor, so it can
         /// fail on first use independently of the outer class.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToolkit))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -463,7 +463,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToolkit))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ISIGNALPORTREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             

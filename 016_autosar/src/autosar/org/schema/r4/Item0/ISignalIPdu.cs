@@ -2,7 +2,6 @@ namespace autosar.org.schema.r4.Item0
 {
     using System.Xml.Linq;
     using Xml.Schema.Linq;
-    using Item1;
 
 
     #region Model Class
@@ -15,13 +14,13 @@ namespace autosar.org.schema.r4.Item0
         /// HEADER-TYPE is kept only in this field. Unlike UUID, it is never read from or written to
         /// the underlying XML element.
         /// </summary>
-        private global::autosar.org.schema.r4.Item1.CONTAINERIPDUHEADERTYPEENUM headerTypeField;
+        private global::autosar.org.schema.r4.Item0.CONTAINERIPDUHEADERTYPEENUM headerTypeField;
 
         /// <summary>
         /// CDD-TYPE is kept only in this field, not on the underlying XML element, so it starts as
         /// null on every new or converted instance.
         /// </summary>
-        private global::autosar.org.schema.r4.Item1.STRING cddTypeField;
+        private global::autosar.org.schema.r4.Item0.STRING cddTypeField;
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, global::System.Type> localElementDictionary;
@@ -48,12 +47,12 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for SHORT-NAME in the schema.
         /// </summary>
-        public global::autosar.org.schema.r4.Item1.IDENTIFIER SHORTNAME
+        public global::autosar.org.schema.r4.Item0.IDENTIFIER SHORTNAME
         {
             get
             {
                 // Returns null when the SHORT-NAME child is absent.
-                return ((global::autosar.org.schema.r4.Item1.IDENTIFIER)(base.GetElement(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 4))));
+                return ((global::autosar.org.schema.r4.Item0.IDENTIFIER)(base.GetElement(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 4))));
             }
             set
             {
@@ -79,11 +78,11 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for CATEGORY in the schema.
         /// </summary>
-        public global::autosar.org.schema.r4.Item1.CATEGORYSTRING CATEGORY
+        public global::autosar.org.schema.r4.Item0.CATEGORYSTRING CATEGORY
         {
             get
             {
-                return ((global::autosar.org.schema.r4.Item1.CATEGORYSTRING)(base.GetElement(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 62))));
+                return ((global::autosar.org.schema.r4.Item0.CATEGORYSTRING)(base.GetElement(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 62))));
             }
             set
             {
@@ -137,12 +136,12 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for HAS-DYNAMIC-LENGTH in the schema.
         /// </summary>
-        public global::autosar.org.schema.r4.Item1.BOOLEAN HASDYNAMICLENGTH
+        public global::autosar.org.schema.r4.Item0.BOOLEAN HASDYNAMICLENGTH
         {
             get
             {
                 // Returns null when absent, so an absent flag and a false flag can be told apart.
-                return ((global::autosar.org.schema.r4.Item1.BOOLEAN)(base.GetElement(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 154))));
+                return ((global::autosar.org.schema.r4.Item0.BOOLEAN)(base.GetElement(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 154))));
             }
             set
             {
@@ -152,12 +151,12 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for LENGTH in the schema.
         /// </summary>
-        public global::autosar.org.schema.r4.Item1.UNLIMITEDINTEGER LENGTH
+        public global::autosar.org.schema.r4.Item0.UNLIMITEDINTEGER LENGTH
         {
             get
             {
                 // Returns null when the LENGTH child is absent.
-                return ((global::autosar.org.schema.r4.Item1.UNLIMITEDINTEGER)(base.GetElement(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 166))));
+                return ((global::autosar.org.schema.r4.Item0.UNLIMITEDINTEGER)(base.GetElement(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 166))));
             }
             set
             {
@@ -167,12 +166,12 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for METADATA-LENGTH in the schema.
         /// </summary>
-        public global::autosar.org.schema.r4.Item1.POSITIVEINTEGER METADATALENGTH
+        public global::autosar.org.schema.r4.Item0.POSITIVEINTEGER METADATALENGTH
         {
             get
             {
                 // Returns null when the METADATA-LENGTH child is absent.
-                return ((global::autosar.org.schema.r4.Item1.POSITIVEINTEGER)(base.GetElement(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 178))));
+                return ((global::autosar.org.schema.r4.Item0.POSITIVEINTEGER)(base.GetElement(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 178))));
             }
             set
             {
@@ -260,12 +259,12 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for UNUSED-BIT-PATTERN in the schema.
         /// </summary>
-        public global::autosar.org.schema.r4.Item1.INTEGER UNUSEDBITPATTERN
+        public global::autosar.org.schema.r4.Item0.INTEGER UNUSEDBITPATTERN
         {
             get
             {
                 // Returns null when the UNUSED-BIT-PATTERN child is absent.
-                return ((global::autosar.org.schema.r4.Item1.INTEGER)(base.GetElement(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 288))));
+                return ((global::autosar.org.schema.r4.Item0.INTEGER)(base.GetElement(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 288))));
             }
             set
             {
@@ -277,7 +276,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for HEADER-TYPE in the schema.
         /// </summary>
-        public global::autosar.org.schema.r4.Item1.CONTAINERIPDUHEADERTYPEENUM HEADERTYPE
+        public global::autosar.org.schema.r4.Item0.CONTAINERIPDUHEADERTYPEENUM HEADERTYPE
         {
             // The value is read from the field, not from the XML. A HEADER-TYPE attribute present
             // in the source XML is therefore not seen here.
@@ -313,7 +312,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for CDD-TYPE in the schema.
         /// </summary>
-        public global::autosar.org.schema.r4.Item1.STRING CDDTYPE
+        public global::autosar.org.schema.r4.Item0.STRING CDDTYPE
         {
             // The value is read from the field, not from the XML. A CDD-TYPE attribute present in
             // the source XML is therefore not seen here.
@@ -404,21 +403,21 @@ namespace autosar.org.schema.r4.Item0
         {
             // Each name used here matches the name used by the SHORTNAME property and the first
             // entry of the content model.
-            localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 4), typeof (global::autosar.org.schema.r4.Item1.IDENTIFIER));
+            localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 4), typeof (global::autosar.org.schema.r4.Item0.IDENTIFIER));
             localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 50), typeof (global::autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 62), typeof (global::autosar.org.schema.r4.Item1.CATEGORYSTRING));
+            localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 62), typeof (global::autosar.org.schema.r4.Item0.CATEGORYSTRING));
             localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 82), typeof (global::autosar.org.schema.r4.Item0.ADMINDATA));
             localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 98), typeof (global::autosar.org.schema.r4.Item0.ISIGNALIPDU.ANNOTATIONSLocalType));
             localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 136), typeof (global::autosar.org.schema.r4.Item0.VARIATIONPOINT));
-            localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 154), typeof (global::autosar.org.schema.r4.Item1.BOOLEAN));
-            localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 166), typeof (global::autosar.org.schema.r4.Item1.UNLIMITEDINTEGER));
-            localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 178), typeof (global::autosar.org.schema.r4.Item1.POSITIVEINTEGER));
+            localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 154), typeof (global::autosar.org.schema.r4.Item0.BOOLEAN));
+            localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 166), typeof (global::autosar.org.schema.r4.Item0.UNLIMITEDINTEGER));
+            localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 178), typeof (global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
             localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 194), typeof (global::autosar.org.schema.r4.Item0.CONTAINEDIPDUPROPS));
             localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 227), typeof (global::autosar.org.schema.r4.Item0.ISIGNALIPDU.IPDUTIMINGSPECIFICATIONSLocalType));
             localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 259), typeof (global::autosar.org.schema.r4.Item0.ISIGNALIPDU.ISIGNALTOPDUMAPPINGSLocalType));
             localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 276), typeof (global::autosar.org.schema.r4.Item0.ISIGNALIPDU.PDUCOUNTERSLocalType));
             localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 282), typeof (global::autosar.org.schema.r4.Item0.ISIGNALIPDU.PDUREPLICATIONSLocalType));
-            localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 288), typeof (global::autosar.org.schema.r4.Item1.INTEGER));
+            localElementDictionary.Add(StaticGeneratedNamespaceInfo.GetExpandedElementName(0, 288), typeof (global::autosar.org.schema.r4.Item0.INTEGER));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

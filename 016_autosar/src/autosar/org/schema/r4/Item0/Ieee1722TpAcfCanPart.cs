@@ -9,12 +9,11 @@ using System.Diagnostics;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 
 namespace autosar.org.schema.r4.Item0
 {
-    [LicenseProvider(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IEEE1722TPACFCANPART: Xml.Schema.Linq.XTypedElement, IXMetaData
     {
         #region Abstract type cast operator
@@ -119,7 +118,7 @@ namespace autosar.org.schema.r4.Item0
             set { SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value); }
         }
 
-        [LicenseProvider(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, IXMetaData
         {
             #region Abstract type cast operator

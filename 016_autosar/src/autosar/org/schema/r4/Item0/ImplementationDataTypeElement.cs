@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0
 	/// <summary>
 	/// There are no comments for IMPLEMENTATIONDATATYPEELEMENT in the schema.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class IMPLEMENTATIONDATATYPEELEMENT : global::Xml.Schema.Linq.XTypedElement, ImplementationDataType, IAutosarNamed, global::Xml.Schema.Linq.IXMetaData
 	{
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -402,7 +402,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// There are no comments for autosar.org.schema.r4.Item0.IMPLEMENTATIONDATATYPEELEMENT+ANNOTATIONSLocalType in the schema.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -551,7 +551,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// There are no comments for autosar.org.schema.r4.Item0.IMPLEMENTATIONDATATYPEELEMENT+SUBELEMENTSLocalType in the schema.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class SUBELEMENTSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

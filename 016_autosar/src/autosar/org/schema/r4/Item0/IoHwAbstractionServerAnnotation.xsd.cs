@@ -7,7 +7,6 @@ namespace autosar.org.schema.r4.Item0
     using System.Xml.Linq;
     using Xml.Schema.Linq;
     using System.Runtime.CompilerServices;
-    using Xml.Schema.Linq.Extensions;
 
     public class IOHWABSTRACTIONSERVERANNOTATION : XTypedElement, IXMetaData
     {

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     using Xml.Schema.Linq;
     
     
-    [LicenseProviderAttribute(typeof(XObjectSchemaProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ROW : XTypedElement, IXMetaData
     {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -298,7 +298,7 @@ namespace autosar.org.schema.r4.Item0
         }
     }
     
-    [LicenseProviderAttribute(typeof(XObjectSchemaProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class RTEEVENTINCOMPOSITIONINSTANCEREF : XTypedElement, IXMetaData
     {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

@@ -1,6 +1,6 @@
 namespace autosar.org.schema.r4.Item0 {
 
-    [System.ComponentModel.LicenseProvider(typeof(Dordalix.LicenseManagement.AssembliesLicense))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ICMPRULE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -132,7 +132,7 @@ namespace autosar.org.schema.r4.Item0 {
         }
     }
     
-    [System.ComponentModel.LicenseProvider(typeof(Dordalix.LicenseManagement.AssembliesLicense))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IDENTIFIER : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         public string TypedValue {
@@ -209,7 +209,7 @@ namespace autosar.org.schema.r4.Item0 {
         }
     }
 
-    [System.ComponentModel.LicenseProvider(typeof(Dordalix.LicenseManagement.AssembliesLicense))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class IDENTIFIERSIMPLE {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -237,7 +237,7 @@ namespace autosar.org.schema.r4.Item0 {
         }
     }
 
-    [System.ComponentModel.LicenseProvider(typeof(Dordalix.LicenseManagement.AssembliesLicense))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class IDSCOMMONELEMENTREFCONDITIONAL : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     ///        * There is no hypenation in the words.
     ///        * Abbrevations must use capital letters only.
     ///        </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SINGLELANGUAGELONGNAME : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -317,7 +317,7 @@ namespace autosar.org.schema.r4.Item0 {
     ///        &lt;/UNIT-NAMES&gt;
     ///        &lt;/UNIT&gt;
     ///        </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SINGLELANGUAGEUNITNAMES : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

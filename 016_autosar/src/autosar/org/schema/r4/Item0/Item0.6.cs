@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     /// the start character.
     ///   </para>
     /// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToucher))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class NMTOKENSTRING : XTypedElement, IXMetaData
 	{
 		/// <summary>
@@ -77,7 +77,7 @@ namespace autosar.org.schema.r4.Item0
 	#endregion
 
 	#region Simple Types
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToucher))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class NMTOKENSTRINGSIMPLE
     {
         /// <summary>
@@ -118,7 +118,7 @@ namespace autosar.org.schema.r4.Item0
     /// definition.
     ///   </para>
     /// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToucher))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class NMTOKENSSTRING : XTypedElement, IXMetaData
 	{
 		public  static explicit operator NMTOKENSSTRING(global::System.Xml.Linq.XElement xe) { return XTypedServices.ToXTypedElement<NMTOKENSSTRING>(xe, LinqToXsdTypeManager.Instance);}
@@ -173,7 +173,7 @@ namespace autosar.org.schema.r4.Item0
 	#endregion
 
 	#region Simple Types
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToucher))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class NMTOKENSSTRINGSIMPLE
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -213,7 +213,7 @@ namespace autosar.org.schema.r4.Item0
     /// <c>"</c>.
     ///   </para>
     /// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToucher))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class NUMERICALVALUE : XTypedElement, IXMetaData
 	{
 		public  static explicit operator NUMERICALVALUE(global::System.Xml.Linq.XElement xe) { return XTypedServices.ToXTypedElement<NUMERICALVALUE>(xe, LinqToXsdTypeManager.Instance);}
@@ -269,7 +269,7 @@ namespace autosar.org.schema.r4.Item0
 	#endregion
 
 	#region Simple Types
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToucher))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class NUMERICALVALUESIMPLE
     {
         /// <summary>
@@ -301,7 +301,7 @@ namespace autosar.org.schema.r4.Item0
 
     #endregion
   #region Simple Types
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToucher))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class ORIENTENUMSIMPLE
     {
         /// <summary>
@@ -333,7 +333,7 @@ namespace autosar.org.schema.r4.Item0
 
     #endregion
   #region Simple Types
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToucher))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class OSARTIADAPTERLAUNCHBEHAVIORENUMSIMPLE
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -368,7 +368,7 @@ namespace autosar.org.schema.r4.Item0
     ///     Behavior of the OS when the OsAdaptionTracessiHost process is not alive.
     ///   </para>
     /// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToucher))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class OSARTIADAPTERLAUNCHBEHAVIORENUM : XTypedElement, IXMetaData
 	{
 		public  static explicit operator OSARTIADAPTERLAUNCHBEHAVIORENUM(global::System.Xml.Linq.XElement xe) { return XTypedServices.ToXTypedElement<OSARTIADAPTERLAUNCHBEHAVIORENUM>(xe, LinqToXsdTypeManager.Instance);}

@@ -18,7 +18,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// LicenseProvider attribute ties the licence check in the static constructor to
     /// ArxmlLicenseProvider.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SERVICEPROVIDERENUM : XTypedElement, IXMetaData {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -95,7 +95,7 @@ namespace autosar.org.schema.r4.Item0 {
         }
     }
     
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class SERVICEPROVIDERENUMSIMPLE {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -127,7 +127,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// This class wraps an element whose text must be either EXACTLY_VERSION or GTEQ_VERSION. The
     /// setter validates against SERVICEVERSIONACCEPTANCEKINDENUMSIMPLE.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SERVICEVERSIONACCEPTANCEKINDENUM : XTypedElement, IXMetaData {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -194,7 +194,7 @@ namespace autosar.org.schema.r4.Item0 {
         }
     }
     
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class SERVICEVERSIONACCEPTANCEKINDENUMSIMPLE {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -225,7 +225,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// This class wraps an element whose text must be ERROR, WARNING or INFO. The setter validates
     /// against SEVERITYENUMSIMPLE.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SEVERITYENUM : XTypedElement, IXMetaData {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -292,7 +292,7 @@ namespace autosar.org.schema.r4.Item0 {
         }
     }
     
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class SEVERITYENUMSIMPLE {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -319,7 +319,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Only this validator exists for the show-content values, so callers check the text themselves
     /// against TypeDefinition.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class SHOWCONTENTENUMSIMPLE {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -345,7 +345,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// This class is a validator-only holder for the two alias-name display options.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class SHOWRESOURCEALIASNAMEENUMSIMPLE {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -371,7 +371,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// This class is a validator-only holder for the two category-name display options.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class SHOWRESOURCECATEGORYENUMSIMPLE {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

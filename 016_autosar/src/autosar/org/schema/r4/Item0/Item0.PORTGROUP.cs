@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     ///A port group is an outer port group or an inner port group. An inner port group is an instance within a composition of a port group prototype.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PORTGROUP : global::Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -262,7 +262,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -397,7 +397,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class INNERGROUPIREFSLocalType : global::Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -530,7 +530,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class OUTERPORTSLocalType : global::Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

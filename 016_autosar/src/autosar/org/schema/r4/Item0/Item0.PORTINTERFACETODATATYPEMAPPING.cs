@@ -9,10 +9,9 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     
     
-    [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PORTINTERFACETODATATYPEMAPPING : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;
@@ -256,7 +255,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -368,7 +367,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DATATYPEMAPPINGSETREFSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

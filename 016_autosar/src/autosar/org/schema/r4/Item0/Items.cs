@@ -11,9 +11,9 @@ namespace autosar.org.schema.r4.Item0
     using System.Xml.Schema;
     using System.Xml.Linq;
     using System.Xml.Serialization;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     
-    [LicenseProviderAttribute(typeof(global::LicenseSupport.AssemblyLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DHCPSERVERCONFIGURATION : XTypedElement, IXMetaData
     {
         
@@ -163,7 +163,7 @@ namespace autosar.org.schema.r4.Item0
         }
     }
     
-    [LicenseProviderAttribute(typeof(global::LicenseSupport.AssemblyLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DHCPV6PROPS : XTypedElement, IXMetaData
     {
         

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <para>Name: <b>KEYWORD-SET</b>, Type: <b>class</b></para>
     /// <para>Base classes: Xml.Schema.Linq.XTypedElement</para>
     /// </remarks>
-    [global::System.ComponentModel.LicenseProvider(typeof(Xml.Schema.Linq.XTypedElementLicenseProvider<KEYWORDSET>))]
+    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class KEYWORDSET : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static explicit operator KEYWORDSET(XElement xe) {
@@ -221,7 +221,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <para>Name: <b>KEYWORD-SET.ANNOTATIONS_._local</b>, Type: <b>anonymous complex type</b></para>
         /// <para>Base classes: Xml.Schema.Linq.XTypedElement</para>
         /// </remarks>
-        [global::System.ComponentModel.LicenseProvider(typeof(Xml.Schema.Linq.XTypedElementLicenseProvider<KEYWORDSET.ANNOTATIONSLocalType>))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Xml.Schema.Linq.XTypedList<ANNOTATION> ANNOTATIONField;
@@ -329,7 +329,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <para>Name: <b>KEYWORD-SET.KEYWORDS_._local</b>, Type: <b>anonymous complex type</b></para>
         /// <para>Base classes: Xml.Schema.Linq.XTypedElement</para>
         /// </remarks>
-        [global::System.ComponentModel.LicenseProvider(typeof(Xml.Schema.Linq.XTypedElementLicenseProvider<KEYWORDSET.KEYWORDSLocalType>))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class KEYWORDSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Xml.Schema.Linq.XTypedList<KEYWORD> KEYWORDField;

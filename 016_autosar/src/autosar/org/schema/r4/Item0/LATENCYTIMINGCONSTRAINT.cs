@@ -1,6 +1,5 @@
 namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
     using System.Collections.Generic;
     using System.Xml.Schema;
     using System;
@@ -45,7 +44,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// UUID is an attribute in the empty namespace, unlike the child elements, which use the
         /// r4.0 namespace. Giving it the schema namespace would make it a different attribute.
         /// </summary>
-        private static readonly XName xUUID = XName.Get("UUID", "");
+        private static readonly XName xUUID = XName.Get("UUID", "http://autosar.org/schema/r4.0");
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary;

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <para xml:lang="en">A limit value can either be a physical limit value or a logical limit value. Physical limit values are individually assigned. Logical limit values are assigned to none, one or multiple physical limit values.</para>
     /// <para xml:lang="de">Dieses Element beschreibt Eigenschaften eines Limit-Elements. Ein Limit kann entweder im physikalischen oder im logischen Wert angegeben werden. Physikalische Werte sind fest einem Limit zugewiesen. Logische Werte werden einem bis mehreren physikalischen Werten zugewiesen.</para>
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LibraryLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class LIMIT : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// <para xml:lang="en">Upper or lower limit values of a limit element. In case of ranges, the upper and lower values need to form an closed interval with the values defining the range as its boundaries.</para>
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LibraryLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class LIMITVALUE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -95,7 +95,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// <para xml:lang="en">Union of the defined value ranges).</para>
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LibraryLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class LIMITVALUESIMPLE {
         
         /// <summary>Represents the built-in simpleType validator for the local name LIMITVALUESIMPLE.</summary>

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
     /// underlying XML tree, so properties read and write that tree directly rather than caching
     /// values.
     /// </summary>
-    [LicenseProvider(typeof(DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class LINCLUSTER : XTypedElement, IAutosarNamed, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -163,7 +163,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [LicenseProvider(typeof(DatabaseLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -265,7 +265,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [LicenseProvider(typeof(DatabaseLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class LINCLUSTERVARIANTSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

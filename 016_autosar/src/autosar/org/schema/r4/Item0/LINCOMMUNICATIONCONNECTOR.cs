@@ -17,7 +17,7 @@ namespace autosar.org.schema.r4.Item0
 
         /// <param name="xe">The &lt;see cref="T:System.Xml.Linq.XElement"/&gt; from where to initialize this object</param>
         /// <returns>
-        /// The initialized object if we can recognize it, otherwise throw a &lt;see cref="T:System.Xml.Schema.Linq.LinqToXsdException"/&gt;
+        /// The initialized object if we can recognize it, otherwise throw a &lt;see cref="T:Xml.Schema.Linq.LinqToXsdException"/&gt;
         /// </returns>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static explicit operator LINCOMMUNICATIONCONNECTOR(global::System.Xml.Linq.XElement xe)
@@ -38,22 +38,22 @@ namespace autosar.org.schema.r4.Item0
             // an entry would place new elements in the wrong position in the written file.
             contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[]
             {
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("COMM-CONTROLLER-REF", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CREATE-ECU-WAKEUP-SOURCE", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DYNAMIC-PNC-TO-CHANNEL-MAPPING-ENABLED", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ECU-COMM-PORT-INSTANCES", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASKS", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PNC-GATEWAY-TYPE", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("INITIAL-NAD", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAMES", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAMES", "")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SCHEDULE-CHANGE-NEXT-TIMEBASE", ""))
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("COMM-CONTROLLER-REF", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CREATE-ECU-WAKEUP-SOURCE", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DYNAMIC-PNC-TO-CHANNEL-MAPPING-ENABLED", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ECU-COMM-PORT-INSTANCES", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASKS", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PNC-GATEWAY-TYPE", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("INITIAL-NAD", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAMES", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAMES", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SCHEDULE-CHANGE-NEXT-TIMEBASE", "http://autosar.org/schema/r4.0"))
             });
         }
 
@@ -72,13 +72,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((IDENTIFIER)(base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -88,13 +88,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(global::System.Xml.Linq.XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("DESC", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -104,13 +104,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((CATEGORYSTRING)(base.GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(base.GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -120,13 +120,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((ADMINDATA)(base.GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(base.GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -136,13 +136,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((ANNOTATIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""))));
+                return ((ANNOTATIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -156,13 +156,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("COMM-CONTROLLER-REF", ""))));
+                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("COMM-CONTROLLER-REF", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("COMM-CONTROLLER-REF", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("COMM-CONTROLLER-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -172,13 +172,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("CREATE-ECU-WAKEUP-SOURCE", ""))));
+                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("CREATE-ECU-WAKEUP-SOURCE", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("CREATE-ECU-WAKEUP-SOURCE", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("CREATE-ECU-WAKEUP-SOURCE", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -188,13 +188,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("DYNAMIC-PNC-TO-CHANNEL-MAPPING-ENABLED", ""))));
+                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("DYNAMIC-PNC-TO-CHANNEL-MAPPING-ENABLED", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("DYNAMIC-PNC-TO-CHANNEL-MAPPING-ENABLED", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("DYNAMIC-PNC-TO-CHANNEL-MAPPING-ENABLED", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -208,13 +208,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((ECUCOMMPORTINSTANCESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ECU-COMM-PORT-INSTANCES", ""))));
+                return ((ECUCOMMPORTINSTANCESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ECU-COMM-PORT-INSTANCES", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ECU-COMM-PORT-INSTANCES", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ECU-COMM-PORT-INSTANCES", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -224,13 +224,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((PNCFILTERARRAYMASKSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASKS", ""))));
+                return ((PNCFILTERARRAYMASKSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASKS", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASKS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASKS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -243,13 +243,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((PNCGATEWAYTYPEENUM)(base.GetElement(global::System.Xml.Linq.XName.Get("PNC-GATEWAY-TYPE", ""))));
+                return ((PNCGATEWAYTYPEENUM)(base.GetElement(global::System.Xml.Linq.XName.Get("PNC-GATEWAY-TYPE", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("PNC-GATEWAY-TYPE", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("PNC-GATEWAY-TYPE", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -259,13 +259,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((VARIATIONPOINT)(base.GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""))));
+                return ((VARIATIONPOINT)(base.GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -279,13 +279,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((INTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("INITIAL-NAD", ""))));
+                return ((INTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("INITIAL-NAD", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("INITIAL-NAD", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("INITIAL-NAD", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -299,13 +299,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((LINCONFIGURABLEFRAMESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAMES", ""))));
+                return ((LINCONFIGURABLEFRAMESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAMES", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAMES", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAMES", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -315,13 +315,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((LINORDEREDCONFIGURABLEFRAMESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAMES", ""))));
+                return ((LINORDEREDCONFIGURABLEFRAMESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAMES", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAMES", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAMES", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -331,13 +331,13 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("SCHEDULE-CHANGE-NEXT-TIMEBASE", ""))));
+                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("SCHEDULE-CHANGE-NEXT-TIMEBASE", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("SCHEDULE-CHANGE-NEXT-TIMEBASE", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SCHEDULE-CHANGE-NEXT-TIMEBASE", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -381,7 +381,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // This must equal the element name this class stands for; LinqToXsdTypeManager
                 // uses it when matching XML to this type.
-                return global::System.Xml.Linq.XName.Get("LIN-COMMUNICATION-CONNECTOR", "");
+                return global::System.Xml.Linq.XName.Get("LIN-COMMUNICATION-CONNECTOR", "http://autosar.org/schema/r4.0");
             }
         }
 
@@ -424,24 +424,24 @@ namespace autosar.org.schema.r4.Item0
             // child is wrapped as the right typed class. Dictionary.Add throws on a duplicate key,
             // and because this runs in the static constructor, a duplicate would make the whole
             // type unusable.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), typeof(ANNOTATIONSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COMM-CONTROLLER-REF", ""), typeof(REF));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ANNOTATIONSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COMM-CONTROLLER-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             // Three different element names map to BOOLEAN. The key is the element name, not the
             // type, so this is not a duplicate.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CREATE-ECU-WAKEUP-SOURCE", ""), typeof(BOOLEAN));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DYNAMIC-PNC-TO-CHANNEL-MAPPING-ENABLED", ""), typeof(BOOLEAN));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ECU-COMM-PORT-INSTANCES", ""), typeof(ECUCOMMPORTINSTANCESLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASKS", ""), typeof(PNCFILTERARRAYMASKSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PNC-GATEWAY-TYPE", ""), typeof(PNCGATEWAYTYPEENUM));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("INITIAL-NAD", ""), typeof(INTEGER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAMES", ""), typeof(LINCONFIGURABLEFRAMESLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAMES", ""), typeof(LINORDEREDCONFIGURABLEFRAMESLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SCHEDULE-CHANGE-NEXT-TIMEBASE", ""), typeof(BOOLEAN));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CREATE-ECU-WAKEUP-SOURCE", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DYNAMIC-PNC-TO-CHANNEL-MAPPING-ENABLED", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ECU-COMM-PORT-INSTANCES", "http://autosar.org/schema/r4.0"), typeof(ECUCOMMPORTINSTANCESLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASKS", "http://autosar.org/schema/r4.0"), typeof(PNCFILTERARRAYMASKSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PNC-GATEWAY-TYPE", "http://autosar.org/schema/r4.0"), typeof(PNCGATEWAYTYPEENUM));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("INITIAL-NAD", "http://autosar.org/schema/r4.0"), typeof(INTEGER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAMES", "http://autosar.org/schema/r4.0"), typeof(LINCONFIGURABLEFRAMESLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAMES", "http://autosar.org/schema/r4.0"), typeof(LINORDEREDCONFIGURABLEFRAMESLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SCHEDULE-CHANGE-NEXT-TIMEBASE", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
         }
 
         /// <summary>
@@ -469,7 +469,7 @@ namespace autosar.org.schema.r4.Item0
 
             /// <param name="xe">The &lt;see cref="T:System.Xml.Linq.XElement"/&gt; from where to initialize this object</param>
             /// <returns>
-            /// The initialized object if we can recognize it, otherwise throw a &lt;see cref="T:System.Xml.Schema.Linq.LinqToXsdException"/&gt;
+            /// The initialized object if we can recognize it, otherwise throw a &lt;see cref="T:Xml.Schema.Linq.LinqToXsdException"/&gt;
             /// </returns>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator ANNOTATIONSLocalType(global::System.Xml.Linq.XElement xe)
@@ -503,7 +503,7 @@ namespace autosar.org.schema.r4.Item0
 
                     if ((this.ANNOTATIONField == null))
                     {
-                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
 
                     return this.ANNOTATIONField;
@@ -525,7 +525,7 @@ namespace autosar.org.schema.r4.Item0
                         // references to the old list keep tracking the element.
                         if ((this.ANNOTATIONField == null))
                         {
-                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
 
                         else
@@ -557,7 +557,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "");
+                    return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -592,7 +592,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -626,7 +626,7 @@ namespace autosar.org.schema.r4.Item0
 
             /// <param name="xe">The &lt;see cref="T:System.Xml.Linq.XElement"/&gt; from where to initialize this object</param>
             /// <returns>
-            /// The initialized object if we can recognize it, otherwise throw a &lt;see cref="T:System.Xml.Schema.Linq.LinqToXsdException"/&gt;
+            /// The initialized object if we can recognize it, otherwise throw a &lt;see cref="T:Xml.Schema.Linq.LinqToXsdException"/&gt;
             /// </returns>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator ECUCOMMPORTINSTANCESLocalType(global::System.Xml.Linq.XElement xe)
@@ -659,7 +659,7 @@ namespace autosar.org.schema.r4.Item0
 
                     if ((this.FRAMEPORTField == null))
                     {
-                        this.FRAMEPORTField = new global::Xml.Schema.Linq.XTypedList<FRAMEPORT>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("FRAME-PORT", ""));
+                        this.FRAMEPORTField = new global::Xml.Schema.Linq.XTypedList<FRAMEPORT>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("FRAME-PORT", "http://autosar.org/schema/r4.0"));
                     }
 
                     return this.FRAMEPORTField;
@@ -679,7 +679,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.FRAMEPORTField == null))
                         {
-                            this.FRAMEPORTField = global::Xml.Schema.Linq.XTypedList<FRAMEPORT>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("FRAME-PORT", ""));
+                            this.FRAMEPORTField = global::Xml.Schema.Linq.XTypedList<FRAMEPORT>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("FRAME-PORT", "http://autosar.org/schema/r4.0"));
                         }
 
                         else
@@ -702,7 +702,7 @@ namespace autosar.org.schema.r4.Item0
 
                     if ((this.IPDUPORTField == null))
                     {
-                        this.IPDUPORTField = new global::Xml.Schema.Linq.XTypedList<IPDUPORT>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("I-PDU-PORT", ""));
+                        this.IPDUPORTField = new global::Xml.Schema.Linq.XTypedList<IPDUPORT>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("I-PDU-PORT", "http://autosar.org/schema/r4.0"));
                     }
 
                     return this.IPDUPORTField;
@@ -719,7 +719,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.IPDUPORTField == null))
                         {
-                            this.IPDUPORTField = global::Xml.Schema.Linq.XTypedList<IPDUPORT>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("I-PDU-PORT", ""));
+                            this.IPDUPORTField = global::Xml.Schema.Linq.XTypedList<IPDUPORT>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("I-PDU-PORT", "http://autosar.org/schema/r4.0"));
                         }
 
                         else
@@ -742,7 +742,7 @@ namespace autosar.org.schema.r4.Item0
 
                     if ((this.ISIGNALPORTField == null))
                     {
-                        this.ISIGNALPORTField = new global::Xml.Schema.Linq.XTypedList<ISIGNALPORT>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("I-SIGNAL-PORT", ""));
+                        this.ISIGNALPORTField = new global::Xml.Schema.Linq.XTypedList<ISIGNALPORT>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("I-SIGNAL-PORT", "http://autosar.org/schema/r4.0"));
                     }
 
                     return this.ISIGNALPORTField;
@@ -759,7 +759,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.ISIGNALPORTField == null))
                         {
-                            this.ISIGNALPORTField = global::Xml.Schema.Linq.XTypedList<ISIGNALPORT>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("I-SIGNAL-PORT", ""));
+                            this.ISIGNALPORTField = global::Xml.Schema.Linq.XTypedList<ISIGNALPORT>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("I-SIGNAL-PORT", "http://autosar.org/schema/r4.0"));
                         }
 
                         else
@@ -791,7 +791,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("ECU-COMM-PORT-INSTANCES", "");
+                    return global::System.Xml.Linq.XName.Get("ECU-COMM-PORT-INSTANCES", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -828,9 +828,9 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Each list element name must appear here with its type, or existing children of
                 // that name are not wrapped as typed ports.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("FRAME-PORT", ""), typeof(FRAMEPORT));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("I-PDU-PORT", ""), typeof(IPDUPORT));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("I-SIGNAL-PORT", ""), typeof(ISIGNALPORT));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("FRAME-PORT", "http://autosar.org/schema/r4.0"), typeof(FRAMEPORT));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("I-PDU-PORT", "http://autosar.org/schema/r4.0"), typeof(IPDUPORT));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("I-SIGNAL-PORT", "http://autosar.org/schema/r4.0"), typeof(ISIGNALPORT));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -855,7 +855,7 @@ namespace autosar.org.schema.r4.Item0
 
             /// <param name="xe">The &lt;see cref="T:System.Xml.Linq.XElement"/&gt; from where to initialize this object</param>
             /// <returns>
-            /// The initialized object if we can recognize it, otherwise throw a &lt;see cref="T:System.Xml.Schema.Linq.LinqToXsdException"/&gt;
+            /// The initialized object if we can recognize it, otherwise throw a &lt;see cref="T:Xml.Schema.Linq.LinqToXsdException"/&gt;
             /// </returns>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator PNCFILTERARRAYMASKSLocalType(global::System.Xml.Linq.XElement xe)
@@ -888,7 +888,7 @@ namespace autosar.org.schema.r4.Item0
 
                     if ((this.PNCFILTERARRAYMASKField == null))
                     {
-                        this.PNCFILTERARRAYMASKField = new global::Xml.Schema.Linq.XTypedList<POSITIVEINTEGER>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASK", ""));
+                        this.PNCFILTERARRAYMASKField = new global::Xml.Schema.Linq.XTypedList<POSITIVEINTEGER>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASK", "http://autosar.org/schema/r4.0"));
                     }
 
                     return this.PNCFILTERARRAYMASKField;
@@ -905,7 +905,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.PNCFILTERARRAYMASKField == null))
                         {
-                            this.PNCFILTERARRAYMASKField = global::Xml.Schema.Linq.XTypedList<POSITIVEINTEGER>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASK", ""));
+                            this.PNCFILTERARRAYMASKField = global::Xml.Schema.Linq.XTypedList<POSITIVEINTEGER>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASK", "http://autosar.org/schema/r4.0"));
                         }
 
                         else
@@ -937,7 +937,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASKS", "");
+                    return global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASKS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -972,7 +972,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASK", ""), typeof(POSITIVEINTEGER));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PNC-FILTER-ARRAY-MASK", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -997,7 +997,7 @@ namespace autosar.org.schema.r4.Item0
 
             /// <param name="xe">The &lt;see cref="T:System.Xml.Linq.XElement"/&gt; from where to initialize this object</param>
             /// <returns>
-            /// The initialized object if we can recognize it, otherwise throw a &lt;see cref="T:System.Xml.Schema.Linq.LinqToXsdException"/&gt;
+            /// The initialized object if we can recognize it, otherwise throw a &lt;see cref="T:Xml.Schema.Linq.LinqToXsdException"/&gt;
             /// </returns>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator LINCONFIGURABLEFRAMESLocalType(global::System.Xml.Linq.XElement xe)
@@ -1026,7 +1026,7 @@ namespace autosar.org.schema.r4.Item0
 
                     if ((this.LINCONFIGURABLEFRAMEField == null))
                     {
-                        this.LINCONFIGURABLEFRAMEField = new global::Xml.Schema.Linq.XTypedList<LINCONFIGURABLEFRAME>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAME", ""));
+                        this.LINCONFIGURABLEFRAMEField = new global::Xml.Schema.Linq.XTypedList<LINCONFIGURABLEFRAME>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAME", "http://autosar.org/schema/r4.0"));
                     }
 
                     return this.LINCONFIGURABLEFRAMEField;
@@ -1043,7 +1043,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.LINCONFIGURABLEFRAMEField == null))
                         {
-                            this.LINCONFIGURABLEFRAMEField = global::Xml.Schema.Linq.XTypedList<LINCONFIGURABLEFRAME>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAME", ""));
+                            this.LINCONFIGURABLEFRAMEField = global::Xml.Schema.Linq.XTypedList<LINCONFIGURABLEFRAME>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAME", "http://autosar.org/schema/r4.0"));
                         }
 
                         else
@@ -1075,7 +1075,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAMES", "");
+                    return global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAMES", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -1110,7 +1110,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAME", ""), typeof(LINCONFIGURABLEFRAME));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LIN-CONFIGURABLE-FRAME", "http://autosar.org/schema/r4.0"), typeof(LINCONFIGURABLEFRAME));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1136,7 +1136,7 @@ namespace autosar.org.schema.r4.Item0
 
             /// <param name="xe">The &lt;see cref="T:System.Xml.Linq.XElement"/&gt; from where to initialize this object</param>
             /// <returns>
-            /// The initialized object if we can recognize it, otherwise throw a &lt;see cref="T:System.Xml.Schema.Linq.LinqToXsdException"/&gt;
+            /// The initialized object if we can recognize it, otherwise throw a &lt;see cref="T:Xml.Schema.Linq.LinqToXsdException"/&gt;
             /// </returns>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator LINORDEREDCONFIGURABLEFRAMESLocalType(global::System.Xml.Linq.XElement xe)
@@ -1169,7 +1169,7 @@ namespace autosar.org.schema.r4.Item0
 
                     if ((this.LINORDEREDCONFIGURABLEFRAMEField == null))
                     {
-                        this.LINORDEREDCONFIGURABLEFRAMEField = new global::Xml.Schema.Linq.XTypedList<LINORDEREDCONFIGURABLEFRAME>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAME", ""));
+                        this.LINORDEREDCONFIGURABLEFRAMEField = new global::Xml.Schema.Linq.XTypedList<LINORDEREDCONFIGURABLEFRAME>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAME", "http://autosar.org/schema/r4.0"));
                     }
 
                     return this.LINORDEREDCONFIGURABLEFRAMEField;
@@ -1188,7 +1188,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.LINORDEREDCONFIGURABLEFRAMEField == null))
                         {
-                            this.LINORDEREDCONFIGURABLEFRAMEField = global::Xml.Schema.Linq.XTypedList<LINORDEREDCONFIGURABLEFRAME>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAME", ""));
+                            this.LINORDEREDCONFIGURABLEFRAMEField = global::Xml.Schema.Linq.XTypedList<LINORDEREDCONFIGURABLEFRAME>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAME", "http://autosar.org/schema/r4.0"));
                         }
 
                         else
@@ -1220,7 +1220,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAMES", "");
+                    return global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAMES", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -1255,7 +1255,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAME", ""), typeof(LINORDEREDCONFIGURABLEFRAME));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LIN-ORDERED-CONFIGURABLE-FRAME", "http://autosar.org/schema/r4.0"), typeof(LINORDEREDCONFIGURABLEFRAME));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// <para xml:lang="en">This element describes frames whose contents may be different from one system instance to another</para>
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LibraryLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class LINCONFIGURABLEFRAME : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;

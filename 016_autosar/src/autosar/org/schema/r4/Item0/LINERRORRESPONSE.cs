@@ -26,7 +26,7 @@ namespace autosar.org.schema.r4.Item0
 	/// You can then walk the XTypedElement tree returned.
 	/// 
 	/// </summary>
-	[LicenseProvider(typeof(XLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class LINERRORRESPONSE : XTypedElement, IXMetaData
 	{
 		#region explicit conversion operator.

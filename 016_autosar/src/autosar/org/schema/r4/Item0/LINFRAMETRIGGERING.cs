@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// <para xml:lang="en">Typed wrapper for the LIN-FRAME-TRIGGERING element.</para>
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class LINFRAMETRIGGERING : global::Xml.Schema.Linq.XTypedElement, IAutosarFrameTriggering, IAutosarNamed, global::Xml.Schema.Linq.IXMetaData
     {
         /// <summary>
@@ -421,7 +421,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// <para xml:lang="en">Typed wrapper for the PDU-TRIGGERINGS element of a LIN frame triggering.</para>
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PDUTRIGGERINGSLocalType : global::Xml.Schema.Linq.XTypedElement, IPduTriggeringConds, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -575,7 +575,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// <para xml:lang="en">Typed wrapper for the ANNOTATIONS element of a LIN frame triggering.</para>
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -720,7 +720,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// <para xml:lang="en">Typed wrapper for the FRAME-PORT-REFS element of a LIN frame triggering.</para>
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class FRAMEPORTREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

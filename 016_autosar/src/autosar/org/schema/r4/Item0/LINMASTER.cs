@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0
 	/// <summary>
 	///Representation of the &lt;LIN-MASTER&gt; Element in the AUTOSAR schema
 	/// </summary>
-	[LicenseProvider(typeof(LicenceProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class LINMASTER : XTypedElement, IAutosarController, IAutosarNamed, IXMetaData
 	{
 		#region Fields
@@ -297,7 +297,7 @@ namespace autosar.org.schema.r4.Item0
 		///
 		/// No additional documentation available
 		/// </summary>
-		[LicenseProvider(typeof(LicenceProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			#region Content Fields
@@ -439,7 +439,7 @@ namespace autosar.org.schema.r4.Item0
 		///
 		/// No additional documentation available
 		/// </summary>
-		[LicenseProvider(typeof(LicenceProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class LINMASTERVARIANTSLocalType : XTypedElement, IXMetaData
 		{
 			#region Content Fields

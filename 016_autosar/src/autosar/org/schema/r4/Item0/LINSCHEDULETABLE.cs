@@ -16,7 +16,7 @@ namespace autosar.org.schema.r4.Item0
     /// The licence provider attribute is read by LicenseManager.Validate in the static constructor.
     /// Removing the attribute changes which provider performs that check.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class LINSCHEDULETABLE : XTypedElement, IXMetaData
     {
 
@@ -306,7 +306,7 @@ namespace autosar.org.schema.r4.Item0
 
         #endregion
 
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
     
@@ -446,7 +446,7 @@ namespace autosar.org.schema.r4.Item0
             private static Dictionary<XName, Type> localElementDictionary;
         }
         
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TABLEENTRYSLocalType : XTypedElement, IXMetaData
         {
     

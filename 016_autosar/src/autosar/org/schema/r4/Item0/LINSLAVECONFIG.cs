@@ -18,7 +18,7 @@ namespace autosar.org.schema.r4.Item0
 	/// the single child element of that name, and the nested local types hold the repeated frame
 	/// lists.
 	/// </summary>
-	[LicenseProvider(typeof(AssemblyLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class LINSLAVECONFIG : XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -317,7 +317,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// Local complex type holding zero or more configurable frame elements of one name.
 		/// </summary>
-		[LicenseProvider(typeof(AssemblyLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class LINCONFIGURABLEFRAMESLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -452,7 +452,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Local complex type holding the ordered configurable frames; list order is the element
 		/// order in the document.
 		/// </summary>
-		[LicenseProvider(typeof(AssemblyLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class LINORDEREDCONFIGURABLEFRAMESLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed view over a LIN-SPORADIC-FRAME element. Every property reads and writes the underlying
     /// XML directly, so there is no separate state to keep in sync.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProviders.DatabaseLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class LINSPORADICFRAME : XTypedElement, IAutosarFrame, IAutosarNamed, IXMetaData
     {
         /// <summary>
@@ -56,12 +56,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (IDENTIFIER)GetElement(XName.Get("SHORT-NAME", ""));
+                return (IDENTIFIER)GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("SHORT-NAME", ""), value);
+                SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -70,12 +70,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("DESC", ""));
+                return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("DESC", ""), value);
+                SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -84,12 +84,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (CATEGORYSTRING)GetElement(XName.Get("CATEGORY", ""));
+                return (CATEGORYSTRING)GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("CATEGORY", ""), value);
+                SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -98,12 +98,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (ADMINDATA)GetElement(XName.Get("ADMIN-DATA", ""));
+                return (ADMINDATA)GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("ADMIN-DATA", ""), value);
+                SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -112,12 +112,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (LINSPORADICFRAME.ANNOTATIONSLocalType)GetElement(XName.Get("ANNOTATIONS", ""));
+                return (LINSPORADICFRAME.ANNOTATIONSLocalType)GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("ANNOTATIONS", ""), value);
+                SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -126,12 +126,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (VARIATIONPOINT)GetElement(XName.Get("VARIATION-POINT", ""));
+                return (VARIATIONPOINT)GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("VARIATION-POINT", ""), value);
+                SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -144,12 +144,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (INTEGER)GetElement(XName.Get("FRAME-LENGTH", ""));
+                return (INTEGER)GetElement(XName.Get("FRAME-LENGTH", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("FRAME-LENGTH", ""), value);
+                SetElement(XName.Get("FRAME-LENGTH", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -162,12 +162,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (LINSPORADICFRAME.PDUTOFRAMEMAPPINGSLocalType)GetElement(XName.Get("PDU-TO-FRAME-MAPPINGS", ""));
+                return (LINSPORADICFRAME.PDUTOFRAMEMAPPINGSLocalType)GetElement(XName.Get("PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("PDU-TO-FRAME-MAPPINGS", ""), value);
+                SetElement(XName.Get("PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -179,12 +179,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (LINSPORADICFRAME.SUBSTITUTEDFRAMEREFSLocalType)GetElement(XName.Get("SUBSTITUTED-FRAME-REFS", ""));
+                return (LINSPORADICFRAME.SUBSTITUTEDFRAMEREFSLocalType)GetElement(XName.Get("SUBSTITUTED-FRAME-REFS", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("SUBSTITUTED-FRAME-REFS", ""), value);
+                SetElement(XName.Get("SUBSTITUTED-FRAME-REFS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -228,7 +228,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // The element name this type binds to. It must match the name the type manager
                 // uses to pick this class.
-                return XName.Get("LIN-SPORADIC-FRAME", "");
+                return XName.Get("LIN-SPORADIC-FRAME", "http://autosar.org/schema/r4.0");
             }
         }
 
@@ -268,15 +268,15 @@ namespace autosar.org.schema.r4.Item0
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(LINSPORADICFRAME.ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(XName.Get("FRAME-LENGTH", ""), typeof(INTEGER));
-            localElementDictionary.Add(XName.Get("PDU-TO-FRAME-MAPPINGS", ""), typeof(LINSPORADICFRAME.PDUTOFRAMEMAPPINGSLocalType));
-            localElementDictionary.Add(XName.Get("SUBSTITUTED-FRAME-REFS", ""), typeof(LINSPORADICFRAME.SUBSTITUTEDFRAMEREFSLocalType));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(LINSPORADICFRAME.ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("FRAME-LENGTH", "http://autosar.org/schema/r4.0"), typeof(INTEGER));
+            localElementDictionary.Add(XName.Get("PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0"), typeof(LINSPORADICFRAME.PDUTOFRAMEMAPPINGSLocalType));
+            localElementDictionary.Add(XName.Get("SUBSTITUTED-FRAME-REFS", "http://autosar.org/schema/r4.0"), typeof(LINSPORADICFRAME.SUBSTITUTEDFRAMEREFSLocalType));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -290,14 +290,14 @@ namespace autosar.org.schema.r4.Item0
         /// among existing ones. It must list the same nine names as BuildElementDictionary.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new ContentModelEntity[] { new NamedContentModelEntity(XName.Get("SHORT-NAME", ""), XNamespace.None), new NamedContentModelEntity(XName.Get("DESC", ""), XNamespace.None), new NamedContentModelEntity(XName.Get("CATEGORY", ""), XNamespace.None), new NamedContentModelEntity(XName.Get("ADMIN-DATA", ""), XNamespace.None), new NamedContentModelEntity(XName.Get("ANNOTATIONS", ""), XNamespace.None), new NamedContentModelEntity(XName.Get("VARIATION-POINT", ""), XNamespace.None), new NamedContentModelEntity(XName.Get("FRAME-LENGTH", ""), XNamespace.None), new NamedContentModelEntity(XName.Get("PDU-TO-FRAME-MAPPINGS", ""), XNamespace.None), new NamedContentModelEntity(XName.Get("SUBSTITUTED-FRAME-REFS", ""), XNamespace.None) });
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new ContentModelEntity[] { new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), XNamespace.None), new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0"), XNamespace.None), new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), XNamespace.None), new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), XNamespace.None), new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), XNamespace.None), new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), XNamespace.None), new NamedContentModelEntity(XName.Get("FRAME-LENGTH", "http://autosar.org/schema/r4.0"), XNamespace.None), new NamedContentModelEntity(XName.Get("PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0"), XNamespace.None), new NamedContentModelEntity(XName.Get("SUBSTITUTED-FRAME-REFS", "http://autosar.org/schema/r4.0"), XNamespace.None) });
 
         #region Local Classes
         /// <summary>
         /// Container for the PDU-TO-FRAME-MAPPING children. It implements IFrameMapping so the
         /// outer frame can hand it out through that interface.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProviders.DatabaseLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PDUTOFRAMEMAPPINGSLocalType : XTypedElement, IFrameMapping, IXMetaData
         {
 
@@ -336,7 +336,7 @@ namespace autosar.org.schema.r4.Item0
                     if ((this.PDUTOFRAMEMAPPINGField == null))
                     {
                         this.PDUTOFRAMEMAPPINGField = new XTypedList<PDUTOFRAMEMAPPING>(
-                                this, LinqToXsdTypeManager.Instance, XName.Get("PDU-TO-FRAME-MAPPING", ""));
+                                this, LinqToXsdTypeManager.Instance, XName.Get("PDU-TO-FRAME-MAPPING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.PDUTOFRAMEMAPPINGField;
                 }
@@ -357,7 +357,7 @@ namespace autosar.org.schema.r4.Item0
                         if ((this.PDUTOFRAMEMAPPINGField == null))
                         {
                             this.PDUTOFRAMEMAPPINGField = XTypedList<PDUTOFRAMEMAPPING>.Initialize(
-                                    this, LinqToXsdTypeManager.Instance, value, XName.Get("PDU-TO-FRAME-MAPPING", ""));
+                                    this, LinqToXsdTypeManager.Instance, value, XName.Get("PDU-TO-FRAME-MAPPING", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -383,7 +383,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("PDU-TO-FRAME-MAPPINGS", "");
+                    return XName.Get("PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -413,7 +413,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("PDU-TO-FRAME-MAPPING", ""), typeof(PDUTOFRAMEMAPPING));
+                localElementDictionary.Add(XName.Get("PDU-TO-FRAME-MAPPING", "http://autosar.org/schema/r4.0"), typeof(PDUTOFRAMEMAPPING));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -428,7 +428,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Container for the ANNOTATION children of the frame.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProviders.DatabaseLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
 
@@ -467,7 +467,7 @@ namespace autosar.org.schema.r4.Item0
                     if ((this.ANNOTATIONField == null))
                     {
                         this.ANNOTATIONField = new XTypedList<ANNOTATION>(
-                                this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                                this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -487,7 +487,7 @@ namespace autosar.org.schema.r4.Item0
                         if ((this.ANNOTATIONField == null))
                         {
                             this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(
-                                    this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                                    this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -513,7 +513,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("ANNOTATIONS", "");
+                    return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -543,7 +543,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -557,7 +557,7 @@ namespace autosar.org.schema.r4.Item0
         /// Container for the references to frames this frame substitutes, one SUBSTITUTED-FRAME-REF
         /// per entry.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProviders.DatabaseLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SUBSTITUTEDFRAMEREFSLocalType : XTypedElement, IXMetaData
         {
 
@@ -596,7 +596,7 @@ namespace autosar.org.schema.r4.Item0
                     if ((this.SUBSTITUTEDFRAMEREFField == null))
                     {
                         this.SUBSTITUTEDFRAMEREFField = new XTypedList<REF>(
-                                this, LinqToXsdTypeManager.Instance, XName.Get("SUBSTITUTED-FRAME-REF", ""));
+                                this, LinqToXsdTypeManager.Instance, XName.Get("SUBSTITUTED-FRAME-REF", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SUBSTITUTEDFRAMEREFField;
                 }
@@ -617,7 +617,7 @@ namespace autosar.org.schema.r4.Item0
                         if ((this.SUBSTITUTEDFRAMEREFField == null))
                         {
                             this.SUBSTITUTEDFRAMEREFField = XTypedList<REF>.Initialize(
-                                    this, LinqToXsdTypeManager.Instance, value, XName.Get("SUBSTITUTED-FRAME-REF", ""));
+                                    this, LinqToXsdTypeManager.Instance, value, XName.Get("SUBSTITUTED-FRAME-REF", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -643,7 +643,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("SUBSTITUTED-FRAME-REFS", "");
+                    return XName.Get("SUBSTITUTED-FRAME-REFS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -673,7 +673,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("SUBSTITUTED-FRAME-REF", ""), typeof(REF));
+                localElementDictionary.Add(XName.Get("SUBSTITUTED-FRAME-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0
 	using Xml.Schema.Linq;
 	
 	
-	[LicenseProvider(typeof(global::ArxmlLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class LINTPCONFIG : XTypedElement, IAutosarNamed, IXMetaData
 	{
 		#region Schema caching
@@ -326,7 +326,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for the ANNOTATIONS container: a list of ANNOTATION children. The same licence
 		/// check as the outer class gates its first use.
 		/// </summary>
-		[LicenseProvider(typeof(global::ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			#region Schema caching
@@ -473,7 +473,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for TP-ADDRESSS, a list of TP-ADDRESS children. Its lazy list, null handling and
 		/// licence check work as in ANNOTATIONSLocalType.
 		/// </summary>
-		[LicenseProvider(typeof(global::ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TPADDRESSSLocalType : XTypedElement, IXMetaData
 		{
 			#region Schema caching
@@ -607,7 +607,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for TP-CONNECTIONS, a list of LIN-TP-CONNECTION children. Its list and licence
 		/// behaviour match the other containers.
 		/// </summary>
-		[LicenseProvider(typeof(global::ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TPCONNECTIONSLocalType : XTypedElement, IXMetaData
 		{
 			#region Schema caching
@@ -739,7 +739,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for TP-NODES, a list of LIN-TP-NODE children. Its list and licence behaviour
 		/// match the other containers.
 		/// </summary>
-		[LicenseProvider(typeof(global::ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TPNODESLocalType : XTypedElement, IXMetaData
 		{
 			#region Schema caching

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
 	using System.ComponentModel;
 	
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class LINUNCONDITIONALFRAME : XTypedElement, IAutosarFrame, IAutosarNamed, IXMetaData
 	{
 		
@@ -300,7 +300,7 @@ namespace autosar.org.schema.r4.Item0
 		
 		/// <summary>
 		/// Local complex type</summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class PDUTOFRAMEMAPPINGSLocalType : XTypedElement, IFrameMapping, IXMetaData
 		{
 			
@@ -462,7 +462,7 @@ namespace autosar.org.schema.r4.Item0
 		
 		/// <summary>
 		/// Local complex type</summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			

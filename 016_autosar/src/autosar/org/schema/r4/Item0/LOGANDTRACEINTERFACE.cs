@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Corresponds to the XSD element &lt;LOGANDTRACEINTERFACE&gt;.
     ///</para>
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class LOGANDTRACEINTERFACE : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -296,7 +296,7 @@ namespace autosar.org.schema.r4.Item0
         ///Contains a list of annotations.
         ///</para>
         /// </summary>
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -425,7 +425,7 @@ namespace autosar.org.schema.r4.Item0
         ///List of namespaces that are included within the description.
         ///</para>
         /// </summary>
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NAMESPACESLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0
     using System.Runtime.CompilerServices;
     using Xml.Schema.Linq;
 
-    [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class LOGICADDRESS : XTypedElement, IXMetaData
     {
 
@@ -251,7 +251,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
 
-        [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
 

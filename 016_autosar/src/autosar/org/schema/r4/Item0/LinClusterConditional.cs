@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 namespace autosar.org.schema.r4.Item0
 {

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Creating or touching this type first runs a license check in its static constructor.
 		/// Each nested wrapper type runs its own check too.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class MACHINE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -403,7 +403,7 @@ namespace autosar.org.schema.r4.Item0
 			/// This is the wrapper for the ANNOTATIONS child. It holds only a repeated ANNOTATION
 			/// list and carries its own license gate.
 			/// </summary>
-			[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+			[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 			public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 			{
 				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -544,7 +544,7 @@ namespace autosar.org.schema.r4.Item0
 			/// This is the wrapper for ENVIRONMENT-VARIABLES, holding repeated
 			/// TAG-WITH-OPTIONAL-VALUE children.
 			/// </summary>
-			[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+			[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 			public class ENVIRONMENTVARIABLESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 			{
 				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -681,7 +681,7 @@ namespace autosar.org.schema.r4.Item0
 			/// lazily created list, and every list is bound to a distinct child name within the
 			/// same element.
 			/// </summary>
-			[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+			[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 			public class MODULEINSTANTIATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 			{
 				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1305,7 +1305,7 @@ namespace autosar.org.schema.r4.Item0
 			/// <summary>
 			/// This is the wrapper for PROCESSORS, holding one lazily created PROCESSOR list.
 			/// </summary>
-			[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+			[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 			public class PROCESSORSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 			{
 				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1438,7 +1438,7 @@ namespace autosar.org.schema.r4.Item0
 			/// This is the wrapper for secure communication deployments. SECOC and TLS entries are
 			/// kept as two separate lists over one parent element.
 			/// </summary>
-			[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+			[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 			public class SECURECOMMUNICATIONDEPLOYMENTSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 			{
 				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

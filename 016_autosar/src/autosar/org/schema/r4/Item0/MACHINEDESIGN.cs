@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
 	/// provider. If the attribute is removed, validation cannot find a provider for the type, and
 	/// first use of the class fails.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class MACHINEDESIGN : global::Xml.Schema.Linq.XTypedElement, global::autosar.org.schema.r4.Item0.IAutosarNamed, global::Xml.Schema.Linq.IXMetaData
 	{
 		/// <summary>
@@ -439,7 +439,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// Wrapper for the ANNOTATIONS child. Its only content is a repeating ANNOTATION list.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -571,7 +571,7 @@ BuildElementDictionary();
 		/// Wrapper for COMMUNICATION-CONNECTORS. It holds one list per connector kind: CAN,
 		/// Ethernet, FlexRay, LIN and user-defined.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class COMMUNICATIONCONNECTORSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -828,7 +828,7 @@ BuildElementDictionary();
 		/// Wrapper for COMMUNICATION-CONTROLLERS. It holds one list per controller kind, with LIN
 		/// split into master and slave.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class COMMUNICATIONCONTROLLERSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1107,7 +1107,7 @@ BuildElementDictionary();
 		/// <summary>
 		/// Wrapper for ETH-IP-PROPS-REFS, which holds a list of REF items named ETH-IP-PROPS-REF.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ETHIPPROPSREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1226,7 +1226,7 @@ BuildElementDictionary();
 		/// <summary>
 		/// Wrapper for SERVICE-DISCOVERY-CONFIGS, which holds a SOME-IP-SERVICE-DISCOVERY list.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class SERVICEDISCOVERYCONFIGSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1343,7 +1343,7 @@ BuildElementDictionary();
 		/// <summary>
 		/// Wrapper for TCP-IP-ICMP-PROPS-REFS, which holds REF items named TCP-IP-ICMP-PROPS-REF.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TCPIPICMPPROPSREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1461,7 +1461,7 @@ BuildElementDictionary();
 		/// <summary>
 		/// Wrapper for TCP-IP-PROPS-REFS, which holds REF items named TCP-IP-PROPS-REF.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TCPIPPROPSREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -8,7 +8,7 @@ using System.Xml.Serialization;
 using Xml.Schema.Linq;
 namespace autosar.org.schema.r4.Item0
 {
-    [LicenseProviderAttribute(typeof(DuLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MACMULTICASTGROUP : XTypedElement , IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -159,7 +159,7 @@ namespace autosar.org.schema.r4.Item0
         ContentModelEntity IXMetaData.GetContentModel () {
             return contentModel;
         }
-        [LicenseProviderAttribute(typeof(DuLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement , IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     
     public partial class MACSECGLOBALKAYPROPS {
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Databases.Arxml.Licensing.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public partial class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             /// <summary>

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
 
 
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Databases.Arxml.Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class MACSECGLOBALKAYPROPS : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         /// <summary>

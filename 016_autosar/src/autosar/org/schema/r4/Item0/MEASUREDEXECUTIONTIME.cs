@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for one measured execution time element. Every child element is read and
     /// written through the underlying XElement, so the properties below hold no state of their own.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MEASUREDEXECUTIONTIME : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         
@@ -442,7 +442,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Wrapper for the ANNOTATIONS child, which holds a repeated list of ANNOTATION elements.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -595,7 +595,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Wrapper for the INCLUDEDLIBRARYREFS child, which holds a repeated list of REF elements.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class INCLUDEDLIBRARYREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -742,7 +742,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the MEMORYSECTIONLOCATIONS child, which holds a repeated list of
         /// MEMORYSECTIONLOCATION elements.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class MEMORYSECTIONLOCATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             

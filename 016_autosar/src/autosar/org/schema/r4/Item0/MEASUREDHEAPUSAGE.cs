@@ -12,7 +12,6 @@ namespace autosar.org.schema.r4.Item0 {
     using System.ComponentModel;
     using Xml.Schema.Linq;
     using System.Runtime.CompilerServices;
-    using EncodedStrings;
     
     
     /// <summary>
@@ -20,7 +19,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// element or attribute of the underlying XElement, so the XML tree always holds the data and
     /// this object keeps no copy of the values.
     /// </summary>
-    [LicenseProvider(typeof(LicenseSupport.ComponentLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MEASUREDHEAPUSAGE : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -334,7 +333,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Local type for the ANNOTATIONS child. It holds only a repeated list of ANNOTATION
         /// elements.
         /// </summary>
-        [LicenseProvider(typeof(LicenseSupport.ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

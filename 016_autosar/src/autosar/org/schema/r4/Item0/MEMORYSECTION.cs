@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0
     /// This is the typed view of a MEMORY-SECTION element in the r4.0 namespace. Each property
     /// reads or writes one child element, and UUID is a no-namespace attribute.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MEMORYSECTION : XTypedElement, IXMetaData
     {
         
@@ -341,7 +341,7 @@ namespace autosar.org.schema.r4.Item0
         /// This is the wrapper for the ANNOTATIONS child. It holds a repeated ANNOTATION element,
         /// exposed as a list.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -467,7 +467,7 @@ namespace autosar.org.schema.r4.Item0
         /// This is the wrapper for EXECUTABLE-ENTITY-REFS. Its repeated child is
         /// EXECUTABLE-ENTITY-REF, singular, and each item is typed REF.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EXECUTABLEENTITYREFSLocalType : XTypedElement, IXMetaData
         {
             
@@ -587,7 +587,7 @@ namespace autosar.org.schema.r4.Item0
         /// This is the wrapper for OPTIONS. It holds repeated OPTION elements, each typed
         /// IDENTIFIER.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class OPTIONSLocalType : XTypedElement, IXMetaData
         {
             

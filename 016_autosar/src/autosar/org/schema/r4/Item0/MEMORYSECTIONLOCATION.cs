@@ -1,5 +1,5 @@
 namespace autosar.org.schema.r4.Item0 {
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseGuard.Provider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MEMORYSECTIONLOCATION : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;

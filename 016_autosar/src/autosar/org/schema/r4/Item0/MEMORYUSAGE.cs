@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// <summary>
 	/// Corresponds to XSD element 'MEMORY-USAGE'.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProtectionLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class MEMORYUSAGE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
 		
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -256,7 +256,7 @@ namespace autosar.org.schema.r4.Item0 {
 		/// <summary>
 		/// Corresponds to XSD anonymous type of element 'ANNOTATIONS'.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ProtectionLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
 			
 			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

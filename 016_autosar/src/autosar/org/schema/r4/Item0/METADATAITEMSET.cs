@@ -11,7 +11,7 @@ using System.Xml.Serialization;
 using Xml.Schema.Linq;
 
 namespace autosar.org.schema.r4.Item0 {
-    [LicenseProvider(typeof(SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class METADATAITEMSET : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -135,7 +135,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for the DATA-ELEMENT-REFS child, holding a repeatable list of DATA-ELEMENT-REF
         /// entries typed as REF.
         /// </summary>
-        [LicenseProvider(typeof(SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DATAELEMENTREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -246,7 +246,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for the METADATA-ITEMS child, holding a repeatable list of METADATA-ITEM
         /// entries.
         /// </summary>
-        [LicenseProvider(typeof(SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class METADATAITEMSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

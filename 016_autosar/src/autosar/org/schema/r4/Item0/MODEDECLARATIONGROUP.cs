@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
     /// reads or writes one child element by qualified name, so the XML tree stays the single store
     /// of data.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MODEDECLARATIONGROUP : XTypedElement, IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -339,7 +339,7 @@ namespace autosar.org.schema.r4.Item0
         /// Container for zero or more ANNOTATION children; it has no sequence model and uses the
         /// default content model.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -476,7 +476,7 @@ namespace autosar.org.schema.r4.Item0
         /// Container for the MODE-DECLARATION children of the group; it behaves the same as the
         /// annotations container.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class MODEDECLARATIONSLocalType : XTypedElement, IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -608,7 +608,7 @@ namespace autosar.org.schema.r4.Item0
         /// Container for the MODE-TRANSITION children of the group; it behaves the same as the
         /// other containers.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class MODETRANSITIONSLocalType : XTypedElement, IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -263,7 +263,6 @@ namespace autosar.org.schema.r4.Item0
             localElementDictionary.Add(XName.Get(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(6948), HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(6802)), typeof(VARIATIONPOINT));
         }
         
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ContentModelEntity IXMetaData.GetContentModel()
         {
             return contentModel;
@@ -390,7 +389,6 @@ namespace autosar.org.schema.r4.Item0
                 localElementDictionary.Add(XName.Get(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(30828), HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(6802)), typeof(ANNOTATION));
             }
             
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             ContentModelEntity IXMetaData.GetContentModel()
             {
                 // The default content model is used because there is only one repeated child kind

@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
     /// As with the other typed classes, the static constructor validates the licence on first type
     /// load and throws if it fails.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MODEREQUESTTYPEMAP : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml;  //Constants
     using System.Xml.Linq;  //XName, XElement, XAttribute, XNode
     using System.Xml.Schema;  //XmlSchemaType, XmlTypeCode
-    using System.Xml.Schema.Linq;  //ContentModelEntity, IXMetaData, LinqToXsdTypeManager, SchemaOrigin, XTypedElement, XTypedList, XTypedServices
+    using Xml.Schema.Linq;  //ContentModelEntity, IXMetaData, LinqToXsdTypeManager, SchemaOrigin, XTypedElement, XTypedList, XTypedServices
     using System;  //Object, String, DateTime, Uri, Type
     using System.Diagnostics;  //DebuggerBrowsableAttribute, DebuggerBrowsableState
     using System.Collections.Generic;  //Dictionary

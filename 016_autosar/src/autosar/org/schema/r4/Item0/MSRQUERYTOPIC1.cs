@@ -16,7 +16,7 @@ namespace autosar.org.schema.r4.Item0
     /// child, plus the SI, VIEW, BREAK and KEEP-WITH-PREVIOUS attributes. The type initializer
     /// checks the license, so the first use of this type fails if no license is granted.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MSRQUERYTOPIC1 : XTypedElement, IXMetaData
     {
         /// <summary>

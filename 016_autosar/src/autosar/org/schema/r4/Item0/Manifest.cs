@@ -1,6 +1,6 @@
 namespace autosar.org.schema.r4.Item0
 {
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CANNMCLUSTERCOUPLING : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         
@@ -177,7 +177,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class COUPLEDCLUSTERREFSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -318,7 +318,7 @@ namespace autosar.org.schema.r4.Item0
 {
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CANNMECU : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         

@@ -1,5 +1,5 @@
 namespace autosar.org.schema.r4.Item0 {
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Properties.Licenses.LicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class NETWORKENDPOINTREFCONDITIONAL : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;

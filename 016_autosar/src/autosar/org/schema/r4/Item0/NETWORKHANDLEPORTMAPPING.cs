@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0
 {
 	
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(ModelLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class NETWORKHANDLEPORTMAPPING : XTypedElement, IXMetaData
 	{
 		
@@ -323,7 +323,7 @@ namespace autosar.org.schema.r4.Item0
 		/// ANNOTATIONSLocalType wraps the ANNOTATIONS child and holds the repeated ANNOTATION
 		/// items.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(ModelLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			

@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <para>Complex Type:
     /// NO-CHECKPOINT-SUPERVISION</para>
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class NOCHECKPOINTSUPERVISION : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -235,7 +235,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <para>Complex Type:
         /// NO-CHECKPOINT-SUPERVISION.ANNOTATIONS.LOCAL_TYPE</para>
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -354,7 +354,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <para>Complex Type:
         /// NO-CHECKPOINT-SUPERVISION.CHECKPOINT-REFS.LOCAL_TYPE</para>
         /// </summary>
-        [System.ComponentModel.LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CHECKPOINTREFSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

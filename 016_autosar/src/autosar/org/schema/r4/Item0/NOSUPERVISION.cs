@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Both this type and its nested ANNOTATIONSLocalType carry the same license provider, so
 	/// LicenseManager.Validate in each static constructor checks against it.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class NOSUPERVISION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 	{
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -270,7 +270,7 @@ namespace autosar.org.schema.r4.Item0
 			return contentModel;
 		}
 		
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

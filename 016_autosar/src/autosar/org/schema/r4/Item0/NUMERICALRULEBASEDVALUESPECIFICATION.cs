@@ -9,9 +9,7 @@ namespace autosar.org.schema.r4.Item0 {
     using Xml.Schema.Linq;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
-    using Bootstrap;
     using Licensing;
-    using Strings;
     
     
     /// <summary>
@@ -19,7 +17,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// variation point and a rule-based value block. Child names all share the namespace held at
     /// string table entry 6802.
     /// </summary>
-    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class NUMERICALRULEBASEDVALUESPECIFICATION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -9,16 +9,14 @@ namespace autosar.org.schema.r4.Item0 {
     using Xml.Schema.Linq;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
-    using Bootstrap;
     using Licensing;
-    using Strings;
     
     
     /// <summary>
     /// Typed wrapper for the numeric variant: same label and variation point children as the
     /// rule-based one, but its third child is a single numeric value entry.
     /// </summary>
-    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class NUMERICALVALUESPECIFICATION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

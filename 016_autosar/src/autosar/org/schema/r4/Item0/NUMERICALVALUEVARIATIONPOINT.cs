@@ -49,7 +49,7 @@ namespace autosar.org.schema.r4.Item0
                 if ((this.SYSCSTRINGREFField == null)) {
                     // The list is created on first read and kept, so repeated reads return the
                     // same live view, and later changes to it edit this element's children.
-                    this.SYSCSTRINGREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("SYSC-STRING-REF", ""));
+                    this.SYSCSTRINGREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("SYSC-STRING-REF", "http://autosar.org/schema/r4.0"));
                 }
                 return this.SYSCSTRINGREFField;
             }
@@ -64,7 +64,7 @@ namespace autosar.org.schema.r4.Item0
                 if ((this.SYSCSTRINGREFField == null)) {
                     // With no cached list yet, the list is built from the supplied items and
                     // cached in one step.
-                    this.SYSCSTRINGREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYSC-STRING-REF", ""));
+                    this.SYSCSTRINGREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYSC-STRING-REF", "http://autosar.org/schema/r4.0"));
                     return;
                 }
                 // A list already exists, so its contents are replaced in place, and any reference
@@ -78,7 +78,7 @@ namespace autosar.org.schema.r4.Item0
             get {
                 if ((this.SYSCREFField == null)) {
                     // Same lazy, cached view as SYSCSTRINGREF, bound to SYSC-REF children instead.
-                    this.SYSCREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("SYSC-REF", ""));
+                    this.SYSCREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("SYSC-REF", "http://autosar.org/schema/r4.0"));
                 }
                 return this.SYSCREFField;
             }
@@ -90,7 +90,7 @@ namespace autosar.org.schema.r4.Item0
                     return;
                 }
                 if ((this.SYSCREFField == null)) {
-                    this.SYSCREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYSC-REF", ""));
+                    this.SYSCREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYSC-REF", "http://autosar.org/schema/r4.0"));
                     return;
                 }
                 XTypedServices.SetList(this.SYSCREFField, value);
@@ -148,7 +148,7 @@ namespace autosar.org.schema.r4.Item0
             get {
                 // Unqualified name: the element is matched with an empty namespace, so a
                 // namespaced element of the same local name is a different name.
-                return XName.Get("NUMERICAL-VALUE-VARIATION-POINT", "");
+                return XName.Get("NUMERICAL-VALUE-VARIATION-POINT", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -179,8 +179,8 @@ namespace autosar.org.schema.r4.Item0
         private static void BuildElementDictionary() {
             // Both child names map to REF, so the element name, not the type, tells the two lists
             // apart.
-            localElementDictionary.Add(XName.Get("SYSC-STRING-REF", ""), typeof(REF));
-            localElementDictionary.Add(XName.Get("SYSC-REF", ""), typeof(REF));
+            localElementDictionary.Add(XName.Get("SYSC-STRING-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(XName.Get("SYSC-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

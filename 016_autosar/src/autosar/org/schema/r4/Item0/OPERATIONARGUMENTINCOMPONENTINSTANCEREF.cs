@@ -8,7 +8,7 @@ using Xml.Schema.Linq;
 
 namespace autosar.org.schema.r4.Item0
 {
-	[LicenseProvider(typeof(Licx))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class OPERATIONARGUMENTINCOMPONENTINSTANCEREF : XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

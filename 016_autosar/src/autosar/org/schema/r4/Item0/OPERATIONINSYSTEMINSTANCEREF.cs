@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 using Xml.Schema.Linq;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using ProtectedStrings;
-using RuntimeProtection;
 using Licensing;
 
 namespace autosar.org.schema.r4.Item0
@@ -19,7 +17,7 @@ namespace autosar.org.schema.r4.Item0
 	/// any number of component references, a port reference and a target operation reference, all
 	/// of type REF.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class OPERATIONINSYSTEMINSTANCEREF : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

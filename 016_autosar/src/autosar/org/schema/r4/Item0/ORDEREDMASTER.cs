@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 using Xml.Schema.Linq;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using ProtectedStrings;
-using RuntimeProtection;
 using Licensing;
 
 namespace autosar.org.schema.r4.Item0
@@ -18,7 +16,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Typed wrapper for an element holding a positive-integer index followed by a reference to a
 	/// time-sync server, in that order.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class ORDEREDMASTER : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.ComponentModel;
     using System;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Collections.Generic;
     
     /// <summary>
@@ -23,7 +23,7 @@ namespace autosar.org.schema.r4.Item0 {
     ///atp.Status=draft
     ///atp.recommendedPackage=EcucModuleConfigurationValuess
     ///</summary>
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class OSMODULEINSTANTIATION : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -35,7 +35,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Wrapper for the ANNOTATIONS element. It holds zero or more ANNOTATION children.
         /// </summary>
-        [LicenseProvider(typeof(AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -158,7 +158,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Wrapper for the RESOURCEGROUPS element. It holds zero or more RESOURCEGROUP children.
         /// </summary>
-        [LicenseProvider(typeof(AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class RESOURCEGROUPSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Wraps one system-level instance reference: a composition, a chain of components, a port and
     /// the target parameter. Read and write go straight through to the underlying XML element.
     /// </summary>
-    [LicenseProvider(typeof(ProtectionLicensing.LicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PARAMETERDATAPROTOTYPEINSYSTEMINSTANCEREF : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Wraps an instance reference inside one atomic software component type: a port, a root
     /// parameter, a chain of context data prototypes and the target data prototype.
     /// </summary>
-    [LicenseProvider(typeof(ProtectionLicensing.LicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PARAMETERINATOMICSWCTYPEINSTANCEREF : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -2,7 +2,7 @@ namespace autosar.org.schema.r4.Item0
 {
     
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PARAMETERPORTANNOTATION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -34,8 +34,8 @@ namespace autosar.org.schema.r4.Item0
             // setters use this model to decide where a new child goes, so reordering these entries
             // changes the order written out.
             contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATION-ORIGIN", "")), 
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PARAMETER-REF", ""))});
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0")), 
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PARAMETER-REF", "http://autosar.org/schema/r4.0"))});
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -51,14 +51,14 @@ namespace autosar.org.schema.r4.Item0
                 // Both the name and the namespace must match exactly; the empty namespace means
                 // unqualified child elements. If the child is absent, the result is whatever
                 // GetElement gives for a missing element.
-                return ((STRING)(base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATION-ORIGIN", ""))));
+                return ((STRING)(base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // Puts the child in the position the content model requires, not simply at the end
                 // of the element.
-                base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATION-ORIGIN", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -67,12 +67,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("PARAMETER-REF", ""))));
+                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("PARAMETER-REF", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("PARAMETER-REF", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("PARAMETER-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -94,7 +94,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Must stay in step with the element name used in the file; lookups and type
                 // mapping rely on this exact unqualified name.
-                return global::System.Xml.Linq.XName.Get("PARAMETER-PORT-ANNOTATION", "");
+                return global::System.Xml.Linq.XName.Get("PARAMETER-PORT-ANNOTATION", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -133,8 +133,8 @@ namespace autosar.org.schema.r4.Item0
         {
             // The key must match the name used by the property accessors, and the type given is
             // the one the library builds for that child.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION-ORIGIN", ""), typeof(STRING));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PARAMETER-REF", ""), typeof(REF));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0"), typeof(STRING));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PARAMETER-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

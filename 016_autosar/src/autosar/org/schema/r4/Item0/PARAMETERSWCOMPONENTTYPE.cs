@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// content model must match exactly. The doubled "S" in names such as CONSISTENCY-NEEDSS is
     /// part of the element name.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PARAMETERSWCOMPONENTTYPE : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -281,7 +281,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -386,7 +386,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SWCOMPONENTDOCUMENTATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -487,7 +487,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CONSISTENCYNEEDSSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -588,7 +588,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PORTSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -751,7 +751,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PORTGROUPSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -852,7 +852,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class UNITGROUPREFSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -954,7 +954,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DATATYPEMAPPINGREFSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -1057,7 +1057,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class INSTANTIATIONDATADEFPROPSSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.ComponentModel;
     
     
-    [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PDUTRIGGERING : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -40,17 +40,17 @@ namespace autosar.org.schema.r4.Item0 {
             // before TRIGGER-I-PDU-SEND-CONDITIONS whatever order the setters run in. Reordering
             // or dropping an entry changes the output order or leaves that element with no slot.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                        new NamedContentModelEntity(XName.Get("SHORT-NAME", ""), XName.Get("SHORT-NAME", "")),
-                        new NamedContentModelEntity(XName.Get("DESC", ""), XName.Get("DESC", "")),
-                        new NamedContentModelEntity(XName.Get("CATEGORY", ""), XName.Get("CATEGORY", "")),
-                        new NamedContentModelEntity(XName.Get("ADMIN-DATA", ""), XName.Get("ADMIN-DATA", "")),
-                        new NamedContentModelEntity(XName.Get("ANNOTATIONS", ""), XName.Get("ANNOTATIONS", "")),
-                        new NamedContentModelEntity(XName.Get("I-PDU-PORT-REFS", ""), XName.Get("I-PDU-PORT-REFS", "")),
-                        new NamedContentModelEntity(XName.Get("I-PDU-REF", ""), XName.Get("I-PDU-REF", "")),
-                        new NamedContentModelEntity(XName.Get("I-SIGNAL-TRIGGERINGS", ""), XName.Get("I-SIGNAL-TRIGGERINGS", "")),
-                        new NamedContentModelEntity(XName.Get("SECOC-CRYPTO-MAPPING-REF", ""), XName.Get("SECOC-CRYPTO-MAPPING-REF", "")),
-                        new NamedContentModelEntity(XName.Get("TRIGGER-I-PDU-SEND-CONDITIONS", ""), XName.Get("TRIGGER-I-PDU-SEND-CONDITIONS", "")),
-                        new NamedContentModelEntity(XName.Get("VARIATION-POINT", ""), XName.Get("VARIATION-POINT", ""))});
+                        new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0"), XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("I-PDU-PORT-REFS", "http://autosar.org/schema/r4.0"), XName.Get("I-PDU-PORT-REFS", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("I-PDU-REF", "http://autosar.org/schema/r4.0"), XName.Get("I-PDU-REF", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0"), XName.Get("I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("SECOC-CRYPTO-MAPPING-REF", "http://autosar.org/schema/r4.0"), XName.Get("SECOC-CRYPTO-MAPPING-REF", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("TRIGGER-I-PDU-SEND-CONDITIONS", "http://autosar.org/schema/r4.0"), XName.Get("TRIGGER-I-PDU-SEND-CONDITIONS", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))});
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -62,68 +62,68 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // The cast is only as sound as the dictionary entry for SHORT-NAME; a missing
                 // child yields null.
-                return (IDENTIFIER)GetElement(XName.Get("SHORT-NAME", ""));
+                return (IDENTIFIER)GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 // Passing null removes the SHORT-NAME child; any other value is placed at its slot
                 // in the sequence order.
-                SetElement(XName.Get("SHORT-NAME", ""), value);
+                SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("DESC", ""));
+                return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("DESC", ""), value);
+                SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public CATEGORYSTRING CATEGORY {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return (CATEGORYSTRING)GetElement(XName.Get("CATEGORY", ""));
+                return (CATEGORYSTRING)GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("CATEGORY", ""), value);
+                SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ADMINDATA ADMINDATA {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return (ADMINDATA)GetElement(XName.Get("ADMIN-DATA", ""));
+                return (ADMINDATA)GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("ADMIN-DATA", ""), value);
+                SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public PDUTRIGGERING.ANNOTATIONSLocalType ANNOTATIONS {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return (PDUTRIGGERING.ANNOTATIONSLocalType)GetElement(XName.Get("ANNOTATIONS", ""));
+                return (PDUTRIGGERING.ANNOTATIONSLocalType)GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("ANNOTATIONS", ""), value);
+                SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public PDUTRIGGERING.IPDUPORTREFSLocalType IPDUPORTREFS {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return (PDUTRIGGERING.IPDUPORTREFSLocalType)GetElement(XName.Get("I-PDU-PORT-REFS", ""));
+                return (PDUTRIGGERING.IPDUPORTREFSLocalType)GetElement(XName.Get("I-PDU-PORT-REFS", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("I-PDU-PORT-REFS", ""), value);
+                SetElement(XName.Get("I-PDU-PORT-REFS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -133,22 +133,22 @@ namespace autosar.org.schema.r4.Item0 {
         public REF IPDUREF {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return (REF)GetElement(XName.Get("I-PDU-REF", ""));
+                return (REF)GetElement(XName.Get("I-PDU-REF", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("I-PDU-REF", ""), value);
+                SetElement(XName.Get("I-PDU-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public PDUTRIGGERING.ISIGNALTRIGGERINGSLocalType ISIGNALTRIGGERINGS {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return (PDUTRIGGERING.ISIGNALTRIGGERINGSLocalType)GetElement(XName.Get("I-SIGNAL-TRIGGERINGS", ""));
+                return (PDUTRIGGERING.ISIGNALTRIGGERINGSLocalType)GetElement(XName.Get("I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("I-SIGNAL-TRIGGERINGS", ""), value);
+                SetElement(XName.Get("I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -159,22 +159,22 @@ namespace autosar.org.schema.r4.Item0 {
         public REF SECOCCRYPTOMAPPINGREF {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return (REF)GetElement(XName.Get("SECOC-CRYPTO-MAPPING-REF", ""));
+                return (REF)GetElement(XName.Get("SECOC-CRYPTO-MAPPING-REF", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("SECOC-CRYPTO-MAPPING-REF", ""), value);
+                SetElement(XName.Get("SECOC-CRYPTO-MAPPING-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public PDUTRIGGERING.TRIGGERIPDUSENDCONDITIONSLocalType TRIGGERIPDUSENDCONDITIONS {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return (PDUTRIGGERING.TRIGGERIPDUSENDCONDITIONSLocalType)GetElement(XName.Get("TRIGGER-I-PDU-SEND-CONDITIONS", ""));
+                return (PDUTRIGGERING.TRIGGERIPDUSENDCONDITIONSLocalType)GetElement(XName.Get("TRIGGER-I-PDU-SEND-CONDITIONS", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("TRIGGER-I-PDU-SEND-CONDITIONS", ""), value);
+                SetElement(XName.Get("TRIGGER-I-PDU-SEND-CONDITIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -184,11 +184,11 @@ namespace autosar.org.schema.r4.Item0 {
         public VARIATIONPOINT VARIATIONPOINT {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return (VARIATIONPOINT)GetElement(XName.Get("VARIATION-POINT", ""));
+                return (VARIATIONPOINT)GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("VARIATION-POINT", ""), value);
+                SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -222,7 +222,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // Must equal the element name used in the schema; lookups that map the schema name
                 // back to this type depend on it.
-                return XName.Get("PDU-TRIGGERING", "");
+                return XName.Get("PDU-TRIGGERING", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -254,19 +254,19 @@ namespace autosar.org.schema.r4.Item0 {
             // Each key here has to match a name in the content model and the name used by the
             // matching property; a missing entry leaves that child without a typed wrapper, and a
             // duplicate key makes Add throw while the type initializes.
-            localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(PDUTRIGGERING.ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("I-PDU-PORT-REFS", ""), typeof(PDUTRIGGERING.IPDUPORTREFSLocalType));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(PDUTRIGGERING.ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("I-PDU-PORT-REFS", "http://autosar.org/schema/r4.0"), typeof(PDUTRIGGERING.IPDUPORTREFSLocalType));
             // I-PDU-REF and SECOC-CRYPTO-MAPPING-REF map to the same REF type, so the element name
             // alone tells the two references apart.
-            localElementDictionary.Add(XName.Get("I-PDU-REF", ""), typeof(REF));
-            localElementDictionary.Add(XName.Get("I-SIGNAL-TRIGGERINGS", ""), typeof(PDUTRIGGERING.ISIGNALTRIGGERINGSLocalType));
-            localElementDictionary.Add(XName.Get("SECOC-CRYPTO-MAPPING-REF", ""), typeof(REF));
-            localElementDictionary.Add(XName.Get("TRIGGER-I-PDU-SEND-CONDITIONS", ""), typeof(PDUTRIGGERING.TRIGGERIPDUSENDCONDITIONSLocalType));
-            localElementDictionary.Add(XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("I-PDU-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(XName.Get("I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0"), typeof(PDUTRIGGERING.ISIGNALTRIGGERINGSLocalType));
+            localElementDictionary.Add(XName.Get("SECOC-CRYPTO-MAPPING-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(XName.Get("TRIGGER-I-PDU-SEND-CONDITIONS", "http://autosar.org/schema/r4.0"), typeof(PDUTRIGGERING.TRIGGERIPDUSENDCONDITIONSLocalType));
+            localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -276,7 +276,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -309,7 +309,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -324,7 +324,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // First assignment creates a wrapper bound to this element and filled from the
                     // given items.
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     // Later assignments replace the contents of the existing wrapper so that
@@ -345,7 +345,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("ANNOTATIONS", "");
+                    return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -372,7 +372,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -383,7 +383,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class IPDUPORTREFSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -416,7 +416,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.IPDUPORTREFField == null)) {
-                        this.IPDUPORTREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("I-PDU-PORT-REF", ""));
+                        this.IPDUPORTREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("I-PDU-PORT-REF", "http://autosar.org/schema/r4.0"));
                     }
                     return this.IPDUPORTREFField;
                 }
@@ -429,7 +429,7 @@ namespace autosar.org.schema.r4.Item0 {
                         return;
                     }
                     if ((this.IPDUPORTREFField == null)) {
-                        this.IPDUPORTREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("I-PDU-PORT-REF", ""));
+                        this.IPDUPORTREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("I-PDU-PORT-REF", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.IPDUPORTREFField, value);
@@ -448,7 +448,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("I-PDU-PORT-REFS", "");
+                    return XName.Get("I-PDU-PORT-REFS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -475,7 +475,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("I-PDU-PORT-REF", ""), typeof(REF));
+                localElementDictionary.Add(XName.Get("I-PDU-PORT-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -484,7 +484,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ISIGNALTRIGGERINGSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -517,7 +517,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.ISIGNALTRIGGERINGREFCONDITIONALField == null)) {
-                        this.ISIGNALTRIGGERINGREFCONDITIONALField = new XTypedList<ISIGNALTRIGGERINGREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("I-SIGNAL-TRIGGERING-REF-CONDITIONAL", ""));
+                        this.ISIGNALTRIGGERINGREFCONDITIONALField = new XTypedList<ISIGNALTRIGGERINGREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("I-SIGNAL-TRIGGERING-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ISIGNALTRIGGERINGREFCONDITIONALField;
                 }
@@ -530,7 +530,7 @@ namespace autosar.org.schema.r4.Item0 {
                         return;
                     }
                     if ((this.ISIGNALTRIGGERINGREFCONDITIONALField == null)) {
-                        this.ISIGNALTRIGGERINGREFCONDITIONALField = XTypedList<ISIGNALTRIGGERINGREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("I-SIGNAL-TRIGGERING-REF-CONDITIONAL", ""));
+                        this.ISIGNALTRIGGERINGREFCONDITIONALField = XTypedList<ISIGNALTRIGGERINGREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("I-SIGNAL-TRIGGERING-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.ISIGNALTRIGGERINGREFCONDITIONALField, value);
@@ -549,7 +549,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("I-SIGNAL-TRIGGERINGS", "");
+                    return XName.Get("I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -576,7 +576,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("I-SIGNAL-TRIGGERING-REF-CONDITIONAL", ""), typeof(ISIGNALTRIGGERINGREFCONDITIONAL));
+                localElementDictionary.Add(XName.Get("I-SIGNAL-TRIGGERING-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"), typeof(ISIGNALTRIGGERINGREFCONDITIONAL));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -585,7 +585,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TRIGGERIPDUSENDCONDITIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -618,7 +618,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.TRIGGERIPDUSENDCONDITIONField == null)) {
-                        this.TRIGGERIPDUSENDCONDITIONField = new XTypedList<TRIGGERIPDUSENDCONDITION>(this, LinqToXsdTypeManager.Instance, XName.Get("TRIGGER-I-PDU-SEND-CONDITION", ""));
+                        this.TRIGGERIPDUSENDCONDITIONField = new XTypedList<TRIGGERIPDUSENDCONDITION>(this, LinqToXsdTypeManager.Instance, XName.Get("TRIGGER-I-PDU-SEND-CONDITION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.TRIGGERIPDUSENDCONDITIONField;
                 }
@@ -631,7 +631,7 @@ namespace autosar.org.schema.r4.Item0 {
                         return;
                     }
                     if ((this.TRIGGERIPDUSENDCONDITIONField == null)) {
-                        this.TRIGGERIPDUSENDCONDITIONField = XTypedList<TRIGGERIPDUSENDCONDITION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TRIGGER-I-PDU-SEND-CONDITION", ""));
+                        this.TRIGGERIPDUSENDCONDITIONField = XTypedList<TRIGGERIPDUSENDCONDITION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TRIGGER-I-PDU-SEND-CONDITION", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     // The existing wrapper is refilled rather than replaced, so earlier references
@@ -652,7 +652,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("TRIGGER-I-PDU-SEND-CONDITIONS", "");
+                    return XName.Get("TRIGGER-I-PDU-SEND-CONDITIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -679,7 +679,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("TRIGGER-I-PDU-SEND-CONDITION", ""), typeof(TRIGGERIPDUSENDCONDITION));
+                localElementDictionary.Add(XName.Get("TRIGGER-I-PDU-SEND-CONDITION", "http://autosar.org/schema/r4.0"), typeof(TRIGGERIPDUSENDCONDITION));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

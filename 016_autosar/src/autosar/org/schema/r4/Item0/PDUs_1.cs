@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0 {
     ///<para xml:lang="de">Metaklasse: Element <c>USER_DEFINED_PDU</c> definiert im XML-Schema <c>AUTOSAR_4-x-x.xsd</c>.\r\nImplizite Basisklasse ist <c><see cref="T:autosar.org.schema.r4.Item0.ComplexDeviceDriverIPDU" /></c>.\r\nKein Kommentar bekannt.</para>
     ///<para xml:lang="en">Meta-class: Element <c>USER_DEFINED_PDU</c>, defined in XML schema <c>AUTOSAR_4-x-x.xsd</c>.\r\nImplicit base class is <c><see cref="T:autosar.org.schema.r4.Item0.ComplexDeviceDriverIPDU" /></c>.\r\nA special IPDU where the content of the PDU and its special features have\r\nbeen user defined.</para>
     ///</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.128444.0+f85899b1440b75f5b5ea07cf8111c44ce5937ccc")]
     public class USERDEFINEDPDU : global::Xml.Schema.Linq.XTypedElement, global::autosar.org.schema.r4.Item0.IAutosarPdu, global::autosar.org.schema.r4.Item0.IAutosarNamed, global::Xml.Schema.Linq.IXMetaData {
         
@@ -416,7 +416,7 @@ namespace autosar.org.schema.r4.Item0 {
         ///<para xml:lang="en">XObject representation of the structural and cardinality-relevant part of the <c>XML schema</c> type <c>anonymous type</c>, defined in <c>AUTOSAR_4-x-x.xsd</c>.</para>
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.128444.0+f85899b1440b75f5b5ea07cf8111c44ce5937ccc")]
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             /// <summary>

@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
 	/// <summary>
 /// Typed wrapper for the periodic event triggering element.
 /// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class PERIODICEVENTTRIGGERING : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 	{
 		
@@ -319,7 +319,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 /// Defines a local element representing the ANNOTATIONSLocalType element.
 /// </summary>
-		[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProductLicenseProvider))]
+		[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 		{
 			
@@ -475,7 +475,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 /// Defines a local element representing the TRACEREFSLocalType element.
 /// </summary>
-		[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProductLicenseProvider))]
+		[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TRACEREFSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 		{
 			

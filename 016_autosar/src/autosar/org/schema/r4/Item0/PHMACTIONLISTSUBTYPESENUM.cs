@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
-using Xml.Schema.Linq.DataTypes;
 using autosar.org.schema.r4;
 namespace autosar.org.schema.r4.Item0 {
   /// <summary>

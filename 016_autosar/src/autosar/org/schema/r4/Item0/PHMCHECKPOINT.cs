@@ -66,7 +66,7 @@ namespace autosar.org.schema.r4.Item0
 					// when the element has no ANNOTATION children.
 					if ((this.ANNOTATIONField == null))
 					{
-						this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+						this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
 					}
 					return this.ANNOTATIONField;
 				}
@@ -86,7 +86,7 @@ namespace autosar.org.schema.r4.Item0
 						// holding it sees the change.
 						if ((this.ANNOTATIONField == null))
 						{
-							this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+							this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
 						}
 						else
 						{
@@ -114,7 +114,7 @@ namespace autosar.org.schema.r4.Item0
 				{
 					// ANNOTATIONS is a locally declared element, so its schema name is
 					// unqualified, like the other names in this file.
-					return XName.Get("ANNOTATIONS", "");
+					return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
 				}
 			}
 			
@@ -147,7 +147,7 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private static void BuildElementDictionary()
 			{
-				localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+				localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -168,12 +168,12 @@ namespace autosar.org.schema.r4.Item0
 			// to place a new child, so CHECKPOINTID set before SHORTNAME still lands after it.
 			// Reordering the entries changes where new elements are written.
 			contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-						new NamedContentModelEntity(XName.Get("SHORTNAME", "")),
-						new NamedContentModelEntity(XName.Get("DESC", "")),
-						new NamedContentModelEntity(XName.Get("CATEGORY", "")),
-						new NamedContentModelEntity(XName.Get("ADMINDATA", "")),
-						new NamedContentModelEntity(XName.Get("ANNOTATIONS", "")),
-						new NamedContentModelEntity(XName.Get("CHECKPOINTID", ""))});
+						new NamedContentModelEntity(XName.Get("SHORTNAME", "http://autosar.org/schema/r4.0")),
+						new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+						new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+						new NamedContentModelEntity(XName.Get("ADMINDATA", "http://autosar.org/schema/r4.0")),
+						new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+						new NamedContentModelEntity(XName.Get("CHECKPOINTID", "http://autosar.org/schema/r4.0"))});
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -192,12 +192,12 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// Returns null when no SHORTNAME child is present; the other element getters
 				// behave the same way.
-				return ((IDENTIFIER)(this.GetElement(XName.Get("SHORTNAME", ""))));
+				return ((IDENTIFIER)(this.GetElement(XName.Get("SHORTNAME", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.SetElement(XName.Get("SHORTNAME", ""), value);
+				this.SetElement(XName.Get("SHORTNAME", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -206,12 +206,12 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(this.GetElement(XName.Get("DESC", ""))));
+				return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(this.GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.SetElement(XName.Get("DESC", ""), value);
+				this.SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -220,12 +220,12 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((CATEGORYSTRING)(this.GetElement(XName.Get("CATEGORY", ""))));
+				return ((CATEGORYSTRING)(this.GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.SetElement(XName.Get("CATEGORY", ""), value);
+				this.SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -238,12 +238,12 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((ADMINDATA)(this.GetElement(XName.Get("ADMINDATA", ""))));
+				return ((ADMINDATA)(this.GetElement(XName.Get("ADMINDATA", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.SetElement(XName.Get("ADMINDATA", ""), value);
+				this.SetElement(XName.Get("ADMINDATA", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -255,12 +255,12 @@ namespace autosar.org.schema.r4.Item0
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((PHMCHECKPOINT.ANNOTATIONSLocalType)(this.GetElement(XName.Get("ANNOTATIONS", ""))));
+				return ((PHMCHECKPOINT.ANNOTATIONSLocalType)(this.GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.SetElement(XName.Get("ANNOTATIONS", ""), value);
+				this.SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -274,12 +274,12 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// CHECKPOINTID is typed as a positive integer, so the schema type rules out zero
 				// and negative values.
-				return ((POSITIVEINTEGER)(this.GetElement(XName.Get("CHECKPOINTID", ""))));
+				return ((POSITIVEINTEGER)(this.GetElement(XName.Get("CHECKPOINTID", "http://autosar.org/schema/r4.0"))));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.SetElement(XName.Get("CHECKPOINTID", ""), value);
+				this.SetElement(XName.Get("CHECKPOINTID", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -319,7 +319,7 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// The XML element name keeps its hyphen, while the class name drops it; lookups by
 				// schema name must use this form.
-				return XName.Get("PHM-CHECKPOINT", "");
+				return XName.Get("PHM-CHECKPOINT", "http://autosar.org/schema/r4.0");
 			}
 		}
 		
@@ -357,12 +357,12 @@ namespace autosar.org.schema.r4.Item0
 			// Keys must be unique, since Dictionary.Add throws on a duplicate and the static
 			// constructor would then fail, leaving the type unusable. Each key maps an unqualified
 			// child name to the typed wrapper used when that child is read.
-			localElementDictionary.Add(XName.Get("SHORTNAME", ""), typeof(IDENTIFIER));
-			localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-			localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-			localElementDictionary.Add(XName.Get("ADMINDATA", ""), typeof(ADMINDATA));
-			localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(PHMCHECKPOINT.ANNOTATIONSLocalType));
-			localElementDictionary.Add(XName.Get("CHECKPOINTID", ""), typeof(POSITIVEINTEGER));
+			localElementDictionary.Add(XName.Get("SHORTNAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+			localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+			localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+			localElementDictionary.Add(XName.Get("ADMINDATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+			localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(PHMCHECKPOINT.ANNOTATIONSLocalType));
+			localElementDictionary.Add(XName.Get("CHECKPOINTID", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

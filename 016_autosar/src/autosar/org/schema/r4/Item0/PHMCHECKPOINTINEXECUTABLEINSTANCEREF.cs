@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0
     /// 
     /// Tags: atp.Status=draft
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.DatabaseLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PHMCHECKPOINTINEXECUTABLEINSTANCEREF : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerHiddenAttribute()]

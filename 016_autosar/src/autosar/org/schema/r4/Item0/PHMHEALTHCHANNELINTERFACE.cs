@@ -2,7 +2,7 @@ namespace autosar.org.schema.r4.Item0
 {
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PHMHEALTHCHANNELINTERFACE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         
@@ -305,7 +305,7 @@ namespace autosar.org.schema.r4.Item0
         /// Each nested container type checks its licence separately when first used, in the same
         /// way as the outer class.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -440,7 +440,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NAMESPACESLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -570,7 +570,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class STATUSSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             

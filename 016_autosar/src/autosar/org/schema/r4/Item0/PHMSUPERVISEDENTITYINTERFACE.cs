@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// The licence provider named here is the one LicenseManager.Validate consults in the static
     /// constructor; removing the attribute changes which provider the check uses.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PHMSUPERVISEDENTITYINTERFACE : XTypedElement, IXMetaData {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Dictionary<XName, System.Type> localElementDictionary;
@@ -267,7 +267,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         ///  Strongly-typed wrapper class for ANNOTATIONS local element. Defines content and attributes for the .NET type corresponding to the local element in the containing .NET type. 
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private XTypedList<ANNOTATION> ANNOTATIONField;
@@ -370,7 +370,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         ///  Strongly-typed wrapper class for NAMESPACES local element. Defines content and attributes for the .NET type corresponding to the local element in the containing .NET type. 
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NAMESPACESLocalType : XTypedElement, IXMetaData {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private XTypedList<SYMBOLPROPS> SYMBOLPROPSField;
@@ -465,7 +465,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         ///  Strongly-typed wrapper class for CHECKPOINTS local element. Defines content and attributes for the .NET type corresponding to the local element in the containing .NET type. 
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CHECKPOINTSLocalType : XTypedElement, IXMetaData {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private XTypedList<PHMCHECKPOINT> PHMCHECKPOINTField;

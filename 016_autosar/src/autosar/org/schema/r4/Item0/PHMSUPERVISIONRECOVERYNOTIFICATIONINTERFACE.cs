@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     /// Licensing is checked through this provider when the type is first initialised, not per
     /// instance.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PHMSUPERVISIONRECOVERYNOTIFICATIONINTERFACE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         
@@ -257,7 +257,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         ///A class representing the anonymous type within element PHM-SUPERVISION-RECOVERY-NOTIFICATION-INTERFACE/ANNOTATIONS that binds the XML schema type (anonymous complex type) to a XTypedElement.
         ///</summary>
-        [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -378,7 +378,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         ///A class representing the anonymous type within element PHM-SUPERVISION-RECOVERY-NOTIFICATION-INTERFACE/NAMESPACES that binds the XML schema type (anonymous complex type) to a XTypedElement.
         ///</summary>
-        [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NAMESPACESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Xml.Linq;
 using System.ComponentModel;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 namespace autosar.org.schema.r4.Item0
 {
@@ -16,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Both this type and its nested scale type carry the provider, so each is validated separately
 	/// on its own first use.
 	/// </summary>
-	[LicenseProvider(typeof(global::Licensing.DatabaseLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class PHYSCONSTRS: global::Xml.Schema.Linq.XTypedElement, IAutosarConstrs, global::Xml.Schema.Linq.IXMetaData
 	{
 		public LIMIT LOWERLIMIT
@@ -234,7 +233,7 @@ namespace autosar.org.schema.r4.Item0
 			return contentModel;
 		}
 		
-		[LicenseProvider(typeof(global::Licensing.DatabaseLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class SCALECONSTRSLocalType: global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			public IList<SCALECONSTR> SCALECONSTR

@@ -2,7 +2,7 @@ namespace autosar.org.schema.r4.Item0
 {
     /// <summary>
     /// There is no accompanying documentation. </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PHYSICALDIMENSION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -38,19 +38,19 @@ namespace autosar.org.schema.r4.Item0
             // SetElement uses it to place a newly set child among existing siblings, so reordering
             // these entries changes the output document order.
             contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[]{
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "")),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "")),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "")),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "")),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "")),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "")),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LENGTH-EXP", "")),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MASS-EXP", "")),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TIME-EXP", "")),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CURRENT-EXP", "")),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TEMPERATURE-EXP", "")),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MOLAR-AMOUNT-EXP", "")),
-            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LUMINOUS-INTENSITY-EXP", ""))});
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LENGTH-EXP", "http://autosar.org/schema/r4.0")),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MASS-EXP", "http://autosar.org/schema/r4.0")),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TIME-EXP", "http://autosar.org/schema/r4.0")),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CURRENT-EXP", "http://autosar.org/schema/r4.0")),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TEMPERATURE-EXP", "http://autosar.org/schema/r4.0")),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MOLAR-AMOUNT-EXP", "http://autosar.org/schema/r4.0")),
+            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LUMINOUS-INTENSITY-EXP", "http://autosar.org/schema/r4.0"))});
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -65,14 +65,14 @@ namespace autosar.org.schema.r4.Item0
                     // Returns null when there is no SHORT-NAME child. The cast assumes the type
                     // manager produced an IDENTIFIER for this name, as registered in
                     // BuildElementDictionary.
-                    return (IDENTIFIER)base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""));
+                    return (IDENTIFIER)base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
                     // Passing null removes the child element. A non-null value is inserted at the
                     // place given by the content model's sequence.
-                    base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -80,12 +80,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return (MULTILANGUAGEOVERVIEWPARAGRAPH)base.GetElement(global::System.Xml.Linq.XName.Get("DESC", ""));
+                    return (MULTILANGUAGEOVERVIEWPARAGRAPH)base.GetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("DESC", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -93,12 +93,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return (CATEGORYSTRING)base.GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""));
+                    return (CATEGORYSTRING)base.GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -106,12 +106,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return (ADMINDATA)base.GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""));
+                    return (ADMINDATA)base.GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -119,12 +119,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return (global::autosar.org.schema.r4.Item0.PHYSICALDIMENSION.ANNOTATIONSLocalType)base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""));
+                    return (global::autosar.org.schema.r4.Item0.PHYSICALDIMENSION.ANNOTATIONSLocalType)base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -132,12 +132,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return (VARIATIONPOINT)base.GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""));
+                    return (VARIATIONPOINT)base.GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -147,12 +147,12 @@ namespace autosar.org.schema.r4.Item0
                 get {
                     // Returns null when the element is absent, so an absent exponent is different
                     // from a stored zero.
-                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("LENGTH-EXP", ""));
+                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("LENGTH-EXP", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("LENGTH-EXP", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("LENGTH-EXP", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -160,12 +160,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("MASS-EXP", ""));
+                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("MASS-EXP", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("MASS-EXP", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("MASS-EXP", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -173,12 +173,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("TIME-EXP", ""));
+                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("TIME-EXP", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("TIME-EXP", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("TIME-EXP", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -186,12 +186,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("CURRENT-EXP", ""));
+                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("CURRENT-EXP", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("CURRENT-EXP", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("CURRENT-EXP", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -199,12 +199,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("TEMPERATURE-EXP", ""));
+                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("TEMPERATURE-EXP", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("TEMPERATURE-EXP", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("TEMPERATURE-EXP", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -212,12 +212,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("MOLAR-AMOUNT-EXP", ""));
+                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("MOLAR-AMOUNT-EXP", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("MOLAR-AMOUNT-EXP", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("MOLAR-AMOUNT-EXP", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -225,12 +225,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("LUMINOUS-INTENSITY-EXP", ""));
+                    return (NUMERICALVALUE)base.GetElement(global::System.Xml.Linq.XName.Get("LUMINOUS-INTENSITY-EXP", "http://autosar.org/schema/r4.0"));
                     }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("LUMINOUS-INTENSITY-EXP", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("LUMINOUS-INTENSITY-EXP", "http://autosar.org/schema/r4.0"), value);
                     }
             }
 
@@ -268,7 +268,7 @@ namespace autosar.org.schema.r4.Item0
             get {
                 // The element name has an empty namespace, matching the unqualified child names
                 // used throughout.
-                return global::System.Xml.Linq.XName.Get("PHYSICAL-DIMENSION", "");
+                return global::System.Xml.Linq.XName.Get("PHYSICAL-DIMENSION", "http://autosar.org/schema/r4.0");
                 }
         }
 
@@ -304,21 +304,21 @@ namespace autosar.org.schema.r4.Item0
         {
             // Each name may be added only once; Dictionary.Add throws on a duplicate key, and
             // inside the static constructor that failure would make the whole type unusable.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), typeof(global::autosar.org.schema.r4.Item0.PHYSICALDIMENSION.ANNOTATIONSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.PHYSICALDIMENSION.ANNOTATIONSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
             // All seven exponent elements map to the same NUMERICALVALUE type; only the element
             // name tells them apart.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LENGTH-EXP", ""), typeof(NUMERICALVALUE));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MASS-EXP", ""), typeof(NUMERICALVALUE));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TIME-EXP", ""), typeof(NUMERICALVALUE));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CURRENT-EXP", ""), typeof(NUMERICALVALUE));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TEMPERATURE-EXP", ""), typeof(NUMERICALVALUE));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MOLAR-AMOUNT-EXP", ""), typeof(NUMERICALVALUE));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LUMINOUS-INTENSITY-EXP", ""), typeof(NUMERICALVALUE));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LENGTH-EXP", "http://autosar.org/schema/r4.0"), typeof(NUMERICALVALUE));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MASS-EXP", "http://autosar.org/schema/r4.0"), typeof(NUMERICALVALUE));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TIME-EXP", "http://autosar.org/schema/r4.0"), typeof(NUMERICALVALUE));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CURRENT-EXP", "http://autosar.org/schema/r4.0"), typeof(NUMERICALVALUE));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TEMPERATURE-EXP", "http://autosar.org/schema/r4.0"), typeof(NUMERICALVALUE));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MOLAR-AMOUNT-EXP", "http://autosar.org/schema/r4.0"), typeof(NUMERICALVALUE));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LUMINOUS-INTENSITY-EXP", "http://autosar.org/schema/r4.0"), typeof(NUMERICALVALUE));
             }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -329,7 +329,7 @@ namespace autosar.org.schema.r4.Item0
 
         /// <summary>
         /// There is no accompanying documentation. </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -372,7 +372,7 @@ namespace autosar.org.schema.r4.Item0
                         // null.
                         if (ANNOTATIONField is null)
                             {
-                            ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                            ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                             }
                         return ANNOTATIONField;
                         }
@@ -391,7 +391,7 @@ namespace autosar.org.schema.r4.Item0
                         // given list in a single step.
                         if (ANNOTATIONField is null)
                             {
-                            ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                            ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                             return;
                             }
                         // With a wrapper already present, the children it covers are replaced by
@@ -414,7 +414,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "");
+                    return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                     }
             }
 
@@ -445,7 +445,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed view of one physical dimension mapping set element. Every property reads or writes a
     /// child element or attribute of the underlying XML.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.RuntimeLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PHYSICALDIMENSIONMAPPINGSET : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
 
@@ -269,7 +269,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the annotations child. It holds a repeated annotation element and has no
         /// fixed sequence of its own.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.RuntimeLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
 
@@ -406,7 +406,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the mapping list child. It holds a repeated mapping element, named by
         /// Strings.Get(116936), in the shared namespace.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.RuntimeLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PHYSICALDIMENSIONMAPPINGSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
 

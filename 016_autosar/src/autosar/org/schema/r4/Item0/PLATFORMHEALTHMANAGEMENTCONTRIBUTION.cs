@@ -73,7 +73,6 @@ namespace autosar.org.schema.r4.Item0 {
         ///&lt;xs:element xmlns:tns="http://autosar.org/schema/r4.0" name="SHORT-NAME" type="tns:IDENTIFIER" /&gt;
         /// </code>
         ///</para></remarks>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public global::autosar.org.schema.r4.Item0.IDENTIFIER SHORTNAME {
             
             get {
@@ -100,7 +99,6 @@ namespace autosar.org.schema.r4.Item0 {
         ///&lt;xs:element xmlns:tns="http://autosar.org/schema/r4.0" name="DESC" type="tns:MULTILANGUAGE-OVERVIEW-PARAGRAPH" /&gt;
         /// </code>
         ///</para></remarks>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public global::autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             
             get {
@@ -124,7 +122,6 @@ namespace autosar.org.schema.r4.Item0 {
         ///&lt;xs:element xmlns:tns="http://autosar.org/schema/r4.0" name="CATEGORY" type="tns:CATEGORY-STRING" /&gt;
         /// </code>
         ///</para></remarks>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public global::autosar.org.schema.r4.Item0.CATEGORYSTRING CATEGORY {
             
             get {
@@ -148,7 +145,6 @@ namespace autosar.org.schema.r4.Item0 {
         ///&lt;xs:element xmlns:tns="http://autosar.org/schema/r4.0" name="ADMIN-DATA" type="tns:ADMIN-DATA" /&gt;
         /// </code>
         ///</para></remarks>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public global::autosar.org.schema.r4.Item0.ADMINDATA ADMINDATA {
             
             get {
@@ -178,7 +174,6 @@ namespace autosar.org.schema.r4.Item0 {
         /// &lt;/xs:element&gt;
         /// </code>
         ///</para></remarks>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PLATFORMHEALTHMANAGEMENTCONTRIBUTION.ANNOTATIONSLocalType ANNOTATIONS {
             
             get {
@@ -202,7 +197,6 @@ namespace autosar.org.schema.r4.Item0 {
         ///&lt;xs:element xmlns:tns="http://autosar.org/schema/r4.0" name="VARIATION-POINT" type="tns:VARIATION-POINT" /&gt;
         /// </code>
         ///</para></remarks>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public global::autosar.org.schema.r4.Item0.VARIATIONPOINT VARIATIONPOINT {
             
             get {
@@ -232,7 +226,6 @@ namespace autosar.org.schema.r4.Item0 {
         /// &lt;/xs:element&gt;
         /// </code>
         ///</para></remarks>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PLATFORMHEALTHMANAGEMENTCONTRIBUTION.CHECKPOINTSLocalType CHECKPOINTS {
             
             get {
@@ -262,7 +255,6 @@ namespace autosar.org.schema.r4.Item0 {
         /// &lt;/xs:element&gt;
         /// </code>
         ///</para></remarks>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PLATFORMHEALTHMANAGEMENTCONTRIBUTION.SUPERVISIONMODECONDITIONSLocalType SUPERVISIONMODECONDITIONS {
             
             get {
@@ -292,7 +284,6 @@ namespace autosar.org.schema.r4.Item0 {
         /// &lt;/xs:element&gt;
         /// </code>
         ///</para></remarks>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PLATFORMHEALTHMANAGEMENTCONTRIBUTION.GLOBALSUPERVISIONSLocalType GLOBALSUPERVISIONS {
             
             get {
@@ -323,7 +314,6 @@ namespace autosar.org.schema.r4.Item0 {
         /// &lt;/xs:element&gt;
         /// </code>
         ///</para></remarks>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PLATFORMHEALTHMANAGEMENTCONTRIBUTION.HEALTHCHANNELSLocalType HEALTHCHANNELS {
             
             get {
@@ -346,7 +336,6 @@ namespace autosar.org.schema.r4.Item0 {
         ///&lt;xs:attribute name="UUID" type="xs:string" /&gt;
         /// </code>
         ///</para></remarks>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string UUID {
             
             get {
@@ -486,7 +475,6 @@ namespace autosar.org.schema.r4.Item0 {
             ///&lt;xs:element xmlns:tns="http://autosar.org/schema/r4.0" name="ANNOTATION" type="tns:ANNOTATION" /&gt;
             /// </code>
             ///</para></remarks>
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Collections.Generic.IList<ANNOTATION> ANNOTATION {
                 
                 get {
@@ -623,7 +611,6 @@ namespace autosar.org.schema.r4.Item0 {
             ///&lt;xs:element xmlns:tns="http://autosar.org/schema/r4.0" name="SUPERVISION-CHECKPOINT" type="tns:SUPERVISION-CHECKPOINT" /&gt;
             /// </code>
             ///</para></remarks>
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Collections.Generic.IList<SUPERVISIONCHECKPOINT> SUPERVISIONCHECKPOINT {
                 
                 get {
@@ -752,7 +739,6 @@ namespace autosar.org.schema.r4.Item0 {
             ///&lt;xs:element xmlns:tns="http://autosar.org/schema/r4.0" name="SUPERVISION-MODE-CONDITION" type="tns:SUPERVISION-MODE-CONDITION" /&gt;
             /// </code>
             ///</para></remarks>
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Collections.Generic.IList<SUPERVISIONMODECONDITION> SUPERVISIONMODECONDITION {
                 
                 get {
@@ -882,7 +868,6 @@ namespace autosar.org.schema.r4.Item0 {
             ///&lt;xs:element xmlns:tns="http://autosar.org/schema/r4.0" name="GLOBAL-SUPERVISION" type="tns:GLOBAL-SUPERVISION" /&gt;
             /// </code>
             ///</para></remarks>
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Collections.Generic.IList<GLOBALSUPERVISION> GLOBALSUPERVISION {
                 
                 get {
@@ -1018,7 +1003,6 @@ namespace autosar.org.schema.r4.Item0 {
             ///&lt;xs:element xmlns:tns="http://autosar.org/schema/r4.0" name="HEALTH-CHANNEL-EXTERNAL-STATUS" type="tns:HEALTH-CHANNEL-EXTERNAL-STATUS" /&gt;
             /// </code>
             ///</para></remarks>
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Collections.Generic.IList<HEALTHCHANNELEXTERNALSTATUS> HEALTHCHANNELEXTERNALSTATUS {
                 
                 get {
@@ -1059,7 +1043,6 @@ namespace autosar.org.schema.r4.Item0 {
             ///&lt;xs:element xmlns:tns="http://autosar.org/schema/r4.0" name="HEALTH-CHANNEL-SUPERVISION" type="tns:HEALTH-CHANNEL-SUPERVISION" /&gt;
             /// </code>
             ///</para></remarks>
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public global::System.Collections.Generic.IList<HEALTHCHANNELSUPERVISION> HEALTHCHANNELSUPERVISION {
                 
                 get {

@@ -10,11 +10,10 @@ using System.Xml.Serialization;
 using System.Xml.Xsl;
 using System.Collections.Generic;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.RuntimeHelpers;
 
 namespace autosar.org.schema.r4.Item0
 {
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class PORTGROUPINSYSTEMINSTANCEREF : XTypedElement, IXMetaData
 	{
 		/// <summary>

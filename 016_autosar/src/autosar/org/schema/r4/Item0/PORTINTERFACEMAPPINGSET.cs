@@ -24,7 +24,7 @@ namespace autosar.org.schema.r4.Item0
     /// 4. Trigger
     /// 
     /// </summary>
-    [LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PORTINTERFACEMAPPINGSET : XTypedElement, IXMetaData
     {
         
@@ -271,7 +271,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -402,7 +402,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PORTINTERFACEMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Typed wrapper for PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF: a target port reached through a
     /// root component prototype and zero or more nested component prototypes.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PORTPROTOTYPEINEXECUTABLEINSTANCEREF : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

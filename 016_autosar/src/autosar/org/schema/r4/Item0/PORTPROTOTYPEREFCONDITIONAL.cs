@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Typed wrapper for PORT-PROTOTYPE-REF-CONDITIONAL: a port reference that holds only under the
     /// attached variation point.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PORTPROTOTYPEREFCONDITIONAL : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     using Xml.Schema.Linq;
     
 
-    [LicenseProvider(typeof(LicenseProtection.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class POSITIVEINTEGERVALUEVARIATIONPOINT : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     ///Represents the XSD element PRIMITIVE-ATTRIBUTE-CONDITION from the Autosar namespace
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PRIMITIVEATTRIBUTECONDITION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

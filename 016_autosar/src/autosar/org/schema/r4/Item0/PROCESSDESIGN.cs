@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
     using System.Diagnostics;
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PROCESSDESIGN : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         
@@ -264,7 +264,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the annotations child element: it holds a repeated list of annotation
         /// children and has no fixed sequence of its own.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             
@@ -403,7 +403,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the executable references child element, holding a repeated list of
         /// reference children; it is built the same way as the annotations wrapper.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EXECUTABLEREFSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
 /// <summary>
 /// The PROCESSEXECUTIONERROR contains additional error information for the process execution feature. The provided ExecutionError value makes it possible to determine which error occurred.
 /// </summary>
-[global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 public class PROCESSEXECUTIONERROR: XTypedElement, IXMetaData
 {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -254,7 +254,7 @@ public class PROCESSEXECUTIONERROR: XTypedElement, IXMetaData
         /// <summary>
         /// The element ANNOTATIONS contains an additional list of ANNOTATION elements.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType: XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

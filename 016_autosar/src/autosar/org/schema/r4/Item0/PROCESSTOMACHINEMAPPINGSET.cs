@@ -8,13 +8,12 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using Xml.Schema.Linq;
-using ArxmlLicensing;
 namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// The licence provider is consulted by LicenseManager.Validate in the static constructor, so
     /// the attribute and that call must stay together.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PROCESSTOMACHINEMAPPINGSET : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary;
@@ -212,7 +211,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Holds the repeated ANNOTATION children; the content model is the default one, so no
         /// order beyond the single repeated child is enforced here.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private XTypedList<ANNOTATION> ANNOTATIONField;
@@ -329,7 +328,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Holds the repeated PROCESS-TO-MACHINE-MAPPING children, behaving like
         /// ANNOTATIONSLocalType.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PROCESSTOMACHINEMAPPINGSLocalType : XTypedElement, IXMetaData {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private XTypedList<PROCESSTOMACHINEMAPPING> PROCESSTOMACHINEMAPPINGField;

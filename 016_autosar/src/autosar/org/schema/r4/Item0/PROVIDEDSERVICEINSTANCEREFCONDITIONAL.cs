@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// The licence provider named here is the one LicenseManager.Validate consults in the static
     /// constructor.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PROVIDEDSERVICEINSTANCEREFCONDITIONAL : XTypedElement, IXMetaData {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;

@@ -11,7 +11,6 @@ namespace autosar.org.schema.r4.Item0
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using Xml.Schema.Linq;
-	using Xml.Schema.Linq.Extensions;
 	
 	
 	/// <summary>
@@ -19,7 +18,7 @@ namespace autosar.org.schema.r4.Item0
 	/// property reads or writes a child element by its qualified name, and UUID reads or writes an
 	/// attribute with no namespace. Nested local types wrap the repeating child lists.
 	/// </summary>
-	[LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class PROVIDEDSOMEIPSERVICEINSTANCE : XTypedElement, IAutosarNamed, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -453,7 +452,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// Wrapper for the ANNOTATIONS container, holding zero or more ANNOTATION children.
 		/// </summary>
-		[LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -584,7 +583,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for E2E-EVENT-PROTECTION-PROPSS. Its items are stored as
 		/// E2E-EVENT-PROTECTION-PROPS children, without the trailing S.
 		/// </summary>
-		[LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class E2EEVENTPROTECTIONPROPSSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -708,7 +707,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// Wrapper for E2E-METHOD-PROTECTION-PROPSS, holding E2E-METHOD-PROTECTION-PROPS children.
 		/// </summary>
-		[LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class E2EMETHODPROTECTIONPROPSSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -830,7 +829,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for SECURE-COM-CONFIGS, holding SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG
 		/// children.
 		/// </summary>
-		[LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class SECURECOMCONFIGSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -953,7 +952,7 @@ namespace autosar.org.schema.r4.Item0
 		/// children. The property name CAPABILITYRECORDS keeps the element's double S only in the
 		/// XML name.
 		/// </summary>
-		[LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class CAPABILITYRECORDSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1074,7 +1073,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// Wrapper for EVENT-PROPSS, holding SOMEIP-EVENT-PROPS children.
 		/// </summary>
-		[LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class EVENTPROPSSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1196,7 +1195,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for METHOD-RESPONSE-PROPSS. Its items are SOMEIP-METHOD-PROPS children, not
 		/// elements named after the response container.
 		/// </summary>
-		[LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class METHODRESPONSEPROPSSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1317,7 +1316,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// Wrapper for PROVIDED-EVENT-GROUPS, holding SOMEIP-PROVIDED-EVENT-GROUP children.
 		/// </summary>
-		[LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class PROVIDEDEVENTGROUPSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

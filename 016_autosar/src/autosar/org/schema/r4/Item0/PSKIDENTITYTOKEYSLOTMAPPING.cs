@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0 {
     using Xml.Schema.Linq;
     
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PSKIDENTITYTOKEYSLOTMAPPING : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -184,7 +184,7 @@ namespace autosar.org.schema.r4.Item0 {
             return PSKIDENTITYTOKEYSLOTMAPPING.contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
     using System;
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(ARObjectLicenser))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PROVIDEDSERVICEINSTANCE : XTypedElement, IExchangedServiceInstance, IAutosarNamed, IXMetaData
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -40,30 +40,30 @@ namespace autosar.org.schema.r4.Item0
             // elements. Each name here must also appear in localElementDictionary with the type
             // its property casts to.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-            new NamedContentModelEntity(XName.Get("SHORT-NAME", "")),
-            new NamedContentModelEntity(XName.Get("DESC", "")),
-            new NamedContentModelEntity(XName.Get("CATEGORY", "")),
-            new NamedContentModelEntity(XName.Get("ADMIN-DATA", "")),
-            new NamedContentModelEntity(XName.Get("ANNOTATIONS", "")),
-            new NamedContentModelEntity(XName.Get("CAPABILITY-RECORDS", "")),
-            new NamedContentModelEntity(XName.Get("MAJOR-VERSION", "")),
-            new NamedContentModelEntity(XName.Get("METHOD-ACTIVATION-ROUTING-GROUPS", "")),
-            new NamedContentModelEntity(XName.Get("ROUTING-GROUP-REFS", "")),
-            new NamedContentModelEntity(XName.Get("VARIATION-POINT", "")),
-            new NamedContentModelEntity(XName.Get("ALLOWED-SERVICE-CONSUMERS", "")),
-            new NamedContentModelEntity(XName.Get("AUTO-AVAILABLE", "")),
-            new NamedContentModelEntity(XName.Get("EVENT-HANDLERS", "")),
-            new NamedContentModelEntity(XName.Get("INSTANCE-IDENTIFIER", "")),
-            new NamedContentModelEntity(XName.Get("LOAD-BALANCING-PRIORITY", "")),
-            new NamedContentModelEntity(XName.Get("LOAD-BALANCING-WEIGHT", "")),
-            new NamedContentModelEntity(XName.Get("LOCAL-UNICAST-ADDRESSS", "")),
-            new NamedContentModelEntity(XName.Get("MINOR-VERSION", "")),
-            new NamedContentModelEntity(XName.Get("PRIORITY", "")),
-            new NamedContentModelEntity(XName.Get("REMOTE-MULTICAST-SUBSCRIPTION-ADDRESSS", "")),
-            new NamedContentModelEntity(XName.Get("REMOTE-UNICAST-ADDRESSS", "")),
-            new NamedContentModelEntity(XName.Get("SOMEIP-SD-SERVER-CONFIG", "")),
-            new NamedContentModelEntity(XName.Get("SD-SERVER-TIMER-CONFIGS", "")),
-            new NamedContentModelEntity(XName.Get("SERVICE-IDENTIFIER", ""))});
+            new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("CAPABILITY-RECORDS", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("MAJOR-VERSION", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("METHOD-ACTIVATION-ROUTING-GROUPS", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("ROUTING-GROUP-REFS", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("ALLOWED-SERVICE-CONSUMERS", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("AUTO-AVAILABLE", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("EVENT-HANDLERS", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("INSTANCE-IDENTIFIER", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("LOAD-BALANCING-PRIORITY", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("LOAD-BALANCING-WEIGHT", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("LOCAL-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("MINOR-VERSION", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("PRIORITY", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("REMOTE-MULTICAST-SUBSCRIPTION-ADDRESSS", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("REMOTE-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("SOMEIP-SD-SERVER-CONFIG", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("SD-SERVER-TIMER-CONFIGS", "http://autosar.org/schema/r4.0")),
+            new NamedContentModelEntity(XName.Get("SERVICE-IDENTIFIER", "http://autosar.org/schema/r4.0"))});
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -76,12 +76,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((IDENTIFIER)(base.GetElement(XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(base.GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("SHORT-NAME", ""), value);
+                base.SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -90,12 +90,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("DESC", ""), value);
+                base.SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -104,12 +104,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((CATEGORYSTRING)(base.GetElement(XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(base.GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("CATEGORY", ""), value);
+                base.SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -118,12 +118,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((ADMINDATA)(base.GetElement(XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(base.GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("ADMIN-DATA", ""), value);
+                base.SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -132,12 +132,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((ANNOTATIONSLocalType)(base.GetElement(XName.Get("ANNOTATIONS", ""))));
+                return ((ANNOTATIONSLocalType)(base.GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("ANNOTATIONS", ""), value);
+                base.SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -150,12 +150,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("SERVICE-IDENTIFIER", ""))));
+                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("SERVICE-IDENTIFIER", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("SERVICE-IDENTIFIER", ""), value);
+                base.SetElement(XName.Get("SERVICE-IDENTIFIER", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -164,12 +164,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("MAJOR-VERSION", ""))));
+                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("MAJOR-VERSION", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("MAJOR-VERSION", ""), value);
+                base.SetElement(XName.Get("MAJOR-VERSION", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -178,12 +178,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("MINOR-VERSION", ""))));
+                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("MINOR-VERSION", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("MINOR-VERSION", ""), value);
+                base.SetElement(XName.Get("MINOR-VERSION", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -192,12 +192,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("INSTANCE-IDENTIFIER", ""))));
+                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("INSTANCE-IDENTIFIER", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("INSTANCE-IDENTIFIER", ""), value);
+                base.SetElement(XName.Get("INSTANCE-IDENTIFIER", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -206,12 +206,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("PRIORITY", ""))));
+                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("PRIORITY", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("PRIORITY", ""), value);
+                base.SetElement(XName.Get("PRIORITY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -220,12 +220,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("LOAD-BALANCING-PRIORITY", ""))));
+                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("LOAD-BALANCING-PRIORITY", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("LOAD-BALANCING-PRIORITY", ""), value);
+                base.SetElement(XName.Get("LOAD-BALANCING-PRIORITY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -234,12 +234,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("LOAD-BALANCING-WEIGHT", ""))));
+                return ((POSITIVEINTEGER)(base.GetElement(XName.Get("LOAD-BALANCING-WEIGHT", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("LOAD-BALANCING-WEIGHT", ""), value);
+                base.SetElement(XName.Get("LOAD-BALANCING-WEIGHT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -248,12 +248,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((BOOLEAN)(base.GetElement(XName.Get("AUTO-AVAILABLE", ""))));
+                return ((BOOLEAN)(base.GetElement(XName.Get("AUTO-AVAILABLE", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("AUTO-AVAILABLE", ""), value);
+                base.SetElement(XName.Get("AUTO-AVAILABLE", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -280,12 +280,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((CAPABILITYRECORDSLocalType)(base.GetElement(XName.Get("CAPABILITY-RECORDS", ""))));
+                return ((CAPABILITYRECORDSLocalType)(base.GetElement(XName.Get("CAPABILITY-RECORDS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("CAPABILITY-RECORDS", ""), value);
+                base.SetElement(XName.Get("CAPABILITY-RECORDS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -294,12 +294,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((METHODACTIVATIONROUTINGGROUPSLocalType)(base.GetElement(XName.Get("METHOD-ACTIVATION-ROUTING-GROUPS", ""))));
+                return ((METHODACTIVATIONROUTINGGROUPSLocalType)(base.GetElement(XName.Get("METHOD-ACTIVATION-ROUTING-GROUPS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("METHOD-ACTIVATION-ROUTING-GROUPS", ""), value);
+                base.SetElement(XName.Get("METHOD-ACTIVATION-ROUTING-GROUPS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -308,12 +308,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((ROUTINGGROUPREFSLocalType)(base.GetElement(XName.Get("ROUTING-GROUP-REFS", ""))));
+                return ((ROUTINGGROUPREFSLocalType)(base.GetElement(XName.Get("ROUTING-GROUP-REFS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("ROUTING-GROUP-REFS", ""), value);
+                base.SetElement(XName.Get("ROUTING-GROUP-REFS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -322,12 +322,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((VARIATIONPOINT)(base.GetElement(XName.Get("VARIATION-POINT", ""))));
+                return ((VARIATIONPOINT)(base.GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("VARIATION-POINT", ""), value);
+                base.SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -336,12 +336,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((ALLOWEDSERVICECONSUMERSLocalType)(base.GetElement(XName.Get("ALLOWED-SERVICE-CONSUMERS", ""))));
+                return ((ALLOWEDSERVICECONSUMERSLocalType)(base.GetElement(XName.Get("ALLOWED-SERVICE-CONSUMERS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("ALLOWED-SERVICE-CONSUMERS", ""), value);
+                base.SetElement(XName.Get("ALLOWED-SERVICE-CONSUMERS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -350,12 +350,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((LOCALUNICASTADDRESSSLocalType)(base.GetElement(XName.Get("LOCAL-UNICAST-ADDRESSS", ""))));
+                return ((LOCALUNICASTADDRESSSLocalType)(base.GetElement(XName.Get("LOCAL-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("LOCAL-UNICAST-ADDRESSS", ""), value);
+                base.SetElement(XName.Get("LOCAL-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -392,12 +392,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((REMOTEUNICASTADDRESSSLocalType)(base.GetElement(XName.Get("REMOTE-UNICAST-ADDRESSS", ""))));
+                return ((REMOTEUNICASTADDRESSSLocalType)(base.GetElement(XName.Get("REMOTE-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("REMOTE-UNICAST-ADDRESSS", ""), value);
+                base.SetElement(XName.Get("REMOTE-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -406,12 +406,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((REMOTEMULTICASTSUBSCRIPTIONADDRESSSLocalType)(base.GetElement(XName.Get("REMOTE-MULTICAST-SUBSCRIPTION-ADDRESSS", ""))));
+                return ((REMOTEMULTICASTSUBSCRIPTIONADDRESSSLocalType)(base.GetElement(XName.Get("REMOTE-MULTICAST-SUBSCRIPTION-ADDRESSS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("REMOTE-MULTICAST-SUBSCRIPTION-ADDRESSS", ""), value);
+                base.SetElement(XName.Get("REMOTE-MULTICAST-SUBSCRIPTION-ADDRESSS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -422,12 +422,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Looks up SOMEIP-SD-SERVER-CONFIG, not SD-SERVER-CONFIG. The property name does
                 // not match the element name.
-                return ((SDSERVERCONFIG)(base.GetElement(XName.Get("SOMEIP-SD-SERVER-CONFIG", ""))));
+                return ((SDSERVERCONFIG)(base.GetElement(XName.Get("SOMEIP-SD-SERVER-CONFIG", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("SOMEIP-SD-SERVER-CONFIG", ""), value);
+                base.SetElement(XName.Get("SOMEIP-SD-SERVER-CONFIG", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -436,12 +436,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((SDSERVERTIMERCONFIGSLocalType)(base.GetElement(XName.Get("SD-SERVER-TIMER-CONFIGS", ""))));
+                return ((SDSERVERTIMERCONFIGSLocalType)(base.GetElement(XName.Get("SD-SERVER-TIMER-CONFIGS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("SD-SERVER-TIMER-CONFIGS", ""), value);
+                base.SetElement(XName.Get("SD-SERVER-TIMER-CONFIGS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -450,12 +450,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((EVENTHANDLERSLocalType)(base.GetElement(XName.Get("EVENT-HANDLERS", ""))));
+                return ((EVENTHANDLERSLocalType)(base.GetElement(XName.Get("EVENT-HANDLERS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("EVENT-HANDLERS", ""), value);
+                base.SetElement(XName.Get("EVENT-HANDLERS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -477,7 +477,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Element name this class binds to. It must match the schema spelling exactly,
                 // including hyphens.
-                return XName.Get("PROVIDED-SERVICE-INSTANCE", "");
+                return XName.Get("PROVIDED-SERVICE-INSTANCE", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -511,30 +511,30 @@ namespace autosar.org.schema.r4.Item0
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("CAPABILITY-RECORDS", ""), typeof(CAPABILITYRECORDSLocalType));
-            localElementDictionary.Add(XName.Get("MAJOR-VERSION", ""), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(XName.Get("METHOD-ACTIVATION-ROUTING-GROUPS", ""), typeof(METHODACTIVATIONROUTINGGROUPSLocalType));
-            localElementDictionary.Add(XName.Get("ROUTING-GROUP-REFS", ""), typeof(ROUTINGGROUPREFSLocalType));
-            localElementDictionary.Add(XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(XName.Get("ALLOWED-SERVICE-CONSUMERS", ""), typeof(ALLOWEDSERVICECONSUMERSLocalType));
-            localElementDictionary.Add(XName.Get("AUTO-AVAILABLE", ""), typeof(BOOLEAN));
-            localElementDictionary.Add(XName.Get("EVENT-HANDLERS", ""), typeof(EVENTHANDLERSLocalType));
-            localElementDictionary.Add(XName.Get("INSTANCE-IDENTIFIER", ""), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(XName.Get("LOAD-BALANCING-PRIORITY", ""), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(XName.Get("LOAD-BALANCING-WEIGHT", ""), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(XName.Get("LOCAL-UNICAST-ADDRESSS", ""), typeof(LOCALUNICASTADDRESSSLocalType));
-            localElementDictionary.Add(XName.Get("MINOR-VERSION", ""), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(XName.Get("PRIORITY", ""), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(XName.Get("REMOTE-MULTICAST-SUBSCRIPTION-ADDRESSS", ""), typeof(REMOTEMULTICASTSUBSCRIPTIONADDRESSSLocalType));
-            localElementDictionary.Add(XName.Get("REMOTE-UNICAST-ADDRESSS", ""), typeof(REMOTEUNICASTADDRESSSLocalType));
-            localElementDictionary.Add(XName.Get("SOMEIP-SD-SERVER-CONFIG", ""), typeof(SDSERVERCONFIG));
-            localElementDictionary.Add(XName.Get("SD-SERVER-TIMER-CONFIGS", ""), typeof(SDSERVERTIMERCONFIGSLocalType));
-            localElementDictionary.Add(XName.Get("SERVICE-IDENTIFIER", ""), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("CAPABILITY-RECORDS", "http://autosar.org/schema/r4.0"), typeof(CAPABILITYRECORDSLocalType));
+            localElementDictionary.Add(XName.Get("MAJOR-VERSION", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("METHOD-ACTIVATION-ROUTING-GROUPS", "http://autosar.org/schema/r4.0"), typeof(METHODACTIVATIONROUTINGGROUPSLocalType));
+            localElementDictionary.Add(XName.Get("ROUTING-GROUP-REFS", "http://autosar.org/schema/r4.0"), typeof(ROUTINGGROUPREFSLocalType));
+            localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("ALLOWED-SERVICE-CONSUMERS", "http://autosar.org/schema/r4.0"), typeof(ALLOWEDSERVICECONSUMERSLocalType));
+            localElementDictionary.Add(XName.Get("AUTO-AVAILABLE", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(XName.Get("EVENT-HANDLERS", "http://autosar.org/schema/r4.0"), typeof(EVENTHANDLERSLocalType));
+            localElementDictionary.Add(XName.Get("INSTANCE-IDENTIFIER", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("LOAD-BALANCING-PRIORITY", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("LOAD-BALANCING-WEIGHT", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("LOCAL-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0"), typeof(LOCALUNICASTADDRESSSLocalType));
+            localElementDictionary.Add(XName.Get("MINOR-VERSION", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("PRIORITY", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("REMOTE-MULTICAST-SUBSCRIPTION-ADDRESSS", "http://autosar.org/schema/r4.0"), typeof(REMOTEMULTICASTSUBSCRIPTIONADDRESSSLocalType));
+            localElementDictionary.Add(XName.Get("REMOTE-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0"), typeof(REMOTEUNICASTADDRESSSLocalType));
+            localElementDictionary.Add(XName.Get("SOMEIP-SD-SERVER-CONFIG", "http://autosar.org/schema/r4.0"), typeof(SDSERVERCONFIG));
+            localElementDictionary.Add(XName.Get("SD-SERVER-TIMER-CONFIGS", "http://autosar.org/schema/r4.0"), typeof(SDSERVERTIMERCONFIGSLocalType));
+            localElementDictionary.Add(XName.Get("SERVICE-IDENTIFIER", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -548,7 +548,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for ANNOTATIONS that holds a repeated ANNOTATION child. The same pattern repeats
         /// in every nested LocalType below.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ARObjectLicenser))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -585,7 +585,7 @@ namespace autosar.org.schema.r4.Item0
                     // return the same list bound to this element.
                     if ((this.ANNOTATIONField == null))
                     {
-                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -603,7 +603,7 @@ namespace autosar.org.schema.r4.Item0
                     // fills it from value.
                     if ((this.ANNOTATIONField == null))
                     {
-                        this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     // With a list already cached, its contents are replaced by value and the list
@@ -628,7 +628,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("ANNOTATIONS", "");
+                    return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -661,7 +661,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -676,7 +676,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Wrapper for CAPABILITY-RECORDS whose children are TAG-WITH-OPTIONAL-VALUE elements.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ARObjectLicenser))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CAPABILITYRECORDSLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -711,7 +711,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.TAGWITHOPTIONALVALUEField == null))
                     {
-                        this.TAGWITHOPTIONALVALUEField = new XTypedList<TAGWITHOPTIONALVALUE>(this, LinqToXsdTypeManager.Instance, XName.Get("TAG-WITH-OPTIONAL-VALUE", ""));
+                        this.TAGWITHOPTIONALVALUEField = new XTypedList<TAGWITHOPTIONALVALUE>(this, LinqToXsdTypeManager.Instance, XName.Get("TAG-WITH-OPTIONAL-VALUE", "http://autosar.org/schema/r4.0"));
                     }
                     return this.TAGWITHOPTIONALVALUEField;
                 }
@@ -725,7 +725,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     if ((this.TAGWITHOPTIONALVALUEField == null))
                     {
-                        this.TAGWITHOPTIONALVALUEField = XTypedList<TAGWITHOPTIONALVALUE>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TAG-WITH-OPTIONAL-VALUE", ""));
+                        this.TAGWITHOPTIONALVALUEField = XTypedList<TAGWITHOPTIONALVALUE>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TAG-WITH-OPTIONAL-VALUE", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.TAGWITHOPTIONALVALUEField, value);
@@ -748,7 +748,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("CAPABILITY-RECORDS", "");
+                    return XName.Get("CAPABILITY-RECORDS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -781,7 +781,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("TAG-WITH-OPTIONAL-VALUE", ""), typeof(TAGWITHOPTIONALVALUE));
+                localElementDictionary.Add(XName.Get("TAG-WITH-OPTIONAL-VALUE", "http://autosar.org/schema/r4.0"), typeof(TAGWITHOPTIONALVALUE));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -795,7 +795,7 @@ namespace autosar.org.schema.r4.Item0
         /// The wrapper is named METHOD-ACTIVATION-ROUTING-GROUPS, but its children are
         /// PDU-ACTIVATION-ROUTING-GROUP elements.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ARObjectLicenser))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class METHODACTIVATIONROUTINGGROUPSLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -830,7 +830,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.PDUACTIVATIONROUTINGGROUPField == null))
                     {
-                        this.PDUACTIVATIONROUTINGGROUPField = new XTypedList<PDUACTIVATIONROUTINGGROUP>(this, LinqToXsdTypeManager.Instance, XName.Get("PDU-ACTIVATION-ROUTING-GROUP", ""));
+                        this.PDUACTIVATIONROUTINGGROUPField = new XTypedList<PDUACTIVATIONROUTINGGROUP>(this, LinqToXsdTypeManager.Instance, XName.Get("PDU-ACTIVATION-ROUTING-GROUP", "http://autosar.org/schema/r4.0"));
                     }
                     return this.PDUACTIVATIONROUTINGGROUPField;
                 }
@@ -844,7 +844,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     if ((this.PDUACTIVATIONROUTINGGROUPField == null))
                     {
-                        this.PDUACTIVATIONROUTINGGROUPField = XTypedList<PDUACTIVATIONROUTINGGROUP>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("PDU-ACTIVATION-ROUTING-GROUP", ""));
+                        this.PDUACTIVATIONROUTINGGROUPField = XTypedList<PDUACTIVATIONROUTINGGROUP>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("PDU-ACTIVATION-ROUTING-GROUP", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.PDUACTIVATIONROUTINGGROUPField, value);
@@ -867,7 +867,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("METHOD-ACTIVATION-ROUTING-GROUPS", "");
+                    return XName.Get("METHOD-ACTIVATION-ROUTING-GROUPS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -900,7 +900,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("PDU-ACTIVATION-ROUTING-GROUP", ""), typeof(PDUACTIVATIONROUTINGGROUP));
+                localElementDictionary.Add(XName.Get("PDU-ACTIVATION-ROUTING-GROUP", "http://autosar.org/schema/r4.0"), typeof(PDUACTIVATIONROUTINGGROUP));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -913,7 +913,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Each child is a ROUTING-GROUP-REF element typed as the general REF class.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ARObjectLicenser))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ROUTINGGROUPREFSLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -948,7 +948,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.ROUTINGGROUPREFField == null))
                     {
-                        this.ROUTINGGROUPREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("ROUTING-GROUP-REF", ""));
+                        this.ROUTINGGROUPREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, XName.Get("ROUTING-GROUP-REF", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ROUTINGGROUPREFField;
                 }
@@ -962,7 +962,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     if ((this.ROUTINGGROUPREFField == null))
                     {
-                        this.ROUTINGGROUPREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ROUTING-GROUP-REF", ""));
+                        this.ROUTINGGROUPREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ROUTING-GROUP-REF", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.ROUTINGGROUPREFField, value);
@@ -985,7 +985,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("ROUTING-GROUP-REFS", "");
+                    return XName.Get("ROUTING-GROUP-REFS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1018,7 +1018,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("ROUTING-GROUP-REF", ""), typeof(REF));
+                localElementDictionary.Add(XName.Get("ROUTING-GROUP-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1031,7 +1031,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Children are NETWORK-ENDPOINT-REF-CONDITIONAL elements.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ARObjectLicenser))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ALLOWEDSERVICECONSUMERSLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1066,7 +1066,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.NETWORKENDPOINTREFCONDITIONALField == null))
                     {
-                        this.NETWORKENDPOINTREFCONDITIONALField = new XTypedList<NETWORKENDPOINTREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("NETWORK-ENDPOINT-REF-CONDITIONAL", ""));
+                        this.NETWORKENDPOINTREFCONDITIONALField = new XTypedList<NETWORKENDPOINTREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("NETWORK-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                     }
                     return this.NETWORKENDPOINTREFCONDITIONALField;
                 }
@@ -1080,7 +1080,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     if ((this.NETWORKENDPOINTREFCONDITIONALField == null))
                     {
-                        this.NETWORKENDPOINTREFCONDITIONALField = XTypedList<NETWORKENDPOINTREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("NETWORK-ENDPOINT-REF-CONDITIONAL", ""));
+                        this.NETWORKENDPOINTREFCONDITIONALField = XTypedList<NETWORKENDPOINTREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("NETWORK-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.NETWORKENDPOINTREFCONDITIONALField, value);
@@ -1103,7 +1103,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("ALLOWED-SERVICE-CONSUMERS", "");
+                    return XName.Get("ALLOWED-SERVICE-CONSUMERS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1136,7 +1136,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("NETWORK-ENDPOINT-REF-CONDITIONAL", ""), typeof(NETWORKENDPOINTREFCONDITIONAL));
+                localElementDictionary.Add(XName.Get("NETWORK-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"), typeof(NETWORKENDPOINTREFCONDITIONAL));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1149,7 +1149,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Children are EVENT-HANDLER elements.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ARObjectLicenser))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTHANDLERSLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1184,7 +1184,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.EVENTHANDLERField == null))
                     {
-                        this.EVENTHANDLERField = new XTypedList<EVENTHANDLER>(this, LinqToXsdTypeManager.Instance, XName.Get("EVENT-HANDLER", ""));
+                        this.EVENTHANDLERField = new XTypedList<EVENTHANDLER>(this, LinqToXsdTypeManager.Instance, XName.Get("EVENT-HANDLER", "http://autosar.org/schema/r4.0"));
                     }
                     return this.EVENTHANDLERField;
                 }
@@ -1198,7 +1198,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     if ((this.EVENTHANDLERField == null))
                     {
-                        this.EVENTHANDLERField = XTypedList<EVENTHANDLER>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("EVENT-HANDLER", ""));
+                        this.EVENTHANDLERField = XTypedList<EVENTHANDLER>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("EVENT-HANDLER", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.EVENTHANDLERField, value);
@@ -1221,7 +1221,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("EVENT-HANDLERS", "");
+                    return XName.Get("EVENT-HANDLERS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1254,7 +1254,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("EVENT-HANDLER", ""), typeof(EVENTHANDLER));
+                localElementDictionary.Add(XName.Get("EVENT-HANDLER", "http://autosar.org/schema/r4.0"), typeof(EVENTHANDLER));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1269,7 +1269,7 @@ namespace autosar.org.schema.r4.Item0
         /// APPLICATION-ENDPOINT-REF-CONDITIONAL. Only the parent element tells local unicast,
         /// remote unicast and remote multicast apart.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ARObjectLicenser))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class LOCALUNICASTADDRESSSLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1304,7 +1304,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.APPLICATIONENDPOINTREFCONDITIONALField == null))
                     {
-                        this.APPLICATIONENDPOINTREFCONDITIONALField = new XTypedList<APPLICATIONENDPOINTREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", ""));
+                        this.APPLICATIONENDPOINTREFCONDITIONALField = new XTypedList<APPLICATIONENDPOINTREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                     }
                     return this.APPLICATIONENDPOINTREFCONDITIONALField;
                 }
@@ -1318,7 +1318,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     if ((this.APPLICATIONENDPOINTREFCONDITIONALField == null))
                     {
-                        this.APPLICATIONENDPOINTREFCONDITIONALField = XTypedList<APPLICATIONENDPOINTREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", ""));
+                        this.APPLICATIONENDPOINTREFCONDITIONALField = XTypedList<APPLICATIONENDPOINTREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.APPLICATIONENDPOINTREFCONDITIONALField, value);
@@ -1341,7 +1341,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("LOCAL-UNICAST-ADDRESSS", "");
+                    return XName.Get("LOCAL-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1375,7 +1375,7 @@ namespace autosar.org.schema.r4.Item0
             private static void BuildElementDictionary()
             {
                 // Must match the child name used at line 1240.
-                localElementDictionary.Add(XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", ""), typeof(APPLICATIONENDPOINTREFCONDITIONAL));
+                localElementDictionary.Add(XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"), typeof(APPLICATIONENDPOINTREFCONDITIONAL));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1389,7 +1389,7 @@ namespace autosar.org.schema.r4.Item0
         /// Same child type and name as the local unicast wrapper. Only the element name
         /// REMOTE-UNICAST-ADDRESSS differs.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ARObjectLicenser))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class REMOTEUNICASTADDRESSSLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1424,7 +1424,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.APPLICATIONENDPOINTREFCONDITIONALField == null))
                     {
-                        this.APPLICATIONENDPOINTREFCONDITIONALField = new XTypedList<APPLICATIONENDPOINTREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", ""));
+                        this.APPLICATIONENDPOINTREFCONDITIONALField = new XTypedList<APPLICATIONENDPOINTREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                     }
                     return this.APPLICATIONENDPOINTREFCONDITIONALField;
                 }
@@ -1438,7 +1438,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     if ((this.APPLICATIONENDPOINTREFCONDITIONALField == null))
                     {
-                        this.APPLICATIONENDPOINTREFCONDITIONALField = XTypedList<APPLICATIONENDPOINTREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", ""));
+                        this.APPLICATIONENDPOINTREFCONDITIONALField = XTypedList<APPLICATIONENDPOINTREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.APPLICATIONENDPOINTREFCONDITIONALField, value);
@@ -1461,7 +1461,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("REMOTE-UNICAST-ADDRESSS", "");
+                    return XName.Get("REMOTE-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1494,7 +1494,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", ""), typeof(APPLICATIONENDPOINTREFCONDITIONAL));
+                localElementDictionary.Add(XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"), typeof(APPLICATIONENDPOINTREFCONDITIONAL));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1508,7 +1508,7 @@ namespace autosar.org.schema.r4.Item0
         /// Same child type and name as the unicast wrappers, under
         /// REMOTE-MULTICAST-SUBSCRIPTION-ADDRESSS.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ARObjectLicenser))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class REMOTEMULTICASTSUBSCRIPTIONADDRESSSLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1543,7 +1543,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.APPLICATIONENDPOINTREFCONDITIONALField == null))
                     {
-                        this.APPLICATIONENDPOINTREFCONDITIONALField = new XTypedList<APPLICATIONENDPOINTREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", ""));
+                        this.APPLICATIONENDPOINTREFCONDITIONALField = new XTypedList<APPLICATIONENDPOINTREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                     }
                     return this.APPLICATIONENDPOINTREFCONDITIONALField;
                 }
@@ -1557,7 +1557,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     if ((this.APPLICATIONENDPOINTREFCONDITIONALField == null))
                     {
-                        this.APPLICATIONENDPOINTREFCONDITIONALField = XTypedList<APPLICATIONENDPOINTREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", ""));
+                        this.APPLICATIONENDPOINTREFCONDITIONALField = XTypedList<APPLICATIONENDPOINTREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.APPLICATIONENDPOINTREFCONDITIONALField, value);
@@ -1580,7 +1580,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("REMOTE-MULTICAST-SUBSCRIPTION-ADDRESSS", "");
+                    return XName.Get("REMOTE-MULTICAST-SUBSCRIPTION-ADDRESSS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1613,7 +1613,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", ""), typeof(APPLICATIONENDPOINTREFCONDITIONAL));
+                localElementDictionary.Add(XName.Get("APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"), typeof(APPLICATIONENDPOINTREFCONDITIONAL));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1626,7 +1626,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Children are SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG-REF-CONDITIONAL elements.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ARObjectLicenser))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SDSERVERTIMERCONFIGSLocalType : XTypedElement, IXMetaData
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1663,7 +1663,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         // The XML child name is longer than the wrapper name
                         // SD-SERVER-TIMER-CONFIGS and must be kept in sync with line 1655.
-                        this.SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONALField = new XTypedList<SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG-REF-CONDITIONAL", ""));
+                        this.SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONALField = new XTypedList<SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONALField;
                 }
@@ -1677,7 +1677,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     if ((this.SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONALField == null))
                     {
-                        this.SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONALField = XTypedList<SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG-REF-CONDITIONAL", ""));
+                        this.SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONALField = XTypedList<SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONALField, value);
@@ -1700,7 +1700,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("SD-SERVER-TIMER-CONFIGS", "");
+                    return XName.Get("SD-SERVER-TIMER-CONFIGS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1735,7 +1735,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Must match the name used by the list in the getter and setter, or typed lookup
                 // of these children will not line up.
-                localElementDictionary.Add(XName.Get("SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG-REF-CONDITIONAL", ""), typeof(SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONAL));
+                localElementDictionary.Add(XName.Get("SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"), typeof(SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONAL));
             }
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

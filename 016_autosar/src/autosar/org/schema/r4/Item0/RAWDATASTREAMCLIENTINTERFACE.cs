@@ -1,5 +1,6 @@
 namespace autosar.org.schema.r4.Item0
 {
+    using static autosar.org.schema.r4.Item0.SchemaNames;
     using System.ComponentModel;
     using System.Collections.Generic;
     #pragma warning disable 1591
@@ -7,13 +8,13 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// <para>xs:element name="RAW-DATA-STREAM-CLIENT-INTERFACE" type="RAWDATASTREAMCLIENTINTERFACE"</para>
     /// </summary>
-    [LicenseProvider(typeof(Licensing.DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class RAWDATASTREAMCLIENTINTERFACE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         /// <summary>
         /// <para>xs:element name="ANNOTATIONS" minOccurs="0"</para>
         /// </summary>
-        [LicenseProvider(typeof(Licensing.DatabaseLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -172,7 +173,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// <para>xs:element name="NAMESPACES"</para>
         /// </summary>
-        [LicenseProvider(typeof(Licensing.DatabaseLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NAMESPACESLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

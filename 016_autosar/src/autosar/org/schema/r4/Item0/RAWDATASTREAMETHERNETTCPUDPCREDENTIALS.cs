@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// property creates, replaces or removes the matching child element, keeping the order given by
     /// contentModel.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.RuntimeLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class RAWDATASTREAMETHERNETTCPUDPCREDENTIALS : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

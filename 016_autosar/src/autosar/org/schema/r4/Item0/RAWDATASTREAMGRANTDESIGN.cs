@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// writes one child element, or the UUID attribute, directly in the underlying XML tree, and
     /// nothing is cached apart from the annotation list.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Licensing.LicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class RAWDATASTREAMGRANTDESIGN : XTypedElement, IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -222,7 +222,7 @@ namespace autosar.org.schema.r4.Item0 {
             return RAWDATASTREAMGRANTDESIGN.contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Licensing.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

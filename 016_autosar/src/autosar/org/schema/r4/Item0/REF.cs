@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Xml.Linq;
 using System.Xml.Schema;
-using Dordalix.Databases.Arxml.Runtime;
 using Xml.Schema.Linq;
 
 namespace autosar.org.schema.r4.Item0
@@ -12,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
 	/// The static constructor checks the licence once, on first use of the type. If the check
 	/// fails, every later use of REF fails too.
 	/// </summary>
-	[LicenseProvider(typeof(ArxmlLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class REF : XTypedElement, IXMetaData
 	{
 		/// <summary>

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0 {
     ///  * Reference to all global elements
     ///  * Reference to a package
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class REFERENCEBASE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -47,13 +47,13 @@ namespace autosar.org.schema.r4.Item0 {
             // the XML. It must stay in step with BuildElementDictionary and with the names used by
             // the properties.
             contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-LABEL", ""), ""),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("IS-DEFAULT", ""), ""),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("IS-GLOBAL", ""), ""),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("BASE-IS-THIS-PACKAGE", ""), ""),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REFS", ""), ""),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENTS", ""), ""),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PACKAGE-REF", ""), "")});
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-LABEL", "http://autosar.org/schema/r4.0"), ""),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("IS-DEFAULT", "http://autosar.org/schema/r4.0"), ""),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("IS-GLOBAL", "http://autosar.org/schema/r4.0"), ""),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("BASE-IS-THIS-PACKAGE", "http://autosar.org/schema/r4.0"), ""),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REFS", "http://autosar.org/schema/r4.0"), ""),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENTS", "http://autosar.org/schema/r4.0"), ""),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PACKAGE-REF", "http://autosar.org/schema/r4.0"), "")});
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -65,13 +65,13 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // The getter reads the SHORT-LABEL child and casts it to IDENTIFIER. When that
                 // child is missing, the result is null.
-                return ((IDENTIFIER)(base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-LABEL", ""))));
+                return ((IDENTIFIER)(base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-LABEL", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 // The setter writes SHORT-LABEL in the position the content model gives it, among
                 // its sibling elements.
-                base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-LABEL", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-LABEL", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -80,11 +80,11 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // This reads IS-DEFAULT as a BOOLEAN wrapper, not a bool, so a missing element and
                 // a false value stay distinct.
-                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("IS-DEFAULT", ""))));
+                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("IS-DEFAULT", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("IS-DEFAULT", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("IS-DEFAULT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -93,11 +93,11 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // IS-GLOBAL is read the same way as IS-DEFAULT, as a BOOLEAN wrapper, so it may be
                 // null.
-                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("IS-GLOBAL", ""))));
+                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("IS-GLOBAL", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("IS-GLOBAL", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("IS-GLOBAL", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -106,11 +106,11 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // BASE-IS-THIS-PACKAGE is also a BOOLEAN wrapper and is null when the element is
                 // absent.
-                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("BASE-IS-THIS-PACKAGE", ""))));
+                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("BASE-IS-THIS-PACKAGE", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("BASE-IS-THIS-PACKAGE", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("BASE-IS-THIS-PACKAGE", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -119,11 +119,11 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // This returns the container element. Its GLOBALINPACKAGEREF list holds the
                 // individual references.
-                return ((GLOBALINPACKAGEREFSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REFS", ""))));
+                return ((GLOBALINPACKAGEREFSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REFS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REFS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REFS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -132,11 +132,11 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // This returns the container element. The names themselves are the strings in its
                 // GLOBALELEMENT list.
-                return ((GLOBALELEMENTSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENTS", ""))));
+                return ((GLOBALELEMENTSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENTS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENTS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENTS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -145,11 +145,11 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // PACKAGE-REF is a single REF, unlike the repeated references inside
                 // GLOBAL-IN-PACKAGE-REFS.
-                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("PACKAGE-REF", ""))));
+                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("PACKAGE-REF", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("PACKAGE-REF", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("PACKAGE-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -170,7 +170,7 @@ namespace autosar.org.schema.r4.Item0 {
                 // This is the XML element name, REFERENCE-BASE with its hyphen, in the empty
                 // namespace. It is not the C# class name, so renaming the class does not change
                 // the XML.
-                return global::System.Xml.Linq.XName.Get("REFERENCE-BASE", "");
+                return global::System.Xml.Linq.XName.Get("REFERENCE-BASE", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -205,13 +205,13 @@ namespace autosar.org.schema.r4.Item0 {
             // Each XName may be added only once, because Dictionary.Add throws on a duplicate key
             // and that would break the type initializer. The mapped type must match the cast in
             // the matching property getter.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-LABEL", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("IS-DEFAULT", ""), typeof(BOOLEAN));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("IS-GLOBAL", ""), typeof(BOOLEAN));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("BASE-IS-THIS-PACKAGE", ""), typeof(BOOLEAN));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REFS", ""), typeof(GLOBALINPACKAGEREFSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENTS", ""), typeof(GLOBALELEMENTSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PACKAGE-REF", ""), typeof(REF));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-LABEL", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("IS-DEFAULT", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("IS-GLOBAL", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("BASE-IS-THIS-PACKAGE", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REFS", "http://autosar.org/schema/r4.0"), typeof(GLOBALINPACKAGEREFSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENTS", "http://autosar.org/schema/r4.0"), typeof(GLOBALELEMENTSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PACKAGE-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -223,7 +223,7 @@ namespace autosar.org.schema.r4.Item0 {
         ///Holds references to the packages in which globally defined references are
         ///located.
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class GLOBALINPACKAGEREFSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -261,7 +261,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // returns null even when the element has no GLOBAL-IN-PACKAGE-REF children. An
                     // empty element gives an empty list.
                     if ((GLOBALINPACKAGEREFField == null)) {
-                        this.GLOBALINPACKAGEREFField = new global::Xml.Schema.Linq.XTypedList<REF>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REF", ""));
+                        this.GLOBALINPACKAGEREFField = new global::Xml.Schema.Linq.XTypedList<REF>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REF", "http://autosar.org/schema/r4.0"));
                     }
                     return this.GLOBALINPACKAGEREFField;
                 }
@@ -277,7 +277,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // Otherwise SetList replaces the existing list's contents, so an earlier
                         // reference to the list sees the new items.
                         if ((GLOBALINPACKAGEREFField == null)) {
-                            this.GLOBALINPACKAGEREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REF", ""));
+                            this.GLOBALINPACKAGEREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REF", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(this.GLOBALINPACKAGEREFField, value);
@@ -298,7 +298,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REFS", "");
+                    return global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REFS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -327,7 +327,7 @@ namespace autosar.org.schema.r4.Item0 {
             private static void BuildElementDictionary() {
                 // GLOBAL-IN-PACKAGE-REF maps to REF, which matches the item type of the XTypedList
                 // in the property.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REF", ""), typeof(REF));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("GLOBAL-IN-PACKAGE-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -341,7 +341,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         ///Holds the names of the global elements.
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class GLOBALELEMENTSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -377,7 +377,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // GLOBAL-ELEMENT children are kept as plain strings checked against the
                         // built-in xs:string type. No typed wrapper is created per entry, unlike
                         // the REF items of GLOBAL-IN-PACKAGE-REFS.
-                        this.GLOBALELEMENTField = new global::Xml.Schema.Linq.XSimpleList<string>(this, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENT", ""));
+                        this.GLOBALELEMENTField = new global::Xml.Schema.Linq.XSimpleList<string>(this, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.GLOBALELEMENTField;
                 }
@@ -393,7 +393,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // assignments go through SetList, which overwrites the existing list's
                         // entries in place.
                         if ((GLOBALELEMENTField == null)) {
-                            this.GLOBALELEMENTField = global::Xml.Schema.Linq.XSimpleList<string>.Initialize(this, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, value, global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENT", ""));
+                            this.GLOBALELEMENTField = global::Xml.Schema.Linq.XSimpleList<string>.Initialize(this, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, value, global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(this.GLOBALELEMENTField, value);
@@ -414,7 +414,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENTS", "");
+                    return global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENTS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -443,7 +443,7 @@ namespace autosar.org.schema.r4.Item0 {
             private static void BuildElementDictionary() {
                 // GLOBAL-ELEMENT maps to string, which matches the XSimpleList<string> in the
                 // property.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENT", ""), typeof(string));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("GLOBAL-ELEMENT", "http://autosar.org/schema/r4.0"), typeof(string));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

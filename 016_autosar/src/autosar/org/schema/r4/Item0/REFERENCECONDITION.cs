@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.ComponentModel;
     using Xml.Schema.Linq;
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class REFERENCECONDITION : XTypedElement, IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<XName, global::System.Type> localElementDictionary;

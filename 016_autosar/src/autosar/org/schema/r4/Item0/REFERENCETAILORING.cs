@@ -46,7 +46,7 @@ namespace autosar.org.schema.r4.Item0
     ///     <xsd:attribute name="UUID" type="xsd:string" use="required" />
     ///   </xsd:element>
     /// </Remarks>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::RuntimeProtection.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class REFERENCETAILORING : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -493,7 +493,7 @@ namespace autosar.org.schema.r4.Item0
         ///   	</xsd:complexType>
         ///   </xsd:element>
         /// </Remarks>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::RuntimeProtection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -645,7 +645,7 @@ namespace autosar.org.schema.r4.Item0
         /// 	</xsd:complexType>
         /// </xsd:element>
         /// </Remarks>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::RuntimeProtection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TYPETAILORINGSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
     ///</para>
     ///<para />
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class REFERENCEVALUESPECIFICATION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -27,7 +27,7 @@ namespace autosar.org.schema.r4.Item0
         public static explicit operator REFERENCEVALUESPECIFICATION(global::System.Xml.Linq.XElement xe) {
             // Conversion goes through the shared type manager, so the element becomes a typed
             // wrapper of this class.
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<REFERENCEVALUESPECIFICATION>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<REFERENCEVALUESPECIFICATION>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -142,7 +142,7 @@ namespace autosar.org.schema.r4.Item0
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         

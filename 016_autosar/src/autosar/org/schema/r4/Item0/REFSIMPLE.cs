@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Xml.Schema;
-using Dordalix.Databases.Arxml.Runtime;
 using Xml.Schema.Linq;
 
 namespace autosar.org.schema.r4.Item0
@@ -11,7 +10,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Holds the validator shared by every REF instance. It is built once, by the static
 	/// constructor.
 	/// </summary>
-	[LicenseProvider(typeof(ArxmlLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class REFSIMPLE
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

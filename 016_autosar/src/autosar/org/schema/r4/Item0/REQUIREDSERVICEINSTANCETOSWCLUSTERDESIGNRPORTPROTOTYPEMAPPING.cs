@@ -9,7 +9,6 @@ namespace autosar.org.schema.r4.Item0
     using System.Runtime.CompilerServices;
     using System.ComponentModel;
     using Xml.Schema.Linq;
-    using autosar.org.schema.r4.Item5;
 
     [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class REQUIREDSERVICEINSTANCETOSWCLUSTERDESIGNRPORTPROTOTYPEMAPPING : XTypedElement, IXMetaData

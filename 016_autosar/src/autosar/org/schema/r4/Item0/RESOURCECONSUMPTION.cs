@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for the RESOURCECONSUMPTION element. Its child sequence, name-to-type map and
     /// nested list holders are defined below.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class RESOURCECONSUMPTION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -42,18 +42,18 @@ namespace autosar.org.schema.r4.Item0
             // would still find each child by name.
             contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[]
 							{
-								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "")),
-								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "")),
-								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "")),
-								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "")),
-								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "")),
-								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SETS", "")),
-								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("EXECUTION-TIMES", "")),
-								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("HEAP-USAGES", "")),
-								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MEMORY-SECTIONS", "")),
-								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MEMORY-USAGES", "")),
-								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIXS", "")),
-								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("STACK-USAGES", ""))
+								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SETS", "http://autosar.org/schema/r4.0")),
+								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("EXECUTION-TIMES", "http://autosar.org/schema/r4.0")),
+								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("HEAP-USAGES", "http://autosar.org/schema/r4.0")),
+								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MEMORY-SECTIONS", "http://autosar.org/schema/r4.0")),
+								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MEMORY-USAGES", "http://autosar.org/schema/r4.0")),
+								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIXS", "http://autosar.org/schema/r4.0")),
+								new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("STACK-USAGES", "http://autosar.org/schema/r4.0"))
 							});
         }
 
@@ -73,14 +73,14 @@ namespace autosar.org.schema.r4.Item0
             get
             {
                 // The cast gives null when SHORT-NAME is absent.
-                return ((IDENTIFIER)(base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // SetElement inserts the child at its sequence position. Passing null removes the
                 // element.
-                base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -89,12 +89,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(global::System.Xml.Linq.XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("DESC", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -103,12 +103,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((CATEGORYSTRING)(base.GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(base.GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -117,12 +117,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((ADMINDATA)(base.GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(base.GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -131,12 +131,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((RESOURCECONSUMPTION.ANNOTATIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""))));
+                return ((RESOURCECONSUMPTION.ANNOTATIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -145,12 +145,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((RESOURCECONSUMPTION.ACCESSCOUNTSETSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SETS", ""))));
+                return ((RESOURCECONSUMPTION.ACCESSCOUNTSETSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SETS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SETS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SETS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -159,12 +159,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((RESOURCECONSUMPTION.EXECUTIONTIMESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("EXECUTION-TIMES", ""))));
+                return ((RESOURCECONSUMPTION.EXECUTIONTIMESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("EXECUTION-TIMES", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("EXECUTION-TIMES", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("EXECUTION-TIMES", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -173,12 +173,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((RESOURCECONSUMPTION.HEAPUSAGESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("HEAP-USAGES", ""))));
+                return ((RESOURCECONSUMPTION.HEAPUSAGESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("HEAP-USAGES", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("HEAP-USAGES", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("HEAP-USAGES", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -187,12 +187,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((RESOURCECONSUMPTION.MEMORYSECTIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("MEMORY-SECTIONS", ""))));
+                return ((RESOURCECONSUMPTION.MEMORYSECTIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("MEMORY-SECTIONS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("MEMORY-SECTIONS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("MEMORY-SECTIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -201,12 +201,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((RESOURCECONSUMPTION.MEMORYUSAGESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("MEMORY-USAGES", ""))));
+                return ((RESOURCECONSUMPTION.MEMORYUSAGESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("MEMORY-USAGES", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("MEMORY-USAGES", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("MEMORY-USAGES", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -215,12 +215,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((RESOURCECONSUMPTION.SECTIONNAMEPREFIXSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIXS", ""))));
+                return ((RESOURCECONSUMPTION.SECTIONNAMEPREFIXSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIXS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIXS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIXS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -229,12 +229,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((RESOURCECONSUMPTION.STACKUSAGESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("STACK-USAGES", ""))));
+                return ((RESOURCECONSUMPTION.STACKUSAGESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("STACK-USAGES", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("STACK-USAGES", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("STACK-USAGES", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -276,7 +276,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return global::System.Xml.Linq.XName.Get("RESOURCECONSUMPTION", "");
+                return global::System.Xml.Linq.XName.Get("RESOURCECONSUMPTION", "http://autosar.org/schema/r4.0");
             }
         }
 
@@ -320,18 +320,18 @@ namespace autosar.org.schema.r4.Item0
             // duplicate key. A duplicate here would fail the static constructor and make the type
             // unusable. Keys and types must match the names in the content model and in the
             // property accessors.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", ""), typeof(autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), typeof(RESOURCECONSUMPTION.ANNOTATIONSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SETS", ""), typeof(RESOURCECONSUMPTION.ACCESSCOUNTSETSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("EXECUTION-TIMES", ""), typeof(RESOURCECONSUMPTION.EXECUTIONTIMESLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("HEAP-USAGES", ""), typeof(RESOURCECONSUMPTION.HEAPUSAGESLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEMORY-SECTIONS", ""), typeof(RESOURCECONSUMPTION.MEMORYSECTIONSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEMORY-USAGES", ""), typeof(RESOURCECONSUMPTION.MEMORYUSAGESLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIXS", ""), typeof(RESOURCECONSUMPTION.SECTIONNAMEPREFIXSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("STACK-USAGES", ""), typeof(RESOURCECONSUMPTION.STACKUSAGESLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(RESOURCECONSUMPTION.ANNOTATIONSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SETS", "http://autosar.org/schema/r4.0"), typeof(RESOURCECONSUMPTION.ACCESSCOUNTSETSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("EXECUTION-TIMES", "http://autosar.org/schema/r4.0"), typeof(RESOURCECONSUMPTION.EXECUTIONTIMESLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("HEAP-USAGES", "http://autosar.org/schema/r4.0"), typeof(RESOURCECONSUMPTION.HEAPUSAGESLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEMORY-SECTIONS", "http://autosar.org/schema/r4.0"), typeof(RESOURCECONSUMPTION.MEMORYSECTIONSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEMORY-USAGES", "http://autosar.org/schema/r4.0"), typeof(RESOURCECONSUMPTION.MEMORYUSAGESLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIXS", "http://autosar.org/schema/r4.0"), typeof(RESOURCECONSUMPTION.SECTIONNAMEPREFIXSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("STACK-USAGES", "http://autosar.org/schema/r4.0"), typeof(RESOURCECONSUMPTION.STACKUSAGESLocalType));
         }
 
         /// <summary>
@@ -348,7 +348,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Holder for repeated ANNOTATION children.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -389,7 +389,7 @@ namespace autosar.org.schema.r4.Item0
                     // an empty list, never null.
                     if ((this.ANNOTATIONField == null))
                     {
-                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.ANNOTATIONField);
                 }
@@ -409,7 +409,7 @@ namespace autosar.org.schema.r4.Item0
                         // existing list.
                         if ((this.ANNOTATIONField == null))
                         {
-                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -435,7 +435,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "");
+                    return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -468,7 +468,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -483,7 +483,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Holder for repeated ACCESS-COUNT-SET children.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ACCESSCOUNTSETSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -519,7 +519,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.ACCESSCOUNTSETField == null))
                     {
-                        this.ACCESSCOUNTSETField = new global::Xml.Schema.Linq.XTypedList<ACCESSCOUNTSET>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SET", ""));
+                        this.ACCESSCOUNTSETField = new global::Xml.Schema.Linq.XTypedList<ACCESSCOUNTSET>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SET", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.ACCESSCOUNTSETField);
                 }
@@ -534,7 +534,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.ACCESSCOUNTSETField == null))
                         {
-                            this.ACCESSCOUNTSETField = global::Xml.Schema.Linq.XTypedList<ACCESSCOUNTSET>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SET", ""));
+                            this.ACCESSCOUNTSETField = global::Xml.Schema.Linq.XTypedList<ACCESSCOUNTSET>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SET", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -560,7 +560,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SETS", "");
+                    return global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SETS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -593,7 +593,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SET", ""), typeof(ACCESSCOUNTSET));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ACCESS-COUNT-SET", "http://autosar.org/schema/r4.0"), typeof(ACCESSCOUNTSET));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -606,7 +606,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Holder for four kinds of execution-time entries, each exposed as its own list.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EXECUTIONTIMESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -651,7 +651,7 @@ namespace autosar.org.schema.r4.Item0
                     // the others.
                     if ((this.ANALYZEDEXECUTIONTIMEField == null))
                     {
-                        this.ANALYZEDEXECUTIONTIMEField = new global::Xml.Schema.Linq.XTypedList<ANALYZEDEXECUTIONTIME>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANALYZED-EXECUTION-TIME", ""));
+                        this.ANALYZEDEXECUTIONTIMEField = new global::Xml.Schema.Linq.XTypedList<ANALYZEDEXECUTIONTIME>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANALYZED-EXECUTION-TIME", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.ANALYZEDEXECUTIONTIMEField);
                 }
@@ -666,7 +666,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.ANALYZEDEXECUTIONTIMEField == null))
                         {
-                            this.ANALYZEDEXECUTIONTIMEField = global::Xml.Schema.Linq.XTypedList<ANALYZEDEXECUTIONTIME>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANALYZED-EXECUTION-TIME", ""));
+                            this.ANALYZEDEXECUTIONTIMEField = global::Xml.Schema.Linq.XTypedList<ANALYZEDEXECUTIONTIME>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANALYZED-EXECUTION-TIME", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -683,7 +683,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.MEASUREDEXECUTIONTIMEField == null))
                     {
-                        this.MEASUREDEXECUTIONTIMEField = new global::Xml.Schema.Linq.XTypedList<MEASUREDEXECUTIONTIME>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MEASURED-EXECUTION-TIME", ""));
+                        this.MEASUREDEXECUTIONTIMEField = new global::Xml.Schema.Linq.XTypedList<MEASUREDEXECUTIONTIME>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MEASURED-EXECUTION-TIME", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.MEASUREDEXECUTIONTIMEField);
                 }
@@ -698,7 +698,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.MEASUREDEXECUTIONTIMEField == null))
                         {
-                            this.MEASUREDEXECUTIONTIMEField = global::Xml.Schema.Linq.XTypedList<MEASUREDEXECUTIONTIME>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MEASURED-EXECUTION-TIME", ""));
+                            this.MEASUREDEXECUTIONTIMEField = global::Xml.Schema.Linq.XTypedList<MEASUREDEXECUTIONTIME>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MEASURED-EXECUTION-TIME", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -715,7 +715,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.ROUGHESTIMATEOFEXECUTIONTIMEField == null))
                     {
-                        this.ROUGHESTIMATEOFEXECUTIONTIMEField = new global::Xml.Schema.Linq.XTypedList<ROUGHESTIMATEOFEXECUTIONTIME>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATE-OF-EXECUTION-TIME", ""));
+                        this.ROUGHESTIMATEOFEXECUTIONTIMEField = new global::Xml.Schema.Linq.XTypedList<ROUGHESTIMATEOFEXECUTIONTIME>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATE-OF-EXECUTION-TIME", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.ROUGHESTIMATEOFEXECUTIONTIMEField);
                 }
@@ -730,7 +730,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.ROUGHESTIMATEOFEXECUTIONTIMEField == null))
                         {
-                            this.ROUGHESTIMATEOFEXECUTIONTIMEField = global::Xml.Schema.Linq.XTypedList<ROUGHESTIMATEOFEXECUTIONTIME>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATE-OF-EXECUTION-TIME", ""));
+                            this.ROUGHESTIMATEOFEXECUTIONTIMEField = global::Xml.Schema.Linq.XTypedList<ROUGHESTIMATEOFEXECUTIONTIME>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATE-OF-EXECUTION-TIME", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -747,7 +747,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.SIMULATEDEXECUTIONTIMEField == null))
                     {
-                        this.SIMULATEDEXECUTIONTIMEField = new global::Xml.Schema.Linq.XTypedList<SIMULATEDEXECUTIONTIME>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SIMULATED-EXECUTION-TIME", ""));
+                        this.SIMULATEDEXECUTIONTIMEField = new global::Xml.Schema.Linq.XTypedList<SIMULATEDEXECUTIONTIME>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SIMULATED-EXECUTION-TIME", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.SIMULATEDEXECUTIONTIMEField);
                 }
@@ -762,7 +762,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.SIMULATEDEXECUTIONTIMEField == null))
                         {
-                            this.SIMULATEDEXECUTIONTIMEField = global::Xml.Schema.Linq.XTypedList<SIMULATEDEXECUTIONTIME>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SIMULATED-EXECUTION-TIME", ""));
+                            this.SIMULATEDEXECUTIONTIMEField = global::Xml.Schema.Linq.XTypedList<SIMULATEDEXECUTIONTIME>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SIMULATED-EXECUTION-TIME", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -788,7 +788,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("EXECUTION-TIMES", "");
+                    return global::System.Xml.Linq.XName.Get("EXECUTION-TIMES", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -823,10 +823,10 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Element names here must match those passed to each XTypedList, or typed lookup
                 // of the children will not find the right class.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANALYZED-EXECUTION-TIME", ""), typeof(ANALYZEDEXECUTIONTIME));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEASURED-EXECUTION-TIME", ""), typeof(MEASUREDEXECUTIONTIME));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATE-OF-EXECUTION-TIME", ""), typeof(ROUGHESTIMATEOFEXECUTIONTIME));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SIMULATED-EXECUTION-TIME", ""), typeof(SIMULATEDEXECUTIONTIME));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANALYZED-EXECUTION-TIME", "http://autosar.org/schema/r4.0"), typeof(ANALYZEDEXECUTIONTIME));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEASURED-EXECUTION-TIME", "http://autosar.org/schema/r4.0"), typeof(MEASUREDEXECUTIONTIME));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATE-OF-EXECUTION-TIME", "http://autosar.org/schema/r4.0"), typeof(ROUGHESTIMATEOFEXECUTIONTIME));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SIMULATED-EXECUTION-TIME", "http://autosar.org/schema/r4.0"), typeof(SIMULATEDEXECUTIONTIME));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -839,7 +839,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Holder for measured, rough-estimate and worst-case heap usage lists.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class HEAPUSAGESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -879,7 +879,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.MEASUREDHEAPUSAGEField == null))
                     {
-                        this.MEASUREDHEAPUSAGEField = new global::Xml.Schema.Linq.XTypedList<MEASUREDHEAPUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MEASURED-HEAP-USAGE", ""));
+                        this.MEASUREDHEAPUSAGEField = new global::Xml.Schema.Linq.XTypedList<MEASUREDHEAPUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MEASURED-HEAP-USAGE", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.MEASUREDHEAPUSAGEField);
                 }
@@ -894,7 +894,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.MEASUREDHEAPUSAGEField == null))
                         {
-                            this.MEASUREDHEAPUSAGEField = global::Xml.Schema.Linq.XTypedList<MEASUREDHEAPUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MEASURED-HEAP-USAGE", ""));
+                            this.MEASUREDHEAPUSAGEField = global::Xml.Schema.Linq.XTypedList<MEASUREDHEAPUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MEASURED-HEAP-USAGE", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -911,7 +911,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.ROUGHESTIMATEHEAPUSAGEField == null))
                     {
-                        this.ROUGHESTIMATEHEAPUSAGEField = new global::Xml.Schema.Linq.XTypedList<ROUGHESTIMATEHEAPUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATE-HEAP-USAGE", ""));
+                        this.ROUGHESTIMATEHEAPUSAGEField = new global::Xml.Schema.Linq.XTypedList<ROUGHESTIMATEHEAPUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATE-HEAP-USAGE", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.ROUGHESTIMATEHEAPUSAGEField);
                 }
@@ -926,7 +926,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.ROUGHESTIMATEHEAPUSAGEField == null))
                         {
-                            this.ROUGHESTIMATEHEAPUSAGEField = global::Xml.Schema.Linq.XTypedList<ROUGHESTIMATEHEAPUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATE-HEAP-USAGE", ""));
+                            this.ROUGHESTIMATEHEAPUSAGEField = global::Xml.Schema.Linq.XTypedList<ROUGHESTIMATEHEAPUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATE-HEAP-USAGE", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -943,7 +943,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.WORSTCASEHEAPUSAGEField == null))
                     {
-                        this.WORSTCASEHEAPUSAGEField = new global::Xml.Schema.Linq.XTypedList<WORSTCASEHEAPUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("WORST-CASE-HEAP-USAGE", ""));
+                        this.WORSTCASEHEAPUSAGEField = new global::Xml.Schema.Linq.XTypedList<WORSTCASEHEAPUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("WORST-CASE-HEAP-USAGE", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.WORSTCASEHEAPUSAGEField);
                 }
@@ -958,7 +958,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.WORSTCASEHEAPUSAGEField == null))
                         {
-                            this.WORSTCASEHEAPUSAGEField = global::Xml.Schema.Linq.XTypedList<WORSTCASEHEAPUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("WORST-CASE-HEAP-USAGE", ""));
+                            this.WORSTCASEHEAPUSAGEField = global::Xml.Schema.Linq.XTypedList<WORSTCASEHEAPUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("WORST-CASE-HEAP-USAGE", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -984,7 +984,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("HEAP-USAGES", "");
+                    return global::System.Xml.Linq.XName.Get("HEAP-USAGES", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -1017,9 +1017,9 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEASURED-HEAP-USAGE", ""), typeof(MEASUREDHEAPUSAGE));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATE-HEAP-USAGE", ""), typeof(ROUGHESTIMATEHEAPUSAGE));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("WORST-CASE-HEAP-USAGE", ""), typeof(WORSTCASEHEAPUSAGE));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEASURED-HEAP-USAGE", "http://autosar.org/schema/r4.0"), typeof(MEASUREDHEAPUSAGE));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATE-HEAP-USAGE", "http://autosar.org/schema/r4.0"), typeof(ROUGHESTIMATEHEAPUSAGE));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("WORST-CASE-HEAP-USAGE", "http://autosar.org/schema/r4.0"), typeof(WORSTCASEHEAPUSAGE));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1032,7 +1032,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Holder for repeated MEMORY-SECTION children.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class MEMORYSECTIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1068,7 +1068,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.MEMORYSECTIONField == null))
                     {
-                        this.MEMORYSECTIONField = new global::Xml.Schema.Linq.XTypedList<MEMORYSECTION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MEMORY-SECTION", ""));
+                        this.MEMORYSECTIONField = new global::Xml.Schema.Linq.XTypedList<MEMORYSECTION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MEMORY-SECTION", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.MEMORYSECTIONField);
                 }
@@ -1083,7 +1083,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.MEMORYSECTIONField == null))
                         {
-                            this.MEMORYSECTIONField = global::Xml.Schema.Linq.XTypedList<MEMORYSECTION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MEMORY-SECTION", ""));
+                            this.MEMORYSECTIONField = global::Xml.Schema.Linq.XTypedList<MEMORYSECTION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MEMORY-SECTION", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -1109,7 +1109,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("MEMORY-SECTIONS", "");
+                    return global::System.Xml.Linq.XName.Get("MEMORY-SECTIONS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -1142,7 +1142,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEMORY-SECTION", ""), typeof(MEMORYSECTION));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEMORY-SECTION", "http://autosar.org/schema/r4.0"), typeof(MEMORYSECTION));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1155,7 +1155,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Holder for repeated MEMORY-USAGE children.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class MEMORYUSAGESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1191,7 +1191,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.MEMORYUSAGEField == null))
                     {
-                        this.MEMORYUSAGEField = new global::Xml.Schema.Linq.XTypedList<MEMORYUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MEMORY-USAGE", ""));
+                        this.MEMORYUSAGEField = new global::Xml.Schema.Linq.XTypedList<MEMORYUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MEMORY-USAGE", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.MEMORYUSAGEField);
                 }
@@ -1206,7 +1206,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.MEMORYUSAGEField == null))
                         {
-                            this.MEMORYUSAGEField = global::Xml.Schema.Linq.XTypedList<MEMORYUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MEMORY-USAGE", ""));
+                            this.MEMORYUSAGEField = global::Xml.Schema.Linq.XTypedList<MEMORYUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MEMORY-USAGE", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -1232,7 +1232,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("MEMORY-USAGES", "");
+                    return global::System.Xml.Linq.XName.Get("MEMORY-USAGES", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -1265,7 +1265,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEMORY-USAGE", ""), typeof(MEMORYUSAGE));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEMORY-USAGE", "http://autosar.org/schema/r4.0"), typeof(MEMORYUSAGE));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1278,7 +1278,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Holder for repeated SECTION-NAME-PREFIX children.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SECTIONNAMEPREFIXSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1314,7 +1314,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.SECTIONNAMEPREFIXField == null))
                     {
-                        this.SECTIONNAMEPREFIXField = new global::Xml.Schema.Linq.XTypedList<SECTIONNAMEPREFIX>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIX", ""));
+                        this.SECTIONNAMEPREFIXField = new global::Xml.Schema.Linq.XTypedList<SECTIONNAMEPREFIX>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIX", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.SECTIONNAMEPREFIXField);
                 }
@@ -1329,7 +1329,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.SECTIONNAMEPREFIXField == null))
                         {
-                            this.SECTIONNAMEPREFIXField = global::Xml.Schema.Linq.XTypedList<SECTIONNAMEPREFIX>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIX", ""));
+                            this.SECTIONNAMEPREFIXField = global::Xml.Schema.Linq.XTypedList<SECTIONNAMEPREFIX>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIX", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -1355,7 +1355,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIXS", "");
+                    return global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIXS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -1388,7 +1388,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIX", ""), typeof(SECTIONNAMEPREFIX));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SECTION-NAME-PREFIX", "http://autosar.org/schema/r4.0"), typeof(SECTIONNAMEPREFIX));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1401,7 +1401,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Holder for measured, rough-estimate and worst-case stack usage lists.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class STACKUSAGESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1441,7 +1441,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.MEASUREDSTACKUSAGEField == null))
                     {
-                        this.MEASUREDSTACKUSAGEField = new global::Xml.Schema.Linq.XTypedList<MEASUREDSTACKUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MEASURED-STACK-USAGE", ""));
+                        this.MEASUREDSTACKUSAGEField = new global::Xml.Schema.Linq.XTypedList<MEASUREDSTACKUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MEASURED-STACK-USAGE", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.MEASUREDSTACKUSAGEField);
                 }
@@ -1456,7 +1456,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.MEASUREDSTACKUSAGEField == null))
                         {
-                            this.MEASUREDSTACKUSAGEField = global::Xml.Schema.Linq.XTypedList<MEASUREDSTACKUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MEASURED-STACK-USAGE", ""));
+                            this.MEASUREDSTACKUSAGEField = global::Xml.Schema.Linq.XTypedList<MEASUREDSTACKUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MEASURED-STACK-USAGE", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -1475,7 +1475,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         // This name must equal the key used in BuildElementDictionary, and the key
                         // in the Initialize call below, for round-tripping to work.
-                        this.ROUGHESTIMATESTACKUSAGEField = new global::Xml.Schema.Linq.XTypedList<ROUGHESTIMATESTACKUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATES-TACK-USAGE", ""));
+                        this.ROUGHESTIMATESTACKUSAGEField = new global::Xml.Schema.Linq.XTypedList<ROUGHESTIMATESTACKUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATES-TACK-USAGE", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.ROUGHESTIMATESTACKUSAGEField);
                 }
@@ -1490,7 +1490,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.ROUGHESTIMATESTACKUSAGEField == null))
                         {
-                            this.ROUGHESTIMATESTACKUSAGEField = global::Xml.Schema.Linq.XTypedList<ROUGHESTIMATESTACKUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATES-TACK-USAGE", ""));
+                            this.ROUGHESTIMATESTACKUSAGEField = global::Xml.Schema.Linq.XTypedList<ROUGHESTIMATESTACKUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATES-TACK-USAGE", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -1507,7 +1507,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     if ((this.WORSTCASESTACKUSAGEField == null))
                     {
-                        this.WORSTCASESTACKUSAGEField = new global::Xml.Schema.Linq.XTypedList<WORSTCASESTACKUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("WORST-CASE-STACK-USAGE", ""));
+                        this.WORSTCASESTACKUSAGEField = new global::Xml.Schema.Linq.XTypedList<WORSTCASESTACKUSAGE>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("WORST-CASE-STACK-USAGE", "http://autosar.org/schema/r4.0"));
                     }
                     return (this.WORSTCASESTACKUSAGEField);
                 }
@@ -1522,7 +1522,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.WORSTCASESTACKUSAGEField == null))
                         {
-                            this.WORSTCASESTACKUSAGEField = global::Xml.Schema.Linq.XTypedList<WORSTCASESTACKUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("WORST-CASE-STACK-USAGE", ""));
+                            this.WORSTCASESTACKUSAGEField = global::Xml.Schema.Linq.XTypedList<WORSTCASESTACKUSAGE>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("WORST-CASE-STACK-USAGE", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -1548,7 +1548,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("STACK-USAGES", "");
+                    return global::System.Xml.Linq.XName.Get("STACK-USAGES", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -1581,10 +1581,10 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEASURED-STACK-USAGE", ""), typeof(MEASUREDSTACKUSAGE));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MEASURED-STACK-USAGE", "http://autosar.org/schema/r4.0"), typeof(MEASUREDSTACKUSAGE));
                 // Kept identical to the name used by the ROUGHESTIMATESTACKUSAGE list accessors.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATES-TACK-USAGE", ""), typeof(ROUGHESTIMATESTACKUSAGE));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("WORST-CASE-STACK-USAGE", ""), typeof(WORSTCASESTACKUSAGE));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ROUGH-ESTIMATES-TACK-USAGE", "http://autosar.org/schema/r4.0"), typeof(ROUGHESTIMATESTACKUSAGE));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("WORST-CASE-STACK-USAGE", "http://autosar.org/schema/r4.0"), typeof(WORSTCASESTACKUSAGE));
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0
     ///A RESOURCEGROUP specifies resource needs from software processes as the
     ///combined amount over all instances of the same process.
     /// </summary>
-    [global::System.ComponentModel.LicenseProvider(typeof(global::XObjectsMachinePublic.MachinePublicLicenseProvider))]
+    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class RESOURCEGROUP : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -302,7 +302,7 @@ namespace autosar.org.schema.r4.Item0
         ///ANNOTATIONS is used to attach typed comment to an AUTOSAR model
         ///element.
         ///</summary>
-        [global::System.ComponentModel.LicenseProvider(typeof(global::XObjectsMachinePublic.MachinePublicLicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -40,8 +40,8 @@ namespace autosar.org.schema.r4.Item0
             // content model that SetElement consults to place a new child, so reordering the
             // entries changes where children are inserted in the XML.
             contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
-                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MANDATORY", "")),
-                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PARAMETER", ""))});
+                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MANDATORY", "http://autosar.org/schema/r4.0")),
+                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PARAMETER", "http://autosar.org/schema/r4.0"))});
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -56,7 +56,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Returns null when no MANDATORY child is present; callers must not assume the
                 // flag exists just because the schema declares it.
-                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("MANDATORY", ""))));
+                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("MANDATORY", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -64,7 +64,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Passing null removes the MANDATORY child; a non-null value replaces any existing
                 // one at the position the sequence content model gives it.
-                base.SetElement(global::System.Xml.Linq.XName.Get("MANDATORY", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("MANDATORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -74,13 +74,13 @@ namespace autosar.org.schema.r4.Item0
             get
             {
                 // Returns null when the element has no PARAMETER child.
-                return ((RESTENDPOINTARGUMENT.PARAMETERLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("PARAMETER", ""))));
+                return ((RESTENDPOINTARGUMENT.PARAMETERLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("PARAMETER", "http://autosar.org/schema/r4.0"))));
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("PARAMETER", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("PARAMETER", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -102,7 +102,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // The schema name keeps the hyphen from the XML element name, unlike the class
                 // name, so lookups must use this form.
-                return global::System.Xml.Linq.XName.Get("RESTENDPOINT-ARGUMENT", "");
+                return global::System.Xml.Linq.XName.Get("RESTENDPOINT-ARGUMENT", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -141,8 +141,8 @@ namespace autosar.org.schema.r4.Item0
             // Each name mapped here decides which typed wrapper GetElement returns for that child;
             // a name missing from this map, or spelled differently from the property accessors,
             // would make the cast in the getter fail or return an untyped result.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MANDATORY", ""), typeof(BOOLEAN));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PARAMETER", ""), typeof(RESTENDPOINTARGUMENT.PARAMETERLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MANDATORY", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PARAMETER", "http://autosar.org/schema/r4.0"), typeof(RESTENDPOINTARGUMENT.PARAMETERLocalType));
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -185,12 +185,12 @@ namespace autosar.org.schema.r4.Item0
                 // rather than a sequence; the order of entries here carries no meaning for element
                 // placement.
                 contentModel = new global::Xml.Schema.Linq.ChoiceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
-                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RESTARRAY-PROPERTY-DEF", "")),
-                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RESTBOOLEAN-PROPERTY-DEF", "")),
-                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RESTINTEGER-PROPERTY-DEF", "")),
-                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RESTNUMBER-PROPERTY-DEF", "")),
-                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RESTOBJECT-REF", "")),
-                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RESTSTRING-PROPERTY-DEF", ""))});
+                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RESTARRAY-PROPERTY-DEF", "http://autosar.org/schema/r4.0")),
+                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RESTBOOLEAN-PROPERTY-DEF", "http://autosar.org/schema/r4.0")),
+                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RESTINTEGER-PROPERTY-DEF", "http://autosar.org/schema/r4.0")),
+                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RESTNUMBER-PROPERTY-DEF", "http://autosar.org/schema/r4.0")),
+                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RESTOBJECT-REF", "http://autosar.org/schema/r4.0")),
+                                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RESTSTRING-PROPERTY-DEF", "http://autosar.org/schema/r4.0"))});
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -208,13 +208,13 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((RESTARRAYPROPERTYDEF)(base.GetElement(global::System.Xml.Linq.XName.Get("RESTARRAY-PROPERTY-DEF", ""))));
+                    return ((RESTARRAYPROPERTYDEF)(base.GetElement(global::System.Xml.Linq.XName.Get("RESTARRAY-PROPERTY-DEF", "http://autosar.org/schema/r4.0"))));
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("RESTARRAY-PROPERTY-DEF", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("RESTARRAY-PROPERTY-DEF", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -223,13 +223,13 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((RESTBOOLEANPROPERTYDEF)(base.GetElement(global::System.Xml.Linq.XName.Get("RESTBOOLEAN-PROPERTY-DEF", ""))));
+                    return ((RESTBOOLEANPROPERTYDEF)(base.GetElement(global::System.Xml.Linq.XName.Get("RESTBOOLEAN-PROPERTY-DEF", "http://autosar.org/schema/r4.0"))));
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("RESTBOOLEAN-PROPERTY-DEF", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("RESTBOOLEAN-PROPERTY-DEF", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -238,13 +238,13 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((RESTINTEGERPROPERTYDEF)(base.GetElement(global::System.Xml.Linq.XName.Get("RESTINTEGER-PROPERTY-DEF", ""))));
+                    return ((RESTINTEGERPROPERTYDEF)(base.GetElement(global::System.Xml.Linq.XName.Get("RESTINTEGER-PROPERTY-DEF", "http://autosar.org/schema/r4.0"))));
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("RESTINTEGER-PROPERTY-DEF", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("RESTINTEGER-PROPERTY-DEF", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -253,13 +253,13 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((RESTNUMBERPROPERTYDEF)(base.GetElement(global::System.Xml.Linq.XName.Get("RESTNUMBER-PROPERTY-DEF", ""))));
+                    return ((RESTNUMBERPROPERTYDEF)(base.GetElement(global::System.Xml.Linq.XName.Get("RESTNUMBER-PROPERTY-DEF", "http://autosar.org/schema/r4.0"))));
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("RESTNUMBER-PROPERTY-DEF", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("RESTNUMBER-PROPERTY-DEF", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -270,13 +270,13 @@ namespace autosar.org.schema.r4.Item0
                 {
                     // The getter returns null unless a RESTOBJECT-REF child exists, even when
                     // another alternative is present.
-                    return ((global::autosar.org.schema.r4.Item0.REF)(base.GetElement(global::System.Xml.Linq.XName.Get("RESTOBJECT-REF", ""))));
+                    return ((global::autosar.org.schema.r4.Item0.REF)(base.GetElement(global::System.Xml.Linq.XName.Get("RESTOBJECT-REF", "http://autosar.org/schema/r4.0"))));
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("RESTOBJECT-REF", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("RESTOBJECT-REF", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -285,13 +285,13 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((RESTSTRINGPROPERTYDEF)(base.GetElement(global::System.Xml.Linq.XName.Get("RESTSTRING-PROPERTY-DEF", ""))));
+                    return ((RESTSTRINGPROPERTYDEF)(base.GetElement(global::System.Xml.Linq.XName.Get("RESTSTRING-PROPERTY-DEF", "http://autosar.org/schema/r4.0"))));
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("RESTSTRING-PROPERTY-DEF", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("RESTSTRING-PROPERTY-DEF", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
@@ -313,7 +313,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     // The schema name is the plain PARAMETER element name, because this type
                     // exists only as the content of that one child.
-                    return global::System.Xml.Linq.XName.Get("PARAMETER", "");
+                    return global::System.Xml.Linq.XName.Get("PARAMETER", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -349,15 +349,15 @@ namespace autosar.org.schema.r4.Item0
                 // These six names must match the choice entries in the static constructor and the
                 // names used by the property accessors exactly, including the hyphens, since XName
                 // comparison is ordinal and case sensitive.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RESTARRAY-PROPERTY-DEF", ""), typeof(RESTARRAYPROPERTYDEF));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RESTBOOLEAN-PROPERTY-DEF", ""), typeof(RESTBOOLEANPROPERTYDEF));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RESTINTEGER-PROPERTY-DEF", ""), typeof(RESTINTEGERPROPERTYDEF));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RESTNUMBER-PROPERTY-DEF", ""), typeof(RESTNUMBERPROPERTYDEF));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RESTARRAY-PROPERTY-DEF", "http://autosar.org/schema/r4.0"), typeof(RESTARRAYPROPERTYDEF));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RESTBOOLEAN-PROPERTY-DEF", "http://autosar.org/schema/r4.0"), typeof(RESTBOOLEANPROPERTYDEF));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RESTINTEGER-PROPERTY-DEF", "http://autosar.org/schema/r4.0"), typeof(RESTINTEGERPROPERTYDEF));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RESTNUMBER-PROPERTY-DEF", "http://autosar.org/schema/r4.0"), typeof(RESTNUMBERPROPERTYDEF));
                 // The object reference child uses the shared REF type from this namespace rather
                 // than a dedicated type, so it is spelled out with its full namespace to avoid a
                 // clash with the property of the same meaning.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RESTOBJECT-REF", ""), typeof(global::autosar.org.schema.r4.Item0.REF));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RESTSTRING-PROPERTY-DEF", ""), typeof(RESTSTRINGPROPERTYDEF));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RESTOBJECT-REF", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.REF));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RESTSTRING-PROPERTY-DEF", "http://autosar.org/schema/r4.0"), typeof(RESTSTRINGPROPERTYDEF));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -3,7 +3,7 @@
 namespace autosar.org.schema.r4.Item0 {
     
     
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class RESTNUMBERPROPERTYDEF : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 		
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -261,7 +261,7 @@ namespace autosar.org.schema.r4.Item0 {
 		/// <summary>
 		///A Sequence of Annotation.
 		///</summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
 		
 			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -67,7 +67,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Obtains the XML element or attribute value for the SHORT-NAME element.
         /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "System.Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
         public IDENTIFIER SHORTNAME
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -90,7 +90,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Obtains the XML element or attribute value for the DESC element.
         /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "System.Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -110,7 +110,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Obtains the XML element or attribute value for the CATEGORY element.
         /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "System.Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
         public CATEGORYSTRING CATEGORY
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -130,7 +130,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Obtains the XML element or attribute value for the ADMIN-DATA element.
         /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "System.Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
         public ADMINDATA ADMINDATA
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -150,7 +150,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Obtains the XML element or attribute value for the ANNOTATIONS element.
         /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "System.Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
         public RESTSERVICEINTERFACE.ANNOTATIONSLocalType ANNOTATIONS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -171,7 +171,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Obtains the XML element or attribute value for the VARIATION-POINT element.
         /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "System.Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
         public VARIATIONPOINT VARIATIONPOINT
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -191,7 +191,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Obtains the XML element or attribute value for the IS-SERVICE element.
         /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "System.Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
         public BOOLEAN ISSERVICE
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -212,7 +212,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Obtains the XML element or attribute value for the NAMESPACES element.
         /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "System.Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
         public RESTSERVICEINTERFACE.NAMESPACESLocalType NAMESPACES
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -233,7 +233,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Obtains the XML element or attribute value for the SERVICE-KIND element.
         /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "System.Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
         public SERVICEPROVIDERENUM SERVICEKIND
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -254,7 +254,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Obtains the XML element or attribute value for the RESOURCES element.
         /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "System.Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Xml.Schema.Linq.CodeGen.CodeGenerator.AddValidationCode(CodeMemberProperty property, XmlSchemaParticle particle, Boolean nullCheckNeeded) guarantees element is non null")]
         public RESTSERVICEINTERFACE.RESOURCESLocalType RESOURCES
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

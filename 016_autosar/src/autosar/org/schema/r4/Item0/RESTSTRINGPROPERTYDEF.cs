@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
 	/// LicenseManager.Validate in the static constructor uses this attribute to find the provider.
 	/// Removing it changes how the check behaves.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class RESTSTRINGPROPERTYDEF : XTypedElement, IXMetaData
 	{
 		
@@ -256,7 +256,7 @@ namespace autosar.org.schema.r4.Item0
 			return contentModel;
 		}
 		
-		[System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+		[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			
@@ -388,7 +388,7 @@ namespace autosar.org.schema.r4.Item0
 			}
 		}
 		
-		[System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+		[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ENUMSLocalType : XTypedElement, IXMetaData
 		{
 			

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no class comments
     /// </summary>
-    [LicenseProvider(typeof(global::Licensing.ProductLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ROOTSWCOMPONENTPROTOTYPE : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -207,7 +207,7 @@ private static void BuildElementDictionary()
         /// <summary>
         /// There are no class comments
         /// </summary>
-        [LicenseProvider(typeof(global::Licensing.ProductLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -21,7 +21,7 @@ namespace autosar.org.schema.r4.Item0
     /// that tree directly, so there is no separate cached state except the list wrappers in the
     /// nested types.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProviderUsingNUMAes))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class RUNNABLEENTITYGROUP : XTypedElement, IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -283,7 +283,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Wrapper for the ANNOTATIONS container, which holds only a repeated ANNOTATION list.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProviderUsingNUMAes))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -423,7 +423,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the RUNNABLE-ENTITY-GROUP-I-REFS container holding repeated group instance
         /// references.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProviderUsingNUMAes))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class RUNNABLEENTITYGROUPIREFSLocalType : XTypedElement, IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -559,7 +559,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the RUNNABLE-ENTITY-I-REFS container holding repeated runnable entity
         /// instance references.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProviderUsingNUMAes))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class RUNNABLEENTITYIREFSLocalType : XTypedElement, IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

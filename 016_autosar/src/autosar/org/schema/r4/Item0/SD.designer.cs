@@ -92,7 +92,7 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return System.Xml.Linq.XName.Get("SD", "");
+                return System.Xml.Linq.XName.Get("SD", "http://autosar.org/schema/r4.0");
             }
         }
 

@@ -2,7 +2,7 @@ namespace autosar.org.schema.r4.Item0
 {
     #pragma warning disable 1591
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.DatabaseLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SDGAGGREGATIONWITHVARIATION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -34,18 +34,18 @@ namespace autosar.org.schema.r4.Item0
           // The sequence order here is the order SetElement uses to place a new child among
           // existing ones. Reordering it changes where inserted elements land in the written XML,
           // and files whose children appear in another order would no longer match the sequence.
-          contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity [] {new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""))
-          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", ""))
-          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", ""))
-          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""))
-          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""))
-          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LOWER-MULTIPLICITY", ""))
-          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY", ""))
-          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY-INFINITE", ""))
-          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("GID", ""))
-          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION", ""))
-          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VALID-BINDING-TIMES", ""))
-          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SUB-SDG-REF", ""))});
+          contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity [] {new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))
+          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"))
+          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))
+          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))
+          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))
+          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0"))
+          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0"))
+          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0"))
+          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("GID", "http://autosar.org/schema/r4.0"))
+          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION", "http://autosar.org/schema/r4.0"))
+          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VALID-BINDING-TIMES", "http://autosar.org/schema/r4.0"))
+          , new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SUB-SDG-REF", "http://autosar.org/schema/r4.0"))});
         }
         
         
@@ -61,14 +61,14 @@ namespace autosar.org.schema.r4.Item0
             {
                 // This returns null when no SHORT-NAME child exists, so callers must handle an
                 // absent name. The same holds for every optional element getter in this class.
-                return ((IDENTIFIER)(base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(base.GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // SetElement replaces an existing SHORT-NAME child or inserts one at the position
                 // the content model gives it. Assigning null removes the element.
-                base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -77,12 +77,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(global::System.Xml.Linq.XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("DESC", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -91,12 +91,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((CATEGORYSTRING)(base.GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(base.GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -105,12 +105,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((ADMINDATA)(base.GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(base.GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -121,12 +121,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 // ANNOTATIONS is a nested wrapper element rather than a flat list. The individual
                 // ANNOTATION items are reached through that wrapper's own ANNOTATION list.
-                return ((SDGAGGREGATIONWITHVARIATION.ANNOTATIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""))));
+                return ((SDGAGGREGATIONWITHVARIATION.ANNOTATIONSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -135,12 +135,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("LOWER-MULTIPLICITY", ""))));
+                return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("LOWER-MULTIPLICITY", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -149,12 +149,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY", ""))));
+                return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -163,12 +163,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY-INFINITE", ""))));
+                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY-INFINITE", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -177,12 +177,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((NMTOKENSTRING)(base.GetElement(global::System.Xml.Linq.XName.Get("GID", ""))));
+                return ((NMTOKENSTRING)(base.GetElement(global::System.Xml.Linq.XName.Get("GID", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("GID", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("GID", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -191,12 +191,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("VARIATION", ""))));
+                return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("VARIATION", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("VARIATION", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("VARIATION", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -207,12 +207,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 // VALID-BINDING-TIMES is likewise a wrapper. The binding time values live in its
                 // VALIDBINDINGTIME list, not directly on this element.
-                return ((SDGAGGREGATIONWITHVARIATION.VALIDBINDINGTIMESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("VALID-BINDING-TIMES", ""))));
+                return ((SDGAGGREGATIONWITHVARIATION.VALIDBINDINGTIMESLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("VALID-BINDING-TIMES", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("VALID-BINDING-TIMES", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("VALID-BINDING-TIMES", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -221,12 +221,12 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("SUB-SDG-REF", ""))));
+                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("SUB-SDG-REF", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(global::System.Xml.Linq.XName.Get("SUB-SDG-REF", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SUB-SDG-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -265,7 +265,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // This is the XML element name this type stands for. It must match the schema for
                 // the type manager to map elements back to this class.
-                return global::System.Xml.Linq.XName.Get("SDG-AGGREGATION-WITH-VARIATION", "");
+                return global::System.Xml.Linq.XName.Get("SDG-AGGREGATION-WITH-VARIATION", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -302,22 +302,22 @@ namespace autosar.org.schema.r4.Item0
             // Each child name maps to the typed wrapper that element is turned into when read. The
             // names must be unique, because Dictionary.Add throws on a duplicate key, and that
             // would fail the whole static constructor.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), typeof(SDGAGGREGATIONWITHVARIATION.ANNOTATIONSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(SDGAGGREGATIONWITHVARIATION.ANNOTATIONSLocalType));
             // LOWER-MULTIPLICITY and UPPER-MULTIPLICITY share one type under separate keys, so
             // repeated value types are allowed. Only repeated names are not.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LOWER-MULTIPLICITY", ""), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY", ""), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
             // UPPER-MULTIPLICITY-INFINITE is a separate element from UPPER-MULTIPLICITY, and this
             // class keeps no link between the two. Setting one never clears or checks the other.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY-INFINITE", ""), typeof(BOOLEAN));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("GID", ""), typeof(NMTOKENSTRING));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION", ""), typeof(BOOLEAN));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VALID-BINDING-TIMES", ""), typeof(SDGAGGREGATIONWITHVARIATION.VALIDBINDINGTIMESLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SUB-SDG-REF", ""), typeof(REF));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("GID", "http://autosar.org/schema/r4.0"), typeof(NMTOKENSTRING));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VALID-BINDING-TIMES", "http://autosar.org/schema/r4.0"), typeof(SDGAGGREGATIONWITHVARIATION.VALIDBINDINGTIMESLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SUB-SDG-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -327,7 +327,7 @@ namespace autosar.org.schema.r4.Item0
           return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.DatabaseLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -368,7 +368,7 @@ namespace autosar.org.schema.r4.Item0
                     // annotations still returns an empty list rather than null.
                     if ((this.ANNOTATIONField == null))
                     {
-                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -388,7 +388,7 @@ namespace autosar.org.schema.r4.Item0
                         // it stay attached to this element.
                         if ((this.ANNOTATIONField == null))
                         {
-                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -414,7 +414,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "");
+                    return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -447,7 +447,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-              localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+              localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -459,7 +459,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.DatabaseLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class VALIDBINDINGTIMESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -499,7 +499,7 @@ namespace autosar.org.schema.r4.Item0
                     // becomes a VALID-BINDING-TIME child.
                     if ((this.VALIDBINDINGTIMEField == null))
                     {
-                        this.VALIDBINDINGTIMEField = new global::Xml.Schema.Linq.XTypedList<FULLBINDINGTIMEENUM>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("VALID-BINDING-TIME", ""));
+                        this.VALIDBINDINGTIMEField = new global::Xml.Schema.Linq.XTypedList<FULLBINDINGTIMEENUM>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("VALID-BINDING-TIME", "http://autosar.org/schema/r4.0"));
                     }
                     return this.VALIDBINDINGTIMEField;
                 }
@@ -518,7 +518,7 @@ namespace autosar.org.schema.r4.Item0
                         // to this element.
                         if ((this.VALIDBINDINGTIMEField == null))
                         {
-                            this.VALIDBINDINGTIMEField = global::Xml.Schema.Linq.XTypedList<FULLBINDINGTIMEENUM>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("VALID-BINDING-TIME", ""));
+                            this.VALIDBINDINGTIMEField = global::Xml.Schema.Linq.XTypedList<FULLBINDINGTIMEENUM>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("VALID-BINDING-TIME", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -544,7 +544,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::System.Xml.Linq.XName.Get("VALID-BINDING-TIMES", "");
+                    return global::System.Xml.Linq.XName.Get("VALID-BINDING-TIMES", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -579,7 +579,7 @@ namespace autosar.org.schema.r4.Item0
             {
               // This dictionary has a single entry, which maps the repeated child to its enum
               // wrapper type.
-              localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VALID-BINDING-TIME", ""), typeof(FULLBINDINGTIMEENUM));
+              localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VALID-BINDING-TIME", "http://autosar.org/schema/r4.0"), typeof(FULLBINDINGTIMEENUM));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -9,7 +9,6 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
 
     [LicenseProvider(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class SDGFOREIGNREFERENCE : XTypedElement, IXMetaData {

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper for the SDG-REFERENCE element; every child is optional in practice, so each
     /// getter can return null when the element is absent.
     /// </summary>
-    [LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SDGREFERENCE : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -262,7 +262,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Nested wrapper for the ANNOTATIONS container, holding a list of ANNOTATION children.
         /// </summary>
-        [LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

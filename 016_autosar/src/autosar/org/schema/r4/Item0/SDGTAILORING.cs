@@ -5,12 +5,12 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Schema;
     using System.Xml.Linq;
     using Xml.Schema.Linq;
-    using Protection;
     using System.Diagnostics;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
+    using Protection;
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SDGTAILORING : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -195,7 +195,7 @@ namespace autosar.org.schema.r4.Item0 {
             return (contentModel);
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Both this class and ANNOTATIONSLocalType carry the licence provider, so each type is checked
     /// on its own when it is first used.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SECOCCRYPTOSERVICEMAPPING : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -241,7 +241,7 @@ namespace autosar.org.schema.r4.Item0 {
                         new NamedContentModelEntity(XName.Get("CRYPTO-SERVICE-KEY-REF", "http://autosar.org/schema/r4.0"))});
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

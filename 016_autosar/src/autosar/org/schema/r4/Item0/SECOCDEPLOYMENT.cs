@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// throws, the type fails to initialise and stays unusable for the rest of the application
     /// domain.
     /// </summary>
-    [LicenseProvider(typeof(global::Licensing.SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SECOCDEPLOYMENT : XTypedElement, IXMetaData
     {
         /// <summary>
@@ -224,7 +224,7 @@ namespace autosar.org.schema.r4.Item0
         /// The nested types check the licence separately in their own static constructors, so using
         /// one can fail even after the outer type has loaded.
         /// </summary>
-        [LicenseProvider(typeof(global::Licensing.SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             public static explicit operator ANNOTATIONSLocalType(XElement xe)
@@ -347,7 +347,7 @@ namespace autosar.org.schema.r4.Item0
             static Dictionary<XName, Type> localElementDictionary;
         }
 
-        [LicenseProvider(typeof(global::Licensing.SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SECOCJOBMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             public static explicit operator SECOCJOBMAPPINGSLocalType(XElement xe)

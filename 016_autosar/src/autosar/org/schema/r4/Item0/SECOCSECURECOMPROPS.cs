@@ -24,7 +24,7 @@ namespace autosar.org.schema.r4.Item0 {
             // Wraps an existing XElement rather than copying it, so edits through the returned
             // object change that element; the type manager resolves nested children to their
             // wrapper types.
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<SECOCSECURECOMPROPS>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<SECOCSECURECOMPROPS>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -263,7 +263,7 @@ namespace autosar.org.schema.r4.Item0 {
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         #endregion
@@ -318,7 +318,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator ANNOTATIONSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -341,7 +341,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // element, so adding to the returned list writes ANNOTATION children straight
                     // into the underlying XML.
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, global::LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
+                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -358,7 +358,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // otherwise SetList replaces the contents of the existing wrapper so
                         // callers holding it see the new items.
                         if ((this.ANNOTATIONField == null)) {
-                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
+                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(this.ANNOTATIONField, value);
@@ -398,7 +398,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             #endregion
@@ -437,7 +437,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator JOBREQUIREMENTSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<JOBREQUIREMENTSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<JOBREQUIREMENTSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -459,7 +459,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // Same lazy pattern as ANNOTATIONS: the wrapper is created once and edits to
                     // it go directly into SECOC-JOB-REQUIREMENT children of this element.
                     if ((this.SECOCJOBREQUIREMENTField == null)) {
-                        this.SECOCJOBREQUIREMENTField = new global::Xml.Schema.Linq.XTypedList<SECOCJOBREQUIREMENT>(this, global::LinqToXsdTypeManager.Instance, XName.Get("SECOC-JOB-REQUIREMENT", "http://autosar.org/schema/r4.0"));
+                        this.SECOCJOBREQUIREMENTField = new global::Xml.Schema.Linq.XTypedList<SECOCJOBREQUIREMENT>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, XName.Get("SECOC-JOB-REQUIREMENT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SECOCJOBREQUIREMENTField;
                 }
@@ -474,7 +474,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // First assignment builds the wrapper from the given items; later
                         // assignments replace its contents in place through SetList.
                         if ((this.SECOCJOBREQUIREMENTField == null)) {
-                            this.SECOCJOBREQUIREMENTField = global::Xml.Schema.Linq.XTypedList<SECOCJOBREQUIREMENT>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, XName.Get("SECOC-JOB-REQUIREMENT", "http://autosar.org/schema/r4.0"));
+                            this.SECOCJOBREQUIREMENTField = global::Xml.Schema.Linq.XTypedList<SECOCJOBREQUIREMENT>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, XName.Get("SECOC-JOB-REQUIREMENT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(this.SECOCJOBREQUIREMENTField, value);
@@ -516,7 +516,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             #endregion

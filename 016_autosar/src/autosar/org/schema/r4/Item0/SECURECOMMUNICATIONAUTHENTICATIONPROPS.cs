@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Serialization;
     using System.Diagnostics;
     using Xml.Schema.Linq;
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::ArxmlLicensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SECURECOMMUNICATIONAUTHENTICATIONPROPS : XTypedElement, IXMetaData {
         /// <summary>
         /// Shared with the nested ANNOTATIONS type so both report the same origin to the typed-XML
@@ -223,7 +223,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::ArxmlLicensing.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private Xml.Schema.Linq.XTypedList<ANNOTATION> ANNOTATIONField;

@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// The license check runs once per type, in the static constructor, so instances are never
     /// checked individually.
     /// </summary>
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SECURITYEVENTCONTEXTMAPPINGBSWMODULE : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -282,7 +282,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// This wrapper holds only a repeated ANNOTATION child. Its content model is the default,
         /// so no ordering constraint applies.
         /// </summary>
-        [LicenseProvider(typeof(AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -404,7 +404,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// This wrapper holds a repeated list of conditional filter chain references. The lazy-list
         /// and null-assignment rules are the same as for annotations.
         /// </summary>
-        [LicenseProvider(typeof(AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class FILTERCHAINSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -511,7 +511,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// This wrapper holds a repeated list of conditional references to intrusion detection
         /// instances, with the same list behaviour as the other local types.
         /// </summary>
-        [LicenseProvider(typeof(AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class IDSMINSTANCESLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -618,7 +618,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// This wrapper holds the repeated context property entries of the mapped security events.
         /// Each entry is one child element of the wrapper.
         /// </summary>
-        [LicenseProvider(typeof(AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class MAPPEDSECURITYEVENTSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -18,7 +18,7 @@ using System.Runtime.Versioning;
 /// Typed binding for a SECURITY-EVENT-DEFINITION element; children are read and written in the
 /// document tree itself, not held in separate fields.
 /// </summary>
-[LicenseProvider(typeof(ArxmlLicenseProvider))]
+[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 public class SECURITYEVENTDEFINITION : XTypedElement, IXMetaData
 {
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -199,7 +199,7 @@ public class SECURITYEVENTDEFINITION : XTypedElement, IXMetaData
 	/// <summary>
 	/// Wrapper for the ANNOTATIONS container, whose only content is a repeatable ANNOTATION list.
 	/// </summary>
-	[LicenseProvider(typeof(ArxmlLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 	{
 

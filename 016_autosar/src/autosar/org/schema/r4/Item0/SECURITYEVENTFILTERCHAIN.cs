@@ -5,13 +5,12 @@ namespace autosar.org.schema.r4.Item0 {
     using System.ComponentModel;
     using System;
     using Licensing;
-    using StringProtection;
-    using RuntimeProtection;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
+    using StringProtection;
     
     
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SECURITYEVENTFILTERCHAIN : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -269,7 +268,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [LicenseProvider(typeof(AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

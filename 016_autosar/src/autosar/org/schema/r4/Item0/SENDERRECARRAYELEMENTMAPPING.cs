@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// There are no comments for SENDER-REC-ARRAY-ELEMENT-MAPPING in the schema.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SENDERRECARRAYELEMENTMAPPING : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -36,9 +36,9 @@ namespace autosar.org.schema.r4.Item0 {
             // where SetElement places new children, and so changes the order of elements written
             // to the file.
             contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("COMPLEX-TYPE-MAPPING", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("INDEXED-ARRAY-ELEMENT", "")),
-                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", ""))});
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("COMPLEX-TYPE-MAPPING", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("INDEXED-ARRAY-ELEMENT", "http://autosar.org/schema/r4.0")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", "http://autosar.org/schema/r4.0"))});
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -53,11 +53,11 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // The result is cast to the local type registered for this name in
                 // BuildElementDictionary. A change in either place must be matched in the other.
-                return ((SENDERRECARRAYELEMENTMAPPING.COMPLEXTYPEMAPPINGLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("COMPLEX-TYPE-MAPPING", ""))));
+                return ((SENDERRECARRAYELEMENTMAPPING.COMPLEXTYPEMAPPINGLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("COMPLEX-TYPE-MAPPING", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("COMPLEX-TYPE-MAPPING", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("COMPLEX-TYPE-MAPPING", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -69,11 +69,11 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // The element name here, the key in the dictionary and the entry in the content
                 // model must all stay identical strings.
-                return ((INDEXEDARRAYELEMENT)(base.GetElement(global::System.Xml.Linq.XName.Get("INDEXED-ARRAY-ELEMENT", ""))));
+                return ((INDEXEDARRAYELEMENT)(base.GetElement(global::System.Xml.Linq.XName.Get("INDEXED-ARRAY-ELEMENT", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("INDEXED-ARRAY-ELEMENT", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("INDEXED-ARRAY-ELEMENT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -85,11 +85,11 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // The child is typed as REF, as registered in BuildElementDictionary for
                 // SYSTEM-SIGNAL-REF.
-                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", ""))));
+                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -109,7 +109,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // Every name in this type uses the empty namespace. An element carrying a
                 // namespace URI with the same local name will not match any of these entries.
-                return global::System.Xml.Linq.XName.Get("SENDER-REC-ARRAY-ELEMENT-MAPPING", "");
+                return global::System.Xml.Linq.XName.Get("SENDER-REC-ARRAY-ELEMENT-MAPPING", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -145,9 +145,9 @@ namespace autosar.org.schema.r4.Item0 {
             // Dictionary.Add throws on a duplicate key, so each child name may appear only once.
             // The keys must match the names used in the content model and in the property
             // accessors, or the children will not be typed.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COMPLEX-TYPE-MAPPING", ""), typeof(SENDERRECARRAYELEMENTMAPPING.COMPLEXTYPEMAPPINGLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("INDEXED-ARRAY-ELEMENT", ""), typeof(INDEXEDARRAYELEMENT));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", ""), typeof(REF));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COMPLEX-TYPE-MAPPING", "http://autosar.org/schema/r4.0"), typeof(SENDERRECARRAYELEMENTMAPPING.COMPLEXTYPEMAPPINGLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("INDEXED-ARRAY-ELEMENT", "http://autosar.org/schema/r4.0"), typeof(INDEXEDARRAYELEMENT));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SYSTEM-SIGNAL-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -158,7 +158,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// There are no comments for COMPLEX-TYPE-MAPPING-LocalType in the schema.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class COMPLEXTYPEMAPPINGLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -185,8 +185,8 @@ namespace autosar.org.schema.r4.Item0 {
                 // This is a choice, not a sequence: the mapping is either an array type mapping or
                 // a record type mapping, listed in that order.
                 contentModel = new global::Xml.Schema.Linq.ChoiceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SENDER-REC-ARRAY-TYPE-MAPPING", "")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SENDER-REC-RECORD-TYPE-MAPPING", ""))});
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SENDER-REC-ARRAY-TYPE-MAPPING", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SENDER-REC-RECORD-TYPE-MAPPING", "http://autosar.org/schema/r4.0"))});
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -199,11 +199,11 @@ namespace autosar.org.schema.r4.Item0 {
             public SENDERRECARRAYTYPEMAPPING SENDERRECARRAYTYPEMAPPING {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((SENDERRECARRAYTYPEMAPPING)(base.GetElement(global::System.Xml.Linq.XName.Get("SENDER-REC-ARRAY-TYPE-MAPPING", ""))));
+                    return ((SENDERRECARRAYTYPEMAPPING)(base.GetElement(global::System.Xml.Linq.XName.Get("SENDER-REC-ARRAY-TYPE-MAPPING", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("SENDER-REC-ARRAY-TYPE-MAPPING", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("SENDER-REC-ARRAY-TYPE-MAPPING", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
@@ -213,11 +213,11 @@ namespace autosar.org.schema.r4.Item0 {
             public SENDERRECRECORDTYPEMAPPING SENDERRECRECORDTYPEMAPPING {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((SENDERRECRECORDTYPEMAPPING)(base.GetElement(global::System.Xml.Linq.XName.Get("SENDER-REC-RECORD-TYPE-MAPPING", ""))));
+                    return ((SENDERRECRECORDTYPEMAPPING)(base.GetElement(global::System.Xml.Linq.XName.Get("SENDER-REC-RECORD-TYPE-MAPPING", "http://autosar.org/schema/r4.0"))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("SENDER-REC-RECORD-TYPE-MAPPING", ""), value);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("SENDER-REC-RECORD-TYPE-MAPPING", "http://autosar.org/schema/r4.0"), value);
                 }
             }
             
@@ -235,7 +235,7 @@ namespace autosar.org.schema.r4.Item0 {
                 get {
                     // This name must equal the outer class's COMPLEX-TYPE-MAPPING key, since this
                     // local type describes that child element and not an element of its own name.
-                    return global::System.Xml.Linq.XName.Get("COMPLEX-TYPE-MAPPING", "");
+                    return global::System.Xml.Linq.XName.Get("COMPLEX-TYPE-MAPPING", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -264,8 +264,8 @@ namespace autosar.org.schema.r4.Item0 {
             private static void BuildElementDictionary() {
                 // The same rules apply here: each name once, and each name spelled exactly as in
                 // the choice above and in the accessors.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SENDER-REC-ARRAY-TYPE-MAPPING", ""), typeof(SENDERRECARRAYTYPEMAPPING));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SENDER-REC-RECORD-TYPE-MAPPING", ""), typeof(SENDERRECRECORDTYPEMAPPING));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SENDER-REC-ARRAY-TYPE-MAPPING", "http://autosar.org/schema/r4.0"), typeof(SENDERRECARRAYTYPEMAPPING));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SENDER-REC-RECORD-TYPE-MAPPING", "http://autosar.org/schema/r4.0"), typeof(SENDERRECRECORDTYPEMAPPING));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

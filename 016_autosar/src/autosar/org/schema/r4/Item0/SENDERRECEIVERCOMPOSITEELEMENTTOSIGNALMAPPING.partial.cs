@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
 	/// The LicenseProvider attribute is what LicenseManager.Validate consults in the static
 	/// constructor. Removing it changes how that check behaves.
 	/// </summary>
-	[LicenseProvider(typeof(XTypedMetaDataProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SENDERRECEIVERCOMPOSITEELEMENTTOSIGNALMAPPING : XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -157,7 +157,7 @@ namespace autosar.org.schema.r4.Item0
 		{
 			return contentModel;
 		}
-		[LicenseProvider(typeof(XTypedMetaDataProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class EVENTGROUPREFSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -253,7 +253,7 @@ namespace autosar.org.schema.r4.Item0
 				return ContentModelEntity.Default;
 			}
 		}
-		[LicenseProvider(typeof(XTypedMetaDataProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class EVENTHANDLERREFSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -338,7 +338,7 @@ namespace autosar.org.schema.r4.Item0
 				return ContentModelEntity.Default;
 			}
 		}
-		[LicenseProvider(typeof(XTypedMetaDataProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class SERVICEINSTANCEREFSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -423,7 +423,7 @@ namespace autosar.org.schema.r4.Item0
 				return ContentModelEntity.Default;
 			}
 		}
-		[LicenseProvider(typeof(XTypedMetaDataProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TYPEMAPPINGLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// writes one named child element. The static tables below tell the typed XML layer which
     /// wrapper type to use for each child name.
     /// </summary>
-    [global::System.ComponentModel.LicenseProvider(typeof(global::Global.LicenseProvider))]
+    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SENDERRECEIVERTOSIGNALGROUPMAPPING : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
@@ -215,7 +215,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
     
-        [global::System.ComponentModel.LicenseProvider(typeof(global::Global.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTGROUPREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private global::Xml.Schema.Linq.XTypedList<REF> EVENTGROUPREFField;
@@ -322,7 +322,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
     
-        [global::System.ComponentModel.LicenseProvider(typeof(global::Global.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTHANDLERREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private global::Xml.Schema.Linq.XTypedList<REF> EVENTHANDLERREFField;
@@ -426,7 +426,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
     
-        [global::System.ComponentModel.LicenseProvider(typeof(global::Global.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SERVICEINSTANCEREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private global::Xml.Schema.Linq.XTypedList<REF> SERVICEINSTANCEREFField;
@@ -528,7 +528,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
     
-        [global::System.ComponentModel.LicenseProvider(typeof(global::Global.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TYPEMAPPINGLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.ComponentModel;
 using Xml.Schema.Linq;
 using System.Xml.Serialization;
-using autosar.org.meta;
 
 namespace autosar.org.schema.r4.Item0
 {
@@ -17,7 +16,7 @@ namespace autosar.org.schema.r4.Item0
     /// child property reads and writes the underlying XElement, so the XML tree stays the single
     /// source of state.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SENDERRECEIVERTOSIGNALMAPPING : XTypedElement, ISignalMapping, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -253,7 +252,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the EVENT-GROUP-REFS container, which holds only repeated EVENT-GROUP-REF
         /// children. The two sibling wrapper types below follow the same pattern.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTGROUPREFSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -355,7 +354,7 @@ namespace autosar.org.schema.r4.Item0
                 return ContentModelEntity.Default;
             }
         }
-        [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTHANDLERREFSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -447,7 +446,7 @@ namespace autosar.org.schema.r4.Item0
                 return ContentModelEntity.Default;
             }
         }
-        [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SERVICEINSTANCEREFSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0
     using System.Xml.XPath;
     using Xml.Schema.Linq;
     
-    [LicenseProvider(typeof(XTypedLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SERIALIZATIONTECHNOLOGY : XTypedElement, IXMetaData
     {
         
@@ -257,7 +257,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Nested type for the ANNOTATIONS child, which holds a list of ANNOTATION elements.
         /// </summary>
-        [LicenseProvider(typeof(XTypedLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             

@@ -52,14 +52,14 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Returns null when no GETTER-REF child is present. The element is optional as far
                 // as this accessor is concerned.
-                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("GETTER-REF", ""))));
+                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("GETTER-REF", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // SetElement adds, replaces or removes the GETTER-REF child; following the
                 // library's usual behaviour, null removes it.
-                base.SetElement(global::System.Xml.Linq.XName.Get("GETTER-REF", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("GETTER-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -69,13 +69,13 @@ namespace autosar.org.schema.r4.Item0
             get
             {
                 // Returns null when OPERATION-REF is absent.
-                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("OPERATION-REF", ""))));
+                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("OPERATION-REF", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // Writes the OPERATION-REF child at its place in the sequence above.
-                base.SetElement(global::System.Xml.Linq.XName.Get("OPERATION-REF", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("OPERATION-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -86,13 +86,13 @@ namespace autosar.org.schema.r4.Item0
             {
                 // QUEUE-LENGTH is typed as POSITIVEINTEGER, so the value type carries the range
                 // rule. This returns null when the child is absent.
-                return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("QUEUE-LENGTH", ""))));
+                return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("QUEUE-LENGTH", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // Writes QUEUE-LENGTH in third position, after the two references.
-                base.SetElement(global::System.Xml.Linq.XName.Get("QUEUE-LENGTH", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("QUEUE-LENGTH", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -102,14 +102,14 @@ namespace autosar.org.schema.r4.Item0
             get
             {
                 // Returns null when SETTER-REF is absent.
-                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("SETTER-REF", ""))));
+                return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("SETTER-REF", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // Writes SETTER-REF in fourth position, which comes after QUEUE-LENGTH even though
                 // it is also a reference.
-                base.SetElement(global::System.Xml.Linq.XName.Get("SETTER-REF", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("SETTER-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -120,13 +120,13 @@ namespace autosar.org.schema.r4.Item0
             {
                 // The container for the transformation properties. It is null when absent, in
                 // which case its lists cannot be reached until a container is assigned.
-                return ((SERVERCOMSPEC.TRANSFORMATIONCOMSPECPROPSSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("TRANSFORMATION-COM-SPEC-PROPSS", ""))));
+                return ((SERVERCOMSPEC.TRANSFORMATIONCOMSPECPROPSSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("TRANSFORMATION-COM-SPEC-PROPSS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // Writes the container as the last child in the sequence.
-                base.SetElement(global::System.Xml.Linq.XName.Get("TRANSFORMATION-COM-SPEC-PROPSS", ""), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("TRANSFORMATION-COM-SPEC-PROPSS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -150,7 +150,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // The schema name of this element, with no namespace. It must match the element
                 // name in the file for casting to succeed.
-                return global::System.Xml.Linq.XName.Get("SERVER-COM-SPEC", "");
+                return global::System.Xml.Linq.XName.Get("SERVER-COM-SPEC", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -188,11 +188,11 @@ namespace autosar.org.schema.r4.Item0
         {
             // These names and types must stay in step with the content model and the property
             // accessors. A mismatch gives wrong or failed typing when reading.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("GETTER-REF", ""), typeof(REF));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("OPERATION-REF", ""), typeof(REF));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("QUEUE-LENGTH", ""), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SETTER-REF", ""), typeof(REF));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TRANSFORMATION-COM-SPEC-PROPSS", ""), typeof(SERVERCOMSPEC.TRANSFORMATIONCOMSPECPROPSSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("GETTER-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("OPERATION-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("QUEUE-LENGTH", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SETTER-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TRANSFORMATION-COM-SPEC-PROPSS", "http://autosar.org/schema/r4.0"), typeof(SERVERCOMSPEC.TRANSFORMATIONCOMSPECPROPSSLocalType));
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -247,7 +247,7 @@ namespace autosar.org.schema.r4.Item0
                     // an empty list, not null.
                     if ((this.ENDTOENDTRANSFORMATIONCOMSPECPROPSField == null))
                     {
-                        this.ENDTOENDTRANSFORMATIONCOMSPECPROPSField = new global::Xml.Schema.Linq.XTypedList<ENDTOENDTRANSFORMATIONCOMSPECPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("END-TO-END-TRANSFORMATION-COM-SPEC-PROPS", ""));
+                        this.ENDTOENDTRANSFORMATIONCOMSPECPROPSField = new global::Xml.Schema.Linq.XTypedList<ENDTOENDTRANSFORMATIONCOMSPECPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("END-TO-END-TRANSFORMATION-COM-SPEC-PROPS", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ENDTOENDTRANSFORMATIONCOMSPECPROPSField;
                 }
@@ -267,7 +267,7 @@ namespace autosar.org.schema.r4.Item0
                         // references to the list stay valid.
                         if ((this.ENDTOENDTRANSFORMATIONCOMSPECPROPSField == null))
                         {
-                            this.ENDTOENDTRANSFORMATIONCOMSPECPROPSField = global::Xml.Schema.Linq.XTypedList<ENDTOENDTRANSFORMATIONCOMSPECPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("END-TO-END-TRANSFORMATION-COM-SPEC-PROPS", ""));
+                            this.ENDTOENDTRANSFORMATIONCOMSPECPROPSField = global::Xml.Schema.Linq.XTypedList<ENDTOENDTRANSFORMATIONCOMSPECPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("END-TO-END-TRANSFORMATION-COM-SPEC-PROPS", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -287,7 +287,7 @@ namespace autosar.org.schema.r4.Item0
                     // children reads as an empty list.
                     if ((this.USERDEFINEDTRANSFORMATIONCOMSPECPROPSField == null))
                     {
-                        this.USERDEFINEDTRANSFORMATIONCOMSPECPROPSField = new global::Xml.Schema.Linq.XTypedList<USERDEFINEDTRANSFORMATIONCOMSPECPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS", ""));
+                        this.USERDEFINEDTRANSFORMATIONCOMSPECPROPSField = new global::Xml.Schema.Linq.XTypedList<USERDEFINEDTRANSFORMATIONCOMSPECPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS", "http://autosar.org/schema/r4.0"));
                     }
                     return this.USERDEFINEDTRANSFORMATIONCOMSPECPROPSField;
                 }
@@ -304,7 +304,7 @@ namespace autosar.org.schema.r4.Item0
                     {
                         if ((this.USERDEFINEDTRANSFORMATIONCOMSPECPROPSField == null))
                         {
-                            this.USERDEFINEDTRANSFORMATIONCOMSPECPROPSField = global::Xml.Schema.Linq.XTypedList<USERDEFINEDTRANSFORMATIONCOMSPECPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS", ""));
+                            this.USERDEFINEDTRANSFORMATIONCOMSPECPROPSField = global::Xml.Schema.Linq.XTypedList<USERDEFINEDTRANSFORMATIONCOMSPECPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -332,7 +332,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     // The schema name used when this container is matched as a child of
                     // SERVER-COM-SPEC.
-                    return global::System.Xml.Linq.XName.Get("TRANSFORMATION-COM-SPEC-PROPSS", "");
+                    return global::System.Xml.Linq.XName.Get("TRANSFORMATION-COM-SPEC-PROPSS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -368,8 +368,8 @@ namespace autosar.org.schema.r4.Item0
             {
                 // The two child kinds this container accepts. Each is exposed as a list, so any
                 // number of each may appear.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("END-TO-END-TRANSFORMATION-COM-SPEC-PROPS", ""), typeof(ENDTOENDTRANSFORMATIONCOMSPECPROPS));
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS", ""), typeof(USERDEFINEDTRANSFORMATIONCOMSPECPROPS));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("END-TO-END-TRANSFORMATION-COM-SPEC-PROPS", "http://autosar.org/schema/r4.0"), typeof(ENDTOENDTRANSFORMATIONCOMSPECPROPS));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS", "http://autosar.org/schema/r4.0"), typeof(USERDEFINEDTRANSFORMATIONCOMSPECPROPS));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// used. If validation throws, the type initializer fails, and every later use of the type in
     /// the same application domain throws TypeInitializationException, not only the first.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SERVICEINSTANCETOSIGNALMAPPING : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -275,7 +275,7 @@ namespace autosar.org.schema.r4.Item0
         /// child. It has the same licence gate as the outer type: its own static constructor
         /// validates separately, so it can fail independently of the outer class.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -396,7 +396,7 @@ namespace autosar.org.schema.r4.Item0
         /// event-element mappings. It has its own licence check and static state, and it follows
         /// the same lazy-list pattern as ANNOTATIONSLocalType.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTELEMENTMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -508,7 +508,7 @@ namespace autosar.org.schema.r4.Item0
         /// This is the wrapper for FIELD-MAPPINGS, which holds repeated signal-based field
         /// mappings. It uses the same licence gate and lazy-list pattern as the other containers.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class FIELDMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -616,7 +616,7 @@ namespace autosar.org.schema.r4.Item0
         /// This is the wrapper for FIRE-AND-FORGET-METHOD-MAPPINGS. It is kept as a separate
         /// container from METHOD-MAPPINGS, and its items are a different element type.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class FIREANDFORGETMETHODMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -725,7 +725,7 @@ namespace autosar.org.schema.r4.Item0
         /// This is the wrapper for METHOD-MAPPINGS, which holds repeated signal-based method
         /// mappings. It has the same licence gate and lazy-list pattern as the other containers.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class METHODMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -833,7 +833,7 @@ namespace autosar.org.schema.r4.Item0
         /// This is the wrapper for TRIGGER-MAPPINGS, which holds repeated signal-based trigger
         /// mappings. It has the same licence gate and lazy-list pattern as the other containers.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TRIGGERMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

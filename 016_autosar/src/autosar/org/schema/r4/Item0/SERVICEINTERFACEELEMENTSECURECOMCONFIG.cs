@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// <para>The object class describes the Safe/Secure Com configuration for one service interface element.</para>
     /// </summary>
-    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SERVICEINTERFACEELEMENTSECURECOMCONFIG : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -511,7 +511,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <para>This element references additional subordinate non-standardized meta-data.
 		/// Tags: xml.order=6</para>
 		/// </summary>
-		[LicenseProvider(typeof(ComponentLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -22,55 +22,55 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // All child names use the empty namespace, so lookups match only elements without
                 // a namespace.
-                return ((IDENTIFIER)(base.GetElement(System.Xml.Linq.XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(base.GetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("SHORT-NAME", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             get {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(System.Xml.Linq.XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("DESC", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public CATEGORYSTRING CATEGORY {
             get {
-                return ((CATEGORYSTRING)(base.GetElement(System.Xml.Linq.XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(base.GetElement(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("CATEGORY", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ADMINDATA ADMINDATA {
             get {
-                return ((ADMINDATA)(base.GetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(base.GetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ANNOTATIONSLocalType ANNOTATIONS {
             get {
-                return ((ANNOTATIONSLocalType)(base.GetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", ""))));
+                return ((ANNOTATIONSLocalType)(base.GetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public VARIATIONPOINT VARIATIONPOINT {
             get {
-                return ((VARIATIONPOINT)(base.GetElement(System.Xml.Linq.XName.Get("VARIATION-POINT", ""))));
+                return ((VARIATIONPOINT)(base.GetElement(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("VARIATION-POINT", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -80,10 +80,10 @@ namespace autosar.org.schema.r4.Item0 {
         /// </summary>
         public REF COMPOSITESERVICEINTERFACEREF {
             get {
-                return ((REF)(base.GetElement(System.Xml.Linq.XName.Get("COMPOSITE-SERVICE-INTERFACE-REF", ""))));
+                return ((REF)(base.GetElement(System.Xml.Linq.XName.Get("COMPOSITE-SERVICE-INTERFACE-REF", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("COMPOSITE-SERVICE-INTERFACE-REF", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("COMPOSITE-SERVICE-INTERFACE-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -92,10 +92,10 @@ namespace autosar.org.schema.r4.Item0 {
         /// </summary>
         public SOURCESERVICEINTERFACEREFSLocalType SOURCESERVICEINTERFACEREFS {
             get {
-                return ((SOURCESERVICEINTERFACEREFSLocalType)(base.GetElement(System.Xml.Linq.XName.Get("SOURCE-SERVICE-INTERFACE-REFS", ""))));
+                return ((SOURCESERVICEINTERFACEREFSLocalType)(base.GetElement(System.Xml.Linq.XName.Get("SOURCE-SERVICE-INTERFACE-REFS", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("SOURCE-SERVICE-INTERFACE-REFS", ""), value);
+                base.SetElement(System.Xml.Linq.XName.Get("SOURCE-SERVICE-INTERFACE-REFS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -123,7 +123,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // This name must match the element name used in the files, or conversion and
                 // validation will not recognise the element.
-                return System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "");
+                return System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -159,14 +159,14 @@ namespace autosar.org.schema.r4.Item0 {
             // element, since the content model, not the order of the setters, decides where
             // children go.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("SHORT-NAME", ""), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "")),
-                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("DESC", ""), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "")),
-                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("CATEGORY", ""), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "")),
-                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("ADMIN-DATA", ""), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "")),
-                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("ANNOTATIONS", ""), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "")),
-                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("VARIATION-POINT", ""), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "")),
-                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("COMPOSITE-SERVICE-INTERFACE-REF", ""), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "")),
-                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("SOURCE-SERVICE-INTERFACE-REFS", ""), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", ""))});
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("COMPOSITE-SERVICE-INTERFACE-REF", "http://autosar.org/schema/r4.0"), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("SOURCE-SERVICE-INTERFACE-REFS", "http://autosar.org/schema/r4.0"), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-MAPPING", "http://autosar.org/schema/r4.0"))});
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -181,14 +181,14 @@ namespace autosar.org.schema.r4.Item0 {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATIONS", ""), typeof(ANNOTATIONSLocalType));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("COMPOSITE-SERVICE-INTERFACE-REF", ""), typeof(REF));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("SOURCE-SERVICE-INTERFACE-REFS", ""), typeof(SOURCESERVICEINTERFACEREFSLocalType));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ANNOTATIONSLocalType));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("COMPOSITE-SERVICE-INTERFACE-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("SOURCE-SERVICE-INTERFACE-REFS", "http://autosar.org/schema/r4.0"), typeof(SOURCESERVICEINTERFACEREFSLocalType));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -215,7 +215,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // The list is created on first access and cached. It stays bound to this
                     // element under the child name ANNOTATION.
                     if ((ANNOTATIONField == null)) {
-                        ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                        ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return ANNOTATIONField;
                 }
@@ -229,7 +229,7 @@ namespace autosar.org.schema.r4.Item0 {
                             // A first non-null assignment builds the list from the given items.
                             // Once the list exists, SetList replaces its contents in place
                             // instead.
-                            ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ANNOTATION", ""));
+                            ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList(ANNOTATIONField, value);
@@ -248,7 +248,7 @@ namespace autosar.org.schema.r4.Item0 {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             XName IXMetaData.SchemaName {
                 get {
-                    return System.Xml.Linq.XName.Get("ANNOTATIONS", "");
+                    return System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -294,7 +294,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
             /// <summary>
@@ -330,7 +330,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // The property is named after the wrapper, but each item is stored under
                         // the child name SERVICE-INTERFACE-REF. Use that XML name, not the
                         // property name, when querying the raw element.
-                        SOURCESERVICEINTERFACEREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("SERVICE-INTERFACE-REF", ""));
+                        SOURCESERVICEINTERFACEREFField = new XTypedList<REF>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("SERVICE-INTERFACE-REF", "http://autosar.org/schema/r4.0"));
                     }
                     return SOURCESERVICEINTERFACEREFField;
                 }
@@ -345,7 +345,7 @@ namespace autosar.org.schema.r4.Item0 {
                             // Initialize is used only when no list has been created yet. Later
                             // assignments reuse the existing list and replace its items through
                             // SetList.
-                            SOURCESERVICEINTERFACEREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("SERVICE-INTERFACE-REF", ""));
+                            SOURCESERVICEINTERFACEREFField = XTypedList<REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("SERVICE-INTERFACE-REF", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList(SOURCESERVICEINTERFACEREFField, value);
@@ -364,7 +364,7 @@ namespace autosar.org.schema.r4.Item0 {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             XName IXMetaData.SchemaName {
                 get {
-                    return System.Xml.Linq.XName.Get("SOURCE-SERVICE-INTERFACE-REFS", "");
+                    return System.Xml.Linq.XName.Get("SOURCE-SERVICE-INTERFACE-REFS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -410,7 +410,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(System.Xml.Linq.XName.Get("SERVICE-INTERFACE-REF", ""), typeof(REF));
+                localElementDictionary.Add(System.Xml.Linq.XName.Get("SERVICE-INTERFACE-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             }
             
             /// <summary>

@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Typed wrapper for one method-mapping element. Every child element shares the namespace from
     /// string 6802, and each property reads or writes the child with that same name.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SERVICEINTERFACEMETHODMAPPING : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -233,7 +233,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// The possibility to annotate elements.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             /// <summary>
             /// Cached list view over the annotation children. It is null until first read or first

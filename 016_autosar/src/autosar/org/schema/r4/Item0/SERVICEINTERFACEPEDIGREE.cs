@@ -8,12 +8,10 @@ namespace autosar.org.schema.r4.Item0
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using Xml.Schema.Linq;
-    using ProductLicensing;
-    using RuntimeProtection;
     using EmbeddedStrings;
     
     
-    [LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SERVICEINTERFACEPEDIGREE : XTypedElement, IXMetaData
     {
         
@@ -289,7 +287,7 @@ namespace autosar.org.schema.r4.Item0
         /// This nested type wraps the annotations container. Its only child is a repeatable
         /// annotation element, so it uses a list instead of single-valued properties.
         /// </summary>
-        [LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -433,7 +431,7 @@ namespace autosar.org.schema.r4.Item0
         /// This nested type wraps the container of service interface references. Each reference is
         /// a repeatable REF child, and together they record the interfaces this one derives from.
         /// </summary>
-        [LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SERVICEINTERFACEREFSLocalType : XTypedElement, IXMetaData
         {
             

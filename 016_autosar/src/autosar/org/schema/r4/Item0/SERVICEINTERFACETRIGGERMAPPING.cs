@@ -8,10 +8,9 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Security.Permissions;
     using System.ComponentModel;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SERVICEINTERFACETRIGGERMAPPING : XTypedElement, IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Dictionary<XName, System.Type> localElementDictionary;
@@ -243,7 +242,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private XTypedList<ANNOTATION> ANNOTATIONField;

@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// through the underlying XElement rather than stored in fields, so edits to the tree show up
     /// here at once.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AppLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SERVICESWCOMPONENTTYPE : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -367,7 +367,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AppLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -495,7 +495,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AppLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SWCOMPONENTDOCUMENTATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -608,7 +608,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AppLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class CONSISTENCYNEEDSSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -721,7 +721,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AppLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PORTSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -900,7 +900,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AppLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PORTGROUPSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1013,7 +1013,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AppLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class UNITGROUPREFSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1126,7 +1126,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AppLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class INTERNALBEHAVIORSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]

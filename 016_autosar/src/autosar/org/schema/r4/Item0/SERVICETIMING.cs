@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
     /// and writes the wrapped XElement directly, so there is no separate copy of the data to keep
     /// in sync.
     /// </summary>
-    [LicenseProvider(typeof(Publisher.RuntimeDocumentProviderX))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SERVICETIMING : XTypedElement, IXMetaData
     {
         
@@ -400,7 +400,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Wrapper for the ANNOTATIONS element. Its only content is a repeated ANNOTATION child.
         /// </summary>
-        [LicenseProvider(typeof(Publisher.RuntimeDocumentProviderX))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -543,7 +543,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the TIMING-CLOCKS element. Its content is a list of TDLET-ZONE-CLOCK
         /// children.
         /// </summary>
-        [LicenseProvider(typeof(Publisher.RuntimeDocumentProviderX))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TIMINGCLOCKSLocalType : XTypedElement, IXMetaData
         {
             
@@ -669,7 +669,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the TIMING-CLOCK-SYNC-ACCURACYS element. Its content is a list of
         /// TIMING-CLOCK-SYNC-ACCURACY children.
         /// </summary>
-        [LicenseProvider(typeof(Publisher.RuntimeDocumentProviderX))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TIMINGCLOCKSYNCACCURACYSLocalType : XTypedElement, IXMetaData
         {
             
@@ -791,7 +791,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the TIMING-CONDITIONS element. Its content is a list of TIMING-CONDITION
         /// children.
         /// </summary>
-        [LicenseProvider(typeof(Publisher.RuntimeDocumentProviderX))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TIMINGCONDITIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -913,7 +913,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the TIMING-DESCRIPTIONS element. The only kind of child it exposes is
         /// TIMING-DESCRIPTION-EVENT-CHAIN.
         /// </summary>
-        [LicenseProvider(typeof(Publisher.RuntimeDocumentProviderX))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TIMINGDESCRIPTIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -1036,7 +1036,7 @@ namespace autosar.org.schema.r4.Item0
         /// each constraint or event-triggering kind. Each list sees only the children with its own
         /// element name.
         /// </summary>
-        [LicenseProvider(typeof(Publisher.RuntimeDocumentProviderX))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TIMINGGUARANTEESLocalType : XTypedElement, IXMetaData
         {
             
@@ -1576,7 +1576,7 @@ namespace autosar.org.schema.r4.Item0
         /// TIMINGGUARANTEESLocalType, but it is a separate type, so changes to one do not carry
         /// over to the other.
         /// </summary>
-        [LicenseProvider(typeof(Publisher.RuntimeDocumentProviderX))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TIMINGREQUIREMENTSLocalType : XTypedElement, IXMetaData
         {
             
@@ -2109,7 +2109,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the SERVICE-INSTANCE-REFS element. Its content is a list of
         /// SERVICE-INSTANCE-REF children, each typed as REF.
         /// </summary>
-        [LicenseProvider(typeof(Publisher.RuntimeDocumentProviderX))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SERVICEINSTANCEREFSLocalType : XTypedElement, IXMetaData
         {
             

@@ -1,10 +1,10 @@
 namespace autosar.org.schema.r4.Item0
 {
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Diagnostics;
 
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.ProtectedLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SIGNALBASEDEVENTELEMENTTOISIGNALTRIGGERINGMAPPING : XTypedElement, IXMetaData
     {
         
@@ -292,7 +292,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.ProtectedLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             

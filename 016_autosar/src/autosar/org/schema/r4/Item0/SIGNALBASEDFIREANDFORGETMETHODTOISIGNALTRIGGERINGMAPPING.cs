@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     using global::System.Xml.Linq;
     
     
-    [LicenseProviderAttribute(typeof(XomlLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SIGNALBASEDFIREANDFORGETMETHODTOISIGNALTRIGGERINGMAPPING : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -36,13 +36,13 @@ namespace autosar.org.schema.r4.Item0 {
             // children are placed, so it must stay in step with the properties below and with
             // BuildElementDictionary.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                        new NamedContentModelEntity(XName.Get("SHORT-NAME", "")),
-                        new NamedContentModelEntity(XName.Get("DESC", "")),
-                        new NamedContentModelEntity(XName.Get("CATEGORY", "")),
-                        new NamedContentModelEntity(XName.Get("ADMIN-DATA", "")),
-                        new NamedContentModelEntity(XName.Get("ANNOTATIONS", "")),
-                        new NamedContentModelEntity(XName.Get("DATA-PROTOTYPE-IN-METHOD-ARGUMENT-INSTANCE-REF-I-REF", "")),
-                        new NamedContentModelEntity(XName.Get("I-SIGNAL-TRIGGERING-REF", ""))});
+                        new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("DATA-PROTOTYPE-IN-METHOD-ARGUMENT-INSTANCE-REF-I-REF", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("I-SIGNAL-TRIGGERING-REF", "http://autosar.org/schema/r4.0"))});
             // The dictionary must exist before BuildElementDictionary runs, since that method only
             // adds to it; swapping these two lines throws a null reference inside the type
             // initializer and makes the whole type unusable.
@@ -67,57 +67,57 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // Returns null when SHORT-NAME is absent; the same holds for every optional child
                 // getter below.
-                return ((IDENTIFIER)(base.GetElement(XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(base.GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 // Passing null removes the child element; a non-null value is placed according to
                 // the content model order.
-                base.SetElement(XName.Get("SHORT-NAME", ""), value);
+                base.SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("DESC", ""), value);
+                base.SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public CATEGORYSTRING CATEGORY {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((CATEGORYSTRING)(base.GetElement(XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(base.GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("CATEGORY", ""), value);
+                base.SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ADMINDATA ADMINDATA {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((ADMINDATA)(base.GetElement(XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(base.GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("ADMIN-DATA", ""), value);
+                base.SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ANNOTATIONSLocalType ANNOTATIONS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((ANNOTATIONSLocalType)(base.GetElement(XName.Get("ANNOTATIONS", ""))));
+                return ((ANNOTATIONSLocalType)(base.GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("ANNOTATIONS", ""), value);
+                base.SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -129,22 +129,22 @@ namespace autosar.org.schema.r4.Item0 {
         public DATAPROTOTYPEINSERVICEINTERFACEINSTANCEREF DATAPROTOTYPEINMETHODARGUMENTINSTANCEREFIREF {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((DATAPROTOTYPEINSERVICEINTERFACEINSTANCEREF)(base.GetElement(XName.Get("DATA-PROTOTYPE-IN-METHOD-ARGUMENT-INSTANCE-REF-I-REF", ""))));
+                return ((DATAPROTOTYPEINSERVICEINTERFACEINSTANCEREF)(base.GetElement(XName.Get("DATA-PROTOTYPE-IN-METHOD-ARGUMENT-INSTANCE-REF-I-REF", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("DATA-PROTOTYPE-IN-METHOD-ARGUMENT-INSTANCE-REF-I-REF", ""), value);
+                base.SetElement(XName.Get("DATA-PROTOTYPE-IN-METHOD-ARGUMENT-INSTANCE-REF-I-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public REF ISIGNALTRIGGERINGREF {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((REF)(base.GetElement(XName.Get("I-SIGNAL-TRIGGERING-REF", ""))));
+                return ((REF)(base.GetElement(XName.Get("I-SIGNAL-TRIGGERING-REF", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("I-SIGNAL-TRIGGERING-REF", ""), value);
+                base.SetElement(XName.Get("I-SIGNAL-TRIGGERING-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -175,7 +175,7 @@ namespace autosar.org.schema.r4.Item0 {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 // The schema element name keeps the hyphenated form, unlike the class name.
-                return XName.Get("SIGNAL-BASED-FIRE-AND-FORGET-METHOD-TO-I-SIGNAL-TRIGGERING-MAPPING", "");
+                return XName.Get("SIGNAL-BASED-FIRE-AND-FORGET-METHOD-TO-I-SIGNAL-TRIGGERING-MAPPING", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -203,22 +203,22 @@ namespace autosar.org.schema.r4.Item0 {
             // Maps each child element name to the typed wrapper it is read as; the order here does
             // not matter, but every name in the content model needs an entry with the same type
             // its property casts to, or the cast in the getter fails.
-            localElementDictionary.Add(XName.Get("DATA-PROTOTYPE-IN-METHOD-ARGUMENT-INSTANCE-REF-I-REF", ""), typeof(DATAPROTOTYPEINSERVICEINTERFACEINSTANCEREF));
-            localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DATA-PROTOTYPE-IN-METHOD-ARGUMENT-INSTANCE-REF-I-REF", "http://autosar.org/schema/r4.0"), typeof(DATAPROTOTYPEINSERVICEINTERFACEINSTANCEREF));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
             // ANNOTATIONS uses the nested local type, not a shared one, so it must be named
             // through the outer class.
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(SIGNALBASEDFIREANDFORGETMETHODTOISIGNALTRIGGERINGMAPPING.ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("I-SIGNAL-TRIGGERING-REF", ""), typeof(REF));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(SIGNALBASEDFIREANDFORGETMETHODTOISIGNALTRIGGERINGMAPPING.ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("I-SIGNAL-TRIGGERING-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }
         
-        [LicenseProviderAttribute(typeof(XomlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -254,7 +254,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -269,7 +269,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // With no wrapper yet, a new list is built from the given items; otherwise
                         // the current children are replaced by the given items.
                         if ((ANNOTATIONField == null)) {
-                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<ANNOTATION>(ANNOTATIONField, value);
@@ -290,7 +290,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("ANNOTATIONS", "");
+                    return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -315,7 +315,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             ContentModelEntity IXMetaData.GetContentModel() {

@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for SIGNALBASEDMETHODTOISIGNALTRIGGERINGMAPPING in the schema.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SIGNALBASEDMETHODTOISIGNALTRIGGERINGMAPPING : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
 
@@ -355,7 +355,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for SIGNALBASEDMETHODTOISIGNALTRIGGERINGMAPPING.ANNOTATIONSLocalType complex type.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
 

@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0
 	/// <summary>
 	/// There are no xs documentation available.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseRuntime.ComponentLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SIGNALSERVICETRANSLATIONPROPSSET : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 	{
 		static SIGNALSERVICETRANSLATIONPROPSSET()
@@ -22,13 +22,13 @@ namespace autosar.org.schema.r4.Item0
 			{
 				contentModel =
 				new Xml.Schema.Linq.SequenceContentModelEntity(
-				   new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""))
-				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", ""))
-				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", ""))
-				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""))
-				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""))
-				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""))
-				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", ""))
+				   new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))
+				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"))
+				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))
+				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))
+				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))
+				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))
+				   , new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", "http://autosar.org/schema/r4.0"))
 				);
 			}
 		}
@@ -60,12 +60,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return (IDENTIFIER)GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""));
+				return (IDENTIFIER)GetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"));
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), value);
+				SetElement(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 
@@ -77,12 +77,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(global::System.Xml.Linq.XName.Get("DESC", ""));
+				return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"));
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(global::System.Xml.Linq.XName.Get("DESC", ""), value);
+				SetElement(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 
@@ -94,12 +94,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return (CATEGORYSTRING)GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""));
+				return (CATEGORYSTRING)GetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"));
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", ""), value);
+				SetElement(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 
@@ -111,12 +111,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return (ADMINDATA)GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""));
+				return (ADMINDATA)GetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"));
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), value);
+				SetElement(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 
@@ -128,12 +128,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return (SIGNALSERVICETRANSLATIONPROPSSET.ANNOTATIONSLocalType)GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""));
+				return (SIGNALSERVICETRANSLATIONPROPSSET.ANNOTATIONSLocalType)GetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"));
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), value);
+				SetElement(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 
@@ -145,12 +145,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return (VARIATIONPOINT)GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""));
+				return (VARIATIONPOINT)GetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"));
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), value);
+				SetElement(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 
@@ -162,12 +162,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return (SIGNALSERVICETRANSLATIONPROPSSET.SIGNALSERVICETRANSLATIONPROPSSLocalType)GetElement(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", ""));
+				return (SIGNALSERVICETRANSLATIONPROPSSET.SIGNALSERVICETRANSLATIONPROPSSLocalType)GetElement(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", "http://autosar.org/schema/r4.0"));
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				SetElement(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", ""), value);
+				SetElement(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS.SIGNAL-SERVICE-TRANSLATION-PROPSS.TRANSLATION-TEMPLATE.SUBELEMENTS.SIGNAL-SERVICE-TRANSLATION-ELEMENT", "");
+				return global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS.SIGNAL-SERVICE-TRANSLATION-PROPSS.TRANSLATION-TEMPLATE.SUBELEMENTS.SIGNAL-SERVICE-TRANSLATION-ELEMENT", "http://autosar.org/schema/r4.0");
 			}
 		}
 
@@ -240,13 +240,13 @@ namespace autosar.org.schema.r4.Item0
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private static void BuildElementDictionary()
 		{
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", ""), typeof(SIGNALSERVICETRANSLATIONPROPSSET.SIGNALSERVICETRANSLATIONPROPSSLocalType));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", ""), typeof(SIGNALSERVICETRANSLATIONPROPSSET.ANNOTATIONSLocalType));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", "http://autosar.org/schema/r4.0"), typeof(SIGNALSERVICETRANSLATIONPROPSSET.SIGNALSERVICETRANSLATIONPROPSSLocalType));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(SIGNALSERVICETRANSLATIONPROPSSET.ANNOTATIONSLocalType));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -263,7 +263,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// There are no xs documentation available.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseRuntime.ComponentLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			/// <summary>
@@ -308,7 +308,7 @@ namespace autosar.org.schema.r4.Item0
 				{
 					if ((default == ANNOTATIONField))
 					{
-						ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+						ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
 					}
 					return ANNOTATIONField;
 				}
@@ -323,7 +323,7 @@ namespace autosar.org.schema.r4.Item0
 					{
 						if ((default == ANNOTATIONField))
 						{
-							ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", ""));
+							ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
 						}
 						else
 						{
@@ -354,7 +354,7 @@ namespace autosar.org.schema.r4.Item0
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				get
 				{
-					return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "");
+					return global::System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
 				}
 			}
 
@@ -390,7 +390,7 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			private static void BuildElementDictionary()
 			{
-				localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+				localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -403,7 +403,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// There are no xs documentation available.
 		/// </summary>
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseRuntime.ComponentLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class SIGNALSERVICETRANSLATIONPROPSSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 		{
 			/// <summary>
@@ -448,7 +448,7 @@ namespace autosar.org.schema.r4.Item0
 				{
 					if ((default == SIGNALSERVICETRANSLATIONPROPSField))
 					{
-						SIGNALSERVICETRANSLATIONPROPSField = new global::Xml.Schema.Linq.XTypedList<SIGNALSERVICETRANSLATIONPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPS", ""));
+						SIGNALSERVICETRANSLATIONPROPSField = new global::Xml.Schema.Linq.XTypedList<SIGNALSERVICETRANSLATIONPROPS>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPS", "http://autosar.org/schema/r4.0"));
 					}
 					return SIGNALSERVICETRANSLATIONPROPSField;
 				}
@@ -463,7 +463,7 @@ namespace autosar.org.schema.r4.Item0
 					{
 						if ((default == SIGNALSERVICETRANSLATIONPROPSField))
 						{
-							SIGNALSERVICETRANSLATIONPROPSField = global::Xml.Schema.Linq.XTypedList<SIGNALSERVICETRANSLATIONPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPS", ""));
+							SIGNALSERVICETRANSLATIONPROPSField = global::Xml.Schema.Linq.XTypedList<SIGNALSERVICETRANSLATIONPROPS>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPS", "http://autosar.org/schema/r4.0"));
 						}
 						else
 						{
@@ -494,7 +494,7 @@ namespace autosar.org.schema.r4.Item0
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				get
 				{
-					return global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", "");
+					return global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPSS", "http://autosar.org/schema/r4.0");
 				}
 			}
 
@@ -530,7 +530,7 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			private static void BuildElementDictionary()
 			{
-				localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPS", ""), typeof(SIGNALSERVICETRANSLATIONPROPS));
+				localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SIGNAL-SERVICE-TRANSLATION-PROPS", "http://autosar.org/schema/r4.0"), typeof(SIGNALSERVICETRANSLATIONPROPS));
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

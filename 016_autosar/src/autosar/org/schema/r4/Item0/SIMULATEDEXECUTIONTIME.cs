@@ -18,7 +18,7 @@ namespace autosar.org.schema.r4.Item0
 		{
 			// Wraps an existing XElement and does not copy it, so edits made through the typed
 			// object change that element in place.
-			return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<SIMULATEDEXECUTIONTIME>(xe, global::LinqToXsdTypeManager.Instance);
+			return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<SIMULATEDEXECUTIONTIME>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -331,7 +331,7 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return global::LinqToXsdTypeManager.Instance;
+				return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
 			}
 		}
 		
@@ -395,7 +395,7 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public static explicit operator ANNOTATIONSLocalType(global::System.Xml.Linq.XElement xe)
 			{
-				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -420,7 +420,7 @@ namespace autosar.org.schema.r4.Item0
 					// than null, and items added to it become child elements.
 					if ((this.ANNOTATIONField == null))
 					{
-						this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
+						this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
 					}
 					return this.ANNOTATIONField;
 				}
@@ -441,7 +441,7 @@ namespace autosar.org.schema.r4.Item0
 						// earlier references to the list stay tied to this element.
 						if ((this.ANNOTATIONField == null))
 						{
-							this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
+							this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
 						}
 						else
 						{
@@ -487,7 +487,7 @@ namespace autosar.org.schema.r4.Item0
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				get
 				{
-					return global::LinqToXsdTypeManager.Instance;
+					return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
 				}
 			}
 			
@@ -528,7 +528,7 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public static explicit operator INCLUDEDLIBRARYREFSLocalType(global::System.Xml.Linq.XElement xe)
 			{
-				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<INCLUDEDLIBRARYREFSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<INCLUDEDLIBRARYREFSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -553,7 +553,7 @@ namespace autosar.org.schema.r4.Item0
 					// here.
 					if ((this.INCLUDEDLIBRARYREFField == null))
 					{
-						this.INCLUDEDLIBRARYREFField = new global::Xml.Schema.Linq.XTypedList<REF>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("INCLUDED-LIBRARY-REF", "http://autosar.org/schema/r4.0"));
+						this.INCLUDEDLIBRARYREFField = new global::Xml.Schema.Linq.XTypedList<REF>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("INCLUDED-LIBRARY-REF", "http://autosar.org/schema/r4.0"));
 					}
 					return this.INCLUDEDLIBRARYREFField;
 				}
@@ -570,7 +570,7 @@ namespace autosar.org.schema.r4.Item0
 					{
 						if ((this.INCLUDEDLIBRARYREFField == null))
 						{
-							this.INCLUDEDLIBRARYREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("INCLUDED-LIBRARY-REF", "http://autosar.org/schema/r4.0"));
+							this.INCLUDEDLIBRARYREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("INCLUDED-LIBRARY-REF", "http://autosar.org/schema/r4.0"));
 						}
 						else
 						{
@@ -616,7 +616,7 @@ namespace autosar.org.schema.r4.Item0
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				get
 				{
-					return global::LinqToXsdTypeManager.Instance;
+					return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
 				}
 			}
 			
@@ -655,7 +655,7 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public static explicit operator MEMORYSECTIONLOCATIONSLocalType(global::System.Xml.Linq.XElement xe)
 			{
-				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<MEMORYSECTIONLOCATIONSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<MEMORYSECTIONLOCATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -679,7 +679,7 @@ namespace autosar.org.schema.r4.Item0
 					// with none yields an empty list, not null.
 					if ((this.MEMORYSECTIONLOCATIONField == null))
 					{
-						this.MEMORYSECTIONLOCATIONField = new global::Xml.Schema.Linq.XTypedList<MEMORYSECTIONLOCATION>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MEMORY-SECTION-LOCATION", "http://autosar.org/schema/r4.0"));
+						this.MEMORYSECTIONLOCATIONField = new global::Xml.Schema.Linq.XTypedList<MEMORYSECTIONLOCATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MEMORY-SECTION-LOCATION", "http://autosar.org/schema/r4.0"));
 					}
 					return this.MEMORYSECTIONLOCATIONField;
 				}
@@ -696,7 +696,7 @@ namespace autosar.org.schema.r4.Item0
 					{
 						if ((this.MEMORYSECTIONLOCATIONField == null))
 						{
-							this.MEMORYSECTIONLOCATIONField = global::Xml.Schema.Linq.XTypedList<MEMORYSECTIONLOCATION>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MEMORY-SECTION-LOCATION", "http://autosar.org/schema/r4.0"));
+							this.MEMORYSECTIONLOCATIONField = global::Xml.Schema.Linq.XTypedList<MEMORYSECTIONLOCATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MEMORY-SECTION-LOCATION", "http://autosar.org/schema/r4.0"));
 						}
 						else
 						{
@@ -742,7 +742,7 @@ namespace autosar.org.schema.r4.Item0
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				get
 				{
-					return global::LinqToXsdTypeManager.Instance;
+					return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
 				}
 			}
 			

@@ -27,7 +27,7 @@ namespace autosar.org.schema.r4.Item0
         private static readonly XName STDName = XName.Get("STD", ElementNamespace);
         private static readonly XName XDOCName = XName.Get("XDOC", ElementNamespace);
         private static readonly XName XFILEName = XName.Get("XFILE", ElementNamespace);
-        private static readonly XName LName = XName.Get("L", "");
+        private static readonly XName LName = XName.Get("L", "http://autosar.org/schema/r4.0");
         private static readonly XName TypeSchemaName = XName.Get("SLPARAGRAPH", ElementNamespace);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

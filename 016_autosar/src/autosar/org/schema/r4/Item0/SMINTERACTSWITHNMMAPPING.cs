@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// The typed wrapper for SM-INTERACTS-WITH-NM-MAPPING. Child access goes through the qualified
     /// names and types registered in the static tables.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SMINTERACTSWITHNMMAPPING : XTypedElement, IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;
@@ -291,7 +291,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <remarks>
         /// <para>Textual documentation for an AUTOSAR data element.</para>
         /// </remarks>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             /// <summary>
             /// Cached list wrapper, created on first use by the getter below.

@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Function with socket API of the operating system with 
     /// either TCP, UDP (IPv4, IPv6) or Raw Ethernet payload data.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ProductLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOCKETADDRESS : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -468,7 +468,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ProductLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -580,7 +580,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ProductLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class MULTICASTCONNECTORREFSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -689,7 +689,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ProductLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class STATICSOCKETCONNECTIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

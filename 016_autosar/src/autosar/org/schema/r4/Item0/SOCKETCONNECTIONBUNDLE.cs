@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0
     /// Each generated class carries its own licence provider attribute, so the licence is checked
     /// separately for this class and for each nested local type.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.LibraryLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOCKETCONNECTIONBUNDLE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -276,7 +276,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.LibraryLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class BUNDLEDCONNECTIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -408,7 +408,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.LibraryLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PDUSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -1,6 +1,6 @@
 namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// A licence check runs through this provider the first time the type is touched. Each nested
     /// type carries the same attribute because each is checked on its own.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOCKETCONNECTIONIPDUIDENTIFIERSET : XTypedElement, IAutosarNamed, IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -231,14 +231,14 @@ namespace autosar.org.schema.r4.Item0 {
         /// Returns the one shared sequence model built in the static constructor.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        System.Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() {
+        Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() {
             return SOCKETCONNECTIONIPDUIDENTIFIERSET.contentModel;
         }
         
         /// <summary>
         /// Wrapper for the annotations child. It holds only a repeated list of annotation elements.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -351,7 +351,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            System.Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() {
+            Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() {
                 // Returns the default model, not a sequence, because this type has only one kind
                 // of repeated child and needs no ordering between different names.
                 return ContentModelEntity.Default;
@@ -361,7 +361,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Wrapper for the identifier list child. It holds only repeated identifier elements.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class IPDUIDENTIFIERSLocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -469,7 +469,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            System.Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() {
+            Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() {
                 // The default model applies here because all children share one element name.
                 return ContentModelEntity.Default;
             }

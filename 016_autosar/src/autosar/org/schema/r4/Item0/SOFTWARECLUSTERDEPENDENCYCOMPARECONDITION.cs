@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0 {
     using Xml.Schema.Linq;
     
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.ModuleLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOFTWARECLUSTERDEPENDENCYCOMPARECONDITION : XTypedElement, IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

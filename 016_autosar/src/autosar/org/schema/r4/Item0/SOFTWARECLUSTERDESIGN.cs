@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
 	/// named child element or attribute in the underlying XElement, so the XML tree is always the
 	/// single source of state.
 	/// </summary>
-	[LicenseProviderAttribute(typeof(RuntimeLicenseProvider))]
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SOFTWARECLUSTERDESIGN : XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -377,7 +377,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Nested wrapper for the annotations container; it holds one repeating child list and no
 		/// fixed sequence.
 		/// </summary>
-		[LicenseProviderAttribute(typeof(RuntimeLicenseProvider))]
+		[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -516,7 +516,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for the contained process reference list; same lazy-list and null-assignment
 		/// rules as the annotations wrapper.
 		/// </summary>
-		[LicenseProviderAttribute(typeof(RuntimeLicenseProvider))]
+		[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class CONTAINEDPROCESSREFSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -646,7 +646,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for intended target machine references; same list rules as the other reference
 		/// wrappers.
 		/// </summary>
-		[LicenseProviderAttribute(typeof(RuntimeLicenseProvider))]
+		[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class INTENDEDTARGETMACHINEREFSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -774,7 +774,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for required element references; same list rules as the other reference
 		/// wrappers.
 		/// </summary>
-		[LicenseProviderAttribute(typeof(RuntimeLicenseProvider))]
+		[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class REQUIREDARELEMENTREFSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -902,7 +902,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for required design element references; same list rules as the other reference
 		/// wrappers.
 		/// </summary>
-		[LicenseProviderAttribute(typeof(RuntimeLicenseProvider))]
+		[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class REQUIREDDESIGNELEMENTREFSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1030,7 +1030,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for required FIBEX element references; same list rules as the other reference
 		/// wrappers.
 		/// </summary>
-		[LicenseProviderAttribute(typeof(RuntimeLicenseProvider))]
+		[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class REQUIREDFIBEXELEMENTREFSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1158,7 +1158,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for required package element references; same list rules as the other reference
 		/// wrappers.
 		/// </summary>
-		[LicenseProviderAttribute(typeof(RuntimeLicenseProvider))]
+		[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class REQUIREDPACKAGEELEMENTREFSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
 	/// as the content model and the dictionary, or the element would be missed on read and written
 	/// under a different name.
 	/// </summary>
-	[LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SOFTWAREPACKAGE : XTypedElement, IXMetaData
 	{
 		
@@ -323,7 +323,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper for the inline ANNOTATIONS type. It holds only a repeated ANNOTATION list and
 		/// uses the default content model, so no child order is imposed here.
 		/// </summary>
-		[LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			

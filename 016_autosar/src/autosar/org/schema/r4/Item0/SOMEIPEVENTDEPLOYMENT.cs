@@ -18,7 +18,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Typed view over one event deployment element. Each property reads or writes a child element
     /// or attribute of the underlying XElement; no data is held apart from the XML tree.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOMEIPEVENTDEPLOYMENT : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -329,7 +329,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -441,7 +441,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTRECEPTIONDEFAULTVALUELocalType : XTypedElement, IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

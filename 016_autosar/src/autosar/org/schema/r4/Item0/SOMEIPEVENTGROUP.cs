@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
 /// Each nested local type carries its own licence attribute and static check, so using
 /// ANNOTATIONSLocalType or EVENTREFSLocalType validates separately from the outer class.
 /// </summary>
-[LicenseProvider(typeof(ArxmlLicenseProvider))]
+[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 public class SOMEIPEVENTGROUP : XTypedElement, IXMetaData
 {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -245,7 +245,7 @@ public class SOMEIPEVENTGROUP : XTypedElement, IXMetaData
     #endregion
 
     #region Local type ANNOTATIONSLocalType
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -373,7 +373,7 @@ public class SOMEIPEVENTGROUP : XTypedElement, IXMetaData
     #endregion
 
     #region Local type EVENTREFSLocalType
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class EVENTREFSLocalType : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -51,16 +51,16 @@ namespace autosar.org.schema.r4.Item0
             // GET, NOTIFIER, SET. Any entry added, removed or reordered here must be changed the
             // same way in BuildElementDictionary and in the matching property.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                        new NamedContentModelEntity(XName.Get("SHORT-NAME", "autosar.org.schema.r4.Item0")),
-                        new NamedContentModelEntity(XName.Get("DESC", "autosar.org.schema.r4.Item0")),
-                        new NamedContentModelEntity(XName.Get("CATEGORY", "autosar.org.schema.r4.Item0")),
-                        new NamedContentModelEntity(XName.Get("ADMIN-DATA", "autosar.org.schema.r4.Item0")),
-                        new NamedContentModelEntity(XName.Get("ANNOTATIONS", "autosar.org.schema.r4.Item0")),
-                        new NamedContentModelEntity(XName.Get("FIELD-REF", "autosar.org.schema.r4.Item0")),
-                        new NamedContentModelEntity(XName.Get("VARIATION-POINT", "autosar.org.schema.r4.Item0")),
-                        new NamedContentModelEntity(XName.Get("GET", "autosar.org.schema.r4.Item0")),
-                        new NamedContentModelEntity(XName.Get("NOTIFIER", "autosar.org.schema.r4.Item0")),
-                        new NamedContentModelEntity(XName.Get("SET", "autosar.org.schema.r4.Item0"))});
+                        new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("FIELD-REF", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("GET", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("NOTIFIER", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("SET", "http://autosar.org/schema/r4.0"))});
         }
         
         /// <summary>
@@ -81,12 +81,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 // The result is null when no SHORT-NAME child is present, since the element is
                 // optional (minOccurs=0).
-                return ((IDENTIFIER)(this.GetElement(XName.Get("SHORT-NAME", "autosar.org.schema.r4.Item0"))));
+                return ((IDENTIFIER)(this.GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("SHORT-NAME", "autosar.org.schema.r4.Item0"), value);
+                this.SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -100,12 +100,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(this.GetElement(XName.Get("DESC", "autosar.org.schema.r4.Item0"))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(this.GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("DESC", "autosar.org.schema.r4.Item0"), value);
+                this.SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -118,12 +118,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((CATEGORYSTRING)(this.GetElement(XName.Get("CATEGORY", "autosar.org.schema.r4.Item0"))));
+                return ((CATEGORYSTRING)(this.GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("CATEGORY", "autosar.org.schema.r4.Item0"), value);
+                this.SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -136,12 +136,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((ADMINDATA)(this.GetElement(XName.Get("ADMIN-DATA", "autosar.org.schema.r4.Item0"))));
+                return ((ADMINDATA)(this.GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("ADMIN-DATA", "autosar.org.schema.r4.Item0"), value);
+                this.SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -156,12 +156,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 // ANNOTATIONS uses the nested local type rather than a shared schema type, so it
                 // has to be listed with that type in BuildElementDictionary.
-                return ((SOMEIPFIELDDEPLOYMENT.ANNOTATIONSLocalType)(this.GetElement(XName.Get("ANNOTATIONS", "autosar.org.schema.r4.Item0"))));
+                return ((SOMEIPFIELDDEPLOYMENT.ANNOTATIONSLocalType)(this.GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("ANNOTATIONS", "autosar.org.schema.r4.Item0"), value);
+                this.SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -173,12 +173,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((REF)(this.GetElement(XName.Get("FIELD-REF", "autosar.org.schema.r4.Item0"))));
+                return ((REF)(this.GetElement(XName.Get("FIELD-REF", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("FIELD-REF", "autosar.org.schema.r4.Item0"), value);
+                this.SetElement(XName.Get("FIELD-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -192,12 +192,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((VARIATIONPOINT)(this.GetElement(XName.Get("VARIATION-POINT", "autosar.org.schema.r4.Item0"))));
+                return ((VARIATIONPOINT)(this.GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("VARIATION-POINT", "autosar.org.schema.r4.Item0"), value);
+                this.SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -214,12 +214,12 @@ namespace autosar.org.schema.r4.Item0
                 // GET and SET both return SOMEIPMETHODDEPLOYMENT, so only the element name tells
                 // them apart. Confusing the two names here or in the setter would silently swap
                 // the Get and Set deployments.
-                return ((SOMEIPMETHODDEPLOYMENT)(this.GetElement(XName.Get("GET", "autosar.org.schema.r4.Item0"))));
+                return ((SOMEIPMETHODDEPLOYMENT)(this.GetElement(XName.Get("GET", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("GET", "autosar.org.schema.r4.Item0"), value);
+                this.SetElement(XName.Get("GET", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -235,12 +235,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 // NOTIFIER is the only event-style part and returns SOMEIPEVENTDEPLOYMENT, not the
                 // method deployment type used by GET and SET.
-                return ((SOMEIPEVENTDEPLOYMENT)(this.GetElement(XName.Get("NOTIFIER", "autosar.org.schema.r4.Item0"))));
+                return ((SOMEIPEVENTDEPLOYMENT)(this.GetElement(XName.Get("NOTIFIER", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("NOTIFIER", "autosar.org.schema.r4.Item0"), value);
+                this.SetElement(XName.Get("NOTIFIER", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -254,12 +254,12 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((SOMEIPMETHODDEPLOYMENT)(this.GetElement(XName.Get("SET", "autosar.org.schema.r4.Item0"))));
+                return ((SOMEIPMETHODDEPLOYMENT)(this.GetElement(XName.Get("SET", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("SET", "autosar.org.schema.r4.Item0"), value);
+                this.SetElement(XName.Get("SET", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -307,7 +307,7 @@ namespace autosar.org.schema.r4.Item0
                 // The schema name is SOMEIPFIELD-DEPLOYMENT, with the hyphen after FIELD, and is
                 // not derived from the class name. It must match the schema spelling exactly for
                 // elements to bind to this type.
-                return XName.Get("SOMEIPFIELD-DEPLOYMENT", "autosar.org.schema.r4.Item0");
+                return XName.Get("SOMEIPFIELD-DEPLOYMENT", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -353,16 +353,16 @@ namespace autosar.org.schema.r4.Item0
             // Each name is added exactly once, because Dictionary.Add throws on a duplicate key,
             // and that would fail the static constructor. GET and SET share the type
             // SOMEIPMETHODDEPLOYMENT, but their names differ, so they are distinct keys.
-            localElementDictionary.Add(XName.Get("SHORT-NAME", "autosar.org.schema.r4.Item0"), typeof(IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", "autosar.org.schema.r4.Item0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", "autosar.org.schema.r4.Item0"), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", "autosar.org.schema.r4.Item0"), typeof(ADMINDATA));
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", "autosar.org.schema.r4.Item0"), typeof(SOMEIPFIELDDEPLOYMENT.ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("FIELD-REF", "autosar.org.schema.r4.Item0"), typeof(REF));
-            localElementDictionary.Add(XName.Get("VARIATION-POINT", "autosar.org.schema.r4.Item0"), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(XName.Get("GET", "autosar.org.schema.r4.Item0"), typeof(SOMEIPMETHODDEPLOYMENT));
-            localElementDictionary.Add(XName.Get("NOTIFIER", "autosar.org.schema.r4.Item0"), typeof(SOMEIPEVENTDEPLOYMENT));
-            localElementDictionary.Add(XName.Get("SET", "autosar.org.schema.r4.Item0"), typeof(SOMEIPMETHODDEPLOYMENT));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(SOMEIPFIELDDEPLOYMENT.ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("FIELD-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("GET", "http://autosar.org/schema/r4.0"), typeof(SOMEIPMETHODDEPLOYMENT));
+            localElementDictionary.Add(XName.Get("NOTIFIER", "http://autosar.org/schema/r4.0"), typeof(SOMEIPEVENTDEPLOYMENT));
+            localElementDictionary.Add(XName.Get("SET", "http://autosar.org/schema/r4.0"), typeof(SOMEIPMETHODDEPLOYMENT));
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -432,7 +432,7 @@ namespace autosar.org.schema.r4.Item0
                         // The list is bound to this element and to the ANNOTATION name, so adding
                         // to or removing from it acts on the matching child elements of this
                         // element.
-                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "autosar.org.schema.r4.Item0"));
+                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -451,7 +451,7 @@ namespace autosar.org.schema.r4.Item0
                         {
                             // On the first assignment there is no wrapper yet, so one is built
                             // from the supplied items.
-                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "autosar.org.schema.r4.Item0"));
+                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -482,7 +482,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     // The schema name is ANNOTATIONS in the schema namespace, even though the
                     // summary above lists an empty namespace for the containing complex type.
-                    return XName.Get("ANNOTATIONS", "autosar.org.schema.r4.Item0");
+                    return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -524,7 +524,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // The single entry maps ANNOTATION to its typed class. Adding it twice would throw
                 // during static construction.
-                localElementDictionary.Add(XName.Get("ANNOTATION", "autosar.org.schema.r4.Item0"), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// No documentation available.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToExtend))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOMEIPMETHODDEPLOYMENT : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -462,7 +462,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// No documentation available.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToExtend))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

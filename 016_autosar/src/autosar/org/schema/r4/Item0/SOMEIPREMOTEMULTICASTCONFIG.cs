@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0 {
     
     /// <summary>
     ///configures a multicast adress from a service point of view that is used when sending/receiving event group entries that do not have any one sment options assigned</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOMEIPREMOTEMULTICASTCONFIG : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -309,7 +309,7 @@ namespace autosar.org.schema.r4.Item0 {
         
         /// <summary>
         ///list all eventgroups that we want to receive entries for on this multicast address</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTGROUPREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -424,7 +424,7 @@ namespace autosar.org.schema.r4.Item0 {
         
         /// <summary>
         ///UML extension point for user specific information.</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -10,14 +10,13 @@ namespace autosar.org.schema.r4.Item0
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
 
     
     /// <summary>
     /// Typed wrapper over one remote unicast config element. Its child elements are read and
     /// written through GetElement and SetElement, and UUID is stored as an unqualified attribute.
     /// </summary>
-    [LicenseProvider(typeof(RuntimeLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOMEIPREMOTEUNICASTCONFIG : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -337,7 +336,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Wrapper for the ANNOTATIONS child, which holds a repeating list of ANNOTATION elements.
         /// </summary>
-        [LicenseProvider(typeof(RuntimeLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -467,7 +466,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Wrapper for the EVENTGROUPREFS child, which holds a repeating list of REF elements.
         /// </summary>
-        [LicenseProvider(typeof(RuntimeLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTGROUPREFSLocalType : XTypedElement, IXMetaData
         {
             

@@ -7,7 +7,6 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
 
     public class SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIG : XTypedElement, IAutosarNamed, IXMetaData {
         

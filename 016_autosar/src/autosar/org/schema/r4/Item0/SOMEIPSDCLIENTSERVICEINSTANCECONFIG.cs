@@ -5,8 +5,8 @@ using System.Diagnostics;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
-using Protection;
 using Xml.Schema.Linq;
+using Protection;
 
 namespace autosar.org.schema.r4.Item0
 {
@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
   /// property reads or writes a child element in the element's namespace, and UUID reads or writes
   /// an unqualified attribute.
   /// </summary>
-  [System.ComponentModel.LicenseProviderAttribute(typeof (Protection.SchemaLicenseProvider))]
+  [System.ComponentModel.LicenseProviderAttribute(typeof (LicenseValidation.SecureLicenseProvider))]
   public class SOMEIPSDCLIENTSERVICEINSTANCECONFIG : XTypedElement, IAutosarNamed, Xml.Schema.Linq.IXMetaData
   {
     
@@ -279,7 +279,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Wrapper for the annotations child. It holds only a repeated annotation list.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof (Protection.SchemaLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof (LicenseValidation.SecureLicenseProvider))]
     public class ANNOTATIONSLocalType : XTypedElement, Xml.Schema.Linq.IXMetaData
     {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Binds an XML element of type SOMEIP-SD-RULE to typed properties. All eight children are
     /// POSITIVE-INTEGER values.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProviderImpl))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOMEIPSDRULE : XTypedElement, IXMetaData {
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

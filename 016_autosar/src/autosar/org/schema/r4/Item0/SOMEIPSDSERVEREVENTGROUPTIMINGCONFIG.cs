@@ -11,7 +11,7 @@ using Xml.Schema.Linq;
 
 
 namespace autosar.org.schema.r4.Item0 {
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ValidLicense))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOMEIPSDSERVEREVENTGROUPTIMINGCONFIG : global::Xml.Schema.Linq.XTypedElement, global::autosar.org.schema.r4.Item0.IAutosarNamed, global::Xml.Schema.Linq.IXMetaData {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
@@ -211,7 +211,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ValidLicense))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             private XTypedList<ANNOTATION> ANNOTATIONField;

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// A reference to a server event group timing configuration that applies only under the
     /// conditions given by its VARIATION-POINT child.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProviderImpl))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOMEIPSDSERVEREVENTGROUPTIMINGCONFIGREFCONDITIONAL : XTypedElement, IXMetaData {
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using LicenseValidation;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 using autosar.org.schema.r4;
 namespace autosar.org.schema.r4.Item0
 {
@@ -212,7 +211,7 @@ namespace autosar.org.schema.r4.Item0
                 SetElement(XName.Get("SERVICE-OFFER-TIME-TO-LIVE", "http://autosar.org/schema/r4.0"), value);
             }
         }
-        public String Uuid
+        public String UUID
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Typed wrapper for an element holding a server service instance config reference together
 	/// with a variation point; children follow the fixed sequence in contentModel.
 	/// </summary>
-	[LicenseProvider(typeof(AssemblyLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SOMEIPSDSERVERSERVICEINSTANCECONFIGREFCONDITIONAL : XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

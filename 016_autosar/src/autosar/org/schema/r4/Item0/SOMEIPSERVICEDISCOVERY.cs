@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Typed wrapper for service discovery settings: multicast address reference, multicast secure
 	/// connection reference, port and a container of unicast secure connection references.
 	/// </summary>
-	[LicenseProvider(typeof(AssemblyLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SOMEIPSERVICEDISCOVERY : XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -183,7 +183,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Container whose only content is a repeated REF child; the list view writes through to
 		/// the underlying XML.
 		/// </summary>
-		[LicenseProvider(typeof(AssemblyLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class UNICASTSECURECOMPROPSREFSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
     /// there. The static metadata below is shared by every instance and is built once, when the
     /// type is first used.
     /// </summary>
-    [LicenseProvider(typeof(XLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOMEIPSERVICEINSTANCETOMACHINEMAPPING : XTypedElement, IAutosarPort, IAutosarNamed, IXMetaData
     {
         /// <summary>
@@ -477,7 +477,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// This type contains a sequence of one or more ANNOTATION elements.
         /// </summary>
-        [LicenseProvider(typeof(XLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             /// <summary>
@@ -621,7 +621,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// This type contains a sequence of one or more SECOC-COMPROPS-FOR-MULTICAST-REF elements.
         /// </summary>
-        [LicenseProvider(typeof(XLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SECOCCOMPROPSFORMULTICASTREFSLocalType : XTypedElement, IXMetaData
         {
             /// <summary>
@@ -763,7 +763,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// This type contains a sequence of one or more SERVICE-INSTANCE-REF elements.
         /// </summary>
-        [LicenseProvider(typeof(XLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SERVICEINSTANCEREFSLocalType : XTypedElement, IXMetaData
         {
             /// <summary>
@@ -901,7 +901,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// This type contains a sequence of one or more REMOTE-MULTICAST-CONFIG-REF elements.
         /// </summary>
-        [LicenseProvider(typeof(XLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class REMOTEMULTICASTCONFIGREFSLocalType : XTypedElement, IXMetaData
         {
             /// <summary>
@@ -1038,7 +1038,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// This type contains a sequence of one or more REMOTE-UNICAST-CONFIG-REF elements.
         /// </summary>
-        [LicenseProvider(typeof(XLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class REMOTEUNICASTCONFIGREFSLocalType : XTypedElement, IXMetaData
         {
             /// <summary>

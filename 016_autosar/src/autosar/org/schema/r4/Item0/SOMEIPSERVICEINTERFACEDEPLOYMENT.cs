@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0 {
     using Xml.Schema.Linq;
     
     
-    [LicenseProviderAttribute(typeof(LinqToXsdTypeProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOMEIPSERVICEINTERFACEDEPLOYMENT : XTypedElement, IAutosarNamed, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -329,7 +329,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Wrapper for the ANNOTATIONS container, which holds a repeated ANNOTATION element.
         /// </summary>
-        [LicenseProviderAttribute(typeof(LinqToXsdTypeProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             /// <summary>
@@ -454,7 +454,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for EVENT-DEPLOYMENTS. It holds three separate lists, one per kind of event
         /// deployment.
         /// </summary>
-        [LicenseProviderAttribute(typeof(LinqToXsdTypeProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTDEPLOYMENTSLocalType : XTypedElement, IXMetaData {
             
             /// <summary>
@@ -637,7 +637,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Wrapper for FIELD-DEPLOYMENTS. It holds separate DDS, SOMEIP and user-defined lists.
         /// </summary>
-        [LicenseProviderAttribute(typeof(LinqToXsdTypeProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class FIELDDEPLOYMENTSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -811,7 +811,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for METHOD-DEPLOYMENTS. It has only SOMEIP and user-defined lists, with no DDS
         /// list, unlike the event and field containers.
         /// </summary>
-        [LicenseProviderAttribute(typeof(LinqToXsdTypeProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class METHODDEPLOYMENTSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -952,7 +952,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Wrapper for EVENT-GROUPS, which holds only SOMEIP-EVENT-GROUP children.
         /// </summary>
-        [LicenseProviderAttribute(typeof(LinqToXsdTypeProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTGROUPSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

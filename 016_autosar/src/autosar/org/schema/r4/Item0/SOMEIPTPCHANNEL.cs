@@ -24,7 +24,7 @@ namespace autosar.org.schema.r4.Item0
     ///Variation Point: implementationDatatype is not allowed in attributes
     ///
     ///Variation Point: initValue is not allowed in attributes (@-elsewhere)</summary>
-    [LicenseProvider(typeof(Licenser))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOMEIPTPCHANNEL : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -288,7 +288,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [LicenseProvider(typeof(Licenser))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

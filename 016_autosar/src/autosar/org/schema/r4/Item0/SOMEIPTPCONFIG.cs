@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// in the AUTOSAR r4.0 namespace; the element names are kept in three places (property,
     /// dictionary, content model) and must match exactly, including the hyphens.
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOMEIPTPCONFIG : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -244,7 +244,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for the ANNOTATIONS container, which holds only repeated ANNOTATION children. It
         /// runs its own licence check, separate from the outer class.
         /// </summary>
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -357,7 +357,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for the TP-CHANNELS container, holding repeated SOMEIP-TP-CHANNEL children; it
         /// follows the same licence and list rules as ANNOTATIONSLocalType.
         /// </summary>
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TPCHANNELSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -464,7 +464,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for the TP-CONNECTIONS container, holding repeated SOMEIP-TP-CONNECTION
         /// children, with the same licence and list rules as the other containers.
         /// </summary>
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TPCONNECTIONSLocalType : XTypedElement, IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -20,7 +20,7 @@ namespace autosar.org.schema.r4.Item0
 	/// registered in BuildElementDictionary. If a name is changed in only one of them, that child
 	/// stops being typed or found.
 	/// </summary>
-	[LicenseProvider(typeof(AssemblyLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SOMEIPTRANSFORMATIONISIGNALPROPSCONDITIONAL : XTypedElement, IXMetaData
 	{
 		#region Static and instance constructors
@@ -94,7 +94,7 @@ namespace autosar.org.schema.r4.Item0
 		/// ends in a double S. Its items are DATA-PROTOTYPE-TRANSFORMATION-PROPS elements, with a
 		/// single S. The two names must not be mixed up.
 		/// </summary>
-		[LicenseProvider(typeof(AssemblyLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class DATAPROTOTYPETRANSFORMATIONPROPSSLocalType : XTypedElement, IXMetaData
 		{
 			#region Static and instance constructors
@@ -454,7 +454,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Holder for TLV-DATA-IDS. Its items are TLV-DATA-ID-DEFINITION elements, typed
 		/// TLVDATAIDDEFINITION. It follows the same lazy-list pattern as the props container above.
 		/// </summary>
-		[LicenseProvider(typeof(AssemblyLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TLVDATAIDSLocalType : XTypedElement, IXMetaData
 		{
 			#region Static and instance constructors
@@ -601,7 +601,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Holder for TLV-DATA-ID0-REFS. The name contains the digit 0 as it stands. Its items are
 		/// TLV-DATA-ID0-REF elements, typed REF.
 		/// </summary>
-		[LicenseProvider(typeof(AssemblyLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TLVDATAID0REFSLocalType : XTypedElement, IXMetaData
 		{
 			#region Static and instance constructors
@@ -750,7 +750,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Holder for TLV-DATA-ID-DEFINITION-REFS. Its items are TLV-DATA-ID-DEFINITION-REF
 		/// elements, typed REF.
 		/// </summary>
-		[LicenseProvider(typeof(AssemblyLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TLVDATAIDDEFINITIONREFSLocalType : XTypedElement, IXMetaData
 		{
 			#region Static and instance constructors

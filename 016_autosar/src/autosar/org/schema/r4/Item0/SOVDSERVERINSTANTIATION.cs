@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Types marked with this provider are the ones checked in their static constructors. The
     /// nested element types below carry their own attribute and check.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOVDSERVERINSTANTIATION : XTypedElement, IXMetaData {
         
         #pragma warning disable 0414
@@ -265,7 +265,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// This wraps the ANNOTATIONS container, whose only child kind is ANNOTATION, repeated.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             #pragma warning disable 0414
@@ -395,7 +395,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// COMMUNICATION-CONNECTOR-REF elements, each read as REF. Note the singular child name and
         /// the plural container name.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ArxmlLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class COMMUNICATIONCONNECTORREFSLocalType : XTypedElement, IXMetaData {
             
             #pragma warning disable 0414

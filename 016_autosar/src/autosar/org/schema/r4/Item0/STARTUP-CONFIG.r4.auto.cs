@@ -16,7 +16,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// or writes one child element, or the UUID attribute, of the underlying XML, so changes are
     /// visible to anything else holding the same XElement.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Xml.Schema.Linq.LicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class STARTUPCONFIG : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -377,7 +377,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for the ANNOTATIONS child, which holds a repeated list of ANNOTATION elements
         /// and nothing else.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Xml.Schema.Linq.LicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -506,7 +506,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for the ENVIRONMENT-VARIABLES child. Each variable is one
         /// TAG-WITH-OPTIONAL-VALUE element, and the list order matches document order.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Xml.Schema.Linq.LicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ENVIRONMENTVARIABLESLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -627,7 +627,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Wrapper for the PROCESS-ARGUMENTS child. The arguments are PROCESS-ARGUMENT elements,
         /// and list position follows their order in the XML.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Xml.Schema.Linq.LicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PROCESSARGUMENTSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -1,7 +1,7 @@
 namespace autosar.org.schema.r4.Item0
 {
 
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::ArxmlLicensing.ArxmlLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class STATEMANAGEMENTACTIONLIST : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -237,7 +237,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::ArxmlLicensing.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -371,7 +371,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::ArxmlLicensing.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ACTIONITEMSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

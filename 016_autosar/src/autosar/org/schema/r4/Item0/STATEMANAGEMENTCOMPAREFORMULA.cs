@@ -18,7 +18,7 @@ namespace autosar.org.schema.r4.Item0
         /// </summary>
         private static ContentModelEntity contentModel = new SequenceContentModelEntity(new ContentModelEntity[]
         {
-            new NamedContentModelEntity(XName.Get("PARTS", "http://www.autosar.org/schema/r4.0"))
+            new NamedContentModelEntity(XName.Get("PARTS", "http://autosar.org/schema/r4.0"))
         });
 
         public static explicit operator STATEMANAGEMENTCOMPAREFORMULA(XElement xe)
@@ -45,12 +45,12 @@ namespace autosar.org.schema.r4.Item0
         {
             // Returns null when no PARTS child exists; assigning null through the setter goes to
             // SetElement unchanged.
-            get { return (PARTSLocalType)base.GetElement(XName.Get("PARTS", "http://www.autosar.org/schema/r4.0")); }
-            set { base.SetElement(XName.Get("PARTS", "http://www.autosar.org/schema/r4.0"), value); }
+            get { return (PARTSLocalType)base.GetElement(XName.Get("PARTS", "http://autosar.org/schema/r4.0")); }
+            set { base.SetElement(XName.Get("PARTS", "http://autosar.org/schema/r4.0"), value); }
         }
 
         Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => localElementDictionary;
-        XName IXMetaData.SchemaName => XName.Get("STATEMANAGEMENTCOMPAREFORMULA", "http://www.autosar.org/schema/r4.0");
+        XName IXMetaData.SchemaName => XName.Get("STATEMANAGEMENTCOMPAREFORMULA", "http://autosar.org/schema/r4.0");
         SchemaOrigin IXMetaData.TypeOrigin => SchemaOrigin.Fragment;
         ILinqToXsdTypeManager IXMetaData.TypeManager => LinqToXsdTypeManager.Instance;
 
@@ -65,7 +65,7 @@ namespace autosar.org.schema.r4.Item0
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("PARTS", "http://www.autosar.org/schema/r4.0"), typeof(PARTSLocalType));
+            localElementDictionary.Add(XName.Get("PARTS", "http://autosar.org/schema/r4.0"), typeof(PARTSLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()
@@ -107,7 +107,7 @@ namespace autosar.org.schema.r4.Item0
                     // the same live view; adding to it edits the underlying XML children named
                     // STATEMANAGEMENTCOMPAREFORMULA.
                     if (STATEMANAGEMENTCOMPAREFORMULABacking == null)
-                        STATEMANAGEMENTCOMPAREFORMULABacking = new XTypedList<STATEMANAGEMENTCOMPAREFORMULA>(this, LinqToXsdTypeManager.Instance, XName.Get("STATEMANAGEMENTCOMPAREFORMULA", "http://www.autosar.org/schema/r4.0"));
+                        STATEMANAGEMENTCOMPAREFORMULABacking = new XTypedList<STATEMANAGEMENTCOMPAREFORMULA>(this, LinqToXsdTypeManager.Instance, XName.Get("STATEMANAGEMENTCOMPAREFORMULA", "http://autosar.org/schema/r4.0"));
                     return STATEMANAGEMENTCOMPAREFORMULABacking;
                 }
                 set
@@ -125,7 +125,7 @@ namespace autosar.org.schema.r4.Item0
                     // to it stay bound to this element.
                     if (STATEMANAGEMENTCOMPAREFORMULABacking == null)
                     {
-                        STATEMANAGEMENTCOMPAREFORMULABacking = XTypedList<STATEMANAGEMENTCOMPAREFORMULA>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STATEMANAGEMENTCOMPAREFORMULA", "http://www.autosar.org/schema/r4.0"));
+                        STATEMANAGEMENTCOMPAREFORMULABacking = XTypedList<STATEMANAGEMENTCOMPAREFORMULA>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STATEMANAGEMENTCOMPAREFORMULA", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList<STATEMANAGEMENTCOMPAREFORMULA>(STATEMANAGEMENTCOMPAREFORMULABacking, value);
@@ -139,7 +139,7 @@ namespace autosar.org.schema.r4.Item0
                     // Same lazy wrapper rule as the nested formula list: built on first read over
                     // children named STATEMANAGEMENTERRORCOMPARERULE.
                     if (STATEMANAGEMENTERRORCOMPARERULEBacking == null)
-                        STATEMANAGEMENTERRORCOMPARERULEBacking = new XTypedList<STATEMANAGEMENTERRORCOMPARERULE>(this, LinqToXsdTypeManager.Instance, XName.Get("STATEMANAGEMENTERRORCOMPARERULE", "http://www.autosar.org/schema/r4.0"));
+                        STATEMANAGEMENTERRORCOMPARERULEBacking = new XTypedList<STATEMANAGEMENTERRORCOMPARERULE>(this, LinqToXsdTypeManager.Instance, XName.Get("STATEMANAGEMENTERRORCOMPARERULE", "http://autosar.org/schema/r4.0"));
                     return STATEMANAGEMENTERRORCOMPARERULEBacking;
                 }
                 set
@@ -151,7 +151,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     if (STATEMANAGEMENTERRORCOMPARERULEBacking == null)
                     {
-                        STATEMANAGEMENTERRORCOMPARERULEBacking = XTypedList<STATEMANAGEMENTERRORCOMPARERULE>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STATEMANAGEMENTERRORCOMPARERULE", "http://www.autosar.org/schema/r4.0"));
+                        STATEMANAGEMENTERRORCOMPARERULEBacking = XTypedList<STATEMANAGEMENTERRORCOMPARERULE>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STATEMANAGEMENTERRORCOMPARERULE", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList<STATEMANAGEMENTERRORCOMPARERULE>(STATEMANAGEMENTERRORCOMPARERULEBacking, value);
@@ -165,7 +165,7 @@ namespace autosar.org.schema.r4.Item0
                     // Same lazy wrapper rule, over children named
                     // STATEMANAGEMENTTRIGGERCOMPARERULE.
                     if (STATEMANAGEMENTTRIGGERCOMPARERULEBacking == null)
-                        STATEMANAGEMENTTRIGGERCOMPARERULEBacking = new XTypedList<STATEMANAGEMENTTRIGGERCOMPARERULE>(this, LinqToXsdTypeManager.Instance, XName.Get("STATEMANAGEMENTTRIGGERCOMPARERULE", "http://www.autosar.org/schema/r4.0"));
+                        STATEMANAGEMENTTRIGGERCOMPARERULEBacking = new XTypedList<STATEMANAGEMENTTRIGGERCOMPARERULE>(this, LinqToXsdTypeManager.Instance, XName.Get("STATEMANAGEMENTTRIGGERCOMPARERULE", "http://autosar.org/schema/r4.0"));
                     return STATEMANAGEMENTTRIGGERCOMPARERULEBacking;
                 }
                 set
@@ -177,7 +177,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     if (STATEMANAGEMENTTRIGGERCOMPARERULEBacking == null)
                     {
-                        STATEMANAGEMENTTRIGGERCOMPARERULEBacking = XTypedList<STATEMANAGEMENTTRIGGERCOMPARERULE>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STATEMANAGEMENTTRIGGERCOMPARERULE", "http://www.autosar.org/schema/r4.0"));
+                        STATEMANAGEMENTTRIGGERCOMPARERULEBacking = XTypedList<STATEMANAGEMENTTRIGGERCOMPARERULE>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("STATEMANAGEMENTTRIGGERCOMPARERULE", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList<STATEMANAGEMENTTRIGGERCOMPARERULE>(STATEMANAGEMENTTRIGGERCOMPARERULEBacking, value);
@@ -185,7 +185,7 @@ namespace autosar.org.schema.r4.Item0
             }
 
             Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => localElementDictionary;
-            XName IXMetaData.SchemaName => XName.Get("PARTS", "http://www.autosar.org/schema/r4.0");
+            XName IXMetaData.SchemaName => XName.Get("PARTS", "http://autosar.org/schema/r4.0");
             SchemaOrigin IXMetaData.TypeOrigin => SchemaOrigin.Fragment;
             ILinqToXsdTypeManager IXMetaData.TypeManager => LinqToXsdTypeManager.Instance;
 
@@ -200,9 +200,9 @@ namespace autosar.org.schema.r4.Item0
             /// </summary>
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("STATEMANAGEMENTCOMPAREFORMULA", "http://www.autosar.org/schema/r4.0"), typeof(STATEMANAGEMENTCOMPAREFORMULA));
-                localElementDictionary.Add(XName.Get("STATEMANAGEMENTERRORCOMPARERULE", "http://www.autosar.org/schema/r4.0"), typeof(STATEMANAGEMENTERRORCOMPARERULE));
-                localElementDictionary.Add(XName.Get("STATEMANAGEMENTTRIGGERCOMPARERULE", "http://www.autosar.org/schema/r4.0"), typeof(STATEMANAGEMENTTRIGGERCOMPARERULE));
+                localElementDictionary.Add(XName.Get("STATEMANAGEMENTCOMPAREFORMULA", "http://autosar.org/schema/r4.0"), typeof(STATEMANAGEMENTCOMPAREFORMULA));
+                localElementDictionary.Add(XName.Get("STATEMANAGEMENTERRORCOMPARERULE", "http://autosar.org/schema/r4.0"), typeof(STATEMANAGEMENTERRORCOMPARERULE));
+                localElementDictionary.Add(XName.Get("STATEMANAGEMENTTRIGGERCOMPARERULE", "http://autosar.org/schema/r4.0"), typeof(STATEMANAGEMENTTRIGGERCOMPARERULE));
             }
 
             ContentModelEntity IXMetaData.GetContentModel()

@@ -196,7 +196,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// This element provides meta data that describe the content of this type of
     /// STATE-MANAGEMENT-ERROR-COMPARE-RULE.
     /// </remarks>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class STATEMANAGEMENTERRORCOMPARERULE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
 
 #pragma warning disable 169
@@ -516,7 +516,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// 		</xs:complexType>
         /// 	</xs:element></xml>.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class COMPAREVALUELocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
 
 #pragma warning disable 169

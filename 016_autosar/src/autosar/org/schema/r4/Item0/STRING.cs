@@ -16,7 +16,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for STRING in the schema file.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class STRING : XTypedElement, IXMetaData
     {
         [DebuggerNonUserCode]
@@ -138,7 +138,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for STRINGSIMPLE in the schema file.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class STRINGSIMPLE
     {
         /// <summary>

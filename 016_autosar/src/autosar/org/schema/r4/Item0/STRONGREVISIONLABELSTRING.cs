@@ -16,7 +16,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for STRONGREVISIONLABELSTRING in the schema file.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class STRONGREVISIONLABELSTRING : XTypedElement, IXMetaData
     {
         [DebuggerNonUserCode]
@@ -136,7 +136,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for STRONGREVISIONLABELSTRINGSIMPLE in the schema file.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class STRONGREVISIONLABELSTRINGSIMPLE
     {
         /// <summary>

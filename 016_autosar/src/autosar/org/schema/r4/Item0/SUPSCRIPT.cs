@@ -16,7 +16,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for SUPSCRIPT in the schema file.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SUPSCRIPT : XTypedElement, IXMetaData
     {
         [DebuggerNonUserCode]
@@ -135,7 +135,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for SUPSCRIPTSIMPLE in the schema file.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class SUPSCRIPTSIMPLE
     {
         /// <summary>

@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0
 
    #pragma warning disable 162, 219, 1591, 1998, 414
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::ProtectionLicensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SWAXISCONT : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

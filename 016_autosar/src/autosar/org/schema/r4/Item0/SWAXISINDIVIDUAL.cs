@@ -10,11 +10,10 @@ using System.Xml;
 using System.Xml.Schema;
 using System.ComponentModel;
 using Xml.Schema.Linq;
-using org.w3.Item0;
 
 namespace autosar.org.schema.r4.Item0
 {
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::SchemaRuntime.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SWAXISINDIVIDUAL : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -267,7 +266,7 @@ namespace autosar.org.schema.r4.Item0
         /// The nested class models the container of variable references, which holds only a
         /// repeated list of one child element type.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::SchemaRuntime.SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SWVARIABLEREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

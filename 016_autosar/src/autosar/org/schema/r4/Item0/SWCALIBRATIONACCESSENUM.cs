@@ -16,7 +16,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for SWCALIBRATIONACCESSENUM in the schema file.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SWCALIBRATIONACCESSENUM : XTypedElement, IXMetaData
     {
         [DebuggerNonUserCode]
@@ -137,7 +137,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for SWCALIBRATIONACCESSENUMSIMPLE in the schema file.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public sealed class SWCALIBRATIONACCESSENUMSIMPLE
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
 	using Xml.Schema.Linq;
 
 	
-	[LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SWCOMPONENTMAPPINGCONSTRAINTS : XTypedElement, IXMetaData
 	{
 	    
@@ -307,7 +307,7 @@ namespace autosar.org.schema.r4.Item0
 	    /// <summary>
 	    /// Represents the anonymous complex XML type associated with the ANNOTATIONS element.
 	    /// </summary>
-	    [LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+	    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	    public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 	    {
 	        
@@ -456,7 +456,7 @@ namespace autosar.org.schema.r4.Item0
 	    /// <summary>
 	    /// Represents the anonymous complex XML type associated with the RTE-EVENT-SEPARATIONS element.
 	    /// </summary>
-	    [LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+	    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	    public class RTEEVENTSEPARATIONSLocalType : XTypedElement, IXMetaData
 	    {
 	        
@@ -604,7 +604,7 @@ namespace autosar.org.schema.r4.Item0
 	    /// <summary>
 	    /// Represents the anonymous complex XML type associated with the RTE-EVENT-TO-OS-TASK-PROXY-MAPPINGS element.
 	    /// </summary>
-	    [LicenseProviderAttribute(typeof(AssemblyLicenseProvider))]
+	    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	    public class RTEEVENTTOOSTASKPROXYMAPPINGSLocalType : XTypedElement, IXMetaData
 	    {
 	        

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
     /// order. The static constructor validates the licence before any metadata is built, so an
     /// unlicensed caller fails on first touch of the type.
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SWDATADEPENDENCY : XTypedElement, IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

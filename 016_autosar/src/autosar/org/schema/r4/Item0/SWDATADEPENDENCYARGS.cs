@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
     /// variable references. It has no sequence content model, so children keep their document
     /// order.
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SWDATADEPENDENCYARGS : XTypedElement, IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0
     /// Binds a generic axis parameter: one type reference followed by a list of numeric values.
     /// Licence checking in the static constructor guards first use of the type.
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SWGENERICAXISPARAM : XTypedElement, IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

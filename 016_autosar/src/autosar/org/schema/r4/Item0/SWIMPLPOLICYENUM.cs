@@ -16,7 +16,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for SWIMPLPOLICYENUM in the schema file.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SWIMPLPOLICYENUM : XTypedElement, IXMetaData
     {
         [DebuggerNonUserCode]

@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0
     using Xml.Schema.Linq;
 
 
-    [System.ComponentModel.LicenseProviderAttribute(typeof(CodeProtection.ProtectionLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SWITCHASYNCHRONOUSTRAFFICSHAPERGROUPENTRY : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         
@@ -237,7 +237,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(CodeProtection.ProtectionLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 
 namespace autosar.org.schema.r4.Item0
 {
@@ -14,7 +13,7 @@ namespace autosar.org.schema.r4.Item0
 	/// The licence provider attribute is what LicenseManager.Validate in the static constructor
 	/// consults for this type.
 	/// </summary>
-	[LicenseProvider(typeof(global::Licensing.AssemblyLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SWITCHFLOWMETERINGENTRY : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 	{
 		/// <summary>
@@ -330,7 +329,7 @@ namespace autosar.org.schema.r4.Item0
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
 
-		[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.AssemblyLicenseProvider))]
+		[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

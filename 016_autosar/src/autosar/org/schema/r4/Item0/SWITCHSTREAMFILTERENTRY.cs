@@ -31,7 +31,7 @@ namespace autosar.org.schema.r4.Item0
     ///identifies a VLAN frame with priority tag GroupDefinition: :
     ///StreamIdentificaionFlags.
     /// </summary>
-    [LicenseProvider(typeof(Xml.Schema.Linq.XTypedLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SWITCHSTREAMFILTERENTRY : XTypedElement, IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -283,7 +283,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         ///Container element for annotations.
         /// </summary>
-        [LicenseProvider(typeof(Xml.Schema.Linq.XTypedLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -413,7 +413,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         ///Data type representing a definition of an EthernetStreamIdentificationHandle
         /// </summary>
-        [LicenseProvider(typeof(Xml.Schema.Linq.XTypedLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class STREAMIDENTIFICATIONHANDLEREFSLocalType : XTypedElement, IXMetaData
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

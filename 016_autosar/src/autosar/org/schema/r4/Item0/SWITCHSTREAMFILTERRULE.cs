@@ -4,6 +4,7 @@ namespace autosar.org.schema.r4.Item0
 	using global::System.Xml;
 	using global::System.Xml.Serialization;
 	using global::Xml.Schema.Linq;
+	using global::System.Xml.Schema;
 	using global::System.Xml.Linq;
 	using global::System.Diagnostics;
 	using global::System.Linq;

@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
     using Xml.Schema.Linq;
 
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SWPOINTERTARGETPROPS : XTypedElement, IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -9,7 +9,6 @@ namespace autosar.org.schema.r4.Item0
     using System.Xml.Linq;
     using System.Xml.XPath;
     using Xml.Schema.Linq;
-    using Item;
     using Item0;
     
 

@@ -19,7 +19,7 @@ namespace autosar.org.schema.r4.Item0
 	///     </content-model>
 	///   </documentation>
 	/// </type>
-	[global::System.ComponentModel.LicenseProvider(typeof(SchemaLicenseProvider))]
+	[global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SYMBOLPROPS : XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -49,8 +49,8 @@ namespace autosar.org.schema.r4.Item0
 			// written. Both names use the empty namespace, matching the keys in the element
 			// dictionary.
 			contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-						new NamedContentModelEntity(XName.Get("SHORT-NAME", "")),
-						new NamedContentModelEntity(XName.Get("SYMBOL", "")),
+						new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+						new NamedContentModelEntity(XName.Get("SYMBOL", "http://autosar.org/schema/r4.0")),
 					});
 		}
 
@@ -64,9 +64,9 @@ namespace autosar.org.schema.r4.Item0
 		public IDENTIFIER SHORTNAME
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get => GetElement(XName.Get("SHORT-NAME", "")) as IDENTIFIER;
+			get => (IDENTIFIER)GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"));
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			set => SetElement(XName.Get("SHORT-NAME", ""), value);
+			set => SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
 		}
 
 		/// <summary>
@@ -75,14 +75,14 @@ namespace autosar.org.schema.r4.Item0
 		public CIDENTIFIER SYMBOL
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get => GetElement(XName.Get("SYMBOL", "")) as CIDENTIFIER;
+			get => (CIDENTIFIER)GetElement(XName.Get("SYMBOL", "http://autosar.org/schema/r4.0"));
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			set => SetElement(XName.Get("SYMBOL", ""), value);
+			set => SetElement(XName.Get("SYMBOL", "http://autosar.org/schema/r4.0"), value);
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		Dictionary<XName, System.Type> IXMetaData.LocalElementsDictionary => localElementDictionary;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		XName IXMetaData.SchemaName => XName.Get("SYMBOL-PROPS", "");
+		XName IXMetaData.SchemaName => XName.Get("SYMBOL-PROPS", "http://autosar.org/schema/r4.0");
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin => SchemaOrigin.Autosar;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -99,8 +99,8 @@ namespace autosar.org.schema.r4.Item0
 		static void BuildElementDictionary() {
 			// Maps each child name to the typed wrapper created when it is read; Add throws on a
 			// duplicate name, so each child may be registered only once.
-			localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-			localElementDictionary.Add(XName.Get("SYMBOL", ""), typeof(CIDENTIFIER));
+			localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+			localElementDictionary.Add(XName.Get("SYMBOL", "http://autosar.org/schema/r4.0"), typeof(CIDENTIFIER));
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

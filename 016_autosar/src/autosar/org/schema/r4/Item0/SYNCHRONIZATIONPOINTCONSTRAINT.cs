@@ -2,7 +2,7 @@ namespace autosar.org.schema.r4.Item0
 {
     
     
-    [global::System.ComponentModel.LicenseProvider(typeof(global::Protection.LicenseProvider))]
+    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SYNCHRONIZATIONPOINTCONSTRAINT : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         
@@ -366,7 +366,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProvider(typeof(global::Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -507,7 +507,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [global::System.ComponentModel.LicenseProvider(typeof(global::Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TRACEREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -636,7 +636,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [global::System.ComponentModel.LicenseProvider(typeof(global::Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SOURCEEECREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -762,7 +762,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [global::System.ComponentModel.LicenseProvider(typeof(global::Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SOURCEEVENTREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -888,7 +888,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [global::System.ComponentModel.LicenseProvider(typeof(global::Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TARGETEECREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -1014,7 +1014,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [global::System.ComponentModel.LicenseProvider(typeof(global::Protection.LicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TARGETEVENTREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             

@@ -9,10 +9,9 @@
 namespace autosar.org.schema.r4.Item0
 {
     using Xml.Schema.Linq;
-    using StringTable = global::StringSupport.StringTable;
     
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SYNCHRONIZEDTIMEBASEPROVIDERINTERFACE : XTypedElement, IXMetaData
     {
         
@@ -229,7 +228,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -329,7 +328,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NAMESPACESLocalType : XTypedElement, IXMetaData
         {
             

@@ -63,24 +63,24 @@ namespace autosar.org.schema.r4.Item0 {
             // in the files this type reads.
             contentModel = new SequenceContentModelEntity(
                         new ContentModelEntity[] {
-                                new NamedContentModelEntity(XName.Get("SHORTNAME", "")),
-                                new NamedContentModelEntity(XName.Get("DESC", "")),
-                                new NamedContentModelEntity(XName.Get("CATEGORY", "")),
-                                new NamedContentModelEntity(XName.Get("ADMIN-DATA", "")),
-                                new NamedContentModelEntity(XName.Get("ANNOTATIONS", "")),
-                                new NamedContentModelEntity(XName.Get("VARIATION-POINT", "")),
-                                new NamedContentModelEntity(XName.Get("SYSTEM-DOCUMENTATIONS", "")),
-                                new NamedContentModelEntity(XName.Get("CLIENT-ID-DEFINITION-SET-REFS", "")),
-                                new NamedContentModelEntity(XName.Get("CONTAINER-I-PDU-HEADER-BYTE-ORDER", "")),
-                                new NamedContentModelEntity(XName.Get("ECU-EXTRACT-VERSION", "")),
-                                new NamedContentModelEntity(XName.Get("FIBEX-ELEMENTS", "")),
-                                new NamedContentModelEntity(XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REFS", "")),
-                                new NamedContentModelEntity(XName.Get("MAPPINGS", "")),
-                                new NamedContentModelEntity(XName.Get("PNC-VECTOR-LENGTH", "")),
-                                new NamedContentModelEntity(XName.Get("PNC-VECTOR-OFFSET", "")),
-                                new NamedContentModelEntity(XName.Get("ROOT-SOFTWARE-COMPOSITIONS", "")),
-                                new NamedContentModelEntity(XName.Get("SWCLUSTERS", "")),
-                                new NamedContentModelEntity(XName.Get("SYSTEM-VERSION", ""))});
+                                new NamedContentModelEntity(XName.Get("SHORTNAME", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("SYSTEM-DOCUMENTATIONS", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("CLIENT-ID-DEFINITION-SET-REFS", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("CONTAINER-I-PDU-HEADER-BYTE-ORDER", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("ECU-EXTRACT-VERSION", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("FIBEX-ELEMENTS", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REFS", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("MAPPINGS", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("PNC-VECTOR-LENGTH", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("PNC-VECTOR-OFFSET", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("ROOT-SOFTWARE-COMPOSITIONS", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("SWCLUSTERS", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("SYSTEM-VERSION", "http://autosar.org/schema/r4.0"))});
         }
         
         /// <summary>
@@ -99,22 +99,22 @@ namespace autosar.org.schema.r4.Item0 {
         public Item0.IDENTIFIER SHORTNAME {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((Item0.IDENTIFIER)(base.GetElement(XName.Get("SHORTNAME", ""))));
+                return ((Item0.IDENTIFIER)(base.GetElement(XName.Get("SHORTNAME", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("SHORTNAME", ""), value);
+                base.SetElement(XName.Get("SHORTNAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public Item0.MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((Item0.MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(XName.Get("DESC", ""))));
+                return ((Item0.MULTILANGUAGEOVERVIEWPARAGRAPH)(base.GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("DESC", ""), value);
+                base.SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -125,22 +125,22 @@ namespace autosar.org.schema.r4.Item0 {
         public Item0.CATEGORYSTRING CATEGORY {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((Item0.CATEGORYSTRING)(base.GetElement(XName.Get("CATEGORY", ""))));
+                return ((Item0.CATEGORYSTRING)(base.GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("CATEGORY", ""), value);
+                base.SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public Item0.ADMINDATA ADMINDATA {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((Item0.ADMINDATA)(base.GetElement(XName.Get("ADMIN-DATA", ""))));
+                return ((Item0.ADMINDATA)(base.GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("ADMIN-DATA", ""), value);
+                base.SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -151,22 +151,22 @@ namespace autosar.org.schema.r4.Item0 {
         public SYSTEM.ANNOTATIONSLocalType ANNOTATIONS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((SYSTEM.ANNOTATIONSLocalType)(base.GetElement(XName.Get("ANNOTATIONS", ""))));
+                return ((SYSTEM.ANNOTATIONSLocalType)(base.GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("ANNOTATIONS", ""), value);
+                base.SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public Item0.VARIATIONPOINT VARIATIONPOINT {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((Item0.VARIATIONPOINT)(base.GetElement(XName.Get("VARIATION-POINT", ""))));
+                return ((Item0.VARIATIONPOINT)(base.GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("VARIATION-POINT", ""), value);
+                base.SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -177,11 +177,11 @@ namespace autosar.org.schema.r4.Item0 {
         public SYSTEM.SYSTEMDOCUMENTATIONSLocalType SYSTEMDOCUMENTATIONS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((SYSTEM.SYSTEMDOCUMENTATIONSLocalType)(base.GetElement(XName.Get("SYSTEM-DOCUMENTATIONS", ""))));
+                return ((SYSTEM.SYSTEMDOCUMENTATIONSLocalType)(base.GetElement(XName.Get("SYSTEM-DOCUMENTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("SYSTEM-DOCUMENTATIONS", ""), value);
+                base.SetElement(XName.Get("SYSTEM-DOCUMENTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -192,11 +192,11 @@ namespace autosar.org.schema.r4.Item0 {
         public SYSTEM.CLIENTIDDEFINITIONSETREFSLocalType CLIENTIDDEFINITIONSETREFS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((SYSTEM.CLIENTIDDEFINITIONSETREFSLocalType)(base.GetElement(XName.Get("CLIENT-ID-DEFINITION-SET-REFS", ""))));
+                return ((SYSTEM.CLIENTIDDEFINITIONSETREFSLocalType)(base.GetElement(XName.Get("CLIENT-ID-DEFINITION-SET-REFS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("CLIENT-ID-DEFINITION-SET-REFS", ""), value);
+                base.SetElement(XName.Get("CLIENT-ID-DEFINITION-SET-REFS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -207,11 +207,11 @@ namespace autosar.org.schema.r4.Item0 {
         public Item0.BYTEORDERENUM CONTAINERIPDUHEADERBYTEORDER {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((Item0.BYTEORDERENUM)(base.GetElement(XName.Get("CONTAINER-I-PDU-HEADER-BYTE-ORDER", ""))));
+                return ((Item0.BYTEORDERENUM)(base.GetElement(XName.Get("CONTAINER-I-PDU-HEADER-BYTE-ORDER", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("CONTAINER-I-PDU-HEADER-BYTE-ORDER", ""), value);
+                base.SetElement(XName.Get("CONTAINER-I-PDU-HEADER-BYTE-ORDER", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -223,44 +223,44 @@ namespace autosar.org.schema.r4.Item0 {
         public Item0.REVISIONLABELSTRING ECUEXTRACTVERSION {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((Item0.REVISIONLABELSTRING)(base.GetElement(XName.Get("ECU-EXTRACT-VERSION", ""))));
+                return ((Item0.REVISIONLABELSTRING)(base.GetElement(XName.Get("ECU-EXTRACT-VERSION", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("ECU-EXTRACT-VERSION", ""), value);
+                base.SetElement(XName.Get("ECU-EXTRACT-VERSION", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public SYSTEM.FIBEXELEMENTSLocalType FIBEXELEMENTS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((SYSTEM.FIBEXELEMENTSLocalType)(base.GetElement(XName.Get("FIBEX-ELEMENTS", ""))));
+                return ((SYSTEM.FIBEXELEMENTSLocalType)(base.GetElement(XName.Get("FIBEX-ELEMENTS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("FIBEX-ELEMENTS", ""), value);
+                base.SetElement(XName.Get("FIBEX-ELEMENTS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public SYSTEM.INTERPOLATIONROUTINEMAPPINGSETREFSLocalType INTERPOLATIONROUTINEMAPPINGSETREFS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((SYSTEM.INTERPOLATIONROUTINEMAPPINGSETREFSLocalType)(base.GetElement(XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REFS", ""))));
+                return ((SYSTEM.INTERPOLATIONROUTINEMAPPINGSETREFSLocalType)(base.GetElement(XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REFS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REFS", ""), value);
+                base.SetElement(XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REFS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public SYSTEM.MAPPINGSLocalType MAPPINGS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((SYSTEM.MAPPINGSLocalType)(base.GetElement(XName.Get("MAPPINGS", ""))));
+                return ((SYSTEM.MAPPINGSLocalType)(base.GetElement(XName.Get("MAPPINGS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("MAPPINGS", ""), value);
+                base.SetElement(XName.Get("MAPPINGS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -272,22 +272,22 @@ namespace autosar.org.schema.r4.Item0 {
         public Item0.POSITIVEINTEGER PNCVECTORLENGTH {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((Item0.POSITIVEINTEGER)(base.GetElement(XName.Get("PNC-VECTOR-LENGTH", ""))));
+                return ((Item0.POSITIVEINTEGER)(base.GetElement(XName.Get("PNC-VECTOR-LENGTH", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("PNC-VECTOR-LENGTH", ""), value);
+                base.SetElement(XName.Get("PNC-VECTOR-LENGTH", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public Item0.POSITIVEINTEGER PNCVECTOROFFSET {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((Item0.POSITIVEINTEGER)(base.GetElement(XName.Get("PNC-VECTOR-OFFSET", ""))));
+                return ((Item0.POSITIVEINTEGER)(base.GetElement(XName.Get("PNC-VECTOR-OFFSET", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("PNC-VECTOR-OFFSET", ""), value);
+                base.SetElement(XName.Get("PNC-VECTOR-OFFSET", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -298,11 +298,11 @@ namespace autosar.org.schema.r4.Item0 {
         public SYSTEM.ROOTSOFTWARECOMPOSITIONSLocalType ROOTSOFTWARECOMPOSITIONS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((SYSTEM.ROOTSOFTWARECOMPOSITIONSLocalType)(base.GetElement(XName.Get("ROOT-SOFTWARE-COMPOSITIONS", ""))));
+                return ((SYSTEM.ROOTSOFTWARECOMPOSITIONSLocalType)(base.GetElement(XName.Get("ROOT-SOFTWARE-COMPOSITIONS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("ROOT-SOFTWARE-COMPOSITIONS", ""), value);
+                base.SetElement(XName.Get("ROOT-SOFTWARE-COMPOSITIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -313,22 +313,22 @@ namespace autosar.org.schema.r4.Item0 {
         public SYSTEM.SWCLUSTERSLocalType SWCLUSTERS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((SYSTEM.SWCLUSTERSLocalType)(base.GetElement(XName.Get("SWCLUSTERS", ""))));
+                return ((SYSTEM.SWCLUSTERSLocalType)(base.GetElement(XName.Get("SWCLUSTERS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("SWCLUSTERS", ""), value);
+                base.SetElement(XName.Get("SWCLUSTERS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public Item0.REVISIONLABELSTRING SYSTEMVERSION {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((Item0.REVISIONLABELSTRING)(base.GetElement(XName.Get("SYSTEM-VERSION", ""))));
+                return ((Item0.REVISIONLABELSTRING)(base.GetElement(XName.Get("SYSTEM-VERSION", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("SYSTEM-VERSION", ""), value);
+                base.SetElement(XName.Get("SYSTEM-VERSION", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -367,7 +367,7 @@ namespace autosar.org.schema.r4.Item0 {
         XName IXMetaData.SchemaName {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return XName.Get("SYSTEM", "");
+                return XName.Get("SYSTEM", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -407,24 +407,24 @@ namespace autosar.org.schema.r4.Item0 {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("SHORTNAME", ""), typeof(Item0.IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", ""), typeof(Item0.MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(Item0.CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(Item0.ADMINDATA));
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(SYSTEM.ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("VARIATION-POINT", ""), typeof(Item0.VARIATIONPOINT));
-            localElementDictionary.Add(XName.Get("SYSTEM-DOCUMENTATIONS", ""), typeof(SYSTEM.SYSTEMDOCUMENTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("CLIENT-ID-DEFINITION-SET-REFS", ""), typeof(SYSTEM.CLIENTIDDEFINITIONSETREFSLocalType));
-            localElementDictionary.Add(XName.Get("CONTAINER-I-PDU-HEADER-BYTE-ORDER", ""), typeof(Item0.BYTEORDERENUM));
-            localElementDictionary.Add(XName.Get("ECU-EXTRACT-VERSION", ""), typeof(Item0.REVISIONLABELSTRING));
-            localElementDictionary.Add(XName.Get("FIBEX-ELEMENTS", ""), typeof(SYSTEM.FIBEXELEMENTSLocalType));
-            localElementDictionary.Add(XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REFS", ""), typeof(SYSTEM.INTERPOLATIONROUTINEMAPPINGSETREFSLocalType));
-            localElementDictionary.Add(XName.Get("MAPPINGS", ""), typeof(SYSTEM.MAPPINGSLocalType));
-            localElementDictionary.Add(XName.Get("PNC-VECTOR-LENGTH", ""), typeof(Item0.POSITIVEINTEGER));
-            localElementDictionary.Add(XName.Get("PNC-VECTOR-OFFSET", ""), typeof(Item0.POSITIVEINTEGER));
-            localElementDictionary.Add(XName.Get("ROOT-SOFTWARE-COMPOSITIONS", ""), typeof(SYSTEM.ROOTSOFTWARECOMPOSITIONSLocalType));
-            localElementDictionary.Add(XName.Get("SWCLUSTERS", ""), typeof(SYSTEM.SWCLUSTERSLocalType));
-            localElementDictionary.Add(XName.Get("SYSTEM-VERSION", ""), typeof(Item0.REVISIONLABELSTRING));
+            localElementDictionary.Add(XName.Get("SHORTNAME", "http://autosar.org/schema/r4.0"), typeof(Item0.IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(Item0.MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(Item0.CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(Item0.ADMINDATA));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(SYSTEM.ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(Item0.VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("SYSTEM-DOCUMENTATIONS", "http://autosar.org/schema/r4.0"), typeof(SYSTEM.SYSTEMDOCUMENTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("CLIENT-ID-DEFINITION-SET-REFS", "http://autosar.org/schema/r4.0"), typeof(SYSTEM.CLIENTIDDEFINITIONSETREFSLocalType));
+            localElementDictionary.Add(XName.Get("CONTAINER-I-PDU-HEADER-BYTE-ORDER", "http://autosar.org/schema/r4.0"), typeof(Item0.BYTEORDERENUM));
+            localElementDictionary.Add(XName.Get("ECU-EXTRACT-VERSION", "http://autosar.org/schema/r4.0"), typeof(Item0.REVISIONLABELSTRING));
+            localElementDictionary.Add(XName.Get("FIBEX-ELEMENTS", "http://autosar.org/schema/r4.0"), typeof(SYSTEM.FIBEXELEMENTSLocalType));
+            localElementDictionary.Add(XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REFS", "http://autosar.org/schema/r4.0"), typeof(SYSTEM.INTERPOLATIONROUTINEMAPPINGSETREFSLocalType));
+            localElementDictionary.Add(XName.Get("MAPPINGS", "http://autosar.org/schema/r4.0"), typeof(SYSTEM.MAPPINGSLocalType));
+            localElementDictionary.Add(XName.Get("PNC-VECTOR-LENGTH", "http://autosar.org/schema/r4.0"), typeof(Item0.POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("PNC-VECTOR-OFFSET", "http://autosar.org/schema/r4.0"), typeof(Item0.POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("ROOT-SOFTWARE-COMPOSITIONS", "http://autosar.org/schema/r4.0"), typeof(SYSTEM.ROOTSOFTWARECOMPOSITIONSLocalType));
+            localElementDictionary.Add(XName.Get("SWCLUSTERS", "http://autosar.org/schema/r4.0"), typeof(SYSTEM.SWCLUSTERSLocalType));
+            localElementDictionary.Add(XName.Get("SYSTEM-VERSION", "http://autosar.org/schema/r4.0"), typeof(Item0.REVISIONLABELSTRING));
         }
         
         /// <summary>
@@ -478,7 +478,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new Xml.Schema.Linq.XTypedList<Item0.ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new Xml.Schema.Linq.XTypedList<Item0.ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -494,7 +494,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // cached list, SetList replaces its contents, so callers holding the old
                         // list see the new items.
                         if ((this.ANNOTATIONField == null)) {
-                            this.ANNOTATIONField = XTypedList<Item0.ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = XTypedList<Item0.ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<Item0.ANNOTATION>(this.ANNOTATIONField, value);
@@ -515,7 +515,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("ANNOTATIONS", "");
+                    return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -546,7 +546,7 @@ namespace autosar.org.schema.r4.Item0 {
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(Item0.ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(Item0.ANNOTATION));
             }
             
             /// <summary>
@@ -592,7 +592,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     if ((this.CHAPTERField == null)) {
-                        this.CHAPTERField = new Xml.Schema.Linq.XTypedList<Item0.CHAPTER>(this, LinqToXsdTypeManager.Instance, XName.Get("CHAPTER", ""));
+                        this.CHAPTERField = new Xml.Schema.Linq.XTypedList<Item0.CHAPTER>(this, LinqToXsdTypeManager.Instance, XName.Get("CHAPTER", "http://autosar.org/schema/r4.0"));
                     }
                     return this.CHAPTERField;
                 }
@@ -605,7 +605,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.CHAPTERField == null)) {
-                            this.CHAPTERField = XTypedList<Item0.CHAPTER>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("CHAPTER", ""));
+                            this.CHAPTERField = XTypedList<Item0.CHAPTER>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("CHAPTER", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<Item0.CHAPTER>(this.CHAPTERField, value);
@@ -626,7 +626,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("SYSTEM-DOCUMENTATIONS", "");
+                    return XName.Get("SYSTEM-DOCUMENTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -653,7 +653,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("CHAPTER", ""), typeof(Item0.CHAPTER));
+                localElementDictionary.Add(XName.Get("CHAPTER", "http://autosar.org/schema/r4.0"), typeof(Item0.CHAPTER));
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -697,7 +697,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     if ((this.CLIENTIDDEFINITIONSETREFField == null)) {
-                        this.CLIENTIDDEFINITIONSETREFField = new Xml.Schema.Linq.XTypedList<Item0.REF>(this, LinqToXsdTypeManager.Instance, XName.Get("CLIENT-ID-DEFINITION-SET-REF", ""));
+                        this.CLIENTIDDEFINITIONSETREFField = new Xml.Schema.Linq.XTypedList<Item0.REF>(this, LinqToXsdTypeManager.Instance, XName.Get("CLIENT-ID-DEFINITION-SET-REF", "http://autosar.org/schema/r4.0"));
                     }
                     return this.CLIENTIDDEFINITIONSETREFField;
                 }
@@ -710,7 +710,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.CLIENTIDDEFINITIONSETREFField == null)) {
-                            this.CLIENTIDDEFINITIONSETREFField = XTypedList<Item0.REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("CLIENT-ID-DEFINITION-SET-REF", ""));
+                            this.CLIENTIDDEFINITIONSETREFField = XTypedList<Item0.REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("CLIENT-ID-DEFINITION-SET-REF", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<Item0.REF>(this.CLIENTIDDEFINITIONSETREFField, value);
@@ -731,7 +731,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("CLIENT-ID-DEFINITION-SET-REFS", "");
+                    return XName.Get("CLIENT-ID-DEFINITION-SET-REFS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -762,7 +762,7 @@ namespace autosar.org.schema.r4.Item0 {
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("CLIENT-ID-DEFINITION-SET-REF", ""), typeof(Item0.REF));
+                localElementDictionary.Add(XName.Get("CLIENT-ID-DEFINITION-SET-REF", "http://autosar.org/schema/r4.0"), typeof(Item0.REF));
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -806,7 +806,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     if ((this.FIBEXELEMENTREFCONDITIONALField == null)) {
-                        this.FIBEXELEMENTREFCONDITIONALField = new Xml.Schema.Linq.XTypedList<Item0.FIBEXELEMENTREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("FIBEX-ELEMENT-REF-CONDITIONAL", ""));
+                        this.FIBEXELEMENTREFCONDITIONALField = new Xml.Schema.Linq.XTypedList<Item0.FIBEXELEMENTREFCONDITIONAL>(this, LinqToXsdTypeManager.Instance, XName.Get("FIBEX-ELEMENT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                     }
                     return this.FIBEXELEMENTREFCONDITIONALField;
                 }
@@ -819,7 +819,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.FIBEXELEMENTREFCONDITIONALField == null)) {
-                            this.FIBEXELEMENTREFCONDITIONALField = XTypedList<Item0.FIBEXELEMENTREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("FIBEX-ELEMENT-REF-CONDITIONAL", ""));
+                            this.FIBEXELEMENTREFCONDITIONALField = XTypedList<Item0.FIBEXELEMENTREFCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("FIBEX-ELEMENT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<Item0.FIBEXELEMENTREFCONDITIONAL>(this.FIBEXELEMENTREFCONDITIONALField, value);
@@ -840,7 +840,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("FIBEX-ELEMENTS", "");
+                    return XName.Get("FIBEX-ELEMENTS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -867,7 +867,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("FIBEX-ELEMENT-REF-CONDITIONAL", ""), typeof(Item0.FIBEXELEMENTREFCONDITIONAL));
+                localElementDictionary.Add(XName.Get("FIBEX-ELEMENT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0"), typeof(Item0.FIBEXELEMENTREFCONDITIONAL));
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -912,7 +912,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     if ((this.INTERPOLATIONROUTINEMAPPINGSETREFField == null)) {
-                        this.INTERPOLATIONROUTINEMAPPINGSETREFField = new Xml.Schema.Linq.XTypedList<Item0.REF>(this, LinqToXsdTypeManager.Instance, XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REF", ""));
+                        this.INTERPOLATIONROUTINEMAPPINGSETREFField = new Xml.Schema.Linq.XTypedList<Item0.REF>(this, LinqToXsdTypeManager.Instance, XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REF", "http://autosar.org/schema/r4.0"));
                     }
                     return this.INTERPOLATIONROUTINEMAPPINGSETREFField;
                 }
@@ -925,7 +925,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.INTERPOLATIONROUTINEMAPPINGSETREFField == null)) {
-                            this.INTERPOLATIONROUTINEMAPPINGSETREFField = XTypedList<Item0.REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REF", ""));
+                            this.INTERPOLATIONROUTINEMAPPINGSETREFField = XTypedList<Item0.REF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REF", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<Item0.REF>(this.INTERPOLATIONROUTINEMAPPINGSETREFField, value);
@@ -946,7 +946,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REFS", "");
+                    return XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REFS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -973,7 +973,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REF", ""), typeof(Item0.REF));
+                localElementDictionary.Add(XName.Get("INTERPOLATION-ROUTINE-MAPPING-SET-REF", "http://autosar.org/schema/r4.0"), typeof(Item0.REF));
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1016,7 +1016,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     if ((this.SYSTEMMAPPINGField == null)) {
-                        this.SYSTEMMAPPINGField = new Xml.Schema.Linq.XTypedList<Item0.SYSTEMMAPPING>(this, LinqToXsdTypeManager.Instance, XName.Get("SYSTEM-MAPPING", ""));
+                        this.SYSTEMMAPPINGField = new Xml.Schema.Linq.XTypedList<Item0.SYSTEMMAPPING>(this, LinqToXsdTypeManager.Instance, XName.Get("SYSTEM-MAPPING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SYSTEMMAPPINGField;
                 }
@@ -1029,7 +1029,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.SYSTEMMAPPINGField == null)) {
-                            this.SYSTEMMAPPINGField = XTypedList<Item0.SYSTEMMAPPING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYSTEM-MAPPING", ""));
+                            this.SYSTEMMAPPINGField = XTypedList<Item0.SYSTEMMAPPING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYSTEM-MAPPING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<Item0.SYSTEMMAPPING>(this.SYSTEMMAPPINGField, value);
@@ -1050,7 +1050,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("MAPPINGS", "");
+                    return XName.Get("MAPPINGS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1077,7 +1077,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("SYSTEM-MAPPING", ""), typeof(Item0.SYSTEMMAPPING));
+                localElementDictionary.Add(XName.Get("SYSTEM-MAPPING", "http://autosar.org/schema/r4.0"), typeof(Item0.SYSTEMMAPPING));
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1121,7 +1121,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     if ((this.ROOTSWCOMPOSITIONPROTOTYPEField == null)) {
-                        this.ROOTSWCOMPOSITIONPROTOTYPEField = new Xml.Schema.Linq.XTypedList<Item0.ROOTSWCOMPOSITIONPROTOTYPE>(this, LinqToXsdTypeManager.Instance, XName.Get("ROOT-SW-COMPOSITION-PROTOTYPE", ""));
+                        this.ROOTSWCOMPOSITIONPROTOTYPEField = new Xml.Schema.Linq.XTypedList<Item0.ROOTSWCOMPOSITIONPROTOTYPE>(this, LinqToXsdTypeManager.Instance, XName.Get("ROOT-SW-COMPOSITION-PROTOTYPE", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ROOTSWCOMPOSITIONPROTOTYPEField;
                 }
@@ -1134,7 +1134,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.ROOTSWCOMPOSITIONPROTOTYPEField == null)) {
-                            this.ROOTSWCOMPOSITIONPROTOTYPEField = XTypedList<Item0.ROOTSWCOMPOSITIONPROTOTYPE>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ROOT-SW-COMPOSITION-PROTOTYPE", ""));
+                            this.ROOTSWCOMPOSITIONPROTOTYPEField = XTypedList<Item0.ROOTSWCOMPOSITIONPROTOTYPE>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ROOT-SW-COMPOSITION-PROTOTYPE", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<Item0.ROOTSWCOMPOSITIONPROTOTYPE>(this.ROOTSWCOMPOSITIONPROTOTYPEField, value);
@@ -1155,7 +1155,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("ROOT-SOFTWARE-COMPOSITIONS", "");
+                    return XName.Get("ROOT-SOFTWARE-COMPOSITIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1182,7 +1182,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("ROOT-SW-COMPOSITION-PROTOTYPE", ""), typeof(Item0.ROOTSWCOMPOSITIONPROTOTYPE));
+                localElementDictionary.Add(XName.Get("ROOT-SW-COMPOSITION-PROTOTYPE", "http://autosar.org/schema/r4.0"), typeof(Item0.ROOTSWCOMPOSITIONPROTOTYPE));
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1209,7 +1209,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("SWCLUSTERS", "");
+                    return XName.Get("SWCLUSTERS", "http://autosar.org/schema/r4.0");
                 }
             }
             

@@ -8,7 +8,6 @@ namespace autosar.org.schema.r4.Item0
     using System.Diagnostics;
     using System.Xml.Linq;
     using System.Xml.Schema;
-    using EncodedStrings;
     
     
     public partial class SYSTEMMAPPING : XTypedElement, IXMetaData
@@ -313,7 +312,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public partial class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             /// <summary>

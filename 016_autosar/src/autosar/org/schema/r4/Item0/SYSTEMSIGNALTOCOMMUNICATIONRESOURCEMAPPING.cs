@@ -1,6 +1,5 @@
 namespace autosar.org.schema.r4.Item0
 {
-    using Protection;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -10,8 +9,9 @@ namespace autosar.org.schema.r4.Item0
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
+    using Protection;
     
-    [LicenseProvider(typeof(RuntimeLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SYSTEMSIGNALTOCOMMUNICATIONRESOURCEMAPPING : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -284,7 +284,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Typed wrapper for the ANNOTATIONS child. It holds a repeated ANNOTATION list.
         /// </summary>
-        [LicenseProvider(typeof(RuntimeLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             public IList<ANNOTATION> ANNOTATION

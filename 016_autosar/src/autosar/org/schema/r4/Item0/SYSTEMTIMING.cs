@@ -24,109 +24,109 @@ namespace autosar.org.schema.r4.Item0 {
         /// </summary>
         public IDENTIFIER SHORTNAME {
             get {
-                return ((IDENTIFIER)(GetElement(XName.Get("SHORT-NAME", "sn8hqBObnt1KG"))));
+                return ((IDENTIFIER)(GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("SHORT-NAME", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             get {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(GetElement(XName.Get("DESC", "sn8hqBObnt1KG"))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("DESC", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public CATEGORYSTRING CATEGORY {
             get {
-                return ((CATEGORYSTRING)(GetElement(XName.Get("CATEGORY", "sn8hqBObnt1KG"))));
+                return ((CATEGORYSTRING)(GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("CATEGORY", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ADMINDATA ADMINDATA {
             get {
-                return ((ADMINDATA)(GetElement(XName.Get("ADMIN-DATA", "sn8hqBObnt1KG"))));
+                return ((ADMINDATA)(GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("ADMIN-DATA", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public ANNOTATIONSLocalType ANNOTATIONS {
             get {
-                return ((ANNOTATIONSLocalType)(GetElement(XName.Get("ANNOTATIONS", "sn8hqBObnt1KG"))));
+                return ((ANNOTATIONSLocalType)(GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("ANNOTATIONS", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public VARIATIONPOINT VARIATIONPOINT {
             get {
-                return ((VARIATIONPOINT)(GetElement(XName.Get("VARIATION-POINT", "sn8hqBObnt1KG"))));
+                return ((VARIATIONPOINT)(GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("VARIATION-POINT", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TIMINGCLOCKSLocalType TIMINGCLOCKS {
             get {
-                return ((TIMINGCLOCKSLocalType)(GetElement(XName.Get("TIMING-CLOCKS", "sn8hqBObnt1KG"))));
+                return ((TIMINGCLOCKSLocalType)(GetElement(XName.Get("TIMING-CLOCKS", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("TIMING-CLOCKS", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("TIMING-CLOCKS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TIMINGCLOCKSYNCACCURACYSLocalType TIMINGCLOCKSYNCACCURACYS {
             get {
-                return ((TIMINGCLOCKSYNCACCURACYSLocalType)(GetElement(XName.Get("TIMING-CLOCK-SYNC-ACCURACYS", "sn8hqBObnt1KG"))));
+                return ((TIMINGCLOCKSYNCACCURACYSLocalType)(GetElement(XName.Get("TIMING-CLOCK-SYNC-ACCURACYS", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("TIMING-CLOCK-SYNC-ACCURACYS", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("TIMING-CLOCK-SYNC-ACCURACYS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TIMINGCONDITIONSLocalType TIMINGCONDITIONS {
             get {
-                return ((TIMINGCONDITIONSLocalType)(GetElement(XName.Get("TIMING-CONDITIONS", "sn8hqBObnt1KG"))));
+                return ((TIMINGCONDITIONSLocalType)(GetElement(XName.Get("TIMING-CONDITIONS", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("TIMING-CONDITIONS", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("TIMING-CONDITIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TIMINGDESCRIPTIONSLocalType TIMINGDESCRIPTIONS {
             get {
-                return ((TIMINGDESCRIPTIONSLocalType)(GetElement(XName.Get("TIMING-DESCRIPTIONS", "sn8hqBObnt1KG"))));
+                return ((TIMINGDESCRIPTIONSLocalType)(GetElement(XName.Get("TIMING-DESCRIPTIONS", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("TIMING-DESCRIPTIONS", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("TIMING-DESCRIPTIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TIMINGGUARANTEESLocalType TIMINGGUARANTEES {
             get {
-                return ((TIMINGGUARANTEESLocalType)(GetElement(XName.Get("TIMING-GUARANTEES", "sn8hqBObnt1KG"))));
+                return ((TIMINGGUARANTEESLocalType)(GetElement(XName.Get("TIMING-GUARANTEES", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("TIMING-GUARANTEES", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("TIMING-GUARANTEES", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         public TIMINGREQUIREMENTSLocalType TIMINGREQUIREMENTS {
             get {
-                return ((TIMINGREQUIREMENTSLocalType)(GetElement(XName.Get("TIMING-REQUIREMENTS", "sn8hqBObnt1KG"))));
+                return ((TIMINGREQUIREMENTSLocalType)(GetElement(XName.Get("TIMING-REQUIREMENTS", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("TIMING-REQUIREMENTS", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("TIMING-REQUIREMENTS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -136,10 +136,10 @@ namespace autosar.org.schema.r4.Item0 {
         /// </summary>
         public TIMINGEXTENSIONRESOURCE TIMINGRESOURCE {
             get {
-                return ((TIMINGEXTENSIONRESOURCE)(GetElement(XName.Get("TIMING-RESOURCE", "sn8hqBObnt1KG"))));
+                return ((TIMINGEXTENSIONRESOURCE)(GetElement(XName.Get("TIMING-RESOURCE", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("TIMING-RESOURCE", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("TIMING-RESOURCE", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -149,10 +149,10 @@ namespace autosar.org.schema.r4.Item0 {
         /// </summary>
         public REF SYSTEMREF {
             get {
-                return ((REF)(GetElement(XName.Get("SYSTEM-REF", "sn8hqBObnt1KG"))));
+                return ((REF)(GetElement(XName.Get("SYSTEM-REF", "http://autosar.org/schema/r4.0"))));
             }
             set {
-                SetElement(XName.Get("SYSTEM-REF", "sn8hqBObnt1KG"), value);
+                SetElement(XName.Get("SYSTEM-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -174,7 +174,7 @@ namespace autosar.org.schema.r4.Item0 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
             get {
-                return XName.Get("SYSTEM-TIMING", "sn8hqBObnt1KG");
+                return XName.Get("SYSTEM-TIMING", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -238,20 +238,20 @@ namespace autosar.org.schema.r4.Item0 {
             // changes the child order in the XML that is written out. Any element added here also
             // needs a property and a dictionary entry under the same XName.
             contentModel = new SequenceContentModelEntity(
-                new NamedContentModelEntity(XName.Get("SHORT-NAME", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("DESC", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("CATEGORY", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("ADMIN-DATA", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("ANNOTATIONS", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("VARIATION-POINT", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("TIMING-CLOCKS", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("TIMING-CLOCK-SYNC-ACCURACYS", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("TIMING-CONDITIONS", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("TIMING-DESCRIPTIONS", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("TIMING-GUARANTEES", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("TIMING-REQUIREMENTS", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("TIMING-RESOURCE", "sn8hqBObnt1KG")),
-                new NamedContentModelEntity(XName.Get("SYSTEM-REF", "sn8hqBObnt1KG")));
+                new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("TIMING-CLOCKS", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("TIMING-CLOCK-SYNC-ACCURACYS", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("TIMING-CONDITIONS", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("TIMING-DESCRIPTIONS", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("TIMING-GUARANTEES", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("TIMING-REQUIREMENTS", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("TIMING-RESOURCE", "http://autosar.org/schema/r4.0")),
+                new NamedContentModelEntity(XName.Get("SYSTEM-REF", "http://autosar.org/schema/r4.0")));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -266,20 +266,20 @@ namespace autosar.org.schema.r4.Item0 {
         static void BuildElementDictionary() {
             // Each XName here must match, character for character, the name used by the matching
             // property and by the content model, or that child will not come back typed.
-            localElementDictionary.Add(XName.Get("SHORT-NAME", "sn8hqBObnt1KG"), typeof(IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", "sn8hqBObnt1KG"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", "sn8hqBObnt1KG"), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", "sn8hqBObnt1KG"), typeof(ADMINDATA));
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", "sn8hqBObnt1KG"), typeof(ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("VARIATION-POINT", "sn8hqBObnt1KG"), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(XName.Get("TIMING-CLOCKS", "sn8hqBObnt1KG"), typeof(TIMINGCLOCKSLocalType));
-            localElementDictionary.Add(XName.Get("TIMING-CLOCK-SYNC-ACCURACYS", "sn8hqBObnt1KG"), typeof(TIMINGCLOCKSYNCACCURACYSLocalType));
-            localElementDictionary.Add(XName.Get("TIMING-CONDITIONS", "sn8hqBObnt1KG"), typeof(TIMINGCONDITIONSLocalType));
-            localElementDictionary.Add(XName.Get("TIMING-DESCRIPTIONS", "sn8hqBObnt1KG"), typeof(TIMINGDESCRIPTIONSLocalType));
-            localElementDictionary.Add(XName.Get("TIMING-GUARANTEES", "sn8hqBObnt1KG"), typeof(TIMINGGUARANTEESLocalType));
-            localElementDictionary.Add(XName.Get("TIMING-REQUIREMENTS", "sn8hqBObnt1KG"), typeof(TIMINGREQUIREMENTSLocalType));
-            localElementDictionary.Add(XName.Get("TIMING-RESOURCE", "sn8hqBObnt1KG"), typeof(TIMINGEXTENSIONRESOURCE));
-            localElementDictionary.Add(XName.Get("SYSTEM-REF", "sn8hqBObnt1KG"), typeof(REF));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("TIMING-CLOCKS", "http://autosar.org/schema/r4.0"), typeof(TIMINGCLOCKSLocalType));
+            localElementDictionary.Add(XName.Get("TIMING-CLOCK-SYNC-ACCURACYS", "http://autosar.org/schema/r4.0"), typeof(TIMINGCLOCKSYNCACCURACYSLocalType));
+            localElementDictionary.Add(XName.Get("TIMING-CONDITIONS", "http://autosar.org/schema/r4.0"), typeof(TIMINGCONDITIONSLocalType));
+            localElementDictionary.Add(XName.Get("TIMING-DESCRIPTIONS", "http://autosar.org/schema/r4.0"), typeof(TIMINGDESCRIPTIONSLocalType));
+            localElementDictionary.Add(XName.Get("TIMING-GUARANTEES", "http://autosar.org/schema/r4.0"), typeof(TIMINGGUARANTEESLocalType));
+            localElementDictionary.Add(XName.Get("TIMING-REQUIREMENTS", "http://autosar.org/schema/r4.0"), typeof(TIMINGREQUIREMENTSLocalType));
+            localElementDictionary.Add(XName.Get("TIMING-RESOURCE", "http://autosar.org/schema/r4.0"), typeof(TIMINGEXTENSIONRESOURCE));
+            localElementDictionary.Add(XName.Get("SYSTEM-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -310,7 +310,7 @@ namespace autosar.org.schema.r4.Item0 {
                 // ANNOTATION children of this element, so Add and Remove edit the XML.
                 get {
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "sn8hqBObnt1KG"));
+                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -323,7 +323,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.ANNOTATIONField == null)) {
-                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "sn8hqBObnt1KG"));
+                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<ANNOTATION>(this.ANNOTATIONField, value);
@@ -347,7 +347,7 @@ namespace autosar.org.schema.r4.Item0 {
             System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return System.Xml.Linq.XName.Get("ANNOTATIONS", "sn8hqBObnt1KG");
+                    return System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -391,7 +391,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
 
             static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("ANNOTATION", "sn8hqBObnt1KG"), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -419,7 +419,7 @@ namespace autosar.org.schema.r4.Item0 {
                 // an element with no clocks it returns an empty list.
                 get {
                     if ((this.TDLETZONECLOCKField == null)) {
-                        this.TDLETZONECLOCKField = new XTypedList<TDLETZONECLOCK>(this, LinqToXsdTypeManager.Instance, XName.Get("TD-LET-ZONE-CLOCK", "sn8hqBObnt1KG"));
+                        this.TDLETZONECLOCKField = new XTypedList<TDLETZONECLOCK>(this, LinqToXsdTypeManager.Instance, XName.Get("TD-LET-ZONE-CLOCK", "http://autosar.org/schema/r4.0"));
                     }
                     return this.TDLETZONECLOCKField;
                 }
@@ -429,7 +429,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.TDLETZONECLOCKField == null)) {
-                            this.TDLETZONECLOCKField = XTypedList<TDLETZONECLOCK>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TD-LET-ZONE-CLOCK", "sn8hqBObnt1KG"));
+                            this.TDLETZONECLOCKField = XTypedList<TDLETZONECLOCK>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TD-LET-ZONE-CLOCK", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<TDLETZONECLOCK>(this.TDLETZONECLOCKField, value);
@@ -453,7 +453,7 @@ namespace autosar.org.schema.r4.Item0 {
             System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return System.Xml.Linq.XName.Get("TIMING-CLOCKS", "sn8hqBObnt1KG");
+                    return System.Xml.Linq.XName.Get("TIMING-CLOCKS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -497,7 +497,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
 
             static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("TD-LET-ZONE-CLOCK", "sn8hqBObnt1KG"), typeof(TDLETZONECLOCK));
+                localElementDictionary.Add(XName.Get("TD-LET-ZONE-CLOCK", "http://autosar.org/schema/r4.0"), typeof(TDLETZONECLOCK));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -522,7 +522,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<TIMINGCLOCKSYNCACCURACY> TIMINGCLOCKSYNCACCURACY {
                 get {
                     if ((this.TIMINGCLOCKSYNCACCURACYField == null)) {
-                        this.TIMINGCLOCKSYNCACCURACYField = new XTypedList<TIMINGCLOCKSYNCACCURACY>(this, LinqToXsdTypeManager.Instance, XName.Get("TIMING-CLOCK-SYNC-ACCURACY", "sn8hqBObnt1KG"));
+                        this.TIMINGCLOCKSYNCACCURACYField = new XTypedList<TIMINGCLOCKSYNCACCURACY>(this, LinqToXsdTypeManager.Instance, XName.Get("TIMING-CLOCK-SYNC-ACCURACY", "http://autosar.org/schema/r4.0"));
                     }
                     return this.TIMINGCLOCKSYNCACCURACYField;
                 }
@@ -532,7 +532,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.TIMINGCLOCKSYNCACCURACYField == null)) {
-                            this.TIMINGCLOCKSYNCACCURACYField = XTypedList<TIMINGCLOCKSYNCACCURACY>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TIMING-CLOCK-SYNC-ACCURACY", "sn8hqBObnt1KG"));
+                            this.TIMINGCLOCKSYNCACCURACYField = XTypedList<TIMINGCLOCKSYNCACCURACY>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TIMING-CLOCK-SYNC-ACCURACY", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<TIMINGCLOCKSYNCACCURACY>(this.TIMINGCLOCKSYNCACCURACYField, value);
@@ -556,7 +556,7 @@ namespace autosar.org.schema.r4.Item0 {
             System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return System.Xml.Linq.XName.Get("TIMING-CLOCK-SYNC-ACCURACYS", "sn8hqBObnt1KG");
+                    return System.Xml.Linq.XName.Get("TIMING-CLOCK-SYNC-ACCURACYS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -600,7 +600,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
 
             static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("TIMING-CLOCK-SYNC-ACCURACY", "sn8hqBObnt1KG"), typeof(TIMINGCLOCKSYNCACCURACY));
+                localElementDictionary.Add(XName.Get("TIMING-CLOCK-SYNC-ACCURACY", "http://autosar.org/schema/r4.0"), typeof(TIMINGCLOCKSYNCACCURACY));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -624,7 +624,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<TIMINGCONDITION> TIMINGCONDITION {
                 get {
                     if ((this.TIMINGCONDITIONField == null)) {
-                        this.TIMINGCONDITIONField = new XTypedList<TIMINGCONDITION>(this, LinqToXsdTypeManager.Instance, XName.Get("TIMING-CONDITION", "sn8hqBObnt1KG"));
+                        this.TIMINGCONDITIONField = new XTypedList<TIMINGCONDITION>(this, LinqToXsdTypeManager.Instance, XName.Get("TIMING-CONDITION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.TIMINGCONDITIONField;
                 }
@@ -634,7 +634,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.TIMINGCONDITIONField == null)) {
-                            this.TIMINGCONDITIONField = XTypedList<TIMINGCONDITION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TIMING-CONDITION", "sn8hqBObnt1KG"));
+                            this.TIMINGCONDITIONField = XTypedList<TIMINGCONDITION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TIMING-CONDITION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<TIMINGCONDITION>(this.TIMINGCONDITIONField, value);
@@ -658,7 +658,7 @@ namespace autosar.org.schema.r4.Item0 {
             System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return System.Xml.Linq.XName.Get("TIMING-CONDITIONS", "sn8hqBObnt1KG");
+                    return System.Xml.Linq.XName.Get("TIMING-CONDITIONS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -702,7 +702,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
 
             static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("TIMING-CONDITION", "sn8hqBObnt1KG"), typeof(TIMINGCONDITION));
+                localElementDictionary.Add(XName.Get("TIMING-CONDITION", "http://autosar.org/schema/r4.0"), typeof(TIMINGCONDITION));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -727,7 +727,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<TIMINGDESCRIPTIONEVENTCHAIN> TIMINGDESCRIPTIONEVENTCHAIN {
                 get {
                     if ((this.TIMINGDESCRIPTIONEVENTCHAINField == null)) {
-                        this.TIMINGDESCRIPTIONEVENTCHAINField = new XTypedList<TIMINGDESCRIPTIONEVENTCHAIN>(this, LinqToXsdTypeManager.Instance, XName.Get("TIMING-DESCRIPTION-EVENT-CHAIN", "sn8hqBObnt1KG"));
+                        this.TIMINGDESCRIPTIONEVENTCHAINField = new XTypedList<TIMINGDESCRIPTIONEVENTCHAIN>(this, LinqToXsdTypeManager.Instance, XName.Get("TIMING-DESCRIPTION-EVENT-CHAIN", "http://autosar.org/schema/r4.0"));
                     }
                     return this.TIMINGDESCRIPTIONEVENTCHAINField;
                 }
@@ -737,7 +737,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.TIMINGDESCRIPTIONEVENTCHAINField == null)) {
-                            this.TIMINGDESCRIPTIONEVENTCHAINField = XTypedList<TIMINGDESCRIPTIONEVENTCHAIN>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TIMING-DESCRIPTION-EVENT-CHAIN", "sn8hqBObnt1KG"));
+                            this.TIMINGDESCRIPTIONEVENTCHAINField = XTypedList<TIMINGDESCRIPTIONEVENTCHAIN>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TIMING-DESCRIPTION-EVENT-CHAIN", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<TIMINGDESCRIPTIONEVENTCHAIN>(this.TIMINGDESCRIPTIONEVENTCHAINField, value);
@@ -761,7 +761,7 @@ namespace autosar.org.schema.r4.Item0 {
             System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return System.Xml.Linq.XName.Get("TIMING-DESCRIPTIONS", "sn8hqBObnt1KG");
+                    return System.Xml.Linq.XName.Get("TIMING-DESCRIPTIONS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -805,7 +805,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
 
             static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("TIMING-DESCRIPTION-EVENT-CHAIN", "sn8hqBObnt1KG"), typeof(TIMINGDESCRIPTIONEVENTCHAIN));
+                localElementDictionary.Add(XName.Get("TIMING-DESCRIPTION-EVENT-CHAIN", "http://autosar.org/schema/r4.0"), typeof(TIMINGDESCRIPTIONEVENTCHAIN));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -866,7 +866,7 @@ namespace autosar.org.schema.r4.Item0 {
                 // touches the children of another kind.
                 get {
                     if ((this.AGECONSTRAINTField == null)) {
-                        this.AGECONSTRAINTField = new XTypedList<AGECONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("AGE-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.AGECONSTRAINTField = new XTypedList<AGECONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("AGE-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.AGECONSTRAINTField;
                 }
@@ -876,7 +876,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.AGECONSTRAINTField == null)) {
-                            this.AGECONSTRAINTField = XTypedList<AGECONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("AGE-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.AGECONSTRAINTField = XTypedList<AGECONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("AGE-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<AGECONSTRAINT>(this.AGECONSTRAINTField, value);
@@ -891,7 +891,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<ARBITRARYEVENTTRIGGERING> ARBITRARYEVENTTRIGGERING {
                 get {
                     if ((this.ARBITRARYEVENTTRIGGERINGField == null)) {
-                        this.ARBITRARYEVENTTRIGGERINGField = new XTypedList<ARBITRARYEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("ARBITRARY-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                        this.ARBITRARYEVENTTRIGGERINGField = new XTypedList<ARBITRARYEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("ARBITRARY-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ARBITRARYEVENTTRIGGERINGField;
                 }
@@ -901,7 +901,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.ARBITRARYEVENTTRIGGERINGField == null)) {
-                            this.ARBITRARYEVENTTRIGGERINGField = XTypedList<ARBITRARYEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ARBITRARY-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                            this.ARBITRARYEVENTTRIGGERINGField = XTypedList<ARBITRARYEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ARBITRARY-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<ARBITRARYEVENTTRIGGERING>(this.ARBITRARYEVENTTRIGGERINGField, value);
@@ -916,7 +916,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<BURSTPATTERNEVENTTRIGGERING> BURSTPATTERNEVENTTRIGGERING {
                 get {
                     if ((this.BURSTPATTERNEVENTTRIGGERINGField == null)) {
-                        this.BURSTPATTERNEVENTTRIGGERINGField = new XTypedList<BURSTPATTERNEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("BURST-PATTERN-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                        this.BURSTPATTERNEVENTTRIGGERINGField = new XTypedList<BURSTPATTERNEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("BURST-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.BURSTPATTERNEVENTTRIGGERINGField;
                 }
@@ -926,7 +926,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.BURSTPATTERNEVENTTRIGGERINGField == null)) {
-                            this.BURSTPATTERNEVENTTRIGGERINGField = XTypedList<BURSTPATTERNEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("BURST-PATTERN-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                            this.BURSTPATTERNEVENTTRIGGERINGField = XTypedList<BURSTPATTERNEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("BURST-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<BURSTPATTERNEVENTTRIGGERING>(this.BURSTPATTERNEVENTTRIGGERINGField, value);
@@ -941,7 +941,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<CONCRETEPATTERNEVENTTRIGGERING> CONCRETEPATTERNEVENTTRIGGERING {
                 get {
                     if ((this.CONCRETEPATTERNEVENTTRIGGERINGField == null)) {
-                        this.CONCRETEPATTERNEVENTTRIGGERINGField = new XTypedList<CONCRETEPATTERNEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("CONCRETE-PATTERN-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                        this.CONCRETEPATTERNEVENTTRIGGERINGField = new XTypedList<CONCRETEPATTERNEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("CONCRETE-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.CONCRETEPATTERNEVENTTRIGGERINGField;
                 }
@@ -951,7 +951,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.CONCRETEPATTERNEVENTTRIGGERINGField == null)) {
-                            this.CONCRETEPATTERNEVENTTRIGGERINGField = XTypedList<CONCRETEPATTERNEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("CONCRETE-PATTERN-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                            this.CONCRETEPATTERNEVENTTRIGGERINGField = XTypedList<CONCRETEPATTERNEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("CONCRETE-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<CONCRETEPATTERNEVENTTRIGGERING>(this.CONCRETEPATTERNEVENTTRIGGERINGField, value);
@@ -966,7 +966,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<EXECUTIONORDERCONSTRAINT> EXECUTIONORDERCONSTRAINT {
                 get {
                     if ((this.EXECUTIONORDERCONSTRAINTField == null)) {
-                        this.EXECUTIONORDERCONSTRAINTField = new XTypedList<EXECUTIONORDERCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("EXECUTION-ORDER-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.EXECUTIONORDERCONSTRAINTField = new XTypedList<EXECUTIONORDERCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("EXECUTION-ORDER-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.EXECUTIONORDERCONSTRAINTField;
                 }
@@ -976,7 +976,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.EXECUTIONORDERCONSTRAINTField == null)) {
-                            this.EXECUTIONORDERCONSTRAINTField = XTypedList<EXECUTIONORDERCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("EXECUTION-ORDER-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.EXECUTIONORDERCONSTRAINTField = XTypedList<EXECUTIONORDERCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("EXECUTION-ORDER-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<EXECUTIONORDERCONSTRAINT>(this.EXECUTIONORDERCONSTRAINTField, value);
@@ -991,7 +991,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<EXECUTIONTIMECONSTRAINT> EXECUTIONTIMECONSTRAINT {
                 get {
                     if ((this.EXECUTIONTIMECONSTRAINTField == null)) {
-                        this.EXECUTIONTIMECONSTRAINTField = new XTypedList<EXECUTIONTIMECONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("EXECUTION-TIME-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.EXECUTIONTIMECONSTRAINTField = new XTypedList<EXECUTIONTIMECONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("EXECUTION-TIME-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.EXECUTIONTIMECONSTRAINTField;
                 }
@@ -1001,7 +1001,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.EXECUTIONTIMECONSTRAINTField == null)) {
-                            this.EXECUTIONTIMECONSTRAINTField = XTypedList<EXECUTIONTIMECONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("EXECUTION-TIME-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.EXECUTIONTIMECONSTRAINTField = XTypedList<EXECUTIONTIMECONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("EXECUTION-TIME-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<EXECUTIONTIMECONSTRAINT>(this.EXECUTIONTIMECONSTRAINTField, value);
@@ -1016,7 +1016,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<LATENCYTIMINGCONSTRAINT> LATENCYTIMINGCONSTRAINT {
                 get {
                     if ((this.LATENCYTIMINGCONSTRAINTField == null)) {
-                        this.LATENCYTIMINGCONSTRAINTField = new XTypedList<LATENCYTIMINGCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("LATENCY-TIMING-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.LATENCYTIMINGCONSTRAINTField = new XTypedList<LATENCYTIMINGCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("LATENCY-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.LATENCYTIMINGCONSTRAINTField;
                 }
@@ -1026,7 +1026,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.LATENCYTIMINGCONSTRAINTField == null)) {
-                            this.LATENCYTIMINGCONSTRAINTField = XTypedList<LATENCYTIMINGCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("LATENCY-TIMING-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.LATENCYTIMINGCONSTRAINTField = XTypedList<LATENCYTIMINGCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("LATENCY-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<LATENCYTIMINGCONSTRAINT>(this.LATENCYTIMINGCONSTRAINTField, value);
@@ -1041,7 +1041,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<OFFSETTIMINGCONSTRAINT> OFFSETTIMINGCONSTRAINT {
                 get {
                     if ((this.OFFSETTIMINGCONSTRAINTField == null)) {
-                        this.OFFSETTIMINGCONSTRAINTField = new XTypedList<OFFSETTIMINGCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("OFFSET-TIMING-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.OFFSETTIMINGCONSTRAINTField = new XTypedList<OFFSETTIMINGCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("OFFSET-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.OFFSETTIMINGCONSTRAINTField;
                 }
@@ -1051,7 +1051,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.OFFSETTIMINGCONSTRAINTField == null)) {
-                            this.OFFSETTIMINGCONSTRAINTField = XTypedList<OFFSETTIMINGCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("OFFSET-TIMING-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.OFFSETTIMINGCONSTRAINTField = XTypedList<OFFSETTIMINGCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("OFFSET-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<OFFSETTIMINGCONSTRAINT>(this.OFFSETTIMINGCONSTRAINTField, value);
@@ -1066,7 +1066,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<PERIODICEVENTTRIGGERING> PERIODICEVENTTRIGGERING {
                 get {
                     if ((this.PERIODICEVENTTRIGGERINGField == null)) {
-                        this.PERIODICEVENTTRIGGERINGField = new XTypedList<PERIODICEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("PERIODIC-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                        this.PERIODICEVENTTRIGGERINGField = new XTypedList<PERIODICEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("PERIODIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.PERIODICEVENTTRIGGERINGField;
                 }
@@ -1076,7 +1076,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.PERIODICEVENTTRIGGERINGField == null)) {
-                            this.PERIODICEVENTTRIGGERINGField = XTypedList<PERIODICEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("PERIODIC-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                            this.PERIODICEVENTTRIGGERINGField = XTypedList<PERIODICEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("PERIODIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<PERIODICEVENTTRIGGERING>(this.PERIODICEVENTTRIGGERINGField, value);
@@ -1091,7 +1091,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<SPORADICEVENTTRIGGERING> SPORADICEVENTTRIGGERING {
                 get {
                     if ((this.SPORADICEVENTTRIGGERINGField == null)) {
-                        this.SPORADICEVENTTRIGGERINGField = new XTypedList<SPORADICEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("SPORADIC-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                        this.SPORADICEVENTTRIGGERINGField = new XTypedList<SPORADICEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("SPORADIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SPORADICEVENTTRIGGERINGField;
                 }
@@ -1101,7 +1101,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.SPORADICEVENTTRIGGERINGField == null)) {
-                            this.SPORADICEVENTTRIGGERINGField = XTypedList<SPORADICEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SPORADIC-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                            this.SPORADICEVENTTRIGGERINGField = XTypedList<SPORADICEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SPORADIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<SPORADICEVENTTRIGGERING>(this.SPORADICEVENTTRIGGERINGField, value);
@@ -1116,7 +1116,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<SYNCHRONIZATIONPOINTCONSTRAINT> SYNCHRONIZATIONPOINTCONSTRAINT {
                 get {
                     if ((this.SYNCHRONIZATIONPOINTCONSTRAINTField == null)) {
-                        this.SYNCHRONIZATIONPOINTCONSTRAINTField = new XTypedList<SYNCHRONIZATIONPOINTCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("SYNCHRONIZATION-POINT-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.SYNCHRONIZATIONPOINTCONSTRAINTField = new XTypedList<SYNCHRONIZATIONPOINTCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("SYNCHRONIZATION-POINT-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SYNCHRONIZATIONPOINTCONSTRAINTField;
                 }
@@ -1126,7 +1126,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.SYNCHRONIZATIONPOINTCONSTRAINTField == null)) {
-                            this.SYNCHRONIZATIONPOINTCONSTRAINTField = XTypedList<SYNCHRONIZATIONPOINTCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYNCHRONIZATION-POINT-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.SYNCHRONIZATIONPOINTCONSTRAINTField = XTypedList<SYNCHRONIZATIONPOINTCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYNCHRONIZATION-POINT-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<SYNCHRONIZATIONPOINTCONSTRAINT>(this.SYNCHRONIZATIONPOINTCONSTRAINTField, value);
@@ -1141,7 +1141,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<SYNCHRONIZATIONTIMINGCONSTRAINT> SYNCHRONIZATIONTIMINGCONSTRAINT {
                 get {
                     if ((this.SYNCHRONIZATIONTIMINGCONSTRAINTField == null)) {
-                        this.SYNCHRONIZATIONTIMINGCONSTRAINTField = new XTypedList<SYNCHRONIZATIONTIMINGCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("SYNCHRONIZATION-TIMING-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.SYNCHRONIZATIONTIMINGCONSTRAINTField = new XTypedList<SYNCHRONIZATIONTIMINGCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("SYNCHRONIZATION-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SYNCHRONIZATIONTIMINGCONSTRAINTField;
                 }
@@ -1151,7 +1151,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.SYNCHRONIZATIONTIMINGCONSTRAINTField == null)) {
-                            this.SYNCHRONIZATIONTIMINGCONSTRAINTField = XTypedList<SYNCHRONIZATIONTIMINGCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYNCHRONIZATION-TIMING-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.SYNCHRONIZATIONTIMINGCONSTRAINTField = XTypedList<SYNCHRONIZATIONTIMINGCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYNCHRONIZATION-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<SYNCHRONIZATIONTIMINGCONSTRAINT>(this.SYNCHRONIZATIONTIMINGCONSTRAINTField, value);
@@ -1176,7 +1176,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     // The only point where this wrapper differs from the requirements wrapper.
-                    return System.Xml.Linq.XName.Get("TIMING-GUARANTEES", "sn8hqBObnt1KG");
+                    return System.Xml.Linq.XName.Get("TIMING-GUARANTEES", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -1224,18 +1224,18 @@ namespace autosar.org.schema.r4.Item0 {
             /// getter and setter.
             /// </summary>
             static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("AGE-CONSTRAINT", "sn8hqBObnt1KG"), typeof(AGECONSTRAINT));
-                localElementDictionary.Add(XName.Get("ARBITRARY-EVENT-TRIGGERING", "sn8hqBObnt1KG"), typeof(ARBITRARYEVENTTRIGGERING));
-                localElementDictionary.Add(XName.Get("BURST-PATTERN-EVENT-TRIGGERING", "sn8hqBObnt1KG"), typeof(BURSTPATTERNEVENTTRIGGERING));
-                localElementDictionary.Add(XName.Get("CONCRETE-PATTERN-EVENT-TRIGGERING", "sn8hqBObnt1KG"), typeof(CONCRETEPATTERNEVENTTRIGGERING));
-                localElementDictionary.Add(XName.Get("EXECUTION-ORDER-CONSTRAINT", "sn8hqBObnt1KG"), typeof(EXECUTIONORDERCONSTRAINT));
-                localElementDictionary.Add(XName.Get("EXECUTION-TIME-CONSTRAINT", "sn8hqBObnt1KG"), typeof(EXECUTIONTIMECONSTRAINT));
-                localElementDictionary.Add(XName.Get("LATENCY-TIMING-CONSTRAINT", "sn8hqBObnt1KG"), typeof(LATENCYTIMINGCONSTRAINT));
-                localElementDictionary.Add(XName.Get("OFFSET-TIMING-CONSTRAINT", "sn8hqBObnt1KG"), typeof(OFFSETTIMINGCONSTRAINT));
-                localElementDictionary.Add(XName.Get("PERIODIC-EVENT-TRIGGERING", "sn8hqBObnt1KG"), typeof(PERIODICEVENTTRIGGERING));
-                localElementDictionary.Add(XName.Get("SPORADIC-EVENT-TRIGGERING", "sn8hqBObnt1KG"), typeof(SPORADICEVENTTRIGGERING));
-                localElementDictionary.Add(XName.Get("SYNCHRONIZATION-POINT-CONSTRAINT", "sn8hqBObnt1KG"), typeof(SYNCHRONIZATIONPOINTCONSTRAINT));
-                localElementDictionary.Add(XName.Get("SYNCHRONIZATION-TIMING-CONSTRAINT", "sn8hqBObnt1KG"), typeof(SYNCHRONIZATIONTIMINGCONSTRAINT));
+                localElementDictionary.Add(XName.Get("AGE-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(AGECONSTRAINT));
+                localElementDictionary.Add(XName.Get("ARBITRARY-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(ARBITRARYEVENTTRIGGERING));
+                localElementDictionary.Add(XName.Get("BURST-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(BURSTPATTERNEVENTTRIGGERING));
+                localElementDictionary.Add(XName.Get("CONCRETE-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(CONCRETEPATTERNEVENTTRIGGERING));
+                localElementDictionary.Add(XName.Get("EXECUTION-ORDER-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(EXECUTIONORDERCONSTRAINT));
+                localElementDictionary.Add(XName.Get("EXECUTION-TIME-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(EXECUTIONTIMECONSTRAINT));
+                localElementDictionary.Add(XName.Get("LATENCY-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(LATENCYTIMINGCONSTRAINT));
+                localElementDictionary.Add(XName.Get("OFFSET-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(OFFSETTIMINGCONSTRAINT));
+                localElementDictionary.Add(XName.Get("PERIODIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(PERIODICEVENTTRIGGERING));
+                localElementDictionary.Add(XName.Get("SPORADIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(SPORADICEVENTTRIGGERING));
+                localElementDictionary.Add(XName.Get("SYNCHRONIZATION-POINT-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(SYNCHRONIZATIONPOINTCONSTRAINT));
+                localElementDictionary.Add(XName.Get("SYNCHRONIZATION-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(SYNCHRONIZATIONTIMINGCONSTRAINT));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1295,7 +1295,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<AGECONSTRAINT> AGECONSTRAINT {
                 get {
                     if ((this.AGECONSTRAINTField == null)) {
-                        this.AGECONSTRAINTField = new XTypedList<AGECONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("AGE-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.AGECONSTRAINTField = new XTypedList<AGECONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("AGE-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.AGECONSTRAINTField;
                 }
@@ -1305,7 +1305,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.AGECONSTRAINTField == null)) {
-                            this.AGECONSTRAINTField = XTypedList<AGECONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("AGE-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.AGECONSTRAINTField = XTypedList<AGECONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("AGE-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<AGECONSTRAINT>(this.AGECONSTRAINTField, value);
@@ -1320,7 +1320,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<ARBITRARYEVENTTRIGGERING> ARBITRARYEVENTTRIGGERING {
                 get {
                     if ((this.ARBITRARYEVENTTRIGGERINGField == null)) {
-                        this.ARBITRARYEVENTTRIGGERINGField = new XTypedList<ARBITRARYEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("ARBITRARY-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                        this.ARBITRARYEVENTTRIGGERINGField = new XTypedList<ARBITRARYEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("ARBITRARY-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ARBITRARYEVENTTRIGGERINGField;
                 }
@@ -1330,7 +1330,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.ARBITRARYEVENTTRIGGERINGField == null)) {
-                            this.ARBITRARYEVENTTRIGGERINGField = XTypedList<ARBITRARYEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ARBITRARY-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                            this.ARBITRARYEVENTTRIGGERINGField = XTypedList<ARBITRARYEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ARBITRARY-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<ARBITRARYEVENTTRIGGERING>(this.ARBITRARYEVENTTRIGGERINGField, value);
@@ -1345,7 +1345,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<BURSTPATTERNEVENTTRIGGERING> BURSTPATTERNEVENTTRIGGERING {
                 get {
                     if ((this.BURSTPATTERNEVENTTRIGGERINGField == null)) {
-                        this.BURSTPATTERNEVENTTRIGGERINGField = new XTypedList<BURSTPATTERNEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("BURST-PATTERN-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                        this.BURSTPATTERNEVENTTRIGGERINGField = new XTypedList<BURSTPATTERNEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("BURST-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.BURSTPATTERNEVENTTRIGGERINGField;
                 }
@@ -1355,7 +1355,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.BURSTPATTERNEVENTTRIGGERINGField == null)) {
-                            this.BURSTPATTERNEVENTTRIGGERINGField = XTypedList<BURSTPATTERNEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("BURST-PATTERN-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                            this.BURSTPATTERNEVENTTRIGGERINGField = XTypedList<BURSTPATTERNEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("BURST-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<BURSTPATTERNEVENTTRIGGERING>(this.BURSTPATTERNEVENTTRIGGERINGField, value);
@@ -1370,7 +1370,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<CONCRETEPATTERNEVENTTRIGGERING> CONCRETEPATTERNEVENTTRIGGERING {
                 get {
                     if ((this.CONCRETEPATTERNEVENTTRIGGERINGField == null)) {
-                        this.CONCRETEPATTERNEVENTTRIGGERINGField = new XTypedList<CONCRETEPATTERNEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("CONCRETE-PATTERN-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                        this.CONCRETEPATTERNEVENTTRIGGERINGField = new XTypedList<CONCRETEPATTERNEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("CONCRETE-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.CONCRETEPATTERNEVENTTRIGGERINGField;
                 }
@@ -1380,7 +1380,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.CONCRETEPATTERNEVENTTRIGGERINGField == null)) {
-                            this.CONCRETEPATTERNEVENTTRIGGERINGField = XTypedList<CONCRETEPATTERNEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("CONCRETE-PATTERN-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                            this.CONCRETEPATTERNEVENTTRIGGERINGField = XTypedList<CONCRETEPATTERNEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("CONCRETE-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<CONCRETEPATTERNEVENTTRIGGERING>(this.CONCRETEPATTERNEVENTTRIGGERINGField, value);
@@ -1395,7 +1395,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<EXECUTIONORDERCONSTRAINT> EXECUTIONORDERCONSTRAINT {
                 get {
                     if ((this.EXECUTIONORDERCONSTRAINTField == null)) {
-                        this.EXECUTIONORDERCONSTRAINTField = new XTypedList<EXECUTIONORDERCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("EXECUTION-ORDER-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.EXECUTIONORDERCONSTRAINTField = new XTypedList<EXECUTIONORDERCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("EXECUTION-ORDER-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.EXECUTIONORDERCONSTRAINTField;
                 }
@@ -1405,7 +1405,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.EXECUTIONORDERCONSTRAINTField == null)) {
-                            this.EXECUTIONORDERCONSTRAINTField = XTypedList<EXECUTIONORDERCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("EXECUTION-ORDER-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.EXECUTIONORDERCONSTRAINTField = XTypedList<EXECUTIONORDERCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("EXECUTION-ORDER-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<EXECUTIONORDERCONSTRAINT>(this.EXECUTIONORDERCONSTRAINTField, value);
@@ -1420,7 +1420,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<EXECUTIONTIMECONSTRAINT> EXECUTIONTIMECONSTRAINT {
                 get {
                     if ((this.EXECUTIONTIMECONSTRAINTField == null)) {
-                        this.EXECUTIONTIMECONSTRAINTField = new XTypedList<EXECUTIONTIMECONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("EXECUTION-TIME-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.EXECUTIONTIMECONSTRAINTField = new XTypedList<EXECUTIONTIMECONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("EXECUTION-TIME-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.EXECUTIONTIMECONSTRAINTField;
                 }
@@ -1430,7 +1430,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.EXECUTIONTIMECONSTRAINTField == null)) {
-                            this.EXECUTIONTIMECONSTRAINTField = XTypedList<EXECUTIONTIMECONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("EXECUTION-TIME-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.EXECUTIONTIMECONSTRAINTField = XTypedList<EXECUTIONTIMECONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("EXECUTION-TIME-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<EXECUTIONTIMECONSTRAINT>(this.EXECUTIONTIMECONSTRAINTField, value);
@@ -1445,7 +1445,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<LATENCYTIMINGCONSTRAINT> LATENCYTIMINGCONSTRAINT {
                 get {
                     if ((this.LATENCYTIMINGCONSTRAINTField == null)) {
-                        this.LATENCYTIMINGCONSTRAINTField = new XTypedList<LATENCYTIMINGCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("LATENCY-TIMING-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.LATENCYTIMINGCONSTRAINTField = new XTypedList<LATENCYTIMINGCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("LATENCY-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.LATENCYTIMINGCONSTRAINTField;
                 }
@@ -1455,7 +1455,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.LATENCYTIMINGCONSTRAINTField == null)) {
-                            this.LATENCYTIMINGCONSTRAINTField = XTypedList<LATENCYTIMINGCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("LATENCY-TIMING-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.LATENCYTIMINGCONSTRAINTField = XTypedList<LATENCYTIMINGCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("LATENCY-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<LATENCYTIMINGCONSTRAINT>(this.LATENCYTIMINGCONSTRAINTField, value);
@@ -1470,7 +1470,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<OFFSETTIMINGCONSTRAINT> OFFSETTIMINGCONSTRAINT {
                 get {
                     if ((this.OFFSETTIMINGCONSTRAINTField == null)) {
-                        this.OFFSETTIMINGCONSTRAINTField = new XTypedList<OFFSETTIMINGCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("OFFSET-TIMING-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.OFFSETTIMINGCONSTRAINTField = new XTypedList<OFFSETTIMINGCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("OFFSET-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.OFFSETTIMINGCONSTRAINTField;
                 }
@@ -1480,7 +1480,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.OFFSETTIMINGCONSTRAINTField == null)) {
-                            this.OFFSETTIMINGCONSTRAINTField = XTypedList<OFFSETTIMINGCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("OFFSET-TIMING-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.OFFSETTIMINGCONSTRAINTField = XTypedList<OFFSETTIMINGCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("OFFSET-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<OFFSETTIMINGCONSTRAINT>(this.OFFSETTIMINGCONSTRAINTField, value);
@@ -1495,7 +1495,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<PERIODICEVENTTRIGGERING> PERIODICEVENTTRIGGERING {
                 get {
                     if ((this.PERIODICEVENTTRIGGERINGField == null)) {
-                        this.PERIODICEVENTTRIGGERINGField = new XTypedList<PERIODICEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("PERIODIC-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                        this.PERIODICEVENTTRIGGERINGField = new XTypedList<PERIODICEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("PERIODIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.PERIODICEVENTTRIGGERINGField;
                 }
@@ -1505,7 +1505,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.PERIODICEVENTTRIGGERINGField == null)) {
-                            this.PERIODICEVENTTRIGGERINGField = XTypedList<PERIODICEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("PERIODIC-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                            this.PERIODICEVENTTRIGGERINGField = XTypedList<PERIODICEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("PERIODIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<PERIODICEVENTTRIGGERING>(this.PERIODICEVENTTRIGGERINGField, value);
@@ -1520,7 +1520,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<SPORADICEVENTTRIGGERING> SPORADICEVENTTRIGGERING {
                 get {
                     if ((this.SPORADICEVENTTRIGGERINGField == null)) {
-                        this.SPORADICEVENTTRIGGERINGField = new XTypedList<SPORADICEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("SPORADIC-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                        this.SPORADICEVENTTRIGGERINGField = new XTypedList<SPORADICEVENTTRIGGERING>(this, LinqToXsdTypeManager.Instance, XName.Get("SPORADIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SPORADICEVENTTRIGGERINGField;
                 }
@@ -1530,7 +1530,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.SPORADICEVENTTRIGGERINGField == null)) {
-                            this.SPORADICEVENTTRIGGERINGField = XTypedList<SPORADICEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SPORADIC-EVENT-TRIGGERING", "sn8hqBObnt1KG"));
+                            this.SPORADICEVENTTRIGGERINGField = XTypedList<SPORADICEVENTTRIGGERING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SPORADIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<SPORADICEVENTTRIGGERING>(this.SPORADICEVENTTRIGGERINGField, value);
@@ -1545,7 +1545,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<SYNCHRONIZATIONPOINTCONSTRAINT> SYNCHRONIZATIONPOINTCONSTRAINT {
                 get {
                     if ((this.SYNCHRONIZATIONPOINTCONSTRAINTField == null)) {
-                        this.SYNCHRONIZATIONPOINTCONSTRAINTField = new XTypedList<SYNCHRONIZATIONPOINTCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("SYNCHRONIZATION-POINT-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.SYNCHRONIZATIONPOINTCONSTRAINTField = new XTypedList<SYNCHRONIZATIONPOINTCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("SYNCHRONIZATION-POINT-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SYNCHRONIZATIONPOINTCONSTRAINTField;
                 }
@@ -1555,7 +1555,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.SYNCHRONIZATIONPOINTCONSTRAINTField == null)) {
-                            this.SYNCHRONIZATIONPOINTCONSTRAINTField = XTypedList<SYNCHRONIZATIONPOINTCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYNCHRONIZATION-POINT-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.SYNCHRONIZATIONPOINTCONSTRAINTField = XTypedList<SYNCHRONIZATIONPOINTCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYNCHRONIZATION-POINT-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<SYNCHRONIZATIONPOINTCONSTRAINT>(this.SYNCHRONIZATIONPOINTCONSTRAINTField, value);
@@ -1570,7 +1570,7 @@ namespace autosar.org.schema.r4.Item0 {
             public IList<SYNCHRONIZATIONTIMINGCONSTRAINT> SYNCHRONIZATIONTIMINGCONSTRAINT {
                 get {
                     if ((this.SYNCHRONIZATIONTIMINGCONSTRAINTField == null)) {
-                        this.SYNCHRONIZATIONTIMINGCONSTRAINTField = new XTypedList<SYNCHRONIZATIONTIMINGCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("SYNCHRONIZATION-TIMING-CONSTRAINT", "sn8hqBObnt1KG"));
+                        this.SYNCHRONIZATIONTIMINGCONSTRAINTField = new XTypedList<SYNCHRONIZATIONTIMINGCONSTRAINT>(this, LinqToXsdTypeManager.Instance, XName.Get("SYNCHRONIZATION-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SYNCHRONIZATIONTIMINGCONSTRAINTField;
                 }
@@ -1580,7 +1580,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.SYNCHRONIZATIONTIMINGCONSTRAINTField == null)) {
-                            this.SYNCHRONIZATIONTIMINGCONSTRAINTField = XTypedList<SYNCHRONIZATIONTIMINGCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYNCHRONIZATION-TIMING-CONSTRAINT", "sn8hqBObnt1KG"));
+                            this.SYNCHRONIZATIONTIMINGCONSTRAINTField = XTypedList<SYNCHRONIZATIONTIMINGCONSTRAINT>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("SYNCHRONIZATION-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<SYNCHRONIZATIONTIMINGCONSTRAINT>(this.SYNCHRONIZATIONTIMINGCONSTRAINTField, value);
@@ -1606,7 +1606,7 @@ namespace autosar.org.schema.r4.Item0 {
                 get {
                     // This name is what distinguishes requirements from guarantees when the
                     // library maps elements to types.
-                    return System.Xml.Linq.XName.Get("TIMING-REQUIREMENTS", "sn8hqBObnt1KG");
+                    return System.Xml.Linq.XName.Get("TIMING-REQUIREMENTS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -1654,18 +1654,18 @@ namespace autosar.org.schema.r4.Item0 {
             /// guarantees dictionary.
             /// </summary>
             static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("AGE-CONSTRAINT", "sn8hqBObnt1KG"), typeof(AGECONSTRAINT));
-                localElementDictionary.Add(XName.Get("ARBITRARY-EVENT-TRIGGERING", "sn8hqBObnt1KG"), typeof(ARBITRARYEVENTTRIGGERING));
-                localElementDictionary.Add(XName.Get("BURST-PATTERN-EVENT-TRIGGERING", "sn8hqBObnt1KG"), typeof(BURSTPATTERNEVENTTRIGGERING));
-                localElementDictionary.Add(XName.Get("CONCRETE-PATTERN-EVENT-TRIGGERING", "sn8hqBObnt1KG"), typeof(CONCRETEPATTERNEVENTTRIGGERING));
-                localElementDictionary.Add(XName.Get("EXECUTION-ORDER-CONSTRAINT", "sn8hqBObnt1KG"), typeof(EXECUTIONORDERCONSTRAINT));
-                localElementDictionary.Add(XName.Get("EXECUTION-TIME-CONSTRAINT", "sn8hqBObnt1KG"), typeof(EXECUTIONTIMECONSTRAINT));
-                localElementDictionary.Add(XName.Get("LATENCY-TIMING-CONSTRAINT", "sn8hqBObnt1KG"), typeof(LATENCYTIMINGCONSTRAINT));
-                localElementDictionary.Add(XName.Get("OFFSET-TIMING-CONSTRAINT", "sn8hqBObnt1KG"), typeof(OFFSETTIMINGCONSTRAINT));
-                localElementDictionary.Add(XName.Get("PERIODIC-EVENT-TRIGGERING", "sn8hqBObnt1KG"), typeof(PERIODICEVENTTRIGGERING));
-                localElementDictionary.Add(XName.Get("SPORADIC-EVENT-TRIGGERING", "sn8hqBObnt1KG"), typeof(SPORADICEVENTTRIGGERING));
-                localElementDictionary.Add(XName.Get("SYNCHRONIZATION-POINT-CONSTRAINT", "sn8hqBObnt1KG"), typeof(SYNCHRONIZATIONPOINTCONSTRAINT));
-                localElementDictionary.Add(XName.Get("SYNCHRONIZATION-TIMING-CONSTRAINT", "sn8hqBObnt1KG"), typeof(SYNCHRONIZATIONTIMINGCONSTRAINT));
+                localElementDictionary.Add(XName.Get("AGE-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(AGECONSTRAINT));
+                localElementDictionary.Add(XName.Get("ARBITRARY-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(ARBITRARYEVENTTRIGGERING));
+                localElementDictionary.Add(XName.Get("BURST-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(BURSTPATTERNEVENTTRIGGERING));
+                localElementDictionary.Add(XName.Get("CONCRETE-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(CONCRETEPATTERNEVENTTRIGGERING));
+                localElementDictionary.Add(XName.Get("EXECUTION-ORDER-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(EXECUTIONORDERCONSTRAINT));
+                localElementDictionary.Add(XName.Get("EXECUTION-TIME-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(EXECUTIONTIMECONSTRAINT));
+                localElementDictionary.Add(XName.Get("LATENCY-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(LATENCYTIMINGCONSTRAINT));
+                localElementDictionary.Add(XName.Get("OFFSET-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(OFFSETTIMINGCONSTRAINT));
+                localElementDictionary.Add(XName.Get("PERIODIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(PERIODICEVENTTRIGGERING));
+                localElementDictionary.Add(XName.Get("SPORADIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0"), typeof(SPORADICEVENTTRIGGERING));
+                localElementDictionary.Add(XName.Get("SYNCHRONIZATION-POINT-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(SYNCHRONIZATIONPOINTCONSTRAINT));
+                localElementDictionary.Add(XName.Get("SYNCHRONIZATION-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0"), typeof(SYNCHRONIZATIONTIMINGCONSTRAINT));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -20,13 +20,13 @@ namespace autosar.org.schema.r4.Item0 {
             // changes the order in which elements are written out.
             contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(
                         new Xml.Schema.Linq.ContentModelEntity[] {
-                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0/Item0")),
-                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0/Item0")),
-                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0/Item0")),
-                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0/Item0")),
-                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0/Item0")),
-                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0/Item0")),
-                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0/Item0"))});
+                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+                                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0"))});
             // The dictionary is only created here, in the static constructor. The check keeps the
             // instance from being replaced if something filled it before this point.
             if ((null == localElementDictionary)) {
@@ -48,7 +48,7 @@ namespace autosar.org.schema.r4.Item0 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
-                return System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER", "http://autosar.org/schema/r4.0/Item0");
+                return System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -71,38 +71,38 @@ namespace autosar.org.schema.r4.Item0 {
         /// element is absent.
         /// </summary>
         public IDENTIFIER SHORTNAME {
-            get {return (IDENTIFIER)GetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0/Item0"));}
-            set {SetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0/Item0"), value);}
+            get {return (IDENTIFIER)GetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"));}
+            set {SetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);}
         }
         
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
-            get {return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0/Item0"));}
-            set {SetElement(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0/Item0"), value);}
+            get {return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"));}
+            set {SetElement(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);}
         }
         
         public CATEGORYSTRING CATEGORY {
-            get {return (CATEGORYSTRING)GetElement(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0/Item0"));}
-            set {SetElement(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0/Item0"), value);}
+            get {return (CATEGORYSTRING)GetElement(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"));}
+            set {SetElement(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);}
         }
         
         public ADMINDATA ADMINDATA {
-            get {return (ADMINDATA)GetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0/Item0"));}
-            set {SetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0/Item0"), value);}
+            get {return (ADMINDATA)GetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"));}
+            set {SetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);}
         }
         
         public USERDEFINEDCLUSTER.ANNOTATIONSLocalType ANNOTATIONS {
-            get {return (USERDEFINEDCLUSTER.ANNOTATIONSLocalType)GetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0/Item0"));}
-            set {SetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0/Item0"), value);}
+            get {return (USERDEFINEDCLUSTER.ANNOTATIONSLocalType)GetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"));}
+            set {SetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);}
         }
         
         public VARIATIONPOINT VARIATIONPOINT {
-            get {return (VARIATIONPOINT)GetElement(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0/Item0"));}
-            set {SetElement(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0/Item0"), value);}
+            get {return (VARIATIONPOINT)GetElement(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"));}
+            set {SetElement(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);}
         }
         
         public USERDEFINEDCLUSTER.USERDEFINEDCLUSTERVARIANTSLocalType USERDEFINEDCLUSTERVARIANTS {
-            get {return (USERDEFINEDCLUSTER.USERDEFINEDCLUSTERVARIANTSLocalType)GetElement(System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0/Item0"));}
-            set {SetElement(System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0/Item0"), value);}
+            get {return (USERDEFINEDCLUSTER.USERDEFINEDCLUSTERVARIANTSLocalType)GetElement(System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0"));}
+            set {SetElement(System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0"), value);}
         }
         
         /// <summary>
@@ -129,13 +129,13 @@ namespace autosar.org.schema.r4.Item0 {
         /// that child would not be handed back as the expected type.
         /// </summary>
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0/Item0"), typeof(IDENTIFIER));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0/Item0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0/Item0"), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0/Item0"), typeof(ADMINDATA));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0/Item0"), typeof(USERDEFINEDCLUSTER.ANNOTATIONSLocalType));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0/Item0"), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0/Item0"), typeof(USERDEFINEDCLUSTER.USERDEFINEDCLUSTERVARIANTSLocalType));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(USERDEFINEDCLUSTER.ANNOTATIONSLocalType));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0"), typeof(USERDEFINEDCLUSTER.USERDEFINEDCLUSTERVARIANTSLocalType));
         }
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -176,7 +176,7 @@ namespace autosar.org.schema.r4.Item0 {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
                 get {
-                    return System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0/Item0");
+                    return System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -203,7 +203,7 @@ namespace autosar.org.schema.r4.Item0 {
                 get {
                     if ((null
                                 == this.USERDEFINEDCLUSTERCONDITIONALField)) {
-                        this.USERDEFINEDCLUSTERCONDITIONALField = new Xml.Schema.Linq.XTypedList<USERDEFINEDCLUSTERCONDITIONAL>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-CONDITIONAL", "http://autosar.org/schema/r4.0/Item0"));
+                        this.USERDEFINEDCLUSTERCONDITIONALField = new Xml.Schema.Linq.XTypedList<USERDEFINEDCLUSTERCONDITIONAL>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                     }
                     return this.USERDEFINEDCLUSTERCONDITIONALField;
                 }
@@ -219,7 +219,7 @@ namespace autosar.org.schema.r4.Item0 {
                                     == this.USERDEFINEDCLUSTERCONDITIONALField)) {
                             // When there is no wrapper yet, Initialize builds one over this
                             // element and fills it from the given items.
-                            this.USERDEFINEDCLUSTERCONDITIONALField = Xml.Schema.Linq.XTypedList<USERDEFINEDCLUSTERCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-CONDITIONAL", "http://autosar.org/schema/r4.0/Item0"));
+                            this.USERDEFINEDCLUSTERCONDITIONALField = Xml.Schema.Linq.XTypedList<USERDEFINEDCLUSTERCONDITIONAL>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             // When a wrapper already exists, SetList replaces that wrapper's
@@ -236,7 +236,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
             
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-CONDITIONAL", "http://autosar.org/schema/r4.0/Item0"), typeof(USERDEFINEDCLUSTERCONDITIONAL));
+                localElementDictionary.Add(System.Xml.Linq.XName.Get("USER-DEFINED-CLUSTER-CONDITIONAL", "http://autosar.org/schema/r4.0"), typeof(USERDEFINEDCLUSTERCONDITIONAL));
             }
             
             Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -277,7 +277,7 @@ namespace autosar.org.schema.r4.Item0 {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
                 get {
-                    return System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0/Item0");
+                    return System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -303,7 +303,7 @@ namespace autosar.org.schema.r4.Item0 {
                 get {
                     if ((null
                                 == this.ANNOTATIONField)) {
-                        this.ANNOTATIONField = new Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0/Item0"));
+                        this.ANNOTATIONField = new Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -317,7 +317,7 @@ namespace autosar.org.schema.r4.Item0 {
                     else {
                         if ((null
                                     == this.ANNOTATIONField)) {
-                            this.ANNOTATIONField = Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0/Item0"));
+                            this.ANNOTATIONField = Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             Xml.Schema.Linq.XTypedServices.SetList<ANNOTATION>(this.ANNOTATIONField, value);
@@ -331,7 +331,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
             
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0/Item0"), typeof(ANNOTATION));
+                localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
             Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {

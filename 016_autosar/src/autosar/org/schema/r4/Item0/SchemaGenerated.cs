@@ -1,6 +1,6 @@
 namespace autosar.org.schema.r4.Item0
 {
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SOMEIPMETHODPROPS : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 	{
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -32,7 +32,7 @@ namespace autosar.org.schema.r4.Item0
 			// Fixes the child order as COLLECTION-PROPS then METHOD-REF; the element names here
 			// must match the keys in BuildElementDictionary and the names used by the properties,
 			// or children will be typed or placed inconsistently.
-			contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity (new global::Xml.Schema.Linq.ContentModelEntity[]{new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("COLLECTION-PROPS", ""), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("METHOD-REF", ""), false)});
+			contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity (new global::Xml.Schema.Linq.ContentModelEntity[]{new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("COLLECTION-PROPS", "http://autosar.org/schema/r4.0"), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("METHOD-REF", "http://autosar.org/schema/r4.0"), false)});
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -48,14 +48,14 @@ namespace autosar.org.schema.r4.Item0
 				// The cast relies on the dictionary mapping COLLECTION-PROPS to
 				// SOMEIPCOLLECTIONPROPS; changing either side alone makes this getter throw an
 				// InvalidCastException.
-				return ((SOMEIPCOLLECTIONPROPS)(base.GetElement(global::System.Xml.Linq.XName.Get("COLLECTION-PROPS", ""))));
+				return ((SOMEIPCOLLECTIONPROPS)(base.GetElement(global::System.Xml.Linq.XName.Get("COLLECTION-PROPS", "http://autosar.org/schema/r4.0"))));
 			}
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				// Insertion goes through the content model, so the child is placed in sequence
 				// position regardless of the order in which properties are set.
-				base.SetElement(global::System.Xml.Linq.XName.Get("COLLECTION-PROPS", ""), value);
+				base.SetElement(global::System.Xml.Linq.XName.Get("COLLECTION-PROPS", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -66,12 +66,12 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// The cast relies on the dictionary mapping METHOD-REF to REF; changing either
 				// side alone makes this getter throw an InvalidCastException.
-				return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("METHOD-REF", ""))));
+				return ((REF)(base.GetElement(global::System.Xml.Linq.XName.Get("METHOD-REF", "http://autosar.org/schema/r4.0"))));
 			}
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				base.SetElement(global::System.Xml.Linq.XName.Get("METHOD-REF", ""), value);
+				base.SetElement(global::System.Xml.Linq.XName.Get("METHOD-REF", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -95,7 +95,7 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// This name is the element's tag in the file and has to match the schema exactly,
 				// including hyphens and case, because XName comparison is ordinal.
-				return global::System.Xml.Linq.XName.Get("SOMEIP-METHOD-PROPS", "");
+				return global::System.Xml.Linq.XName.Get("SOMEIP-METHOD-PROPS", "http://autosar.org/schema/r4.0");
 			}
 		}
 		
@@ -132,8 +132,8 @@ namespace autosar.org.schema.r4.Item0
 		{
 			// Dictionary.Add throws on a duplicate key, so each child name may appear only once; a
 			// repeated entry would fail the static constructor and make the type unusable.
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COLLECTION-PROPS", ""), typeof(global::autosar.org.schema.r4.Item0.SOMEIPCOLLECTIONPROPS));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("METHOD-REF", ""), typeof(global::autosar.org.schema.r4.Item0.REF));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("COLLECTION-PROPS", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.SOMEIPCOLLECTIONPROPS));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("METHOD-REF", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.REF));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -145,7 +145,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 	}
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SOMEIPPROTOCOLRULE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 	{
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -178,7 +178,7 @@ namespace autosar.org.schema.r4.Item0
 			// from the order the properties are declared in; the names must stay identical to the
 			// dictionary keys and property names, or elements land in the wrong position or lose
 			// their typed wrapper.
-			contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity (new global::Xml.Schema.Linq.ContentModelEntity[]{new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CLIENT-ID", ""), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LENGTH-VERIFICATION", ""), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MAJOR-VERSION", ""), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MESSAGE-TYPE", ""), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("METHOD-ID", ""), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PROTOCOL-VERSION", ""), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RETURN-CODE", ""), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ID", ""), false)});
+			contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity (new global::Xml.Schema.Linq.ContentModelEntity[]{new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CLIENT-ID", "http://autosar.org/schema/r4.0"), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LENGTH-VERIFICATION", "http://autosar.org/schema/r4.0"), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MAJOR-VERSION", "http://autosar.org/schema/r4.0"), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MESSAGE-TYPE", "http://autosar.org/schema/r4.0"), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("METHOD-ID", "http://autosar.org/schema/r4.0"), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PROTOCOL-VERSION", "http://autosar.org/schema/r4.0"), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RETURN-CODE", "http://autosar.org/schema/r4.0"), false), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ID", "http://autosar.org/schema/r4.0"), false)});
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -193,14 +193,14 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// All POSITIVEINTEGER getters depend on the matching dictionary entry; a type
 				// mismatch there makes the cast here throw.
-				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("CLIENT-ID", ""))));
+				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("CLIENT-ID", "http://autosar.org/schema/r4.0"))));
 			}
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				// Insertion goes through the content model, so each child is placed in sequence
 				// position regardless of the order in which properties are set.
-				base.SetElement(global::System.Xml.Linq.XName.Get("CLIENT-ID", ""), value);
+				base.SetElement(global::System.Xml.Linq.XName.Get("CLIENT-ID", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -211,12 +211,12 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// The cast relies on the dictionary mapping LENGTH-VERIFICATION to BOOLEAN;
 				// changing either side alone makes this getter throw an InvalidCastException.
-				return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("LENGTH-VERIFICATION", ""))));
+				return ((BOOLEAN)(base.GetElement(global::System.Xml.Linq.XName.Get("LENGTH-VERIFICATION", "http://autosar.org/schema/r4.0"))));
 			}
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				base.SetElement(global::System.Xml.Linq.XName.Get("LENGTH-VERIFICATION", ""), value);
+				base.SetElement(global::System.Xml.Linq.XName.Get("LENGTH-VERIFICATION", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -225,12 +225,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("MAJOR-VERSION", ""))));
+				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("MAJOR-VERSION", "http://autosar.org/schema/r4.0"))));
 			}
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				base.SetElement(global::System.Xml.Linq.XName.Get("MAJOR-VERSION", ""), value);
+				base.SetElement(global::System.Xml.Linq.XName.Get("MAJOR-VERSION", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -239,12 +239,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("MESSAGE-TYPE", ""))));
+				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("MESSAGE-TYPE", "http://autosar.org/schema/r4.0"))));
 			}
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				base.SetElement(global::System.Xml.Linq.XName.Get("MESSAGE-TYPE", ""), value);
+				base.SetElement(global::System.Xml.Linq.XName.Get("MESSAGE-TYPE", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -253,12 +253,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("METHOD-ID", ""))));
+				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("METHOD-ID", "http://autosar.org/schema/r4.0"))));
 			}
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				base.SetElement(global::System.Xml.Linq.XName.Get("METHOD-ID", ""), value);
+				base.SetElement(global::System.Xml.Linq.XName.Get("METHOD-ID", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -267,12 +267,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("PROTOCOL-VERSION", ""))));
+				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("PROTOCOL-VERSION", "http://autosar.org/schema/r4.0"))));
 			}
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				base.SetElement(global::System.Xml.Linq.XName.Get("PROTOCOL-VERSION", ""), value);
+				base.SetElement(global::System.Xml.Linq.XName.Get("PROTOCOL-VERSION", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -281,12 +281,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("RETURN-CODE", ""))));
+				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("RETURN-CODE", "http://autosar.org/schema/r4.0"))));
 			}
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				base.SetElement(global::System.Xml.Linq.XName.Get("RETURN-CODE", ""), value);
+				base.SetElement(global::System.Xml.Linq.XName.Get("RETURN-CODE", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -295,12 +295,12 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ID", ""))));
+				return ((POSITIVEINTEGER)(base.GetElement(global::System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ID", "http://autosar.org/schema/r4.0"))));
 			}
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				base.SetElement(global::System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ID", ""), value);
+				base.SetElement(global::System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ID", "http://autosar.org/schema/r4.0"), value);
 			}
 		}
 		
@@ -324,7 +324,7 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// This name is the element's tag in the file and has to match the schema exactly,
 				// including hyphens and case, because XName comparison is ordinal.
-				return global::System.Xml.Linq.XName.Get("SOMEIP-PROTOCOL-RULE", "");
+				return global::System.Xml.Linq.XName.Get("SOMEIP-PROTOCOL-RULE", "http://autosar.org/schema/r4.0");
 			}
 		}
 		
@@ -361,17 +361,17 @@ namespace autosar.org.schema.r4.Item0
 		{
 			// Dictionary.Add throws on a duplicate key, so each child name may appear only once; a
 			// repeated entry would fail the static constructor and make the type unusable.
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CLIENT-ID", ""), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("CLIENT-ID", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
 			// LENGTH-VERIFICATION is the only child mapped to BOOLEAN; every other child of this
 			// rule is a POSITIVEINTEGER, and the property types must agree with this table for the
 			// getter casts to succeed.
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LENGTH-VERIFICATION", ""), typeof(global::autosar.org.schema.r4.Item0.BOOLEAN));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MAJOR-VERSION", ""), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MESSAGE-TYPE", ""), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("METHOD-ID", ""), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PROTOCOL-VERSION", ""), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RETURN-CODE", ""), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
-			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ID", ""), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LENGTH-VERIFICATION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.BOOLEAN));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MAJOR-VERSION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MESSAGE-TYPE", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("METHOD-ID", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PROTOCOL-VERSION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RETURN-CODE", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
+			localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ID", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.POSITIVEINTEGER));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -27,16 +27,16 @@ namespace autosar.org.schema.r4.Item0 {
             // a new element lands after its predecessors; reordering entries here changes the XML
             // written, not just validation.
             contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(
-                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("SHORT-NAME", "http://www.asam.net/xml")),
-                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DESC", "http://www.asam.net/xml")),
-                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("CATEGORY", "http://www.asam.net/xml")),
-                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://www.asam.net/xml")),
-                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://www.asam.net/xml")),
-                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FRESHNESS-COUNTER-SYNC-ATTEMPTS", "http://www.asam.net/xml")),
-                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FRESHNESS-TIMESTAMP-TIME-PERIOD-FACTOR", "http://www.asam.net/xml")),
-                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-LENGTH", "http://www.asam.net/xml")),
-                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-TX-LENGTH", "http://www.asam.net/xml")),
-                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("USE-FRESHNESS-TIMESTAMP", "http://www.asam.net/xml")));
+                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FRESHNESS-COUNTER-SYNC-ATTEMPTS", "http://autosar.org/schema/r4.0")),
+                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FRESHNESS-TIMESTAMP-TIME-PERIOD-FACTOR", "http://autosar.org/schema/r4.0")),
+                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-LENGTH", "http://autosar.org/schema/r4.0")),
+                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-TX-LENGTH", "http://autosar.org/schema/r4.0")),
+                new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("USE-FRESHNESS-TIMESTAMP", "http://autosar.org/schema/r4.0")));
         }
         
         public SECURECOMMUNICATIONFRESHNESSPROPS() {
@@ -47,52 +47,52 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // The cast returns null when the SHORT-NAME child is absent, so callers must check
                 // for null before use.
-                return (IDENTIFIER)this.GetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://www.asam.net/xml"));
+                return (IDENTIFIER)this.GetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"));
             }
             set {
                 // Passing null removes the child element; a non-null value is placed according to
                 // the content model order.
-                this.SetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://www.asam.net/xml"), value);
+                this.SetElement(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         /// <remarks/>
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             get {
-                return (MULTILANGUAGEOVERVIEWPARAGRAPH)this.GetElement(System.Xml.Linq.XName.Get("DESC", "http://www.asam.net/xml"));
+                return (MULTILANGUAGEOVERVIEWPARAGRAPH)this.GetElement(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"));
             }
             set {
-                this.SetElement(System.Xml.Linq.XName.Get("DESC", "http://www.asam.net/xml"), value);
+                this.SetElement(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         /// <remarks/>
         public CATEGORYSTRING CATEGORY {
             get {
-                return (CATEGORYSTRING)this.GetElement(System.Xml.Linq.XName.Get("CATEGORY", "http://www.asam.net/xml"));
+                return (CATEGORYSTRING)this.GetElement(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"));
             }
             set {
-                this.SetElement(System.Xml.Linq.XName.Get("CATEGORY", "http://www.asam.net/xml"), value);
+                this.SetElement(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         /// <remarks/>
         public ADMINDATA ADMINDATA {
             get {
-                return (ADMINDATA)this.GetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://www.asam.net/xml"));
+                return (ADMINDATA)this.GetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"));
             }
             set {
-                this.SetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://www.asam.net/xml"), value);
+                this.SetElement(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         /// <remarks/>
         public SECURECOMMUNICATIONFRESHNESSPROPS.ANNOTATIONSLocalType ANNOTATIONS {
             get {
-                return (SECURECOMMUNICATIONFRESHNESSPROPS.ANNOTATIONSLocalType)this.GetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://www.asam.net/xml"));
+                return (SECURECOMMUNICATIONFRESHNESSPROPS.ANNOTATIONSLocalType)this.GetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"));
             }
             set {
-                this.SetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://www.asam.net/xml"), value);
+                this.SetElement(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -101,40 +101,40 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // POSITIVEINTEGER is a wrapper type rather than an int, so an absent element reads
                 // as null, not zero.
-                return (POSITIVEINTEGER)this.GetElement(System.Xml.Linq.XName.Get("FRESHNESS-COUNTER-SYNC-ATTEMPTS", "http://www.asam.net/xml"));
+                return (POSITIVEINTEGER)this.GetElement(System.Xml.Linq.XName.Get("FRESHNESS-COUNTER-SYNC-ATTEMPTS", "http://autosar.org/schema/r4.0"));
             }
             set {
-                this.SetElement(System.Xml.Linq.XName.Get("FRESHNESS-COUNTER-SYNC-ATTEMPTS", "http://www.asam.net/xml"), value);
+                this.SetElement(System.Xml.Linq.XName.Get("FRESHNESS-COUNTER-SYNC-ATTEMPTS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         /// <remarks/>
         public POSITIVEINTEGER FRESHNESSTIMESTAMPTIMEPERIODFACTOR {
             get {
-                return (POSITIVEINTEGER)this.GetElement(System.Xml.Linq.XName.Get("FRESHNESS-TIMESTAMP-TIME-PERIOD-FACTOR", "http://www.asam.net/xml"));
+                return (POSITIVEINTEGER)this.GetElement(System.Xml.Linq.XName.Get("FRESHNESS-TIMESTAMP-TIME-PERIOD-FACTOR", "http://autosar.org/schema/r4.0"));
             }
             set {
-                this.SetElement(System.Xml.Linq.XName.Get("FRESHNESS-TIMESTAMP-TIME-PERIOD-FACTOR", "http://www.asam.net/xml"), value);
+                this.SetElement(System.Xml.Linq.XName.Get("FRESHNESS-TIMESTAMP-TIME-PERIOD-FACTOR", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         /// <remarks/>
         public POSITIVEINTEGER FRESHNESSVALUELENGTH {
             get {
-                return (POSITIVEINTEGER)this.GetElement(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-LENGTH", "http://www.asam.net/xml"));
+                return (POSITIVEINTEGER)this.GetElement(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-LENGTH", "http://autosar.org/schema/r4.0"));
             }
             set {
-                this.SetElement(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-LENGTH", "http://www.asam.net/xml"), value);
+                this.SetElement(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-LENGTH", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
         /// <remarks/>
         public POSITIVEINTEGER FRESHNESSVALUETXLENGTH {
             get {
-                return (POSITIVEINTEGER)this.GetElement(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-TX-LENGTH", "http://www.asam.net/xml"));
+                return (POSITIVEINTEGER)this.GetElement(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-TX-LENGTH", "http://autosar.org/schema/r4.0"));
             }
             set {
-                this.SetElement(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-TX-LENGTH", "http://www.asam.net/xml"), value);
+                this.SetElement(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-TX-LENGTH", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -143,10 +143,10 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // An absent USE-FRESHNESS-TIMESTAMP reads as null, which is distinct from a false
                 // flag.
-                return (BOOLEAN)this.GetElement(System.Xml.Linq.XName.Get("USE-FRESHNESS-TIMESTAMP", "http://www.asam.net/xml"));
+                return (BOOLEAN)this.GetElement(System.Xml.Linq.XName.Get("USE-FRESHNESS-TIMESTAMP", "http://autosar.org/schema/r4.0"));
             }
             set {
-                this.SetElement(System.Xml.Linq.XName.Get("USE-FRESHNESS-TIMESTAMP", "http://www.asam.net/xml"), value);
+                this.SetElement(System.Xml.Linq.XName.Get("USE-FRESHNESS-TIMESTAMP", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -179,7 +179,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // This name must match the element name in the file; the type manager uses it to
                 // pick this class when wrapping elements.
-                return System.Xml.Linq.XName.Get("SECURE-COMMUNICATION-FRESHNESS-PROPS", "http://www.asam.net/xml");
+                return System.Xml.Linq.XName.Get("SECURE-COMMUNICATION-FRESHNESS-PROPS", "http://autosar.org/schema/r4.0");
             }
         }
         
@@ -213,16 +213,16 @@ namespace autosar.org.schema.r4.Item0 {
             // Each name here must match the XName used in the property and the content model
             // exactly, including the namespace; a mismatch makes the getter return the untyped
             // element or fail the cast.
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("SHORT-NAME", "http://www.asam.net/xml"), typeof(IDENTIFIER));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("DESC", "http://www.asam.net/xml"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("CATEGORY", "http://www.asam.net/xml"), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://www.asam.net/xml"), typeof(ADMINDATA));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://www.asam.net/xml"), typeof(SECURECOMMUNICATIONFRESHNESSPROPS.ANNOTATIONSLocalType));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("FRESHNESS-COUNTER-SYNC-ATTEMPTS", "http://www.asam.net/xml"), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("FRESHNESS-TIMESTAMP-TIME-PERIOD-FACTOR", "http://www.asam.net/xml"), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-LENGTH", "http://www.asam.net/xml"), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-TX-LENGTH", "http://www.asam.net/xml"), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("USE-FRESHNESS-TIMESTAMP", "http://www.asam.net/xml"), typeof(BOOLEAN));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(SECURECOMMUNICATIONFRESHNESSPROPS.ANNOTATIONSLocalType));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("FRESHNESS-COUNTER-SYNC-ATTEMPTS", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("FRESHNESS-TIMESTAMP-TIME-PERIOD-FACTOR", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-LENGTH", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("FRESHNESS-VALUE-TX-LENGTH", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("USE-FRESHNESS-TIMESTAMP", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
         }
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -259,7 +259,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // property on an empty ANNOTATIONS yields an empty live list rather than null;
                     // items added to it become ANNOTATION children.
                     if (this.aNNOTATIONField == null) {
-                        this.aNNOTATIONField = new Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ANNOTATION", "http://www.asam.net/xml"));
+                        this.aNNOTATIONField = new Xml.Schema.Linq.XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.aNNOTATIONField;
                 }
@@ -274,7 +274,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // otherwise SetList replaces the contents of the existing wrapper so
                         // earlier references to it stay valid.
                         if (this.aNNOTATIONField == null) {
-                            this.aNNOTATIONField = Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ANNOTATION", "http://www.asam.net/xml"));
+                            this.aNNOTATIONField = Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             Xml.Schema.Linq.XTypedServices.SetList<ANNOTATION>(this.aNNOTATIONField, value);
@@ -293,7 +293,7 @@ namespace autosar.org.schema.r4.Item0 {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
                 get {
-                    return System.Xml.Linq.XName.Get("ANNOTATIONS", "http://www.asam.net/xml");
+                    return System.Xml.Linq.XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -316,7 +316,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
             
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATION", "http://www.asam.net/xml"), typeof(ANNOTATION));
+                localElementDictionary.Add(System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
             
             Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// provider named here. If validation throws, the type initializer fails and every later use of
     /// the type throws TypeInitializationException.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(TExtension))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SECURITYEVENTREPORTTOSECURITYEVENTDEFINITIONMAPPING : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -238,7 +238,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// ANNOTATIONSLocalType is a local type for the ANNOTATIONS child. It holds only a repeated
         /// ANNOTATION element.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(TExtension))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -1,7 +1,7 @@
 namespace autosar.org.schema.r4.Item0 {
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.SchemaLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SENDERRECEIVERINTERFACE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -294,7 +294,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -419,7 +419,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NAMESPACESLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -537,7 +537,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DATAELEMENTSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -653,7 +653,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class INVALIDATIONPOLICYSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -768,7 +768,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class METADATAITEMSETSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

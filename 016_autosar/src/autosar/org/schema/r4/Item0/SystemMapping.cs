@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     ///The container for defining the InstanceRefs that shall exist in the mapped system. The InstanceRef semantic depends on what is defined in the Mapping Constraints.
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public partial class SYSTEMMAPPING : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         /// <summary>

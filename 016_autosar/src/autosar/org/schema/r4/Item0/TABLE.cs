@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     using System.ComponentModel;
     
     
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TABLE : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -45,9 +45,9 @@ namespace autosar.org.schema.r4.Item0
             // SetElement relies on this model to place a new child in the right position among
             // existing siblings.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                        new NamedContentModelEntity(XName.Get("TABLE-CAPTION", autosar.org.schema.r4.XNamespace.AutosarNamespace), XName.Get("CAPTION", autosar.org.schema.r4.XNamespace.AutosarNamespace)),
-                        new NamedContentModelEntity(XName.Get("TABLE-TGROUP", autosar.org.schema.r4.XNamespace.AutosarNamespace), XName.Get("TGROUP", autosar.org.schema.r4.XNamespace.AutosarNamespace)),
-                        new NamedContentModelEntity(XName.Get("TABLE-VARIATIONPOINT", autosar.org.schema.r4.XNamespace.AutosarNamespace), XName.Get("VARIATIONPOINT", autosar.org.schema.r4.XNamespace.AutosarNamespace))});
+                        new NamedContentModelEntity(XName.Get("TABLE-CAPTION", "http://autosar.org/schema/r4.0"), XName.Get("CAPTION", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("TABLE-TGROUP", "http://autosar.org/schema/r4.0"), XName.Get("TGROUP", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("TABLE-VARIATIONPOINT", "http://autosar.org/schema/r4.0"), XName.Get("VARIATIONPOINT", "http://autosar.org/schema/r4.0"))});
         }
 
         public TABLE() {
@@ -56,11 +56,11 @@ namespace autosar.org.schema.r4.Item0
         public CAPTION TABLECAPTION {
             get {
                 // Returns null when the TABLE-CAPTION child is absent.
-                return (CAPTION)GetElement(XName.Get("TABLE-CAPTION", autosar.org.schema.r4.XNamespace.AutosarNamespace));
+                return (CAPTION)GetElement(XName.Get("TABLE-CAPTION", "http://autosar.org/schema/r4.0"));
             }
             set {
                 // Assigning null removes the TABLE-CAPTION child.
-                SetElement(XName.Get("TABLE-CAPTION", autosar.org.schema.r4.XNamespace.AutosarNamespace), value);
+                SetElement(XName.Get("TABLE-CAPTION", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -69,7 +69,7 @@ namespace autosar.org.schema.r4.Item0
                 // The list is created lazily and stays bound to this element, so items added
                 // through it are written straight into the XML as TABLE-TGROUP children.
                 if ((TGROUPField == null)) {
-                    TGROUPField = new XTypedList<TGROUP>(this, LinqToXsdTypeManager.Instance, XName.Get("TABLE-TGROUP", autosar.org.schema.r4.XNamespace.AutosarNamespace));
+                    TGROUPField = new XTypedList<TGROUP>(this, LinqToXsdTypeManager.Instance, XName.Get("TABLE-TGROUP", "http://autosar.org/schema/r4.0"));
                 }
                 return TGROUPField;
             }
@@ -81,7 +81,7 @@ namespace autosar.org.schema.r4.Item0
                 }
                 else {
                     if ((TGROUPField == null)) {
-                        TGROUPField = XTypedList<TGROUP>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TABLE-TGROUP", autosar.org.schema.r4.XNamespace.AutosarNamespace));
+                        TGROUPField = XTypedList<TGROUP>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("TABLE-TGROUP", "http://autosar.org/schema/r4.0"));
                     }
                     else {
                         // An existing list is refilled in place, so references to the old list
@@ -94,10 +94,10 @@ namespace autosar.org.schema.r4.Item0
 
         public VARIATIONPOINT VARIATIONPOINT {
             get {
-                return (VARIATIONPOINT)GetElement(XName.Get("TABLE-VARIATIONPOINT", autosar.org.schema.r4.XNamespace.AutosarNamespace));
+                return (VARIATIONPOINT)GetElement(XName.Get("TABLE-VARIATIONPOINT", "http://autosar.org/schema/r4.0"));
             }
             set {
-                SetElement(XName.Get("TABLE-VARIATIONPOINT", autosar.org.schema.r4.XNamespace.AutosarNamespace), value);
+                SetElement(XName.Get("TABLE-VARIATIONPOINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -221,9 +221,9 @@ namespace autosar.org.schema.r4.Item0
         static void BuildElementDictionary() {
             // Each child name maps to exactly one typed wrapper; a duplicate name here would make
             // Add throw inside the static constructor.
-            localElementDictionary.Add(XName.Get("TABLE-CAPTION", autosar.org.schema.r4.XNamespace.AutosarNamespace), typeof(CAPTION));
-            localElementDictionary.Add(XName.Get("TABLE-TGROUP", autosar.org.schema.r4.XNamespace.AutosarNamespace), typeof(TGROUP));
-            localElementDictionary.Add(XName.Get("TABLE-VARIATIONPOINT", autosar.org.schema.r4.XNamespace.AutosarNamespace), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("TABLE-CAPTION", "http://autosar.org/schema/r4.0"), typeof(CAPTION));
+            localElementDictionary.Add(XName.Get("TABLE-TGROUP", "http://autosar.org/schema/r4.0"), typeof(TGROUP));
+            localElementDictionary.Add(XName.Get("TABLE-VARIATIONPOINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -238,7 +238,7 @@ namespace autosar.org.schema.r4.Item0
             get {
                 // Element name in the AUTOSAR namespace that this type is bound to when reading or
                 // writing ARXML.
-                return XName.Get("TABLE", autosar.org.schema.r4.XNamespace.AutosarNamespace);
+                return XName.Get("TABLE", "http://autosar.org/schema/r4.0");
             }
         }
 

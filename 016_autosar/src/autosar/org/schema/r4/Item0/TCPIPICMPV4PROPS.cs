@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
     /// boolean echo-reply switch and a positive-integer TTL. The licence attribute tells
     /// LicenseManager which provider the static constructor checks against.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TCPIPICMPV4PROPS : XTypedElement, IXMetaData
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
     /// positive-integer hop limit. Licence checking happens once, in the static constructor, not
     /// per instance.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TCPIPICMPV6PROPS : XTypedElement, IXMetaData
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0 {
     ///This is typically needed to implement things such as Selective Acknowledgements
     ///(SACK) and Window Scaling.
     ///</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TCPOPTIONFILTERLIST : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         /// <remarks>
@@ -260,7 +260,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         ///A container for the list of field annotation.
         ///</summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             /// <remarks>
@@ -421,7 +421,7 @@ namespace autosar.org.schema.r4.Item0 {
         ///container is empty then no TCP options are allowed (i.e. all TCP options
         ///are dropped).
         ///</summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.LicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ALLOWEDTCPOPTIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             /// <remarks>

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
 	/// The licence provider attribute is what LicenseManager.Validate in the static constructor
 	/// consults for this type; removing it changes how that validation behaves.
 	/// </summary>
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class TCPPROPS : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
 	{
 

@@ -1,6 +1,6 @@
 namespace autosar.org.schema.r4.Item0
 {
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TCPRULE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
 

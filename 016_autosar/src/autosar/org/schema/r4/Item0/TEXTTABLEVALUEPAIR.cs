@@ -1,11 +1,10 @@
 namespace autosar.org.schema.r4.Item0 {
-    using autosar.org.schema.r4.Item;
 
     /// <summary>
     /// Licence checking runs through ProductLicenseProvider, which LicenseManager.Validate in the
     /// static constructor looks up from this attribute.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TEXTTABLEVALUEPAIR : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Runs once per type, before the first instance or static member is used. If Validate
@@ -116,8 +115,8 @@ namespace autosar.org.schema.r4.Item0 {
         /// here.
         /// </summary>
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(ProtectedStrings.Get(212240), ProtectedStrings.Get(6802)), typeof(autosar.org.schema.r4.Item.NUMERICALVALUEVARIATIONPOINT));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(ProtectedStrings.Get(212266), ProtectedStrings.Get(6802)), typeof(autosar.org.schema.r4.Item.NUMERICALVALUEVARIATIONPOINT));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(ProtectedStrings.Get(212240), ProtectedStrings.Get(6802)), typeof(autosar.org.schema.r4.Item0.NUMERICALVALUEVARIATIONPOINT));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(ProtectedStrings.Get(212266), ProtectedStrings.Get(6802)), typeof(autosar.org.schema.r4.Item0.NUMERICALVALUEVARIATIONPOINT));
         }
     }
 }

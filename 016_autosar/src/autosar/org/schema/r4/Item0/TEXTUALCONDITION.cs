@@ -1,11 +1,10 @@
 namespace autosar.org.schema.r4.Item0 {
-    using autosar.org.schema.r4.Item;
 
     /// <summary>
     /// Licence checking runs through ProductLicenseProvider, which LicenseManager.Validate looks up
     /// from this attribute.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TEXTUALCONDITION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Runs once per type before first use. A validation failure leaves the type unusable.
@@ -98,7 +97,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Dictionary.Add throws if this runs twice, and only the static constructor calls it.
         /// </summary>
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(ProtectedStrings.Get(120238), ProtectedStrings.Get(6802)), typeof(autosar.org.schema.r4.Item.STRING));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(ProtectedStrings.Get(120238), ProtectedStrings.Get(6802)), typeof(autosar.org.schema.r4.Item0.STRING));
         }
     }
 }

@@ -1,11 +1,10 @@
 namespace autosar.org.schema.r4.Item0 {
-    using autosar.org.schema.r4.Item;
 
     /// <summary>
     /// Licence checking runs through ProductLicenseProvider, which LicenseManager.Validate in the
     /// static constructor looks up from this attribute.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TEXTVALUESPECIFICATION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Runs once per type. If validation fails, the type stays unusable for the rest of the
@@ -132,9 +131,9 @@ namespace autosar.org.schema.r4.Item0 {
         /// The three entries match the three properties and the content model.
         /// </summary>
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(ProtectedStrings.Get(29694), ProtectedStrings.Get(6802)), typeof(autosar.org.schema.r4.Item.IDENTIFIER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(ProtectedStrings.Get(6948), ProtectedStrings.Get(6802)), typeof(autosar.org.schema.r4.Item.VARIATIONPOINT));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(ProtectedStrings.Get(4748), ProtectedStrings.Get(6802)), typeof(autosar.org.schema.r4.Item.VERBATIMSTRING));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(ProtectedStrings.Get(29694), ProtectedStrings.Get(6802)), typeof(autosar.org.schema.r4.Item0.IDENTIFIER));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(ProtectedStrings.Get(6948), ProtectedStrings.Get(6802)), typeof(autosar.org.schema.r4.Item0.VARIATIONPOINT));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(ProtectedStrings.Get(4748), ProtectedStrings.Get(6802)), typeof(autosar.org.schema.r4.Item0.VERBATIMSTRING));
         }
     }
 }

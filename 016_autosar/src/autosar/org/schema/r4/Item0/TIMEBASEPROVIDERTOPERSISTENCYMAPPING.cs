@@ -1,7 +1,7 @@
 namespace autosar.org.schema.r4.Item0
 {    
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(RuntimeGuard.SchemaLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TIMEBASEPROVIDERTOPERSISTENCYMAPPING : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         
@@ -275,7 +275,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(RuntimeGuard.SchemaLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
         {
             

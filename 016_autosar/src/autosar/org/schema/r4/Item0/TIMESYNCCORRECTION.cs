@@ -19,7 +19,7 @@ namespace autosar.org.schema.r4.Item0
 	/// <summary>
 	/// There are no comments for TIMESYNCCORRECTION in the schema.
 	/// </summary>
-	[System.ComponentModel.LicenseProvider(typeof(ComponentLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class TIMESYNCCORRECTION : XTypedElement, IXMetaData
 	{
 		#region Private Static Fields

@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0
     
     
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::RuntimeSupport.LicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TIMESYNCSERVERCONFIGURATION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         

@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     
     /// <summary>
     ///An XML element binding to schema type http://autosar.org/schema/r4.0:TIMING-DESCRIPTION-EVENT-CHAIN.</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(RuntimeSupport.RuntimeLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TIMINGDESCRIPTIONEVENTCHAIN : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -309,7 +309,7 @@ namespace autosar.org.schema.r4.Item0 {
         
         /// <summary>
         ///A local binding for schema type http://autosar.org/schema/r4.0:TIMING-DESCRIPTION-EVENT-CHAIN. Anonymous type.</summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(RuntimeSupport.RuntimeLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -436,7 +436,7 @@ namespace autosar.org.schema.r4.Item0 {
         
         /// <summary>
         ///A local binding for schema type http://autosar.org/schema/r4.0:TIMING-DESCRIPTION-EVENT-CHAIN. Anonymous type.</summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(RuntimeSupport.RuntimeLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SEGMENTREFSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     ///An element with name "TIMING-EXTENSION-RESOURCE".
     ///</summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TIMINGEXTENSIONRESOURCE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -25,7 +25,7 @@ namespace autosar.org.schema.r4.Item0
         public static explicit operator TIMINGEXTENSIONRESOURCE(global::System.Xml.Linq.XElement xe) {
             // This wraps the given XElement rather than copying it. Edits made through the typed
             // object change that same XElement.
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TIMINGEXTENSIONRESOURCE>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TIMINGEXTENSIONRESOURCE>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -269,7 +269,7 @@ namespace autosar.org.schema.r4.Item0
             get {
                 // This is the same type manager passed to the conversions and lists, so all of
                 // them resolve types consistently.
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -313,7 +313,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         ///ANNOTATIONSLocalType is an inner class of TIMINGEXTENSIONRESOURCE.
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -329,7 +329,7 @@ namespace autosar.org.schema.r4.Item0
             /// <returns>The converted XTypedElement.</returns>
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator ANNOTATIONSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             /// <summary>
@@ -363,7 +363,7 @@ namespace autosar.org.schema.r4.Item0
                     // The list is created lazily on first read. As a result, the getter never
                     // returns null, even when no ANNOTATION children exist.
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
+                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -378,7 +378,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     // With no cached list, Initialize builds a new list from the assigned values.
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
+                        this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.ANNOTATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     // With a cached list, SetList replaces its contents in place, so the cached
@@ -429,7 +429,7 @@ namespace autosar.org.schema.r4.Item0
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -466,7 +466,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         ///TIMINGARGUMENTSLocalType is an inner class of TIMINGEXTENSIONRESOURCE.
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TIMINGARGUMENTSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -482,7 +482,7 @@ namespace autosar.org.schema.r4.Item0
             /// <returns>The converted XTypedElement.</returns>
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator TIMINGARGUMENTSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TIMINGARGUMENTSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TIMINGARGUMENTSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             /// <summary>
@@ -513,7 +513,7 @@ namespace autosar.org.schema.r4.Item0
                 get {
                     // The list is created lazily, so the getter never returns null.
                     if ((this.AUTOSAROPERATIONARGUMENTINSTANCEField == null)) {
-                        this.AUTOSAROPERATIONARGUMENTINSTANCEField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.AUTOSAROPERATIONARGUMENTINSTANCE>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("AUTOSAR-OPERATION-ARGUMENT-INSTANCE", "http://autosar.org/schema/r4.0"));
+                        this.AUTOSAROPERATIONARGUMENTINSTANCEField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.AUTOSAROPERATIONARGUMENTINSTANCE>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("AUTOSAR-OPERATION-ARGUMENT-INSTANCE", "http://autosar.org/schema/r4.0"));
                     }
                     return this.AUTOSAROPERATIONARGUMENTINSTANCEField;
                 }
@@ -526,7 +526,7 @@ namespace autosar.org.schema.r4.Item0
                         return;
                     }
                     if ((this.AUTOSAROPERATIONARGUMENTINSTANCEField == null)) {
-                        this.AUTOSAROPERATIONARGUMENTINSTANCEField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.AUTOSAROPERATIONARGUMENTINSTANCE>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("AUTOSAR-OPERATION-ARGUMENT-INSTANCE", "http://autosar.org/schema/r4.0"));
+                        this.AUTOSAROPERATIONARGUMENTINSTANCEField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.AUTOSAROPERATIONARGUMENTINSTANCE>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("AUTOSAR-OPERATION-ARGUMENT-INSTANCE", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     // SetList replaces the contents of the existing list in place.
@@ -576,7 +576,7 @@ namespace autosar.org.schema.r4.Item0
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -611,7 +611,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         ///TIMINGMODESLocalType is an inner class of TIMINGEXTENSIONRESOURCE.
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TIMINGMODESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -627,7 +627,7 @@ namespace autosar.org.schema.r4.Item0
             /// <returns>The converted XTypedElement.</returns>
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator TIMINGMODESLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TIMINGMODESLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TIMINGMODESLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             /// <summary>
@@ -658,7 +658,7 @@ namespace autosar.org.schema.r4.Item0
                 get {
                     // The list is created lazily, so the getter never returns null.
                     if ((this.TIMINGMODEINSTANCEField == null)) {
-                        this.TIMINGMODEINSTANCEField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.TIMINGMODEINSTANCE>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("TIMING-MODE-INSTANCE", "http://autosar.org/schema/r4.0"));
+                        this.TIMINGMODEINSTANCEField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.TIMINGMODEINSTANCE>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("TIMING-MODE-INSTANCE", "http://autosar.org/schema/r4.0"));
                     }
                     return this.TIMINGMODEINSTANCEField;
                 }
@@ -671,7 +671,7 @@ namespace autosar.org.schema.r4.Item0
                         return;
                     }
                     if ((this.TIMINGMODEINSTANCEField == null)) {
-                        this.TIMINGMODEINSTANCEField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.TIMINGMODEINSTANCE>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("TIMING-MODE-INSTANCE", "http://autosar.org/schema/r4.0"));
+                        this.TIMINGMODEINSTANCEField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.TIMINGMODEINSTANCE>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("TIMING-MODE-INSTANCE", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     // SetList replaces the contents of the existing list in place.
@@ -721,7 +721,7 @@ namespace autosar.org.schema.r4.Item0
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -756,7 +756,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         ///TIMINGVARIABLESLocalType is an inner class of TIMINGEXTENSIONRESOURCE.
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TIMINGVARIABLESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -772,7 +772,7 @@ namespace autosar.org.schema.r4.Item0
             /// <returns>The converted XTypedElement.</returns>
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator TIMINGVARIABLESLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TIMINGVARIABLESLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TIMINGVARIABLESLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             /// <summary>
@@ -803,7 +803,7 @@ namespace autosar.org.schema.r4.Item0
                 get {
                     // The list is created lazily, so the getter never returns null.
                     if ((this.AUTOSARVARIABLEINSTANCEField == null)) {
-                        this.AUTOSARVARIABLEINSTANCEField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.AUTOSARVARIABLEINSTANCE>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("AUTOSAR-VARIABLE-INSTANCE", "http://autosar.org/schema/r4.0"));
+                        this.AUTOSARVARIABLEINSTANCEField = new global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.AUTOSARVARIABLEINSTANCE>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("AUTOSAR-VARIABLE-INSTANCE", "http://autosar.org/schema/r4.0"));
                     }
                     return this.AUTOSARVARIABLEINSTANCEField;
                 }
@@ -816,7 +816,7 @@ namespace autosar.org.schema.r4.Item0
                         return;
                     }
                     if ((this.AUTOSARVARIABLEINSTANCEField == null)) {
-                        this.AUTOSARVARIABLEINSTANCEField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.AUTOSARVARIABLEINSTANCE>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("AUTOSAR-VARIABLE-INSTANCE", "http://autosar.org/schema/r4.0"));
+                        this.AUTOSARVARIABLEINSTANCEField = global::Xml.Schema.Linq.XTypedList<global::autosar.org.schema.r4.Item0.AUTOSARVARIABLEINSTANCE>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("AUTOSAR-VARIABLE-INSTANCE", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     // SetList replaces the contents of the existing list in place.
@@ -866,7 +866,7 @@ namespace autosar.org.schema.r4.Item0
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             

@@ -10,10 +10,8 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using LicenseSupport;
-using RuntimeSupport;
-using Startup;
 using Xml.Schema.Linq;
+using RuntimeSupport;
 
 #pragma warning disable 1591
 #pragma warning restore 1591
@@ -26,7 +24,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Typed view over one cipher suite properties element. Each property reads or writes the child
 	/// element or attribute of the underlying XElement, so changes show up directly in the tree.
 	/// </summary>
-	[System.ComponentModel.LicenseProvider(typeof(LicenseSupport.SchemaLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class TLSCRYPTOCIPHERSUITEPROPS : Xml.Schema.Linq.XTypedElement, IXMetaData
 	{
 		[System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -269,7 +267,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// The container element that holds any number of ANNOTATION children.
 		/// </summary>
-		[System.ComponentModel.LicenseProvider(typeof(LicenseSupport.SchemaLicenseProvider))]
+		[System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, IXMetaData
 		{
 			[System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

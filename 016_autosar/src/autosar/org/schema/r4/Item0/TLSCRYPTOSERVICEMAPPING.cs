@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0
     using Xml.Schema.Linq;
     
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TLSCRYPTOSERVICEMAPPING : XTypedElement, IXMetaData
     {
         
@@ -314,7 +314,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -445,7 +445,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class KEYEXCHANGEREFSLocalType : XTypedElement, IXMetaData
         {
             
@@ -573,7 +573,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TLSCIPHERSUITESLocalType : XTypedElement, IXMetaData
         {
             

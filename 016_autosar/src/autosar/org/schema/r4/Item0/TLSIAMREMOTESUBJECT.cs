@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// Generated Type
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TLSIAMREMOTESUBJECT : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0 {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static explicit operator TLSIAMREMOTESUBJECT(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TLSIAMREMOTESUBJECT>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TLSIAMREMOTESUBJECT>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -245,7 +245,7 @@ namespace autosar.org.schema.r4.Item0 {
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -293,7 +293,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Generated Type
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private global::Xml.Schema.Linq.XTypedList<ANNOTATION> ANNOTATIONField;
@@ -303,7 +303,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator ANNOTATIONSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -330,7 +330,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // The list wrapper is created lazily on first read, so the getter never
                     // returns null even when no child elements exist yet.
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(StringData.Table.Get(30828), StringData.Table.Get(6802)));
+                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(StringData.Table.Get(30828), StringData.Table.Get(6802)));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -346,7 +346,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // assignments replace the contents of the existing wrapper so the same
                         // instance is kept.
                         if ((this.ANNOTATIONField == null)) {
-                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(StringData.Table.Get(30828), StringData.Table.Get(6802)));
+                            this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(StringData.Table.Get(30828), StringData.Table.Get(6802)));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(this.ANNOTATIONField, value);
@@ -383,7 +383,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -410,7 +410,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Generated Type
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private global::Xml.Schema.Linq.XTypedList<REF> ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFField;
@@ -420,7 +420,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -445,7 +445,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // The list is created lazily, so reading an empty wrapper gives an empty list
                     // rather than null.
                     if ((this.ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFField == null)) {
-                        this.ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFField = new global::Xml.Schema.Linq.XTypedList<REF>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(StringData.Table.Get(262660), StringData.Table.Get(6802)));
+                        this.ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFField = new global::Xml.Schema.Linq.XTypedList<REF>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(StringData.Table.Get(262660), StringData.Table.Get(6802)));
                     }
                     return this.ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFField;
                 }
@@ -459,7 +459,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // The first non-null set initializes the wrapper from the items. Later
                         // sets copy the items into the existing wrapper through SetList.
                         if ((this.ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFField == null)) {
-                            this.ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(StringData.Table.Get(262660), StringData.Table.Get(6802)));
+                            this.ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(StringData.Table.Get(262660), StringData.Table.Get(6802)));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(this.ACCEPTEDCRYPTOCIPHERSUITEWITHPSKREFField, value);
@@ -496,7 +496,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -521,7 +521,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Generated Type
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ACCEPTEDREMOTECERTIFICATEREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private global::Xml.Schema.Linq.XTypedList<REF> ACCEPTEDREMOTECERTIFICATEREFField;
@@ -531,7 +531,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator ACCEPTEDREMOTECERTIFICATEREFSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ACCEPTEDREMOTECERTIFICATEREFSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ACCEPTEDREMOTECERTIFICATEREFSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -555,7 +555,7 @@ namespace autosar.org.schema.r4.Item0 {
                 get {
                     // The list is created lazily on first read, and the getter never returns null.
                     if ((this.ACCEPTEDREMOTECERTIFICATEREFField == null)) {
-                        this.ACCEPTEDREMOTECERTIFICATEREFField = new global::Xml.Schema.Linq.XTypedList<REF>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(StringData.Table.Get(262746), StringData.Table.Get(6802)));
+                        this.ACCEPTEDREMOTECERTIFICATEREFField = new global::Xml.Schema.Linq.XTypedList<REF>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(StringData.Table.Get(262746), StringData.Table.Get(6802)));
                     }
                     return this.ACCEPTEDREMOTECERTIFICATEREFField;
                 }
@@ -568,7 +568,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // The first assignment initializes the wrapper. Later assignments reuse it
                         // through SetList.
                         if ((this.ACCEPTEDREMOTECERTIFICATEREFField == null)) {
-                            this.ACCEPTEDREMOTECERTIFICATEREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(StringData.Table.Get(262746), StringData.Table.Get(6802)));
+                            this.ACCEPTEDREMOTECERTIFICATEREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(StringData.Table.Get(262746), StringData.Table.Get(6802)));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(this.ACCEPTEDREMOTECERTIFICATEREFField, value);
@@ -605,7 +605,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -629,7 +629,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Generated Type
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class IAMRELEVANTTLSSECURECOMPROPSREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private global::Xml.Schema.Linq.XTypedList<REF> IAMRELEVANTTLSSECURECOMPROPSREFField;
@@ -639,7 +639,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator IAMRELEVANTTLSSECURECOMPROPSREFSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<IAMRELEVANTTLSSECURECOMPROPSREFSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<IAMRELEVANTTLSSECURECOMPROPSREFSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -663,7 +663,7 @@ namespace autosar.org.schema.r4.Item0 {
                 get {
                     // The list is created lazily on first read, and the getter never returns null.
                     if ((this.IAMRELEVANTTLSSECURECOMPROPSREFField == null)) {
-                        this.IAMRELEVANTTLSSECURECOMPROPSREFField = new global::Xml.Schema.Linq.XTypedList<REF>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(StringData.Table.Get(262812), StringData.Table.Get(6802)));
+                        this.IAMRELEVANTTLSSECURECOMPROPSREFField = new global::Xml.Schema.Linq.XTypedList<REF>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(StringData.Table.Get(262812), StringData.Table.Get(6802)));
                     }
                     return this.IAMRELEVANTTLSSECURECOMPROPSREFField;
                 }
@@ -676,7 +676,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // The first assignment initializes the wrapper. Later assignments reuse it
                         // through SetList.
                         if ((this.IAMRELEVANTTLSSECURECOMPROPSREFField == null)) {
-                            this.IAMRELEVANTTLSSECURECOMPROPSREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(StringData.Table.Get(262812), StringData.Table.Get(6802)));
+                            this.IAMRELEVANTTLSSECURECOMPROPSREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(StringData.Table.Get(262812), StringData.Table.Get(6802)));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList(this.IAMRELEVANTTLSSECURECOMPROPSREFField, value);
@@ -713,7 +713,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             

@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0
     /// LicenseManager.Validate in the static constructor goes to this provider, so loading the type
     /// without a valid licence fails before any instance exists.
     /// </summary>
-    [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TLSJOBMAPPING : XTypedElement, IXMetaData
     {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -220,7 +220,7 @@ namespace autosar.org.schema.r4.Item0
         /// Holds a repeating list of annotation elements and carries its own licence check, which
         /// runs independently of the outer type's check.
         /// </summary>
-        [LicenseProviderAttribute(typeof(ArxmlLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

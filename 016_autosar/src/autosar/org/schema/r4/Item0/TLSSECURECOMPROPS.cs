@@ -53,14 +53,14 @@ namespace autosar.org.schema.r4.Item0
             contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(
 			new Xml.Schema.Linq.ContentModelEntity[]
 			{
-				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^nP-", "OX|03QT*KgiN*1q")),
-				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^nP!", "OX|03QT*KgiN*1q")),
-				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^nP\u007F", "OX|03QT*KgiN*1q")),
-				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^np\u0005", "OX|03QT*KgiN*1q")),
-				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^no\u007F", "OX|03QT*KgiN*1q")),
-				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^nm\u001F", "OX|03QT*KgiN*1q")),
-				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^n]\u007F", "OX|03QT*KgiN*1q")),
-				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^b\u0011ld\u0002", "OX|03QT*KgiN*1q")),
+				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^nP-", "http://autosar.org/schema/r4.0")),
+				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^nP!", "http://autosar.org/schema/r4.0")),
+				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^nP\u007F", "http://autosar.org/schema/r4.0")),
+				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^np\u0005", "http://autosar.org/schema/r4.0")),
+				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^no\u007F", "http://autosar.org/schema/r4.0")),
+				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^nm\u001F", "http://autosar.org/schema/r4.0")),
+				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^n]\u007F", "http://autosar.org/schema/r4.0")),
+				new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("_J#3I^b\u0011ld\u0002", "http://autosar.org/schema/r4.0")),
 			});
         }
 
@@ -76,7 +76,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // The cast yields null when the child element is absent, so callers must check
                 // before use.
-                return (autosar.org.schema.r4.Item0.IDENTIFIER)GetElement(XName.Get("_J#3I^nP-", "OX|03QT*KgiN*1q"));
+                return (autosar.org.schema.r4.Item0.IDENTIFIER)GetElement(XName.Get("_J#3I^nP-", "http://autosar.org/schema/r4.0"));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -84,7 +84,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Passing null removes the child element; a new value is placed according to the
                 // content model order.
-                SetElement(XName.Get("_J#3I^nP-", "OX|03QT*KgiN*1q"), value);
+                SetElement(XName.Get("_J#3I^nP-", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -93,13 +93,13 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("_J#3I^nP!", "OX|03QT*KgiN*1q"));
+                return (autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("_J#3I^nP!", "http://autosar.org/schema/r4.0"));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("_J#3I^nP!", "OX|03QT*KgiN*1q"), value);
+                SetElement(XName.Get("_J#3I^nP!", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -108,13 +108,13 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (autosar.org.schema.r4.Item0.CATEGORYSTRING)GetElement(XName.Get("_J#3I^nP\u007F", "OX|03QT*KgiN*1q"));
+                return (autosar.org.schema.r4.Item0.CATEGORYSTRING)GetElement(XName.Get("_J#3I^nP\u007F", "http://autosar.org/schema/r4.0"));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("_J#3I^nP\u007F", "OX|03QT*KgiN*1q"), value);
+                SetElement(XName.Get("_J#3I^nP\u007F", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -123,13 +123,13 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (autosar.org.schema.r4.Item0.ADMINDATA)GetElement(XName.Get("_J#3I^np\u0005", "OX|03QT*KgiN*1q"));
+                return (autosar.org.schema.r4.Item0.ADMINDATA)GetElement(XName.Get("_J#3I^np\u0005", "http://autosar.org/schema/r4.0"));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("_J#3I^np\u0005", "OX|03QT*KgiN*1q"), value);
+                SetElement(XName.Get("_J#3I^np\u0005", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -143,13 +143,13 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (autosar.org.schema.r4.Item0.TLSSECURECOMPROPS.ANNOTATIONSLocalType)GetElement(XName.Get("_J#3I^no\u007F", "OX|03QT*KgiN*1q"));
+                return (autosar.org.schema.r4.Item0.TLSSECURECOMPROPS.ANNOTATIONSLocalType)GetElement(XName.Get("_J#3I^no\u007F", "http://autosar.org/schema/r4.0"));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("_J#3I^no\u007F", "OX|03QT*KgiN*1q"), value);
+                SetElement(XName.Get("_J#3I^no\u007F", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -158,13 +158,13 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (autosar.org.schema.r4.Item0.VARIATIONPOINT)GetElement(XName.Get("_J#3I^nm\u001F", "OX|03QT*KgiN*1q"));
+                return (autosar.org.schema.r4.Item0.VARIATIONPOINT)GetElement(XName.Get("_J#3I^nm\u001F", "http://autosar.org/schema/r4.0"));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("_J#3I^nm\u001F", "OX|03QT*KgiN*1q"), value);
+                SetElement(XName.Get("_J#3I^nm\u001F", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -173,13 +173,13 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (autosar.org.schema.r4.Item0.TLSSECURECOMPROPS.KEYEXCHANGEREFSLocalType)GetElement(XName.Get("_J#3I^n]\u007F", "OX|03QT*KgiN*1q"));
+                return (autosar.org.schema.r4.Item0.TLSSECURECOMPROPS.KEYEXCHANGEREFSLocalType)GetElement(XName.Get("_J#3I^n]\u007F", "http://autosar.org/schema/r4.0"));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("_J#3I^n]\u007F", "OX|03QT*KgiN*1q"), value);
+                SetElement(XName.Get("_J#3I^n]\u007F", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -188,13 +188,13 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (autosar.org.schema.r4.Item0.TLSSECURECOMPROPS.TLSCIPHERSUITESLocalType)GetElement(XName.Get("_J#3I^b\u0011ld\u0002", "OX|03QT*KgiN*1q"));
+                return (autosar.org.schema.r4.Item0.TLSSECURECOMPROPS.TLSCIPHERSUITESLocalType)GetElement(XName.Get("_J#3I^b\u0011ld\u0002", "http://autosar.org/schema/r4.0"));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                SetElement(XName.Get("_J#3I^b\u0011ld\u0002", "OX|03QT*KgiN*1q"), value);
+                SetElement(XName.Get("_J#3I^b\u0011ld\u0002", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -241,7 +241,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // This name differs from every child name; it is the schema type name reported
                 // through IXMetaData.
-                return XName.Get("_J#3I^n\0274", "OX|03QT*KgiN*1q");
+                return XName.Get("_J#3I^n\0274", "http://autosar.org/schema/r4.0");
             }
         }
 
@@ -279,14 +279,14 @@ namespace autosar.org.schema.r4.Item0
             // Each name here must match the name used by the corresponding property and content
             // model entry; Dictionary.Add throws on a duplicate key, so adding the same name twice
             // fails the static constructor and makes the type unusable.
-            localElementDictionary.Add(XName.Get("_J#3I^nP-", "OX|03QT*KgiN*1q"), typeof(autosar.org.schema.r4.Item0.IDENTIFIER));
-            localElementDictionary.Add(XName.Get("_J#3I^nP!", "OX|03QT*KgiN*1q"), typeof(autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("_J#3I^nP\u007F", "OX|03QT*KgiN*1q"), typeof(autosar.org.schema.r4.Item0.CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("_J#3I^np\u0005", "OX|03QT*KgiN*1q"), typeof(autosar.org.schema.r4.Item0.ADMINDATA));
-            localElementDictionary.Add(XName.Get("_J#3I^no\u007F", "OX|03QT*KgiN*1q"), typeof(autosar.org.schema.r4.Item0.TLSSECURECOMPROPS.ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("_J#3I^nm\u001F", "OX|03QT*KgiN*1q"), typeof(autosar.org.schema.r4.Item0.VARIATIONPOINT));
-            localElementDictionary.Add(XName.Get("_J#3I^n]\u007F", "OX|03QT*KgiN*1q"), typeof(autosar.org.schema.r4.Item0.TLSSECURECOMPROPS.KEYEXCHANGEREFSLocalType));
-            localElementDictionary.Add(XName.Get("_J#3I^b\u0011ld\u0002", "OX|03QT*KgiN*1q"), typeof(autosar.org.schema.r4.Item0.TLSSECURECOMPROPS.TLSCIPHERSUITESLocalType));
+            localElementDictionary.Add(XName.Get("_J#3I^nP-", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.IDENTIFIER));
+            localElementDictionary.Add(XName.Get("_J#3I^nP!", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("_J#3I^nP\u007F", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("_J#3I^np\u0005", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.ADMINDATA));
+            localElementDictionary.Add(XName.Get("_J#3I^no\u007F", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.TLSSECURECOMPROPS.ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("_J#3I^nm\u001F", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("_J#3I^n]\u007F", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.TLSSECURECOMPROPS.KEYEXCHANGEREFSLocalType));
+            localElementDictionary.Add(XName.Get("_J#3I^b\u0011ld\u0002", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.TLSSECURECOMPROPS.TLSCIPHERSUITESLocalType));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -339,7 +339,7 @@ namespace autosar.org.schema.r4.Item0
                     if ((object)ANNOTATIONField == null)
                     {
                         ANNOTATIONField = new Xml.Schema.Linq.XTypedList<autosar.org.schema.r4.Item0.ANNOTATION>(
-						this, LinqToXsdTypeManager.Instance, XName.Get("_J#3I^\u007F\u000127", "OX|03QT*KgiN*1q"));
+						this, LinqToXsdTypeManager.Instance, XName.Get("_J#3I^\u007F\u000127", "http://autosar.org/schema/r4.0"));
                     }
                     return ANNOTATIONField;
                 }
@@ -353,7 +353,7 @@ namespace autosar.org.schema.r4.Item0
                         ANNOTATIONField = null;
                     else if ((object)ANNOTATIONField == null)
                         ANNOTATIONField = Xml.Schema.Linq.XTypedList<autosar.org.schema.r4.Item0.ANNOTATION>.Initialize(
-						this, LinqToXsdTypeManager.Instance, value, XName.Get("_J#3I^\u007F\u000127", "OX|03QT*KgiN*1q"));
+						this, LinqToXsdTypeManager.Instance, value, XName.Get("_J#3I^\u007F\u000127", "http://autosar.org/schema/r4.0"));
                     else
                         Xml.Schema.Linq.XTypedServices.SetList<autosar.org.schema.r4.Item0.ANNOTATION>(ANNOTATIONField, value);
                 }
@@ -375,7 +375,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("_J#3I^no\u007F", "OX|03QT*KgiN*1q");
+                    return XName.Get("_J#3I^no\u007F", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -408,7 +408,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("_J#3I^\u007F\u000127", "OX|03QT*KgiN*1q"), typeof(autosar.org.schema.r4.Item0.ANNOTATION));
+                localElementDictionary.Add(XName.Get("_J#3I^\u007F\u000127", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.ANNOTATION));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -459,7 +459,7 @@ namespace autosar.org.schema.r4.Item0
                     if ((object)KEYEXCHANGEREFField == null)
                     {
                         KEYEXCHANGEREFField = new Xml.Schema.Linq.XTypedList<autosar.org.schema.r4.Item0.REF>(
-						this, LinqToXsdTypeManager.Instance, XName.Get("_J#3I^b\u000192<3\0258", "OX|03QT*KgiN*1q"));
+						this, LinqToXsdTypeManager.Instance, XName.Get("_J#3I^b\u000192<3\0258", "http://autosar.org/schema/r4.0"));
                     }
                     return KEYEXCHANGEREFField;
                 }
@@ -473,7 +473,7 @@ namespace autosar.org.schema.r4.Item0
                         KEYEXCHANGEREFField = null;
                     else if ((object)KEYEXCHANGEREFField == null)
                         KEYEXCHANGEREFField = Xml.Schema.Linq.XTypedList<autosar.org.schema.r4.Item0.REF>.Initialize(
-						this, LinqToXsdTypeManager.Instance, value, XName.Get("_J#3I^b\u000192<3\0258", "OX|03QT*KgiN*1q"));
+						this, LinqToXsdTypeManager.Instance, value, XName.Get("_J#3I^b\u000192<3\0258", "http://autosar.org/schema/r4.0"));
                     else
                         Xml.Schema.Linq.XTypedServices.SetList<autosar.org.schema.r4.Item0.REF>(KEYEXCHANGEREFField, value);
                 }
@@ -495,7 +495,7 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("_J#3I^n]\u007F", "OX|03QT*KgiN*1q");
+                    return XName.Get("_J#3I^n]\u007F", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -528,7 +528,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("_J#3I^b\u000192<3\0258", "OX|03QT*KgiN*1q"), typeof(autosar.org.schema.r4.Item0.REF));
+                localElementDictionary.Add(XName.Get("_J#3I^b\u000192<3\0258", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.REF));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -577,7 +577,7 @@ namespace autosar.org.schema.r4.Item0
                     if ((object)TLSCRYPTOCIPHERSUITEField == null)
                     {
                         TLSCRYPTOCIPHERSUITEField = new Xml.Schema.Linq.XTypedList<autosar.org.schema.r4.Item0.TLSCRYPTOCIPHERSUITE>(
-						this, LinqToXsdTypeManager.Instance, XName.Get("_J#3I^b!7J*3S^y", "OX|03QT*KgiN*1q"));
+						this, LinqToXsdTypeManager.Instance, XName.Get("_J#3I^b!7J*3S^y", "http://autosar.org/schema/r4.0"));
                     }
                     return TLSCRYPTOCIPHERSUITEField;
                 }
@@ -591,7 +591,7 @@ namespace autosar.org.schema.r4.Item0
                         TLSCRYPTOCIPHERSUITEField = null;
                     else if ((object)TLSCRYPTOCIPHERSUITEField == null)
                         TLSCRYPTOCIPHERSUITEField = Xml.Schema.Linq.XTypedList<autosar.org.schema.r4.Item0.TLSCRYPTOCIPHERSUITE>.Initialize(
-						this, LinqToXsdTypeManager.Instance, value, XName.Get("_J#3I^b!7J*3S^y", "OX|03QT*KgiN*1q"));
+						this, LinqToXsdTypeManager.Instance, value, XName.Get("_J#3I^b!7J*3S^y", "http://autosar.org/schema/r4.0"));
                     else
                         Xml.Schema.Linq.XTypedServices.SetList<autosar.org.schema.r4.Item0.TLSCRYPTOCIPHERSUITE>(TLSCRYPTOCIPHERSUITEField, value);
                 }
@@ -615,7 +615,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     // The schema name matches the cipher suites child name on the outer class,
                     // tying this wrapper to that element.
-                    return XName.Get("_J#3I^b\u0011ld\u0002", "OX|03QT*KgiN*1q");
+                    return XName.Get("_J#3I^b\u0011ld\u0002", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -648,7 +648,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("_J#3I^b!7J*3S^y", "OX|03QT*KgiN*1q"), typeof(autosar.org.schema.r4.Item0.TLSCRYPTOCIPHERSUITE));
+                localElementDictionary.Add(XName.Get("_J#3I^b!7J*3S^y", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.TLSCRYPTOCIPHERSUITE));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

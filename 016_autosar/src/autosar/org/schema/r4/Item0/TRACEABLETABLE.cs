@@ -12,7 +12,7 @@ using System.Runtime.CompilerServices;
 
 namespace autosar.org.schema.r4.Item0
 {
-	[LicenseProvider(typeof(ComponentLicenseProvider))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class TRACEABLETABLE : XTypedElement, IXMetaData
 	{
 
@@ -273,7 +273,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper element that holds the repeated annotation children; it has its own licence
 		/// check and element dictionary.
 		/// </summary>
-		[LicenseProvider(typeof(ComponentLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 
@@ -423,7 +423,7 @@ namespace autosar.org.schema.r4.Item0
 		/// Wrapper element that holds the repeated trace reference children; it is built in the
 		/// same way as the annotation wrapper.
 		/// </summary>
-		[LicenseProvider(typeof(ComponentLicenseProvider))]
+		[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class TRACEREFSLocalType : XTypedElement, IXMetaData
 		{
 

@@ -28,7 +28,7 @@ namespace autosar.org.schema.r4.Item0
     /// 
     ///             Tags: xml.sequenceOffset=20
     /// </remarks>
-    [LicenseProvider(typeof(Dordalix.Licensing.ProductLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TRANSMISSIONACKNOWLEDGEMENTREQUEST : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -22,7 +22,7 @@ namespace autosar.org.schema.r4.Item0
     /// 
     ///             Tags: xml.sequenceOffset=10
     /// </remarks>
-    [LicenseProvider(typeof(Dordalix.Licensing.ProductLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TRANSMISSIONCOMSPECPROPS : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

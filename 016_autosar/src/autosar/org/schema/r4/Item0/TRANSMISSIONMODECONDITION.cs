@@ -24,7 +24,7 @@ namespace autosar.org.schema.r4.Item0
     /// 
     ///             Tags: xml.sequenceOffset=10
     /// </remarks>
-    [LicenseProvider(typeof(Dordalix.Licensing.ProductLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TRANSMISSIONMODECONDITION : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -2,10 +2,9 @@
 
 namespace autosar.org.schema.r4.Item0
 {
-    using LicenseSupport;
 
     /// <remarks/>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TRIGGERINTERFACE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
 
@@ -317,7 +316,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
 
@@ -456,7 +455,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class NAMESPACESLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
 
@@ -589,7 +588,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TRIGGERSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
 

@@ -2,7 +2,7 @@ namespace autosar.org.schema.r4.Item0 {
     
     
     // autosar.org.schema.r4.Item0.TRIGGERINTERFACEMAPPING (http://autosar.org/schema/r4.0)
-    [System.ComponentModel.LicenseProviderAttribute(typeof(XObjectsLicenceProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TRIGGERINTERFACEMAPPING : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -211,7 +211,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(XObjectsLicenceProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -327,7 +327,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(XObjectsLicenceProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TRIGGERMAPPINGSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
     /// TypeInitializationException on first use, and the type stays unusable for the rest of the
     /// process.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TRIGGERMAPPING : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         

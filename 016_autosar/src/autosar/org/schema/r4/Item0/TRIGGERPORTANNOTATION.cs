@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0
     /// Same pattern as the trigger mapping: the licence is checked once in the static constructor,
     /// and a failure blocks the type for the process.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TRIGGERPORTANNOTATION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         

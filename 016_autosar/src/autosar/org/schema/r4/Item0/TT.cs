@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0
     /// Unlike the other two classes, this type has no child elements, so its static constructor
     /// does only the licence check.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseProtection.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TT : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         

@@ -7,7 +7,7 @@ using System.Diagnostics;
 
 namespace autosar.org.schema.r4.Item0
 {
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class TRIGGER : XTypedElement, IXMetaData
     {
 
@@ -287,7 +287,7 @@ namespace autosar.org.schema.r4.Item0
         }
         #endregion Helpers
         #region Nested Types
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.SchemaLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
 

@@ -8,7 +8,6 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using Xml.Schema.Linq;
-using autosar.org.schema.r4.Item0.Item001;
 
 namespace autosar.org.schema.r4.Item0
 {
@@ -16,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
     /// The licence provider is queried when the static constructor runs, so loading this type can
     /// fail at run time, not at compile time.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::autosar.org.schema.r4.Item0.Item001.LicenseToKillWirelessProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class UCMRETRYSTRATEGY : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -65,62 +64,62 @@ namespace autosar.org.schema.r4.Item0
             get {
                 // GetElement returns null when the child is absent, so every typed property here
                 // reads as null for a missing element.
-                return (IDENTIFIER)GetElement(XName.Get("SHORT-NAME", ""));
+                return (IDENTIFIER)GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"));
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 // Setting null removes the child; a new value is placed where the content model's
                 // order puts it, not appended at the end.
-                SetElement(XName.Get("SHORT-NAME", ""), value);
+                SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("DESC", ""));
+                return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"));
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("DESC", ""), value);
+                SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
         public CATEGORYSTRING CATEGORY {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return (CATEGORYSTRING)GetElement(XName.Get("CATEGORY", ""));
+                return (CATEGORYSTRING)GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"));
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("CATEGORY", ""), value);
+                SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
         public ADMINDATA ADMINDATA {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return (ADMINDATA)GetElement(XName.Get("ADMIN-DATA", ""));
+                return (ADMINDATA)GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"));
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("ADMIN-DATA", ""), value);
+                SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
         public ANNOTATIONSLocalType ANNOTATIONS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return (ANNOTATIONSLocalType)GetElement(XName.Get("ANNOTATIONS", ""));
+                return (ANNOTATIONSLocalType)GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"));
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("ANNOTATIONS", ""), value);
+                SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -131,12 +130,12 @@ namespace autosar.org.schema.r4.Item0
         public POSITIVEINTEGER MAXIMUMNUMBEROFRETRIES {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return (POSITIVEINTEGER)GetElement(XName.Get("MAXIMUM-NUMBER-OF-RETRIES", ""));
+                return (POSITIVEINTEGER)GetElement(XName.Get("MAXIMUM-NUMBER-OF-RETRIES", "http://autosar.org/schema/r4.0"));
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("MAXIMUM-NUMBER-OF-RETRIES", ""), value);
+                SetElement(XName.Get("MAXIMUM-NUMBER-OF-RETRIES", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -147,12 +146,12 @@ namespace autosar.org.schema.r4.Item0
         public TIMEVALUE RETRYINTERVALTIME {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return (TIMEVALUE)GetElement(XName.Get("RETRY-INTERVAL-TIME", ""));
+                return (TIMEVALUE)GetElement(XName.Get("RETRY-INTERVAL-TIME", "http://autosar.org/schema/r4.0"));
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("RETRY-INTERVAL-TIME", ""), value);
+                SetElement(XName.Get("RETRY-INTERVAL-TIME", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -187,7 +186,7 @@ namespace autosar.org.schema.r4.Item0
             get {
                 // The element's XML name keeps the hyphens; the C# class name drops them, so
                 // lookups must use this name.
-                return XName.Get("UCM-RETRY-STRATEGY", "");
+                return XName.Get("UCM-RETRY-STRATEGY", "http://autosar.org/schema/r4.0");
             }
 
         }
@@ -217,15 +216,15 @@ namespace autosar.org.schema.r4.Item0
         static void BuildElementDictionary() {
             // Each XName maps to the typed wrapper that GetElement returns for that child; a name
             // added twice makes Dictionary.Add throw and breaks the type initializer.
-            localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
             // The ANNOTATIONS child maps to the nested type, not a shared one, so the ANNOTATIONS
             // property's cast to ANNOTATIONSLocalType depends on this entry.
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(UCMRETRYSTRATEGY.ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("MAXIMUM-NUMBER-OF-RETRIES", ""), typeof(POSITIVEINTEGER));
-            localElementDictionary.Add(XName.Get("RETRY-INTERVAL-TIME", ""), typeof(TIMEVALUE));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(UCMRETRYSTRATEGY.ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("MAXIMUM-NUMBER-OF-RETRIES", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("RETRY-INTERVAL-TIME", "http://autosar.org/schema/r4.0"), typeof(TIMEVALUE));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -236,7 +235,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// This meta class represents the ARXML implementation of an element which is used to model annotations
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::autosar.org.schema.r4.Item0.Item001.LicenseToKillWirelessProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -270,7 +269,7 @@ namespace autosar.org.schema.r4.Item0
                     // The list wrapper is made on first read and kept, so repeated reads give the
                     // same live view of the ANNOTATION children.
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -287,7 +286,7 @@ namespace autosar.org.schema.r4.Item0
                             // With no wrapper yet, Initialize builds one from the given items;
                             // later assignments go through SetList, which replaces the current
                             // ANNOTATION children with the new items.
-                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList(this.ANNOTATIONField, value);
@@ -308,7 +307,7 @@ namespace autosar.org.schema.r4.Item0
             XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("ANNOTATIONS", "");
+                    return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
 
             }
@@ -335,7 +334,7 @@ namespace autosar.org.schema.r4.Item0
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// This type corresponds to the AUTOSAR element &quot;UCM-STEP&quot;.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class UCMSTEP : XTypedElement, IXMetaData
     {
         
@@ -301,7 +301,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// This type corresponds to the AUTOSAR element &quot;ANNOTATIONS&quot;.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -453,7 +453,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// This type corresponds to the AUTOSAR element &quot;SOFTWARE-PACKAGE-STEPS&quot;.
         /// </summary>
-        [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SOFTWAREPACKAGESTEPSLocalType : XTypedElement, IXMetaData
         {
             

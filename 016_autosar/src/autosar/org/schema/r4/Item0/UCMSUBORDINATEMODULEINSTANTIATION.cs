@@ -37,7 +37,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// &lt;/xs:element>
     /// </code>
     /// </summary>
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class UCMSUBORDINATEMODULEINSTANTIATION : XTypedElement, IXMetaData {
         #region Constructors and Destructors
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -267,7 +267,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Local type for the ANNOTATIONS wrapper; it holds one or more ANNOTATION children and has
         /// its own licence check.
         /// </summary>
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             #region Constructors and Destructors
             [MethodImpl(MethodImplOptions.NoInlining)]

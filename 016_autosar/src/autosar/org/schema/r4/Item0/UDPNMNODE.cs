@@ -18,7 +18,7 @@ namespace autosar.org.schema.r4.Item0
     /// Creating, casting or first touching this type runs the static constructor below, so the
     /// licence check happens before any node can be read or written.
     /// </summary>
-    [LicenseProvider(typeof(DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class UDPNMNODE : XTypedElement, IXMetaData
     {
         /// <summary>
@@ -500,7 +500,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the annotations element. It has the same licence gate as the outer type,
         /// because a nested class gets its own static constructor.
         /// </summary>
-        [LicenseProvider(typeof(DatabaseLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -641,7 +641,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the receive PDU references. It follows the same lazy list and licence
         /// pattern as the annotations wrapper.
         /// </summary>
-        [LicenseProvider(typeof(DatabaseLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class RXNMPDUREFSLocalType : XTypedElement, IXMetaData
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -771,7 +771,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the transmit PDU references. It mirrors the receive wrapper but uses a
         /// different child element name.
         /// </summary>
-        [LicenseProvider(typeof(DatabaseLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TXNMPDUREFSLocalType : XTypedElement, IXMetaData
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,7 +8,6 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Schema;
     using System.Runtime.CompilerServices;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
     using System.Xml.Xsl;
 
     /// <summary>
@@ -60,7 +59,6 @@ namespace autosar.org.schema.r4.Item0 {
         #endregion
         #region Public Properties
         
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public IDENTIFIER SHORTNAME {
             // Each property reads or writes the single child element of this name in the r4.0
             // namespace, cast to the type listed for it in BuildElementDictionary.
@@ -68,37 +66,31 @@ namespace autosar.org.schema.r4.Item0 {
             set { SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value); }
         }
         
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public MULTILANGUAGEOVERVIEWPARAGRAPH DESC {
             get { return (MULTILANGUAGEOVERVIEWPARAGRAPH)GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0")); }
             set { SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value); }
         }
         
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CATEGORYSTRING CATEGORY {
             get { return (CATEGORYSTRING)GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")); }
             set { SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value); }
         }
         
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ADMINDATA ADMINDATA {
             get { return (ADMINDATA)GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")); }
             set { SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value); }
         }
         
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public UNIT.ANNOTATIONSLocalType ANNOTATIONS {
             get { return (UNIT.ANNOTATIONSLocalType)GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")); }
             set { SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value); }
         }
         
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VARIATIONPOINT VARIATIONPOINT {
             get { return (VARIATIONPOINT)GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")); }
             set { SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value); }
         }
         
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public SINGLELANGUAGEUNITNAMES DISPLAYNAME {
             get { return (SINGLELANGUAGEUNITNAMES)GetElement(XName.Get("DISPLAY-NAME", "http://autosar.org/schema/r4.0")); }
             set { SetElement(XName.Get("DISPLAY-NAME", "http://autosar.org/schema/r4.0"), value); }
@@ -108,25 +100,21 @@ namespace autosar.org.schema.r4.Item0 {
         /// This factor and OFFSETSITOUNIT give the unit's scaling against SI; they are kept as two
         /// separate FLOAT children.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public FLOAT FACTORSITOUNIT {
             get { return (FLOAT)GetElement(XName.Get("FACTOR-SI-TO-UNIT", "http://autosar.org/schema/r4.0")); }
             set { SetElement(XName.Get("FACTOR-SI-TO-UNIT", "http://autosar.org/schema/r4.0"), value); }
         }
         
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public FLOAT OFFSETSITOUNIT {
             get { return (FLOAT)GetElement(XName.Get("OFFSET-SI-TO-UNIT", "http://autosar.org/schema/r4.0")); }
             set { SetElement(XName.Get("OFFSET-SI-TO-UNIT", "http://autosar.org/schema/r4.0"), value); }
         }
         
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public REF PHYSICALDIMENSIONREF {
             get { return (REF)GetElement(XName.Get("PHYSICAL-DIMENSION-REF", "http://autosar.org/schema/r4.0")); }
             set { SetElement(XName.Get("PHYSICAL-DIMENSION-REF", "http://autosar.org/schema/r4.0"), value); }
         }
         
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string UUID {
             get {
                 // UUID is an attribute with no namespace, unlike the child elements; a missing
@@ -229,7 +217,6 @@ namespace autosar.org.schema.r4.Item0 {
             public ANNOTATIONSLocalType() {
             }
             
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public System.Collections.Generic.IList<ANNOTATION> ANNOTATION {
                 get {
                     // The list is made on first read so that reading ANNOTATION on an empty

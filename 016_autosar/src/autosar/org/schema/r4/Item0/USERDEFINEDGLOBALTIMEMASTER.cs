@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.ComponentModel;
     
     
-    [LicenseProvider(typeof(XObjectsCore.LicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class USERDEFINEDGLOBALTIMEMASTER : XTypedElement, IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -272,7 +272,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Wrapper for the ANNOTATIONS child, which holds a run of repeated ANNOTATION elements.
         /// </summary>
-        [LicenseProvider(typeof(XObjectsCore.LicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             /// <summary>

@@ -10,7 +10,6 @@ namespace autosar.org.schema.r4.Item0
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
 
     /// <summary>
     /// There are no comments for USERDEFINEDMETHODDEPLOYMENT in the schema.

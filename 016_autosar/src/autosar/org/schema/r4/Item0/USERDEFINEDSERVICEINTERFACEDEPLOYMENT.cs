@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// elements in a fixed sequence plus one unqualified UUID attribute. All child names share the
     /// namespace taken from StringTable entry 6802.
     /// </summary>
-    [LicenseProvider(typeof(SchemaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class USERDEFINEDSERVICEINTERFACEDEPLOYMENT : XTypedElement, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -276,7 +276,7 @@ namespace autosar.org.schema.r4.Item0 {
             return contentModel;
         }
 
-        [LicenseProvider(typeof(SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -388,7 +388,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProvider(typeof(SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class EVENTDEPLOYMENTSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -550,7 +550,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProvider(typeof(SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class FIELDDEPLOYMENTSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -708,7 +708,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProvider(typeof(SchemaLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class METHODDEPLOYMENTSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -10,11 +10,9 @@ namespace autosar.org.schema.r4.Item0
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using autosar.org.schema.r4.Item1;
-    using autosar.org.schema.r4.Item7;
 
     /// <summary>Auto generated class for element definition 'VALUE-RESTRICTION'</summary>
-    [LicenseProvider(typeof(Dordalix.Databases.DatabaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class VALUERESTRICTIONWITHSEVERITY : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// Typed view of one variable access element. Each property reads or writes a single named
     /// child element, and the UUID property an attribute, on the underlying XElement.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseHelper))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class VARIABLEACCESS : XTypedElement, IXMetaData {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
@@ -270,7 +270,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// Typed view of the annotations child, which holds a list of annotation elements.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseHelper))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Xml.Schema.Linq.XTypedList<ANNOTATION> ANNOTATIONField;

@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Data element can be elementary or composite.
     /// </summary>
-    [LicenseProvider(typeof(LinqToXsdLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class VARIABLEDATAPROTOTYPE : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -45,15 +45,15 @@ namespace autosar.org.schema.r4.Item0
             // match the schema; a property set later still lands in its sequence slot rather than
             // at the end of the element.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                    new NamedContentModelEntity(XName.Get("SHORT-NAME", "")),
-                    new NamedContentModelEntity(XName.Get("DESC", "")),
-                    new NamedContentModelEntity(XName.Get("CATEGORY", "")),
-                    new NamedContentModelEntity(XName.Get("ADMIN-DATA", "")),
-                    new NamedContentModelEntity(XName.Get("ANNOTATIONS", "")),
-                    new NamedContentModelEntity(XName.Get("SW-DATA-DEF-PROPS", "")),
-                    new NamedContentModelEntity(XName.Get("TYPE-TREF", "")),
-                    new NamedContentModelEntity(XName.Get("INIT-VALUE", "")),
-                    new NamedContentModelEntity(XName.Get("VARIATION-POINT", ""))});
+                    new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("TYPE-TREF", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("INIT-VALUE", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))});
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -62,7 +62,7 @@ namespace autosar.org.schema.r4.Item0
         }
 
         #region Class ANNOTATIONSLocalType
-        [LicenseProvider(typeof(LinqToXsdLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -103,7 +103,7 @@ namespace autosar.org.schema.r4.Item0
                     // element with no annotations gives an empty list, never null.
                     if ((this.ANNOTATIONField == null))
                     {
-                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                        this.ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -122,7 +122,7 @@ namespace autosar.org.schema.r4.Item0
                         // existing wrapper's contents are replaced by the given items.
                         if ((this.ANNOTATIONField == null))
                         {
-                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                            this.ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -152,7 +152,7 @@ namespace autosar.org.schema.r4.Item0
                 get
                 {
                     // Element name of the nested annotation container.
-                    return XName.Get("ANNOTATIONS", "");
+                    return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
             #endregion
@@ -192,7 +192,7 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
 
             #region IXMetaData Members
@@ -211,7 +211,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Initial value of the data element
         /// </summary>
-        [LicenseProvider(typeof(LinqToXsdLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class INITVALUELocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -238,17 +238,17 @@ namespace autosar.org.schema.r4.Item0
                 // specification kinds; setting a second kind through its property does not keep
                 // both in a valid document.
                 contentModel = new ChoiceContentModelEntity(new ContentModelEntity[] {
-                        new NamedContentModelEntity(XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "")),
-                        new NamedContentModelEntity(XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "")),
-                        new NamedContentModelEntity(XName.Get("APPLICATION-VALUE-SPECIFICATION", "")),
-                        new NamedContentModelEntity(XName.Get("ARRAY-VALUE-SPECIFICATION", "")),
-                        new NamedContentModelEntity(XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "")),
-                        new NamedContentModelEntity(XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "")),
-                        new NamedContentModelEntity(XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "")),
-                        new NamedContentModelEntity(XName.Get("NUMERICAL-VALUE-SPECIFICATION", "")),
-                        new NamedContentModelEntity(XName.Get("RECORD-VALUE-SPECIFICATION", "")),
-                        new NamedContentModelEntity(XName.Get("REFERENCE-VALUE-SPECIFICATION", "")),
-                        new NamedContentModelEntity(XName.Get("TEXT-VALUE-SPECIFICATION", ""))});
+                        new NamedContentModelEntity(XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0")),
+                        new NamedContentModelEntity(XName.Get("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))});
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -266,13 +266,13 @@ namespace autosar.org.schema.r4.Item0
                 {
                     // Returns null when the INIT-VALUE holds a different value specification kind
                     // or none at all.
-                    return ((APPLICATIONASSOCMAPVALUESPECIFICATION)(this.GetElement(XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", ""))));
+                    return ((APPLICATIONASSOCMAPVALUESPECIFICATION)(this.GetElement(XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
                     // Assigning null removes this child element.
-                    this.SetElement(XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", ""), value);
+                    this.SetElement(XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -281,12 +281,12 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((APPLICATIONRULEBASEDVALUESPECIFICATION)(this.GetElement(XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", ""))));
+                    return ((APPLICATIONRULEBASEDVALUESPECIFICATION)(this.GetElement(XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    this.SetElement(XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", ""), value);
+                    this.SetElement(XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -298,12 +298,12 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((APPLICATIONVALUESPECIFICATION)(this.GetElement(XName.Get("APPLICATION-VALUE-SPECIFICATION", ""))));
+                    return ((APPLICATIONVALUESPECIFICATION)(this.GetElement(XName.Get("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    this.SetElement(XName.Get("APPLICATION-VALUE-SPECIFICATION", ""), value);
+                    this.SetElement(XName.Get("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -315,12 +315,12 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((ARRAYVALUESPECIFICATION)(this.GetElement(XName.Get("ARRAY-VALUE-SPECIFICATION", ""))));
+                    return ((ARRAYVALUESPECIFICATION)(this.GetElement(XName.Get("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    this.SetElement(XName.Get("ARRAY-VALUE-SPECIFICATION", ""), value);
+                    this.SetElement(XName.Get("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -332,12 +332,12 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((COMPOSITERULEBASEDVALUESPECIFICATION)(this.GetElement(XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", ""))));
+                    return ((COMPOSITERULEBASEDVALUESPECIFICATION)(this.GetElement(XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    this.SetElement(XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", ""), value);
+                    this.SetElement(XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -349,12 +349,12 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((NOTAVAILABLEVALUESPECIFICATION)(this.GetElement(XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", ""))));
+                    return ((NOTAVAILABLEVALUESPECIFICATION)(this.GetElement(XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    this.SetElement(XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", ""), value);
+                    this.SetElement(XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -366,12 +366,12 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((NUMERICALRULEBASEDVALUESPECIFICATION)(this.GetElement(XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", ""))));
+                    return ((NUMERICALRULEBASEDVALUESPECIFICATION)(this.GetElement(XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    this.SetElement(XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", ""), value);
+                    this.SetElement(XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -383,12 +383,12 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((NUMERICALVALUESPECIFICATION)(this.GetElement(XName.Get("NUMERICAL-VALUE-SPECIFICATION", ""))));
+                    return ((NUMERICALVALUESPECIFICATION)(this.GetElement(XName.Get("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    this.SetElement(XName.Get("NUMERICAL-VALUE-SPECIFICATION", ""), value);
+                    this.SetElement(XName.Get("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -400,12 +400,12 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((RECORDVALUESPECIFICATION)(this.GetElement(XName.Get("RECORD-VALUE-SPECIFICATION", ""))));
+                    return ((RECORDVALUESPECIFICATION)(this.GetElement(XName.Get("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    this.SetElement(XName.Get("RECORD-VALUE-SPECIFICATION", ""), value);
+                    this.SetElement(XName.Get("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -417,12 +417,12 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((REFERENCEVALUESPECIFICATION)(this.GetElement(XName.Get("REFERENCE-VALUE-SPECIFICATION", ""))));
+                    return ((REFERENCEVALUESPECIFICATION)(this.GetElement(XName.Get("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    this.SetElement(XName.Get("REFERENCE-VALUE-SPECIFICATION", ""), value);
+                    this.SetElement(XName.Get("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -434,12 +434,12 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((TEXTVALUESPECIFICATION)(this.GetElement(XName.Get("TEXT-VALUE-SPECIFICATION", ""))));
+                    return ((TEXTVALUESPECIFICATION)(this.GetElement(XName.Get("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"))));
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set
                 {
-                    this.SetElement(XName.Get("TEXT-VALUE-SPECIFICATION", ""), value);
+                    this.SetElement(XName.Get("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), value);
                 }
             }
 
@@ -462,7 +462,7 @@ namespace autosar.org.schema.r4.Item0
                 {
                     // Element name of the nested initial value, not a global schema type, which is
                     // why the origin is a fragment.
-                    return XName.Get("INIT-VALUE", "");
+                    return XName.Get("INIT-VALUE", "http://autosar.org/schema/r4.0");
                 }
             }
             #endregion
@@ -505,17 +505,17 @@ namespace autosar.org.schema.r4.Item0
                 // Each name maps to the typed class used when a child of that name is read; the
                 // map and the choice above must list the same eleven names, and a duplicate name
                 // throws ArgumentException during type initialization.
-                localElementDictionary.Add(XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", ""), typeof(APPLICATIONASSOCMAPVALUESPECIFICATION));
-                localElementDictionary.Add(XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", ""), typeof(APPLICATIONRULEBASEDVALUESPECIFICATION));
-                localElementDictionary.Add(XName.Get("APPLICATION-VALUE-SPECIFICATION", ""), typeof(APPLICATIONVALUESPECIFICATION));
-                localElementDictionary.Add(XName.Get("ARRAY-VALUE-SPECIFICATION", ""), typeof(ARRAYVALUESPECIFICATION));
-                localElementDictionary.Add(XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", ""), typeof(COMPOSITERULEBASEDVALUESPECIFICATION));
-                localElementDictionary.Add(XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", ""), typeof(NOTAVAILABLEVALUESPECIFICATION));
-                localElementDictionary.Add(XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", ""), typeof(NUMERICALRULEBASEDVALUESPECIFICATION));
-                localElementDictionary.Add(XName.Get("NUMERICAL-VALUE-SPECIFICATION", ""), typeof(NUMERICALVALUESPECIFICATION));
-                localElementDictionary.Add(XName.Get("RECORD-VALUE-SPECIFICATION", ""), typeof(RECORDVALUESPECIFICATION));
-                localElementDictionary.Add(XName.Get("REFERENCE-VALUE-SPECIFICATION", ""), typeof(REFERENCEVALUESPECIFICATION));
-                localElementDictionary.Add(XName.Get("TEXT-VALUE-SPECIFICATION", ""), typeof(TEXTVALUESPECIFICATION));
+                localElementDictionary.Add(XName.Get("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(APPLICATIONASSOCMAPVALUESPECIFICATION));
+                localElementDictionary.Add(XName.Get("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(APPLICATIONRULEBASEDVALUESPECIFICATION));
+                localElementDictionary.Add(XName.Get("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(APPLICATIONVALUESPECIFICATION));
+                localElementDictionary.Add(XName.Get("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(ARRAYVALUESPECIFICATION));
+                localElementDictionary.Add(XName.Get("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(COMPOSITERULEBASEDVALUESPECIFICATION));
+                localElementDictionary.Add(XName.Get("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(NOTAVAILABLEVALUESPECIFICATION));
+                localElementDictionary.Add(XName.Get("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(NUMERICALRULEBASEDVALUESPECIFICATION));
+                localElementDictionary.Add(XName.Get("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(NUMERICALVALUESPECIFICATION));
+                localElementDictionary.Add(XName.Get("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(RECORDVALUESPECIFICATION));
+                localElementDictionary.Add(XName.Get("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(REFERENCEVALUESPECIFICATION));
+                localElementDictionary.Add(XName.Get("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0"), typeof(TEXTVALUESPECIFICATION));
             }
 
             #region IXMetaData Members
@@ -541,12 +541,12 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Each element property reads and writes the child of the same name; a missing
                 // child reads as null and assigning null removes it.
-                return ((IDENTIFIER)(this.GetElement(XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(this.GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("SHORT-NAME", ""), value);
+                this.SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -555,12 +555,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(this.GetElement(XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(this.GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("DESC", ""), value);
+                this.SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -569,12 +569,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((CATEGORYSTRING)(this.GetElement(XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(this.GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("CATEGORY", ""), value);
+                this.SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -583,12 +583,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((ADMINDATA)(this.GetElement(XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(this.GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("ADMIN-DATA", ""), value);
+                this.SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -601,12 +601,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((ANNOTATIONSLocalType)(this.GetElement(XName.Get("ANNOTATIONS", ""))));
+                return ((ANNOTATIONSLocalType)(this.GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("ANNOTATIONS", ""), value);
+                this.SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -615,12 +615,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((SWDATADEFPROPS)(this.GetElement(XName.Get("SW-DATA-DEF-PROPS", ""))));
+                return ((SWDATADEFPROPS)(this.GetElement(XName.Get("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("SW-DATA-DEF-PROPS", ""), value);
+                this.SetElement(XName.Get("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -632,12 +632,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((REF)(this.GetElement(XName.Get("TYPE-TREF", ""))));
+                return ((REF)(this.GetElement(XName.Get("TYPE-TREF", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("TYPE-TREF", ""), value);
+                this.SetElement(XName.Get("TYPE-TREF", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -650,12 +650,12 @@ namespace autosar.org.schema.r4.Item0
             get
             {
                 // Null when the data element has no initial value.
-                return ((INITVALUELocalType)(this.GetElement(XName.Get("INIT-VALUE", ""))));
+                return ((INITVALUELocalType)(this.GetElement(XName.Get("INIT-VALUE", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("INIT-VALUE", ""), value);
+                this.SetElement(XName.Get("INIT-VALUE", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -664,12 +664,12 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ((VARIATIONPOINT)(this.GetElement(XName.Get("VARIATION-POINT", ""))));
+                return ((VARIATIONPOINT)(this.GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.SetElement(XName.Get("VARIATION-POINT", ""), value);
+                this.SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
         #endregion
@@ -714,7 +714,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // This is the element name used when the class is written as XML and when XML is
                 // bound to it.
-                return XName.Get("VARIABLE-DATA-PROTOTYPE", "");
+                return XName.Get("VARIABLE-DATA-PROTOTYPE", "http://autosar.org/schema/r4.0");
             }
         }
         #endregion
@@ -758,15 +758,15 @@ namespace autosar.org.schema.r4.Item0
         {
             // Keys are unique, so adding a name twice throws ArgumentException inside the static
             // constructor and leaves the whole type unusable.
-            localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("SW-DATA-DEF-PROPS", ""), typeof(SWDATADEFPROPS));
-            localElementDictionary.Add(XName.Get("TYPE-TREF", ""), typeof(REF));
-            localElementDictionary.Add(XName.Get("INIT-VALUE", ""), typeof(INITVALUELocalType));
-            localElementDictionary.Add(XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0"), typeof(SWDATADEFPROPS));
+            localElementDictionary.Add(XName.Get("TYPE-TREF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(XName.Get("INIT-VALUE", "http://autosar.org/schema/r4.0"), typeof(INITVALUELocalType));
+            localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
         }
 
         #region IXMetaData Members

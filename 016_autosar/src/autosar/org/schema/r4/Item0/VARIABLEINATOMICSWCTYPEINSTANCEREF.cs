@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0
 	using Xml.Schema.Linq;
 
 
-	[LicenseProvider(typeof(LicenseProviderImpl))]
+	[LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class VARIABLEINATOMICSWCTYPEINSTANCEREF : XTypedElement, IXMetaData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -2,7 +2,7 @@ namespace autosar.org.schema.r4.Item0
 {
     using System;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Collections.Generic;
@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper over a VARIABLE-IN-COMPONENT-INSTANCE-REF element. Properties read and write
     /// child elements of the wrapped XML directly, so edits show up in the saved document.
     /// </summary>
-    [LicenseProvider(typeof(LinqToXsdTypeProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class VARIABLEINCOMPONENTINSTANCEREF : XTypedElement, IXMetaData
     {
         #region Constants and Fields

@@ -2,7 +2,7 @@ namespace autosar.org.schema.r4.Item0
 {
     using System;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Collections.Generic;
@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed wrapper over a VARIATION-POINT element with four optional children, each exposed as a
     /// single typed property.
     /// </summary>
-    [LicenseProvider(typeof(LinqToXsdTypeProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class VARIATIONPOINT : XTypedElement, IXMetaData
     {
         #region Constants and Fields

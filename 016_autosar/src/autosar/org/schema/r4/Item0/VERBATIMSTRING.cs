@@ -79,7 +79,7 @@ namespace autosar.org.schema.r4.Item0
 			get
 			{
 				// The schema element name is hyphenated with no namespace, unlike the class name.
-				return global::System.Xml.Linq.XName.Get("VERBATIM-STRING", "");
+				return global::System.Xml.Linq.XName.Get("VERBATIM-STRING", "http://autosar.org/schema/r4.0");
 			}
 		}
 		

@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     /// There are no supplementary notes for this element.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseValidation.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class VIEWMAPSET : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         
         #region Fields
@@ -257,7 +257,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// There are no supplementary notes for this element.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseValidation.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             #region Fields
@@ -380,7 +380,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         /// There are no supplementary notes for this element.
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::LicenseValidation.ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class VIEWMAPSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             #region Fields

@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0
     using System.Collections.Generic;
     using Xml.Schema.Linq;
 
-    [LicenseProvider(typeof(ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class VARIABLEANDPARAMETERINTERFACEMAPPING : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -247,7 +247,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
 
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -380,7 +380,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [LicenseProvider(typeof(ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DATAMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

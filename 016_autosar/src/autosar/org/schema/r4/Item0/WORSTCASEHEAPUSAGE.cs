@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
 	using System;
 	
 	
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class WORSTCASEHEAPUSAGE : XTypedElement, IXMetaData
 	{
 		
@@ -287,7 +287,7 @@ namespace autosar.org.schema.r4.Item0
 			return contentModel;
 		}
 		
-		[System.ComponentModel.LicenseProviderAttribute(typeof(ComponentLicenseProvider))]
+		[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			

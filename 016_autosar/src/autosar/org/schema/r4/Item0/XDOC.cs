@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Linq;
     using Xml.Schema.Linq;
 
-    [LicenseProviderAttribute(typeof(Protection.ProtectionLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class XDOC : XTypedElement, IXMetaData {
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]        private static Dictionary<XName, Type> localElementDictionary;

@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     ///A stub class to allow the xml-elements "XREF" to be mapped to CLR types.
     ///</summary>
-    [LicenseProvider(typeof(Protection.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class XREF : XTypedElement, IXMetaData {
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     ///A stub class to allow the xml-elements "XREFTARGET" to be mapped to CLR types.
     ///</summary>
-    [LicenseProvider(typeof(Protection.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class XREFTARGET : XTypedElement, IXMetaData {
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0
 	/// <summary>
 	/// LicenseManager.Validate uses this attribute to pick the provider that checks each type.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ProtectionRuntime.RuntimeLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public  class IPV6ADDRESSSOURCEENUM : XTypedElement, IXMetaData
 	{
 		
@@ -103,7 +103,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 	}
 	
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ProtectionRuntime.RuntimeLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class IPV6ADDRESSSOURCEENUMSIMPLE
 	{
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -137,7 +137,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 	}
 	
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ProtectionRuntime.RuntimeLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class KEEPWITHPREVIOUSENUMSIMPLE
 	{
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -162,7 +162,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 	}
 	
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ProtectionRuntime.RuntimeLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class LENUMSIMPLE
 	{
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Root element type: optional admin data followed by the package list, in that order.
     /// </summary>
-    [LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class AUTOSARType : XTypedElement, IXMetaData
     {
         
@@ -136,7 +136,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Nested type for AR-PACKAGES, holding any number of package children.
         /// </summary>
-        [LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+        [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ARPACKAGESLocalType : XTypedElement, IXMetaData
         {
             
@@ -215,7 +215,7 @@ namespace autosar.org.schema.r4.Item0
                     // the same list object and changes through either one reach the same element.
                     if (ARPACKAGEField == null) {
                         ARPACKAGEField = new XTypedList<ARPACKAGE>(
-                            this, LinqToXsdTypeManager.Instance, XName.Get("ARPACKAGE", "http://autosar.org/schema/r4.0"));
+                            this, LinqToXsdTypeManager.Instance, XName.Get("AR-PACKAGE", "http://autosar.org/schema/r4.0"));
                     }
                     return ARPACKAGEField;
                 }
@@ -232,7 +232,7 @@ namespace autosar.org.schema.r4.Item0
                     // fills it from the given values, so there is nothing earlier to overwrite.
                     if (ARPACKAGEField == null) {
                         ARPACKAGEField = XTypedList<ARPACKAGE>.Initialize(
-                            this, LinqToXsdTypeManager.Instance, value, XName.Get("ARPACKAGE", "http://autosar.org/schema/r4.0"));
+                            this, LinqToXsdTypeManager.Instance, value, XName.Get("AR-PACKAGE", "http://autosar.org/schema/r4.0"));
                         return;
                     }
                     // A wrapper already exists, so its contents are replaced in place through
@@ -261,7 +261,7 @@ namespace autosar.org.schema.r4.Item0
             private static void BuildElementDictionary()
             {
                 // Only this one child name is mapped for the package list.
-                localElementDictionary.Add(XName.Get("ARPACKAGE", "http://autosar.org/schema/r4.0"), typeof(ARPACKAGE));
+                localElementDictionary.Add(XName.Get("AR-PACKAGE", "http://autosar.org/schema/r4.0"), typeof(ARPACKAGE));
             }
         }
     }
@@ -269,7 +269,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Typed element for the LIN node address command, with five children kept in a fixed sequence.
     /// </summary>
-    [LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ASSIGNNAD : XTypedElement, IXMetaData
     {
         

@@ -15,7 +15,7 @@ namespace autosar.org.schema.r4.Item0
     /// and writes a named child in the r4.0 namespace, and the static tables below describe the
     /// same thirteen children to the type manager.
     /// </summary>
-    [LicenseProvider(typeof(XlinqLic))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class ETHERNETRAWDATASTREAMCLIENTMAPPING : XTypedElement, IXMetaData
     {
         /// <summary>
@@ -257,7 +257,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// Wrapper for the ANNOTATIONS child. It holds only a repeated ANNOTATION list.
         /// </summary>
-        [LicenseProvider(typeof(XlinqLic))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -369,7 +369,7 @@ namespace autosar.org.schema.r4.Item0
         /// Wrapper for the SOCKETOPTIONS child. It holds only a repeated SOCKETOPTION list whose
         /// items are STRING.
         /// </summary>
-        [LicenseProvider(typeof(XlinqLic))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SOCKETOPTIONSLocalType : XTypedElement, IXMetaData
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     ///An XML element declaration.
     ///</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class APPLICATIONENDPOINTREFCONDITIONAL : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -143,7 +143,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     ///An XML element declaration.
     ///</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class APPLICATIONENTRY : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -21,18 +21,18 @@ namespace autosar.org.schema.r4.Item0
             // child by its position here, so reordering it changes where elements are written in
             // the output XML.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                    new NamedContentModelEntity(XName.Get("SHORT-NAME", "")),
-                    new NamedContentModelEntity(XName.Get("DESC", "")),
-                    new NamedContentModelEntity(XName.Get("CATEGORY", "")),
-                    new NamedContentModelEntity(XName.Get("ADMIN-DATA", "")),
-                    new NamedContentModelEntity(XName.Get("ANNOTATIONS", "")),
-                    new NamedContentModelEntity(XName.Get("COMMUNICATION-DIRECTION", "")),
-                    new NamedContentModelEntity(XName.Get("VARIATION-POINT", "")),
-                    new NamedContentModelEntity(XName.Get("IPDU-SIGNAL-PROCESSING", "")),
-                    new NamedContentModelEntity(XName.Get("KEY-ID", "")),
-                    new NamedContentModelEntity(XName.Get("RX-SECURITY-VERIFICATION", "")),
-                    new NamedContentModelEntity(XName.Get("TIMESTAMP-RX-ACCEPTANCE-WINDOW", "")),
-                    new NamedContentModelEntity(XName.Get("USE-AUTH-DATA-FRESHNESS", ""))});
+                    new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("DESC", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("COMMUNICATION-DIRECTION", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("IPDU-SIGNAL-PROCESSING", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("KEY-ID", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("RX-SECURITY-VERIFICATION", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("TIMESTAMP-RX-ACCEPTANCE-WINDOW", "http://autosar.org/schema/r4.0")),
+                    new NamedContentModelEntity(XName.Get("USE-AUTH-DATA-FRESHNESS", "http://autosar.org/schema/r4.0"))});
         }
 
         public IPDUPORT() : base()
@@ -45,13 +45,13 @@ namespace autosar.org.schema.r4.Item0
             {
                 // The getter returns null when the child element is absent; the same holds for
                 // every other element property of this class.
-                return ((IDENTIFIER)(GetElement(XName.Get("SHORT-NAME", ""))));
+                return ((IDENTIFIER)(GetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
                 // SetElement puts the child into the slot given by the content model, so callers
                 // may set properties in any order.
-                SetElement(XName.Get("SHORT-NAME", ""), value);
+                SetElement(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -59,11 +59,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(GetElement(XName.Get("DESC", ""))));
+                return ((MULTILANGUAGEOVERVIEWPARAGRAPH)(GetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                SetElement(XName.Get("DESC", ""), value);
+                SetElement(XName.Get("DESC", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -71,11 +71,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((CATEGORYSTRING)(GetElement(XName.Get("CATEGORY", ""))));
+                return ((CATEGORYSTRING)(GetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                SetElement(XName.Get("CATEGORY", ""), value);
+                SetElement(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -83,11 +83,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((ADMINDATA)(GetElement(XName.Get("ADMIN-DATA", ""))));
+                return ((ADMINDATA)(GetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                SetElement(XName.Get("ADMIN-DATA", ""), value);
+                SetElement(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -95,11 +95,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((ANNOTATIONSLocalType)(GetElement(XName.Get("ANNOTATIONS", ""))));
+                return ((ANNOTATIONSLocalType)(GetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                SetElement(XName.Get("ANNOTATIONS", ""), value);
+                SetElement(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -107,11 +107,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((COMMUNICATIONDIRECTIONTYPE)(GetElement(XName.Get("COMMUNICATION-DIRECTION", ""))));
+                return ((COMMUNICATIONDIRECTIONTYPE)(GetElement(XName.Get("COMMUNICATION-DIRECTION", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                SetElement(XName.Get("COMMUNICATION-DIRECTION", ""), value);
+                SetElement(XName.Get("COMMUNICATION-DIRECTION", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -119,11 +119,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((VARIATIONPOINT)(GetElement(XName.Get("VARIATION-POINT", ""))));
+                return ((VARIATIONPOINT)(GetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                SetElement(XName.Get("VARIATION-POINT", ""), value);
+                SetElement(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -131,11 +131,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((IPDUSIGNALPROCESSINGENUM)(GetElement(XName.Get("IPDU-SIGNAL-PROCESSING", ""))));
+                return ((IPDUSIGNALPROCESSINGENUM)(GetElement(XName.Get("IPDU-SIGNAL-PROCESSING", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                SetElement(XName.Get("IPDU-SIGNAL-PROCESSING", ""), value);
+                SetElement(XName.Get("IPDU-SIGNAL-PROCESSING", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -147,11 +147,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((POSITIVEINTEGER)(GetElement(XName.Get("KEY-ID", ""))));
+                return ((POSITIVEINTEGER)(GetElement(XName.Get("KEY-ID", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                SetElement(XName.Get("KEY-ID", ""), value);
+                SetElement(XName.Get("KEY-ID", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -159,11 +159,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((BOOLEAN)(GetElement(XName.Get("RX-SECURITY-VERIFICATION", ""))));
+                return ((BOOLEAN)(GetElement(XName.Get("RX-SECURITY-VERIFICATION", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                SetElement(XName.Get("RX-SECURITY-VERIFICATION", ""), value);
+                SetElement(XName.Get("RX-SECURITY-VERIFICATION", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -175,11 +175,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((TIMEVALUE)(GetElement(XName.Get("TIMESTAMP-RX-ACCEPTANCE-WINDOW", ""))));
+                return ((TIMEVALUE)(GetElement(XName.Get("TIMESTAMP-RX-ACCEPTANCE-WINDOW", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                SetElement(XName.Get("TIMESTAMP-RX-ACCEPTANCE-WINDOW", ""), value);
+                SetElement(XName.Get("TIMESTAMP-RX-ACCEPTANCE-WINDOW", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -187,11 +187,11 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return ((BOOLEAN)(GetElement(XName.Get("USE-AUTH-DATA-FRESHNESS", ""))));
+                return ((BOOLEAN)(GetElement(XName.Get("USE-AUTH-DATA-FRESHNESS", "http://autosar.org/schema/r4.0"))));
             }
             set
             {
-                SetElement(XName.Get("USE-AUTH-DATA-FRESHNESS", ""), value);
+                SetElement(XName.Get("USE-AUTH-DATA-FRESHNESS", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -229,7 +229,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Name under which this type is matched to IPDU-PORT elements in the empty
                 // namespace; every name in this class is in that namespace too.
-                return XName.Get("IPDU-PORT", "");
+                return XName.Get("IPDU-PORT", "http://autosar.org/schema/r4.0");
             }
         }
 
@@ -269,20 +269,20 @@ namespace autosar.org.schema.r4.Item0
         /// </summary>
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("SHORT-NAME", ""), typeof(IDENTIFIER));
-            localElementDictionary.Add(XName.Get("DESC", ""), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
-            localElementDictionary.Add(XName.Get("CATEGORY", ""), typeof(CATEGORYSTRING));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", ""), typeof(ADMINDATA));
-            localElementDictionary.Add(XName.Get("ANNOTATIONS", ""), typeof(ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("COMMUNICATION-DIRECTION", ""), typeof(COMMUNICATIONDIRECTIONTYPE));
-            localElementDictionary.Add(XName.Get("VARIATION-POINT", ""), typeof(VARIATIONPOINT));
-            localElementDictionary.Add(XName.Get("IPDU-SIGNAL-PROCESSING", ""), typeof(IPDUSIGNALPROCESSINGENUM));
-            localElementDictionary.Add(XName.Get("KEY-ID", ""), typeof(POSITIVEINTEGER));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
+            localElementDictionary.Add(XName.Get("DESC", "http://autosar.org/schema/r4.0"), typeof(MULTILANGUAGEOVERVIEWPARAGRAPH));
+            localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
+            localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ANNOTATIONSLocalType));
+            localElementDictionary.Add(XName.Get("COMMUNICATION-DIRECTION", "http://autosar.org/schema/r4.0"), typeof(COMMUNICATIONDIRECTIONTYPE));
+            localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
+            localElementDictionary.Add(XName.Get("IPDU-SIGNAL-PROCESSING", "http://autosar.org/schema/r4.0"), typeof(IPDUSIGNALPROCESSINGENUM));
+            localElementDictionary.Add(XName.Get("KEY-ID", "http://autosar.org/schema/r4.0"), typeof(POSITIVEINTEGER));
             // Two different elements share the BOOLEAN wrapper, so the element name, not the type,
             // is what tells them apart.
-            localElementDictionary.Add(XName.Get("RX-SECURITY-VERIFICATION", ""), typeof(BOOLEAN));
-            localElementDictionary.Add(XName.Get("TIMESTAMP-RX-ACCEPTANCE-WINDOW", ""), typeof(TIMEVALUE));
-            localElementDictionary.Add(XName.Get("USE-AUTH-DATA-FRESHNESS", ""), typeof(BOOLEAN));
+            localElementDictionary.Add(XName.Get("RX-SECURITY-VERIFICATION", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(XName.Get("TIMESTAMP-RX-ACCEPTANCE-WINDOW", "http://autosar.org/schema/r4.0"), typeof(TIMEVALUE));
+            localElementDictionary.Add(XName.Get("USE-AUTH-DATA-FRESHNESS", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()
@@ -316,7 +316,7 @@ namespace autosar.org.schema.r4.Item0
                     // children, so edits through it change the underlying XML.
                     if ((ANNOTATIONField == null))
                     {
-                        ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", ""));
+                        ANNOTATIONField = new XTypedList<ANNOTATION>(this, LinqToXsdTypeManager.Instance, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                     }
                     return ANNOTATIONField;
                 }
@@ -335,7 +335,7 @@ namespace autosar.org.schema.r4.Item0
                         // object stays in use.
                         if ((ANNOTATIONField == null))
                         {
-                            ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", ""));
+                            ANNOTATIONField = XTypedList<ANNOTATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -359,7 +359,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 get
                 {
-                    return XName.Get("ANNOTATIONS", "");
+                    return XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -388,7 +388,7 @@ namespace autosar.org.schema.r4.Item0
 
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("ANNOTATION", ""), typeof(ANNOTATION));
+                localElementDictionary.Add(XName.Get("ANNOTATION", "http://autosar.org/schema/r4.0"), typeof(ANNOTATION));
             }
 
             /// <summary>

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for PROCESSDESIGNTOMACHINEDESIGNMAPPING in the schema.
     /// </summary>
-    [global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.DatabaseLicenseProvider))]
+    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PROCESSDESIGNTOMACHINEDESIGNMAPPING : XTypedElement, IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -320,7 +320,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for ANNOTATIONS in the schema.
         /// </summary>
-        [global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.DatabaseLicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Xml.Serialization;
     using System.Xml.Linq;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Collections.Generic;
     using System.Collections;
 
@@ -36,7 +36,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // this element and the child name below.
                     if ((this.SYSTEMSIGNALTOCOMMUNICATIONRESOURCEMAPPINGField == null)) {
                         this.SYSTEMSIGNALTOCOMMUNICATIONRESOURCEMAPPINGField = new XTypedList<SYSTEMSIGNALTOCOMMUNICATIONRESOURCEMAPPING>(
-                                this, LinqToXsdTypeManager.Instance, XName.Get("SYSTEM-SIGNAL-TO-COMMUNICATION-RESOURCE-MAPPING", ""));
+                                this, LinqToXsdTypeManager.Instance, XName.Get("SYSTEM-SIGNAL-TO-COMMUNICATION-RESOURCE-MAPPING", "http://autosar.org/schema/r4.0"));
                     }
 
                     return this.SYSTEMSIGNALTOCOMMUNICATIONRESOURCEMAPPINGField;
@@ -50,7 +50,7 @@ namespace autosar.org.schema.r4.Item0 {
                     else {
                         if ((this.SYSTEMSIGNALTOCOMMUNICATIONRESOURCEMAPPINGField == null)) {
                             this.SYSTEMSIGNALTOCOMMUNICATIONRESOURCEMAPPINGField = XTypedList<SYSTEMSIGNALTOCOMMUNICATIONRESOURCEMAPPING>.Initialize(
-                                        this, LinqToXsdTypeManager.Instance, value, XName.Get("SYSTEM-SIGNAL-TO-COMMUNICATION-RESOURCE-MAPPING", ""));
+                                        this, LinqToXsdTypeManager.Instance, value, XName.Get("SYSTEM-SIGNAL-TO-COMMUNICATION-RESOURCE-MAPPING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             // An existing list object is reused and its contents are set from
@@ -75,7 +75,7 @@ namespace autosar.org.schema.r4.Item0 {
                 get {
                     // A local type has no global name, so this one joins the parent element name
                     // and its own element name with a dot.
-                    return XName.Get("SYSTEM-MAPPING.SYSTEM-SIGNAL-TO-COM-RESOURCE-MAPPINGS", "");
+                    return XName.Get("SYSTEM-MAPPING.SYSTEM-SIGNAL-TO-COM-RESOURCE-MAPPINGS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -104,7 +104,7 @@ namespace autosar.org.schema.r4.Item0 {
             private static void BuildElementDictionary() {
                 // The child element name must match the one in the property above, including the
                 // empty namespace.
-                localElementDictionary.Add(XName.Get("SYSTEM-SIGNAL-TO-COMMUNICATION-RESOURCE-MAPPING", ""), typeof(autosar.org.schema.r4.Item0.SYSTEMSIGNALTOCOMMUNICATIONRESOURCEMAPPING));
+                localElementDictionary.Add(XName.Get("SYSTEM-SIGNAL-TO-COMMUNICATION-RESOURCE-MAPPING", "http://autosar.org/schema/r4.0"), typeof(autosar.org.schema.r4.Item0.SYSTEMSIGNALTOCOMMUNICATIONRESOURCEMAPPING));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0 {
     using global::Xml.Schema.Linq;
     
     
-    [global::System.ComponentModel.LicenseProvider(typeof(global::ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class END2ENDMETHODPROTECTIONPROPS : global::Xml.Schema.Linq.XTypedElement, IAutosarProtectionProps, global::Xml.Schema.Linq.IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -313,7 +313,7 @@ namespace autosar.org.schema.r4.Item0 {
         }
 
         
-        [global::System.ComponentModel.LicenseProvider(typeof(global::ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
 
             
@@ -424,7 +424,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
 
-        [global::System.ComponentModel.LicenseProvider(typeof(global::ArxmlLicenseProvider))]
+        [global::System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DATAIDSLocalType : global::Xml.Schema.Linq.XTypedElement, IDataIds, global::Xml.Schema.Linq.IXMetaData {
 
             

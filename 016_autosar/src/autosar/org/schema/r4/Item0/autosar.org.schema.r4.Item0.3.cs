@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
 	/// One LIN transport-protocol node: each child element is read and written through the property
 	/// of the same name, and the order of children is fixed by the static content model.
 	/// </summary>
-	[LicenseProviderAttribute(typeof(Protection.RuntimeLicenseProvider))]
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class LINTPNODE : XTypedElement, IAutosarTpNode, IAutosarNamed, IXMetaData
 	{
 		/// <summary>
@@ -364,7 +364,7 @@ namespace autosar.org.schema.r4.Item0
 		/// <summary>
 		/// Wrapper for the ANNOTATIONS child, which holds a repeated ANNOTATION element.
 		/// </summary>
-		[LicenseProviderAttribute(typeof(Protection.RuntimeLicenseProvider))]
+		[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 		public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]

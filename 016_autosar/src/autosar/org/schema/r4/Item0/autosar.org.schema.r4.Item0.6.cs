@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0 {
     using System.Diagnostics;
     using System.Xml.Schema;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Runtime.CompilerServices;
     
 

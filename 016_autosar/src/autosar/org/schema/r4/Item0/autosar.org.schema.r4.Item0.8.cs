@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// There are no comments for autosar.org.schema.r4.Item0.PORTPROTOTYPEBLUEPRINTINITVALUE in the schema.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToolkitLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PORTPROTOTYPEBLUEPRINTINITVALUE : XTypedElement, IXMetaData
     {
         
@@ -173,7 +173,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         /// There are no comments for autosar.org.schema.r4.Item0.PORTPROTOTYPEBLUEPRINTINITVALUE+VALUELocalType in the schema.
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseToolkitLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class VALUELocalType : XTypedElement, IXMetaData
         {
             

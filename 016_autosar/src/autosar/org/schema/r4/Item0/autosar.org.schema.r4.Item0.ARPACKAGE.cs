@@ -372,11 +372,11 @@ namespace autosar.org.schema.r4.Item0 {
             /// class must use the field name. The element name comes from the resource passed
             /// below, not from either identifier.
             /// </summary>
-            public System.Collections.Generic.IList<XcpPdu> XcpPdus {
+            public System.Collections.Generic.IList<XCPPDU> XcpPdus {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.XCPPDUField == null)) {
-                        this.XCPPDUField = new XTypedList<XcpPdu>(this, LinqToXsdTypeManager.Instance, XName.Get(Resources.PayloadLoader.DecryptStringResource(2192), Resources.PayloadLoader.DecryptStringResource(6802)));
+                        this.XCPPDUField = new XTypedList<XCPPDU>(this, LinqToXsdTypeManager.Instance, XName.Get(Resources.PayloadLoader.DecryptStringResource(2192), Resources.PayloadLoader.DecryptStringResource(6802)));
                     }
                     return this.XCPPDUField;
                 }
@@ -387,10 +387,10 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.XCPPDUField == null)) {
-                            this.XCPPDUField = XTypedList<XcpPdu>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get(Resources.PayloadLoader.DecryptStringResource(2192), Resources.PayloadLoader.DecryptStringResource(6802)));
+                            this.XCPPDUField = XTypedList<XCPPDU>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get(Resources.PayloadLoader.DecryptStringResource(2192), Resources.PayloadLoader.DecryptStringResource(6802)));
                         }
                         else {
-                            XTypedServices.SetList<XcpPdu>(this.XCPPDUField, value);
+                            XTypedServices.SetList<XCPPDU>(this.XCPPDUField, value);
                         }
                     }
                 }

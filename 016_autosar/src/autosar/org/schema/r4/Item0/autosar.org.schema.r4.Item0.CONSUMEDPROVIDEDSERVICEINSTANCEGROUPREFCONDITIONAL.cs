@@ -13,7 +13,7 @@ namespace autosar.org.schema.r4.Item0
     /// the first use of this type fails if validation throws, and since it runs in the type
     /// initializer, every later use fails too.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CONSUMEDPROVIDEDSERVICEINSTANCEGROUPREFCONDITIONAL : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

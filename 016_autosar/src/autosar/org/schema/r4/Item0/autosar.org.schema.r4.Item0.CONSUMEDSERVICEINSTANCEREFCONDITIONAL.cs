@@ -11,7 +11,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Same license gate as the group variant; validation happens once, in the static constructor.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CONSUMEDSERVICEINSTANCEREFCONDITIONAL : XTypedElement, IXMetaData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

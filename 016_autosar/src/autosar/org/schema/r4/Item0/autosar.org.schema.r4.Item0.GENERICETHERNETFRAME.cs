@@ -12,7 +12,7 @@ namespace autosar.org.schema.r4.Item0
     /// <summary>
     /// Generic Ethernet frame
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicensingRuntime.ProtectedLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class GENERICETHERNETFRAME : XTypedElement, IXMetaData
     {
         
@@ -292,7 +292,7 @@ namespace autosar.org.schema.r4.Item0
             return false;
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicensingRuntime.ProtectedLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             
@@ -443,7 +443,7 @@ namespace autosar.org.schema.r4.Item0
             }
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof(LicensingRuntime.ProtectedLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PDUTOFRAMEMAPPINGSLocalType : XTypedElement, IXMetaData
         {
             

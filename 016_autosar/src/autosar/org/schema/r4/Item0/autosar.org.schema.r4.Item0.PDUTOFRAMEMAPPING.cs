@@ -43,7 +43,7 @@ namespace autosar.org.schema.r4.Item0
     /// contains the definition of:</para>&#xD;
     /// <para>&lt;xs:element name="PDU-TO-FRAME-MAPPING" substitutionGroup="AUTOSAR:IDENTIFIABLE" type="AUTOSAR:PDU-TO-FRAME-MAPPING"/></para>
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Files.Xml.Schema.Linq.XLinqLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class PDUTOFRAMEMAPPING : XTypedElement, IXMetaData
     {
         #region Private fields
@@ -420,7 +420,7 @@ namespace autosar.org.schema.r4.Item0
         /// </para>
         /// <para>&lt;xs:element name="ANNOTATIONS" minOccurs="0"></para>
         /// </summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Dordalix.Files.Xml.Schema.Linq.XLinqLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData
         {
             #region Private fields

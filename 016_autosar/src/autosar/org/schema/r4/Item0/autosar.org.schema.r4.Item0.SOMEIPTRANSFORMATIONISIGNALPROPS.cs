@@ -4,7 +4,7 @@ namespace autosar.org.schema.r4.Item0
 {
     
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(Xml.Schema.Linq.Licenser))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SOMEIPTRANSFORMATIONISIGNALPROPS : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         
@@ -19,7 +19,7 @@ namespace autosar.org.schema.r4.Item0
         {
             // Wraps an existing XElement rather than copying it, so changes made through the typed
             // object show up in the source tree.
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<SOMEIPTRANSFORMATIONISIGNALPROPS>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<SOMEIPTRANSFORMATIONISIGNALPROPS>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -154,7 +154,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // All conversions and lists share the single type manager instance, which maps
                 // element names to these generated classes.
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -183,7 +183,7 @@ namespace autosar.org.schema.r4.Item0
             return contentModel;
         }
         
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(Xml.Schema.Linq.Licenser))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class SOMEIPTRANSFORMATIONISIGNALPROPSVARIANTSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             
@@ -197,7 +197,7 @@ namespace autosar.org.schema.r4.Item0
             public static explicit operator SOMEIPTRANSFORMATIONISIGNALPROPSVARIANTSLocalType(global::System.Xml.Linq.XElement xe)
             {
                 // Same wrapping conversion as the outer class, applied to the variants element.
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<SOMEIPTRANSFORMATIONISIGNALPROPSVARIANTSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<SOMEIPTRANSFORMATIONISIGNALPROPSVARIANTSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -227,7 +227,7 @@ namespace autosar.org.schema.r4.Item0
                         // The list is created lazily on first read and wraps the live child
                         // elements, so adding to or removing from it edits the XML directly; it
                         // never returns null.
-                        this.SOMEIPTRANSFORMATIONISIGNALPROPSCONDITIONALField = new global::Xml.Schema.Linq.XTypedList<SOMEIPTRANSFORMATIONISIGNALPROPSCONDITIONAL>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS-CONDITIONAL", "http://autosar.org/schema/r4.0"));
+                        this.SOMEIPTRANSFORMATIONISIGNALPROPSCONDITIONALField = new global::Xml.Schema.Linq.XTypedList<SOMEIPTRANSFORMATIONISIGNALPROPSCONDITIONAL>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SOMEIPTRANSFORMATIONISIGNALPROPSCONDITIONALField;
                 }
@@ -248,7 +248,7 @@ namespace autosar.org.schema.r4.Item0
                             // With no wrapper yet, the list is built from the given items;
                             // otherwise SetList replaces the current children with the new items
                             // on the existing wrapper.
-                            this.SOMEIPTRANSFORMATIONISIGNALPROPSCONDITIONALField = global::Xml.Schema.Linq.XTypedList<SOMEIPTRANSFORMATIONISIGNALPROPSCONDITIONAL>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS-CONDITIONAL", "http://autosar.org/schema/r4.0"));
+                            this.SOMEIPTRANSFORMATIONISIGNALPROPSCONDITIONALField = global::Xml.Schema.Linq.XTypedList<SOMEIPTRANSFORMATIONISIGNALPROPSCONDITIONAL>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS-CONDITIONAL", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -294,7 +294,7 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             

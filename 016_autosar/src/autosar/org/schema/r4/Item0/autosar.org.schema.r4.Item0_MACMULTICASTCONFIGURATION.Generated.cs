@@ -3,7 +3,7 @@
 namespace autosar.org.schema.r4.Item0
 {
     
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MACMULTICASTCONFIGURATION : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -7,7 +7,7 @@ namespace autosar.org.schema.r4.Item0 {
     ///Application Primitive Data Type that can be used to define calibration parameters (therefore including instances of AbstractCalibrationInCalibration- Access) XOR constants (being not part of CalibrationAccess) referring to primitive application data types.
     ///
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(XSDOBJECTS_LINQTOXML_LICENSE_PROVIDER))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class APPLICATIONPRIMITIVEDATATYPE : Xml.Schema.Linq.XTypedElement, ApplicationDataType, IAutosarNamed, Xml.Schema.Linq.IXMetaData {
         
         /// <summary>
@@ -156,7 +156,7 @@ namespace autosar.org.schema.r4.Item0 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -230,7 +230,7 @@ namespace autosar.org.schema.r4.Item0 {
         ///This meta-class represents the ability to add annotations to any meta-class (admin) data within the documents. It can be used and instantiated multiple times within the same containing meta-class (admin data).
         ///
         /// </summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(XSDOBJECTS_LINQTOXML_LICENSE_PROVIDER))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -296,7 +296,7 @@ namespace autosar.org.schema.r4.Item0 {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             

@@ -8,7 +8,7 @@ namespace autosar.org.schema.r4.Item0
     using System.Diagnostics;
     using System;
 
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class DATATRANSFORMATIONSET : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -19,7 +19,7 @@ namespace autosar.org.schema.r4.Item0
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static explicit operator DATATRANSFORMATIONSET(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<DATATRANSFORMATIONSET>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<DATATRANSFORMATIONSET>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -207,7 +207,7 @@ namespace autosar.org.schema.r4.Item0
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -243,7 +243,7 @@ namespace autosar.org.schema.r4.Item0
         /// <summary>
         ///The container for annotations for this data transformation set.
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -254,7 +254,7 @@ namespace autosar.org.schema.r4.Item0
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator ANNOTATIONSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ANNOTATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -279,7 +279,7 @@ namespace autosar.org.schema.r4.Item0
                     // the XML directly, and an element with no such children gives an empty list,
                     // not null.
                     if ((this.ANNOTATIONField == null)) {
-                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringTable.Get(30828), global::Protection.StringTable.Get(6802)));
+                        this.ANNOTATIONField = new global::Xml.Schema.Linq.XTypedList<ANNOTATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringTable.Get(30828), global::Protection.StringTable.Get(6802)));
                     }
                     return this.ANNOTATIONField;
                 }
@@ -294,7 +294,7 @@ namespace autosar.org.schema.r4.Item0
                     else if ((this.ANNOTATIONField == null)) {
                         // With no cached view yet, Initialize builds one bound to this element and
                         // fills it from the given items.
-                        this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringTable.Get(30828), global::Protection.StringTable.Get(6802)));
+                        this.ANNOTATIONField = global::Xml.Schema.Linq.XTypedList<ANNOTATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringTable.Get(30828), global::Protection.StringTable.Get(6802)));
                     }
                     else {
                         // With a cached view already present, SetList replaces its contents with
@@ -335,7 +335,7 @@ namespace autosar.org.schema.r4.Item0
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -362,7 +362,7 @@ namespace autosar.org.schema.r4.Item0
         ///<summary>
         ///This are the actual data transformations. The number of data transformations can vary.
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class DATATRANSFORMATIONSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -373,7 +373,7 @@ namespace autosar.org.schema.r4.Item0
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator DATATRANSFORMATIONSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<DATATRANSFORMATIONSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<DATATRANSFORMATIONSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -396,7 +396,7 @@ namespace autosar.org.schema.r4.Item0
                     // over the DATATRANSFORMATION children, so changes to it change the XML, and
                     // an empty container reads as an empty list.
                     if ((this.DATATRANSFORMATIONField == null)) {
-                        this.DATATRANSFORMATIONField = new global::Xml.Schema.Linq.XTypedList<DATATRANSFORMATION>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringTable.Get(56194), global::Protection.StringTable.Get(6802)));
+                        this.DATATRANSFORMATIONField = new global::Xml.Schema.Linq.XTypedList<DATATRANSFORMATION>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringTable.Get(56194), global::Protection.StringTable.Get(6802)));
                     }
                     return this.DATATRANSFORMATIONField;
                 }
@@ -410,7 +410,7 @@ namespace autosar.org.schema.r4.Item0
                     else if ((this.DATATRANSFORMATIONField == null)) {
                         // The first assignment builds the view from the given items. Later
                         // assignments go through SetList and replace the contents in place.
-                        this.DATATRANSFORMATIONField = global::Xml.Schema.Linq.XTypedList<DATATRANSFORMATION>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringTable.Get(56194), global::Protection.StringTable.Get(6802)));
+                        this.DATATRANSFORMATIONField = global::Xml.Schema.Linq.XTypedList<DATATRANSFORMATION>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringTable.Get(56194), global::Protection.StringTable.Get(6802)));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.DATATRANSFORMATIONField, value);
@@ -448,7 +448,7 @@ namespace autosar.org.schema.r4.Item0
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -474,7 +474,7 @@ namespace autosar.org.schema.r4.Item0
         ///<summary>
         ///This is the list of data transformation technologies.
         ///</summary>
-        [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Protection.ComponentLicenseProvider))]
+        [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class TRANSFORMATIONTECHNOLOGYSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -485,7 +485,7 @@ namespace autosar.org.schema.r4.Item0
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static explicit operator TRANSFORMATIONTECHNOLOGYSLocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TRANSFORMATIONTECHNOLOGYSLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TRANSFORMATIONTECHNOLOGYSLocalType>(xe, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -508,7 +508,7 @@ namespace autosar.org.schema.r4.Item0
                     // over the TRANSFORMATIONTECHNOLOGY children, so changes to it change the XML,
                     // and an empty container reads as an empty list.
                     if ((this.TRANSFORMATIONTECHNOLOGYField == null)) {
-                        this.TRANSFORMATIONTECHNOLOGYField = new global::Xml.Schema.Linq.XTypedList<TRANSFORMATIONTECHNOLOGY>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringTable.Get(179744), global::Protection.StringTable.Get(6802)));
+                        this.TRANSFORMATIONTECHNOLOGYField = new global::Xml.Schema.Linq.XTypedList<TRANSFORMATIONTECHNOLOGY>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(global::Protection.StringTable.Get(179744), global::Protection.StringTable.Get(6802)));
                     }
                     return this.TRANSFORMATIONTECHNOLOGYField;
                 }
@@ -522,7 +522,7 @@ namespace autosar.org.schema.r4.Item0
                     else if ((this.TRANSFORMATIONTECHNOLOGYField == null)) {
                         // The first assignment builds the view from the given items. Later
                         // assignments go through SetList and replace the contents in place.
-                        this.TRANSFORMATIONTECHNOLOGYField = global::Xml.Schema.Linq.XTypedList<TRANSFORMATIONTECHNOLOGY>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringTable.Get(179744), global::Protection.StringTable.Get(6802)));
+                        this.TRANSFORMATIONTECHNOLOGYField = global::Xml.Schema.Linq.XTypedList<TRANSFORMATIONTECHNOLOGY>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(global::Protection.StringTable.Get(179744), global::Protection.StringTable.Get(6802)));
                     }
                     else {
                         global::Xml.Schema.Linq.XTypedServices.SetList(this.TRANSFORMATIONTECHNOLOGYField, value);
@@ -560,7 +560,7 @@ namespace autosar.org.schema.r4.Item0
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance;
                 }
             }
             

@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0 {
   /// lease duration and then the liveness kind. Use is gated by the same license check as the other
   /// quality classes.
   /// </summary>
-  [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+  [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
   public class DDSLIVELINESS : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
     
     [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

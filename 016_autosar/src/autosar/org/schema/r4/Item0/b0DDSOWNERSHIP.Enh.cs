@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0 {
   /// Typed wrapper for an ownership quality setting that holds a single ownership kind child.
   /// Access is license-checked once per type when the type is first used.
   /// </summary>
-  [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+  [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
   public class DDSOWNERSHIP : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
     
     [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

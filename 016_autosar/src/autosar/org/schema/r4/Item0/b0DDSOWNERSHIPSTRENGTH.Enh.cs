@@ -5,7 +5,7 @@ namespace autosar.org.schema.r4.Item0 {
   /// Typed wrapper for an ownership strength setting that holds a single positive integer child.
   /// The license attribute and static validation gate all use of the type.
   /// </summary>
-  [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+  [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
   public class DDSOWNERSHIPSTRENGTH : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
     
     [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

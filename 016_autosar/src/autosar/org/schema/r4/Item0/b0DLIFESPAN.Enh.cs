@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0 {
   /// duration. The license provider attribute ties every use of this type to the license check run
   /// in the static constructor.
   /// </summary>
-  [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+  [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
   public class DDSLIFESPAN : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
     
     [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -9,7 +9,7 @@ namespace autosar.org.schema.r4.Item0 {
     using Xml.Schema.Linq;
     
     
-    [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+    [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
     public class CANCOMMUNICATIONCONNECTOR : XTypedElement, IAutosarConnector, IAutosarNamed, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -366,7 +366,7 @@ namespace autosar.org.schema.r4.Item0 {
             return CANCOMMUNICATIONCONNECTOR.contentModel;
         }
         
-        [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -478,7 +478,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ECUCOMMPORTINSTANCESLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -641,7 +641,7 @@ namespace autosar.org.schema.r4.Item0 {
             }
         }
         
-        [LicenseProvider(typeof(Licensing.ArxmlLicenseProvider))]
+        [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class PNCFILTERARRAYMASKSLocalType : XTypedElement, IXMetaData {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -8,7 +8,7 @@ using System.ComponentModel;
 
 namespace autosar.org.schema.r4.Item0
 {
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class FLOWMETERINGCOLORMODEENUM : XTypedElement, IXMetaData
 	{
 		
@@ -80,7 +80,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 	}
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class FLOWMETERINGCOLORMODEENUMSIMPLE
 	{
 		
@@ -115,7 +115,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 	}
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class FRARTPACKTYPE : XTypedElement, IXMetaData
 	{
 		
@@ -175,7 +175,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 	}
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class FRARTPACKTYPESIMPLE
 	{
 		
@@ -201,7 +201,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 	}
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class FRAMEENUMSIMPLE
 	{
 		
@@ -231,7 +231,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 	}
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class FULLBINDINGTIMEENUM : XTypedElement, IXMetaData
 	{
 		
@@ -291,7 +291,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 	}
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class FULLBINDINGTIMEENUMSIMPLE
 	{
 		
@@ -320,7 +320,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 	}
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class GLOBALTIMECRCSUPPORTENUM : XTypedElement, IXMetaData
 	{
 		
@@ -380,7 +380,7 @@ namespace autosar.org.schema.r4.Item0
 		}
 	}
 	
-	[global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ProductLicenseProvider))]
+	[global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class GLOBALTIMECRCSUPPORTENUMSIMPLE
 	{
 		

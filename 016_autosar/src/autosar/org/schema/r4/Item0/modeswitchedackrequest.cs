@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed view over a MODE-SWITCHED-ACK-REQUEST element. Its only child is the acknowledgement
     /// TIMEOUT.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MODESWITCHEDACKREQUEST : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         

@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed view over a MODE-SWITCH-RECEIVER-COM-SPEC element. Every property reads and writes the
     /// underlying XML directly, so there is no cached state to keep in sync with the tree.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MODESWITCHRECEIVERCOMSPEC : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         

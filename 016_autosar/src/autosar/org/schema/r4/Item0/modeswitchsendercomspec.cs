@@ -6,7 +6,7 @@ namespace autosar.org.schema.r4.Item0
     /// Typed view over a MODE-SWITCH-SENDER-COM-SPEC element. It adds the acknowledgement request
     /// and queue length to the fields the receiver also carries.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ArxmlLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class MODESWITCHSENDERCOMSPEC : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         

@@ -3,7 +3,7 @@ namespace autosar.org.schema.r4.Item0 {
     /// <summary>
     ///<para>Class: SYNCHRONIZEDTIMEBASECONSUMER</para><para>Synchronized Time-Base consumer.</para>
     ///</summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
     public class SYNCHRONIZEDTIMEBASECONSUMER : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Shared by all instances and filled once in the static constructor; it maps each child
@@ -200,7 +200,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// <summary>
         ///<para>Class: ANNOTATIONS</para>
         ///</summary>
-        [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
         public class ANNOTATIONSLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Xml.Schema.Linq.XTypedList<ANNOTATION> ANNOTATIONField;

@@ -16,7 +16,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// Element wrapper for BOOLEAN. Values are kept as text; BOOLEANSIMPLE holds the pattern that
 	/// writes are checked against.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class BOOLEAN : XTypedElement, IXMetaData {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static explicit operator BOOLEAN(XElement xe) {                                
@@ -76,7 +76,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// Holds the shared validator for BOOLEAN values. The private constructor means it is never
 	/// instantiated from outside; only the static TypeDefinition is used.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class BOOLEANSIMPLE {
 	    [MethodImpl(MethodImplOptions.NoInlining)]
 		BOOLEANSIMPLE() {
@@ -107,7 +107,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// Element wrapper for BYTE-ORDER-ENUM; writes are checked against BYTEORDERENUMSIMPLE's list
 	/// of allowed values.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class BYTEORDERENUM : XTypedElement, IXMetaData {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static explicit operator BYTEORDERENUM(XElement xe) {                                
@@ -161,7 +161,7 @@ namespace autosar.org.schema.r4.Item0 {
 		}
 	}
 
-	[System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class BYTEORDERENUMSIMPLE {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -186,7 +186,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// Element wrapper for CALPRM-AXIS-CATEGORY-ENUM; writes are checked against
 	/// CALPRMAXISCATEGORYENUMSIMPLE's list.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CALPRMAXISCATEGORYENUM : XTypedElement, IXMetaData {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static explicit operator CALPRMAXISCATEGORYENUM(XElement xe) {                                
@@ -240,7 +240,7 @@ namespace autosar.org.schema.r4.Item0 {
 		}
 	}
 
-	[System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class CALPRMAXISCATEGORYENUMSIMPLE {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -270,7 +270,7 @@ namespace autosar.org.schema.r4.Item0 {
 	/// Element wrapper for CAN-ADDRESSING-MODE-TYPE; writes are checked against
 	/// CANADDRESSINGMODETYPESIMPLE's two allowed values.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class CANADDRESSINGMODETYPE : XTypedElement, IXMetaData {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static explicit operator CANADDRESSINGMODETYPE(XElement xe) {                                
@@ -324,7 +324,7 @@ namespace autosar.org.schema.r4.Item0 {
 		}
 	}
 
-	[System.ComponentModel.LicenseProviderAttribute(typeof(SchemaLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public sealed class CANADDRESSINGMODETYPESIMPLE {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0{
 	using System.Collections.Generic;
 	
 	
-	[LicenseProviderAttribute(typeof(RuntimeProtection.ProtectionLicenseProvider))]
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SOMEIPREQUIREDEVENTGROUP : XTypedElement, IXMetaData {
 		[System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 		private static System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary;
@@ -144,7 +144,7 @@ namespace autosar.org.schema.r4.Item0{
 		}
 	}
 	
-	[LicenseProviderAttribute(typeof(RuntimeProtection.ProtectionLicenseProvider))]
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SOMEIPSDCLIENTEVENTGROUPTIMINGCONFIGREFCONDITIONAL : XTypedElement, IXMetaData {
 		[System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 		private static System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary;
@@ -255,7 +255,7 @@ namespace autosar.org.schema.r4.Item0{
 		}
 	}
 
-	[LicenseProviderAttribute(typeof(RuntimeProtection.ProtectionLicenseProvider))]
+	[LicenseProviderAttribute(typeof(LicenseValidation.SecureLicenseProvider))]
 	public class SOMEIPSDCLIENTSERVICEINSTANCECONFIGREFCONDITIONAL : XTypedElement, IXMetaData {
 		[System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 		private static System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary;

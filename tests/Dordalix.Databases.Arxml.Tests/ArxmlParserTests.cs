@@ -1,0 +1,180 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using autosar.org.schema.r4.Item0;
+using Dordalix.Databases.Arxml.Autosar;
+using Dordalix.Databases.Can;
+using Dordalix.Databases.Common;
+using Xunit;
+
+namespace Dordalix.Databases.Arxml.Tests
+{
+    /// <summary>
+    /// The test files are written through the typed schema classes: many element names of the
+    /// schema (AR-PACKAGE's own children among them) are hidden strings, and the build carries a
+    /// placeholder for each, so a file only loads when it is written with the same names.
+    /// </summary>
+    public class ArxmlParserTests : IDisposable
+    {
+        readonly string dir = Directory.CreateTempSubdirectory("arxml").FullName;
+
+        public void Dispose()
+        {
+            AUTOSARParser.ClearLinkers();
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>The value patterns are hidden too, so values are written as plain text.</summary>
+        static T Text<T>(string value) where T : Xml.Schema.Linq.XTypedElement, new()
+        {
+            var element = new T();
+            element.Untyped.Value = value;
+            return element;
+        }
+
+        static IDENTIFIER Name(string n) => Text<IDENTIFIER>(n);
+        static REF Ref(string dest, string path)
+        {
+            var reference = Text<REF>(path);
+            reference.DEST = dest;
+            return reference;
+        }
+
+        string Save(string file, ARPACKAGE package)
+        {
+            var root = new AUTOSAR { ARPACKAGES = new AUTOSARType.ARPACKAGESLocalType() };
+            root.ARPACKAGES.ARPACKAGE.Add(package);
+            var path = Path.Combine(dir, file);
+            using (var stream = file.EndsWith(".gz") ? (Stream)new GZipStream(File.Create(path), CompressionMode.Compress) : File.Create(path))
+                root.Untyped.Save(stream);
+            return path;
+        }
+
+        static ARPACKAGE CanPackage()
+        {
+            var channel = new CANPHYSICALCHANNEL { SHORTNAME = Name("Ch"), FRAMETRIGGERINGS = new CANPHYSICALCHANNEL.FRAMETRIGGERINGSLocalType() };
+            var triggering = new CANFRAMETRIGGERING
+            {
+                SHORTNAME = Name("FT"), FRAMEREF = Ref("CAN-FRAME", "/Net/Frame1"), IDENTIFIER = Text<INTEGER>("291"),
+                FRAMEPORTREFS = new CANFRAMETRIGGERING.FRAMEPORTREFSLocalType(),
+            };
+            triggering.FRAMEPORTREFS.FRAMEPORTREF.Add(Ref("FRAME-PORT", "/Net/Ecu1/Conn/Out"));
+            channel.FRAMETRIGGERINGS.CANFRAMETRIGGERING.Add(triggering);
+            var conditional = new CANCLUSTERCONDITIONAL { PHYSICALCHANNELS = new CANCLUSTERCONDITIONAL.PHYSICALCHANNELSLocalType() };
+            conditional.PHYSICALCHANNELS.CANPHYSICALCHANNEL.Add(channel);
+            var cluster = new CANCLUSTER { SHORTNAME = Name("Body"), CANCLUSTERVARIANTS = new CANCLUSTER.CANCLUSTERVARIANTSLocalType() };
+            cluster.CANCLUSTERVARIANTS.CANCLUSTERCONDITIONAL.Add(conditional);
+
+            var frame = new CANFRAME { SHORTNAME = Name("Frame1"), FRAMELENGTH = Text<INTEGER>("8"), PDUTOFRAMEMAPPINGS = new CANFRAME.PDUTOFRAMEMAPPINGSLocalType() };
+            frame.PDUTOFRAMEMAPPINGS.PDUTOFRAMEMAPPING.Add(new PDUTOFRAMEMAPPING
+            {
+                SHORTNAME = Name("M"), PDUREF = Ref("I-SIGNAL-I-PDU", "/Net/Pdu1"), STARTPOSITION = Text<INTEGER>("0"),
+            });
+            var pdu = new ISIGNALIPDU { SHORTNAME = Name("Pdu1"), LENGTH = Text<UNLIMITEDINTEGER>("8"), ISIGNALTOPDUMAPPINGS = new ISIGNALIPDU.ISIGNALTOPDUMAPPINGSLocalType() };
+            pdu.ISIGNALTOPDUMAPPINGS.ISIGNALTOIPDUMAPPING.Add(new ISIGNALTOIPDUMAPPING
+            {
+                SHORTNAME = Name("SM"), ISIGNALREF = Ref("I-SIGNAL", "/Net/Speed"), STARTPOSITION = Text<UNLIMITEDINTEGER>("4"),
+                PACKINGBYTEORDER = Text<BYTEORDERENUM>("MOST-SIGNIFICANT-BYTE-LAST"),
+            });
+            var signal = new ISIGNAL { SHORTNAME = Name("Speed"), LENGTH = Text<UNLIMITEDINTEGER>("12") };
+
+            var connector = new CANCOMMUNICATIONCONNECTOR { SHORTNAME = Name("Conn"), ECUCOMMPORTINSTANCES = new CANCOMMUNICATIONCONNECTOR.ECUCOMMPORTINSTANCESLocalType() };
+            connector.ECUCOMMPORTINSTANCES.FRAMEPORT.Add(new FRAMEPORT { SHORTNAME = Name("Out"), COMMUNICATIONDIRECTION = Text<COMMUNICATIONDIRECTIONTYPE>("OUT") });
+            var ecu = new ECUINSTANCE { SHORTNAME = Name("Ecu1"), CONNECTORS = new ECUINSTANCE.CONNECTORSLocalType() };
+            ecu.CONNECTORS.CANCOMMUNICATIONCONNECTOR.Add(connector);
+
+            var package = new ARPACKAGE { SHORTNAME = Name("Net"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
+            package.ELEMENTS.CANCLUSTER.Add(cluster);
+            package.ELEMENTS.ECUINSTANCE.Add(ecu);
+            package.ELEMENTS.CANFRAME.Add(frame);
+            package.ELEMENTS.ISIGNALIPDU.Add(pdu);
+            package.ELEMENTS.ISIGNAL.Add(signal);
+            return package;
+        }
+
+        [Theory]
+        [InlineData("can.arxml")]
+        [InlineData("can.arxml.gz")]
+        public void CanFileLoadsClusterEcuFramePduAndSignal(string file)
+        {
+            var db = (ISignalCatalog)AUTOSARParser.ParseARXML(new[] { Save(file, CanPackage()) }, DATABASE_TYPE.CAN);
+
+            Assert.Equal("Body", Assert.Single(db.clusters).name);
+            var frame = Assert.Single(db.frames);
+            Assert.Equal("Frame1", frame.name);
+            Assert.Equal(291u, Assert.Single(db.frame_triggerings).id);
+            var pdu = Assert.Single(frame.pdu_instances).pdu;
+            Assert.Equal("Pdu1", pdu.name);
+            var signal = Assert.Single(pdu.signal_instances);
+            Assert.Equal("SM", signal.name);
+            Assert.Equal(4u, signal.bit_position);
+            Assert.Equal(12, (int)signal.bit_length);
+            var ecu = Assert.Single(db.ecus);
+            Assert.Equal("Ecu1", ecu.ecu_name);
+            Assert.Equal("Frame1", Assert.Single(ecu.output_frames).frame.name);
+            Assert.Empty(ecu.input_frames);
+        }
+
+        [Fact]
+        public void LinFileLoadsClusterAndScheduleTable()
+        {
+            var channel = new LINPHYSICALCHANNEL { SHORTNAME = Name("Ch"), SCHEDULETABLES = new LINPHYSICALCHANNEL.SCHEDULETABLESLocalType() };
+            channel.SCHEDULETABLES.LINSCHEDULETABLE.Add(new LINSCHEDULETABLE { SHORTNAME = Name("Main") });
+            var conditional = new LINCLUSTERCONDITIONAL { PHYSICALCHANNELS = new LINCLUSTERCONDITIONAL.PHYSICALCHANNELSLocalType() };
+            conditional.PHYSICALCHANNELS.LINPHYSICALCHANNEL.Add(channel);
+            var cluster = new LINCLUSTER { SHORTNAME = Name("LinBus"), LINCLUSTERVARIANTS = new LINCLUSTER.LINCLUSTERVARIANTSLocalType() };
+            cluster.LINCLUSTERVARIANTS.LINCLUSTERCONDITIONAL.Add(conditional);
+            var package = new ARPACKAGE { SHORTNAME = Name("Lin"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
+            package.ELEMENTS.LINCLUSTER.Add(cluster);
+
+            var db = (Dordalix.Databases.Lin.ldf.LdfModel)AUTOSARParser.ParseARXML(new[] { Save("lin.arxml", package) }, DATABASE_TYPE.LIN);
+
+            Assert.Equal("LinBus", Assert.Single(db.clusters).name);
+            var table = Assert.Single(db.schedule_tables);
+            Assert.Equal("Main", table.name);
+            Assert.Equal("Ch", table.channel.name);
+        }
+
+        [Fact]
+        public void EthernetFileLoadsClusterAndChannel()
+        {
+            var conditional = new ETHERNETCLUSTERCONDITIONAL { PHYSICALCHANNELS = new ETHERNETCLUSTERCONDITIONAL.PHYSICALCHANNELSLocalType() };
+            conditional.PHYSICALCHANNELS.ETHERNETPHYSICALCHANNEL.Add(new ETHERNETPHYSICALCHANNEL { SHORTNAME = Name("EthCh") });
+            var cluster = new ETHERNETCLUSTER { SHORTNAME = Name("Eth"), ETHERNETCLUSTERVARIANTS = new ETHERNETCLUSTER.ETHERNETCLUSTERVARIANTSLocalType() };
+            cluster.ETHERNETCLUSTERVARIANTS.ETHERNETCLUSTERCONDITIONAL.Add(conditional);
+            // A top-level package named "ara..." marks the document as an Ethernet database.
+            var package = new ARPACKAGE { SHORTNAME = Name("ara"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
+            package.ELEMENTS.ETHERNETCLUSTER.Add(cluster);
+
+            var db = (AutosarEthernetModel)AUTOSARParser.ParseARXML(new[] { Save("eth.arxml", package) }, DATABASE_TYPE.ETHERNET);
+
+            Assert.Equal("Eth", Assert.Single(db.clusters).name);
+            Assert.Equal("EthCh", Assert.Single(db.channels).name);
+            Assert.Empty(db.services);
+        }
+
+        [Theory]
+        [InlineData(DATABASE_TYPE.CAN)]
+        [InlineData(DATABASE_TYPE.LIN)]
+        [InlineData(DATABASE_TYPE.ETHERNET)]
+        public void FileWithoutMatchingContentGivesNoDatabase(DATABASE_TYPE type)
+        {
+            var package = new ARPACKAGE { SHORTNAME = Name("Other"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
+            package.ELEMENTS.ISIGNAL.Add(new ISIGNAL { SHORTNAME = Name("Lonely") });
+
+            Assert.Null(AUTOSARParser.ParseARXML(new[] { Save("other.arxml", package) }, type));
+        }
+
+        [Fact]
+        public void LinkersAreCachedPerFileListUntilCleared()
+        {
+            var file = Save("cache.arxml", CanPackage());
+            var first = AUTOSARParser.GetLinkers(new[] { file });
+
+            Assert.Same(first, AUTOSARParser.GetLinkers(new[] { file }));
+            AUTOSARParser.ClearLinkers();
+            Assert.NotSame(first, AUTOSARParser.GetLinkers(new[] { file }));
+        }
+    }
+}
