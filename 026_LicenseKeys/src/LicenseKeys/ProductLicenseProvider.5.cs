@@ -45,11 +45,11 @@ namespace LicenseKeys
                 LicenseKeys2.LocalizedText26 = CryptoProvider.ResourceLookup.GetString(4444);
                 LicenseKeys2.FirstCounterKey = CryptoProvider.ResourceLookup.GetString(4472);
                 LicenseKeys2.LocalizedText28 = CryptoProvider.ResourceLookup.GetString(4478);
-                LicenseKeys2.YUdk2TMP79 = CryptoProvider.ResourceLookup.GetString(4484);
+                LicenseKeys2.LocalizedText29 = CryptoProvider.ResourceLookup.GetString(4484);
                 LicenseKeys2.FourthCounterKey = CryptoProvider.ResourceLookup.GetString(4490);
                 LicenseKeys2.FlagBitsKey = CryptoProvider.ResourceLookup.GetString(1832);
                 LicenseKeys2.LocalizedText32 = CryptoProvider.ResourceLookup.GetString(1838);
-                LicenseKeys2.MTokeenCTa = CryptoProvider.ResourceLookup.GetString(4496);
+                LicenseKeys2.LocalizedText33 = CryptoProvider.ResourceLookup.GetString(4496);
                 LicenseKeys2.CustomerNameKey = CryptoProvider.ResourceLookup.GetString(4502);
                 LicenseKeys2.BaseDateKey = CryptoProvider.ResourceLookup.GetString(4508);
                 LicenseKeys2.IsActiveKey = CryptoProvider.ResourceLookup.GetString(4514);
@@ -149,7 +149,7 @@ namespace LicenseKeys
                         {
                             this.SecondCounter = this.ParseInt(array2[i * 2 + 1]);
                         }
-                        else if (array2[i * 2] == LicenseKeys2.YUdk2TMP79)
+                        else if (array2[i * 2] == LicenseKeys2.LocalizedText29)
                         {
                             this.ThirdCounter = this.ParseInt(array2[i * 2 + 1]);
                         }
@@ -165,7 +165,7 @@ namespace LicenseKeys
                         {
                             this.StartDate = this.ParseDate(array2[i * 2 + 1]);
                         }
-                        else if (array2[i * 2] == LicenseKeys2.MTokeenCTa)
+                        else if (array2[i * 2] == LicenseKeys2.LocalizedText33)
                         {
                             this.EndDate = this.ParseDate(array2[i * 2 + 1]);
                         }
@@ -278,7 +278,7 @@ namespace LicenseKeys
                 this.AppendValue(this.FirstCounter);
                 this.AppendKey(LicenseKeys2.LocalizedText28);
                 this.AppendValue(this.SecondCounter);
-                this.AppendKey(LicenseKeys2.YUdk2TMP79);
+                this.AppendKey(LicenseKeys2.LocalizedText29);
                 this.AppendValue(this.ThirdCounter);
                 this.AppendKey(LicenseKeys2.FourthCounterKey);
                 this.AppendValue(this.FourthCounter);
@@ -286,7 +286,7 @@ namespace LicenseKeys
                 this.AppendValue(this.FlagBits);
                 this.AppendKey(LicenseKeys2.LocalizedText32);
                 this.AppendValue(this.StartDate);
-                this.AppendKey(LicenseKeys2.MTokeenCTa);
+                this.AppendKey(LicenseKeys2.LocalizedText33);
                 this.AppendValue(this.EndDate);
                 this.AppendKey(LicenseKeys2.BaseDateKey);
                 this.AppendValue(this.BaseDate);

@@ -12,6 +12,8 @@ using IntelliLock.Licensing;
 using App.Flags;
 using CryptoProvider;
 using Timer = System.Threading.Timer;
+using IComItemEnumerator = LicenseKeys.ProductLicenseProvider.IWmiEnumerator;
+using ComLocatorClass = LicenseKeys.ProductLicenseProvider.WmiLocator;
 
 namespace LicenseKeys
 {

@@ -469,21 +469,21 @@ namespace LicenseKeys
             }
             internal void OnDateTick(object state)
             {
-                // Runs under the same H0S59lFap8 lock as the day-count check, so StoreLicense
+                // Runs under the same LockObject lock as the day-count check, so StoreLicense
                 // calls do not interleave.
-                lock (ProductLicenseProvider.H0S59lFap8)
+                lock (ProductLicenseProvider.LockObject)
                 {
                     // StartDate only moves forward. If the system clock reads earlier than the
                     // stored StartDate, the stored value is kept and is what gets compared against
-                    // license.b6xHoriSTw.
+                    // license.ExpiryDate.
                     if (System.DateTime.Compare(DateTime.Now, licenseInfo.StartDate) >= 0)
                     {
                         licenseInfo.StartDate = DateTime.Now;
                         ProductLicenseProvider.StoreLicense(ref licenseInfo, licenseInfoType, true, null);
                     }
                     // Expiry is reached once the stored StartDate is at or past
-                    // license.b6xHoriSTw.
-                    if (licenseInfo.StartDate >= license.b6xHoriSTw)
+                    // license.ExpiryDate.
+                    if (licenseInfo.StartDate >= license.ExpiryDate)
                     {
                         if (counted == false)
                         {
@@ -520,9 +520,9 @@ namespace LicenseKeys
                                 {
                                     String message = license.LabelStandard;
                                     // Fills the LocalizedText19 placeholder with
-                                    // license.b6xHoriSTw and the LocalizedText20 placeholder with
+                                    // license.ExpiryDate and the LocalizedText20 placeholder with
                                     // the current local time.
-                                    message = message.Replace(LicenseKeys2.LocalizedText19, license.b6xHoriSTw.ToString());
+                                    message = message.Replace(LicenseKeys2.LocalizedText19, license.ExpiryDate.ToString());
                                     message = message.Replace(LicenseKeys2.LocalizedText20, DateTime.Now.ToString());
                                     if (license.AllowResize == true)
                                     {
@@ -604,7 +604,7 @@ namespace LicenseKeys
             }
             internal void OnDayTick(object state)
             {
-                lock (ProductLicenseProvider.H0S59lFap8)
+                lock (ProductLicenseProvider.LockObject)
                 {
                     // The two sides differ only when Math.Abs(...).Days is non-zero, that is, when
                     // EndDate and now are at least one whole day apart in either direction.

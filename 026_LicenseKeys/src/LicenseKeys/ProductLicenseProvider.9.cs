@@ -31,7 +31,7 @@ namespace LicenseKeys
                             counted = true;
                         }
 
-                        if ((license.AllowCopy && Counter.MaxCount <= Counter.UsedCount) || (!license.AllowCopy && Counter.UsedCount > 0))
+                        if ((license.AllowCopy && Counter.DayBO8hH3t <= Counter.UsedCount) || (!license.AllowCopy && Counter.UsedCount > 0))
                         {
                             if (license != null && license.IsEvaluation)
                             {
