@@ -439,7 +439,7 @@ namespace LicenseValidation
             if (DateTime.Now.CompareTo(this.usageState.CheckedAt) > 0)
               this.usageState.Duration += (uint) Math.Abs(DateTime.Now.Subtract(this.usageState.CheckedAt).Days);
             this.usageState.CheckedAt = DateTime.Now;
-            EvaluationMonitor.CurrentLicense.ExpirationDays_Current = this.usageState.Duration;
+            EvaluationMonitor.CurrentLicense.ExpirationDays_Current = (int) this.usageState.Duration;
             SecureLicenseProvider.SaveLicense(ref this.usageState, this.licenseType, true, null);
           }
           if (this.usageState.Duration > this.settings.GraceDays)

@@ -70,13 +70,13 @@ namespace LicenseValidation
 				{
 					// In this pass only, a registered alternate ID also counts as a match for the
 					// sharing group.
-					if (options.DefaultKey.Substring(10, 4) != machineKey.Substring(10, 4) && !IsAlternateIdRegistered(options.DefaultKey.Substring(10, 4)))
+					if (options.DefaultKey.Substring(10, 4) != machineKey.Substring(10, 4) && !IsKeyLicensed(options.DefaultKey.Substring(10, 4)))
 						mismatches++;
 				}
                 if (options.DefaultKey.Substring(10, 4) == machineKey.Substring(10, 4))
                 {
                     sharingMatch = true;
-                } else if (IsAlternateIdRegistered(options.DefaultKey.Substring(10, 4))) {
+                } else if (IsKeyLicensed(options.DefaultKey.Substring(10, 4))) {
 					sharingMatch = true;
 				}
 				if (options.ShowWatermark)

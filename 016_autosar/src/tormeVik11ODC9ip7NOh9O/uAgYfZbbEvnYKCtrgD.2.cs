@@ -1,10 +1,12 @@
-// The rest of the obfuscated licence runtime piece of this part: GetLicense and the central check.
+// The rest of the obfuscated licence runtime piece of this part: GetLicense, the central check and
+// the machine identifiers its key builder hashes.
 // Its file names and keys are hidden strings, so the check never finds a valid licence and ends in
 // the unlicensed path; at run time GetLicense hands out its placeholder licence and checks in the
 // background, as the runtime does.
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using System.Text;
 using HjvBLbZ6V31OWBWLuH;
 
 namespace tormeVik11ODC9ip7NOh9O
@@ -13,6 +15,36 @@ namespace tormeVik11ODC9ip7NOh9O
     {
         private static readonly object o2pZQhZjtm = new object();
         private static bool checkRunning;
+
+        /// <summary>The stored machine key (set from a verified licence: none is).</summary>
+        internal static string mXiZp4ZvxX;
+
+        // The six hardware identifiers the key segments hash. Their sources (WMI classes and
+        // properties) are hidden names, so each identifier here is empty.
+        private static string xYYZ1iS9lH() => "";
+        private static string reRZtPoMeb() => "";
+        private static string EnmZgEuMHB() => "";
+        private static string EFqZbLddix() => "";
+        private static string vGfZh9fYJn() => "";
+        private static string o4EZCMhbAe() => "";
+
+        /// <summary>
+        /// macOS form of the machine code: none of the identifier sources exist there, so every
+        /// segment is a filler hashed from the code built so far.
+        /// </summary>
+        internal static string D3qNW4Ieyw(bool useSecond, bool useThird, bool useFourth, bool useFifth, bool useFirst, bool useSixth, bool checkStored)
+        {
+            int[][] picks = { new[] { 6, 7 }, new[] { 15, 7 }, new[] { 2, 14 }, new[] { 1, 9 }, new[] { 6, 8 } };
+            string code = juaom1NLwFfscHjYZI.Bb4G4RbaT(264974);
+            for (int i = 0; i < picks.Length; i++)
+            {
+                byte[] hash = juaom1NLwFfscHjYZI.yveOR0XQj(Encoding.Unicode.GetBytes(code));
+                code += hash[picks[i][0]].ToString(juaom1NLwFfscHjYZI.Bb4G4RbaT(264960)) + hash[picks[i][1]].ToString(juaom1NLwFfscHjYZI.Bb4G4RbaT(264960));
+                if (i < picks.Length - 1)
+                    code += juaom1NLwFfscHjYZI.Bb4G4RbaT(2210);
+            }
+            return code;
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)

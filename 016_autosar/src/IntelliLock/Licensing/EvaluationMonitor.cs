@@ -5,6 +5,8 @@ using System.IO;
 using System.Threading;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+// LicenseHandler is this part's provider under another name.
+using LicenseHandler = LicenseValidation.SecureLicenseProvider;
 
 namespace IntelliLock.Licensing
 {
