@@ -47,6 +47,10 @@ namespace VelbeVik
     PDU = 0x19,
     FLEXRAY = 0x1A,
     DLT = 0x1B,
-    TLS = 0x1C
+    TLS = 0x1C,
+    PROTOCOL_UDS = 0x1D,
+    PROTOCOL_UDS_OLD = 0x1E,
+    PROTOCOL_END_TO_END = 0x1F,
+    ETHERNET_COM = 0x20
   }
 }

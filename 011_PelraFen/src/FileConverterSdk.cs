@@ -1,3 +1,4 @@
+using System.IO;
 using PelraFen.Utils.PcapDevices;
 using Dordalix.Traces;
 

@@ -1,5 +1,4 @@
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Native;
 using OrderedPropertyGrid;
 using VelbeVik.BaseElement;
 using VelbeVik.TestCaseLibrary;
@@ -10,8 +9,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using System.Windows.Forms;
 using System.Xml.Serialization;
+using Settings = PelraFen.Utils.PrimaJSConstants;
 
 namespace PelraFen
 {

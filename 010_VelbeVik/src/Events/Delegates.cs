@@ -15,9 +15,9 @@ namespace VelbeVik.Events
 
     public delegate void ReceiveMessageHandler<TMessage>(TMessage message);
 
-    public delegate void CaptureStartedHandler(object sender, EventArgs e);
+    public delegate void CaptureStartedHandler(object sender);
 
-    public delegate void CaptureStopedHandler(object sender, EventArgs e);
+    public delegate void CaptureStopedHandler(object sender);
 
     public delegate void MessageStateHandler(MessageStateChangedEventArg e);
 

@@ -8,6 +8,7 @@ namespace VelbeVik.MessageManagment
     /// </summary>
     public enum TlsContentTypes
     {
+        Reserved = 0,
         Alert = 21,
         Handshake = 22
     }

@@ -615,7 +615,7 @@ namespace VelbeVik.MessageManagment
     /// Base of all messages; the members hidden from autocompletion are used by the capture and
     /// send machinery.
     /// </summary>
-    public interface IMessageBase : NamedElement, IPrimaPacket, ICloneable, IDisposable
+    public interface IMessageBase : NamedElement, IPrimaPacket, ICloneable, IDisposable, ITestProjectProvider
     {
         [IntellisenseBrowsable(false)]
         bool isLocal { get; set; }
@@ -625,6 +625,9 @@ namespace VelbeVik.MessageManagment
 
         [IntellisenseBrowsable(false)]
         string id_data_base { get; set; }
+
+        [IntellisenseBrowsable(false)]
+        VelbeVik.DataBases.IDataBase data_base { get; set; }
 
         [IntellisenseBrowsable(false)]
         bool reset_flag { get; set; }

@@ -11,6 +11,7 @@ namespace VelbeVik.MessageManagment
         /// These are EtherType values for IPv4 and IPv6.
         /// </summary>
         IPv4 = 0x0800,
-        IPv6 = 0x86DD
+        IPv6 = 0x86DD,
+        unknown = 0
     }
 }

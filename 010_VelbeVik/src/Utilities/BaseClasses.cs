@@ -138,7 +138,7 @@ namespace VelbeVik.Utilities
         }
     }
 
-    public interface ITimers : INodeElement, NamedElement, IDisposable
+    public interface ITimers : INodeElement, NamedElement, IDisposable, ITestProjectProvider
     {
         new List<ITimer> Timers
         {
@@ -404,7 +404,7 @@ namespace VelbeVik.Utilities
 
     }
 
-    public interface IFunction : Node
+    public interface IFunction : Node, IDisposable
     {
         [IntellisenseBrowsable(false)]
         IFunctions Functions
@@ -440,7 +440,7 @@ namespace VelbeVik.Utilities
 
     }
 
-    public interface IModulesGroupe : INodeElement
+    public interface IModulesGroupe : INodeElement, ITestProjectProvider, IDisposable
     {
         /// <summary>
         /// Hides the inherited member with new so a group lists its own functions.
@@ -478,7 +478,7 @@ namespace VelbeVik.Utilities
         void SortNodesByName();
     }
 
-    public interface IFunctions : INodeElement, IDisposable
+    public interface IFunctions : INodeElement, IDisposable, ITestProjectProvider
     {
         List<IModulesGroupe> Groupes
         {

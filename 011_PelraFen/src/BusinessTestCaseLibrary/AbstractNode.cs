@@ -29,6 +29,9 @@ namespace PelraFen.BusinessTestCaseLibrary
     public abstract class AbstractNode : PesistAbstractOutput, Node, NamedElement, BaseElement, IProjectObject, ITestProjectProvider
     {
         private string _Script;
+
+        /// <summary>False leaves the node out of sequence runs.</summary>
+        public bool isActive { get; set; } = true;
         private string _documentId;
         private string _FileUrl;
         private IInterpreter _IInterpreter;
@@ -709,7 +712,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                 // If formatting fails, the catch below logs the raw exception text instead.
                 str = IInterpreter.Format(ex);
 
-                IOutputViewer?.log(string.Format("Script [{0}] execution logType : {1}", name, str), OutputStringType.FATAL);
+                IOutputViewer?.log(string.Format("Script [{0}] execution logType : {1}", name, str), OutputStringType.Fatal);
             }
             catch (KeyboardInterruptException)
             {
@@ -717,7 +720,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             catch (Exception error)
             {
                 Trace.TraceError(error.ToString());
-                IOutputViewer?.log(string.Format("Script [{0}] execution logType : {1}", name, ex.ToString()), OutputStringType.FATAL);
+                IOutputViewer?.log(string.Format("Script [{0}] execution logType : {1}", name, ex.ToString()), OutputStringType.Fatal);
             }
         }
 

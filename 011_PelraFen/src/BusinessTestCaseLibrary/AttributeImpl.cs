@@ -1,10 +1,9 @@
+using static DevExpress.XtraTreeList.TreeList;
 using System;
 using System.ComponentModel;
 using System.IO;
 using System.Xml.Serialization;
-using DevExpress.Utils;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.TreeList;
 using OrderedPropertyGrid;
 using Dordalix.Core.Attributes;
 using VelbeVik.BaseElement;
@@ -27,7 +26,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// <remarks>
     /// Many proeprty implementation shown in this class is not being provided to the top nested class. Please handle with care.
     /// </remarks> 
-    [LicenseProvider(typeof(Dordalix.Licensing.LicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [IntellisenseType(typeof(VelbeVik.Utilities.IAttribute))]
     [TypeConverter(typeof(PropertySorter))]
     public class AttributeImpl<T> : AbstractNode, IAttribute, IVirtualTreeListData

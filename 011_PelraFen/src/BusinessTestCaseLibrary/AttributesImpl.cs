@@ -3,7 +3,6 @@ using DevExpress.XtraTreeList;
 using static DevExpress.XtraTreeList.TreeList;
 using VelbeVik.BaseElement;
 using VelbeVik.Exceptions;
-using VelbeVik.MisraC;
 using VelbeVik.Utilities;
 using PelraFen.Utils;
 using PelraFen.Validators;
@@ -23,7 +22,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 	{
 		private string parentID;
 		private string _ID, _Name;
-		private List<IAttribute> _Attributes;
+		private List<IAttribute> _Attributes = new List<IAttribute>();
 		private string _ChildNamePrefix;
 		private int _CodeIndex;
 

@@ -7,6 +7,35 @@ namespace PelraFen.BusinessTestCaseLibrary
     [Serializable]
     public partial class CaptureDataImpl : ICapturedData
     {
+        #region Constructors
+
+        /// <summary>
+        /// Wraps the bytes of an Ethernet frame.
+        /// </summary>
+        public CaptureDataImpl(byte[] data) : this(data, 0m)
+        {
+        }
+
+        public CaptureDataImpl(byte[] data, decimal timestamp)
+        {
+            this.data = data;
+            this.timestamp = timestamp;
+            link_layer = LinkLayer.Ethernet;
+        }
+
+        /// <summary>
+        /// Takes a trace record; its kind is the link type, which LinkLayer numbers the same way.
+        /// </summary>
+        public CaptureDataImpl(Dordalix.Traces.ITraceRecord record) : this(record.Data, record.Timestamp)
+        {
+            link_layer = (LinkLayer)record.Kind;
+            SourceBus = record.Bus;
+            if (record.Direction.HasValue)
+                direction = record.Direction == Dordalix.Traces.RecordDirection.Output ? DataDirection.DIR_OUTPUT : DataDirection.DIR_INPUT;
+        }
+
+        #endregion
+
         #region Public Methods
 
         public static CaptureDataImpl FromCan(decimal timestamp, uint canid, byte[] data)

@@ -3,7 +3,7 @@ using System.Buffers.Binary;
 using System.Runtime.CompilerServices;
 using VelbeVik.MessageManagment;
 using PelraFen.Utils;
-using PelraFen.Utils.AsamCmpUtils;
+using static PelraFen.Utils.AsamCmpUtils;
 using Dordalix.WireBytes;
 using static PelraFen.Utils.DecodeTools;
 using static PelraFen.Utils.MessageEncoderUtilImpl;
@@ -111,7 +111,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             var info = new CaptureInfo { timestamp = capturedData.timestamp, interface_name = capturedData.SourceBus };
 
             // Non-Ethernet captures carry only the capture timestamp and interface name.
-            if (capturedData.link_layer != LinkLayer.EtherNet) return info;
+            if (capturedData.link_layer != LinkLayer.Ethernet) return info;
             // 14 bytes is the minimum that covers the source address at 6 and the EtherType at 12,
             // both read below.
             if (data.Length < 14) return info;
@@ -156,7 +156,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                 byte flags = extract(data, 14, (byte)0);
                 // Only flags value 1 means outbound. Every other value, including 17, is treated
                 // as inbound.
-                info.direction = flags == 1 ? DataDirection.Outbound : DataDirection.Inbound;
+                info.direction = flags == 1 ? DataDirection.DIR_OUTPUT : DataDirection.DIR_INPUT;
                 info.frame_number = capturedData.frame_number;
 
                 // With flags 0 the frame carries only a port byte, with no gateway timestamp or
@@ -226,7 +226,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             info.frame_number = capturedData.frame_number;
             info.gateway_timestamp = ReadTimestamp(data, 14 + payloadOffset);
             info.gateway_port = extract(data, 14 + payloadOffset + portOffset, (byte)0);
-            info.direction = DataDirection.Outbound;
+            info.direction = DataDirection.DIR_OUTPUT;
             // The CRC is taken from the last four bytes of the frame.
             info.crc = extract(data, data.Length - 4, 0u);
 
@@ -256,7 +256,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             info.gateway_port = message.Port;
 
             // Bit 14 of the data flags set means inbound, clear means outbound.
-            info.direction = ((message.DataFlags & 0x4000) == 0) ? DataDirection.Outbound : DataDirection.Inbound;
+            info.direction = ((message.DataFlags & 0x4000) == 0) ? DataDirection.DIR_OUTPUT : DataDirection.DIR_INPUT;
 
             // This assumes the parsed header always carries a counter. A missing value throws
             // here.
@@ -295,8 +295,8 @@ namespace PelraFen.BusinessTestCaseLibrary
             info.gateway_timestamp = (decimal)(dataMsg.Timestamp & ~(0b11UL << 62)) * 0.000000001M;
             info.gateway_port = dataMsg.InterfaceId;
             info.direction = dataMsg.CommonFlags.HasFlag(DataMsgHeaderCommonFlags.DirOnIf)
-                ? DataDirection.Inbound
-                : DataDirection.Outbound;
+                ? DataDirection.DIR_INPUT
+                : DataDirection.DIR_OUTPUT;
 
             DataMsgPayloadType payloadType = dataMsg.PayloadType;
             if (payloadType == DataMsgPayloadType.Can || payloadType == DataMsgPayloadType.CanFD)
@@ -324,16 +324,16 @@ namespace PelraFen.BusinessTestCaseLibrary
                 switch (tecmpType)
                 {
                     case TecmpUtils.MsgTypes.FlexRayData:
-                        return LinkLayer.FibexFrameData;
+                        return LinkLayer.FlexRay;
                     case TecmpUtils.MsgTypes.Lin:
-                        return LinkLayer.LinStreamDataHeader;
+                        return LinkLayer.LIN;
                     case TecmpUtils.MsgTypes.CanFdRaw:
                     case TecmpUtils.MsgTypes.Can:
                     case TecmpUtils.MsgTypes.CanFd:
                         return LinkLayer.CAN;
                     case TecmpUtils.MsgTypes.Ethernet10BaseT1S:
                     case TecmpUtils.MsgTypes.EthernetII:
-                        return LinkLayer.EtherNet;
+                        return LinkLayer.Ethernet;
                 }
             }
 
@@ -351,11 +351,11 @@ namespace PelraFen.BusinessTestCaseLibrary
                     case DataMsgPayloadType.CanFD:
                         return LinkLayer.CAN;
                     case DataMsgPayloadType.FlexRay:
-                        return LinkLayer.FibexFrameData;
+                        return LinkLayer.FlexRay;
                     case DataMsgPayloadType.Lin:
-                        return LinkLayer.LinStreamDataHeader;
+                        return LinkLayer.LIN;
                     case DataMsgPayloadType.Ethernet:
-                        return LinkLayer.EtherNet;
+                        return LinkLayer.Ethernet;
                 }
             }
 

@@ -12,7 +12,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// <summary>
     /// Adapters are owned by this configuration: disposing it disposes every adapter in the list.
     /// </summary>
-    public class ChannelConfigurationImpl : GarrozoXmlSerializer, IChannelConfiguration, IDisposable
+    public class ChannelConfigurationImpl : PrimaXmlSerializer, IChannelConfiguration, IDisposable
     {
         private List<IChannelAdapter> channelAdapters;
 

@@ -10,7 +10,7 @@ using System.Net.WebSockets;
 using System.Numerics;
 using System.Data;
 using System.Runtime.CompilerServices;
-using D = PelraFen.Utils.LoggingUtil;
+using Encoders = PelraFen.Utils.Encoders;
 namespace PelraFen.BusinessTestCaseLibrary
 {
     /// <summary>

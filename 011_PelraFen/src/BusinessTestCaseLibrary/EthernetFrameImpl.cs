@@ -3,18 +3,13 @@ using System.Linq;
 using VelbeVik;
 using VelbeVik.Exceptions;
 using VelbeVik.MessageManagment;
-using VelbeVik.TestCasesConfig;
-using PelraFen.Collections;
 using PelraFen.Converters;
-using PelraFen.Parsers.ExceptionsParsers;
 using PelraFen.Utils;
 using PelraFen.Validators;
 using VelbeVik.NetWorksConfig;
 using System.Collections.Generic;
 using Dordalix.Core.Attributes;
 using System.Xml.Serialization;
-using PelraFen.Converters.Protobuf;
-using VelbeVik.Enums;
 using System.Net.NetworkInformation;
 using OrderedPropertyGrid;
 using System.ComponentModel;
@@ -24,6 +19,19 @@ namespace PelraFen.BusinessTestCaseLibrary
     [TypeConverter(typeof(PropertySorter))]
     public class EthernetFrameImpl : PrimaPacketAbstract, IEthernetFrame, ICloneable
     {
+        /// <summary>A frame with an empty VLAN tag (no tag is written until one is set).</summary>
+        public EthernetFrameImpl()
+        {
+            vlan_tag = new VlanImpl();
+        }
+
+        /// <summary>A decoded frame: its source and destination MAC addresses.</summary>
+        public EthernetFrameImpl(string source, string destination) : this()
+        {
+            mac_address_source = source;
+            mac_address_destination = destination;
+        }
+
         [IntellisenseBrowsable(false)]
         public static IEthernetFrame getDefault()
         {

@@ -11,6 +11,29 @@ namespace PelraFen.BusinessTestCaseLibrary
 {
     public static class EventHelper
     {
+        /// <summary>
+        /// Removes, through remove, every handler whose Python function belongs to a script node of
+        /// the session's project that no longer runs, so an event is not raised into a finished
+        /// script. Handlers that are not Python functions are kept.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Clean<T>(T handlers, Action<T> remove) where T : Delegate
+        {
+            TestProject project = ScriptSessionImpl.getInstance().Project;
+            if (handlers == null || project == null)
+            {
+                return;
+            }
+            foreach (Delegate d in handlers.GetInvocationList())
+            {
+                PythonFunction function = GetPythonFunction(d);
+                if (function?.__module__ != null && project.getElementByName(function.__module__.ToString()) is IScriptNode script && !script.IsScriptRunning)
+                {
+                    remove((T)d);
+                }
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static PythonFunction GetPythonFunction(Delegate d)
         {

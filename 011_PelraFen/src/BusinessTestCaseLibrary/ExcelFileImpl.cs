@@ -11,7 +11,6 @@ using System.Runtime.CompilerServices;
 
 using VelbeVik.TestCaseLibrary;
 using Dordalix.Core.Attributes;
-using Dordalix.Core.FeatureConfiguration;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
@@ -20,7 +19,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// exists. If validation fails, the first use of this type throws and the type stays unusable
     /// for the rest of the process.
     /// </summary>
-    [LicenseProvider(typeof(ExcelFileImplLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class ExcelFileImpl : IExcelFile
     {
 

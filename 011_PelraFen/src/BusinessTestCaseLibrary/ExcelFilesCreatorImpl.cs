@@ -17,6 +17,11 @@ namespace PelraFen.BusinessTestCaseLibrary
     class ExcelFilesCreatorImpl : IExcelFilesCreator
     {
         VelbeVik.TestCaseLibrary.TestProject TestProject;
+
+        public ExcelFilesCreatorImpl(VelbeVik.TestCaseLibrary.TestProject testProject)
+        {
+            TestProject = testProject;
+        }
         
         public IExcelFile createExcelFile(string xlsxFilePath, string defaultWorksheetName)
         {

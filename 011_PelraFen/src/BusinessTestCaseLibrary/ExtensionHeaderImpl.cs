@@ -1,3 +1,4 @@
+using VelbeVik;
 using VelbeVik.MessageManagment;
 
 namespace PelraFen.BusinessTestCaseLibrary
@@ -5,6 +6,16 @@ namespace PelraFen.BusinessTestCaseLibrary
     public class ExtensionHeaderImpl : IExtensionHeader
     {
        
+        public ExtensionHeaderImpl()
+        {
+        }
+
+        public ExtensionHeaderImpl(IPProtocol_Type header_type, byte[] data)
+        {
+            this.header_type = header_type;
+            this.data = data;
+        }
+
         public IPProtocol_Type header_type { get; set; }
 
 

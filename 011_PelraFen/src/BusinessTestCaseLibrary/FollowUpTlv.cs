@@ -7,7 +7,7 @@ using PelraFen.Utils;
 
 namespace PelraFen.BusinessTestCaseLibrary;
 
-[LicenseProvider(typeof(Licensing.TestCaseLicenseProvider))]
+[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 public class FollowUpTlv : IFollowUpTlv
 {
 	private readonly IMessagePTP message;
@@ -31,7 +31,7 @@ public class FollowUpTlv : IFollowUpTlv
 		list.Add("gm_time_base_indicator:" + gm_time_base_indicator);
 		byte[] phaseChange = last_gm_phase_change;
 		// A payload too short for the phase change field prints as empty rather than failing.
-		list.Add("last_gm_phase_change:" + (phaseChange == null ? "" : VelbeVik.Utils2.StringUtil.getHexPresentation(phaseChange, 0, phaseChange.Length)));
+		list.Add("last_gm_phase_change:" + (phaseChange == null ? "" : PelraFen.Utils.Conversion.Hex(phaseChange)));
 		list.Add("scaled_last_gm_freq_change:" + scaled_last_gm_freq_change);
 		return string.Join(", ", list);
 	}

@@ -1,8 +1,5 @@
 using VelbeVik.BaseElement;
-using VelbeVik.BusinessTestCaseLibrary.Displayers;
-using VelbeVik.TestCaseLibrary.Displayers;
 using VelbeVik.Utilities;
-using PelraFen.BusinessTestCaseLibrary.ReportingFramework;
 using PelraFen.Validators;
 using System;
 using System.Collections.Generic;
@@ -13,7 +10,6 @@ using PelraFen.Utils;
 using OrderedPropertyGrid;
 using DevExpress.XtraTreeList;
 using OPG = OrderedPropertyGrid;
-using DevExpress.XtraTreeList.StyleFormatConditions;
 using Dordalix.Core.Attributes;
 using VelbeVik.Exceptions;
 using VelbeVik.TestCaseLibrary;
@@ -93,14 +89,14 @@ namespace PelraFen.BusinessTestCaseLibrary
                     // The default name is derived from ChildNamePrefix and the names already in
                     // Functions, so this must run before the function is added to the list.
                     child.name = Tools.getDefaultName(ChildNamePrefix, Functions.ToArray());
-                    ((TestCaseLibrary.Node)function).FileUrl = Tools.GetRelativePath(TestProject.getDirectoryFilePath(), ((IFunctionImpl)child).LoadfilePath);
+                    ((VelbeVik.TestCaseLibrary.Node)function).FileUrl = Tools.GetRelativePath(TestProject.getDirectoryFilePath(), ((IFunctionImpl)child).LoadfilePath);
                     CodeIndex++;
                     function.TestProject = TestProject;
                     function.Functions = this;
                     function.ParentNode = this;
                     // The output viewer is attached only when there is a project and the function
                     // already has an interpreter.
-                    if (TestProject != null && ((TestCaseLibrary.Node)function).IInterpreter != null)
+                    if (TestProject != null && ((VelbeVik.TestCaseLibrary.Node)function).IInterpreter != null)
                     {
                         ((IFunctionImpl)child).SetOutputViewer("Output", TestProject.IOutputViewer);
                     }
@@ -167,7 +163,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             }
         }
 
-        private List<IFunction> _Functions;
+        private List<IFunction> _Functions = new List<IFunction>();
         private string _GroupeNamePrefix;
 
         [Category("Modules")]
@@ -218,7 +214,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                 }
             }
         }
-        private List<IModulesGroupe> _Groupes;
+        private List<IModulesGroupe> _Groupes = new List<IModulesGroupe>();
 
         public void SortNodesByName()
         {
@@ -249,7 +245,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             _Functions.AddRange(_tmp_Funtions);
         }
 
-        private List<NamedElement> _AllNodes;
+        private List<NamedElement> _AllNodes = new List<NamedElement>();
 
         [XmlIgnore]
         [Browsable(false)]
@@ -363,11 +359,11 @@ namespace PelraFen.BusinessTestCaseLibrary
         [XmlIgnore]
         public NamedElement ParentNamedElement { get => _ParentNamedElement; set => _ParentNamedElement = value; }
 
-        private TestCaseLibrary.Node _ParentScriptNode;
+        private VelbeVik.TestCaseLibrary.Node _ParentScriptNode;
         [System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         [IntellisenseBrowsable(false)]
-        public TestCaseLibrary.Node ParentScriptNode { get => _ParentScriptNode; set => _ParentScriptNode = value; }
+        public VelbeVik.TestCaseLibrary.Node ParentScriptNode { get => _ParentScriptNode; set => _ParentScriptNode = value; }
         #region IDisposable Support
 
         private bool m_disposed = false;

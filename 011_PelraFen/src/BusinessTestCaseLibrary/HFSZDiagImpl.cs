@@ -13,7 +13,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 	/// reassigning Message changes what every property returns.
 	/// </summary>
 	[TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
-	[LicenseProvider(typeof(TestCaseLicenseProvider))]
+	[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 	public class HFSZDiagImpl : Utils.PesistObjectAbstractClass, Diag, System.ICloneable
 	{
 		/// <summary>

@@ -14,7 +14,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 	/// diagnostic address is a 16-bit value.
 	/// </summary>
 	[TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
-	[LicenseProvider(typeof(TestCaseLicenseProvider))]
+	[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 	public class HSFZVisImpl : Utils.PesistObjectAbstractClass, IVis, System.ICloneable
 	{
 		const int MAC_OFFSET = 15;

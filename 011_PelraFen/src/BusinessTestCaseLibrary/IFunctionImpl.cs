@@ -1,4 +1,3 @@
-using DevExpress.XtraTreeList.Data;
 using System;
 using System.ComponentModel;
 using System.IO;
@@ -9,7 +8,6 @@ using VelbeVik.TestCaseLibrary;
 using VelbeVik.Utilities;
 using DevExpress.XtraTreeList;
 using Dordalix.Core.Attributes;
-using NET_EVENT_FUNCTION_CHANGE = VelbeVik.Utils.FormsEvents.NET_EVENT_FUNCTION_CHANGE;
 using OrderedPropertyGrid;
 
 namespace PelraFen.BusinessTestCaseLibrary

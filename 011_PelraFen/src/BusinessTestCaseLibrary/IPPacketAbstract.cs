@@ -77,8 +77,8 @@ namespace PelraFen.BusinessTestCaseLibrary
                 {
                     17 => PROTOCOL_TYPE.UDP,
                     6 => PROTOCOL_TYPE.TCP,
-                    58 => PROTOCOL_TYPE.ICMP6_FRAG,
-                    1 => PROTOCOL_TYPE.ICMP_FRAG,
+                    58 => PROTOCOL_TYPE.ICMPv6,
+                    1 => PROTOCOL_TYPE.ICMP,
                     _ => PROTOCOL_TYPE.NONE
                 };
                 return type_pack;

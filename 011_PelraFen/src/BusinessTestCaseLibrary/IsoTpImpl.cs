@@ -1,6 +1,5 @@
 using OrderedPropertyGrid;
 using VelbeVik.MessageManagment;
-using VelbeVik.Transports.IP;
 using PelraFen.Utils;
 using PelraFen.Utils.IsoTp;
 using System;
@@ -51,6 +50,12 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         }
         readonly DiagConnection connection;
+
+        public IsoTpImpl()
+        {
+            connection = new DiagConnection();
+        }
+
         [PropertyOrder(0)]
         [Category("Iso Tp Configuration")]
         [DisplayName("Enabled")]

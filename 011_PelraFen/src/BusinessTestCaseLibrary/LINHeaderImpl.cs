@@ -25,6 +25,14 @@ namespace PelraFen.BusinessTestCaseLibrary
         /// from the grid.
         /// </summary>
         private IMessageLIN message;
+
+        public LINHeaderImpl() { }
+
+        public LINHeaderImpl(IMessageLIN message)
+        {
+            this.message = message;
+        }
+
         [System.Xml.Serialization.XmlIgnore]
         [Browsable(false)]
         [Dordalix.Core.Attributes.IntellisenseBrowsable(false)]

@@ -1,20 +1,13 @@
 using System;
 using System.Collections.Generic;
-using ErrorManagement;
 using OrderedPropertyGrid;
 using VelbeVik.BaseElement;
-using VelbeVik.BusinessTestCaseLibrary.Data;
-using VelbeVik.Clients.Progress;
-using VelbeVik.Clients.StreamClients;
 using VelbeVik.Events;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.RendererInterface;
 using VelbeVik.Utilities;
 using PelraFen.Properties;
-using PelraFen.RendererInterface;
-using PelraFen.TestsManager.WireShark;
 using PelraFen.Utils;
 using System;
 using System.Collections.Generic;
@@ -34,9 +27,9 @@ namespace PelraFen.BusinessTestCaseLibrary {
     /// Base class for all the message objects at the top layer ulr in the stack. We do not specify the layer below.
     /// </summary>
     [Serializable]
-    [LicenseProvider(typeof(LicenseProviderPrima))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [TypeConverter(typeof(PropertySorter))]
-    public abstract class MessageAbstractClasse<TMessage> : MessageBase<TMessage>
+    public abstract class MessageAbstractClasse<TMessage> : MessageBase<TMessage>, VelbeVik.MessageManagment.IMessage
         where TMessage : class, VelbeVik.MessageManagment.IMessage {
         /// <summary>
         /// Backing field for protocol_type. It has no setter here, so it must be set by derived
@@ -73,7 +66,7 @@ namespace PelraFen.BusinessTestCaseLibrary {
             // MemberwiseClone shares every field, handlers and decoder included. SenderReceiver is
             // replaced so the clone does not share the original's sender and receiver.
             MessageAbstractClasse<TMessage> clone = (MessageAbstractClasse<TMessage>)this.MemberwiseClone();
-            clone.SenderReceiver = new VelbeVik.MessageManagment.SenderReceiver();
+            clone.SenderReceiver = new SenderReceiver();
             return clone;
         }
 
@@ -383,7 +376,7 @@ namespace PelraFen.BusinessTestCaseLibrary {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual string hex_view(int nb_bytes_per_line) {
             // The dump also covers the whole enclosing Ethernet frame.
-            return DecoderKit.HexDump(this.AncestorPacket<VelbeVik.MessageManagment.IEthernetFrame>().GetLayerBytes((this.GetSenderDevice())).Combine());
+            return DecoderKit.HexDump(Tools.Combine(this.AncestorPacket<VelbeVik.MessageManagment.IEthernetFrame>().GetLayerBytes((this.GetSenderDevice()))));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual string hex_view() {
@@ -408,6 +401,9 @@ namespace PelraFen.BusinessTestCaseLibrary {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        protected MessageAbstractClasse(bool initialize) : base(initialize) { }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         static MessageAbstractClasse() {
             // Runs once for each closed generic type and validates the license against the open
             // generic type.
@@ -415,7 +411,7 @@ namespace PelraFen.BusinessTestCaseLibrary {
         }
     }
 
-    [LicenseProvider(typeof(LicenseProviderPrima))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class MessageAnalogImpl : MessageBase<VelbeVik.MessageManagment.IMessageAnalog>, VelbeVik.MessageManagment.IMessageAnalog {
         MeasurementSample[] _samples;
         [Category("Message")]
@@ -435,6 +431,9 @@ namespace PelraFen.BusinessTestCaseLibrary {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MessageAnalogImpl() : this(true) { }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public MessageAnalogImpl(bool initialize) : base(initialize) { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString() {

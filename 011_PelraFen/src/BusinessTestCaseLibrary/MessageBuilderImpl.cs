@@ -26,6 +26,11 @@ namespace PelraFen.BusinessTestCaseLibrary
     {
         private TestProject _TestProject;
 
+        public MessageBuilderImpl(TestProject testProject)
+        {
+            _TestProject = testProject;
+        }
+
         /// <summary>
         /// Links a new message to its sender and receiver channels and to the test project. Each
         /// side may be null, an IChannelAdapter or an adapter name string; any other type throws

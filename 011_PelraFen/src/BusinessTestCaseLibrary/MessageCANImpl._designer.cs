@@ -21,10 +21,10 @@ namespace PelraFen.BusinessTestCaseLibrary
 	/// CAN or CAN-FD message: header, payload, cluster and FD flag, with the frame definition
 	/// looked up lazily from the CAN database by message id and cluster.
 	/// </summary>
-	[LicenseProvider(typeof(LibraryLicenseProvider))]
+	[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 	[IntellisenseType(typeof(IMessageCAN))]
 	[Serializable]
-	public class MessageCANImpl : MessageCAN_LINAbstractClass<IMessageCAN>
+	public class MessageCANImpl : MessageCAN_LINAbstractClass<IMessageCAN>, IMessageCAN
 	{
 		private IFrameInstance _frame;
 

@@ -23,6 +23,17 @@ IMessageBase
 {
     protected AutoCalculate _auto_calculate;
 
+    protected MessageCAN_LINAbstractClass() : this(true) { }
+
+    protected MessageCAN_LINAbstractClass(bool initialize) : base(initialize) { }
+
+    /// <summary>The bus message as its decoder encodes it (one block).</summary>
+    [IntellisenseBrowsable(false)]
+    public override List<byte[]> GetLayerBytes(VelbeVik.NetWorksConfig.INetworkHardwareDevice senderDevice)
+    {
+        return new List<byte[]>(1) { decoder.EncodeMessage(this) };
+    }
+
     #region direction
     [IntellisenseBrowsable(false)]
     public abstract void updateData();

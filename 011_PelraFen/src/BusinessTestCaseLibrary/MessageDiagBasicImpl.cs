@@ -3,10 +3,7 @@ using System.ComponentModel;
 using VelbeVik.MessageManagment;
 using VelbeVik.Exceptions;
 using PelraFen.Utils;
-using DesignSupport;
 using System.Xml.Serialization;
-using Dordalix.Pendulum.Domains.Net.Architecture.Business;
-using PelraFen.BusinessTestCaseLibrary.Converters;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
@@ -19,6 +16,8 @@ namespace PelraFen.BusinessTestCaseLibrary
         private byte? _inverse_protocol_version;
         private ushort _paylod_type;
         private uint? _payload_length;
+
+        protected MessageDiagBasicImpl(bool initialize) : base(initialize) { }
 
         private const int NACK_CODE_OFFSET = 4;
         private const int NACK_CODE_LENGTH = 1;
@@ -198,7 +197,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             }
         }
 
-        private readonly Uds _uds = new Uds();
+        private readonly Uds _uds = new BasicUdsImpl();
         [XmlIgnore]
         [Browsable(false)]
         public Uds uds => _uds;

@@ -6,19 +6,7 @@ using System.ComponentModel;
 using System.Threading;
 using System.Runtime.CompilerServices;
 
-using Dordalix.Core.DataTypeExtensions;
-using VelbeVik.Dependencies;
 using VelbeVik.MessageManagment;
-using VelbeVik.GeneralEquipmentManagement;
-using VelbeVik.EquipmentManagement;
-using VelbeVik.TestCaseManagement;
-using VelbeVik.TestCycleManagement;
-using VelbeVik.ProgressAndResultManagement;
-using VelbeVik.TestCaseManagement.ProgressHandling;
-using VelbeVik.TestCaseManagement.ResultHandling;
-using VelbeVik.ApplicationManagement;
-using VelbeVik.VariableManagement;
-using VelbeVik.HelperManagement;
 using Dordalix.Core;
 using HtmlAgilityPack;
 
@@ -150,24 +138,24 @@ namespace PelraFen.BusinessTestCaseLibrary
             retValue.Append(" ");
             switch (this.message_type)
             {
-                case DltType.DLT_TYPE_LOG:
+                case DltType.Log:
                     {
                         // The cast decides which enum names are shown. A value with no named
                         // member is written as its number.
                         retValue.Append((DltLogLevel)this.message_type_info);
                         break;
                     }
-                case DltType.DLT_TYPE_APP_TRACE:
+                case DltType.AppTrace:
                     {
                         retValue.Append((DltApplicationTrace)this.message_type_info);
                         break;
                     }
-                case DltType.DLT_TYPE_NW_TRACE:
+                case DltType.NetworkTrace:
                     {
                         retValue.Append((DltNetworkTrace)this.message_type_info);
                         break;
                     }
-                case DltType.DLT_TYPE_CONTROL:
+                case DltType.Control:
                     {
                         retValue.Append((DltControl)this.message_type_info);
                         break;

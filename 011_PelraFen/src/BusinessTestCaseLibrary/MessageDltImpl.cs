@@ -10,7 +10,6 @@ using System.Text;
 using System.Xml.Serialization;
 using Dordalix.Core;
 using Dordalix.Core.Attributes;
-using Dordalix.Core.Extensions;
 using Dordalix.Core.Licensing;
 using Dordalix.Core.Utils;
 using Dordalix.Databases.Can;
@@ -57,6 +56,14 @@ namespace PelraFen.BusinessTestCaseLibrary
         }
 
         #region Methods
+
+        public MessageDltImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeFields()
@@ -358,7 +365,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                     {
                         // The 16 bits are reinterpreted as a half-precision value, not converted
                         // numerically.
-                        var value = Half.ToHalf(Parser.ToUInt16(payload, position));
+                        var value = BitConverter.UInt16BitsToHalf(Parser.ToUInt16(payload, position));
                         argument.Append((float)value);
                     }
                     else if (size == 32)

@@ -4,19 +4,7 @@ using System.ComponentModel;
 using System.Threading;
 using System.Runtime.CompilerServices;
 
-using Dordalix.Core.DataTypeExtensions;
-using VelbeVik.Dependencies;
 using VelbeVik.MessageManagment;
-using VelbeVik.GeneralEquipmentManagement;
-using VelbeVik.EquipmentManagement;
-using VelbeVik.TestCaseManagement;
-using VelbeVik.TestCycleManagement;
-using VelbeVik.ProgressAndResultManagement;
-using VelbeVik.TestCaseManagement.ProgressHandling;
-using VelbeVik.TestCaseManagement.ResultHandling;
-using VelbeVik.ApplicationManagement;
-using VelbeVik.VariableManagement;
-using VelbeVik.HelperManagement;
 using Dordalix.Core;
 using HtmlAgilityPack;
 

@@ -29,10 +29,18 @@ public partial class MessageDoIPImpl : MessageDiagBasicImpl, IMessageDoIP
     public MessageDoIPImpl() 
         : this(true) { }
 
+    public MessageDoIPImpl(bool initialize) : base(initialize)
+    {
+        if (initialize)
+        {
+            InitializeFields();
+        }
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void InitializeFields()
     {
-        eid = PROTOCOL_TYPE.TYPE_DOIP;
+        eid = PROTOCOL_TYPE.DOIP;
         reset_flag = true;
         Random random = new Random();
         // Random.Next excludes its upper bound, so the source port falls in 49152..65534 and 65535

@@ -16,7 +16,7 @@ using Dordalix.Core.Licensing;
 namespace PelraFen.BusinessTestCaseLibrary
 {
     [LicensedIntellisenseType((SpecReference)4, typeof(IMessageEthDiag))]
-    [LicenseProvider(typeof(LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class MessageEthDiagImpl : MessageDiagBasicImpl, IMessageEthDiag, IMessageDiagBasic, IMessageConnected, IMessageInternetApplication, IMessageInternet, IMessageEthernet, IMessage, IMessageBase, NamedElement, BaseElement, IProjectObject, ITestProjectProvider, IDataBaseProvider, IPrimaPacket, ICloneable, IDisposable, IXmlSerializable, IMessageExchange<IMessageDiagBasic>, IMessageRPC<IMessageDiagBasic>
     {
         /// <summary>
@@ -42,10 +42,18 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
         }
 
+        public MessageEthDiagImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeFields()
         {
-            eid = PROTOCOL_TYPE.CONFIG;
+            eid = PROTOCOL_TYPE.ETHDIAG;
             reset_flag = true;
             // Random.Next excludes its upper bound, so the source port falls in 49152..65534 and
             // is never 65535. A fresh Random is made on each call.
@@ -123,7 +131,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             // Runs once per process before first use of the type; if validation fails, the type
             // cannot be used.
-            LicenseManager.Validate(typeof(MessageEthDiagImpl));
+            System.ComponentModel.LicenseManager.Validate(typeof(MessageEthDiagImpl));
         }
     }
 }

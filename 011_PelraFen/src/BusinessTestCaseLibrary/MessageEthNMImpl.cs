@@ -4,7 +4,6 @@ using VelbeVik.BaseElement;
 using VelbeVik.Exceptions;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
-using VelbeVik.StepsManagement;
 using VelbeVik.Utilities;
 using PelraFen.Utils;
 using System;
@@ -14,7 +13,7 @@ using Dordalix.Core.Licensing;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-    [LicenseProvider(typeof(Licenser))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [LicensedIntellisenseType(SpecReference.EthNM, typeof(VelbeVik.MessageManagment.IMessageEthNM), 0)]
     public partial class MessageEthNMImpl : MessageInternetApplication<VelbeVik.MessageManagment.IMessageEthNM>, VelbeVik.MessageManagment.IMessageEthNM
     {
@@ -32,6 +31,14 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         public MessageEthNMImpl() : this(true) { }
 
+        public MessageEthNMImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
+
         /// <summary>
         /// Sets the defaults for a new message. The source port is random in 49152..65534, because
         /// Random.Next excludes the upper bound, so 65535 is never chosen. The header and VLAN
@@ -40,7 +47,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         private void InitializeFields()
         {
             this.reset_flag = true;
-            this.type_pt = VelbeVik.PROTOCOL_TYPE.UDP_IP;
+            this.type_pt = VelbeVik.PROTOCOL_TYPE.ETHNM;
             this.ethernet_header.mac_address_destination = EndPoints.MAC_VEH;
             this.ip_header.ip_address_destination = "192.168.93.250";
             this.transport_header.port_destination = 13800;
@@ -157,7 +164,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         static MessageEthNMImpl()
         {
-            LicenseManager.Validate(typeof(MessageEthNMImpl));
+            System.ComponentModel.LicenseManager.Validate(typeof(MessageEthNMImpl));
         }
     }
 }

@@ -24,7 +24,15 @@ namespace PelraFen.BusinessTestCaseLibrary
         private ushort _flags;
         private PROTOCOL_TYPE type_pt;
 
-        public MessageEthTPImpl() : base(initialize: true) { }
+        public MessageEthTPImpl() : this(initialize: true) { }
+
+        public MessageEthTPImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
 
         private void InitializeFields()
         {
@@ -172,7 +180,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                 // is missing or its payload type matches none of the cases below, the last value
                 // stays, which starts as UDS.
                 TcpPayloadType? pt = message?.tcp_payload_type;
-                if (pt != null && pt == TcpPayloadType.CRIS_UDS_SERVICE)
+                if (pt != null && pt == TcpPayloadType.DIAG)
                 {
                     type_pt = PROTOCOL_TYPE.PROTOCOL_UDS;
                 }

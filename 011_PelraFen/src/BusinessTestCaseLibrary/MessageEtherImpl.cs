@@ -43,9 +43,17 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
         }
 
+        public MessageEtherImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
+
         private void InitializeFields()
         {
-            type_pt = PROTOCOL_TYPE.ETHERNET;
+            type_pt = PROTOCOL_TYPE.ETHERNET_FRAME;
             mac_address_destination = Tools.getDefaultMulticastMacAddress();
             this.decoder = new MessageEthernetDecoderImpl();
             initializeValues();
@@ -219,25 +227,25 @@ namespace PelraFen.BusinessTestCaseLibrary
             switch (value)
             {
                 case EtherType.IPv4:
-                    this.type_pack = PROTOCOL_TYPE.INTERNET_PROTOCOL;
+                    this.type_pack = PROTOCOL_TYPE.IPv4;
                     break;
                 case EtherType.VLAN:
-                    this.type_pack = PROTOCOL_TYPE.IEEE_8021_Q;
+                    this.type_pack = PROTOCOL_TYPE.VLAN_TAGGED;
                     break;
                 case EtherType.IPv6:
-                    this.type_pack = PROTOCOL_TYPE.INTERNET_PROTOCOL_V6;
+                    this.type_pack = PROTOCOL_TYPE.IPv6;
                     break;
                 case EtherType.ARP:
                     this.type_pack = PROTOCOL_TYPE.ARP;
                     break;
                 case EtherType.IEEE_1722:
-                    this.type_pack = PROTOCOL_TYPE.IEEE_1722;
+                    this.type_pack = PROTOCOL_TYPE.IEEE1722;
                     break;
                 case EtherType.VLAN_QINQ:
-                    this.type_pack = PROTOCOL_TYPE.IEEE_8021_QINQ;
+                    this.type_pack = PROTOCOL_TYPE.QINQ;
                     break;
                 case EtherType.VLAN_8021AD:
-                    this.type_pack = PROTOCOL_TYPE.IEEE_8021_AD;
+                    this.type_pack = PROTOCOL_TYPE.PROVIDER_BRIDGING;
                     break;
             }
         }
@@ -309,22 +317,22 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         public IMessageEthNM get_ethnm_layer()
         {
-            return this.get_message_layer<IMessageEthNM>(PROTOCOL_TYPE.ETHERNET_NM);
+            return this.get_message_layer<IMessageEthNM>(PROTOCOL_TYPE.ETHNM);
         }
 
         public IMessageValreMex get_valremex_layer()
         {
-            return this.get_message_layer<IMessageValreMex>(PROTOCOL_TYPE.ETHERNET_CC);
+            return this.get_message_layer<IMessageValreMex>(PROTOCOL_TYPE.VALREMEX);
         }
 
         public IMessageDiagBasic get_ethdiag_layer()
         {
-            return this.get_message_layer<IMessageDiagBasic>(PROTOCOL_TYPE.ETHERNET_DIAG);
+            return this.get_message_layer<IMessageDiagBasic>(PROTOCOL_TYPE.ETHDIAG);
         }
 
         public IMessageEthTP get_ethtp_layer()
         {
-            return this.get_message_layer<IMessageEthTP>(PROTOCOL_TYPE.AUTOSAR_TP);
+            return this.get_message_layer<IMessageEthTP>(PROTOCOL_TYPE.ETHTP);
         }
 
         public IMessageDiagBasic get_doip_layer()
@@ -466,7 +474,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             switch (type)
             {
-                case VelbeVik.PROTOCOL_TYPE.ETHERNET:
+                case VelbeVik.PROTOCOL_TYPE.ETHERNET_FRAME:
                     return this.get_message_layer<IEthernetProtocol>(new MessageEthernetDecoderImpl());
                 case VelbeVik.PROTOCOL_TYPE.CAN:
                     return this.get_can_layer();
@@ -476,9 +484,9 @@ namespace PelraFen.BusinessTestCaseLibrary
                     return this.get_flexray_layer();
                 case VelbeVik.PROTOCOL_TYPE.PDU:
                     return this.get_pdu_layer();
-                case VelbeVik.PROTOCOL_TYPE.INTERNET_PROTOCOL:
+                case VelbeVik.PROTOCOL_TYPE.IPv4:
                     return this.get_ipv4_layer();
-                case PROTOCOL_TYPE.INTERNET_PROTOCOL_V6:
+                case PROTOCOL_TYPE.IPv6:
                     return this.get_ipv6_layer();
                 case VelbeVik.PROTOCOL_TYPE.UDP:
                     return this.get_udp_layer();
@@ -488,15 +496,15 @@ namespace PelraFen.BusinessTestCaseLibrary
                     return this.get_arp_layer();
                 case VelbeVik.PROTOCOL_TYPE.TCP:
                     return this.get_tcp_layer();
-                case VelbeVik.PROTOCOL_TYPE.IEEE_1722:
+                case VelbeVik.PROTOCOL_TYPE.IEEE1722:
                     return this.get_ieee1722_layer();
                 case VelbeVik.PROTOCOL_TYPE.PTP:
                     return this.get_ptp_layer();
-                case VelbeVik.PROTOCOL_TYPE.ETHERNET_NM:
+                case VelbeVik.PROTOCOL_TYPE.ETHNM:
                     return this.get_ethnm_layer();
-                case VelbeVik.PROTOCOL_TYPE.ETHERNET_CC:
+                case VelbeVik.PROTOCOL_TYPE.VALREMEX:
                     return this.get_valremex_layer();
-                case VelbeVik.PROTOCOL_TYPE.ETHERNET_DIAG:
+                case VelbeVik.PROTOCOL_TYPE.ETHDIAG:
                     return this.get_ethdiag_layer();
                 case VelbeVik.PROTOCOL_TYPE.DOIP:
                     return this.get_doip_layer();

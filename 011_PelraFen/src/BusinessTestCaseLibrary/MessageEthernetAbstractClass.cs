@@ -2,8 +2,6 @@ using OrderedPropertyGrid;
 using VelbeVik.BaseElement;
 using VelbeVik.Exceptions;
 using VelbeVik.MessageManagment;
-using VelbeVik.StepsManagement;
-using VelbeVik.Transceiver;
 using VelbeVik.Utilities;
 using PelraFen.Utils;
 using PelraFen.Validators;
@@ -23,7 +21,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// </summary>
     [Serializable]
     [TypeConverter(typeof(PropertySorter))]
-    [LicenseProvider(typeof(Licenser))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public abstract class MessageEthernetAbstractClass<TMessage> : MessageAbstractClasse<TMessage>, VelbeVik.MessageManagment.IMessageEthernet where TMessage : class, VelbeVik.MessageManagment.IMessageEthernet
     {
         bool isDecrypted;
@@ -242,6 +240,15 @@ namespace PelraFen.BusinessTestCaseLibrary
                 .OfType<TMessage>()
                 .ToList()
                 .AsReadOnly();
+        }
+
+        /// <summary>A new message sits on a default Ethernet frame; a decoded one gets the frame it came in.</summary>
+        protected MessageEthernetAbstractClass(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                ParentPacket = (IPrimaPacket)EthernetFrameImpl.getDefault();
+            }
         }
 
         static MessageEthernetAbstractClass()

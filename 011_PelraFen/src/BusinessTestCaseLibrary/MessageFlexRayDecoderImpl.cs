@@ -61,7 +61,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                 ushort postvlan;
                 switch (capturedData.link_layer)
                 {
-                    case LinkLayer.FLEXRAY:
+                    case LinkLayer.FlexRay:
                     {
                         byte[] payload = capturedData.data;
                         if (payload.Length < MinimumFlexrayFrameLength)
@@ -119,12 +119,12 @@ namespace PelraFen.BusinessTestCaseLibrary
                                 return null;
                         }
                     }
-                    case LinkLayer.ETHERNET:
+                    case LinkLayer.Ethernet:
                         message_new = new MessageFlexRayImpl();
                         // A VLAN tag moves the EtherType, so its header length is added to the
                         // base offset of 12.
                         vlanOffset = DecodeTools.DecodeVlan(new ArraySegment<byte>(capturedData.data)).HeaderLength;
-                        postvlan = MessageEncoderUtilImpl.extract(capturedData.data, 12 + vlanOffset, 0);
+                        postvlan = (ushort)MessageEncoderUtilImpl.extract(capturedData.data, 12 + vlanOffset, 0);
                         DecodeTools.SetCapturedFrom(message_new, capturedData);
                         // Both EtherType values are decoded as the same tunnelled format, with its
                         // header right after the EtherType.
@@ -157,9 +157,9 @@ namespace PelraFen.BusinessTestCaseLibrary
             // This marker value moves every later field by 2 bytes.
             if (val[17] == 0x2)
                 offset += 2;
-            msg.flexray_header.bus = BtsEvoUtils.GetBtsEvoChannel(ChannelEvents.FLEX, val);
+            msg.flexray_header.bus = BtsEvoUtils.GetBtsEvoChannel("FLEX", val);
             // A set low bit leaves the direction null instead of setting Tx.
-            msg.direction = ((val[23] & 0x1) != 0) ? null : (DataDirection?)DataDirection.Rx;
+            msg.direction = ((val[23] & 0x1) != 0) ? null : (DataDirection?)DataDirection.DIR_INPUT;
             if (!(((val[34 + offset] & 0x7F) == 0x01) || (val[35 + offset] == 0x01)))
                 return null;
             msg.flexray_header.frame_id = (ushort)NetConverter.ToInt16(val, 40 + offset);
@@ -200,7 +200,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             ushort cnt = tecmpMessage.DataFlags;
 
             // Bit 14 of the data flags gives the direction, 0 for Rx and 1 for Tx.
-            msg.direction = ((cnt >> 14) & 0x1) == 0x0 ? DataDirection.Rx : DataDirection.Tx;
+            msg.direction = ((cnt >> 14) & 0x1) == 0x0 ? DataDirection.DIR_INPUT : DataDirection.DIR_OUTPUT;
             msg.flexray_header.bus = tecmpMessage.PortBus;
 
             msg.flexray_header.nfi = ((cnt >> 0) & 0x1) == 0;

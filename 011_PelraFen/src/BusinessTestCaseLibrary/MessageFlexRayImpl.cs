@@ -6,12 +6,10 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using PelraFen.Utils;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.BaseElement.Attributes.TypeConverter;
 using System.Diagnostics;
 using Dordalix.Databases.Can;
 using VelbeVik.DataBases;
 using VelbeVik.Exceptions;
-using VelbeVik.Exceptions.LIN;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
 using Dordalix.Databases;
@@ -48,7 +46,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             // The frame is resolved lazily once and cached; later header changes do not re-run the
             // lookup unless frame is set to null. Only frames with a cycle repetition are
             // searched, so the modulo never divides by null.
-            get => _frame ?? (_frame = (data_base as ICanDatabase)?.all_frames.Where(f => f.cycle_repetition != null).FirstOrDefault(f =>
+            get => _frame ?? (_frame = (data_base as ICanDatabase)?.get_all_frames().Where(f => f.cycle_repetition != null).FirstOrDefault(f =>
             {
                 var frame_id = flexray_header.frame_id;
                 // A frame matches when header cycle modulo its repetition equals its base cycle;

@@ -14,14 +14,14 @@ using IVis = VelbeVik.MessageManagment.IVis;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-    [LicenseProvider(typeof(LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [TypeConverter(typeof(PropertySorter))]
     [IntellisenseType(typeof(IMessageHSFZ))]
-    public partial class MessageHSFZImpl : MessageInternetApplication<IMessageHSFZ>, IMessageHSFZ
+    public partial class MessageHSFZImpl : MessageInternetApplication<IMessageHSFZ>, IMessageHSFZ, IDiagnosticMessage
     {
         static MessageHSFZImpl()
         {
-            LicenseManager.Validate(typeof(MessageHSFZImpl));
+            System.ComponentModel.LicenseManager.Validate(typeof(MessageHSFZImpl));
         }
 
         public MessageHSFZImpl() : this(true)
@@ -83,6 +83,14 @@ namespace PelraFen.BusinessTestCaseLibrary
             get
             {
                 return PacketTools.AncestorPacket<IUDPPacket>(this);
+            }
+        }
+
+        public MessageHSFZImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
             }
         }
 

@@ -15,7 +15,7 @@ using global::VelbeVik.Exceptions;
 using static System.Runtime.CompilerServices.MethodImplOptions;
 
 [IntellisenseType(typeof(IMessageHttp))]
-[LicenseProvider(typeof(License1))]
+[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 [TypeConverter(typeof(PropertySorter))]
 public partial class MessageHttpImpl : MessageInternetApplication<IMessageHttp>, IMessageHttp
 {
@@ -26,6 +26,15 @@ public partial class MessageHttpImpl : MessageInternetApplication<IMessageHttp>,
     [MethodImpl(NoInlining)]
     public MessageHttpImpl() : this(true)
     {
+    }
+
+    public MessageHttpImpl(bool initialize) : base(initialize)
+    {
+        if (initialize)
+        {
+            transport_protocol = Dordalix.Databases.Ethernet.Protocols.TCP;
+            InitializeFields();
+        }
     }
 
     [MethodImpl(NoInlining)]

@@ -12,7 +12,6 @@ using VelbeVik.Exceptions;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
 using VelbeVik.Utilities;
-using VelbeVik.VerdictXmlManagement;
 using PelraFen.DecoderImpl;
 using PelraFen.Utils;
 using Tools = PelraFen.Utils.Tools;
@@ -20,7 +19,7 @@ using Tools = PelraFen.Utils.Tools;
 namespace PelraFen.BusinessTestCaseLibrary
 {
     [Dordalix.Core.Attributes.IntellisenseType(typeof(IMessageICMP))]
-    [LicenseProvider(typeof(Dordalix.Core.DevLicense.DevLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
     public partial class MessageICMPImpl : MessageInternet<IMessageICMP>, IMessageICMP
     {
@@ -33,7 +32,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static MessageICMPImpl()
         {
-            LicenseManager.Validate(typeof(MessageICMPImpl));
+            System.ComponentModel.LicenseManager.Validate(typeof(MessageICMPImpl));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -52,6 +51,14 @@ namespace PelraFen.BusinessTestCaseLibrary
             get
             {
                 return type_pt;
+            }
+        }
+
+        public MessageICMPImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
             }
         }
 

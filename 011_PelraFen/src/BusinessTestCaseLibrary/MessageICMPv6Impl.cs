@@ -1,3 +1,4 @@
+using VelbeVik;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,7 +19,6 @@ using System.Text.Json.Serialization;
 using VelbeVik.NetWorksConfig;
 using Dordalix.Core.Attributes;
 using OrderedPropertyGrid;
-using Dordalix.Core.Exceptions;
 using Dordalix.Core.Licensing;
 
 namespace PelraFen.BusinessTestCaseLibrary
@@ -31,7 +31,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     [Serializable()]
     [TypeConverter(typeof(PropertySorter))]
     [IntellisenseType(typeof(IMessageICMPv6))]
-    [LicenseProvider(typeof(Licenser))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class MessageICMPv6Impl : MessageInternet<IMessageICMPv6>, IMessageICMPv6
     {
         /// <summary>
@@ -53,13 +53,21 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             // Runs once per type, before any instance is created, so creating a message requires a
             // valid license.
-            LicenseManager.Validate(typeof(MessageICMPv6Impl));
+            System.ComponentModel.LicenseManager.Validate(typeof(MessageICMPv6Impl));
         }
 
         /// <summary>
         /// Basic constructor.
         /// </summary>
         public MessageICMPv6Impl() : this(true) { }
+        public MessageICMPv6Impl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
+
         private void InitializeFields()
         {
             reset_flag = true;

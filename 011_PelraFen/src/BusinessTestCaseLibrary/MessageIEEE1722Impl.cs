@@ -1,6 +1,5 @@
 using IronPython.Runtime;
 using VelbeVik;
-using VelbeVik.Attributes;
 using VelbeVik.BaseElement;
 using VelbeVik.Events;
 using VelbeVik.Filters;
@@ -18,12 +17,13 @@ using Dordalix.Core.Attributes;
 using Dordalix.Core.Licensing;
 using PelraFen.Utils;
 using PelraFen.DecoderImpl;
+using PelraFen.Converters;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
     [TypeConverter(typeof(PropertySorter))]
     [IntellisenseType(typeof(IMessageIEEE1722))]
-    [LicenseProvider(typeof(ProductLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class MessageIEEE1722Impl : MessageEthernetAbstractClass<IMessageIEEE1722>, IMessageIEEE1722
     {
         /// <summary>
@@ -223,7 +223,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                     }
                     catch (Exception ex)
                     {
-                        Trace.TraceWarning(Strings.Messages_stopping_test_execution, ex);
+                        Trace.TraceWarning(Resources.Strings.Messages_stopping_test_execution, ex);
                         // A handler that throws is unsubscribed so that it does not fail again on
                         // every later message. The test run is then stopped.
                         on_sequence_number_packet_loss -= handler;
@@ -273,7 +273,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                     }
                     catch (Exception ex)
                     {
-                        Trace.TraceWarning(Strings.Messages_stopping_test_execution, ex);
+                        Trace.TraceWarning(Resources.Strings.Messages_stopping_test_execution, ex);
                         on_frame_counter_packet_loss -= (list[a]) as FrameCounterPacketLossHandler;
                         var h = (FrameCounterPacketLossHandler)(list[a]);
                         if (h.Target != null && h.Target is object[] && ((object[])h.Target).Length > 0 && ((object[])h.Target)[0] != null && ((object[])h.Target)[0] is PythonFunction && (object)((PythonFunction)((object[])h.Target)[0]).__module__ != null)
@@ -306,7 +306,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                     }
                     catch (Exception ex)
                     {
-                        Trace.TraceWarning(Strings.Messages_stopping_test_execution, ex);
+                        Trace.TraceWarning(Resources.Strings.Messages_stopping_test_execution, ex);
                         on_delta_time_exceeded -= (invocationList[i]) as DeltaTimeExceededHandler;
                         var h = (DeltaTimeExceededHandler)(invocationList[i]);
                         if (h.Target != null && h.Target is object[] && ((object[])h.Target).Length > 0 && ((object[])h.Target)[0] != null && ((object[])h.Target)[0] is PythonFunction && (object)((PythonFunction)((object[])h.Target)[0]).__module__ != null)
@@ -502,6 +502,14 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
         }
 
+        public MessageIEEE1722Impl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeFields()
         {
@@ -549,6 +557,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         private UInt16 _protocol_specific_packet_header;
         private bool _avptp_timestamp_uncertain;
         private int last_seq;
+        private IMessage receivedMessage;
 
         #endregion // Types and Fields
 
@@ -889,7 +898,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         static MessageIEEE1722Impl()
         {
             // The type's license is checked once, before any instance is created.
-            LicenseManager.Validate(typeof(MessageIEEE1722Impl));
+            System.ComponentModel.LicenseManager.Validate(typeof(MessageIEEE1722Impl));
         }
 
 

@@ -42,6 +42,15 @@ public abstract class MessageInternet<TMessage> : MessageEthernetAbstractClass<T
     [PropertyOrder(32)]
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public IIPBasePacket ip_header => PacketTools.AncestorPacket<IIPBasePacket>(this);
+
+    /// <summary>A new message sits on a default IPv4 layer; a decoded one gets the layers it came in.</summary>
+    protected MessageInternet(bool initialize) : base(initialize)
+    {
+        if (initialize)
+        {
+            ParentPacket = IPPacketImpl.getDefault();
+        }
+    }
 }
 
 public abstract class MessageInternetApplication<TMessage> : MessageInternet<TMessage>, IMessageInternetApplication
@@ -58,12 +67,12 @@ public abstract class MessageInternetApplication<TMessage> : MessageInternet<TMe
             // result follows whatever header currently wraps this message.
             if (PacketTools.AncestorPacket<IIPBasePacket>(this) is IIPPacket)
             {
-                return NetworkProtocols.Network_IpV4;
+                return NetworkProtocols.IPv4;
             }
 
             if (PacketTools.AncestorPacket<IIPBasePacket>(this) is IIPPacketV6)
             {
-                return NetworkProtocols.Network_IpV6;
+                return NetworkProtocols.IPv6;
             }
 
             // When no IPv4 or IPv6 ancestor is found, the value is -1, which matches neither
@@ -82,7 +91,7 @@ public abstract class MessageInternetApplication<TMessage> : MessageInternet<TMe
 
             header = PacketTools.AncestorPacket<IIPBasePacket>(this);
 
-            IIPBasePacket new_header = value == NetworkProtocols.Network_IpV6
+            IIPBasePacket new_header = value == NetworkProtocols.IPv6
                                            ? new IPPacketV6Impl()
                                            : new IPPacketImpl();
 
@@ -105,6 +114,15 @@ public abstract class MessageInternetApplication<TMessage> : MessageInternet<TMe
     public IIPPacketV6 ipv6_header => PacketTools.AncestorPacket<IIPPacketV6>(this);
 
     private bool _isSegmented;
+
+    /// <summary>A new message sits on a default UDP layer; a decoded one gets the layers it came in.</summary>
+    protected MessageInternetApplication(bool initialize) : base(initialize)
+    {
+        if (initialize)
+        {
+            ParentPacket = UDPPacketImpl.getDefault();
+        }
+    }
 
     [IntellisenseBrowsable(false)]
     [Obsolete]

@@ -14,7 +14,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     using global::Dordalix.Core.Licensing;
 
     [IntellisenseType(typeof(IipMessage))]
-    [LicenseProvider(typeof(TestCaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class MessageIpImpl : MessageInternet<IipMessage>, IipMessage
     {
         PROTOCOL_TYPE type_pt;
@@ -26,7 +26,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         /// </summary>
         static MessageIpImpl()
         {
-            LicenseManager.Validate(typeof(MessageIpImpl));
+            System.ComponentModel.LicenseManager.Validate(typeof(MessageIpImpl));
         }
 
         /// <summary>
@@ -36,6 +36,14 @@ namespace PelraFen.BusinessTestCaseLibrary
             : this(true)
         { }
 
+        public MessageIpImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
+
         /// <summary>
         /// initializes the referenced member fields.
         /// </summary>
@@ -44,7 +52,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             // While reset_flag is true, auto_reset puts the payload and header back to their
             // defaults.
             reset_flag = true;
-            type_pt = PROTOCOL_TYPE.Ipv4;
+            type_pt = PROTOCOL_TYPE.IPv4;
             // The VLAN defaults are applied only under the Basic spec reference. Under any other
             // reference, vlan_tag keeps whatever values it already holds.
             if (SpecReferences.GetLicensedSpecReference() == SpecReference.Basic)
@@ -100,7 +108,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             // The bytes come from the parent packet's layers as built for the sender device and
             // are joined into one array, so the enclosing layers are included.
-            return ParentPacket.GetLayerBytes(SenderDevice).Combine();
+            return Tools.Combine(ParentPacket.GetLayerBytes(SenderDevice));
         }
 
         public override void validate()

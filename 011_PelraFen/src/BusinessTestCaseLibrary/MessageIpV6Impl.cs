@@ -12,7 +12,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     using global::Dordalix.Core.Attributes;
     using global::Dordalix.Core.Licensing;
 
-    [LicenseProvider(typeof(TestCaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [IntellisenseType(typeof(Iipv6Message))]
     public partial class MessageIpV6Impl : MessageInternet<Iipv6Message>, Iipv6Message
     {
@@ -25,7 +25,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         /// </summary>
         static MessageIpV6Impl()
         {
-            LicenseManager.Validate(typeof(MessageIpV6Impl));
+            System.ComponentModel.LicenseManager.Validate(typeof(MessageIpV6Impl));
         }
 
         /// <summary>
@@ -34,6 +34,14 @@ namespace PelraFen.BusinessTestCaseLibrary
         public MessageIpV6Impl()
             : this(true)
         { }
+
+        public MessageIpV6Impl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
 
         /// <summary>
         /// initializes the referenced member fields.
@@ -99,9 +107,13 @@ namespace PelraFen.BusinessTestCaseLibrary
         public override byte[] get_bytes()
         {
             // Includes the enclosing layers built for the sender device, joined into one array.
-            return ParentPacket.GetLayerBytes(SenderDevice).Combine();
+            return Tools.Combine(ParentPacket.GetLayerBytes(SenderDevice));
         }
         
+        public override void validate()
+        {
+        }
+
         public override string ToString()
         {
             // Null-conditionals let this print empty addresses when ip_header is null.

@@ -19,7 +19,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// <summary>
     /// Provides the class/business object(s) in a test case.
     /// </summary>
-    [LicenseProvider(typeof(TestCaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [IntellisenseType(typeof(IMessageLIN))]
     [Serializable]
     public class MessageLINImpl : MessageCAN_LINAbstractClass<IMessageLIN>, IMessageLIN
@@ -33,6 +33,16 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         #region Constructors
 
+        public MessageLINImpl() : this(true) { }
+
+        public MessageLINImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
+
         /// <summary>
         /// Sets the default values (content) for all attributes.
         /// </summary>
@@ -40,9 +50,6 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             reset_flag = true;
             type_pt = PROTOCOL_TYPE.LIN;
-            // Only the priority tag is set here, whatever the licence. The VLAN id is left as it
-            // is.
-            vlan_tag.inner_priority_tag = 7;
         }
 
         #region Schema Properties
@@ -139,8 +146,8 @@ namespace PelraFen.BusinessTestCaseLibrary
         public override string ToString()
         {
             // Example output: "LIN <bus>[<id hex>][8]: <payload hex> >".
-            string message_id = lin_header.message_id.Hex();
-            string data_bytes = payload.Hex();
+            string message_id = Conversion.Hex(lin_header.message_id);
+            string data_bytes = Conversion.Hex(payload);
             return string.Format("LIN {0}[{1}][{2}]: {3} >", lin_header.bus, message_id, lin_header.length, data_bytes);
         }
 

@@ -1,12 +1,9 @@
 using PelraFen.DecoderImpl;
-using PelraFen.EthernetManagment;
 using VelbeVik.Filters;
-using PelraFen.MessageSerializerImpl;
 using PelraFen.Utils;
 using VelbeVik;
 using VelbeVik.BaseElement;
 using VelbeVik.MessageManagment;
-using VelbeVik.Services;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
@@ -26,12 +23,20 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
         }
 
+        public MessageMMRPImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeFields()
         {
             // The protocol type is fixed at initialisation and has no setter, so an instance
             // always reports MMRP.
-            type_pt = PROTOCOL_TYPE.PROTOCOL_MMRP;
+            type_pt = PROTOCOL_TYPE.MMRP;
             // Resetting the flag and clearing the payload makes a new message start without
             // carried-over content.
             reset_flag = true;
@@ -258,11 +263,19 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
         }
 
+        public MessageMSRPImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeFields()
         {
             // Fixed to MSRP. protocol_type exposes it read-only.
-            type_pt = PROTOCOL_TYPE.PROTOCOL_MSRP;
+            type_pt = PROTOCOL_TYPE.MSRP;
             reset_flag = true;
             payload = null;
             // The default multicast destination is also the expected source in this type's receive

@@ -18,10 +18,15 @@ namespace PelraFen.BusinessTestCaseLibrary
         PROTOCOL_TYPE type_pt;
     
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public MessageMVRPImpl() : base(true) {
+        public MessageMVRPImpl() : this(true) { }
+
+        public MessageMVRPImpl(bool initialize) : base(initialize) {
             // Runs after the base constructor, so these values replace whatever the base class
             // set.
-            InitializeFields();
+            if (initialize)
+            {
+                InitializeFields();
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -90,13 +90,21 @@ public partial class MessageNMImpl : MessageInternetApplication<IMessageNM>, IMe
     private void InitializeValues()
     {
         // protocol_type has no setter, so this reset is the only place the value is assigned here.
-        _typePt = PROTOCOL_TYPE.MOTOROLA_LIN;
+        _typePt = PROTOCOL_TYPE.NM;
         source_node = 0;
         ip_header.initializeValues();
         ctr_bs_prtnt_nm.ctrBsValue = 0;
         payload = null;
         cbv = 0;
         payloadOffset = 0;
+    }
+
+    public MessageNMImpl(bool initialize) : base(initialize)
+    {
+        if (initialize)
+        {
+            InitializeFields();
+        }
     }
 
     private void InitializeFields()

@@ -403,6 +403,14 @@ public partial class MessagePTPImpl : MessageEthernetAbstractClass<IMessagePTP>,
   public MessagePTPImpl()
     : this( /*Reset flag*/true) { }
 
+  public MessagePTPImpl(bool initialize) : base(initialize)
+  {
+      if (initialize)
+      {
+          InitializeFields();
+      }
+  }
+
   /// <summary>
   /// Initializes the fields.
   /// </summary>

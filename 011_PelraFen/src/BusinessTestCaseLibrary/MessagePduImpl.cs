@@ -54,6 +54,14 @@ namespace PelraFen.BusinessTestCaseLibrary
             get { return this.AncestorPacket<IUDPPacket>(); }
         }
 
+        public MessagePduImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
+
         /// <summary>
         /// Without configured PDU ranges both ports default to 40499; with ranges both take the
         /// range minimum.

@@ -9,10 +9,8 @@ using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
 using VelbeVik.Utilities;
 using PelraFen.DataBases;
-using PelraFen.DataBasesImpl;
 using PelraFen.DecoderImpl;
 using PelraFen.Filters;
-using PelraFen.MessagesManagmentImpl;
 using PelraFen.Networking.SomeIp;
 using PelraFen.SDLibraryImpl;
 using PelraFen.Utils;
@@ -133,7 +131,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 
 			if (_options is not null)
 				foreach (IOption opt in _options)
-					length += opt.default_option_length + 3;
+					length += opt.get_default_option_length() + 3;
 
 			return length;
 		}
@@ -381,13 +379,21 @@ namespace PelraFen.BusinessTestCaseLibrary
 			reserved = 0;
 		}
 
+		public MessageSDImpl(bool initialize) : base(initialize)
+		{
+		    if (initialize)
+		    {
+		        InitializeFields();
+		    }
+		}
+
 		private void InitializeFields()
 		{
 			//Entries
 			this._entries = new List<IEntry>();
 			// reset_flag being true makes auto_reset reinitialise the header and clear all
 			// entries.
-			this.type_pt = PROTOCOL_TYPE.SomeIP_SD;
+			this.type_pt = PROTOCOL_TYPE.SOMEIP_SD;
 			this.reset_flag = true;
 
 			//DataBase Specification Version

@@ -14,7 +14,6 @@ using VelbeVik.Utilities;
 using VelbeVik.DataBases;
 using VelbeVik.MessageManagment;
 using OrderedPropertyGrid;
-using static EncryptedStrings.StringDecoder;
 using PelraFen.Utils;
 using VelbeVik.NetWorksConfig;
 using System.ComponentModel;
@@ -26,9 +25,14 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// <summary>
     /// Protocole de frame IP
     /// </summary>
-    [LicenseProviderAttribute(typeof(Dordalix.PrimaLicensing.PrimaLicenseProvider))]
+    [LicenseProviderAttribute(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public abstract class MessageSomeIPBaseImpl : MessageInternetApplication<IMessageSomeIP>, IMessageConnected
     {
+        protected MessageSomeIPBaseImpl(bool initialize) : base(initialize) { }
+
+        /// <summary>Hidden string n of the part's table (a placeholder naming the id).</summary>
+        private static string L(int n) => HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(n);
+
         /// <summary>
         /// Licence validation
         /// </summary>
@@ -232,7 +236,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                 throw new DataBaseNotDefinedException();
             // Both checks are needed: a database object can exist without being in the LOADED
             // state.
-            if (this.data_base.DataBaseState != DataBases.DataBaseState.LOADED)
+            if (this.data_base.DataBaseState != VelbeVik.DataBases.DataBaseState.LOADED)
                 throw new DataBaseNotLoadedException();
         }
         #region stop

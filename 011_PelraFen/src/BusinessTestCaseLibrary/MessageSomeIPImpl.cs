@@ -34,7 +34,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// <summary>
     /// Implementación del mensaje SomeIP
     /// </summary>
-    [LicenseProvider(typeof(Dordalix.Core.Proteccion.DordalixLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
     [Dordalix.Core.Attributes.IntellisenseType(typeof(IMessageSomeIP))]
     public partial class MessageSomeIPImpl :
@@ -83,7 +83,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 
                 // The counter moves only when the COUNTER flag is set and a counter signal exists.
                 // It is not touched if the send throws.
-                if (this.auto_calculate.HasFlag(AutoCalculate.COUNTER) && ss != null && ss.counter_signal != null)
+                if (this.auto_calculate.HasFlag(AutoCalculate.AliveCounter) && ss != null && ss.counter_signal != null)
                 {
                     E2EUtils.IncrementCounter(this, ss);
 
@@ -159,7 +159,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                     output_params = get_output_parameters();
                 }
                 else if (someip_header.@field != null &&
-                         someip_header.field_type == field_type.Array &&
+                         someip_header.field_type == field_type.getter &&
                          someip_header.message_type == MessageType.Request)
                 {
                     output_params = null;
@@ -251,6 +251,15 @@ namespace PelraFen.BusinessTestCaseLibrary
         internal PelraFen.Networking.SomeIp.SomeIpPayloadTree payloadTree;
 
         VelbeVik.MessageManagment.ISomeIpTpHeader _tp_header;
+
+        public MessageSomeIPImpl(bool initialize) : base(initialize)
+        {
+            payloadTree = new PelraFen.Networking.SomeIp.SomeIpPayloadTree();
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeFields()

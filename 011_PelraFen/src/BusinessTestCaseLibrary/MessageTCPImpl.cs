@@ -5,20 +5,18 @@ using System.Xml.Serialization;
 
 using VelbeVik;
 using VelbeVik.Utilities;
-using VelbeVik.Configuration;
 using VelbeVik.NetWorksConfig;
 using VelbeVik.Filters;
 using VelbeVik.Exceptions;
 using OrderedPropertyGrid;
 using VelbeVik.MessageManagment;
-using VelbeVik.Logging;
 using VelbeVik.BaseElement;
 using PelraFen.DecoderImpl;
 using System.Collections.Generic;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-    [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class MessageTCPCollector : MessageTCPImpl
     {
         private List<IMessageBase> _collected;
@@ -44,7 +42,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     }
 
     [IntellisenseTypeAttribute(typeof(IMessageTCP))]
-    [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [TypeConverterAttribute(typeof(PropertySorter))]
 
     public partial class MessageTCPImpl: MessageInternetApplication<IMessageTCP>, IMessageTCP
@@ -108,6 +106,15 @@ namespace PelraFen.BusinessTestCaseLibrary
         #endregion
 
         #region methods
+
+        public MessageTCPImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                transport_protocol = Dordalix.Databases.Ethernet.Protocols.TCP;
+                InitializeFields();
+            }
+        }
 
         private void InitializeFields()
         {

@@ -1,4 +1,3 @@
-using NetQD;
 using VelbeVik;
 using VelbeVik.BaseElement;
 using VelbeVik.Exceptions;
@@ -13,7 +12,6 @@ using System.IO;
 using System.Collections;
 using Dordalix.Core.Attributes;
 using Dordalix.Core.Licensing;
-using Dordalix.Core.Reference.License;
 using Dordalix.WireBytes.Codecs;
 using Dordalix.WireBytes.Message;
 using OrderedPropertyGrid;
@@ -25,7 +23,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 {
     [IntellisenseType(typeof(IMessageTFTP))]
     [TypeConverter(typeof(PropertySorter))]
-    [LicenseProvider(typeof(TestCaseLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class MessageTFTPImpl : MessageInternetApplication<IMessageTFTP>, IMessageTFTP
     {
         #region "Attributes"
@@ -59,7 +57,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             // License validation runs once per process, before the first instance is created; if
             // it fails, the type cannot be used.
-            LicenseManager.Validate(typeof(MessageTFTPImpl));
+            System.ComponentModel.LicenseManager.Validate(typeof(MessageTFTPImpl));
         }
 
         /// <summary>
@@ -67,13 +65,21 @@ namespace PelraFen.BusinessTestCaseLibrary
         /// </summary>
         public MessageTFTPImpl() : this(true) { }
 
+        public MessageTFTPImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
+        }
+
         /// <summary>
         /// Initializes the field values.
         /// </summary>
         void InitializeFields()
         {
             reset_flag = true;
-            type_pt = VelbeVik.PROTOCOL_TYPE.MESSAGE_TFTP;
+            type_pt = VelbeVik.PROTOCOL_TYPE.TFTP;
             // The transport header is initialised before initializeValues() runs.
             transport_header.initialize();
             // The inner VLAN values are set only under the Rev10 spec reference and keep their

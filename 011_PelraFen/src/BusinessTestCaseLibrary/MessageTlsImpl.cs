@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using Dordalix.Core.Attributes;
-using Dordalix.Core.UI.UItype_Editors;
 using VelbeVik;
 using VelbeVik.BaseElement;
 using VelbeVik.Exceptions;
@@ -14,13 +13,12 @@ using VelbeVik.Utilities;
 using PelraFen.Utils;
 using Dordalix.Core.Licensing;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Databases.Implementations.XMLModel.Networking;
 using Dordalix.WireBytes;
 
 namespace PelraFen.BusinessTestCaseLibrary;
 
 [IntellisenseType(typeof(IMessageTls))]
-[LicenseProvider(typeof(ComponentLicenseProvider))]
+[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
 public partial class MessageTlsImpl : MessageInternetApplication<IMessageTls>, IMessageTls
 {
@@ -48,10 +46,21 @@ public partial class MessageTlsImpl : MessageInternetApplication<IMessageTls>, I
     /// </summary>
     static MessageTlsImpl()
     {
-        LicenseManager.Validate(typeof(MessageTlsImpl));
+        System.ComponentModel.LicenseManager.Validate(typeof(MessageTlsImpl));
     }
 
     public MessageTlsImpl() : this(true) { }
+
+    public MessageTlsImpl(bool initialize) : base(initialize)
+    {
+        messages = new List<IMessageTls>();
+        if (initialize)
+        {
+            reset_flag = true;
+            transport_protocol = Protocols.TCP;
+            decoder = new DecoderImpl.MessageTlsDecoderImpl();
+        }
+    }
 
     #endregion Constructors
 

@@ -13,13 +13,12 @@ using PelraFen.Utils;
 using Dordalix.Core.Attributes;
 using Dordalix.Core.Licensing;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Databases.Implementations.XMLModel.Networking;
 using Dordalix.WireBytes;
 
 namespace PelraFen.BusinessTestCaseLibrary;
 
 [IntellisenseType(typeof(IMessageUDP))]
-[LicenseProvider(typeof(ComponentLicenseProvider))]
+[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
 public partial class MessageUDPImpl : MessageInternetApplication<IMessageUDP>, IMessageUDP
 {
@@ -32,7 +31,7 @@ public partial class MessageUDPImpl : MessageInternetApplication<IMessageUDP>, I
     #region Constructors
     static MessageUDPImpl()
     {
-        LicenseManager.Validate(typeof(MessageUDPImpl));
+        System.ComponentModel.LicenseManager.Validate(typeof(MessageUDPImpl));
     }
 
     public MessageUDPImpl() : this(true) { }
@@ -58,6 +57,14 @@ public partial class MessageUDPImpl : MessageInternetApplication<IMessageUDP>, I
     #endregion Properties
 
     #region IMessageBase methods
+
+    public MessageUDPImpl(bool initialize) : base(initialize)
+    {
+        if (initialize)
+        {
+            InitializeFields();
+        }
+    }
 
     /// <summary>
     /// The Primev3 VLAN defaults are set only under that licensed spec reference; other references
@@ -133,7 +140,7 @@ public partial class MessageUDPImpl : MessageInternetApplication<IMessageUDP>, I
     /// </summary>
     public override byte[] get_bytes()
     {
-        return ParentPacket.GetLayerBytes(SenderDevice).Combine();
+        return Tools.Combine(ParentPacket.GetLayerBytes(SenderDevice));
     }
 
     /// <summary>

@@ -5,6 +5,7 @@ using Dordalix.Databases.Common;
 using Dordalix.Databases.Valremex;
 using OrderedPropertyGrid;
 using VelbeVik;
+using Encoders = PelraFen.Utils.Encoders;
 using VelbeVik.DataBases;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
@@ -29,7 +30,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 #if !BUNDLED_PRIMA
     [Dordalix.Core.Attributes.LicensedIntellisenseTypeAttribute(Dordalix.Core.Licensing.SpecReference.MessageValreMex, typeof(IMessageValreMex), 0)]
 #endif
-    [LicenseProvider(typeof(Licensing.TestCaseLibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
     public partial class MessageValreMexImpl : MessageInternetApplication<IMessageValreMex>, IMessageValreMex
     {
@@ -71,7 +72,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         /// <summary>
         /// CC related auto calculate values
         /// </summary>
-        private AutoCalculate _auto_calculate = AutoCalculate.none;
+        private AutoCalculate _auto_calculate = AutoCalculate.None;
 
         /// <summary>
         /// Specifies the authentication type for calculating the cmac
@@ -182,6 +183,14 @@ namespace PelraFen.BusinessTestCaseLibrary
         static MessageValreMexImpl()
         {
             LicenseManager.Validate(typeof(MessageValreMexImpl));
+        }
+
+        public MessageValreMexImpl(bool initialize) : base(initialize)
+        {
+            if (initialize)
+            {
+                InitializeFields();
+            }
         }
 
         /// <summary>
@@ -304,7 +313,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         protected override IFilter NewReceiveFilter()
         {
-            return new PcapFilter(FilterBuilder.With(Protocol.UDP).AndDstNet(ip_header.ip_address_source).AndDstPort(transport_header.port_source).ToString());
+            return new PcapFilter(FilterBuilder.With("udp").AndDstNet(ip_header.ip_address_source).AndDstPort(transport_header.port_source).ToString());
         }
 
         /// <summary>
@@ -350,7 +359,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             get
             {
                 // Return random if CMAC is going to be calculated
-                if (_cert_random == null && (message_authentication == MessageAuthentication.standard && cert_key != null))
+                if (_cert_random == null && (message_authentication == MessageAuthentication.Yes && cert_key != null))
                     return Encoders.HsmSecurity.NewRandom();
 
                 return _cert_random ?? new byte[16];
@@ -376,7 +385,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             get
             {
                 if (_cert_ecu == 0 &&
-                    (message_authentication == MessageAuthentication.standard))
+                    (message_authentication == MessageAuthentication.Yes))
                 {
                     return byte.TryParse(message?.ecu?.ecu_id, out byte result) ? result : (byte)0;
                 }
@@ -408,7 +417,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                 if (_cert_auth == null && cert_key == null)
                     return new byte[16];
 
-                return _cert_auth ?? (message_authentication == MessageAuthentication.standard ?
+                return _cert_auth ?? (message_authentication == MessageAuthentication.Yes ?
                        Encoders.HsmSecurity.AesCmac(cert_key, GetPreparedBytes()) : new byte[16]);
             }
             set
@@ -447,7 +456,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         [DisplayName("Message Authentication"), Category("Security Fields Information"), XmlIgnore]
         public MessageAuthentication? message_authentication
         {
-            get => _message_authentication ?? message?.message_authentication ?? MessageAuthentication.unknown;
+            get => _message_authentication ?? message?.message_authentication ?? MessageAuthentication.Empty;
             set
             {
                 _message_authentication = value;
@@ -469,7 +478,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             // <id(4)><len(4)><payload...>[16: random]<ecu(1)>[16: cmac]
             int postBytes = 33;
             var authentication = message_authentication;
-            if (authentication == MessageAuthentication.unknown)
+            if (authentication == MessageAuthentication.Empty)
                 postBytes = 0;
 
             var data = payload;
@@ -478,7 +487,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             PelraFen.Utils.MessageEncoderUtilImpl.addUInt32(dataOffset, this.length ?? 0, 4);
             Buffer.BlockCopy(data, 0, dataOffset, 8, data.Length);
 
-            if (authentication == MessageAuthentication.standard)
+            if (authentication == MessageAuthentication.Yes)
             {
                 int residual = dataOffset.Length - postBytes;
                 Buffer.BlockCopy(cert_random, 0, dataOffset, residual, 16);
@@ -541,7 +550,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             byte[] payloadBytes = GetPreparedBytes();
 
-            if (message_authentication == MessageAuthentication.standard)
+            if (message_authentication == MessageAuthentication.Yes)
             {
                 int residual = payloadBytes.Length - 33;
                 // Copy cert_auth and calculate it over the prepared bytes if `cert_key` is set

@@ -4,24 +4,17 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Dordalix.Core.Attributes;
-using Dordalix.Core.Utilities;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using VelbeVik.BaseElement;
-using VelbeVik.ConfigurationManagment;
 using VelbeVik.Exceptions;
-using VelbeVik.MonitorViewerManagment;
-using VelbeVik.Transformation;
-using VelbeVik.TestCaseGeneration;
-using VelbeVik.Validators;
 using VelbeVik.Utilities;
 using VelbeVik.MessageManagment;
 using DevExpress.XtraTreeList;
-using VelbeVik.TestDescription;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-    [System.ComponentModel.LicenseProvider(typeof(CustomLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
     public class MessagesImpl : PesistObjectAbstractClass, IMessages, TreeList.IVirtualTreeListData
     {
@@ -48,6 +41,11 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         private BindingList<IMessageBase> boundMessages;
         #endregion
+
+        public MessagesImpl()
+        {
+            Messages = new List<IMessageBase>();
+        }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public void addChild(NamedElement child)

@@ -1,5 +1,4 @@
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Data;
 using OrderedPropertyGrid;
 using VelbeVik.BaseElement;
 using VelbeVik.Exceptions;
@@ -380,6 +379,17 @@ namespace PelraFen.BusinessTestCaseLibrary
         void TreeList.IVirtualTreeListData.VirtualTreeSetCellValue(VirtualTreeSetCellValueInfo info)
         {
 
+        }
+
+        public void init()
+        {
+            beginInit();
+            foreach (IFunction func in Functions ?? new List<IFunction>())
+            {
+                func.ParentNode = this;
+                func.init();
+            }
+            endInit();
         }
 
         bool m_disposed = false;

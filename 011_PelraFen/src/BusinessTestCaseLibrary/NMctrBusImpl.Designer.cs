@@ -5,7 +5,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     using System.ComponentModel.Design;
     using System.Runtime.CompilerServices;
     using VelbeVik.MessageManagment;
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.TestCaseLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class NMctrBusImpl : IctrBs, ICloneable
     {
         private bool _kom_parken_bn_nio;

@@ -6,7 +6,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     using System.Collections;
     using System.Runtime.CompilerServices;
     using VelbeVik.MessageManagment;
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.TestCaseLicenseProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class NMctrfbtImpl : IctrFktn, ICloneable
     {
         private enum Signals

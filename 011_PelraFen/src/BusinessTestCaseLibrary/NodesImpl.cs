@@ -33,7 +33,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         IDisposable,
         TreeList.IVirtualTreeListData
     {
-        private ImmutableList<NamedElement> childs;
+        private ImmutableList<NamedElement> childs = ImmutableList<NamedElement>.Empty;
 
         private string _ID;
         private string _Name;
@@ -143,7 +143,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             set => _TestSuites = value;
         }
 
-        private List<ITestSuitesNodes> _TestSuites;
+        private List<ITestSuitesNodes> _TestSuites = new List<ITestSuitesNodes>();
 
         [XmlArray("List_ModulesGroupes")]
         [Browsable(false)]
@@ -155,7 +155,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             set => _ModulesGroupes = value;
         }
 
-        private List<IModulesGroupe> _ModulesGroupes;
+        private List<IModulesGroupe> _ModulesGroupes = new List<IModulesGroupe>();
 
         [DisplayName("Directory Name")]
         [ReadOnly(true)]
@@ -196,7 +196,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         private string _ChildNamePrefix;
         private string _TestSuitePrefix;
-        private List<IScriptNode> _Nodes;
+        private List<IScriptNode> _Nodes = new List<IScriptNode>();
 
         #region IXmlSerializable Members
 

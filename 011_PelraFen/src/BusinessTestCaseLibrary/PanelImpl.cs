@@ -26,6 +26,16 @@ namespace PelraFen.BusinessTestCaseLibrary
         public static string DefaultName = "NewPanel";
 
         public event EventHandler IsRunningChanged;
+
+        [XmlIgnore, Browsable(false), IntellisenseBrowsable(false)]
+        public bool IsRunning => Runner?.IsRunning ?? false;
+
+        /// <summary>A panel of the old name takes the new one (its file and folder move with it).</summary>
+        [IntellisenseBrowsable(false)]
+        public void renamePanels(string oldName, string newName)
+        {
+            if (name == oldName) name = newName;
+        }
         public event EventHandler<PanelFormClosedEventArgs> on_panel_closed;
         
         [IntellisenseBrowsable(false), XmlIgnore, Browsable(false)]

@@ -103,6 +103,12 @@ namespace PelraFen.BusinessTestCaseLibrary
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public void addChild(NamedElement child)
+        {
+            if (child is IPanel panel) addChild(panel);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public void removeChild(NamedElement child)
         {
             // Non-panel elements are ignored; Panels is not null-checked here, unlike in addChild.
@@ -113,7 +119,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             }
         }
 
-        List<IPanel> _Panels;
+        List<IPanel> _Panels = new List<IPanel>();
 
         [Browsable(false)]
         public List<IPanel> Panels { [MethodImpl(MethodImplOptions.NoInlining)] get => _Panels; [MethodImpl(MethodImplOptions.NoInlining)] set => _Panels = value; }

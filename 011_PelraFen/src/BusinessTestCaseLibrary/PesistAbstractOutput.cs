@@ -13,7 +13,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// properties are XmlIgnore and the aggregate field is NonSerialized, so none of them survives
     /// saving and loading.
     /// </summary>
-    [LicenseProvider(typeof(Dordalix.Licensing.LicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public abstract class PesistAbstractOutput : PesistObjectAbstractClass
     {
         // Output window
@@ -29,6 +29,15 @@ namespace PelraFen.BusinessTestCaseLibrary
         }
 
         private ICachedOutputViewer _LocalOutput = null;
+
+        protected PesistAbstractOutput()
+        {
+            // Everything the node writes goes to the aggregate viewer, which always holds the
+            // node's own local copy.
+            _IOutputView = new AggregateOutputViewer();
+            _LocalOutput = new StringBuilderOutputViewer();
+            _IOutputView.SetOutputViewer("Local", _LocalOutput);
+        }
 
         static PesistAbstractOutput()
         {

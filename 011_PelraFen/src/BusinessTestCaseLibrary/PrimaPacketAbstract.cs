@@ -92,7 +92,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [IntellisenseBrowsable(false)]
-        protected virtual void Dispose()
+        public override void Dispose()
         {
             // Clearing the payload first drops the forward link before the base state is reset.
             PayloadPacket = null;
@@ -112,7 +112,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             // -1 marks a packet whose offset in the payload data has not been set yet.
             _beginning = -1;
-            _type_pack = VelbeVik.PROTOCOL_TYPE.DEFAULT;
+            _type_pack = VelbeVik.PROTOCOL_TYPE.UNKNOWN;
         }
 
         [IntellisenseBrowsable(false)]

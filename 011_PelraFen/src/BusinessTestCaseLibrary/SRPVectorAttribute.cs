@@ -1,4 +1,3 @@
-using VelbeVik.BusinessTestCaseLibrary;
 using VelbeVik.Utilities;
 using System.ComponentModel;
 
@@ -7,7 +6,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// <summary>
     /// Licensed type; the static constructor validates the license before first use.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class SRPVectorAttribute: VelbeVik.MessageManagment.ISRPVectorAttribute
     {
         private VelbeVik.MessageManagment.ISRPSubMessage _parent_sub_srp_message;

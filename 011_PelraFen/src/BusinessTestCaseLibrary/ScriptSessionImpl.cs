@@ -59,6 +59,13 @@ public class ScriptSessionImpl : ProjectObjectAbstractClass, IScriptSession
         SlowReadTimeout = 20;
     }
 
+    private ScriptSessionImpl()
+    {
+        Token_List = new ConcurrentDictionary<CancellationTokenSource, TestProject>();
+        GenerateReportFormats = new string[0];
+        prinotor_version = typeof(ScriptSessionImpl).Assembly.GetName().Version?.ToString();
+    }
+
     public static ScriptSessionImpl getInstance()
     { return _instance; }
 
@@ -102,8 +109,8 @@ public class ScriptSessionImpl : ProjectObjectAbstractClass, IScriptSession
 
         foreach (var d in Project.DataBases.DataBases.OfType<IFibexEthernet>())
         {
-            d.all_ecus.ForEach(s => s.consumed_services.ToList().ForEach(cs => AddPort(someIpPortRange, cs.service, cs.port)));
-            d.all_ecus.ForEach(s => s.provided_services.ToList().ForEach(ps => AddPort(someIpPortRange, ps.service, ps.port)));
+            d.get_all_ecus().ForEach(s => s.consumed_services.ToList().ForEach(cs => AddPort(someIpPortRange, cs.service, cs.port)));
+            d.get_all_ecus().ForEach(s => s.provided_services.ToList().ForEach(ps => AddPort(someIpPortRange, ps.service, ps.port)));
         }
 
         AppendPortsFromDb("TCP UPD Port Filter", someIpPortRange);
@@ -148,7 +155,10 @@ public class ScriptSessionImpl : ProjectObjectAbstractClass, IScriptSession
     /// </summary>
     private Lazy<Dictionary<string, XmlSerializer>> _Serializers = new Lazy<Dictionary<string, XmlSerializer>>(() =>
     {
-        return new Dictionary<string, XmlSerializer>() {
+        // The project's own types (keyed by type name) join the system types below. Dictionary
+        // value collections are left out: XmlSerializer refuses them (no default indexer).
+        var serializers = Tools.getSerializedType();
+        return new Dictionary<string, XmlSerializer>(serializers) {
       {"System.Object", new XmlSerializer(typeof(object))},
       {"System.Boolean", new XmlSerializer(typeof(bool))},
       {"System.Int32", new XmlSerializer(typeof(int))},
@@ -172,18 +182,6 @@ public class ScriptSessionImpl : ProjectObjectAbstractClass, IScriptSession
       {"System.Double[]", new XmlSerializer(typeof(double[]))},
       {"System.DateTime[]", new XmlSerializer(typeof(DateTime[]))},
       {"System.String[]", new XmlSerializer(typeof(string[]))},
-
-      {"System.Collections.Generic.Dictionary`2.ValueCollection[System.Object,System.Object]", new XmlSerializer(typeof(Dictionary<object,object>.ValueCollection))},
-      {"System.Collections.Generic.Dictionary`2.ValueCollection[System.String,System.Boolean]", new XmlSerializer(typeof(Dictionary<string,bool>.ValueCollection))},
-      {"System.Collections.Generic.Dictionary`2.ValueCollection[System.String,System.Int32]", new XmlSerializer(typeof(Dictionary<string,int>.ValueCollection))},
-      {"System.Collections.Generic.Dictionary`2.ValueCollection[System.String,System.UInt32]", new XmlSerializer(typeof(Dictionary<string,uint>.ValueCollection))},
-      {"System.Collections.Generic.Dictionary`2.ValueCollection[System.String,System.Int64]", new XmlSerializer(typeof(Dictionary<string,long>.ValueCollection))},
-      {"System.Collections.Generic.Dictionary`2.ValueCollection[System.String,System.UInt64]", new XmlSerializer(typeof(Dictionary<string,ulong>.ValueCollection))},
-      {"System.Collections.Generic.Dictionary`2.ValueCollection[System.String,System.Byte]", new XmlSerializer(typeof(Dictionary<string,byte>.ValueCollection))},
-      {"System.Collections.Generic.Dictionary`2.ValueCollection[System.String,System.Single]", new XmlSerializer(typeof(Dictionary<string,float>.ValueCollection))},
-      {"System.Collections.Generic.Dictionary`2.ValueCollection[System.String,System.Double]", new XmlSerializer(typeof(Dictionary<string,double>.ValueCollection))},
-      {"System.Collections.Generic.Dictionary`2.ValueCollection[System.String,System.DateTime]", new XmlSerializer(typeof(Dictionary<string,DateTime>.ValueCollection))},
-      {"System.Collections.Generic.Dictionary`2.ValueCollection[System.String,System.String]", new XmlSerializer(typeof(Dictionary<string,string>.ValueCollection))},
       };
     });
     public XmlSerializer getSerializerByName(string typeName)

@@ -8,7 +8,6 @@ using System.Threading;
 using VelbeVik.Decoder;
 using VelbeVik.Exceptions;
 using VelbeVik.Filters;
-using VelbeVik.Internationalization;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
 using VelbeVik.OutputView;
@@ -21,6 +20,7 @@ using PelraFen.Utils.PcapDevices;
 using Dordalix.Databases.Ethernet;
 using Dordalix.Traces;
 
+using static PelraFen.BusinessTestCaseLibrary.Resources;
 namespace PelraFen.BusinessTestCaseLibrary {
   [SuppressMessage("ReSharper", "UnusedMember.Global")]
   public class SenderReceiver : ISenderReceiver, IDisposable {
@@ -74,7 +74,7 @@ namespace PelraFen.BusinessTestCaseLibrary {
             if (record == null) break;
             // Only packet records can carry TCP, so other kinds are skipped and do not advance the
             // frame counter.
-            if (record.Kind != RecordKind.Packet) continue;
+            if (record.Kind != RecordKind.EthernetFrame) continue;
             CaptureDataImpl data = new CaptureDataImpl(record);
             frame++;
             data.frame_number = frame;
@@ -112,7 +112,7 @@ namespace PelraFen.BusinessTestCaseLibrary {
     /// message type matches the bus the record comes from.
     /// </summary>
     private static bool CanDecode(RecordKind kind, IMessageBase message)
-      => kind == RecordKind.Packet ||
+      => kind == RecordKind.EthernetFrame ||
          (int)kind == 0xe3 && message is IMessageCAN ||
          (int)kind == 0xd4 && message is IMessageLIN ||
          (int)kind == 0xd2 && message is IMessageFlexRay;
@@ -157,7 +157,7 @@ namespace PelraFen.BusinessTestCaseLibrary {
           // The frame counter is shared by every callback of this one capture and restarts at zero
           // for each capture started.
           frameNumber = frameNumber + 1;
-          CaptureDataImpl data = new CaptureDataImpl(record) { frame_number = frameNumber, direction = DataDirection.Rx };
+          CaptureDataImpl data = new CaptureDataImpl(record) { frame_number = frameNumber, direction = DataDirection.DIR_INPUT };
           if (message is IMessageHttp) {
             DecodeResult<ITCPPacket> result = DecodeTools.GetTCPLayer(data);
             if (result.Packet != null) {
@@ -274,7 +274,7 @@ namespace PelraFen.BusinessTestCaseLibrary {
     }
 
     private INetworkDevice NewReceiver(IMessageBase message, bool immediate = false) {
-      INetworkHardwareDevice receiver = PacketTools.GetReceiverDevice(message, isReceive: true);
+      INetworkHardwareDevice receiver = PacketTools.GetReceiverDevice(message, true);
       // Unlike InitNetWorkDevice, this receiver is not stored, so the caller owns and must dispose
       // it.
       INetworkDevice device = receiver.GetReceiverNetworkDevice();
@@ -366,7 +366,7 @@ namespace PelraFen.BusinessTestCaseLibrary {
       // the managed controller builds the frames itself.
       if (isForeignAddress || isTagged) {
         if (!isForeignAddress) {
-          ScriptSessionImpl.getInstance().IOutputViewer?.log($"{nameof(InterfaceTCPSniffer)} tried to capture Packets from " + message.ip_header.ip_address_source, OutputStringType.EVF);
+          ScriptSessionImpl.getInstance().IOutputViewer?.log($"InterfaceTCPSniffer tried to capture Packets from " + message.ip_header.ip_address_source, OutputStringType.EVF);
         }
         tcpController = new ManagedController(message, this, (filter as PcapFilter)?.ToCaptureFilter());
       } else {

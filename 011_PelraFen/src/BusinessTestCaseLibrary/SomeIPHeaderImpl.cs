@@ -4,7 +4,6 @@ using VelbeVik;
 using VelbeVik.DataBases;
 using VelbeVik.MessageManagment;
 using VelbeVik.Utilities;
-using PelraFen.Databases;
 using PelraFen.Utils;
 using System;
 using System.ComponentModel;
@@ -561,17 +560,17 @@ namespace PelraFen.BusinessTestCaseLibrary
                 this.service_identifier = value.service_parent_identifier;
                 switch (this.field_type)
                 {
-                    case VelbeVik.MessageManagment.field_type.GETTER:
+                    case VelbeVik.MessageManagment.field_type.getter:
                         {
                             this.method_identifier = value.getter_id;
                         }
                         break;
-                    case VelbeVik.MessageManagment.field_type.SETTER:
+                    case VelbeVik.MessageManagment.field_type.setter:
                         {
                             this.method_identifier = value.setter_id;
                         }
                         break;
-                    case VelbeVik.MessageManagment.field_type.NOTIFIER:
+                    case VelbeVik.MessageManagment.field_type.notifier:
                         {
                             this.method_identifier = value.notifier_id;
                         }

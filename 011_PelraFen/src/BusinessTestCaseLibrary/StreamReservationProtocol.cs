@@ -3,13 +3,12 @@ using System.Collections.Generic;
 using Dordalix.Core.Attributes;
 using VelbeVik.BaseElement;
 using VelbeVik.MessageManagment;
-using VelbeVik.BusinessTestCaseLibrary.Common;
 using VelbeVik.Exceptions;
-using VelbeVik.API;
 using VelbeVik.Utilities;
 using IMessage = VelbeVik.MessageManagment.IMessage;
 using System.Xml.Serialization;
 using System.ComponentModel;
+using VelbeVik;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
@@ -106,6 +105,8 @@ namespace PelraFen.BusinessTestCaseLibrary
         /// them from 1.
         /// </summary>
         private List<ISRPSubMessage> _messages = new List<ISRPSubMessage>();
+
+        protected MessageSRPImpl(bool initialize) : base(initialize) { }
 
         [XmlIgnore]
         [IntellisenseBrowsable(false)]
@@ -297,19 +298,19 @@ namespace PelraFen.BusinessTestCaseLibrary
                 }
                 else if (this.parent_srp_message.ethernet_header.ether_type == EtherType.SRP)
                 {
-                    if (this.attribute_type == MSRP.API.MSRPAttributeType.MSRP_ATTRIBUTE_TYPE_TALKER_ADVERTISE)
+                    if (this.attribute_type == MSRPAttributeType.MSRP_ATTRIBUTE_TYPE_TALKER_ADVERTISE)
                     {
                         return "Talker Advertise Attribute";
                     }
-                    else if (this.attribute_type == MSRP.API.MSRPAttributeType.MSRP_ATTRIBUTE_TYPE_TALKER_FAILED)
+                    else if (this.attribute_type == MSRPAttributeType.MSRP_ATTRIBUTE_TYPE_TALKER_FAILED)
                     {
                         return "Talker Failed Attribute";
                     }
-                    else if (this.attribute_type == MSRP.API.MSRPAttributeType.MSRP_ATTRIBUTE_TYPE_LISTENER)
+                    else if (this.attribute_type == MSRPAttributeType.MSRP_ATTRIBUTE_TYPE_LISTENER)
                     {
                         return "Listener Attribute";
                     }
-                    else if (this.attribute_type == MSRP.API.MSRPAttributeType.MSRP_ATTRIBUTE_TYPE_DOMAIN)
+                    else if (this.attribute_type == MSRPAttributeType.MSRP_ATTRIBUTE_TYPE_DOMAIN)
                     {
                         return "Domain Attribute";
                     }

@@ -7,7 +7,7 @@ using System.Text;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-    [LicenseProvider(typeof(Dordalix.Licensing.LicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     internal class StringBuilderOutputViewer : ICachedOutputViewer
     {
         private StringBuilder cache;

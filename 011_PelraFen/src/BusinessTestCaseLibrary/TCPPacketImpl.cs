@@ -28,6 +28,30 @@ namespace PelraFen.BusinessTestCaseLibrary
         private IIPOptions _option;
         private bool _auto_port;
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TCPPacketImpl()
+        {
+        }
+
+        /// <summary>
+        /// A decoded header: the 16-bit word after the acknowledgement number holds the data offset
+        /// (top 4 bits) and the flags (low 12 bits); the received checksum is kept as set.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TCPPacketImpl(ushort port_source, ushort port_destination, uint sequence_number, uint acknowledgement_number,
+            ushort offset_and_flags, ushort window_size, short checksum, ushort urgent_pointer)
+        {
+            this.port_source = port_source;
+            this.port_destination = port_destination;
+            _sequence_number = sequence_number;
+            uiAcknowledgementNumber = acknowledgement_number;
+            _data_offset = (ushort)(offset_and_flags >> 12);
+            _flags = offset_and_flags & 0xFFF;
+            _window_size = window_size;
+            _checksum = (ushort)checksum;
+            usUrgentPointer = urgent_pointer;
+        }
+
         /// <summary>
         /// Получить новый IPrimaPacket
         /// </summary>

@@ -110,7 +110,7 @@ public partial class TestProjectImpl : PrimaXmlSerializer, TestProject
         {
             foreach (var item in Ecus.nodes)
             {
-                nodes.Add(item);
+                nodes.Add((IEcuNodeBase)item);
             }
         }
 

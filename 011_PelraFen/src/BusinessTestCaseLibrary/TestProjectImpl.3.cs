@@ -11,7 +11,7 @@ using PelraFen.Utils;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-    public partial class TestProjectImpl : GarrozoXmlSerializer, TestProject
+    public partial class TestProjectImpl : PrimaXmlSerializer, TestProject
     {
         /// <summary>
         /// Resets the nodes, saves the scripts, then runs the selected scripts one after another on

@@ -16,7 +16,7 @@ using System.Threading;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-    public partial class TestProjectImpl : GarrozoXmlSerializer, TestProject
+    public partial class TestProjectImpl : PrimaXmlSerializer, TestProject
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void saveLoadScripts()

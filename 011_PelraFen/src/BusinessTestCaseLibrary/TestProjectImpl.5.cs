@@ -7,7 +7,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Xml.Serialization;
-using PelraFen.JSCode;
 using PelraFen.Utils;
 using VelbeVik;
 using VelbeVik.BaseElement;
@@ -17,7 +16,6 @@ using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using VelbeVik.RestBusSimulation.RestBusSimulationMQTT;
 using VelbeVik.TestCaseLibrary;
 using VelbeVik.Utilities;
-using DevExpress.XtraTreeList.Data;
 using ITestProject = VelbeVik.TestCaseLibrary.TestProject;
 
 namespace PelraFen.BusinessTestCaseLibrary
@@ -214,7 +212,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 						if (node.hasFile()) continue;
 						if (ScriptSessionImpl.getInstance().IOutputViewer != null)
 							ScriptSessionImpl.getInstance().IOutputViewer.log("read node script : " +node,
-							OutputStringType.LOG_COMMENT);
+							OutputStringType.Comment);
 					}
 
 					foreach (var sn in aTestProject.ScriptNodes.List_TestSuitesNodes)
@@ -223,7 +221,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 							if (node.hasFile()) continue;
 							if (ScriptSessionImpl.getInstance().IOutputViewer != null)
 								ScriptSessionImpl.getInstance().IOutputViewer.log("read node script : " + node,
-								OutputStringType.LOG_COMMENT);
+								OutputStringType.Comment);
 						}
 
 					foreach (var node in aTestProject.Ecus.nodes)
@@ -234,7 +232,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 							ScriptSessionImpl
 							.getInstance()
 							.IOutputViewer.log("read node script : " + node.name,
-							OutputStringType.LOG_COMMENT);
+							OutputStringType.Comment);
 					}
 
 					foreach (IFunction function in aTestProject.Functions.Functions)
@@ -242,7 +240,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 						if (function.hasFile()) continue;
 						if (ScriptSessionImpl.getInstance().IOutputViewer != null)
 							ScriptSessionImpl.getInstance().IOutputViewer.log("read node script : " + function,
-							OutputStringType.LOG_COMMENT);
+							OutputStringType.Comment);
 					}
 					foreach (var group in aTestProject.Functions.Groupes)
 					{
@@ -254,7 +252,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 								ScriptSessionImpl
 								.getInstance()
 								.IOutputViewer.log("read node script : " + function,
-								OutputStringType.LOG_COMMENT);
+								OutputStringType.Comment);
 
 						}
 					}

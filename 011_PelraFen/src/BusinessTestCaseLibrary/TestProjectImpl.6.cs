@@ -1,3 +1,4 @@
+using ITimer = VelbeVik.Utilities.ITimer;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
@@ -366,7 +367,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		}
 
 		[Browsable(false)]
-		public RestBusSimulationBase.IEcus Ecus
+		public VelbeVik.RestBusSimulation.RestBusSimulationBase.IEcus Ecus
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get

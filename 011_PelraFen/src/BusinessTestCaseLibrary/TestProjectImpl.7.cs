@@ -2,13 +2,7 @@ using DevExpress.XtraTreeList.Nodes;
 using Microsoft.Scripting;
 using Microsoft.Scripting.Hosting;
 using OrderedPropertyGrid;
-using PrimaCommonLib.CustomObjects;
-using PrimaCommonLib.DataBases;
-using PrimaCommonLib.MessageManagment;
-using PrimaCommonLib.RestBusSimulation.RestbusSimulationBase;
-using PrimaCommonLib.Utilities;
 using VelbeVik.BaseElement;
-using VelbeVik.BusinessTestCaseLibrary;
 using VelbeVik.DataBases;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
@@ -578,13 +572,14 @@ namespace PelraFen.BusinessTestCaseLibrary
                     // starts, so the session can cancel the new run.
                     this.cancellationTokenSource = new CancellationTokenSource();
 
-                    // The thread body only copies the three arguments into fields, so they are set
-                    // on the worker thread, not by the time runSequence returns.
+                    // The thread body copies the three arguments into fields (on the worker thread,
+                    // not by the time runSequence returns) and runs the selected scripts.
                     this.threadSequence = new Thread(() =>
                     {
                         this.log_path = log_path;
                         this.ecu_name = ecu_name;
                         this.ecu_ip = ecu_ip;
+                        runSelectedSequentiallyPar();
                     })
                     {
                         // As a background thread it does not keep the process alive on exit.

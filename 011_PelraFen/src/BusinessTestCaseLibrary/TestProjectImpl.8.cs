@@ -16,7 +16,7 @@ using PelraFen.Utils;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-    public partial class TestProjectImpl : GarrozoXmlSerializer, TestProject, NamedElement, VelbeVik.BaseElement.BaseElement, IProjectObject, IDisposable, INotifyPropertyChanged, IXmlSerializable, TreeList.IVirtualTreeListData
+    public partial class TestProjectImpl : PrimaXmlSerializer, TestProject, NamedElement, VelbeVik.BaseElement.BaseElement, IProjectObject, IDisposable, INotifyPropertyChanged, IXmlSerializable, TreeList.IVirtualTreeListData
     {
         /// <summary>
         /// Resolves a test file path in order: an existing file as given, then any rooted path even

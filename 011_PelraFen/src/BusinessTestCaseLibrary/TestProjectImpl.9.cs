@@ -8,59 +8,25 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using VelbeVik.BaseElement;
-using VelbeVik.BusinessTestCaseLibrary;
-using VelbeVik.Bypass;
-using VelbeVik.DataPool;
 using VelbeVik.DataBases;
-using VelbeVik.DataBases.Valremex;
-using VelbeVik.DataBases.Avb;
-using VelbeVik.DataBases.Ethtp;
-using VelbeVik.Diagnostic;
 using VelbeVik.Exceptions;
-using VelbeVik.GlobalVariables;
-using VelbeVik.InteractiveElements;
-using VelbeVik.Logging;
-using VelbeVik.Model;
-using VelbeVik.Network;
 using VelbeVik.OutputView;
-using VelbeVik.PDXElements;
-using VelbeVik.Reporter;
-using VelbeVik.Simulation;
-using VelbeVik.Tags;
-using VelbeVik.Test;
 using VelbeVik.TestCaseLibrary;
-using VelbeVik.TestRun;
 using VelbeVik.Utilities;
 using PelraFen.DataBases;
-using PelraFen.Logging;
-using PelraFen.Model;
-using PelraFen.OutputView;
 using PelraFen.Utils;
 using System.IO.Compression;
-using VelbeVik.Communication;
 using Dordalix.J2534;
-using VelbeVik.di_abe;
-using VelbeVik.di_abe.InteractiveElements;
-using VelbeVik.ECUChecks;
 using static PelraFen.BusinessTestCaseLibrary.TestProjectImpl;
-using VelbeVik.DataBases.Ldf;
-using Dordalix.Databases.FIBEX;
 using www.asam.net.xml.fbx;
-using Dordalix.Databases.Dbc;
 using Dordalix.Databases.Arxml;
-using Dordalix.Databases.Ldf;
-using VelbeVik.DataBases.Dbc;
 using Dordalix.Databases.Common;
 using Dordalix.Databases.Avb;
 using Dordalix.Databases.Valremex;
 using Dordalix.Databases.Ethtp;
-using VelbeVik.MQTT;
 using System.ComponentModel.Design;
-using VelbeVik.Vehicles;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Columns.Operations;
 using DevExpress.XtraTreeList.Nodes;
 
 /// <summary>
@@ -71,16 +37,15 @@ public partial class TestProjectImpl
     #region Databases
     /// <summary>
     /// Lazily yields the databases described by one project entry; nothing is loaded until
-    /// enumerated. A ';'-separated path whose parts all end in "xml" (which "arxml" also does) can
-    /// yield up to four databases; any other path yields exactly one.
+    /// enumerated. A ';'-separated path whose parts are all AUTOSAR files can yield up to four
+    /// databases; any other path yields exactly one.
     /// </summary>
-    private IEnumerable<IDataBase> EnumerateDatabases(string path, bool isLocal)
+    internal IEnumerable<IDataBase> EnumerateDatabases(string path, bool isLocal)
     {
         // Splitting never returns an empty array, so an empty path gives one empty entry, which
         // fails the extension check and goes to the format detection branch.
         string[] pathArray = path.Split(new char[]{';'});
-        if (pathArray.All((string f) =>
-        f.EndsWith("arxml", StringComparison.InvariantCultureIgnoreCase) || f.EndsWith("xml", StringComparison.InvariantCultureIgnoreCase))) {
+        if (pathArray.All((string f) => Tools.get_parser_type(f) == PARSER_TYPE.AUTOSAR)) {
             // One scan of all listed files sets each flag; the yields below follow from these
             // flags only.
             GetArxmlDatabaseTypes(pathArray, out var found, out var foundWait, out var foundPdu, out var foundEthernet, out var foundLin);
@@ -147,7 +112,7 @@ public partial class TestProjectImpl
                             FIBEX fibex = FIBEX.Load(path);
                             // Only a CAN-typed FIBEX file becomes a CAN database; every other
                             // FIBEX type is treated as Ethernet.
-                            if (fibex.database_type == DATABASE_TYPE.CAN) {
+                            if (fibex.get_database_type() == DATABASE_TYPE.CAN) {
                                 dataBase = new CanDatabase()
                                 {
                                     parser = fibex,
@@ -164,14 +129,14 @@ public partial class TestProjectImpl
                             }
                         }
                         catch (Exception) {
-                            IOutputViewer.log(Resources.TestProject_GetDatabases_UnableToReadFibexData, OutputStringType.error);
+                            IOutputViewer.log(Resources.TestProject_GetDatabases_UnableToReadFibexData, OutputStringType.Error);
                             throw new PrinotorException(Resources.TestProject_GetDatabases_UnableToReadFibexData);
                         }
 
                         break;
                     }
 
-                case PARSER_TYPE.CAN: {
+                case PARSER_TYPE.DBC: {
                     // CAN, LIN and EDIABAS databases get no parser here, so their file is not read
                     // at this point.
                     dataBase = new CanDatabase()
@@ -182,7 +147,7 @@ public partial class TestProjectImpl
                     break;
                 }
 
-                case PARSER_TYPE.LIN: {
+                case PARSER_TYPE.LDF: {
                     dataBase = new LinDatabase()
                     {
                         FileUrl = path,
@@ -228,7 +193,7 @@ public partial class TestProjectImpl
                     break;
                 }
 
-                case PARSER_TYPE.AVB: {
+                case PARSER_TYPE.ETHAVB: {
                     AVB avb = AVB.Load(path);
                     dataBase = new AvbDatabase()
                     {
@@ -239,7 +204,7 @@ public partial class TestProjectImpl
                     break;
                 }
 
-                case PARSER_TYPE.NONE:
+                case PARSER_TYPE.UNKNOWN:
                 default:
                     // Unrecognised formats still yield a database, typed NONE, so the caller
                     // always receives exactly one entry from this branch.
@@ -247,7 +212,7 @@ public partial class TestProjectImpl
                     {
                         FileUrl = path,
                         isLocal = isLocal,
-                        type = DATABASE_TYPE.NONE
+                        type = DATABASE_TYPE.UNKNOWN
                     };
                     break;
             }

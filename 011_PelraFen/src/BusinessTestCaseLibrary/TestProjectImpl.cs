@@ -94,7 +94,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		/// </summary>
 		static TestProjectImpl()
 		{
-			LicenseManager.Validate(typeof(TestProjectImpl));
+			System.ComponentModel.LicenseManager.Validate(typeof(TestProjectImpl));
 			Python.Runtime.PyObjectConversions.RegisterDecoder(new PyDecimalCodec());
 			Python.Runtime.PyObjectConversions.RegisterEncoder(new PyDecimalCodec());
 		}
@@ -567,7 +567,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 			object script_module = GetScriptModule(function);
 			if (script_module == null)
 			{
-				IOutputViewer.log(ex.Message, OutputStringType.ERROR);
+				IOutputViewer.log(ex.Message, OutputStringType.Error);
 				return;
 			}
 			if (getElementByName(script_module.ToString()) is IScriptNode n)
@@ -614,9 +614,10 @@ namespace PelraFen.BusinessTestCaseLibrary
 		}
 
         /// <summary>
-        /// Getter e Setter of the Adapters variable
+        /// Getter e Setter of the Adapters variable (kept in the project's .cfg file, not in its XML)
         /// </summary>
         [Browsable(false)]
+        [XmlIgnore]
         public IChannelAdapters Adapters
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

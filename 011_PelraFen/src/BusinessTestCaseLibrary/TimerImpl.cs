@@ -25,7 +25,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 #if !DEVELOPPERMODE
 	[LicenseProvider]
 #endif
-    public class TimerImpl : PesistObjectAbstractClass, ITimer
+    public class TimerImpl : PesistObjectAbstractClass, ITimer, TreeList.IVirtualTreeListData
     {
         #region Member
         private const string ScriptNodeGlobal = "SCRIPT_NODE";

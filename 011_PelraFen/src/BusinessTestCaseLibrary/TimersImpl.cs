@@ -7,8 +7,6 @@ using System.Xml.Serialization;
 using System.Linq;
 
 using VelbeVik.Utilities;
-using PrimaDatabase.SWCElements;
-using VelbeVik.DataflowAndPorts;
 using Dordalix.Core.Attributes;
 using PelraFen.Validators;
 using VelbeVik.Exceptions;
@@ -16,7 +14,7 @@ using PelraFen.Utils;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-	[LicenseProvider(typeof(Nagaris))]
+	[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 	[TypeConverter(typeof(PropertySorter))]
 	public class TimersImpl : PesistObjectAbstractClass, ITimers, IDisposable, DevExpress.XtraTreeList.TreeList.IVirtualTreeListData
 	{
@@ -95,7 +93,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 
 
 
-        private List<ITimer> _Timers;
+        private List<ITimer> _Timers = new List<ITimer>();
 
         public void addChild(NamedElement child)
         {

@@ -1,15 +1,11 @@
 using VelbeVik.MessageManagment;
-using PrimaMessageDatabase;
-using PrimaMessageDatabase.Avb;
-using PrimaMessageDatabase.Ethernet;
-using PrimaMessageDatabase.Ethernet.TP;
 using System.ComponentModel;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-    [LicenseProvider(typeof(Nagaris))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class TlsAlertImpl : ITlsAlert
     {
         static TlsAlertImpl()

@@ -1,15 +1,12 @@
+using System.Net.Security;
 using VelbeVik.MessageManagment;
-using PrimaMessageDatabase;
-using PrimaMessageDatabase.Avb;
-using PrimaMessageDatabase.Ethernet;
-using PrimaMessageDatabase.Ethernet.TP;
 using System.ComponentModel;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-    [LicenseProvider(typeof(Nagaris))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class TlsHandshakeImpl : ITlsHandshake
     {
         static TlsHandshakeImpl()

@@ -20,6 +20,25 @@ namespace PelraFen.BusinessTestCaseLibrary
         private readonly bool TransformTunneled;
         private readonly PelraFen.Utils.PcapDevices.EncapsulationRemover encapsulationRemover;
         #endregion
+        #region Constructor
+
+        /// <summary>
+        /// Starts writing everything the receiver captures through filter into file (pcap or
+        /// pcapng by extension); transformTunneled strips TECMP/CMP encapsulation first.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TraceRecorder(string file, INetworkDevice receiver, VelbeVik.Filters.IFilter filter, bool transformTunneled = false)
+        {
+            FilePath = file;
+            Receiver = receiver;
+            TransformTunneled = transformTunneled;
+            if (transformTunneled)
+                encapsulationRemover = new PelraFen.Utils.PcapDevices.EncapsulationRemover();
+            Cancellation = new CancellationTokenSource();
+            Writer = TraceFactory.NewWriter(file);
+            Receiver.StartCapture(filter, WriteRecord);
+        }
+        #endregion
         #region Public Properties
 
         public string FilePath
@@ -37,10 +56,9 @@ namespace PelraFen.BusinessTestCaseLibrary
         }
         public bool IsClosed
         {
-            // This returns true while a writer is still attached, the opposite of what the name
-            // suggests.
+            // Closed once the writer is released (end of capture or Dispose).
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return Writer != null; }
+            get { return Writer == null; }
         }
         #endregion
         #region Private Method

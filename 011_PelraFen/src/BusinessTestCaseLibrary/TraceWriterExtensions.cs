@@ -16,7 +16,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             var record = new TraceRecord
             {
-                Kind = capture.LinkLayerType,
+                Kind = (RecordKind)capture.LinkLayerType,
                 Timestamp = new TimeStamp(capture.Timeval).TotalSeconds,
                 Data = capture.Data
             };

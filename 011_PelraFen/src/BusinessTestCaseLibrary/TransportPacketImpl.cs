@@ -13,7 +13,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// Transport [Abstract] Packet implementation, defines abstract methods related TCP and UDP packet responsible for data transmision.
     /// </summary>
     [Serializable]
-    [LicenseProvider(typeof(Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
     public abstract class TransportPacketImpl : PrimaPacketAbstract, ITransportPacket
     {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using VelbeVik;
 using Dordalix.Core;
-using Dordalix.Core.Tracing;
 using VelbeVik.MessageManagment;
 using Dordalix.Core.Attributes;
 using PelraFen.Utils;
@@ -15,7 +14,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// </summary>
     [Serializable]
     [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
-    [LicenseProvider(typeof(Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class UDPHeaderImpl : PesistObjectAbstractClass, IUDPHeader, ICloneable, IXmlSerializable
     {
         private ushort _PortDestination, _PortSource;

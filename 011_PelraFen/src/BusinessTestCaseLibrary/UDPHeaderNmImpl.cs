@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using VelbeVik;
 using Dordalix.Core;
-using Dordalix.Core.Tracing;
 using VelbeVik.MessageManagment;
 using Dordalix.Core.Attributes;
 using PelraFen.Utils;
@@ -14,7 +13,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// Defines UDP NM header.
     /// </summary>
     [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
-    [LicenseProvider(typeof(Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class UDPHeaderNmImpl : PesistObjectAbstractClass, IUDPHeader, ICloneable, IXmlSerializable
     {
         private ushort _PortSource, _PortDestination;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using VelbeVik.MessageManagment;
 using PelraFen.Utils;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.BusinessConfiguration;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using Dordalix.Core.Attributes;
@@ -10,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-    [LicenseProvider(typeof(Dordalix.Core.Licensing.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
     public class UDPPacketImpl: TransportPacketImpl,IUDPPacket
     {
@@ -20,6 +19,21 @@ namespace PelraFen.BusinessTestCaseLibrary
         static UDPPacketImpl()
         {
             LicenseManager.Validate(typeof(UDPPacketImpl));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UDPPacketImpl()
+        {
+        }
+
+        /// <summary>A decoded header; the received length and checksum are kept as set.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UDPPacketImpl(ushort port_source, ushort port_destination, ushort length, ushort checksum)
+        {
+            this.port_source = port_source;
+            this.port_destination = port_destination;
+            _length = length;
+            _checksum = checksum;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -139,8 +153,8 @@ namespace PelraFen.BusinessTestCaseLibrary
             // Without an IP parent the pseudo header is empty, so the checksum then covers only
             // the UDP header and payload.
             byte[] pseudoHeader =
-                (((ITransportPacket)ParentPacket) as IIPBasePacket)?.
-                GetNetworkPseudoHeader((uint) length, (byte) ProtocolType.UDP) ?? new byte[0]; 
+                (ParentPacket as IIPBasePacket)?.
+                GetNetworkPseudoHeader((uint) length, (byte) System.Net.Sockets.ProtocolType.Udp) ?? new byte[0]; 
 
             // Inserting at 0 twice leaves the pseudo header first and the UDP header second, the
             // order callers index on.

@@ -1,17 +1,15 @@
 using System;
-using VelbeVik.CaseBuilder;
 using VelbeVik.MessageManagment;
 using VelbeVik.Utilities;
 using System.ComponentModel;
 using System.Drawing.Design;
 using Dordalix.Core.Attributes;
-using PelraFen.BusinessTestCaseLibrary.BusinessTestCaseEditor.VariableActions.VariableEditors;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 
 namespace PelraFen.BusinessTestCaseLibrary
 {
-    [LicenseProvider(typeof(Dordalix.Core.Licensing.AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class VariableImpl : IVariable
     {
         #region Variable member

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using VelbeVik.Exceptions;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
-using PelraFen.Parser;
 using PelraFen.Utils;
 using System.Xml.Serialization;
 using Dordalix.Core.Attributes;
@@ -22,7 +21,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     /// </summary>
     [Serializable]
     [TypeConverter(typeof(PropertySorter))]
-    public class VlanImpl : GarrozoPacketAbstract, IVlan, ICloneable
+    public class VlanImpl : PrimaPacketAbstract, IVlan, ICloneable
     {
         private short _header_length;
 

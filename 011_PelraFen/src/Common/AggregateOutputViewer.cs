@@ -8,7 +8,7 @@ namespace PelraFen.Common
 	[IntellisenseType(typeof(IOutputViewer))]
 	public class AggregateOutputViewer : ICachedOutputViewer, IOutputViewer
 	{
-		private readonly IDictionary<string, IOutputViewer> viewers;
+		private readonly IDictionary<string, IOutputViewer> viewers = new Dictionary<string, IOutputViewer>();
 
 		public void SetOutputViewer(string key, IOutputViewer viewer)
 		{

@@ -7,6 +7,12 @@ namespace PelraFen.Common
 	{
 		private readonly object logger;
 
+		/// <summary>Forwards to a Python logger object (log, error, debug, warn).</summary>
+		public PythonOutputViewer(object logger)
+		{
+			this.logger = logger;
+		}
+
 		public void log(string message)
 		{
 			((dynamic)logger).log(message);

@@ -12,7 +12,7 @@ namespace PelraFen.Common
     /// The static constructor validates the licence once, before the type is first used. A failed
     /// check throws, so the type can't be used at all.
     /// </summary>
-    [LicenseProvider(typeof(PelraFen.Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     internal class TraceLoggerListener : EventTraceListener, IDisposable
     {
 
@@ -28,6 +28,14 @@ namespace PelraFen.Common
         /// <summary>
         /// Untyped text is discarded. Only events routed through WriteEvent are recorded.
         /// </summary>
+        /// <summary>Collects the warnings and errors traced while it is attached.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TraceLoggerListener(IOutputViewer attachedLogger)
+        {
+            _attachedLogger = attachedLogger;
+            _logs = new List<Tuple<OutputStringType, string>>();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void Write(string message)
         {
@@ -71,11 +79,11 @@ namespace PelraFen.Common
             switch (eventType)
             {
                 case TraceEventType.Warning:
-                    type = OutputStringType.warn;
+                    type = OutputStringType.Warning;
                     break;
 
                 case TraceEventType.Error:
-                    type = OutputStringType.error;
+                    type = OutputStringType.Error;
                     break;
 
                 default:

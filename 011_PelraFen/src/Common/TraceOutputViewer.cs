@@ -4,7 +4,7 @@ using System.Diagnostics;
 
 namespace PelraFen.Common
 {
-    [LicenseProvider(typeof(PelraFen.Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     internal class TraceOutputViewer : IOutputViewer
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace PelraFen.Common
         /// </summary>
         public void log(string message, OutputStringType type)
         {
-            if (type == OutputStringType.warn || type == OutputStringType.error)
+            if (type == OutputStringType.Warning || type == OutputStringType.Error)
             {
                 Trace.TraceWarning(message);
             }

@@ -40,7 +40,7 @@ namespace PelraFen.Converters
 			{
 				// For an IEcuNode, data_base must be an IFibexEthernet. Otherwise the list
 				// constructor gets null and throws ArgumentNullException.
-				var values = new List<IECUEthernet>((((IEcuNode)context.Instance).data_base as IFibexEthernet).all_ecus);
+				var values = new List<IECUEthernet>((((IEcuNode)context.Instance).data_base as IFibexEthernet).get_all_ecus());
 
 				// The null entry is the empty choice. It is added once, even if the database list
 				// already holds a null.
@@ -64,7 +64,7 @@ namespace PelraFen.Converters
 
 			if (context != null && context.Instance != null && context.Instance is IEcuValremexNode && ((IEcuValremexNode)context.Instance).data_base != null)
 			{
-				var values = new List<IEcuValremex>((((IEcuValremexNode)context.Instance).data_base as IValremexDatabase).all_ecus);
+				var values = new List<IEcuValremex>((((IEcuValremexNode)context.Instance).data_base as IValremexDatabase).get_all_ecus());
 
 				if (!values.Contains(null))
 					values.Add(null);

@@ -35,14 +35,14 @@ namespace PelraFen.Converters
 			{
 			case ISignalDatabase _sigDb when _sigDb is ICanDatabase can:
 				// Frames sharing both name and id are shown once, keeping the first.
-				return can.all_frames.GroupBy(f => Tuple.Create(f.name, f.id))
+				return can.get_all_frames().GroupBy(f => Tuple.Create(f.name, f.id))
 					.Select(group => group.First()).ToList();
 
 			case ILinDatabase lin:
-				return lin.all_frames.Cast<IFrameInstance>().ToList();
+				return lin.get_all_frames().Cast<IFrameInstance>().ToList();
 
 			case IPduDatabase pdu:
-				return pdu.all_frames.Cast<IFrameInstance>()
+				return pdu.get_all_frames().Cast<IFrameInstance>()
 					.GroupBy(f => Tuple.Create(f.name, f.id))
 					.Select(group => group.First()).ToList()
 					?? null;

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.Reflection;
-using VelbeVik.DataInterfaces;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
-using VelbeVik.StateMachine;
 using PelraFen.Utils;
 
 namespace PelraFen.Converters

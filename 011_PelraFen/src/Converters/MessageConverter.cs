@@ -71,7 +71,7 @@ namespace PelraFen.Converters
             {
                 if (((VelbeVik.Utilities.IDataBaseProvider)context.Instance).data_base is IValremexDatabase)
                 {
-                    List<Dordalix.Databases.Valremex.IMessageValremex?>? messages = new List<Dordalix.Databases.Valremex.IMessageValremex?>((((VelbeVik.Utilities.IDataBaseProvider)context.Instance).data_base as IValremexDatabase)!.all_messages);
+                    List<Dordalix.Databases.Valremex.IMessageValremex?>? messages = new List<Dordalix.Databases.Valremex.IMessageValremex?>((((VelbeVik.Utilities.IDataBaseProvider)context.Instance).data_base as IValremexDatabase)!.get_all_messages());
                     if (messages == null)
                     {
                         return null;
@@ -90,7 +90,7 @@ namespace PelraFen.Converters
                 }
                 else if (((VelbeVik.Utilities.IDataBaseProvider)context.Instance).data_base is IEthtpDatabase)
                 {
-                    List<Dordalix.Databases.Ethtp.IMessageEthtpDb?>? messages = new List<Dordalix.Databases.Ethtp.IMessageEthtpDb?>((((VelbeVik.Utilities.IDataBaseProvider)context.Instance).data_base as IEthtpDatabase)!.all_messages);
+                    List<Dordalix.Databases.Ethtp.IMessageEthtpDb?>? messages = new List<Dordalix.Databases.Ethtp.IMessageEthtpDb?>((((VelbeVik.Utilities.IDataBaseProvider)context.Instance).data_base as IEthtpDatabase)!.get_all_messages());
                     if (messages == null)
                     {
                         return null;

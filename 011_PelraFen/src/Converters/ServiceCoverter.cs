@@ -9,7 +9,7 @@ using Dordalix.Databases.Ethernet;
 
 namespace PelraFen.Converters
 {
-    [LicenseProvider(typeof(Dordalix.License.LicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class ServiceCoverter :
         System.ComponentModel.TypeConverter
     {
@@ -121,7 +121,7 @@ namespace PelraFen.Converters
                     if (((IDataBaseProvider)((ISomeIPHeader)context.Instance).Message).data_base != null)
                     {
                         services = new List<IServiceInterface>((((IDataBaseProvider)((ISomeIPHeader)context.Instance).Message).data_base as IFibexEthernet)
-                            .all_services);
+                            .get_all_services());
                         if (services.Contains(null))
                         {
                             return new StandardValuesCollection(services);
@@ -141,7 +141,7 @@ namespace PelraFen.Converters
             {
                 if (((IDataBaseProvider)(IMessage)context.Instance).data_base != null)
                 {
-                    services = new List<IServiceInterface>((((IDataBaseProvider)(IMessage)context.Instance).data_base as IFibexEthernet).all_services);
+                    services = new List<IServiceInterface>((((IDataBaseProvider)(IMessage)context.Instance).data_base as IFibexEthernet).get_all_services());
                     if (services.Contains(null))
                     {
                         return new StandardValuesCollection(services);

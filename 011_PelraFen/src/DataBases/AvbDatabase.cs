@@ -9,7 +9,7 @@ using Dordalix.Databases.Common;
 
 namespace PelraFen.DataBases
 {
-    [LicensedIntellisenseType(ProductVariants.AVB, typeof(IAvbDatabase))]
+    [LicensedIntellisenseType(SpecReference.AVTP, typeof(IAvbDatabase))]
     public class AvbDatabase : DataBaseImpl, IAvbDatabase
     {
         public List<IEcuAvb> get_all_ecus()

@@ -17,6 +17,13 @@ namespace PelraFen.DataBases
         private Dictionary<EndPoint, IEnumerable<IMessageEthtpDb>> messages_src;
         private Dictionary<EndPoint, IEnumerable<IMessageEthtpDb>> messages_dst;
 
+        public EthtpDatabase()
+        {
+            messageByIdDict = new Dictionary<uint, IMessageEthtpDb>();
+            messages_src = new Dictionary<EndPoint, IEnumerable<IMessageEthtpDb>>();
+            messages_dst = new Dictionary<EndPoint, IEnumerable<IMessageEthtpDb>>();
+        }
+
         public List<IEcuEthtp> get_all_ecus()
         {
             IEthtpDB ethtpDataBase = parser as IEthtpDB;

@@ -7,7 +7,6 @@ using Dordalix.Databases.Common;
 using System.Net;
 using VelbeVik.Exceptions;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Databases.Ethernet.Impl;
 
 
 namespace PelraFen.DataBases
@@ -31,7 +30,7 @@ namespace PelraFen.DataBases
             var services = get_provided_services_by_ecu_name(ECUNAME);
             if (services == null) return null;
 
-            return services.Where(x => x.provided_event_groups != null && x.provided_event_groups.Length > 0).ToList();
+            return services.Where(x => x.event_handlers != null && x.event_handlers.Length > 0).ToList();
         }
 
         public List<IProvidedService> get_provided_services_with_eventgroups_by_ecu_ip(string ecu_name, string ip)
@@ -39,7 +38,7 @@ namespace PelraFen.DataBases
             var services = get_provided_services_by_ecu_ip(ecu_name, ip);
             if (services == null) return null;
 
-            return services.Where(x => x.provided_event_groups != null && x.provided_event_groups.Length > 0).ToList();
+            return services.Where(x => x.event_handlers != null && x.event_handlers.Length > 0).ToList();
         }
 
         /// <summary>
@@ -122,7 +121,7 @@ namespace PelraFen.DataBases
         {
             // Empty when the unit or service is unknown; null is returned only if the name lookup
             // itself returns null.
-            var eventgroup_list = get_consumed_services_by_ecu_name(ecu_name)?.Where(x => x.service_Identifier == service_id);
+            var eventgroup_list = get_consumed_services_by_ecu_name(ecu_name)?.Where(x => x.service.service_id == service_id);
             if (eventgroup_list == null)
                 return null;
 
@@ -134,7 +133,7 @@ namespace PelraFen.DataBases
         {
             // The address lookup throws for an unknown name or address, so the null check below
             // never applies.
-            var eventgroup_list = get_consumed_services_by_ecu_ip(ecu_name, ip).Where(x => x.service_Identifier == service_id);
+            var eventgroup_list = get_consumed_services_by_ecu_ip(ecu_name, ip).Where(x => x.service.service_id == service_id);
             if (eventgroup_list == null)
                 return null;
             var event_group = eventgroup_list.SelectMany(x => x.consumed_event_groups);
@@ -152,7 +151,7 @@ namespace PelraFen.DataBases
                 var ret = new List<UInt16>();
                 if(ecu.provided_services != null)
                 {
-                    ret.AddRange(ecu.provided_services.Where(i => i.service_Identifier == service_id && i.ip == ip).Select(i => i.instance_Identifier));
+                    ret.AddRange(ecu.provided_services.Where(i => i.service.service_id == service_id && i.ip == ip).Select(i => i.instance_id));
                 }
                 return ret;
             }
@@ -168,7 +167,7 @@ namespace PelraFen.DataBases
                 var ret = new List<UInt16>();
                 if (ecu.provided_services != null)
                 {
-                    ret.AddRange(ecu.provided_services.Where(i => i.service_Identifier == service_id).Select(i => i.instance_Identifier));
+                    ret.AddRange(ecu.provided_services.Where(i => i.service.service_id == service_id).Select(i => i.instance_id));
                 }
                 return ret;
             }
@@ -184,7 +183,7 @@ namespace PelraFen.DataBases
                 var ret = new List<UInt16>();
                 if (ecu.consumed_services != null)
                 {
-                    ret.AddRange(ecu.consumed_services.Where(i => i.service_Identifier == service_id && i.ip == ip).Select(i => i.instance_Identifier));
+                    ret.AddRange(ecu.consumed_services.Where(i => i.service.service_id == service_id && i.ip == ip).Select(i => i.instance_id));
                 }
                 return ret;
             }
@@ -202,7 +201,7 @@ namespace PelraFen.DataBases
 
                 if (ecu.consumed_services != null)
                 {
-                    ret.AddRange(ecu.consumed_services.Where(i => i.service_Identifier == service_id).Select(i => i.instance_Identifier));
+                    ret.AddRange(ecu.consumed_services.Where(i => i.service.service_id == service_id).Select(i => i.instance_id));
                 }
 
                 return ret;
@@ -220,7 +219,7 @@ namespace PelraFen.DataBases
             var service = get_service_by_identifier(serviceID);
 
             var provided_services = get_all_ecus().SelectMany(e => e.provided_services)
-                 .Where(x => x.service_Identifier == service.service_identifier);
+                 .Where(x => x.service.service_id == service.service_id);
 
 
             if (provided_services == null)
@@ -240,12 +239,12 @@ namespace PelraFen.DataBases
 
             if (provided_services == null)
                 return null;
-            var service = provided_services.Where(x => x.service_Identifier == serviceID);
+            var service = provided_services.Where(x => x.service.service_id == serviceID);
 
             if (service == null)
                 return null;
 
-            var instance = service.Where(x => x.instance_Identifier == instanceID);
+            var instance = service.Where(x => x.instance_id == instanceID);
 
             if (instance == null)
                 return null;
@@ -259,12 +258,12 @@ namespace PelraFen.DataBases
         /// </summary>
         public ushort[] get_instance_id_by_service(ushort ServiceID)
         {
-            var service = get_all_services().FirstOrDefault(x => ((ServiceInterface)x).service_identifier == ServiceID);
+            var service = get_all_services().FirstOrDefault(x => x.service_id == ServiceID);
 
             // find all the instances
             var instances = get_all_ecus().SelectMany(e => e.provided_services)
-                .Where(x => x.service_Identifier == ServiceID)
-                .Select(x => x.instance_Identifier);
+                .Where(x => x.service.service_id == ServiceID)
+                .Select(x => x.instance_id);
 
             return instances.ToArray();
         }

@@ -1,5 +1,4 @@
 using VelbeVik;
-using VelbeVik.SDLibrary;
 using PelraFen.SDLibraryImpl;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ using VelbeVik.DataBases;
 using Dordalix.Core.Attributes;
 using Dordalix.Databases.Ethernet;
 using PelraFen.BusinessTestCaseLibrary;
-using static VelbeVik.Constants.SomeIP;
 
 namespace PelraFen.DataBases;
 public partial class FibexEthernetDataBaseImpl : DataBaseImpl, IFibexEthernet
@@ -100,11 +98,11 @@ public partial class FibexEthernetDataBaseImpl : DataBaseImpl, IFibexEthernet
                         {
                             // The port is narrowed to ushort without a range check, so a value
                             // above 65535 wraps, for example 65536 becomes 0.
-                            entry.add_ipv4_option((ushort)item.port, item.ip, is_udp_option: true, is_end_option: true);
+                            entry.add_ipv4_option((ushort)item.port, item.ip, true, true);
                         }
                         else
                         {
-                            entry.add_ipv4_option((ushort)item.port, item.ip, is_udp_option: true, is_end_option: false);
+                            entry.add_ipv4_option((ushort)item.port, item.ip, true, false);
                         }
                     }
 
@@ -112,11 +110,11 @@ public partial class FibexEthernetDataBaseImpl : DataBaseImpl, IFibexEthernet
                     {
                         if (!item.ip.Equals("0.0.0.0"))
                         {
-                            entry.add_ipv4_option((ushort)item.port, item.ip, is_udp_option: false, is_end_option: true);
+                            entry.add_ipv4_option((ushort)item.port, item.ip, false, true);
                         }
                         else
                         {
-                            entry.add_ipv4_option((ushort)item.port, item.ip, is_udp_option: false, is_end_option: false);
+                            entry.add_ipv4_option((ushort)item.port, item.ip, false, false);
                         }
                     }
 
@@ -141,11 +139,11 @@ public partial class FibexEthernetDataBaseImpl : DataBaseImpl, IFibexEthernet
                     {
                         if (!item2.ip.Equals("0.0.0.0"))
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, is_udp_option: true, is_end_option: true);
+                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, true);
                         }
                         else
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, is_udp_option: true, is_end_option: false);
+                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, false);
                         }
                     }
 
@@ -153,11 +151,11 @@ public partial class FibexEthernetDataBaseImpl : DataBaseImpl, IFibexEthernet
                     {
                         if (!item2.ip.Equals("0.0.0.0"))
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, is_udp_option: false, is_end_option: true);
+                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, true);
                         }
                         else
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, is_udp_option: false, is_end_option: false);
+                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, false);
                         }
                     }
 
@@ -184,11 +182,11 @@ public partial class FibexEthernetDataBaseImpl : DataBaseImpl, IFibexEthernet
                     {
                         if (!item.ip.Equals("0.0.0.0"))
                         {
-                            entry.add_ipv4_option((ushort)item.port, item.ip, is_udp_option: true, is_end_option: true);
+                            entry.add_ipv4_option((ushort)item.port, item.ip, true, true);
                         }
                         else
                         {
-                            entry.add_ipv4_option((ushort)item.port, item.ip, is_udp_option: true, is_end_option: false);
+                            entry.add_ipv4_option((ushort)item.port, item.ip, true, false);
                         }
                     }
 
@@ -196,11 +194,11 @@ public partial class FibexEthernetDataBaseImpl : DataBaseImpl, IFibexEthernet
                     {
                         if (!item.ip.Equals("0.0.0.0"))
                         {
-                            entry.add_ipv4_option((ushort)item.port, item.ip, is_udp_option: false, is_end_option: true);
+                            entry.add_ipv4_option((ushort)item.port, item.ip, false, true);
                         }
                         else
                         {
-                            entry.add_ipv4_option((ushort)item.port, item.ip, is_udp_option: false, is_end_option: false);
+                            entry.add_ipv4_option((ushort)item.port, item.ip, false, false);
                         }
                     }
 
@@ -221,11 +219,11 @@ public partial class FibexEthernetDataBaseImpl : DataBaseImpl, IFibexEthernet
                     {
                         if (!item2.ip.Equals("0.0.0.0"))
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, is_udp_option: true, is_end_option: true);
+                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, true);
                         }
                         else
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, is_udp_option: true, is_end_option: false);
+                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, false);
                         }
                     }
 
@@ -233,11 +231,11 @@ public partial class FibexEthernetDataBaseImpl : DataBaseImpl, IFibexEthernet
                     {
                         if (!item2.ip.Equals("0.0.0.0"))
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, is_udp_option: false, is_end_option: true);
+                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, true);
                         }
                         else
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, is_udp_option: false, is_end_option: false);
+                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, false);
                         }
                     }
 

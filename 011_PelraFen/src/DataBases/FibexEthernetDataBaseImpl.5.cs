@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Databases.Ethernet.Scripting;
 
 namespace PelraFen.DataBases
 {
@@ -48,13 +47,13 @@ namespace PelraFen.DataBases
 							// unspecified address take the IPv4 path.
 							if (item.ip.Equals("0.0.0.0"))
 							{
-								entry.add_ipv4_option((ushort)item.port, item.ip, ip_is_multicast: true, ip_is_v6: true);
+								entry.add_ipv4_option((ushort)item.port, item.ip, true, true);
 							}
 							else
 							{
 								// UDP options are always marked multicast; TCP options below never
 								// are.
-								entry.add_ipv4_option((ushort)item.port, item.ip, ip_is_multicast: true, ip_is_v6: false);
+								entry.add_ipv4_option((ushort)item.port, item.ip, true, false);
 							}
 						}
 						// Not an else branch: UDP and TCP are checked independently.
@@ -62,11 +61,11 @@ namespace PelraFen.DataBases
 						{
 							if (item.ip.Equals("0.0.0.0"))
 							{
-								entry.add_ipv4_option((ushort)item.port, item.ip, ip_is_multicast: false, ip_is_v6: true);
+								entry.add_ipv4_option((ushort)item.port, item.ip, false, true);
 							}
 							else
 							{
-								entry.add_ipv4_option((ushort)item.port, item.ip, ip_is_multicast: false, ip_is_v6: false);
+								entry.add_ipv4_option((ushort)item.port, item.ip, false, false);
 							}
 						}
 						list.Add(entry);
@@ -89,22 +88,22 @@ namespace PelraFen.DataBases
 						{
 							if (item2.ip.Equals("0.0.0.0"))
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, ip_is_multicast: true, ip_is_v6: true);
+								entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, true);
 							}
 							else
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, ip_is_multicast: true, ip_is_v6: false);
+								entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, false);
 							}
 						}
 						if (item2.protocol.Contains("TCP"))
 						{
 							if (item2.ip.Equals("0.0.0.0"))
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, ip_is_multicast: false, ip_is_v6: true);
+								entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, true);
 							}
 							else
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, ip_is_multicast: false, ip_is_v6: false);
+								entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, false);
 							}
 						}
 						list.Add(entry2);
@@ -133,28 +132,28 @@ namespace PelraFen.DataBases
 						// TTL is passed as 0 rather than item.ttl; a subscribe entry with TTL 0 is
 						// what turns this into a stop-subscribe, so the entry type stays
 						// eSubscribeEventGroup.
-						IEntry entry = new EntryImpl(item.service.service_id, item.identifier, EntryType.eSubscribeEventGroup, 0u, item.service.minor_version, item.service.major_version);
+						IEntry entry = new EntryImpl(item.service.service_id, item.identifier, EntryType.eSubscribeEventGroup, 0, item.service.minor_version, item.service.major_version);
 						entry.event_group_id = item.eventgroup.identifier_integer;
 						if (item.protocol.Contains("UDP"))
 						{
 							if (item.ip.Equals("0.0.0.0"))
 							{
-								entry.add_ipv4_option((ushort)item.port, item.ip, ip_is_multicast: true, ip_is_v6: true);
+								entry.add_ipv4_option((ushort)item.port, item.ip, true, true);
 							}
 							else
 							{
-								entry.add_ipv4_option((ushort)item.port, item.ip, ip_is_multicast: true, ip_is_v6: false);
+								entry.add_ipv4_option((ushort)item.port, item.ip, true, false);
 							}
 						}
 						if (item.protocol.Contains("TCP"))
 						{
 							if (item.ip.Equals("0.0.0.0"))
 							{
-								entry.add_ipv4_option((ushort)item.port, item.ip, ip_is_multicast: false, ip_is_v6: true);
+								entry.add_ipv4_option((ushort)item.port, item.ip, false, true);
 							}
 							else
 							{
-								entry.add_ipv4_option((ushort)item.port, item.ip, ip_is_multicast: false, ip_is_v6: false);
+								entry.add_ipv4_option((ushort)item.port, item.ip, false, false);
 							}
 						}
 						list.Add(entry);
@@ -169,27 +168,27 @@ namespace PelraFen.DataBases
 					foreach (IProvidedService item2 in list2)
 					{
 						// TTL 0 here as well, so provided service entries are stop-subscribes too.
-						IEntry entry2 = new EntryImpl(item2.service.service_id, item2.instance_id, EntryType.eSubscribeEventGroup, 0u, item2.service.minor_version, item2.service.major_version);
+						IEntry entry2 = new EntryImpl(item2.service.service_id, item2.instance_id, EntryType.eSubscribeEventGroup, 0, item2.service.minor_version, item2.service.major_version);
 						if (item2.protocol.Contains("UDP"))
 						{
 							if (item2.ip.Equals("0.0.0.0"))
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, ip_is_multicast: true, ip_is_v6: true);
+								entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, true);
 							}
 							else
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, ip_is_multicast: true, ip_is_v6: false);
+								entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, false);
 							}
 						}
 						if (item2.protocol.Contains("TCP"))
 						{
 							if (item2.ip.Equals("0.0.0.0"))
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, ip_is_multicast: false, ip_is_v6: true);
+								entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, true);
 							}
 							else
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, ip_is_multicast: false, ip_is_v6: false);
+								entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, false);
 							}
 						}
 						list.Add(entry2);
@@ -215,28 +214,28 @@ namespace PelraFen.DataBases
 					foreach (IConsumedEventGroup item in list2)
 					{
 						// TTL 0 marks this as a stop-subscribe.
-						IEntry entry = new EntryImpl(item.service.service_id, item.identifier, EntryType.eSubscribeEventGroup, 0u, item.service.minor_version, item.service.major_version);
+						IEntry entry = new EntryImpl(item.service.service_id, item.identifier, EntryType.eSubscribeEventGroup, 0, item.service.minor_version, item.service.major_version);
 						entry.event_group_id = item.eventgroup.identifier_integer;
 						if (item.protocol.Contains("UDP"))
 						{
 							if (item.ip.Equals("0.0.0.0"))
 							{
-								entry.add_ipv4_option((ushort)item.port, item.ip, ip_is_multicast: true, ip_is_v6: true);
+								entry.add_ipv4_option((ushort)item.port, item.ip, true, true);
 							}
 							else
 							{
-								entry.add_ipv4_option((ushort)item.port, item.ip, ip_is_multicast: true, ip_is_v6: false);
+								entry.add_ipv4_option((ushort)item.port, item.ip, true, false);
 							}
 						}
 						if (item.protocol.Contains("TCP"))
 						{
 							if (item.ip.Equals("0.0.0.0"))
 							{
-								entry.add_ipv4_option((ushort)item.port, item.ip, ip_is_multicast: false, ip_is_v6: true);
+								entry.add_ipv4_option((ushort)item.port, item.ip, false, true);
 							}
 							else
 							{
-								entry.add_ipv4_option((ushort)item.port, item.ip, ip_is_multicast: false, ip_is_v6: false);
+								entry.add_ipv4_option((ushort)item.port, item.ip, false, false);
 							}
 						}
 						list.Add(entry);
@@ -251,27 +250,27 @@ namespace PelraFen.DataBases
 					foreach (IProvidedService item2 in list3)
 					{
 						// TTL 0 marks this as a stop-subscribe.
-						IEntry entry2 = new EntryImpl(item2.service.service_id, item2.instance_id, EntryType.eSubscribeEventGroup, 0u, item2.service.minor_version, item2.service.major_version);
+						IEntry entry2 = new EntryImpl(item2.service.service_id, item2.instance_id, EntryType.eSubscribeEventGroup, 0, item2.service.minor_version, item2.service.major_version);
 						if (item2.protocol.Contains("UDP"))
 						{
 							if (item2.ip.Equals("0.0.0.0"))
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, ip_is_multicast: true, ip_is_v6: true);
+								entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, true);
 							}
 							else
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, ip_is_multicast: true, ip_is_v6: false);
+								entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, false);
 							}
 						}
 						if (item2.protocol.Contains("TCP"))
 						{
 							if (item2.ip.Equals("0.0.0.0"))
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, ip_is_multicast: false, ip_is_v6: true);
+								entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, true);
 							}
 							else
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, ip_is_multicast: false, ip_is_v6: false);
+								entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, false);
 							}
 						}
 						list.Add(entry2);

@@ -62,7 +62,7 @@ namespace PelraFen.DataBases
                 return null;
 
             // Return event group with specific event group id
-            return event_groups.FirstOrDefault(eventgroup => eventgroup.event_group_id == event_group_id);
+            return event_groups.FirstOrDefault(eventgroup => eventgroup.identifier_integer == event_group_id);
         }
 
         /// <summary>
@@ -157,5 +157,6 @@ namespace PelraFen.DataBases
                 return _weak;
             }
         }
+        private WeakReference _weak;
     }
 }

@@ -9,8 +9,6 @@ using Dordalix.Databases.Ethernet;
 using System.ComponentModel;
 using PelraFen.BusinessTestCaseLibrary;
 using Dordalix.Core.Attributes;
-using Dordalix.Databases.Fibex;
-using Dordalix.Databases.Fibex.Identifiers;
 using System.Linq;
 
 namespace PelraFen.DataBases
@@ -35,6 +33,16 @@ namespace PelraFen.DataBases
         private readonly ServiceCache<Parameter[]> outputParams;
 
         #endregion
+
+        public FibexEthernetDataBaseImpl()
+        {
+            EventsById = new ConcurrentDictionary<uint, Event>();
+            MethodsById = new ConcurrentDictionary<uint, Method>();
+            FieldsById = new ConcurrentDictionary<uint, Field>();
+            inputParams = new ServiceCache<Parameter[]>();
+            outputParams = new ServiceCache<Parameter[]>();
+        }
+
         public override string ToString()
         {
             return "Fibex Ethernet " + this.FileUrl;
@@ -62,7 +70,7 @@ namespace PelraFen.DataBases
         /// <inheritdoc />
         public IECUEthernet get_ecu_by_identifier(string id)
         {
-            return get_all_ecus().FirstOrDefault(ecu => ecu.identifier == id);
+            return get_all_ecus().FirstOrDefault(ecu => ecu.ecu_id == id);
         }
 
         /// <inheritdoc />
@@ -76,7 +84,7 @@ namespace PelraFen.DataBases
                 // A miss is cached as null too, so an unknown pair is looked up in the service
                 // list only once and then returns null from the cache.
                 EventsById[keyId] = get_service_by_identifier(service_id)?.events
-                    ?.FirstOrDefault(e => e.event_id == method_id);
+                    ?.FirstOrDefault(e => e.identifier_integer == method_id);
             }
             return EventsById[keyId];
         }
@@ -88,7 +96,7 @@ namespace PelraFen.DataBases
             if (!MethodsById.ContainsKey(keyId))
             {
                 MethodsById[keyId] = get_service_by_identifier(service_id)?.methods
-                    ?.FirstOrDefault(m => m.method_id == method_id);
+                    ?.FirstOrDefault(m => m.identifier_integer == method_id);
             }
             return MethodsById[keyId];
         }
@@ -100,7 +108,7 @@ namespace PelraFen.DataBases
             if (!FieldsById.ContainsKey(keyId))
             {
                 FieldsById[keyId] = get_service_by_identifier(service_id)?.fields
-                    .FirstOrDefault(m => m.method_id == method_id);
+                    .FirstOrDefault(m => m.getter_id == method_id || m.setter_id == method_id || m.notifier_id == method_id);
             }
             return FieldsById[keyId];
         }
@@ -111,7 +119,7 @@ namespace PelraFen.DataBases
             // Returns null when the parser offers no signal catalog; only the first signal with a
             // matching short name is returned.
             if (!(parser is ISignalCatalog catalog)) return null;
-            var rep = catalog.signals?.FirstOrDefault(sig => sig.shortname == name);
+            var rep = catalog.signals?.FirstOrDefault(sig => sig.name == name);
             return rep;
         }
 
@@ -223,11 +231,11 @@ namespace PelraFen.DataBases
         /// <inheritdoc />
         public IECUEthernet[] get_ecus_by_ip(string ip)
         {
-            // Throws for a string that is not a valid IP address; control units without an
-            // announcing unicast address are skipped.
+            // Throws for a string that is not a valid IP address; the address is compared in its
+            // normal written form with each control unit's addresses.
             var ipAdress = IPAddress.Parse(ip);
             return get_all_ecus()
-                .Where(ecu => ecu.announcing_unicast_ip is not null && ecu.announcing_unicast_ip.Address.Equals(ipAdress))
+                .Where(ecu => ecu.get_ips().Contains(ipAdress.ToString()))
                 .ToArray();
         }
 
@@ -270,21 +278,21 @@ namespace PelraFen.DataBases
         public IEventGroup[] get_eventgroups_by_service(ushort ServiceID)
         {
             return get_all_services().Where(ecu => ecu.service_id == ServiceID)
-                .SelectMany(insterf => insterf.eventgroups).ToArray();
+                .SelectMany(insterf => insterf.event_groups).ToArray();
         }
 
         /// <inheritdoc />
         public IConsumedService[] get_consumed_services_by_ecu_id(string ECUID)
         {
             // An unknown control unit id gives an empty array, not null.
-            return get_all_ecus().Where(ecu => ecu.identifier == ECUID)?
+            return get_all_ecus().Where(ecu => ecu.ecu_id == ECUID)?
                 .SelectMany(ecu => ecu.consumed_services)?.ToArray();
         }
 
         /// <inheritdoc />
         public IProvidedService[] get_provided_services_by_ecu_id(string ECUID)
         {
-            return get_all_ecus().Where(ecu => ecu.identifier == ECUID)?
+            return get_all_ecus().Where(ecu => ecu.ecu_id == ECUID)?
                 .SelectMany(ecu => ecu.provided_services)?.ToArray();
         }
 
@@ -293,22 +301,22 @@ namespace PelraFen.DataBases
         {
             var consumed_services = get_consumed_services_by_ecu_id(ECUID);
             // Keeps only services that consume at least one event group.
-            return consumed_services?.Where(service => service.consumed_eventgroups is not null &&
-                                                       service.consumed_eventgroups.Any()).ToList();
+            return consumed_services?.Where(service => service.consumed_event_groups is not null &&
+                                                       service.consumed_event_groups.Any()).ToList();
         }
 
         public List<IProvidedService> get_provided_services_with_eventgroups_by_ecu_id(string ECUID)
         {
             var provided_services = get_provided_services_by_ecu_id(ECUID);
             // Keeps only services that provide at least one event group.
-            return provided_services?.Where(service => service.provided_eventgroups is not null &&
-                                                       service.provided_eventgroups.Any()).ToList();
+            return provided_services?.Where(service => service.event_handlers is not null &&
+                                                       service.event_handlers.Any()).ToList();
         }
 
         public List<IConsumedService> get_consumed_services_with_eventgroups_by_ecu_name(string ECUNAME)
         {
             return get_consumed_services_by_ecu_name(ECUNAME).Where(service =>
-                service.consumed_eventgroups is not null && service.consumed_eventgroups.Any()).ToList();
+                service.consumed_event_groups is not null && service.consumed_event_groups.Any()).ToList();
         }
     }
 };

@@ -8,12 +8,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using Sentry;
 using System.Runtime.CompilerServices;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
-using Dordalix.Databases.Arxml;
-using Dordalix.Databases.Arxml.Utils;
+using Dordalix.Databases.Utils;
+using ISignalDatabase = VelbeVik.DataBases.ISignalDatabase;
 
 
 namespace PelraFen.DataBases
@@ -206,17 +205,14 @@ namespace PelraFen.DataBases
             return new List<Dordalix.Databases.Lin.ScheduleTable>();
         }
 
-        List<ISignal> ISignalDatabase.all_signals
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public List<ISignal> get_all_signals()
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
+            if (parser is ISignalCatalog x)
             {
-                if (parser is ISignalCatalog x)
-                {
-                    return x.signals.ToList();
-                }
-                return new List<ISignal>();
+                return x.signals.ToList();
             }
+            return new List<ISignal>();
         }
 
 

@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using PelraFen.BusinessTestCaseLibrary;
 using VelbeVik.DataBases;
-using Dordalix.Databases.Arxml;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
 using Dordalix.Databases.Valremex;
 using Dordalix.Databases.Lin;
 using Dordalix.Core.Attributes;
 using Dordalix.Core.Licensing;
+using ISignalDatabase = VelbeVik.DataBases.ISignalDatabase;
 
 namespace PelraFen.DataBases
 {
@@ -189,7 +189,7 @@ namespace PelraFen.DataBases
         /// <summary>
         /// Fails with NullReferenceException when get_all_ecus returns null.
         /// </summary>
-        List<ISignalEcu> ISignalDatabase.all_ecus => this.get_all_ecus().Cast<ISignalEcu>().ToList();
+        List<ISignalEcu> ISignalDatabase.get_all_ecus() => this.get_all_ecus().Cast<ISignalEcu>().ToList();
 
         /// <summary>
         /// Gets all defined frames.
@@ -215,7 +215,7 @@ namespace PelraFen.DataBases
             return null;
         }
 
-        List<ISignal> ISignalDatabase.all_signals => this.get_all_signals().Cast<ISignal>().ToList();
+        List<ISignal> ISignalDatabase.get_all_signals() => this.get_all_signals().Cast<ISignal>().ToList();
 
         /// <summary>
         /// Gets all signals included in a specific frame.
@@ -269,7 +269,7 @@ namespace PelraFen.DataBases
         /// <summary>
         /// New empty list on every access, independent of the static get_schedule_tables.
         /// </summary>
-        List<ScheduleTable> ISignalDatabase.schedule_tables => new List<ScheduleTable>();
+        List<ScheduleTable> ISignalDatabase.get_schedule_tables() => new List<ScheduleTable>();
 
         /// <summary>
         /// Gets all frames that have included a given PDU triggering.

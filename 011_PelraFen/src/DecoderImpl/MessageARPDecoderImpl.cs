@@ -18,13 +18,13 @@ namespace PelraFen.DecoderImpl
             // this order matches its signature. Malformed address strings make the parse calls
             // throw.
             ArpPacket arp = new ArpPacket(
-                message.operation,
+                (ArpOperation)message.operation,
                 Tools.ParseMacAddress(message.target_mac_address),
                 IPAddress.Parse(message.target_ip_address),
                 Tools.ParseMacAddress(message.sender_mac_address),
                 IPAddress.Parse(message.sender_ip_address))
             {
-                HardwareAddressType = message.hardware_type,
+                HardwareAddressType = (LinkLayers)message.hardware_type,
                 ProtocolAddressType = (EthernetType)(ushort)message.proto_type,
                 ProtocolAddressLength = (int)message.protocol_size,
                 HardwareAddressLength = (int)message.hardware_size,

@@ -5,16 +5,14 @@ using VelbeVik.NetWorksConfig;
 using System;
 using System.Runtime.CompilerServices;
 using PelraFen.BusinessTestCaseLibrary;
-using PelraFen.Utils.TecmpUtils;
+using static PelraFen.Utils.TecmpUtils;
 using System.Linq;
 using Tools = PelraFen.Utils.Tools;
 using MacAddressTools = PelraFen.Utils.Tools;
 using PacketDotNet;
 using Dordalix.WireBytes;
 using System.Diagnostics;
-using PelraFen.Utils.AsamCmpUtils;
-using NetQD;
-using NetQD.Utils;
+using static PelraFen.Utils.AsamCmpUtils;
 
 namespace PelraFen.DecoderImpl
 {
@@ -100,7 +98,7 @@ namespace PelraFen.DecoderImpl
                     return null;
                 }
                 msg = new MessageCANImpl();
-                if (capture.link_layer == LinkLayer.SocketCan)
+                if (capture.link_layer == LinkLayer.CAN)
                 {
                     ((ICANLINHeader)msg.can_header).message_id = NetConverter.ToUInt32(capture.data, 0);
                     byte payloadLength = capture.data[4];
@@ -117,7 +115,7 @@ namespace PelraFen.DecoderImpl
                 }
                 else if (capture.link_layer == (LinkLayer)DataLinkKind.Ethernet)
                 {
-                    VlanHeader vlanHeader = DecodeTools.DecodeVlan(new ArraySegment<byte>(capture.data));
+                    VlanImpl vlanHeader = DecodeTools.DecodeVlan(new ArraySegment<byte>(capture.data));
                     int vlanLength = vlanHeader.HeaderLength;
                     // The EtherType sits after the two MAC addresses, shifted by any VLAN tags.
                     ushort etherType = MessageEncoderUtilImpl.extract(capture.data, 12 + vlanLength, (ushort)0);
@@ -193,7 +191,7 @@ namespace PelraFen.DecoderImpl
                 return null;
             }
 
-            msg.direction = (data[23] & BtsEvoCanData.DirectionMask) > 0 ? DataDirection.TX : DataDirection.RX;
+            msg.direction = (data[23] & BtsEvoCanData.DirectionMask) > 0 ? DataDirection.DIR_OUTPUT : DataDirection.DIR_INPUT;
             // IDE, EDL, BRS and ESI sit in the high byte of the big-endian control field, while
             // ACK and RTR are tested in the low byte.
             msg.can_header.extended = (controlField & (BtsEvoCanData.IDE << 8)) > 0;
@@ -218,7 +216,7 @@ namespace PelraFen.DecoderImpl
             int msgLength;
             int i;
 
-            msg.direction = IsDordalixMacAddress(capture) ? DataDirection.TX : DataDirection.RX;
+            msg.direction = IsDordalixMacAddress(capture) ? DataDirection.DIR_OUTPUT : DataDirection.DIR_INPUT;
             byte busIndex = MessageEncoderUtilImpl.extract(capture.data, canDataOffset + 2, (byte)0);
             // Bus index is zero-based here, unlike the receive layout, so 0 maps to "CANA".
             msg.can_header.bus = "CAN" + (char)('A' + busIndex);
@@ -268,7 +266,7 @@ namespace PelraFen.DecoderImpl
                 return null;
             }
 
-            msg.direction = (msgPayload.DataFlags & 0x4000) == 0 ? DataDirection.RX : DataDirection.TX;
+            msg.direction = (msgPayload.DataFlags & 0x4000) == 0 ? DataDirection.DIR_INPUT : DataDirection.DIR_OUTPUT;
             msg.can_header.bus = msgPayload.PortBus;
 
             switch (hdr.msgType)
@@ -331,7 +329,7 @@ namespace PelraFen.DecoderImpl
             }
 
             DataMessageHeader dataMsgHdr = DataMessageHeader.ParseDataMsgHeader(capturedData.data, headeroffset + 8);
-            msg.direction = dataMsgHdr.CommonFlags.HasFlag(DataMsgHeaderCommonFlags.DirOnIf) ? DataDirection.TX : DataDirection.RX;
+            msg.direction = dataMsgHdr.CommonFlags.HasFlag(DataMsgHeaderCommonFlags.DirOnIf) ? DataDirection.DIR_OUTPUT : DataDirection.DIR_INPUT;
             // The bus name combines the device and interface ids, for example device 3 and
             // interface 1 give "CAN3.1".
             msg.can_header.bus = $"CAN{hdr.DeviceId}.{dataMsgHdr.InterfaceId}";
@@ -383,7 +381,7 @@ namespace PelraFen.DecoderImpl
 
             // Frames whose destination MAC matches one of the two prefixes are treated as
             // transmitted.
-            msg.direction = IsDordalixMacAddress(capturedData) ? DataDirection.TX : DataDirection.RX;
+            msg.direction = IsDordalixMacAddress(capturedData) ? DataDirection.DIR_OUTPUT : DataDirection.DIR_INPUT;
             msg.payload = new byte[((ICANLINHeader)msg.can_header).length];
             for (i = 0; i < ((ICANLINHeader)msg.can_header).length; i++)
             {
@@ -452,7 +450,7 @@ namespace PelraFen.DecoderImpl
 
             // A leading type byte of 1 means received; any other accepted type is taken as
             // transmitted.
-            msg.direction = data[offset] == 1 ? DataDirection.RX : DataDirection.TX;
+            msg.direction = data[offset] == 1 ? DataDirection.DIR_INPUT : DataDirection.DIR_OUTPUT;
 
             string c = "CAN";
             // Bus numbers here are one-based, so bus 1 maps to "CANA"; a bus of 0 would give
@@ -462,7 +460,7 @@ namespace PelraFen.DecoderImpl
             ((ICANLINHeader)msg.can_header).length = length;
             // Receive events carry no payload, so only plain received frames and transmitted
             // frames get one; otherwise the payload keeps whatever the new message object holds.
-            if ((!isEvent && msg.direction == DataDirection.RX) || msg.direction == DataDirection.TX)
+            if ((!isEvent && msg.direction == DataDirection.DIR_INPUT) || msg.direction == DataDirection.DIR_OUTPUT)
             {
                 msg.payload = Tools.SubArray(data, offset + 17, length);
             }
@@ -470,6 +468,21 @@ namespace PelraFen.DecoderImpl
             // tick is taken as 40 ns; for example 1,000,000 ticks give 0.04 s.
             msg.timestamp = timestamp * 0.000000001m * 40;
             return msg;
+        }
+
+        public bool DecodeMessage(IMessageBase message, byte[] bytes, int offset, int length)
+        {
+            throw new NotSupportedException();
+        }
+
+        public IMessageBase DecodeMessage(byte[] bytes, int offset, int length)
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool DecodeMessage(IMessageBase message, ICapturedData capturedData)
+        {
+            throw new NotSupportedException();
         }
 
         /// <summary>

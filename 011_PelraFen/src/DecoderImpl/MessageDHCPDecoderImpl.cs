@@ -1,9 +1,6 @@
 using VelbeVik;
 using VelbeVik.MessageManagment;
 using PelraFen.BusinessTestCaseLibrary;
-using PelraFen.NetworkCaptureReadingTestCaseLibrary;
-using PelraFen.OTWTestCaseLibrary.Network;
-using PelraFen.OTWTestCaseLibrary.Network.UDP;
 using PelraFen.Utils;
 using System;
 using System.Net;
@@ -168,7 +165,7 @@ namespace PelraFen.DecoderImpl
 			message.flags = MessageEncoderUtilImpl.extract(bytes, offset + 10, (ushort)0);
 			message.ciaddr = GetIPAddress(bytes, offset + 12);
 			message.assigned_ip_address = GetIPAddress(bytes, offset + 16);
-			message.xid = MessageEncoderUtilImpl.extract<uint>(bytes, offset + 4, (uint)0);
+			message.xid = MessageEncoderUtilImpl.extract(bytes, offset + 4, (uint)0);
 			int num = bytes.Length - 240 - offset;
 			// Options are read only when the fixed 240-byte header is complete; everything after
 			// it to the end of the array is taken, and length is not used.

@@ -1,8 +1,5 @@
 using VelbeVik.Decoder;
 using VelbeVik.MessageManagment;
-using PelraFen.NetworkCaptureReadingTestCaseLibrary;
-using PelraFen.OTWTestCaseLibrary.Network;
-using PelraFen.OTWTestCaseLibrary.Network.UDP;
 using PelraFen.Utils;
 using System;
 

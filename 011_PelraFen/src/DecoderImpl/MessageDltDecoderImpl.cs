@@ -10,7 +10,7 @@ namespace PelraFen.DecoderImpl
     /// <summary>
     ///     dlt protocol decoder,accept udp packet contains dlt message and output dlt message
     /// </summary>
-    [LicenseProvider(typeof(Dordalix.LicenseValidation.LicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class MessageDltDecoderImpl : MultipartMessageDecoder<IMessageDlt, IMessageDlt>
     {
         /// <summary>

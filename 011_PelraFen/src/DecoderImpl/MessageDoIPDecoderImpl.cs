@@ -9,7 +9,7 @@ namespace PelraFen.DecoderImpl
     /// <summary>
     ///     doip protocol decoder,accept transport layer packet contains doip message and output doip message
     /// </summary>
-    [LicenseProvider(typeof(Dordalix.LicenseValidation.LicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class MessageDoIPDecoderImpl : MessageDiagBasicDecoderImpl
     {
         /// <summary>

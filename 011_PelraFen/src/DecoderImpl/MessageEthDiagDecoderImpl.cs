@@ -9,7 +9,7 @@ namespace PelraFen.DecoderImpl
     /// <summary>
     ///     ethernet diagnostic decoder,accept tcp packet contains diagnostic message and output ethernet diagnostic message
     /// </summary>
-    [LicenseProvider(typeof(Dordalix.LicenseValidation.LicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class MessageEthDiagDecoderImpl : MessageDiagBasicDecoderImpl
     {
         /// <summary>

@@ -1,8 +1,8 @@
 using VelbeVik.MessageManagment;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.Utils;
-using PelraFen.Utils.AsamCmpUtils;
-using PelraFen.Utils.TecmpUtils;
+using static PelraFen.Utils.AsamCmpUtils;
+using static PelraFen.Utils.TecmpUtils;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;

@@ -15,11 +15,11 @@ public class MessageHSFZDecoderImpl : MultipartMessageDecoder<IMessageHSFZ, IMes
         read = 0;
         if (length < 6) return false;
 
-        read = (int)MessageEncoderUtilImpl.extract(bytes, offset) + 6;
+        read = (int)MessageEncoderUtilImpl.extract(bytes, offset, 0u) + 6;
 
         if (read > length) return false;
 
-        message.bytes = bytes.SubArray(offset, read);
+        message.set_bytes(bytes.SubArray(offset, read));
         return true;
     }
 
@@ -42,7 +42,7 @@ public class MessageHSFZDecoderImpl : MultipartMessageDecoder<IMessageHSFZ, IMes
 
         if (length < 6) return false;
 
-        read = MessageEncoderUtilImpl.extract(buffer, offset) + 6;
+        read = MessageEncoderUtilImpl.extract(buffer, offset, 0) + 6;
 
         return read <= length;
     }

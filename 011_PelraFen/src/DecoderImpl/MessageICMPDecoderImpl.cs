@@ -42,14 +42,14 @@ namespace PelraFen.DecoderImpl
         /// </summary>
         /// <param name="capturedData"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override Utils.DecodeResult<IGarrozoPacket> DecodeParentPacket(ICapturedData capturedData)
+        protected override Utils.DecodeResult<IPrimaPacket> DecodeParentPacket(ICapturedData capturedData)
         {
             var ipv4Layer = PelraFen.Utils.DecodeTools.GetIPv4Layer(capturedData);
             if (ipv4Layer.Packet.protocol == TransportProtocols.Icmp)
             {
-                return ipv4Layer.As<IGarrozoPacket>();
+                return ipv4Layer.As<IPrimaPacket>();
             }
-            return Utils.DecodeResult<IGarrozoPacket>.Empty();
+            return Utils.DecodeResult<IPrimaPacket>.Empty();
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace PelraFen.DecoderImpl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override byte[] EncodeMessage(IMessageICMPv6 message)
         {
-            return ((IMessage)message).bytes;
+            return ((IMessage)message).get_bytes();
         }
 
         /// <summary>
@@ -37,14 +37,14 @@ namespace PelraFen.DecoderImpl
         /// </summary>
         /// <param name="capturedData"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override Utils.DecodeResult<IGarrozoPacket> DecodeParentPacket(ICapturedData capturedData)
+        protected override Utils.DecodeResult<IPrimaPacket> DecodeParentPacket(ICapturedData capturedData)
         {
             var ipv6Layer = PelraFen.Utils.DecodeTools.GetIPv6Layer(capturedData);
             if (ipv6Layer.Packet?.next_header == IPProtocol_Type.IPPROTO_ICMPV6_Val)
             {
-                return ipv6Layer.As<IGarrozoPacket>();
+                return ipv6Layer.As<IPrimaPacket>();
             }
-            return Utils.DecodeResult<IGarrozoPacket>.Empty();
+            return Utils.DecodeResult<IPrimaPacket>.Empty();
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace PelraFen.DecoderImpl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool DecodeMessage(IMessageICMPv6 message, byte[] bytes, int offset, int length)
         {
-            ((IMessage)message).bytes = Utils.Tools.SubArray(bytes, offset, length);
+            ((IMessage)message).set_bytes(Utils.Tools.SubArray(bytes, offset, length));
             return true;
         }
     }

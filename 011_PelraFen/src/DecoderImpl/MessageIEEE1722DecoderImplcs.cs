@@ -102,7 +102,7 @@ namespace PelraFen.DecoderImpl
         /// </summary>
         /// <param name="capturedData"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override Utils.DecodeResult<IGarrozoPacket> DecodeParentPacket(ICapturedData capturedData)
+        protected override Utils.DecodeResult<IPrimaPacket> DecodeParentPacket(ICapturedData capturedData)
         {
             var ethernetLayer = PelraFen.Utils.DecodeTools.GetEthernetLayer(capturedData);
             switch ((ushort)ethernetLayer.Packet.ether_type)
@@ -110,9 +110,9 @@ namespace PelraFen.DecoderImpl
                 case 0x22F0:
                 case 0x88B5:
 
-                    return ethernetLayer.As<IGarrozoPacket>();
+                    return ethernetLayer.As<IPrimaPacket>();
             }
-            return Utils.DecodeResult<IGarrozoPacket>.Empty();
+            return Utils.DecodeResult<IPrimaPacket>.Empty();
         }
 
 

@@ -91,7 +91,7 @@ namespace PelraFen.DecoderImpl
 			var channel = bus.ToString();
 			msg.lin_header.bus = MessageDecoderConstants.s400 + channel;
 			// A zero at byte 17 marks transmit; any other value marks receive.
-			msg.direction = data[17] == 0? DataDirection.tx : DataDirection.rx;
+			msg.direction = data[17] == 0? DataDirection.DIR_OUTPUT : DataDirection.DIR_INPUT;
 			msg.lin_header.message_id = data[18];
 			var payload_length = data[19];
 			msg.lin_header.length = (byte)payload_length;
@@ -149,7 +149,7 @@ namespace PelraFen.DecoderImpl
 						return null;
 					}
 					// Bit 0x4000 of the data flags marks transmit.
-					msg.direction = (((parsed_layer.DataFlags & 0x4000) != 0)? DataDirection.tx : DataDirection.rx);
+					msg.direction = (((parsed_layer.DataFlags & 0x4000) != 0)? DataDirection.DIR_OUTPUT : DataDirection.DIR_INPUT);
 				}
 				else {
 					return null;

@@ -42,7 +42,7 @@ namespace PelraFen.DecoderImpl
 			{
 				return false;
 			}
-			message.bytes = Tools.SubArray(bytes, offset, read);
+			message.set_bytes(Tools.SubArray(bytes, offset, read));
 			return true;
 		}
 

@@ -38,7 +38,7 @@ public class MessageSomeIPDecoderImpl : MultipartMessageDecoder<IMessageSomeIP, 
 		
 		var payload = new byte[read];
 		Array.Copy(bytes, offset, payload, 0, read);
-		message.bytes = payload;
+		message.set_bytes(payload);
 		return true;
     }
 

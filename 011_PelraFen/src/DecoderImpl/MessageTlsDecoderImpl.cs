@@ -76,6 +76,51 @@ namespace PelraFen.DecoderImpl
             return true;
         }
 
+        /// <summary>
+        /// Fills the alert (level, description) or the handshake (type, length and the offered or
+        /// chosen cipher suites of a ClientHello/ServerHello) from the record's content.
+        /// </summary>
+        private static void DecodeContent(IMessageTls message, byte[] content)
+        {
+            if (message.content_type == TlsContentTypes.Alert && content.Length >= 2)
+            {
+                message.alert = new TlsAlertImpl { level = (AlertLevels)content[0], description = (AlertDescription)content[1] };
+                return;
+            }
+            if (message.content_type != TlsContentTypes.Handshake || content.Length < 4)
+            {
+                return;
+            }
+            TlsHandshakeImpl handshake = new TlsHandshakeImpl
+            {
+                handshake_type = (HandshakeTypes)content[0],
+                length = (ushort)((content[2] << 8) | content[3])
+            };
+            message.handshake = handshake;
+            // After the type and 3-byte length: version (2), random (32), session id (1 + n).
+            int position = 4 + 2 + 32;
+            if (content.Length <= position)
+            {
+                return;
+            }
+            position += 1 + content[position];
+            if (handshake.handshake_type == HandshakeTypes.ClientHello && content.Length >= position + 2)
+            {
+                int count = MessageEncoderUtilImpl.extract(content, position, (ushort)0) / 2;
+                position += 2;
+                count = Math.Min(count, (content.Length - position) / 2);
+                handshake.cipher_suites = new System.Net.Security.TlsCipherSuite[count];
+                for (int i = 0; i < count; i++)
+                {
+                    handshake.cipher_suites[i] = (System.Net.Security.TlsCipherSuite)MessageEncoderUtilImpl.extract(content, position + 2 * i, (ushort)0);
+                }
+            }
+            else if (handshake.handshake_type == HandshakeTypes.ServerHello && content.Length >= position + 2)
+            {
+                handshake.cipher_suites = new[] { (System.Net.Security.TlsCipherSuite)MessageEncoderUtilImpl.extract(content, position, (ushort)0) };
+            }
+        }
+
         protected override IMessageTls NewMessage(bool initialize = true)
         {
             return new MessageTlsImpl(initialize);

@@ -12,7 +12,7 @@ namespace PelraFen.DecoderImpl
     /// <summary>
     ///     valremex protocol decoder
     /// </summary>
-    [LicenseProvider(typeof(Dordalix.LicenseValidation.LicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class MessageValreMexDecoderImpl : BasicMessageDecoder<IMessageValreMex>
     {
         /// <summary>
@@ -29,7 +29,7 @@ namespace PelraFen.DecoderImpl
             {
                 return null;
             }
-            return message.bytes;
+            return message.get_bytes();
         }
 
         public override bool DecodeMessage(IMessageValreMex message, byte[] bytes, int offset, int length)
@@ -67,7 +67,7 @@ namespace PelraFen.DecoderImpl
             {
                 // Too few trailing bytes for a certificate block, so authentication cannot be
                 // rated.
-                message.message_authentication = MessageAuthentication.MA_UNKNOWN;
+                message.message_authentication = MessageAuthentication.Empty;
             }
             return true;
         }

@@ -20,9 +20,9 @@ public abstract class MultipartMessageDecoder<TMessage, TPart> : BasicMessageDec
             return null;
         // A message that was never split re-encodes from its own bytes.
         if (message.messages == null || message.messages.Count == 0)
-            return message.bytes;
+            return message.get_bytes();
 
-        return Tools.Combine(message.messages.Select(m => m.bytes).ToArray());
+        return Tools.Combine(message.messages.Select(m => m.get_bytes()).ToArray());
     }
 
     public override bool DecodeMessage(TMessage message, byte[] bytes, int offset, int length)

@@ -1,11 +1,10 @@
 using System;
 using System.ComponentModel;
 using Dordalix.Core.Attributes;
-using PelraFen.Licensing;
 
 namespace PelraFen.DisposableObjects
 {
-    [LicenseProvider(typeof(LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class DisposableObject : IDisposable
     {
         [IntellisenseBrowsable(false)]

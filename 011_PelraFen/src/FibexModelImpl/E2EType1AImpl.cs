@@ -5,6 +5,17 @@ namespace PelraFen.FibexModelImpl;
 
 public class E2EType1AImpl : E2ETypeImpl, Ie2eType1A, Ie2eType
 {
+	/// <summary>
+	/// Profile 1A settings: the common ones plus the CRC and alive counter parameters.
+	/// </summary>
+	public E2EType1AImpl(ushort instance_id, string service_name, string event_name, int alive_counter_max_value,
+		ushort crc_id, double cyclic_time, decimal debounce_time, Parameter crc, Parameter alive_counter)
+		: base(instance_id, service_name, event_name, alive_counter_max_value, crc_id, cyclic_time, debounce_time)
+	{
+		PrpertyCrc = crc;
+		PrpertyAliveCounter = alive_counter;
+	}
+
 	[IntellisenseBrowsable(false)]
 	public Parameter PrpertyCrc { get; set; }
 

@@ -8,6 +8,16 @@ namespace PelraFen.FibexModelImpl;
 /// </summary>
 public class E2EType1CImpl : E2EType1AImpl, Ie2eType1C, Ie2eType1A, Ie2eType
 {
+	/// <summary>
+	/// Profile 1C settings: those of 1A plus the CHL parameter.
+	/// </summary>
+	public E2EType1CImpl(ushort instance_id, string service_name, string event_name, int alive_counter_max_value,
+		ushort crc_id, double cyclic_time, decimal debounce_time, Parameter crc, Parameter alive_counter, Parameter chl)
+		: base(instance_id, service_name, event_name, alive_counter_max_value, crc_id, cyclic_time, debounce_time, crc, alive_counter)
+	{
+		PrpertyChl = chl;
+	}
+
 	public Parameter PrpertyChl { get; set; }
 
 	public int PropertyChlLength { get; set; }

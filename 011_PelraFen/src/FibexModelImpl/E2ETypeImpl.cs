@@ -10,6 +10,21 @@ namespace PelraFen.FibexModelImpl;
 /// </summary>
 public class E2ETypeImpl : Ie2eType
 {
+	/// <summary>
+	/// E2E settings of one event or field notification of a service instance.
+	/// </summary>
+	public E2ETypeImpl(ushort instance_id, string service_name, string event_name, int alive_counter_max_value,
+		ushort crc_id, double cyclic_time, decimal debounce_time)
+	{
+		PropertyInstanceID = instance_id;
+		PropertyServiceName = service_name;
+		PropertyEventName = event_name;
+		PropertyAliveCounterMaxValue = alive_counter_max_value;
+		PropertyCrcId = crc_id;
+		PropertyCyclicTime = cyclic_time;
+		PropertyDebounceTime = (double)debounce_time;
+	}
+
 	public uint PropertyDataID { get; set; }
 
 	/// <summary>

@@ -9,6 +9,9 @@ using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik.TestCaseLibrary;
 using VelbeVik.Utilities;
+using VelbeVik;
+using VelbeVik.MessageManagment;
+using PelraFen.RestBusSimulation.RestBusSimulationSOMEIP.Options;
 
 using PelraFen.Networking.SomeIp;
 using PelraFen.RestBusSimulation;
@@ -73,7 +76,7 @@ namespace PelraFen.FibexModelImpl
                 // parameters can be overrided by specifing the path 
 
                 // the we set them all
-                SetValue(PayloadPatcher.Patch(node.values, path, value), node);
+                SetValue(PayloadPatcher.Patch(node.get_values(), path, value), node);
             }
         }
 
@@ -180,8 +183,8 @@ namespace PelraFen.FibexModelImpl
             var merged_nodes = GetExchangedServiceNodes(selector, out element);
             // Process nodes come first and event-group children are appended after them. Both are
             // queried lazily, so each enumeration re-reads the service children.
-            nodes = merged_nodes.SelectMany(n => n.service_node_children.OfType<IProcessNode>());
-            nodes = nodes.Concat(merged_nodes.SelectMany(n => n.service_node_children.OfType<IEventGroupNode>()));
+            nodes = merged_nodes.SelectMany(n => n.ProcessNodes ?? new List<IProcessNode>());
+            nodes = nodes.Concat(merged_nodes.SelectMany(n => (n.event_group_nodes ?? new List<IEventGroupNode>()).OfType<IProcessNode>()));
             // "*" as the element keeps every child. Without a dot, element stays null and is still
             // passed to the filter.
             if (element != "*") nodes = FilterProcessNodes(nodes, element);
@@ -294,9 +297,9 @@ namespace PelraFen.FibexModelImpl
                             // setter ids.
                             return field.Field.getter_id == element_id || field.Field.notifier_id == element_id || field.Field.setter_id == element_id;
                         case MethodNodeImpl method:
-                            return method.Method.method_id == element_id;
+                            return method.Method.identifier_integer == element_id;
                         case EventNodeImpl @event:
-                            return @event.Event.event_id == element_id;
+                            return @event.Event.identifier_integer == element_id;
                         default:
                             return false;
                     }
@@ -325,6 +328,26 @@ namespace PelraFen.FibexModelImpl
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// Sends one SD message offering the service with the given TTL, through adapter0 (sender)
+        /// and adapter1 (receiver) when they are given, and returns that message.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IMessageSomeIPSD offer_service(IProvidedServiceNode service, int time_to_leave, string adapter0, string adapter1)
+        {
+            IMessageSomeIPSD sd = ((PelraFen.RestBusSimulation.SDManager.SDMessageManagerImpl)sd_manager).create_msg_sd();
+            if (!string.IsNullOrEmpty(adapter0))
+                sd.SenderAdapter_id = adapter0;
+            if (!string.IsNullOrEmpty(adapter1))
+                sd.ReceiverAdapter_id = adapter1;
+            IEntry entry = sd.add_offer_service_entry(service.service_id, service.instance_id, time_to_leave,
+                (byte)service.element.service.major_version, service.element.service.minor_version);
+            CreateOption.add_option(sd, ip_multicast_address, service.protocol?.Contains("UDP") ?? false, service.protocol?.Contains("TCP") ?? false, service);
+            entry.options = sd.options;
+            send_sd(sd);
+            return sd;
         }
 
         private void RemoveValueChangedHandler(EventHandler<ValueChangedArgs> d)

@@ -7,44 +7,27 @@ using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using Dordalix.Core.Attributes;
 using Dordalix.Databases;
-using Dordalix.Databases.Schema;
 using Dordalix.Pendulum;
 using OrderedPropertyGrid;
 using VelbeVik.BaseElement;
-using VelbeVik.BusDevice;
-using VelbeVik.Configuration;
 using VelbeVik.Decoder;
-using VelbeVik.DumpRecord;
 using VelbeVik.MessageManagment;
-using VelbeVik.Network;
 using VelbeVik.OutputView;
-using VelbeVik.RestBusSimulation.OSEKOS;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
-using VelbeVik.RestBusSimulation.Utils;
 using VelbeVik.TestCaseLibrary;
-using VelbeVik.TestCaseLibrary.Manager.Duplex;
-using VelbeVik.TestCaseLibrary.ParameterList;
-using VelbeVik.TestCaseLibrary.RestApi;
 using VelbeVik.Utilities;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.SomeIPManager;
 
-using Dordalix.Databases.Arxml.SomeIP;
 
-using VelbeVik.Decoder.SomeIP;
 
-using PelraFen.RestBusSimulation.SomeIP;
 using Dordalix.Core;
-using PelraFen.RestBusSimulation.SomeIP.SomeIPManager.Duplex;
-using PelraFen.TcpIp.Resolver;
-using VelbeVik.FibexModel;
 using Dordalix.Databases.Ethernet;
 using PelraFen.RestBusSimulation.Utils;
-using VelbeVik.RestBusSimulation.RestBusSimulationBase.Duplex;
 using Dordalix.Pendulum.Schedulers;
 using PacketDotNet;
-using Dordalix.Databases.Avb.Rvf;
-using PelraFen.RestBusSimulation.SomeIP.Duplex;
+using PelraFen.TcpIp;
+using VelbeVik;
 
 namespace PelraFen.FibexModelImpl
 {
@@ -208,13 +191,14 @@ namespace PelraFen.FibexModelImpl
         [MethodImpl(MethodImplOptions.NoInlining)]
         private IEnumerable<ISubscribedEventGroupNode> GetSubscribedNodes(ushort service_identifier, ushort method_identifier)
         {
-            // A provided service id or method id of 0xFFFF matches any value. Only live nodes are
-            // returned.
+            // A provided service id or method id of 0xFFFF matches any value. Only live (subscribed)
+            // nodes are returned; the method id is one of the events or field notifiers of the
+            // node's event group.
             return subscribed_eventgroup_nodes.Where(x =>
             {
-                return x.is_alive() 
+                return x.state == ServiceState.SUBSCRIBED
                     && (service_identifier == x.provided_service.service_id || x.provided_service.service_id == 0xFFFF)
-                    && (method_identifier == x.provided_service.method_id || x.provided_service.method_id == 0xFFFF);
+                    && (method_identifier == 0xFFFF || x.GetAllPrcessNodes().Any(p => p.element_identifier == method_identifier || (p as IFieldNode)?.Field?.notifier_id == method_identifier));
             });
         }
 

@@ -2,16 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Dordalix.Core.Utility;
 using VelbeVik.BaseElement;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using PelraFen.RestBusSimulation.RestBusSimulationBase;
 using System.Diagnostics;
 using Nito.AsyncEx.Synchronous;
-using Dordalix.Core.Extensions;
-using Dordalix.Core.Collections;
-using VelbeVik.FibexModel;
 using System.Runtime.Serialization.Json;
 using Microsoft.Scripting.Utils;
 using static VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.IEcuNode;
@@ -19,8 +15,6 @@ using VelbeVik.Utilities;
 
 namespace PelraFen.FibexModelImpl
 {
-    using IDbAttribute = VelbeVik.Utilities.Database.Arxml.Abstraction.IDbAttribute;
-
     /// <inheritdoc>
     ///   <cref>IEcuNode</cref>
     /// </inheritdoc>
@@ -39,8 +33,8 @@ namespace PelraFen.FibexModelImpl
 			{
                 // The query is built once and cached, but it is deferred: every enumeration
                 // re-reads provided_service_nodes, so nodes added later still appear. Nodes whose
-                // process_nodes is null are skipped rather than throwing in SelectMany.
-                _processNodes ??= provided_service_nodes.Where(x => x.process_nodes.IsNotNull()).SelectMany(x => x.process_nodes!);
+                // ProcessNodes is null are skipped rather than throwing in SelectMany.
+                _processNodes ??= provided_service_nodes.Where(x => x.ProcessNodes != null).SelectMany(x => x.ProcessNodes);
                 // Never null after the first call, since the cached query itself is always
                 // assigned.
                 return _processNodes;
@@ -53,14 +47,14 @@ namespace PelraFen.FibexModelImpl
 		[MethodImpl(MethodImplOptions.NoInlining)]
         public void StartEventFire()
 		{
-			// Iterate through all Event Nodes
-			foreach (var item in processNodes.OfType<IEventNode>().Where(x => x.method == ProcessMethodEnum.fireAtThisNode))
+			// Iterate through all enabled Event Nodes
+			foreach (var item in processNodes.OfType<IEventNode>().Where(x => x.enable))
 			{
                 // Filter out the matching ClientID
                 var subscribedEventGroup = GetSubscribedNodes(item.ProvidedServiceNode.service_id, item.element_identifier).FirstOrDefault();
 
 				// Initiate Process Scheduler
-                UpdateScheduler(item, item.fire(subscribedEventGroup), item.delay);
+                UpdateScheduler(item, item.fire(subscribedEventGroup), item.get_delay());
 			}
 		}
 
@@ -70,14 +64,14 @@ namespace PelraFen.FibexModelImpl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void StartFieldFire()
         {
-            // Iterate through all Field Nodes
-            foreach (var item in processNodes.OfType<IFieldNode>().Where(x => x.method is ProcessMethodEnum.fireAtThisNode or ProcessMethodEnum.fieldFire))
+            // Iterate through all enabled Field Nodes
+            foreach (var item in processNodes.OfType<IFieldNode>().Where(x => x.enable))
             {
                 // Filter out the matching ClientID
                 var subscribedEventGroup = GetSubscribedNodes(item.ProvidedServiceNode.service_id, item.element_identifier).FirstOrDefault();
 
                 // Initiate Process Scheduler
-                UpdateScheduler(item, item.fire(subscribedEventGroup), item.delay);
+                UpdateScheduler(item, item.fire(subscribedEventGroup), item.get_delay());
             }
         }
     }

@@ -60,21 +60,18 @@ namespace PelraFen.FibexModelImpl
                                         persistent_object.beginInit();
                                     }
                                     // When a protocol is set, the first instance of that service
-                                    // id whose protocol short name matches, ignoring case, is
-                                    // chosen. Instance name and instance id are not checked in
-                                    // that case.
+                                    // id whose protocol matches, ignoring case, is chosen. The
+                                    // instance id is not checked in that case.
                                     if (serv.protocol != null)
                                     {
-                                        serv.element = ecu.find_provided_service_instances(serv.service_id)?.FirstOrDefault<Dordalix.Databases.Ethernet.IProvidedService>(x => x.protocol.shortName.Equals(serv.protocol, StringComparison.OrdinalIgnoreCase));
+                                        serv.element = ecu.find_provided_service_instances(serv.service_id)?.FirstOrDefault<Dordalix.Databases.Ethernet.IProvidedService>(x => x.protocol.Equals(serv.protocol, StringComparison.OrdinalIgnoreCase));
                                     }
                                     else
                                     {
-                                        // Without a protocol, the instance must match both the
-                                        // short name, ignoring case, and the exact instance id. If
-                                        // the unit has no instances for the service id, the ?.
-                                        // leaves element null.
-                                        serv.element = ecu.find_provided_service_instances(serv.service_id)?.FirstOrDefault<Dordalix.Databases.Ethernet.IProvidedService>(x => x.serviceInstanceShortName.Equals(serv.instanceShortName, StringComparison.OrdinalIgnoreCase)
-                                        && x.serviceInstanceID == serv.instanceId);
+                                        // Without a protocol, the instance must match the stored
+                                        // instance id. If the unit has no instances for the
+                                        // service id, the ?. leaves element null.
+                                        serv.element = ecu.find_provided_service_instances(serv.service_id)?.FirstOrDefault<Dordalix.Databases.Ethernet.IProvidedService>(x => x.instance_id == serv.identifier);
                                     }
                                     // When no instance matches, event groups and process nodes are
                                     // not linked. The service only gets an error logged, and it is
@@ -116,7 +113,7 @@ namespace PelraFen.FibexModelImpl
                                                 // initialized once for each role.
                                                 if (element is IEventNode)
                                                 {
-                                                    Dordalix.Databases.Ethernet.IEvent @event = null;
+                                                    Dordalix.Databases.Ethernet.Event @event = null;
                                                     // A reference that is already set is reused and is
                                                     // not looked up again. A database lookup by service
                                                     // id and element identifier happens only while the
@@ -124,7 +121,7 @@ namespace PelraFen.FibexModelImpl
                                                     if (((IEventNode)element).Event != null)
                                                     {
                                                         @event = ((IEventNode)element).Event;
-                                                        IOutputViewer?.log(string.Format("{0} Event Node {1} succesfully evaluated for Service {2}!", name, element.name, serv.name), OutputStringType.info);
+                                                        IOutputViewer?.log(string.Format("{0} Event Node {1} succesfully evaluated for Service {2}!", name, element.name, serv.name), OutputStringType.Information);
                                                     }
                                                     else
                                                     {
@@ -132,7 +129,7 @@ namespace PelraFen.FibexModelImpl
                                                         if (@event != null)
                                                         {
                                                             ((IEventNode)element).Event = @event;
-                                                            IOutputViewer?.log(string.Format("{0} Field Event Node {1} succesfully evaluated for Service {2}!", name, element.name, serv.name), OutputStringType.info);
+                                                            IOutputViewer?.log(string.Format("{0} Field Event Node {1} succesfully evaluated for Service {2}!", name, element.name, serv.name), OutputStringType.Information);
                                                         }
                                                         else
                                                         {
@@ -154,10 +151,10 @@ namespace PelraFen.FibexModelImpl
                                                 }
                                                 if (element is IFieldNode)
                                                 {                                      
-                                                    Dordalix.Databases.Ethernet.IField field = null;
+                                                    Dordalix.Databases.Ethernet.Field field = null;
                                                     if (((IFieldNode)element).Field != null)
                                                     {
-                                                        IOutputViewer?.log(string.Format("{0} Field Node {1} succesfully evaluated for Service {2}!", name, element.name, serv.name), OutputStringType.info);
+                                                        IOutputViewer?.log(string.Format("{0} Field Node {1} succesfully evaluated for Service {2}!", name, element.name, serv.name), OutputStringType.Information);
                                                         field = ((IFieldNode)element).Field;
                                                     }
                                                     else
@@ -169,7 +166,7 @@ namespace PelraFen.FibexModelImpl
                                                         if (field != null)
                                                         {
                                                             ((IFieldNode)element).Field = field;
-                                                            IOutputViewer?.log(string.Format("{0} Event Node {1} succesfully evaluated for Service {2}!", name, element.name, serv.name), OutputStringType.info);
+                                                            IOutputViewer?.log(string.Format("{0} Event Node {1} succesfully evaluated for Service {2}!", name, element.name, serv.name), OutputStringType.Information);
                                                         }
                                                         else
                                                         {
@@ -187,11 +184,11 @@ namespace PelraFen.FibexModelImpl
                                                 }
                                                 if (element is IMethodNode)
                                                 {
-                                                    Dordalix.Databases.Ethernet.IMethod method = null;
+                                                    Dordalix.Databases.Ethernet.Method method = null;
                                                     if (((IMethodNode)element).Method != null)
                                                     {
                                                         method = ((IMethodNode)element).Method;
-                                                        IOutputViewer?.log(string.Format("{0} Method Node {1} succesfully evaluated for Service {2}!", name, element.name, serv.name), OutputStringType.info);
+                                                        IOutputViewer?.log(string.Format("{0} Method Node {1} succesfully evaluated for Service {2}!", name, element.name, serv.name), OutputStringType.Information);
                                                     }
 
                                                     else
@@ -203,7 +200,7 @@ namespace PelraFen.FibexModelImpl
                                                         if (method != null)
                                                         {
                                                             ((IMethodNode)element).Method = method;
-                                                            IOutputViewer?.log(string.Format("{0} Method Node {1} succesfully evaluated for Service {2}!", name, element.name, serv.name), OutputStringType.info);
+                                                            IOutputViewer?.log(string.Format("{0} Method Node {1} succesfully evaluated for Service {2}!", name, element.name, serv.name), OutputStringType.Information);
                                                         }
                                                         else
                                                         {
@@ -225,7 +222,7 @@ namespace PelraFen.FibexModelImpl
                                     else
                                     {
                                         Trace.TraceError(String.Format("{0} Cannot find Service {1} in database {2}", name, serv.name, data_base.name));
-                                        IOutputViewer?.log(String.Format("{0} Cannot find Services {1}  for in database {2}",name, serv.name, data_base.name), OutputStringType.error);
+                                        IOutputViewer?.log(String.Format("{0} Cannot find Services {1}  for in database {2}",name, serv.name, data_base.name), OutputStringType.Error);
                                     }
                                     // Always runs for a persistent service, whether or not its
                                     // instance was found, so every beginInit above is balanced.
@@ -248,16 +245,15 @@ namespace PelraFen.FibexModelImpl
                                         persistent_object.beginInit();
                                     }
                                     // The instance is chosen by the same rule as for provided
-                                    // services: by protocol when one is set, otherwise by instance
-                                    // short name and instance id.
+                                    // services: by protocol when one is set, otherwise by the
+                                    // stored instance id.
                                     if (serv.protocol != null)
                                     {
-                                        serv.element = ecu.find_consumed_service_instances(serv.service_id)?.FirstOrDefault<Dordalix.Databases.Ethernet.IConsumedService>(x => x.protocol.shortName.Equals(serv.protocol, StringComparison.OrdinalIgnoreCase));
+                                        serv.element = ecu.find_consumed_service_instances(serv.service_id)?.FirstOrDefault<Dordalix.Databases.Ethernet.IConsumedService>(x => x.protocol.Equals(serv.protocol, StringComparison.OrdinalIgnoreCase));
                                     }
                                     else
                                     {
-                                        serv.element = ecu.find_consumed_service_instances(serv.service_id)?.FirstOrDefault<Dordalix.Databases.Ethernet.IConsumedService>(x => x.serviceInstanceShortName.Equals(serv.instanceShortName, StringComparison.OrdinalIgnoreCase)
-                                        && x.serviceInstanceID == serv.instanceId);
+                                        serv.element = ecu.find_consumed_service_instances(serv.service_id)?.FirstOrDefault<Dordalix.Databases.Ethernet.IConsumedService>(x => x.instance_id == serv.identifier);
                                     }
                                     // Process nodes of a consumed service whose instance is
                                     // missing are left unresolved, and none of their scripts
@@ -273,11 +269,11 @@ namespace PelraFen.FibexModelImpl
                                                 // more than one of them.
                                                 if (element is IEventNode)
                                                 {                                         
-                                                    Dordalix.Databases.Ethernet.IEvent @event = null;
+                                                    Dordalix.Databases.Ethernet.Event @event = null;
                                                     if (((IEventNode)element).Event != null)
                                                     {
                                                         @event = ((IEventNode)element).Event;
-                                                        IOutputViewer?.log(string.Format("{0}  Event Node succesfully evaluated {1} for Service {2}!", name, element.name, serv.name), OutputStringType.info);
+                                                        IOutputViewer?.log(string.Format("{0}  Event Node succesfully evaluated {1} for Service {2}!", name, element.name, serv.name), OutputStringType.Information);
                                                     }
                                                     else
                                                     {
@@ -288,7 +284,7 @@ namespace PelraFen.FibexModelImpl
                                                         if (@event != null)
                                                         {
                                                             ((IEventNode)element).Event = @event;
-                                                            IOutputViewer?.log(string.Format("{0}  Event Node succesfully evaluated {1} for Service {2}!", name, element.name, serv.name), OutputStringType.info);
+                                                            IOutputViewer?.log(string.Format("{0}  Event Node succesfully evaluated {1} for Service {2}!", name, element.name, serv.name), OutputStringType.Information);
                                                         }
                                                         else
                                                         {
@@ -306,11 +302,11 @@ namespace PelraFen.FibexModelImpl
                                                 }
                                                 if (element is IFieldNode)
                                                 {
-                                                    Dordalix.Databases.Ethernet.IField field = null;
+                                                    Dordalix.Databases.Ethernet.Field field = null;
                                                     if (((IFieldNode)element).Field != null)
                                                     {
                                                         field = ((IFieldNode)element).Field;
-                                                        IOutputViewer?.log(string.Format("{0}  Field Node Succesfully evaluated {1} for Service {2}!", name, element.name, serv.name), OutputStringType.info);
+                                                        IOutputViewer?.log(string.Format("{0}  Field Node Succesfully evaluated {1} for Service {2}!", name, element.name, serv.name), OutputStringType.Information);
                                                     }
                                                     else
                                                     {
@@ -318,7 +314,7 @@ namespace PelraFen.FibexModelImpl
                                                         if (field != null)
                                                         {
                                                             ((IFieldNode)element).Field = field;
-                                                            IOutputViewer?.log(string.Format("{0}  Field Node succesfully evaluated {1} for Service {2}!", name, element.name, serv.name), OutputStringType.info);
+                                                            IOutputViewer?.log(string.Format("{0}  Field Node succesfully evaluated {1} for Service {2}!", name, element.name, serv.name), OutputStringType.Information);
                                                         }
                                                         else
                                                         {
@@ -336,11 +332,11 @@ namespace PelraFen.FibexModelImpl
                                                 }
                                                 if (element is IMethodNode)
                                                 {
-                                                    Dordalix.Databases.Ethernet.IMethod method = null;
+                                                    Dordalix.Databases.Ethernet.Method method = null;
                                                     if (((IMethodNode)element).Method != null)
                                                     {
                                                         method = ((IMethodNode)element).Method;
-                                                        IOutputViewer?.log(string.Format("{0}  Method Node Succesfully evaluated {1} for Service {2}!", name, element.name, serv.name), OutputStringType.info);
+                                                        IOutputViewer?.log(string.Format("{0}  Method Node Succesfully evaluated {1} for Service {2}!", name, element.name, serv.name), OutputStringType.Information);
                                                     }
                                                     else
                                                     {
@@ -348,7 +344,7 @@ namespace PelraFen.FibexModelImpl
                                                         if (method != null)
                                                         {
                                                             ((IMethodNode)element).Method = method;
-                                                            IOutputViewer?.log(string.Format("{0}  Method Node Succesfully evaluated {1} for Service {2}!", name, element.name, serv.name), OutputStringType.info);
+                                                            IOutputViewer?.log(string.Format("{0}  Method Node Succesfully evaluated {1} for Service {2}!", name, element.name, serv.name), OutputStringType.Information);
                                                         }
                                                         else
                                                         {
@@ -370,7 +366,7 @@ namespace PelraFen.FibexModelImpl
                                     else
                                     {
                                         Trace.TraceError(String.Format("{0} Cannot find Service instance {1} in database {2}", name, serv.name, data_base.name));
-                                        IOutputViewer?.log(String.Format("{0} Cannot find Service instance {1}  for in database {2}", name, serv.name, data_base), OutputStringType.error);
+                                        IOutputViewer?.log(String.Format("{0} Cannot find Service instance {1}  for in database {2}", name, serv.name, data_base), OutputStringType.Error);
                                     }
                                     // Closes the per-service initialization even when the instance
                                     // lookup failed.
@@ -389,7 +385,7 @@ namespace PelraFen.FibexModelImpl
                             // Snapshot the current IP-to-MAC entries before clearing, so hardware
                             // addresses learned earlier can be copied back onto the rebuilt
                             // entries below.
-                            List<VelbeVik.Utilities.IMapIPMac> old_sd_maps = ip_mac_map_prop.ToList();
+                            List<VelbeVik.Utilities.IMapIPMac> old_sd_maps = ip_mac_map_prop.Cast<VelbeVik.Utilities.IMapIPMac>().ToList();
                             ip_mac_map_prop.Clear();
                             // The unit's own port MAC goes into the table first, paired with an
                             // empty IP. It is added only when the MAC is neither null nor empty.
@@ -426,7 +422,7 @@ namespace PelraFen.FibexModelImpl
                 catch (Exception ex)
                 {
                     Trace.TraceError(ex.ToString());
-                    IOutputViewer?.log(String.Format("{0} failed to refresh Ecu-Object. Exception:\n{1}", name, ex), OutputStringType.error);
+                    IOutputViewer?.log(String.Format("{0} failed to refresh Ecu-Object. Exception:\n{1}", name, ex), OutputStringType.Error);
                     // After any exception inside the refresh, the unit is stopped rather than left
                     // running with a partly linked service set.
                     stop();

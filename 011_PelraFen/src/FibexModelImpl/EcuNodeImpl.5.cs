@@ -85,7 +85,7 @@ namespace PelraFen.FibexModelImpl
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
-        public ISDMessageManager sd_manager { get => bmx; set => bmx = value; }
+        public ISDMessageManager sd_manager { get => _sdMessageManager; set => _sdMessageManager = value; }
 
         /// <summary>
         /// Project of this ECU
@@ -115,7 +115,7 @@ namespace PelraFen.FibexModelImpl
         [System.ComponentModel.Category("Ecu Node")]
         [PropertyOrder(2)]
         [System.ComponentModel.DisplayName("Port Connection")]
-        public IPort port_connection { get=>bmy; set=>bmy = value; }
+        public IPort port_connection { get=>_port; set=>_port = value; }
 
         /// <summary>
         /// Starts ECU: the message, TCP, SD, NM and SOME/IP managers of this ECU are started and the ECU simulation begins.
@@ -130,22 +130,22 @@ namespace PelraFen.FibexModelImpl
             }
             try
             {
-                // A unit that is STARTED or ONSTART is left alone, so calling start twice never
+                // A unit that is STARTED or STARTING is left alone, so calling start twice never
                 // restarts the managers or resets the session state.
-                if (this.ecu_state == VelbeVik.RestBusSimulation.RestBusSimulationBase.EcuState.STARTED || this.ecu_state == VelbeVik.RestBusSimulation.RestBusSimulationBase.EcuState.ONSTART)
+                if (this.ecu_state == VelbeVik.RestBusSimulation.RestBusSimulationBase.EcuState.STARTED || this.ecu_state == VelbeVik.RestBusSimulation.RestBusSimulationBase.EcuState.STARTING)
                 {
                     if (this.IOutputViewer != null)
-                        this.IOutputViewer.log(this.name + " is started or is starting.", VelbeVik.OutputView.OutputStringType.WARNING);
+                        this.IOutputViewer.log(this.name + " is started or is starting.", VelbeVik.OutputView.OutputStringType.Warning);
                     return;
                 }
 
                 // A start issued while the unit is stopping is refused instead of queued; the
-                // caller has to retry once the state has left ONSTOP.
-                if (this.ecu_state == VelbeVik.RestBusSimulation.RestBusSimulationBase.EcuState.ONSTOP)
+                // caller has to retry once the state has left STOPPING.
+                if (this.ecu_state == VelbeVik.RestBusSimulation.RestBusSimulationBase.EcuState.STOPPING)
                 {
                     if (this.IOutputViewer != null)
                     {
-                        this.IOutputViewer.log("The ECU " + this.name + " with service id is being stopped. You have to wait for it.", VelbeVik.OutputView.OutputStringType.WARNING);
+                        this.IOutputViewer.log("The ECU " + this.name + " with service id is being stopped. You have to wait for it.", VelbeVik.OutputView.OutputStringType.Warning);
                     }
                     return;
                 }
@@ -178,9 +178,9 @@ namespace PelraFen.FibexModelImpl
                     if (ecu_ip_list_p.Any())
                     {
                         // This log call does not check IOutputViewer for null as the other log
-                        // calls do. The state is still NEW at this point, so nothing has been
+                        // calls do. The state is not yet STARTED at this point, so nothing has been
                         // started and nothing needs undoing.
-                        this.IOutputViewer.log(this.name + " is not sending custom IP(s), " + string.Join(", ", ecu_ip_list_p) + ", which are already included in other port(s).", OutputStringType.ERROR);
+                        this.IOutputViewer.log(this.name + " is not sending custom IP(s), " + string.Join(", ", ecu_ip_list_p) + ", which are already included in other port(s).", OutputStringType.Error);
                         return;
                     }
                 }
@@ -194,10 +194,10 @@ namespace PelraFen.FibexModelImpl
                     // arriving during this sequence is refused by the check above.
                     this.ecu_state = VelbeVik.RestBusSimulation.RestBusSimulationBase.EcuState.STARTED;
                     if (this.IOutputViewer != null)
-                        this.IOutputViewer.log(this.name + " is starting ...", VelbeVik.OutputView.OutputStringType.NORMAL);
+                        this.IOutputViewer.log(this.name + " is starting ...", VelbeVik.OutputView.OutputStringType.Normal);
                     // This condition is always true, so the block runs for every value of
                     // enable_someip_manager.
-                    if (this.enable_someip_manager == ManagerState.INHERIT || this.enable_someip_manager != ManagerState.INHERIT)
+                    if (this.enable_someip_manager == ManagerState.ACTIVATED || this.enable_someip_manager != ManagerState.ACTIVATED)
                     {
                         this.subscribedEventGroups.consumedEvtGrps.Clear();
                         this.subscribingEventGroups.consumedEvtGrps.Clear();
@@ -215,14 +215,14 @@ namespace PelraFen.FibexModelImpl
                         // check between the two.
                         this.sd_manager.start();
                         if (ShutDown) { return; }
-                        // The NM manager runs only on INHERIT; any other setting leaves it
+                        // The NM manager runs only when ACTIVATED; any other setting leaves it
                         // stopped.
-                        if(this.enable_nm_manager == ManagerState.INHERIT) 
+                        if(this.enable_nm_manager == ManagerState.ACTIVATED) 
                         { 
                             this.nm_manager.start(); 
                         }
                         if (ShutDown) { return; }
-                        if (this.enable_someip_manager == ManagerState.INHERIT)
+                        if (this.enable_someip_manager == ManagerState.ACTIVATED)
                             this.someip_manager.start();
                         if (ShutDown) { return; }
                         // The scheduler sends through send_someip on a new timer; it exists only
@@ -237,7 +237,7 @@ namespace PelraFen.FibexModelImpl
                         this.IInterpreter.Invoke("GLOBALS.onstartEcu.Invoke", new object[0] { });
                         this.is_started = true;
                         if (this.IOutputViewer != null)
-                            this.IOutputViewer.log(this.name + " is started ...", VelbeVik.OutputView.OutputStringType.NORMAL);
+                            this.IOutputViewer.log(this.name + " is started ...", VelbeVik.OutputView.OutputStringType.Normal);
                     }
                 }
             }
@@ -266,11 +266,11 @@ namespace PelraFen.FibexModelImpl
                 }
                 // Method, event and field nodes of the provided services are made non-triggerable
                 // so that no script can fire them after stop.
-                foreach (IProcessNode pn in this.providedServices.providedServs.SelectMany(e => e.method_nodes.Cast<IProcessNode>().Concat(e.eventNodes.Cast<IProcessNode>().Concat(e.fieldNodes.Cast<IProcessNode>()))))
+                foreach (IProcessNode pn in this.providedServices.providedServs.SelectMany(e => e.ProcessNodes ?? new List<IProcessNode>()))
                 {
                     pn.triggerable = false;
                 }
-                foreach (IProcessNode pn in this.consumedServices.consumedservices.SelectMany(e => e.method_nodes.Cast<IProcessNode>().Concat(e.subscribedEventNodes.Cast<IProcessNode>().Concat(e.fieldNodes.Cast<IProcessNode>()))))
+                foreach (IProcessNode pn in this.consumedServices.consumedservices.SelectMany(e => e.ProcessNodes ?? new List<IProcessNode>()))
                 {
                     pn.triggerable = false;
                     // On consumed fields the getter has its own flag, which has to be cleared
@@ -287,7 +287,7 @@ namespace PelraFen.FibexModelImpl
                 this.scheduler = null;
                 base.stop();
                 this.TcpManager.Stop();
-                this.bnq = null;
+                this._onReceiving = null;
             }
             catch (Exception fe)
             {
@@ -302,7 +302,7 @@ namespace PelraFen.FibexModelImpl
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
-        public IVlan InitialVlan { get => bmz; set => bmz = value; }
+        public IVlan InitialVlan { get => _vlan; set => _vlan = value; }
 
         /// <summary>
         /// Stops all components in current ECU, which are started by this ECU: e.g. consumed service or provided service
@@ -337,25 +337,25 @@ namespace PelraFen.FibexModelImpl
                 session_id_map = null;
 
                 if (ScriptSessionImpl.getInstance().IOutputViewer != null)
-                    ScriptSessionImpl.getInstance().IOutputViewer.log(this.name + " is stopped.", OutputStringType.NORMAL);
+                    ScriptSessionImpl.getInstance().IOutputViewer.log(this.name + " is stopped.", OutputStringType.Normal);
                 
             }
             catch (Exception fe)
             {
                 // The "stopped" message is logged even when stopping failed, and without a null
                 // check on the session's viewer.
-                ScriptSessionImpl.getInstance().IOutputViewer.log(this.name + " is stopped.", OutputStringType.NORMAL);
+                ScriptSessionImpl.getInstance().IOutputViewer.log(this.name + " is stopped.", OutputStringType.Normal);
                 System.Diagnostics.Trace.TraceError(fe.ToString());
                 if (this.IOutputViewer != null)
-                    this.IOutputViewer.log(string.Format("{0}.stopAllSomeipCompnents():{1}", this.name, fe), OutputStringType.ERROR);
+                    this.IOutputViewer.log(string.Format("{0}.stopAllSomeipCompnents():{1}", this.name, fe), OutputStringType.Error);
             }
             finally
             {
-                this.bmv = null;
-                this.bmw = null;
-                // The state returns to NEW in every case, including after an error, so start can
+                this.on_sending_someip = null;
+                this.on_sending_sd = null;
+                // The state returns to STOPPED in every case, including after an error, so start can
                 // always be called again.
-                this.ecu_state = VelbeVik.RestBusSimulation.RestBusSimulationBase.EcuState.NEW;
+                this.ecu_state = VelbeVik.RestBusSimulation.RestBusSimulationBase.EcuState.STOPPED;
             }
         }
         #region SomeIP functions

@@ -1,3 +1,4 @@
+using PelraFen.RestBusSimulation.RestBusSimulationBase;
 using IronPython.Runtime;
 using OrderedPropertyGrid;
 using VelbeVik.BaseElement;
@@ -121,11 +122,11 @@ namespace PelraFen.FibexModelImpl
         {
             get
             {
-                return bna;
+                return _messageManager;
             }
             set
             {
-                bna = value;
+                _messageManager = value;
             }
         }
 
@@ -204,8 +205,8 @@ namespace PelraFen.FibexModelImpl
         [XmlIgnore]
         public ManagerState enable_sd_manager
         {
-            get { return bnb; }
-            set { bnb = value; }
+            get { return _sdManagerState; }
+            set { _sdManagerState = value; }
         }
 
         /// <summary>
@@ -216,9 +217,9 @@ namespace PelraFen.FibexModelImpl
         {
             get
             {
-                return bnc;
+                return _consumedServicesNode;
             }
-            set { bnc = value; }
+            set { _consumedServicesNode = value; }
         }
 
         /// <summary>
@@ -229,9 +230,9 @@ namespace PelraFen.FibexModelImpl
         {
             get
             {
-                return bnd;
+                return _providedServicesNode;
             }
-            set { bnd = value; }
+            set { _providedServicesNode = value; }
         }
 
         /// <summary>
@@ -243,9 +244,9 @@ namespace PelraFen.FibexModelImpl
         {
             get
             {
-                return bne;
+                return _nmMessageManager;
             }
-            set { bne = value; }
+            set { _nmMessageManager = value; }
         }
 
         /// <summary>
@@ -258,8 +259,8 @@ namespace PelraFen.FibexModelImpl
         [Browsable(false)]
         public ManagerState enable_nm_manager
         {
-            get { return bnf; }
-            set { bnf = value; }
+            get { return _nmManagerState; }
+            set { _nmManagerState = value; }
         }
 
         /// <summary>
@@ -271,8 +272,8 @@ namespace PelraFen.FibexModelImpl
         [XmlIgnore]
         public ManagerState enable_someip_manager
         {
-            get { return bng; }
-            set { bng = value; }
+            get { return _messageManagerState; }
+            set { _messageManagerState = value; }
         }
 
         /// <summary>
@@ -335,9 +336,9 @@ namespace PelraFen.FibexModelImpl
         {
             get
             {
-                return bnh;
+                return _someIpMessageManager;
             }
-            set { bnh = value; }
+            set { _someIpMessageManager = value; }
         }
 
         /// <summary>
@@ -390,11 +391,11 @@ namespace PelraFen.FibexModelImpl
         {
             switch (protocol)
             {
-                case NetworkProtocols.ETHERNETII_IPv4:
+                case NetworkProtocols.IPv4:
                     if (!CustomValidator.IsIPv4Address(ip_multicast_address))
                         return "0.0.0.0";
                     break;
-                case NetworkProtocols.ETHERNETII_IPv6:
+                case NetworkProtocols.IPv6:
                     if (!CustomValidator.IsIPv6Address(ip_multicast_address))
                         return "0.0.0.0";
                     break;
@@ -418,10 +419,10 @@ namespace PelraFen.FibexModelImpl
                 ResetEcuHandler comparand;
                 do
                 {
-                    initialValue = bni;
+                    initialValue = _resetEcuHandler;
                     comparand = initialValue;
                     var newValue = (ResetEcuHandler)Delegate.Combine(comparand, value);
-                    initialValue = Interlocked.CompareExchange(ref bni, newValue, comparand);
+                    initialValue = Interlocked.CompareExchange(ref _resetEcuHandler, newValue, comparand);
                 } while (initialValue != comparand);
             }
 
@@ -431,10 +432,10 @@ namespace PelraFen.FibexModelImpl
                 ResetEcuHandler comparand;
                 do
                 {
-                    initialValue = bni;
+                    initialValue = _resetEcuHandler;
                     comparand = initialValue;
                     var newValue = (ResetEcuHandler)Delegate.Remove(comparand, value);
-                    initialValue = Interlocked.CompareExchange(ref bni, newValue, comparand);
+                    initialValue = Interlocked.CompareExchange(ref _resetEcuHandler, newValue, comparand);
                 } while (initialValue != comparand);
             }
         }
@@ -453,7 +454,7 @@ namespace PelraFen.FibexModelImpl
             {
                 // A reset happens only while the ECU is on. In any other state it returns false
                 // and changes nothing.
-                if (ecu_state == EcuState.ECU_STATE_ON)
+                if (ecu_state == EcuState.STARTED)
                 {
                     // Discovery is stopped before subscriptions are cleared and started again
                     // afterwards, so no offers or subscriptions are sent while the state is
@@ -501,7 +502,7 @@ namespace PelraFen.FibexModelImpl
         {
             try
             {
-                if (ecu_state == EcuState.ECU_STATE_ON)
+                if (ecu_state == EcuState.STARTED)
                 {
                     // Unlike the full reset, discovery is only put to sleep and woken again, not
                     // stopped and restarted. Session ids are kept.
@@ -514,11 +515,11 @@ namespace PelraFen.FibexModelImpl
 
                     // The subscribers of on_reset_ecu are called one by one, so a failing script
                     // handler doesn't stop the others from running.
-                    if (bni != null)
+                    if (_resetEcuHandler != null)
                     {
                         // The invocation list is copied before the loop, so removing a failing
                         // handler inside the loop doesn't affect the iteration.
-                        Delegate[] inv_list = bni.GetInvocationList();
+                        Delegate[] inv_list = _resetEcuHandler.GetInvocationList();
                         ResetEcuHandler single_delegate = null;
                         for (int index = 0; index < inv_list.Count(); index++)
                         {

@@ -140,12 +140,12 @@ namespace PelraFen.FibexModelImpl
         {
             get
             {
-                return this.bnj;
+                return this._ipMacMap;
             }
 
             set
             {
-                this.bnj = value;
+                this._ipMacMap = value;
             }
         }
 

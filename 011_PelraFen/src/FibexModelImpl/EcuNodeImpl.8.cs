@@ -30,8 +30,8 @@ namespace PelraFen.FibexModelImpl
         [DisplayName("Override Auto Fire Delays")]
         public bool override_auto_fire_delays
         {
-            get => bnk;
-            set => bnk = value;
+            get => _overrideAutoFireDelays;
+            set => _overrideAutoFireDelays = value;
         }
 
 
@@ -49,8 +49,8 @@ namespace PelraFen.FibexModelImpl
         [DisplayName("Override Auto Toggle Payload Properties")]
         public bool override_auto_toggle_bit
         {
-            get => bnl;
-            set => bnl = value;
+            get => _overrideAutoToggleBit;
+            set => _overrideAutoToggleBit = value;
         }
 
         [Category("Some IP Manager")]
@@ -82,8 +82,8 @@ namespace PelraFen.FibexModelImpl
         [XmlIgnore]
         public ITcpManager TcpManager
         {
-            get => bnm;
-            set => bnm = value;
+            get => _tcpManager;
+            set => _tcpManager = value;
         }
 
         #endregion Network layer
@@ -140,33 +140,33 @@ namespace PelraFen.FibexModelImpl
 
         public event EventHandler<ValueChangedArgs> on_value_changed
         {
-            add => bnn += value;
-            remove => bnn -= value;
+            add => _onValueChanged += value;
+            remove => _onValueChanged -= value;
         }
 
         public event EventHandler<MethodCalledArgs> on_method_called
         {
-            add => bno += value;
-            remove => bno -= value;
+            add => _onMethodCalled += value;
+            remove => _onMethodCalled -= value;
         }
 
         internal event EventHandler<IMessageSomeIP> on_someip_received
         {
-            add => bnp += value;
-            remove => bnp -= value;
+            add => _onHiresMode += value;
+            remove => _onHiresMode -= value;
         }
 
         public event EventHandler<ReceivingEventArgs> on_receiving
         {
-            add => bnq += value;
-            remove => bnq -= value;
+            add => _onReceiving += value;
+            remove => _onReceiving -= value;
         }
 
         public TMessage RaiseReceiving<TMessage>(TMessage message, string protocol)
             where TMessage : class, IMessageBase
         {
             ReceivingEventArgs args = new ReceivingEventArgs { message = message, protocol = protocol };
-            bnq?.Invoke(this, args);
+            _onReceiving?.Invoke(this, args);
             // Handlers may replace args.message. If the replacement is not a TMessage, the caller
             // gets null.
             return args.message as TMessage;
@@ -179,7 +179,7 @@ namespace PelraFen.FibexModelImpl
             // filtered out here as it is in trigger.
             IValueProcessNode node = GetValueProcessNodes(selector).ToArray()[0];
 
-            object payload = node.values;
+            object payload = node.get_values();
             // A null, empty or whitespace path is passed on as an empty string.
             path = string.IsNullOrWhiteSpace(path) ? "" : path;
             return PayloadReader.Read(payload, path);
@@ -196,7 +196,7 @@ namespace PelraFen.FibexModelImpl
 
             if (transport_protocol != null)
             {
-                node_array = node_array.Where(node => node.protocol == transport_protocol).ToArray();
+                node_array = node_array.Where(node => (node.ProvidedServiceNode?.protocol ?? node.ConsumedServiceNode?.protocol) == transport_protocol).ToArray();
             }
 
             if (node_array.Length == 0)

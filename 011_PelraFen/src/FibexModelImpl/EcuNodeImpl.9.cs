@@ -44,8 +44,8 @@ namespace PelraFen.FibexModelImpl
 			var instance_id = node.ConsumedServiceNode.instance_id;
 			// Stale handlers are removed before raising, so only subscribers still attached
 			// receive the value-changed args.
-			EventHelper.Clean(bnn, handler => this.bnn -= handler);
-			this.bnn?.Invoke(this, new ValueChangedArgs(this, service_id, service_name, value_name, element_id, instance_id, old_value, new_value));
+			EventHelper.Clean(_onValueChanged, handler => this._onValueChanged -= handler);
+			this._onValueChanged?.Invoke(this, new ValueChangedArgs(this, service_id, service_name, value_name, element_id, instance_id, old_value, new_value));
 		}
 
 		/// <summary>
@@ -66,9 +66,9 @@ namespace PelraFen.FibexModelImpl
 			var instance_id = node.ProvidedServiceNode?.instance_id ?? 0;
 			// Stale handlers are removed first, so the response a subscriber fills in comes only
 			// from a live handler.
-			EventHelper.Clean(bno, handler => this.bno -= handler);
+			EventHelper.Clean(_onMethodCalled, handler => this._onMethodCalled -= handler);
 			var args = new MethodCalledArgs(this, service_id, service_name, value_name, element_id, instance_id, request);
-			this.bno?.Invoke(this, args);
+			this._onMethodCalled?.Invoke(this, args);
 
 			// If no handler set a response, the caller gets null and nothing is encoded.
 			if (args.response != null)
@@ -76,7 +76,7 @@ namespace PelraFen.FibexModelImpl
 				// Is valid Return parameters of method
 				foreach (var key in args.response.Keys)
 				{
-					if(!node.Method.return_parameters.Select(p => p.Name == key.ToString()).FirstOrDefault())
+					if(!node.Method.return_parameters.Select(p => p.name == key.ToString()).FirstOrDefault())
 						continue;
 					throw new ArgumentException(string.Format(LanguageRus.ResponseArgumentNameIsNotFound, key));
 				}
@@ -196,7 +196,7 @@ namespace PelraFen.FibexModelImpl
 			var node_method = node as IMethodNode;
 
 			if (node_method != null )
-				if(node_method.Method.call_semantic == Dordalix.Databases.Ethernet.CALLSEMANTIC.FIRE_FORGET)
+				if(node_method.Method.call_semantic == Dordalix.Databases.Ethernet.CALLSEMANTIC.FIRE_AND_FORGET)
 					someip_msg.someip_header.message_type = MessageType.FIRE_FORGET;
 
 			var dummy = new MessageSomeIpPayload();
@@ -293,13 +293,13 @@ namespace PelraFen.FibexModelImpl
 			if(msg == null)
 				return null;
 
-			return msg.all_output_params;
+			return msg.get_all_output_params();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void raise_someip_received(IMessageSomeIP msg)
 		{
-			this.bnp?.Invoke(this, msg);
+			this._onHiresMode?.Invoke(this, msg);
 		}
 
 
@@ -316,7 +316,7 @@ namespace PelraFen.FibexModelImpl
 			{
 				// The new value is merged into the node's current values with an empty path before
 				// it is re-encoded.
-				SetValue(PayloadPatcher.Patch(node.values, "", value), node);
+				SetValue(PayloadPatcher.Patch(node.get_values(), "", value), node);
 			}
 		}
 

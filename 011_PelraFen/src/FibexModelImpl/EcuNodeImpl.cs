@@ -4,7 +4,6 @@ using VelbeVik.Events;
 using VelbeVik.MessageManagment;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
-using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.NetModelManager;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.NMManager;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.SDManager;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.SomeIPManager;
@@ -13,12 +12,10 @@ using PelraFen.Converters;
 using PelraFen.FibexModelImpl;
 using PelraFen.RestBusSimulation;
 using PelraFen.RestBusSimulation.Nodes;
-using PelraFen.RestBusSimulation.NodeUpdaters;
 using PelraFen.RestBusSimulation.RestBusSimulationBase;
 using PelraFen.RestBusSimulation.Utils;
-using PelraFen.RestBusSimulation.Utils.Scheduler;
-using PelraFen.TcpIp.Resolver;
 using PelraFen.Utils;
+using PelraFen.TcpIp;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -30,7 +27,6 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 using Dordalix.Core.Attributes;
-using Dordalix.Core.Caching;
 using Dordalix.Databases;
 using Dordalix.Databases.Ethernet;
 using Dordalix.Pendulum.Schedulers;
@@ -45,6 +41,22 @@ namespace PelraFen.FibexModelImpl
     public partial class EcuNodeImpl : EcuNodeBaseImpl, IEcuNode
     {
         public Dictionary<string, SessionConfiguration> session_id_map = new Dictionary<string, SessionConfiguration> { };
+
+        /// <summary>
+        /// A new ECU node: its port, IP/MAC mapping and child containers, and the managers it
+        /// runs (message, SOME/IP, SD, NM and TCP), each bound to this node.
+        /// </summary>
+        public EcuNodeImpl()
+        {
+            port_connection = new PortImpl();
+            ip_mac_map_prop = new IpMacCollection();
+            initializeChildren();
+            message_manager = new MessageManagerImpl { ecu_node = this };
+            someip_manager = new PelraFen.RestBusSimulation.SomeIPManager.SomeIPMessageManagerImpl { ecu_node = this };
+            sd_manager = new PelraFen.RestBusSimulation.SDManager.SDMessageManagerImpl { ecu_node = this };
+            nm_manager = new PelraFen.RestBusSimulation.NMManager.NMMessageManagerImpl { ecu_node = this };
+            TcpManager = new PelraFen.RestBusSimulation.RestBusSimulationSOMEIP.TcpManager(this);
+        }
 
         private Dictionary<string, AddressResolver> resolvers = new Dictionary<string, AddressResolver> { };
 
@@ -161,11 +173,12 @@ namespace PelraFen.FibexModelImpl
 
 
                         {
-                            // ToLookup groups the consumed services by key and First() keeps only
-                            // the earliest of each group, so duplicate keys in the network
-                            // description yield one service node. Example: three entries with keys
-                            // A, A, B give two nodes, A (the first one) and B.
-                            var data = ecu.consumed_services.ToLookup(cs => cs.key).Select(cs => cs.First());
+                            // ToLookup groups the consumed services by key (service id, instance id
+                            // and protocol) and First() keeps only the earliest of each group, so
+                            // duplicate keys in the network description yield one service node.
+                            // Example: three entries with keys A, A, B give two nodes, A (the first
+                            // one) and B.
+                            var data = ecu.consumed_services.ToLookup(cs => (cs.service?.service_id, cs.instance_id, cs.protocol)).Select(cs => cs.First());
                             foreach (var item in data)
                             {
 
@@ -188,7 +201,7 @@ namespace PelraFen.FibexModelImpl
                                     catch (Exception e)
                                     {
                                         Trace.TraceError($"an Error occured while loading the  method {name}::{item.service.name}::{method.name} :{{0}}", e);
-                                        IOutputViewer?.log($"an Error occured while loading the  method  {name}::{item.service.name}::{method.name} :{e}", OutputView.OutputStringType.ERROR);
+                                        IOutputViewer?.log($"an Error occured while loading the  method  {name}::{item.service.name}::{method.name} :{e}", VelbeVik.OutputView.OutputStringType.Error);
                                     }
 
 
@@ -206,7 +219,7 @@ namespace PelraFen.FibexModelImpl
                                     catch (Exception e)
                                     {
                                         Trace.TraceError($"an Error occured while loading the event  {name}:{item.service.name}::{eventt.name} :{{0}}", e);
-                                        IOutputViewer?.log($"an Error occured while loading the event  {name}::{item.service.name}::{eventt.name} :{e}", OutputView.OutputStringType.ERROR);
+                                        IOutputViewer?.log($"an Error occured while loading the event  {name}::{item.service.name}::{eventt.name} :{e}", VelbeVik.OutputView.OutputStringType.Error);
                                     }
                                 }
                                 foreach (var field in item?.service?.fields)
@@ -221,7 +234,7 @@ namespace PelraFen.FibexModelImpl
                                     catch (Exception e)
                                     {
                                         Trace.TraceError($"an Error occured while loading the field {name}::{item.service.name}::{field.name} :{{0}}", e);
-                                        IOutputViewer?.log($"an Error occured while loading the field {name}::{item.service.name}::{field.name} :{e}", OutputView.OutputStringType.ERROR);
+                                        IOutputViewer?.log($"an Error occured while loading the field {name}::{item.service.name}::{field.name} :{e}", VelbeVik.OutputView.OutputStringType.Error);
                                     }
 
                                 }
@@ -237,7 +250,7 @@ namespace PelraFen.FibexModelImpl
                                     catch (Exception e)
                                     {
                                         Trace.TraceError($"an Error occured while loading the field {name}::{item.service.name}::{item2.name} :{{0}}", e);
-                                        IOutputViewer?.log($"an Error occured while loading the field {name}::{item.service.name}::{item2.name} :{e}", OutputView.OutputStringType.ERROR);
+                                        IOutputViewer?.log($"an Error occured while loading the field {name}::{item.service.name}::{item2.name} :{e}", VelbeVik.OutputView.OutputStringType.Error);
                                     }
 
                                 }
@@ -248,7 +261,7 @@ namespace PelraFen.FibexModelImpl
                         {
                             // Same de-duplication as for consumed services: one provided service
                             // node per key, taken from the first entry with that key.
-                            var data = ecu.provided_services.ToLookup(cs => cs.key).Select(cs => cs.First());
+                            var data = ecu.provided_services.ToLookup(cs => (cs.service?.service_id, cs.instance_id, cs.protocol)).Select(cs => cs.First());
                             foreach (var item in data)
                             {
 
@@ -264,7 +277,7 @@ namespace PelraFen.FibexModelImpl
                                     catch (Exception e)
                                     {
                                         Trace.TraceError($"an Error occured while loading the  method {this.name}::{item.service.name}::{method.name} :{{0}}", e);
-                                        IOutputViewer?.log($"an Error occured while loading the  method  {name}::{item.service.name}::{method.name} :{e}", OutputView.OutputStringType.ERROR);
+                                        IOutputViewer?.log($"an Error occured while loading the  method  {name}::{item.service.name}::{method.name} :{e}", VelbeVik.OutputView.OutputStringType.Error);
                                     }
                                 }
                                 foreach (var eventt in item?.service?.events)
@@ -278,7 +291,7 @@ namespace PelraFen.FibexModelImpl
                                     catch (Exception e)
                                     {
                                         Trace.TraceError($"an Error occured while loading the event  {name}::{item.service.name}::{eventt.name} :{{0}}", e);
-                                        IOutputViewer?.log($"an Error occured while loading the event  {name}::{item.service.name}::{eventt.name} :{e}", OutputView.OutputStringType.ERROR);
+                                        IOutputViewer?.log($"an Error occured while loading the event  {name}::{item.service.name}::{eventt.name} :{e}", VelbeVik.OutputView.OutputStringType.Error);
                                     }
                                 }
                                 foreach (var field in item?.service?.fields)
@@ -291,7 +304,7 @@ namespace PelraFen.FibexModelImpl
                                     catch (Exception e)
                                     {
                                         Trace.TraceError($"an Error occured while loading the field {name}::{item.service.name}::{field.name} :{{0}}", e);
-                                        IOutputViewer?.log($"an Error occured while loading the field {name}::{item.service.name}::{field.name} :{e}", OutputView.OutputStringType.ERROR);
+                                        IOutputViewer?.log($"an Error occured while loading the field {name}::{item.service.name}::{field.name} :{e}", VelbeVik.OutputView.OutputStringType.Error);
                                     }
                                 }
                                 foreach (var item2 in item?.service?.event_groups)
@@ -304,7 +317,7 @@ namespace PelraFen.FibexModelImpl
                                     catch (Exception e)
                                     {
                                         Trace.TraceError($"an Error occured while loading the field {name}::{item.service.name}::{item2.name} :{{0}}", e);
-                                        IOutputViewer?.log($"an Error occured while loading the field {name}::{item.service.name}::{item2.name} :{e}", OutputView.OutputStringType.ERROR);
+                                        IOutputViewer?.log($"an Error occured while loading the field {name}::{item.service.name}::{item2.name} :{e}", VelbeVik.OutputView.OutputStringType.Error);
                                     }
 
                                 }
@@ -321,7 +334,7 @@ namespace PelraFen.FibexModelImpl
             catch (Exception e)
             {
                 Trace.TraceError($"an Error occured while loading the ecu{name} :{{0}}", e);
-                IOutputViewer?.log($"an Error occured while loading the ecu {name} :{e}", OutputView.OutputStringType.ERROR);
+                IOutputViewer?.log($"an Error occured while loading the ecu {name} :{e}", VelbeVik.OutputView.OutputStringType.Error);
             }
             finally
             {
@@ -330,7 +343,7 @@ namespace PelraFen.FibexModelImpl
                 updateEcuFixedIps();
                 // All() is true on an empty ip_mac_map_prop, so a unit with no entries counts as
                 // fully configured and gets the multicast address below.
-                bool all_ips_configured = ip_mac_map_prop.All(i => i.IPAddress != "0.0.0.0");
+                bool all_ips_configured = ip_mac_map_prop.All(i => i.ip != "0.0.0.0");
                 ip_multicast_address = all_ips_configured ? "224.0.0.251" : ip_multicast_address;
 
             }
@@ -341,14 +354,15 @@ namespace PelraFen.FibexModelImpl
         private IECUEthernet _ecu;
         private IMessageManager _messageManager;
         /// <summary>
-        /// All manager states start as idle until the managers are started.
+        /// All manager states start ACTIVATED: the managers run when the node starts until a
+        /// script switches one off.
         /// </summary>
-        private ManagerState _messageManagerState = idle;
+        private ManagerState _messageManagerState = ACTIVATED;
         private IConsumedServicesNode _consumedServicesNode;
         private IProvidedServicesNode _providedServicesNode;
         private INMMessageManager _nmMessageManager;
-        private ManagerState _nmManagerState = idle;
-        private ManagerState _sdManagerState = idle;
+        private ManagerState _nmManagerState = ACTIVATED;
+        private ManagerState _sdManagerState = ACTIVATED;
         private bool _arpManagerActivate = false;
         private bool _icmpManagerActivate = false;
 
@@ -367,6 +381,12 @@ namespace PelraFen.FibexModelImpl
         private IEnumerable<IProcessNode> _processNodes;
         private bool _isStarted;
         private bool _isConnected;
+        private bool _overrideAutoFireDelays;
+        private bool _overrideAutoToggleBit;
+        /// <summary>
+        /// Off in this product: start, stop and init of the ECU run normally.
+        /// </summary>
+        private const bool addition_for_hometop_updater = false;
         private ISDMessageManager _sdMessageManager;
         private ITcpManager _tcpManager;
 
@@ -386,9 +406,9 @@ namespace PelraFen.FibexModelImpl
         /// </summary>
         private readonly Dictionary<string, Type> SupportedConfigTypes = new Dictionary<string, Type>()
             {
-                {"tcp", typeof(TcpManager)},
-                {"udp", typeof(SomeIPManager.SomeIPMessageManager)},
-                {"sd", typeof(SDMessageManager)}
+                {"tcp", typeof(PelraFen.RestBusSimulation.RestBusSimulationSOMEIP.TcpManager)},
+                {"udp", typeof(PelraFen.RestBusSimulation.SomeIPManager.SomeIPMessageManagerImpl)},
+                {"sd", typeof(PelraFen.RestBusSimulation.SDManager.SDMessageManagerImpl)}
             };
 
         /// <summary>

@@ -7,6 +7,11 @@ namespace PelraFen.Filters
 {
     public class SdFilter : PcapFilter
     {
+        public SdFilter(string filter) : base(filter)
+        {
+            entries = new List<global::VelbeVik.IEntry>();
+        }
+
         public List<global::VelbeVik.IEntry> entries { get; private set; }
 
         public override bool Matches(IMessageBase msg)
@@ -14,8 +19,7 @@ namespace PelraFen.Filters
             if (msg is not IMessageSomeIPSD msgSD)
                 return false;
 
-            // An empty entry list accepts any SD message; entries is never assigned in this class,
-            // so a null list throws here.
+            // An empty entry list accepts any SD message.
             if (entries.Count == 0)
                 return true;
 

@@ -8,6 +8,10 @@ namespace PelraFen.Filters
 {
     public class ValreMexFilter : PcapFilter
     {
+        public ValreMexFilter(IValremexDatabase database) : base(CreateCaptureFilter(database))
+        {
+        }
+
         /// <summary>
         /// Builds a UDP capture rule from the destination ports in the database; duplicate ports
         /// are dropped by Distinct.
@@ -16,7 +20,7 @@ namespace PelraFen.Filters
         {
             var filter = FilterBuilder.With("udp");
             // A null database gives null here and falls into the empty branch below.
-            var messages = database?.all_messages ?? null;
+            var messages = database?.get_all_messages() ?? null;
             if (messages == null || !messages.Any())
             {
                 filter = filter.And("");

@@ -2,9 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
-using DevExpress.Data.Extensions;
 using VelbeVik.Filters;
-using VelbeVik.IcsNeo40Hardware;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
 using VelbeVik.OutputView;
@@ -13,7 +11,6 @@ using PelraFen.NetworksConfig;
 using Dordalix.Traces;
 using Action = System.Action;
 using PelraFen.BusinessTestCaseLibrary;
-using PelraFen.TestCaseLibrary;
 using PelraFen.Validators;
 
 namespace PelraFen.IcsNeo40Hardware
@@ -30,6 +27,12 @@ namespace PelraFen.IcsNeo40Hardware
         private CancellationTokenSource _cancellationTokenSource;
         private  const int MessagesNumber = 1;
         private const int MaxDevices = 255;
+
+        public NeoHardwareBase(INetworkHardwareDevice neoHardwareDevice)
+        {
+            this.neoHardwareDevice = neoHardwareDevice;
+            device = (neoHardwareDevice as INeoHardwareDevice)?.HandleObject;
+        }
 
         public INetworkHardwareDevice NetworkHardwareDevice
         {
@@ -136,7 +139,7 @@ namespace PelraFen.IcsNeo40Hardware
 
             byte[] payload = GetPayload(message);
             // The payload is always the eight data slots, whatever the frame's length.
-            TraceRecord traceRecord = TraceRecord.FromLinFrame((decimal) timeStamp, (uint)message.ArbIDOrHeader, payload);
+            TraceRecord traceRecord = TraceRecord.FromLinFrame((decimal) timeStamp, (uint)message.ArbIDOrHeader, payload, null);
             traceRecord.Direction = default(RecordDirection);
             return traceRecord;
         }

@@ -237,7 +237,7 @@ namespace LicenseProtection
             string computerKey = GetComputerKey(System.ComponentModel.LicenseManager.CurrentContext);
             // Example: computer key "K", assembly "Lib", p "X" gives "!specialfree!ComputerKey:
             // K\r\nAppName: Lib\r\nLicenseCode:X". A null p leaves nothing after the colon.
-            string request = string.Format("!specialfree!ComputerKey: {0}\r\nAppName: {1}", computerKey, typeof(ILLicenseModule).Assembly.GetName().Name + "\r\nLicenseCode" + ":" + p);
+            string request = string.Format("!specialfree!ComputerKey: {0}\r\nAppName: {1}", computerKey, typeof(Prima.ILLicenseModule).Assembly.GetName().Name + "\r\nLicenseCode" + ":" + p);
             return request;
         }
 
@@ -250,7 +250,7 @@ namespace LicenseProtection
             string computerKey = GetComputerKey(System.ComponentModel.LicenseManager.CurrentContext);
             // The assembly name comes from the assembly defining ILLicenseModule, not from the
             // calling assembly.
-            string request = string.Format("!special!ComputerKey: {0}\r\nAppName: {1}", computerKey, typeof(ILLicenseModule).Assembly.GetName().Name + "\r\nLicenseCode" + ":" + p);
+            string request = string.Format("!special!ComputerKey: {0}\r\nAppName: {1}", computerKey, typeof(Prima.ILLicenseModule).Assembly.GetName().Name + "\r\nLicenseCode" + ":" + p);
             return request;
         }
     }

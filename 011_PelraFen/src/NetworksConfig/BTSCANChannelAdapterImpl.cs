@@ -1,23 +1,19 @@
+using System.ComponentModel;
 using VelbeVik.BaseElement;
 using Dordalix.Core;
-using Dordalix.Core.ComponentModel;
-using VelbeVik.Project;
 using VelbeVik.NetWorksConfig;
-using Prima.Logging;
 using VelbeVik.MessageManagment;
 using CYBERO.Driver.BTS.Wrapper;
 using System.Text.Json;
 using Newtonsoft.Json.Linq;
-using VelbeVik.Utils;
 using VelbeVik.Utilities;
 using PelraFen.Utils;
 using Dordalix.Core.Licensing;
 using Dordalix.Core.Attributes;
-using Enums;
 
 namespace PelraFen.NetworksConfig
 {
-    [License(Enums.PrimaLicense.PrimaDevelopmentEnv)]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 
     [IntellisenseType(typeof(IBtsCanChannelAdapter))]
     public class BTSCANChannelAdapterImpl : RecordableChannelAdapter, IBtsCanChannelAdapter

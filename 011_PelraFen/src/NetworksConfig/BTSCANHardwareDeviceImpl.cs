@@ -1,5 +1,4 @@
 using PacketDotNet;
-using Prima.Logging;
 using VelbeVik.BaseElement;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
@@ -14,19 +13,27 @@ using Dordalix.Core;
 using Dordalix.Core.Attributes;
 using Dordalix.Core.Licensing;
 using Dordalix.Traces;
-using Dordalix.Traces.Rec;
 using Dordalix.WireBytes;
 using static Dordalix.Traces.TraceRecord;
 
 namespace PelraFen.NetworksConfig
 {
-    [License(Enums.PrimaLicense.PrimaDevelopmentEnv)]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 
     public class BTSCANHardwareDeviceImpl : BtsGatewayDeviceBase<IMessageCAN>, IBtsCanHardwareDevice
     {
+        public BTSCANHardwareDeviceImpl() : this(null, 0)
+        {
+        }
+
         public BTSCANHardwareDeviceImpl(INetworkHardwareDevice bts, byte channelIndex) : base(bts, INTERFACE_TYPE.CAN, channelIndex)
         {
         }
+
+        /// <summary>
+        /// A saved box that no present hardware matched carries the fake interface id.
+        /// </summary>
+        private bool _noHardwareMode => Bts.interfaceID == Hardwares.FakeInterfaceId;
 
         [XmlIgnore]
         public override string BusName => "vxcan-" + (ParentDevice as IBTSHardwareDevice)?.Bts_mac.ToString().Split(':')[5] + "-CAN-" + ConvertChannelIndex();
@@ -145,11 +152,11 @@ namespace PelraFen.NetworksConfig
             // A null FD rate selects classic CAN; otherwise CAN FD, where the data sampling point
             // falls back to the nominal one.
             if (fd_bitrate == null)
-                Bts.GetDriver().setCanConfiguration(board_index, can, GetBitRate(bitrate), sampling_point, ack ? CYBERO.Driver.BTS.Wrapper.CanMode.Acknowledge : CYBERO.Driver.BTS.Wrapper.CanMode.Transmit);
+                Bts.GetDriver().setCanConfiguration(Bts.BoardIndex, can, GetBitRate(bitrate), sampling_point, ack ? CYBERO.Driver.BTS.Wrapper.CanMode.Acknowledge : CYBERO.Driver.BTS.Wrapper.CanMode.Transmit);
             else
             {
                 byte fd_spv = fd_sampling_point == null ? sampling_point : fd_sampling_point.GetValueOrDefault();
-                Bts.GetDriver().setCanFdConfiguration(board_index, can, GetBitRate(bitrate), GetDataRate(fd_bitrate.Value), sampling_point, fd_spv, ack ? CYBERO.Driver.BTS.Wrapper.CanMode.Acknowledge : CYBERO.Driver.BTS.Wrapper.CanMode.Transmit);
+                Bts.GetDriver().setCanFdConfiguration(Bts.BoardIndex, can, GetBitRate(bitrate), GetDataRate(fd_bitrate.Value), sampling_point, fd_spv, ack ? CYBERO.Driver.BTS.Wrapper.CanMode.Acknowledge : CYBERO.Driver.BTS.Wrapper.CanMode.Transmit);
             }
         }
 

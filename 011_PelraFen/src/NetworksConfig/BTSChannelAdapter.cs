@@ -1,9 +1,5 @@
-using VelbeVik.Common;
 using VelbeVik.NetWorksConfig;
 using VelbeVik.Utilities;
-using VelbeVik.Common.ScriptRunner;
-using VelbeVik.Common.Attributes;
-using VelbeVik.Common.Event.Receiver;
 using Dordalix.Core.Attributes;
 
 namespace PelraFen.NetworksConfig

@@ -32,6 +32,23 @@ namespace PelraFen.NetworksConfig
 		/// It is calculated using the last byte of the ip address.
 		/// </summary>
 		internal byte BoardIndex { get; private set; }
+
+		public BTSHardwareDeviceImpl()
+		{
+			bts_channels = Enumerable.Range(0, 14).Select(_ => new BTSChannelImpl()).ToList();
+		}
+
+		/// <summary>
+		/// A BTS box of the given variant (BARE or IO) behind the system adapter.
+		/// </summary>
+		public BTSHardwareDeviceImpl(string variant, string bts_ip, string bts_mac, NetworkInterface adapter) : this()
+		{
+			Variant = variant;
+			Bts_ip = bts_ip;
+			Bts_mac = bts_mac;
+			interfaceID = adapter?.Id;
+			interfaceType = INTERFACE_TYPE.Gateway;
+		}
 		private string bts_ip;
 
 		public string Bts_ip

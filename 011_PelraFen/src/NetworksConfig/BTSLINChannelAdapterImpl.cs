@@ -1,19 +1,16 @@
+using System.ComponentModel;
 using VelbeVik.BaseElement;
 using Dordalix.Core;
-using Dordalix.Core.ComponentModel;
-using VelbeVik.Project;
 using VelbeVik.NetWorksConfig;
-using Prima.Logging;
 using VelbeVik.MessageManagment;
 using VelbeVik.Utilities;
 using PelraFen.Utils;
 using Dordalix.Core.Licensing;
 using Dordalix.Core.Attributes;
-using Enums;
 
 namespace PelraFen.NetworksConfig
 {
-    [License(Enums.PrimaLicense.PrimaDevelopmentEnv)]  
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]  
 
     [IntellisenseType(typeof(IBtsLinChannelAdapter))]
     public class BTSLINChannelAdapterImpl : RecordableChannelAdapter, IBtsLinChannelAdapter

@@ -42,6 +42,11 @@ namespace PelraFen.NetworksConfig
       #endregion
       #region public methods
 
+      public BTSLINHardwareDeviceImpl()
+         : this(null, 0)
+      {
+      }
+
       public BTSLINHardwareDeviceImpl(INetworkHardwareDevice bts, byte channelIndex)
          : base(bts, INTERFACE_TYPE.LIN, channelIndex)
       {

@@ -1,4 +1,3 @@
-using Prima.Logging;
 using VelbeVik.BaseElement;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
@@ -17,7 +16,7 @@ using Dordalix.WireBytes;
 
 namespace PelraFen.NetworksConfig
 {
-    [License(Enums.PrimaLicense.PrimaDevelopmentEnv)]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 
     public class BTSLINHardwareDeviceImpl : BtsGatewayDeviceBase<IMessageLIN>, IBtsLinHardwareDevice
     {

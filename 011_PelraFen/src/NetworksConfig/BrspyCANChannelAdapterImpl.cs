@@ -17,6 +17,6 @@ public class BrspyCANChannelAdapterImpl : RecordableChannelAdapter,
     {
         return ((BrspyCANHardwareDeviceImpl)this.NetworkHardwareDevice)
             .Encode(message: message,
-                    request_counter: request_counter);
+                    requestCounter: request_counter);
     }
 }

@@ -1,5 +1,4 @@
 using PacketDotNet;
-using Prima.Logging;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
@@ -12,13 +11,12 @@ using System.Xml.Serialization;
 using Dordalix.Core.Attributes;
 using Dordalix.Core.Licensing;
 using Dordalix.Traces;
-using Dordalix.Traces.Rec;
 using Dordalix.WireBytes;
 using static Dordalix.Traces.TraceRecord;
 
 namespace PelraFen.NetworksConfig
 {
-    [License(Enums.PrimaLicense.PrimaDevelopmentEnv)]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 
     public class BrspyCANHardwareDeviceImpl : GatewayDeviceBase<IMessageCAN>, IBrspyCANHardwareDevice
     {
@@ -49,10 +47,10 @@ namespace PelraFen.NetworksConfig
                 .And(nameof(EthernetPacket.DestinationHardwareAddress) + "." + (ParentDevice as IBrspyHardwareDevice).Brspy_mac.ToString())
                 .And(
                 nameof(IMessageCAN.can_header) + "." +
-                nameof(ICANLINHeader.extended) + "." + ((byte)CANType).ToString() + " == 0" +
+                nameof(ICANHeader.extended) + "." + ((byte)CANType).ToString() + " == 0" +
                 " OR " +
                 nameof(IMessageCAN.can_header) + "." +
-                nameof(ICANLINHeader.extended) + "." + ((byte)CANType).ToString() + " > 0" +
+                nameof(ICANHeader.extended) + "." + ((byte)CANType).ToString() + " > 0" +
                 ")").ToString();
 
         public override byte[] Encode(IMessageCAN message, long requestCounter)

@@ -1,4 +1,4 @@
-using Prima.Logging;
+using System.ComponentModel;
 using VelbeVik.BaseElement;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
@@ -8,7 +8,7 @@ using Dordalix.Core.Licensing;
 
 namespace PelraFen.NetworksConfig
 {
-    [License(Enums.PrimaLicense.PrimaDevelopmentEnv)]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 
     [IntellisenseType(typeof(IBrspyChannelAdapter))]
     public class BrspyChannelAdapter : ChannelAdapterBase, IBrspyChannelAdapter

@@ -1,11 +1,9 @@
 using Newtonsoft.Json;
 using VelbeVik.NetWorksConfig;
 using VelbeVik.Utilities;
-using Prima.Logging;
 using System;
 using System.Xml.Serialization;
 using Dordalix.Core;
-using Dordalix.Core.ComponentModel;
 using Dordalix.Core.Licensing;
 using VelbeVik.BaseElement;
 using Dordalix.Traces;
@@ -13,7 +11,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
 using Dordalix.WireBytes;
 using Dordalix.QuaneTro;
-using Enums;
 using System.ComponentModel;
 using System.Net.NetworkInformation;
 using Dordalix.Core.Attributes;
@@ -21,7 +18,7 @@ using VelbeVik;
 
 namespace PelraFen.NetworksConfig
 {
-    [License(Enums.PrimaLicense.PrimaDevelopmentEnv)]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 
     public class BrspyHardwareDeviceImpl : NetworkHardwareDeviceBase, IBrspyHardwareDevice
     {

@@ -14,6 +14,14 @@ namespace PelraFen.NetworksConfig
     {
         public byte ChannelIndex { get; set; }
 
+        protected BtsGatewayDeviceBase(INetworkHardwareDevice bts, INTERFACE_TYPE interfaceType, byte channelIndex)
+        {
+            ParentDevice = bts;
+            interfaceID = bts?.interfaceID;
+            this.interfaceType = interfaceType;
+            ChannelIndex = channelIndex;
+        }
+
         protected BTSHardwareDeviceImpl Bts
         {
             get

@@ -31,6 +31,11 @@ namespace PelraFen.NetworksConfig
       #endregion
       #region public methods
 
+      public BtsIoHardwareDeviceImpl()
+         : this(null, 0)
+      {
+      }
+
       public BtsIoHardwareDeviceImpl(INetworkHardwareDevice bts, byte channelIndex)
          : base(bts, INTERFACE_TYPE.IO_CHANNEL, channelIndex)
       {

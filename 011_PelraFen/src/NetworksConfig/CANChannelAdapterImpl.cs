@@ -9,7 +9,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Dordalix.Core.Attributes;
-using vxlapi_NET.XLClass;
+using static vxlapi_NET.XLClass;
 
 // ReSharper disable once CheckNamespace
 namespace PelraFen.NetworksConfig;
@@ -58,6 +58,14 @@ public class CANChannelAdapterImpl : RecordableChannelAdapter, ICANChannelAdapte
 
         List<XLcanTxEvent> fdEvents = messages.Cast<IMessageCAN>().Select(VXLHardwareBase.ToXlcanTxEvent).ToList();
         return new VxlTransmission(vxlHardware, fdEvents, repeat ?? long.MaxValue);
+    }
+
+    /// <summary>
+    /// Vector XL channels take xl events, not encoded frames (see create_transmit).
+    /// </summary>
+    public byte[] encode(IMessageCAN message, long request_counter = 0)
+    {
+        throw new NotSupportedException();
     }
 
     #region IDisposable

@@ -296,6 +296,14 @@ namespace PelraFen.NetworksConfig
             }
         }
 
+        /// <summary>
+        /// Name of the device this channel is bound to.
+        /// </summary>
+        [XmlIgnore()]
+        [Browsable(false)]
+        [IntellisenseBrowsable(false)]
+        public string Adapter => NetworkHardwareDevice?.DeviceName;
+
         private INetworkHardwareDevice _NetworkHardwareDevice;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IntellisenseBrowsable(false)]

@@ -9,47 +9,29 @@ using SharpPcap;
 using PacketDotNet;
 
 using VelbeVik.BaseElement;
-using VelbeVik.Assemblies;
 using VelbeVik.Exceptions;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.ProtocoleConfig;
 using VelbeVik.Utilities;
-using VelbeVik.Applications.Sequencer;
 
 using PelraFen.Utils;
-using VelbeVik.PclToNet.Collections;
-using PelraFen.Utils.Captures;
 using PelraFen.Utils.PcapDevices;
 using SharpPcap.LibPcap;
 using PacketDotNet.Utils;
 using System.Threading;
 using OxyPlot;
-using VelbeVik.AUTOSAR.SW.Communication.SOMEIP.SD.EntryPoints;
-using VelbeVik.MessageManagment.MessagesConfig;
-using VelbeVik.Protocols.IEEE;
-using VelbeVik.Applications;
-using VelbeVik.AUTOSAR.SW.Communication.SOMEIP.E2E.DataIDModes;
-using VelbeVik.AUTOSAR.SW.Communication.SOMEIP.E2E;
 using System.Timers;
 using System.ComponentModel;
 using Dordalix.Core.Attributes;
-using VelbeVik.AUTOSAR;
-using QDCodec;
-using MathParser.org.mXparser;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using PelraFen.Utils.Transmissions;
 using Trace = System.Diagnostics.Trace;
-using VelbeVik.NetWorksConfig.MessageTxConfig;
 using System.Xml.Serialization;
-using Parameter = QDCodec.Parameter;
-using Dordalix.Core.Extensions;
-using VelbeVik.Diagnostics.UDS;
 
 namespace PelraFen.NetworksConfig
 {
-    [LicenseProvider(typeof(global::PelraFen.Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [global::Dordalix.Core.Attributes.IntellisenseType(typeof(global::VelbeVik.NetWorksConfig.IEthernetChannelAdapter))]
     public class ChannelAdapterImpl : RecordableChannelAdapter, IEthernetChannelAdapter
     {        
@@ -59,6 +41,12 @@ namespace PelraFen.NetworksConfig
             // The static constructor runs once before the first use of the type. If the license
             // check fails, the type cannot be used at all.
             LicenseManager.Validate(typeof(ChannelAdapterImpl));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ChannelAdapterImpl()
+        {
+            trans_list = new List<global::VelbeVik.NetWorksConfig.Transmission>();
         }
 
         [global::Dordalix.Core.Attributes.IntellisenseBrowsable(false)]

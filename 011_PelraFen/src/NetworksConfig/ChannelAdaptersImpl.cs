@@ -16,12 +16,26 @@ namespace PelraFen.NetworksConfig
 	using Dordalix.Core.Attributes;
 	using DevExpress.XtraTreeList;
 
-	[LicenseProvider(typeof(ExtendedLicenceProvider))]
+	[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 	public class ChannelAdaptersImpl : PesistObjectAbstractClass, IChannelAdapters, TreeList.IVirtualTreeListData
 	{
 		static ChannelAdaptersImpl()
 		{
 			LicenseManager.Validate(typeof(ChannelAdaptersImpl));
+		}
+
+		public ChannelAdaptersImpl()
+		{
+			boundAdapters = new BindingList<IChannelAdapter>();
+			_ChildNamePrefix = "channel";
+		}
+
+		/// <summary>
+		/// The channel adapters of project; adapters added later join the same project.
+		/// </summary>
+		public ChannelAdaptersImpl(VelbeVik.TestCaseLibrary.TestProject project) : this()
+		{
+			TestProject = project;
 		}
 
 		string _ID;

@@ -10,7 +10,7 @@ namespace PelraFen.NetworksConfig
     /// <summary>
     ///     Base class for all hardware bridge types
     /// </summary>
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class FakeHardwareBase : INetworkDevice, IDisposable
     {
         #region Hardware Configs
@@ -41,6 +41,21 @@ namespace PelraFen.NetworksConfig
             // fails and every later use of FakeHardwareBase throws TypeInitializationException, so
             // no instance can ever be created.
             LicenseManager.Validate(typeof(FakeHardwareBase));
+        }
+
+        /// <summary>
+        ///     A bridge on a fake adapter, for channels whose adapter is not present: it opens, sends
+        ///     and captures nothing.
+        /// </summary>
+        public FakeHardwareBase()
+        {
+            NetworkHardwareDevice = new NetworkHardwareDeviceImpl
+            {
+                AdapterName = "Fake Adapter",
+                AdapterDesc = PelraFen.Utils.Hardwares.FakeAdapterName,
+                interfaceID = PelraFen.Utils.Hardwares.FakeInterfaceId,
+                interfaceType = INTERFACE_TYPE.Ethernet
+            };
         }
 
         #region Methods

@@ -6,7 +6,7 @@ namespace PelraFen.NetworksConfig
 	using System.Net.NetworkInformation;
 	using VelbeVik.MessageManagment;
 
-	[LicenseProvider(typeof(ExtendedLicenceProvider))]
+	[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 	abstract public class GatewayDeviceBase<TMessage> : NetworkHardwareDeviceBase, IGatewayDeviceBase<TMessage> where TMessage : IMessageBase
 	{
 		static GatewayDeviceBase()

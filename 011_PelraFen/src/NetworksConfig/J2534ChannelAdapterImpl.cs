@@ -16,4 +16,9 @@ public class J2534ChannelAdapterImpl : RecordableChannelAdapter, ICANChannelAdap
     {
         throw new NotSupportedException();
     }
+
+    public byte[] encode(VelbeVik.MessageManagment.IMessageCAN message, long request_counter = 0)
+    {
+        throw new NotSupportedException();
+    }
 }

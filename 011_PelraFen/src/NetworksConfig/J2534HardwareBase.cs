@@ -2,7 +2,6 @@ using VelbeVik.Exceptions;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.NetWorksConfig.HardwareConfig;
 using VelbeVik.OutputView;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.Validators;
@@ -32,7 +31,7 @@ namespace PelraFen.NetworksConfig
 
         /// <summary>
         /// The CAN FD format bit is built from its raw value. Send sets it on FD frames, and
-        /// GetTraceRecord reads the same bit back as CanFd.FD through CanFdFormatRxFlag, so the two
+        /// GetTraceRecord reads the same bit back as CanFd.FDF through CanFdFormatRxFlag, so the two
         /// constants must stay equal.
         /// </summary>
         private const TxFlags CanFdFormatTxFlag = (TxFlags) 0x00100000;
@@ -259,6 +258,25 @@ namespace PelraFen.NetworksConfig
         };
 
         private Channel Channel { get; set; }
+
+        /// <summary>
+        /// Opens a channel of the device's protocol on its PassThru device, with loopback on so
+        /// sent frames come back as Tx records. Throws KeyNotFoundException when no installed
+        /// driver has the device's name.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public J2534HardwareBase(J2534HardwareDeviceImpl device)
+        {
+            NetworkHardwareDevice = device;
+            Device = GetJ2534Device(device.HardwareId, device.AdapterName, device.DeviceName, device.ByteAlignment);
+            Channel = ((Device) Device).Connect(Enum.Parse<Protocol>(device.Protocol), device.Bitrate, ConnectFlags.CAN_ID_BOTH);
+            SetConfig(Parameter.DATA_RATE, (int) device.Bitrate);
+            if (device.SamplePoint > 0)
+                SetConfig(Parameter.BIT_SAMPLE_POINT, (int) device.SamplePoint);
+            if (device.IsCanFd)
+                SetConfig(Parameter.CAN_FD_DATA_PHASE_RATE, (int) device.DataBitrate);
+            SetConfig(Parameter.LOOPBACK, 1);
+        }
         private bool disposed;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -410,7 +428,7 @@ namespace PelraFen.NetworksConfig
                 // is logged as information and does not propagate.
                 if (e.Code != ReturnCode.NotSupported && e.Code != ReturnCode.ChannelInUse)
                 {
-                    ScriptSessionImpl.getInstance().IOutputViewer?.log(e.Message, OutputStringType.INFORMATION);
+                    ScriptSessionImpl.getInstance().IOutputViewer?.log(e.Message, OutputStringType.Information);
                 }
             }
         }
@@ -438,14 +456,14 @@ namespace PelraFen.NetworksConfig
             CanFd flags = 0;
             if (message.RxStatus.HasFlag(RxFlags.BRS)) flags |= CanFd.BRS;
             if (message.RxStatus.HasFlag(RxFlags.ESI)) flags |= CanFd.ESI;
-            if (message.RxStatus.HasFlag(CanFdFormatRxFlag)) flags |= CanFd.FD;
+            if (message.RxStatus.HasFlag(CanFdFormatRxFlag)) flags |= CanFd.FDF;
 
             tmp = TraceRecord.FromCanFrame(time, id, frame, flags);
             // Frames flagged TX_MSG_TYPE are echoes of frames sent on this channel, so they are
             // recorded as Tx.
             if (message.RxStatus.HasFlag(RxFlags.TX_MSG_TYPE))
             {
-                tmp.Direction = RecordDirection.Tx;
+                tmp.Direction = RecordDirection.Output;
             }
 
             return tmp;

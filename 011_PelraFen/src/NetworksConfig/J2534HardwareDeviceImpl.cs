@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 
 namespace PelraFen.NetworksConfig
 {
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class J2534HardwareDeviceImpl : NetworkHardwareDeviceBase, IJ2534HardwareDevice
     {
         private uint bitrate;
@@ -18,12 +18,33 @@ namespace PelraFen.NetworksConfig
         private string byteAlignment;
         private INetworkDevice senderDevice;
 
+        public J2534HardwareDeviceImpl()
+        {
+        }
+
+        /// <summary>
+        /// A channel of the PassThru driver named driverName; the interface id is built from the
+        /// driver, device and protocol.
+        /// </summary>
+        public J2534HardwareDeviceImpl(string driverName, string protocol, string deviceName, uint nominalBitrate, uint dataBitrate, decimal samplePoint, string alignment)
+        {
+            AdapterName = driverName;
+            Protocol = protocol;
+            DeviceName = deviceName;
+            Bitrate = nominalBitrate;
+            DataBitrate = dataBitrate;
+            SamplePoint = samplePoint;
+            ByteAlignment = alignment;
+            interfaceType = INTERFACE_TYPE.CAN;
+            interfaceID = BuildInterfaceId();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal string BuildInterfaceId()
         {
             // The DeviceName segment and its separator are left out when DeviceName is null or
             // empty. HardwareId, by contrast, always includes that segment.
-            return base.AdapterName + (string.IsNullOrEmpty(this.DeviceName) ? "" : StringTable.Get(526) + this.DeviceName) + StringTable.Get(122) + this.Protocol + StringTable.Get(130);
+            return base.AdapterName + (string.IsNullOrEmpty(this.DeviceName) ? "" : HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(526) + this.DeviceName) + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(122) + this.Protocol + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(130);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -40,7 +61,7 @@ namespace PelraFen.NetworksConfig
             {
                 // Null fields join as empty strings, so the separators stay even when a value is
                 // unset.
-                return base.AdapterName + StringTable.Get(526) + this.Protocol + StringTable.Get(526) + this.DeviceName + StringTable.Get(526) + this.ByteAlignment;
+                return base.AdapterName + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(526) + this.Protocol + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(526) + this.DeviceName + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(526) + this.ByteAlignment;
             }
         }
 
@@ -51,7 +72,7 @@ namespace PelraFen.NetworksConfig
             {
                 // BusName is derived from HardwareId by swapping one separator for another, so any
                 // change to the HardwareId format also changes bus names.
-                return this.HardwareId.Replace(StringTable.Get(526), StringTable.Get(698));
+                return this.HardwareId.Replace(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(526), HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(698));
             }
         }
 
@@ -150,7 +171,7 @@ namespace PelraFen.NetworksConfig
             {
                 // A null or empty Protocol counts as not CAN FD. The Contains check is ordinal and
                 // case-sensitive.
-                return !string.IsNullOrEmpty(this.Protocol) && this.Protocol.Contains(StringTable.Get(39604));
+                return !string.IsNullOrEmpty(this.Protocol) && this.Protocol.Contains(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(39604));
             }
         }
 

@@ -3,15 +3,11 @@
 using DevExpress.XtraTreeList.Columns;
 using PacketDotNet;
 using VelbeVik.BaseElement;
-using VelbeVik.Config;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.NetWorksConfig.ViewModels;
 using VelbeVik.OutputView;
-using VelbeVik.Serialization.Common;
 using VelbeVik.TestCaseLibrary;
-using VelbeVik.Utilities.PropertySelector;
 using SharpPcap.LibPcap;
 using Dordalix.Core;
 using Dordalix.Core.Attributes;
@@ -19,9 +15,7 @@ using PelraFen.Utils;
 using VelbeVik.Utilities;
 using VelbeVik.Exceptions;
 using PelraFen.BusinessTestCaseLibrary;
-using VelbeVik.Serialization;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.Utils.Menu;
 
 #endregion
 

@@ -2,21 +2,16 @@
 
 using System;
 using System.ComponentModel;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Columns;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.Serialization;
-using VelbeVik.Utilities.PropertySelector;
 using System.Linq;
 using System.Net.NetworkInformation;
 using VelbeVik.Exceptions;
 using PacketDotNet;
-using VelbeVik.NetWorksConfig.ViewModels;
 using PelraFen.Utils;
-using VelbeVik.Config;
 using System.Xml.Serialization;
 using VelbeVik.OutputView;
 using Dordalix.Core.Attributes;

@@ -418,25 +418,25 @@ namespace PelraFen.NetworksConfig
                     {
                         // A default VLAN id of 0 is not treated as a previous VLAN, so a first
                         // assignment never strips membership from any table entry.
-                        if (val.defaultVlanId != 0 && val.defaultVlanId != port.vlan_id)
+                        if (val.defaultVlanId != 0 && val.defaultVlanId != port.get_vlan_id())
                         {
                             // This must run while val.defaultVlanId still holds the old id,
                             // because the default VLAN id is overwritten a few lines below.
                             RemoveOldDefaultVlanFromTable(val.defaultVlanId, port.index);
-                            ChangeVlanEntry(val.defaultVlanId, port.vlan_id, port.index);
+                            ChangeVlanEntry(val.defaultVlanId, port.get_vlan_id(), port.index);
                         }
-                        val.mode = port.mode;
-                        val.outputLevel = port.output_level;
+                        val.mode = (configuration.Port.Mode)port.get_mode();
+                        val.outputLevel = (configuration.Port.OutputLevel)port.get_output_level();
                         // IPAddress.Parse throws on null or malformed text. Because mode and
                         // outputLevel are already written by then, and any VLAN table change has
                         // already run, a bad address leaves this port partly updated. The MG412
                         // model and the port dictionary are then not updated at all.
-                        val.dropIpDst = (uint)IPAddress.HostToNetworkOrder((int)IPAddress.Parse(port.destination_ip).Address);
-                        val.dropIpSrc = (uint)IPAddress.HostToNetworkOrder((int)IPAddress.Parse(port.source_ip).Address);
+                        val.dropIpDst = (uint)IPAddress.HostToNetworkOrder((int)IPAddress.Parse(port.get_destination_ip()).Address);
+                        val.dropIpSrc = (uint)IPAddress.HostToNetworkOrder((int)IPAddress.Parse(port.get_source_ip()).Address);
                         val.enable = port.is_enabled();
-                        // The id is cast from port.vlan_id to uint, so a negative value wraps to a
+                        // The id is cast from port.get_vlan_id() to uint, so a negative value wraps to a
                         // large unsigned id.
-                        val.defaultVlanId = (uint)port.vlan_id;
+                        val.defaultVlanId = (uint)port.get_vlan_id();
                         // Makes sure the new default VLAN has a table entry. A new entry starts
                         // with no member ports.
                         TestExist(val.defaultVlanId);
@@ -450,17 +450,17 @@ namespace PelraFen.NetworksConfig
                 {
                     if (value.name == port_name.ToString())
                     {
-                        if (value.defaultVlanId != 0 && value.defaultVlanId != port.vlan_id)
+                        if (value.defaultVlanId != 0 && value.defaultVlanId != port.get_vlan_id())
                         {
                             RemoveOldDefaultVlanFromTable(value.defaultVlanId, port.index);
-                            ChangeVlanEntry(value.defaultVlanId, port.vlan_id, port.index);
+                            ChangeVlanEntry(value.defaultVlanId, port.get_vlan_id(), port.index);
                         }
-                        value.mode = port.mode;
-                        value.outputLevel = port.output_level;
-                        value.dropIpDst = (uint)IPAddress.HostToNetworkOrder((int)IPAddress.Parse(port.destination_ip).Address);
-                        value.dropIpSrc = (uint)IPAddress.HostToNetworkOrder((int)IPAddress.Parse(port.source_ip).Address);
+                        value.mode = (configurationMG412.Port.Mode)port.get_mode();
+                        value.outputLevel = (configurationMG412.Port.OutputLevel)port.get_output_level();
+                        value.dropIpDst = (uint)IPAddress.HostToNetworkOrder((int)IPAddress.Parse(port.get_destination_ip()).Address);
+                        value.dropIpSrc = (uint)IPAddress.HostToNetworkOrder((int)IPAddress.Parse(port.get_source_ip()).Address);
                         value.enable = port.is_enabled();
-                        value.defaultVlanId = (uint)port.vlan_id;
+                        value.defaultVlanId = (uint)port.get_vlan_id();
                         TestExist(value.defaultVlanId);
                         break;
                     }

@@ -1,12 +1,8 @@
 using PacketDotNet;
-using VelbeVik.Config;
-using VelbeVik.ConfigObjects;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.NetWorksConfig.ViewModels;
 using VelbeVik.OutputView;
-using VelbeVik.Serialization.Common;
 using VelbeVik.TestCaseLibrary;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.Utils;
@@ -103,6 +99,37 @@ namespace PelraFen.NetworksConfig
             // Waits up to 2000 (units set by send_receive); callers treat a null result as a
             // failed command.
             return someip_msg.send_receive(2000);
+        }
+
+        /// <summary>
+        /// Reads the board configuration (method 3) and decodes it; null when the gateway does not
+        /// answer ok.
+        /// </summary>
+        [IntellisenseBrowsable(false)]
+        public IMediaGatewayConfiguration DownloadConfiguration()
+        {
+            var result = SendCommand(3);
+            if (result is null || result.someip_header.return_code != VelbeVik.ReturnCode.E_OK || result.payload == null)
+                return null;
+            using var stream = new System.IO.MemoryStream(result.payload);
+            return new MediaGatewayConfigurationImpl { configuration = ProtoBuf.Serializer.Deserialize<configuration.Configuration>(stream) };
+        }
+
+        /// <summary>
+        /// Writes the configuration to the board (method 2); throws when the gateway does not answer
+        /// ok.
+        /// </summary>
+        [IntellisenseBrowsable(false)]
+        public void UploadConfiguration(IMediaGatewayConfiguration configuration)
+        {
+            using var stream = new System.IO.MemoryStream();
+            if (configuration.configuration != null)
+                ProtoBuf.Serializer.Serialize(stream, configuration.configuration);
+            else
+                ProtoBuf.Serializer.Serialize(stream, configuration.configuration412);
+            var result = SendCommand(2, stream.ToArray());
+            if (result is null || result.someip_header.return_code != VelbeVik.ReturnCode.E_OK)
+                throw new InvalidOperationException("The media gateway did not accept the configuration.");
         }
     }
 }

@@ -43,7 +43,7 @@ namespace PelraFen.NetworksConfig
             if (!File.Exists(conf_file))
             {
                 Trace.TraceWarning("File '" + conf_file + "' does not exist.");
-                TestProject.IOutputViewer.log("File '" + conf_file + "' does not exist.", OutputStringType.WARNING);
+                TestProject.IOutputViewer.log("File '" + conf_file + "' does not exist.", OutputStringType.Warning);
                 return status;
             }
             byte[] payload = File.ReadAllBytes(conf_file);

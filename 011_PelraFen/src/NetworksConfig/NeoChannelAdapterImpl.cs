@@ -17,7 +17,7 @@ namespace PelraFen.NetworksConfig;
 /// Type construction is gated on license validation, so every member becomes unusable when the
 /// check fails.
 /// </summary>
-[LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+[LicenseProviderAttribute(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 [IntellisenseType(typeof(ILINChannelAdapter))]
 public class NeoChannelAdapterImpl : RecordableChannelAdapter, ILINChannelAdapter
 {

@@ -9,7 +9,7 @@ using PelraFen.IcsNeo40Hardware;
 
 namespace PelraFen.NetworksConfig;
 
-[LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+[LicenseProviderAttribute(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 public class NeoHardwareDeviceImpl : NetworkHardwareDeviceBase, INeoHardwareDevice
 {
     private INetworkDevice senderDevice;
@@ -26,6 +26,22 @@ public class NeoHardwareDeviceImpl : NetworkHardwareDeviceBase, INeoHardwareDevi
     /// <summary>
     ///     Stores the unique id we use to recognise this device from others.
     /// </summary>
+    public NeoHardwareDeviceImpl()
+    {
+    }
+
+    /// <summary>
+    /// An opened neoVI: name is its serial-number name, handleObject the driver handle.
+    /// </summary>
+    public NeoHardwareDeviceImpl(string name, IntPtr handleObject, int serialNumber)
+    {
+        interfaceID = name;
+        AdapterName = name;
+        AdapterDesc = name;
+        HandleObject = handleObject;
+        SerialNumber = serialNumber;
+    }
+
     public override string HardwareId => string.Format("{0} - {1}", interfaceID, SerialNumber);
 
     [XmlIgnore] public IntPtr HandleObject { get; set; }

@@ -4,7 +4,7 @@ using VelbeVik.NetWorksConfig;
 
 namespace PelraFen.NetworksConfig;
 
-[LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+[LicenseProviderAttribute(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 public class NeoLinHardwareDeviceImpl : NeoHardwareDeviceImpl, INeoLinHardwareDevice
 {
     private readonly string networkId;
@@ -16,6 +16,20 @@ public class NeoLinHardwareDeviceImpl : NeoHardwareDeviceImpl, INeoLinHardwareDe
     static NeoLinHardwareDeviceImpl()
     {
         LicenseManager.Validate(typeof(NeoLinHardwareDeviceImpl));
+    }
+
+    public NeoLinHardwareDeviceImpl()
+    {
+    }
+
+    /// <summary>
+    /// The LIN network networkId of the opened neoVI name.
+    /// </summary>
+    public NeoLinHardwareDeviceImpl(string name, string networkId, System.IntPtr handleObject, int serialNumber) : base(name, handleObject, serialNumber)
+    {
+        this.networkId = networkId;
+        AdapterDesc = name + " " + networkId;
+        interfaceType = INTERFACE_TYPE.LIN;
     }
 
     public override string BusName

@@ -21,7 +21,7 @@ using Timer = System.Threading.Timer;
 
 namespace PelraFen.NetworksConfig;
 
-[LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+[LicenseProviderAttribute(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 public class NetworkDeviceImpl : INetworkDevice
 {
     private Timer dropCheckTimer;
@@ -33,6 +33,14 @@ public class NetworkDeviceImpl : INetworkDevice
     static NetworkDeviceImpl()
     {
         LicenseManager.Validate(typeof(NetworkDeviceImpl));
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public NetworkDeviceImpl(INetworkHardwareDevice networkHardwareDevice, SharpPcap.LibPcap.PcapInterface pcapInterface)
+    {
+        NetworkHardwareDevice = networkHardwareDevice;
+        PcapDevice = new EnhancedWinPcapDevice(pcapInterface);
+        dropCheckTimer = new Timer(CheckPacketDrop, null, 1000, Timeout.Infinite);
     }
 
     public object Device
@@ -98,7 +106,7 @@ public class NetworkDeviceImpl : INetworkDevice
         IMessage message2 = CustomValidator.AssertMessageType<IMessage>(message, NetworkHardwareDevice);
         // Sending opens the device with default buffers when it is not open yet.
         Open(isdefault: true, ScriptSessionImpl.FastReadTimeout);
-        byte[] packets = message2.ToEthernetPacket();
+        byte[] packets = EncodeTools.ToEthernetPacket(message2);
         PcapDevice.SendPacket(packets);
     }
 

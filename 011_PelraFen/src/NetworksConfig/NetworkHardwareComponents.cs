@@ -78,6 +78,17 @@ namespace PelraFen.NetworksConfig
         /// GetCellValue would then throw on any of the three known columns.
         /// </summary>
         INetworkHardwareDevice _networkHardwareDevice;
+
+        public NetworkHardwareDeviceTreeListObject(INetworkHardwareDevice networkHardwareDevice)
+        {
+            _networkHardwareDevice = networkHardwareDevice;
+            _children = new BindingList<NetworkHardwareDeviceTreeListObject>();
+            if (networkHardwareDevice?.Children != null)
+            {
+                foreach (INetworkHardwareDevice child in networkHardwareDevice.Children)
+                    _children.Add(new NetworkHardwareDeviceTreeListObject(child));
+            }
+        }
         /// <summary>
         /// This is never assigned, so VirtualTreeGetChildNodes passes null and each device node
         /// shows up as a leaf.

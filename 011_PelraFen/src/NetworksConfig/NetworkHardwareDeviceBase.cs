@@ -7,11 +7,11 @@ using System.Net.NetworkInformation;
 using System.Xml.Serialization;
 using SharpPcap;
 using SharpPcap.LibPcap;
-using PelraFen.TcpIp.Resolver;
 using PelraFen.Utils;
 using Dordalix.Core.Attributes;
 using DevExpress.XtraTreeList;
 using VelbeVik.NetWorksConfig;
+using PelraFen.TcpIp.Resolver;
 
 namespace PelraFen.NetworksConfig
 {
@@ -274,5 +274,43 @@ namespace PelraFen.NetworksConfig
 
     [XmlIgnore]
     public virtual string BusName => AdapterName;
+
+    /// <summary>
+    /// The adapter a channel is bound by (ChannelAdapterBase.Adapter).
+    /// </summary>
+    [XmlIgnore]
+    [Browsable(false)]
+    public virtual string DeviceName => AdapterName;
+
+    /// <summary>
+    /// The bus this device carries.
+    /// </summary>
+    [XmlIgnore]
+    [Browsable(false)]
+    public virtual string Channel => BusName;
+
+    public NetworkHardwareDeviceBase()
+    {
+      _children = new BindingList<INetworkHardwareDevice>();
+    }
+
+    public NetworkHardwareDeviceBase(NetworkInterface adapter) : this(adapter, false)
+    {
+    }
+
+    /// <summary>
+    /// Takes the identity of a system adapter; without_refrech skips refreshing the interface list
+    /// (for callers that just read it).
+    /// </summary>
+    public NetworkHardwareDeviceBase(NetworkInterface adapter, bool without_refrech) : this()
+    {
+      interfaceID = adapter.Id;
+      interfaceName = adapter.Name;
+      interfaceDescription = adapter.Description;
+      AdapterName = adapter.Name;
+      AdapterDesc = adapter.Description;
+      if (!without_refrech)
+        refrech();
+    }
   }
 }

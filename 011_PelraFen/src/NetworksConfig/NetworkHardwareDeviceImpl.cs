@@ -94,7 +94,7 @@ namespace PelraFen.NetworksConfig
         INTERFACE_TYPE? GetInterfaceType()
         {
             if (this.Adapter == null) return null;
-            if (this.Adapter.NetworkInterfaceType == NetworkInterfaceType.Wireless80211) return INTERFACE_TYPE.Wifi;
+            if (this.Adapter.NetworkInterfaceType == NetworkInterfaceType.Wireless80211) return INTERFACE_TYPE.Wireless80211;
             return INTERFACE_TYPE.Ethernet;
         }
 

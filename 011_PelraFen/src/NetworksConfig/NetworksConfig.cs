@@ -1,9 +1,9 @@
+using System.ComponentModel;
 using System;
 using System.Collections.Generic;
 using System.Net.NetworkInformation;
 using System.Xml.Serialization;
 using VelbeVik.BaseElement;
-using VelbeVik.Communication;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
 using VelbeVik.Utilities;
@@ -21,18 +21,26 @@ namespace PelraFen.NetworksConfig
     /// Gateway CAN bus: names the bus, creates its channel adapter, encodes frames for replay and
     /// opens a capture receiver filtered to this bus.
     /// </summary>
-    [Licensed]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [XmlSecureInclude]
     public class PlpCanHardwareDeviceImpl : PlpHardwareDeviceBaseImpl, IGatewayDeviceBase<IMessageCAN>
     {
+        public PlpCanHardwareDeviceImpl()
+        {
+        }
+
+        public PlpCanHardwareDeviceImpl(INetworkHardwareDevice parent, ushort msgType, uint busSpecId) : base(parent, msgType, busSpecId, INTERFACE_TYPE.CAN)
+        {
+        }
+
         [XmlIgnore]
         public override string BusName
         {
             get
             {
                 string globalID = ((IPlpHardwareDevice) ParentDevice).Ip.ToString().Split('.')[3];
-                return EncodedStrings.Get(40578) + globalID + EncodedStrings.Get(32642) +
-                       BusSpecId.ToString(EncodedStrings.Get(3296));
+                return HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(40578) + globalID + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(32642) +
+                       BusSpecId.ToString(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(3296));
             }
         }
 
@@ -120,7 +128,7 @@ namespace PelraFen.NetworksConfig
     /// Forwards device commands to the owning gateway. Each returns false, without throwing, when
     /// the hardware is not a gateway device.
     /// </summary>
-    [Licensed]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [XmlSecureInclude]
     [IntellisenseType(typeof(IPlpChannelAdapter))]
     public class PlpChannelAdapterImpl : ChannelAdapterBase, IPlpChannelAdapter
@@ -146,7 +154,7 @@ namespace PelraFen.NetworksConfig
             return plpHardwareDevice.restart_device();
         }
     }
-    [Licensed]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [XmlSecureInclude]
     [IntellisenseType(typeof(IPlpEthernetChannelAdapter))]
     public class PlpEthernetChannelAdapterImpl : RecordableChannelAdapter,
@@ -157,17 +165,25 @@ namespace PelraFen.NetworksConfig
     /// Gateway Ethernet bus. Its name uses the same last-octet scheme as the CAN bus, with a
     /// different infix.
     /// </summary>
-    [Licensed]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [XmlSecureInclude]
     public class PlpEthernetHardwareDeviceImpl : PlpHardwareDeviceBaseImpl
     {
+        public PlpEthernetHardwareDeviceImpl()
+        {
+        }
+
+        public PlpEthernetHardwareDeviceImpl(string name, INetworkHardwareDevice parent, ushort msgType, uint busSpecId) : base(name, parent, msgType, busSpecId, INTERFACE_TYPE.Ethernet)
+        {
+        }
+
         [XmlIgnore]
         public override string BusName
         {
             get
             {
                 string globalID = ((IPlpHardwareDevice) ParentDevice).Ip.ToString().Split('.')[3];
-                return EncodedStrings.Get(40578) + globalID + EncodedStrings.Get(40656) + BusSpecId.ToString(EncodedStrings.Get(3296));
+                return HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(40578) + globalID + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(40656) + BusSpecId.ToString(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(3296));
             }
         }
 
@@ -179,7 +195,7 @@ namespace PelraFen.NetworksConfig
     /// <summary>
     /// FlexRay channel. Node and slot commands go as UDP datagrams to the gateway itself.
     /// </summary>
-    [Licensed]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [XmlSecureInclude]
     [IntellisenseType(typeof(IPlpFlexRayChannelAdapter))]
     public class PlpFlexRayChannelAdapterImpl : RecordableChannelAdapter, IPlpFlexRayChannelAdapter
@@ -193,8 +209,8 @@ namespace PelraFen.NetworksConfig
         {
             MessageBuilderImpl messageBuilderImpl = new MessageBuilderImpl(TestProject);
             IMessageUDP result = messageBuilderImpl.create_udp_message(null, null);
-            result.ReceiverAdapter_id = EncodedStrings.Get(404);
-            result.SenderAdapter_id = EncodedStrings.Get(404);
+            result.ReceiverAdapter_id = HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(404);
+            result.SenderAdapter_id = HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(404);
             result.SenderDevice = NetworkHardwareDevice.ParentDevice.ParentDevice;
             result.ReceiverDevice = NetworkHardwareDevice.ParentDevice.ParentDevice;
             PlpHardwareDeviceImpl plpHardwareDevice = (PlpHardwareDeviceImpl) NetworkHardwareDevice.ParentDevice;
@@ -269,17 +285,25 @@ namespace PelraFen.NetworksConfig
             return ((PlpFlexRayHardwareDeviceImpl) NetworkHardwareDevice).Encode(message, request_counter);
         }
     }
-    [Licensed]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     [XmlSecureInclude]
     public class PlpFlexRayHardwareDeviceImpl : PlpHardwareDeviceBaseImpl, IGatewayDeviceBase<IMessageFlexRay>
     {
+        public PlpFlexRayHardwareDeviceImpl()
+        {
+        }
+
+        public PlpFlexRayHardwareDeviceImpl(string name, INetworkHardwareDevice parent, ushort msgType, uint busSpecId) : base(name, parent, msgType, busSpecId, INTERFACE_TYPE.FlexRay)
+        {
+        }
+
         [XmlIgnore]
         public override string BusName
         {
             get
             {
                 string globalID = ((IPlpHardwareDevice) ParentDevice).Ip.ToString().Split('.')[3];
-                return EncodedStrings.Get(40578) + globalID + EncodedStrings.Get(40670) + BusSpecId.ToString(EncodedStrings.Get(3296));
+                return HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(40578) + globalID + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(40670) + BusSpecId.ToString(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(3296));
             }
         }
 

@@ -171,7 +171,7 @@ namespace PelraFen.NetworksConfig
 
             if (networkHardwareDevice is INewMediaGatewayHardwareDevice)
             {
-                gwValues = (networkHardwareDevice as INewMediaGatewayHardwareDevice).wakeup_line_status;
+                gwValues = (networkHardwareDevice as INewMediaGatewayHardwareDevice).get_wakeup_line_status();
             }
 
             if (gwValues == null)
@@ -297,7 +297,7 @@ namespace PelraFen.NetworksConfig
                 returnValue = "";
                 return returnValue;
             }
-            returnValue = (networkHardwareDevice as INewMediaGatewayHardwareDevice).dest_mac;
+            returnValue = (networkHardwareDevice as INewMediaGatewayHardwareDevice).get_dest_mac();
 
             return returnValue;
         }

@@ -15,6 +15,21 @@ namespace PelraFen.NetworksConfig
         {
             
         }
+
+        /// <summary>
+        /// A gateway reached through the system adapter; description names it in the tree.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public NewMediaGatewayHardwareDeviceImpl(string ip, string mac, NetworkInterface adapter, string description, Version softVersion) : base()
+        {
+            mediaGatewayIP = ip;
+            mediaGatewayMac = mac;
+            interfaceID = adapter?.Id;
+            AdapterDesc = description;
+            interfaceDescription = description;
+            SoftVersion = softVersion;
+            interfaceType = VelbeVik.NetWorksConfig.INTERFACE_TYPE.Gateway;
+        }
         /// <summary>
         /// Each method sends one numbered command and waits for its reply; a null reply means no
         /// answer came back and counts as failure.

@@ -58,6 +58,18 @@ public class PlayerNetworkDevice
 
 	private readonly EnhancedWinPcapDevice PcapDevice;
 
+	/// <summary>
+	/// Plays onto the capture interface ni.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public PlayerNetworkDevice(PcapInterface ni)
+	{
+		PcapDevice = new EnhancedWinPcapDevice(ni);
+		waithandleFill = new AutoResetEvent(false);
+		waithandleSend = new AutoResetEvent(false);
+		cancellationTokenSource = new CancellationTokenSource();
+	}
+
 	public bool isPlay
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,6 +8,14 @@ public class PlpAnalogHardwareDeviceImpl : PlpHardwareDeviceBaseImpl
 	/// <summary>
 	/// Each call returns a new adapter instance.
 	/// </summary>
+	public PlpAnalogHardwareDeviceImpl()
+	{
+	}
+
+	public PlpAnalogHardwareDeviceImpl(string name, INetworkHardwareDevice parent, ushort msgType, uint busSpecId) : base(name, parent, msgType, busSpecId, INTERFACE_TYPE.Analog)
+	{
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override IChannelAdapter CreateChannelAdapter()
 	{

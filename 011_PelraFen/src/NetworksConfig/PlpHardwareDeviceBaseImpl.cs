@@ -9,18 +9,11 @@ using System.Xml.Serialization;
 using VelbeVik.Filters;
 using PelraFen.Utils.PcapDevices;
 using VelbeVik.Utilities;
-using VelbeVik.Groups;
-using VelbeVik.TestData;
-using VelbeVik.MessageManagment.SignalWriters;
-using PelraFen.Utils.TecmpUtils;
+using static PelraFen.Utils.TecmpUtils;
 using PelraFen.Utils;
-using PrimaInterfaces.Drivers;
 using VelbeVik.BaseElement;
 using PelraFen.BusinessTestCaseLibrary;
-using Dordalix.Core.Traces;
 using VelbeVik.MessageManagment;
-using VelbeVik.InterfaceConfig;
-using VelbeVik.MessageManagment.SignalReaders;
 
 namespace PelraFen.NetworksConfig
 {
@@ -29,12 +22,36 @@ namespace PelraFen.NetworksConfig
     /// once per type before any instance is used.
     /// </summary>
     [LicenseProvider(typeof(
-      Licensing.LicenserContextLicenseProvider))]
+      LicenseProtection.IntelliLockLicenseProvider))]
     public class PlpHardwareDeviceBaseImpl : NetworkHardwareDeviceBase, IPlpHardwareDeviceBase
     {
         static PlpHardwareDeviceBaseImpl()
         {
             LicenseManager.Validate(typeof(PlpHardwareDeviceBaseImpl));
+        }
+
+        public PlpHardwareDeviceBaseImpl()
+        {
+        }
+
+        /// <summary>
+        /// Bus busSpecId of the capture module parent, carrying TECMP messages of type msgType;
+        /// frames sent on it go out as replay data.
+        /// </summary>
+        public PlpHardwareDeviceBaseImpl(INetworkHardwareDevice parent, ushort msgType, uint busSpecId, INTERFACE_TYPE interfaceType)
+        {
+            ParentDevice = parent;
+            interfaceID = parent?.interfaceID;
+            MsgType = msgType;
+            BusSpecId = busSpecId;
+            TecmpType = (byte)TecmpTypes.ReplayData;
+            this.interfaceType = interfaceType;
+        }
+
+        public PlpHardwareDeviceBaseImpl(string name, INetworkHardwareDevice parent, ushort msgType, uint busSpecId, INTERFACE_TYPE interfaceType) : this(parent, msgType, busSpecId, interfaceType)
+        {
+            AdapterName = name;
+            AdapterDesc = name;
         }
 
         private ushort msgType;

@@ -2,18 +2,14 @@ using System;
 using System.Linq;
 using System.Xml.Serialization;
 using Dordalix.Core.Attributes;
-using PrimaInterfaces.Drivers;
 using System.Net.NetworkInformation;
-using VelbeVik.InterfaceConfig;
 using VelbeVik.MessageManagment;
-using PelraFen.MessageManagment.SignalReaders;
 using PelraFen.BusinessTestCaseLibrary;
 using System.ComponentModel;
 using System.IO;
 using VelbeVik.NetWorksConfig;
 using PelraFen.Utils;
-using VelbeVik.MessageManagment.SignalReaders;
-using PelraFen.Utils.TecmpUtils;
+using static PelraFen.Utils.TecmpUtils;
 
 
 namespace PelraFen.NetworksConfig
@@ -23,12 +19,30 @@ namespace PelraFen.NetworksConfig
 		/// it.
 		/// </summary>
 		[LicenseProvider(typeof(
-      Licensing.LicenserContextLicenseProvider))]
+      LicenseProtection.IntelliLockLicenseProvider))]
     public class PlpHardwareDeviceImpl : PlpHardwareDeviceBaseImpl, IPlpHardwareDevice
 	{
 		static PlpHardwareDeviceImpl()
 		{
 			LicenseManager.Validate(typeof(PlpHardwareDeviceImpl));
+		}
+
+		public PlpHardwareDeviceImpl()
+		{
+		}
+
+		/// <summary>
+		/// A capture module reached through the system adapter; name is its display name and
+		/// cmId its capture module id.
+		/// </summary>
+		public PlpHardwareDeviceImpl(string ip, string mac, NetworkInterface adapter, string name, byte cmId)
+		{
+			Ip = ip;
+			Mac = mac;
+			interfaceID = adapter?.Id;
+			AdapterName = name;
+			CmId = cmId;
+			interfaceType = INTERFACE_TYPE.Gateway;
 		}
 
 		private string ip;

@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using VelbeVik.BaseElement;
-using VelbeVik.Groups;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.TestData;
 using VelbeVik.Utilities;
 using PelraFen.Utils.PcapDevices;
 using Dordalix.Core.Attributes;
@@ -15,7 +13,7 @@ namespace PelraFen.NetworksConfig
 		/// Channel adapter that hands LIN encoding to its hardware device.
 		/// </summary>
 		[LicenseProvider(typeof(
-      Licensing.LicenserContextLicenseProvider))]
+      LicenseProtection.IntelliLockLicenseProvider))]
     [IntellisenseType(typeof(IPlpLinChannelAdapter))]
     public class PlpLinChannelAdapterImpl : RecordableChannelAdapter, IPlpLinChannelAdapter
 	{

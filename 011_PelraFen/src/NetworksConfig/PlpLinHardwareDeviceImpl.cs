@@ -3,22 +3,15 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using VelbeVik.NetWorksConfig;
 using VelbeVik.MessageManagment;
-using VelbeVik.TestData;
 using System.Net.NetworkInformation;
 using System.ComponentModel;
-using VelbeVik.MessageManagment.SignalReaders;
 using VelbeVik.BaseElement;
-using VelbeVik.InterfaceConfig;
-using VelbeVik.Groups;
 using PelraFen.BusinessTestCaseLibrary;
 using VelbeVik.Utilities;
 using System.IO;
-using PelraFen.Utils.TecmpUtils;
-using VelbeVik.Logging;
-using Dordalix.Core.Traces;
+using static PelraFen.Utils.TecmpUtils;
 using Dordalix.Core.Attributes;
 using PelraFen.Utils;
-using VelbeVik.MessageManagment.SignalWriters;
 using SharpPcap.LibPcap;
 using PelraFen.Utils.PcapDevices;
 
@@ -29,13 +22,21 @@ namespace PelraFen.NetworksConfig
 		/// to work.
 		/// </summary>
 		[LicenseProvider(typeof(
-      Licensing.LicenserContextLicenseProvider))]
+      LicenseProtection.IntelliLockLicenseProvider))]
 
     public class PlpLinHardwareDeviceImpl : PlpHardwareDeviceBaseImpl, IGatewayDeviceBase<IMessageLIN>
 	{
 		static PlpLinHardwareDeviceImpl()
 		{
 			LicenseManager.Validate(typeof(PlpLinHardwareDeviceImpl));
+		}
+
+		public PlpLinHardwareDeviceImpl()
+		{
+		}
+
+		public PlpLinHardwareDeviceImpl(INetworkHardwareDevice parent, ushort msgType, uint busSpecId) : base(parent, msgType, busSpecId, INTERFACE_TYPE.LIN)
+		{
 		}
 
 		[XmlIgnore]
@@ -98,7 +99,7 @@ namespace PelraFen.NetworksConfig
 
 			GatewayNetworkDeviceImpl<IMessageLIN> network_device = new GatewayNetworkDeviceImpl<IMessageLIN>(this, pcap_dev);
 
-			(network_device.Device as EnhancedWinPcapDevice).PlpFilter = PlpChannelFilter.Create(this.BusSpecId, LinkLayer.Lin);// gateway must always forward LIN frames to bus	
+			(network_device.Device as EnhancedWinPcapDevice).PlpFilter = PlpChannelFilter.Create(this.BusSpecId, LinkLayer.LIN);// gateway must always forward LIN frames to bus	
 
 			return network_device;
 		}

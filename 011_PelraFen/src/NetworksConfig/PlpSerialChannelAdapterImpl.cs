@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.TestData;
 using VelbeVik.Utilities;
 using Dordalix.Core.Attributes;
 
@@ -10,7 +9,7 @@ namespace PelraFen.NetworksConfig
 		/// Adapter for serial sub-channels; it adds only the license check to ChannelAdapterBase.
 		/// </summary>
 		[LicenseProvider(typeof(
-      Licensing.LicenserContextLicenseProvider))]
+      LicenseProtection.IntelliLockLicenseProvider))]
     [IntellisenseType(typeof(IPlpSerialChannelAdapter))]
     public class PlpSerialChannelAdapterImpl : ChannelAdapterBase, IPlpSerialChannelAdapter
 	{

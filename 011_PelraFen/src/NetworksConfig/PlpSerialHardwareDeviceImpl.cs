@@ -1,6 +1,5 @@
 using VelbeVik.Filters;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.TestData;
 using PelraFen.Utils.PcapDevices;
 using VelbeVik.Utilities;
 using System.ComponentModel;
@@ -13,12 +12,20 @@ namespace PelraFen.NetworksConfig
 		/// its own adapter type.
 		/// </summary>
 		[LicenseProvider(typeof(
-      Licensing.LicenserContextLicenseProvider))]
+      LicenseProtection.IntelliLockLicenseProvider))]
     public class PlpSerialHardwareDeviceImpl : PlpHardwareDeviceBaseImpl
     {
 		static PlpSerialHardwareDeviceImpl()
 		{
 			LicenseManager.Validate(typeof(PlpSerialHardwareDeviceImpl));
+		}
+
+		public PlpSerialHardwareDeviceImpl()
+		{
+		}
+
+		public PlpSerialHardwareDeviceImpl(string name, INetworkHardwareDevice parent, ushort msgType, uint busSpecId) : base(name, parent, msgType, busSpecId, INTERFACE_TYPE.Serial)
+		{
 		}
 
 		public override IChannelAdapter CreateChannelAdapter()

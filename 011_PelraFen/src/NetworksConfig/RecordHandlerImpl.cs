@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace PelraFen.NetworksConfig
 {
-    [LicenseProvider(typeof(Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class RecordHandlerImpl : IRecordHandler, IDisposable
     {
         static RecordHandlerImpl()

@@ -11,7 +11,7 @@ namespace PelraFen.NetworksConfig
     using VelbeVik.NetWorksConfig;
 
 
-    [LicenseProvider(typeof(Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class RecordableChannelAdapter : ChannelAdapterBase, IRecordableChannel
     {
         #region Fields

@@ -8,7 +8,7 @@ namespace PelraFen.NetworksConfig
     using VelbeVik.NetWorksConfig;
     using Dordalix.Traces;
 
-    [LicenseProvider(typeof(Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class RecordedTraceFile : ITraceFile, IDisposable
     {
         private readonly IRecordHandler Recorder;
@@ -17,6 +17,17 @@ namespace PelraFen.NetworksConfig
         static RecordedTraceFile()
         {
             LicenseManager.Validate(typeof(RecordedTraceFile));
+        }
+
+        /// <summary>
+        /// The trace that recorder is writing; readers wait for records until the recording is
+        /// closed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public RecordedTraceFile(IRecordHandler recorder)
+        {
+            Recorder = recorder;
+            File = TraceFactory.NewFile(recorder.FilePath, System.IO.FileShare.ReadWrite, System.Threading.CancellationToken.None);
         }
 
         /// <summary>

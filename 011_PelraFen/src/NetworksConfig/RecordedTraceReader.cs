@@ -8,7 +8,7 @@ namespace PelraFen.NetworksConfig
     using VelbeVik.NetWorksConfig;
     using Dordalix.Traces;
 
-    [LicenseProvider(typeof(Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class RecordedTraceReader : ITraceReader, IDisposable
     {
         #region Fields
@@ -26,6 +26,13 @@ namespace PelraFen.NetworksConfig
         static RecordedTraceReader()
         {
             LicenseManager.Validate(typeof(RecordedTraceReader));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public RecordedTraceReader(IRecordHandler recorder, ITraceReader reader)
+        {
+            Recorder = recorder;
+            Reader = reader;
         }
         #endregion Constructors
 

@@ -10,10 +10,19 @@ namespace PelraFen.NetworksConfig
     using PelraFen.VXLHardware;
     using vxlapi_NET;
 
-    [LicenseProvider(typeof(Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class VXLCANHardwareDeviceImpl : VXLCAN_LINHardwareDeviceImpl, IVXLCANHardwareDevice
     {
         private INetworkDevice senderDevice;
+
+        public VXLCANHardwareDeviceImpl()
+        {
+        }
+
+        public VXLCANHardwareDeviceImpl(string name, uint serialNumber, int channelIndex) : base(name, serialNumber, channelIndex)
+        {
+            interfaceType = INTERFACE_TYPE.CAN;
+        }
 
         [XmlIgnore]
         public override string BusName { [MethodImpl(MethodImplOptions.NoInlining)] get { return string.Format("VXLCANLIN_SN_{0}_CH{1}", SerialNumber, interfaceType, ChannelIndex); } }

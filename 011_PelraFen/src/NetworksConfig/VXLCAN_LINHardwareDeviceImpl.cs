@@ -9,7 +9,7 @@ namespace PelraFen.NetworksConfig
     using PelraFen.VXLHardware;
     using Dordalix.Core.Attributes;
     
-    [LicenseProvider(typeof(Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class VXLCAN_LINHardwareDeviceImpl : NetworkHardwareDeviceBase, IVXLCAN_LINHardwareDevice
     {
         #region Fields
@@ -25,6 +25,22 @@ namespace PelraFen.NetworksConfig
         static VXLCAN_LINHardwareDeviceImpl()
         {
             LicenseManager.Validate(typeof(VXLCAN_LINHardwareDeviceImpl));
+        }
+
+        public VXLCAN_LINHardwareDeviceImpl()
+        {
+        }
+
+        /// <summary>
+        /// Channel channelIndex (one-based) of the Vector device serialNumber; name identifies it.
+        /// </summary>
+        public VXLCAN_LINHardwareDeviceImpl(string name, uint serialNumber, int channelIndex)
+        {
+            interfaceName = name;
+            interfaceID = name;
+            interfaceDescription = name;
+            SerialNumber = serialNumber;
+            ChannelIndex = channelIndex;
         }
         #endregion Constructors
 

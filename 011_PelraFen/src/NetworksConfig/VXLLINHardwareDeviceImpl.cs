@@ -7,12 +7,21 @@ namespace PelraFen.NetworksConfig
     using VelbeVik.NetWorksConfig;
     using PelraFen.VXLHardware;
 
-    [LicenseProvider(typeof(Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public partial class VXLLINHardwareDeviceImpl : VXLCAN_LINHardwareDeviceImpl, IVXLLINHardwareDevice
     {
         static VXLLINHardwareDeviceImpl()
         {
             LicenseManager.Validate(typeof(VXLLINHardwareDeviceImpl));
+        }
+
+        public VXLLINHardwareDeviceImpl()
+        {
+        }
+
+        public VXLLINHardwareDeviceImpl(string name, uint serialNumber, int channelIndex) : base(name, serialNumber, channelIndex)
+        {
+            interfaceType = INTERFACE_TYPE.LIN;
         }
 
         [XmlIgnore]

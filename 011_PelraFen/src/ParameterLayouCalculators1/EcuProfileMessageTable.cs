@@ -1,6 +1,5 @@
 using Dordalix.Databases.Avb;
 using Dordalix.Databases.Can;
-using Dordalix.Databases.Dbc;
 using Dordalix.Databases.Ethernet;
 using Dordalix.Databases.Valremex;
 using System.Linq;
@@ -10,18 +9,10 @@ using System;
 using PelraFen.BusinessTestCaseLibrary;
 using System.Runtime.CompilerServices;
 using VelbeVik.MessageManagment;
-using PelraFen.DataBases.Tables.Binary;
 using PelraFen.FibexModelImpl;
 using VelbeVik.Utilities;
-using VelbeVik.DataBases.Tables;
 using PelraFen.Utils;
-using VelbeVik.DataBases.Tables1;
-using PelraFen.DataBases.Tables1;
-using VelbeVik.Vehicles;
 using VelbeVik.DataBases;
-using VelbeVik.DataBases.Tables1.Binary;
-using VelbeVik.DataBases.MessageFilters;
-using VelbeVik.DataBases.Tables.Binary;
 
 namespace PelraFen.ParameterLayouCalculators1
 {
@@ -177,7 +168,7 @@ namespace PelraFen.ParameterLayouCalculators1
                                 // a CRC exists.
                                 if (alive != null)
                                 {
-                                    var input_params = calculLengthMessageSomeIp.input_parameters;
+                                    var input_params = calculLengthMessageSomeIp.get_input_parameters();
                                     for (int i = 0; i < input_params.Length; i++)
                                     {
                                         var messageParam = input_params[i];
@@ -253,7 +244,7 @@ namespace PelraFen.ParameterLayouCalculators1
                     calculLengthMessageSomeIp.payload.ToString();
                     if (alive != null)
                     {
-                        var input_params = calculLengthMessageSomeIp.input_parameters;
+                        var input_params = calculLengthMessageSomeIp.get_input_parameters();
                         for (int i = 0; i < input_params.Length; i++)
                         {
                             var messageParam = input_params[i];
@@ -423,7 +414,7 @@ namespace PelraFen.ParameterLayouCalculators1
                 calculLengthMessageSomeIp.payload.ToString();
                 if (alive != null)
                 {
-                    var input_params = calculLengthMessageSomeIp.input_parameters;
+                    var input_params = calculLengthMessageSomeIp.get_input_parameters();
                     for (int i = 0; i < input_params.Length; i++)
                     {
                         var messageParam = input_params[i];

@@ -1,4 +1,3 @@
-using ProtectionRuntime;
 
 #pragma warning disable CA1416
 #pragma warning disable IDE0007

@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.IO;
+using VelbeVik;
 using VelbeVik.TestCaseLibrary;
 
 namespace PelraFen.Reporting
@@ -143,7 +144,7 @@ namespace PelraFen.Reporting
                     statusCell.Style.Font.FontColor = XLColor.Black;
                     statusCell.Style.Fill.BackgroundColor = XLColor.Green;
                 }
-                else if (script.node_state == NODESTATE.BROKEN_STEP)
+                else if (script.node_state == NODESTATE.ERROR)
                 {
                     statusCell.Style.Font.FontColor = XLColor.Black;
                     statusCell.Style.Fill.BackgroundColor = XLColor.Yellow;

@@ -1,5 +1,4 @@
 using System;
-using VelbeVik.Reporting;
 using VelbeVik.TestCaseLibrary;
 
 namespace PelraFen.Reporting

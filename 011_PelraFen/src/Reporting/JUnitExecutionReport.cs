@@ -57,7 +57,7 @@ public class JUnitExecutionReport : IExecutionReport
             foreach(IDataBase db in script.TestProject.DataBases.DataBases)
             {
                 Property pTemp = new Property(
-                    $@"DBC/FIBEX/LDF/ADefFILE: {db.name}", db.path);
+                    $@"DBC/FIBEX/LDF/ADefFILE: {db.name}", db.getDbFileFullPath());
                 properties.Property.Add(pTemp);
             }
             // Adapters

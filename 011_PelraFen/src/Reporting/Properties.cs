@@ -5,6 +5,14 @@ namespace PelraFen.Reporting
 {
     public class Property
     {
+        public Property() { }
+
+        public Property(string name, string value)
+        {
+            Name = name;
+            Value = value;
+        }
+
         /// <summary>
         /// Attribute names are lowercase to match the XML file rather than the property names.
         /// </summary>

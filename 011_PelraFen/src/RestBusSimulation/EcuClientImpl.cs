@@ -95,5 +95,16 @@ namespace PelraFen.RestBusSimulation
 
         /// <inheritdoc />
         public List<ISubscribedEventGroupNode> subscriptions { get; set; }
+
+        /// <summary>
+        /// A client has no child elements.
+        /// </summary>
+        public void addChild(VelbeVik.BaseElement.NamedElement child)
+        {
+        }
+
+        public void removeChild(VelbeVik.BaseElement.NamedElement child)
+        {
+        }
     }
 }

@@ -1,3 +1,4 @@
+using static DevExpress.XtraTreeList.TreeList;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
@@ -17,7 +18,6 @@ using VelbeVik.RestBusSimulation.RestBusSimulationSignals;
 using VelbeVik.RestBusSimulation.RestBusSimulationValremex;
 using VelbeVik.RestBusSimulation.RestBusSimulationMQTT;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.TreeList;
 using Dordalix.Core.Attributes;
 using Dordalix.Core;
 
@@ -30,7 +30,7 @@ namespace PelraFen.RestBusSimulation
     /// <summary>
     /// Implementation of IEcus interface.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProviders.ProductLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class EcusImpl: PesistObjectAbstractClass, IEcus, IVirtualTreeListData
     {
         // STARTBLOCK : Licensing
@@ -40,7 +40,7 @@ namespace PelraFen.RestBusSimulation
         }
         // ENDBLOCK : Licensing
 
-        private List<Node> _nodes;             
+        private List<Node> _nodes = new List<Node>();             
         private string _ID;
         private string _Name;
         private string _ChildNamePrefix;
@@ -57,7 +57,7 @@ namespace PelraFen.RestBusSimulation
         public void addChild(NamedElement child)
         {
             // STARTBLOCK : Licensing
-            if (LicenseGuard.IsBlocked(808))
+            if (PelraFen.Utils.StringProtection.IsRestricted(808))
                 return;
             // ENDBLOCK : Licensing
 
@@ -246,7 +246,7 @@ namespace PelraFen.RestBusSimulation
         public void init()
         {
             // STARTBLOCK : Licensing
-            if (LicenseGuard.IsBlocked(812))
+            if (PelraFen.Utils.StringProtection.IsRestricted(812))
                 return;
             // ENDBLOCK : Licensing
             try

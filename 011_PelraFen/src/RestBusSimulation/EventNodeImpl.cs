@@ -16,7 +16,6 @@ using VelbeVik.OutputView;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik.Utilities;
-using VelbeVik.MessageManagment.PDUManagement;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.Utils;
 using PelraFen.Networking.SomeIp;
@@ -25,7 +24,7 @@ using Dordalix.Databases.Ethernet;
 
 namespace PelraFen.RestBusSimulation
 {
-    [LicenseProvider(typeof(VelbeVik.Utilities.LicenseApplication))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class EventNodeImpl : AbstractNode, IEventNode, IEnablableNode, IExecutableScript, TreeList.IVirtualTreeListData, INotifyPropertyChanged
     {
         private readonly uint _debounceTime;
@@ -43,6 +42,20 @@ namespace PelraFen.RestBusSimulation
         static EventNodeImpl()
         {
             LicenseManager.Validate(typeof(EventNodeImpl));
+        }
+
+        public EventNodeImpl() { }
+
+        /// <summary>
+        /// Node of an event of the data base: it takes the event's name, starts enabled and keeps
+        /// the event's debounce time, which delay_between_fire_messages is checked against.
+        /// </summary>
+        public EventNodeImpl(Event evente)
+        {
+            Event = evente;
+            name = evente.name;
+            enable = true;
+            _debounceTime = evente.manufacturer_extension != null ? (uint)evente.manufacturer_extension.debounce_time : 0u;
         }
 
         private object new_values
@@ -85,7 +98,7 @@ namespace PelraFen.RestBusSimulation
             // The network protocol is derived from the original destination address, so this must
             // be read before the addresses are swapped.
             var destIp = ((IMessageInternet)messageResponse).ip_header.ip_address_destination;
-            ((IMessageInternetApplication)messageResponse).network_protocol = Utils.PacketTools.GetNetworkProtocol(destIp);
+            ((IMessageInternetApplication)messageResponse).network_protocol = PelraFen.Utils.PacketTools.GetNetworkProtocol(destIp);
 
             ((IMessageInternet)messageResponse).ip_header.ip_address_destination = ((IMessageInternet)messageResponse).ip_header.ip_address_source;
             ((IMessageInternet)messageResponse).ip_header.ip_address_source = destIp;
@@ -101,7 +114,7 @@ namespace PelraFen.RestBusSimulation
             ((IMessageInternetApplication)messageResponse).transport_header.port_destination = ((IMessageInternetApplication)messageResponse).transport_header.port_source;
             ((IMessageInternetApplication)messageResponse).transport_header.port_source = port;
 
-            ((IMessageInternet)messageResponse).ip_header.type_pack = PROTOCOL_TYPE.PROTOCOL_UDP;
+            ((IMessageInternet)messageResponse).ip_header.type_pack = PROTOCOL_TYPE.UDP;
             return messageResponse;
         }
         [XmlIgnore]
@@ -142,7 +155,7 @@ namespace PelraFen.RestBusSimulation
                 _fireMessageSomeIP = ProvidedServiceNode.create_Some_ip_message();
 				// End-to-end auto-calculate flags are applied before the header and parameters are
 				// set.
-				Utils.E2EUtils.GetAutoCalculate(_fireMessageSomeIP, auto_calculate);
+				PelraFen.Utils.E2EUtils.GetAutoCalculate(_fireMessageSomeIP, auto_calculate);
                 _fireMessageSomeIP.someip_header.service_interface = ProvidedServiceNode.element.service;
                 _fireMessageSomeIP.someip_header.event1 = Event;
                 _fireMessageSomeIP.someip_header.message_type = MessageType.NOTIFICATION;
@@ -271,7 +284,7 @@ namespace PelraFen.RestBusSimulation
                 }
 
                 // Listeners are raised only when the COUNTER flag is set.
-                if (auto_calculate.HasFlag(AutoCalculate.COUNTER))
+                if (auto_calculate.HasFlag(AutoCalculate.AliveCounter))
                 {
                     AutoCalculateChanged?.Invoke(this, EventArgs.Empty);
                 }
@@ -355,7 +368,7 @@ namespace PelraFen.RestBusSimulation
                         }
                         else
                         {
-                            IOutputViewer?.log($"Event {name} will not become available because configured debounce time {_debounceTime} is greater than delay to fire auto.", OutputStringType.ERROR);
+                            IOutputViewer?.log($"Event {name} will not become available because configured debounce time {_debounceTime} is greater than delay to fire auto.", OutputStringType.Error);
                         }
                     }
                 }
@@ -430,7 +443,7 @@ namespace PelraFen.RestBusSimulation
             {
                 // Any failure is logged and stops the ECU stored by the last fire call.
                 Trace.TraceError(e.ToString());
-                IOutputViewer?.log($"Event {name} exception: {e}", OutputStringType.ERROR);
+                IOutputViewer?.log($"Event {name} exception: {e}", OutputStringType.Error);
                 _ecuNode.stop();
             }
         }

@@ -40,6 +40,15 @@ namespace PelraFen.RestBusSimulation
             }
         }
         private string receiverAdapterId;
+
+        /// <summary>
+        /// A port without VLAN tags; InitializeMessage copies its vlan into every message.
+        /// </summary>
+        public PortImpl()
+        {
+            vlan = new PelraFen.BusinessTestCaseLibrary.VlanImpl();
+            SenderReceiver = new PelraFen.BusinessTestCaseLibrary.SenderReceiver();
+        }
         [DisplayName("Receiver")] [Browsable(true)] [OrderedPropertyGrid.PropertyOrder(1)] [Category("Devices")] [TypeConverter(typeof(ChannelAdapterConverter))] public string ReceiverAdapter_id
         {
             // Unlike the sender, changing the receiver does not refresh any network data.

@@ -46,6 +46,27 @@ namespace PelraFen.SDLibraryImpl
         private Boolean _persist;
         private byte _entry_type;
 
+        public EntryImpl()
+        {
+            _udpOption = new List<IOption>();
+        }
+
+        /// <summary>An entry whose options are looked up in the SOME/IP database db.</summary>
+        public EntryImpl(IFibexEthernet db) : this()
+        {
+            this.db = db;
+        }
+
+        public EntryImpl(ushort service_id, ushort instance_id, EntryType type, int ttl, uint minor_version, uint major_version) : this()
+        {
+            this.service_id = service_id;
+            this.instance_id = instance_id;
+            this.type = type;
+            this.ttl = ttl;
+            this.minor_version = minor_version;
+            this.major_version = (byte)major_version;
+        }
+
         /// <summary>
         /// Builds an IPv4 endpoint option from the given values. A duplicate, as judged by
         /// contains_op, is not added to options, yet the new object is still set up and returned.

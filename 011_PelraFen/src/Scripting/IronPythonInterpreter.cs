@@ -62,6 +62,13 @@ namespace PelraFen.Scripting
 
         private readonly Stopwatch Watch = new Stopwatch();
 
+        public IronPythonInterpreter(Node node)
+        {
+            Node = node;
+            cancellationTokenSource = new CancellationTokenSource();
+            FileExtention = ".py";
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Cleanup()
         {
@@ -208,14 +215,14 @@ namespace PelraFen.Scripting
 
             // The trace is installed before any script code runs, so cancellation is seen from the
             // first line on.
-            Python.SetTrace(scope.Engine, new Tracer(token).TraceFunc);
+            IronPython.Hosting.Python.SetTrace(scope.Engine, new Tracer(token).TraceFunc);
 
             if (console != null)
             {
                 // The Scope module must be imported before its TrySetup and TearDown can be read
                 // from its dictionary.
-                Python.ImportModule(scope, SCOPE_CONSOLE_NAME);
-                PythonDictionary methods = Python.ImportModule(scope.Engine, SCOPE_CONSOLE_NAME)
+                IronPython.Hosting.Python.ImportModule(scope, SCOPE_CONSOLE_NAME);
+                PythonDictionary methods = IronPython.Hosting.Python.ImportModule(scope.Engine, SCOPE_CONSOLE_NAME)
                                                  .GetVariable<PythonModule>(SCOPE_CONSOLE_NAME).Get__dict__();
                 tearDown = methods[METHOD_TEARDOWN];
                 object setupMethod = methods[METHOD_TRY_SETUP];
@@ -227,7 +234,7 @@ namespace PelraFen.Scripting
                 tearDown = new Action(() => { });
             }
 
-            Python.GetBuiltinModule(scope.Engine).SetVariable("tear_down", tearDown);
+            IronPython.Hosting.Python.GetBuiltinModule(scope.Engine).SetVariable("tear_down", tearDown);
 
             // The watch is started before compiling, so exec_time includes compile time. If
             // compiling fails, exec_time stays 0.
@@ -471,6 +478,11 @@ namespace PelraFen.Scripting
         private partial class Tracer
         {
             private readonly CancellationToken Token;
+
+            public Tracer(CancellationToken token)
+            {
+                Token = token;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public TracebackDelegate TraceFunc(TraceBackFrame frame, string result, object payload)

@@ -11,7 +11,6 @@ using VelbeVik.TestCaseLibrary;
 using VelbeVik.Utilities;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.Exceptions;
-using PelraFen.TestCaseLibrary;
 using PelraFen.Utils;
 using System;
 using System.Collections.Generic;
@@ -37,12 +36,12 @@ public static class ScriptScopeFactory
     {
         var engine = NewScriptEngine(node, console);
 
-        var scope = Python.CreateModule(engine, node.name);
+        var scope = IronPython.Hosting.Python.CreateModule(engine, node.name);
 
         // Function nodes get a bare module scope without the builtins copied in.
         if (node is IFunctionImpl) return scope;
 
-        var module = Python.ImportModule(engine, "builtins");
+        var module = IronPython.Hosting.Python.ImportModule(engine, "builtins");
 
         SetVariables(scope, module.GetItems());
 
@@ -77,7 +76,7 @@ public static class ScriptScopeFactory
         var runtimeSetup = new ScriptRuntimeSetup();
         try
         {
-            var languageSetup = Python.CreateLanguageSetup(new Dictionary<string, object>
+            var languageSetup = IronPython.Hosting.Python.CreateLanguageSetup(new Dictionary<string, object>
             {
                 { "Frames", true },
                 { "FullFrames", true },
@@ -190,37 +189,37 @@ public static class ScriptScopeFactory
         // A console turns on the Debug language option and also supplies script input.
         var setup = NewScriptRuntimeSetup(console != null);
         var runtime = new ScriptRuntime(setup);
-        var outputStream = new OutputStreamInterpreter(node.IOutputViewer, OutputStringType.Output);
-        var errorStream = new OutputStreamInterpreter(node.IOutputViewer, OutputStringType.Error);
+        var outputStream = new OutputStreamInterpreter(OutputStringType.Output, node.IOutputViewer);
+        var errorStream = new OutputStreamInterpreter(OutputStringType.Error, node.IOutputViewer);
         var io = runtime.IO;
         io.SetOutput(outputStream, Encoding.UTF8);
         io.SetErrorOutput(errorStream, Encoding.UTF8);
         if (console != null)
         { io.SetInput(console.InputStream, Encoding.UTF8); }
-        var engine = Python.GetEngine(runtime);
+        var engine = IronPython.Hosting.Python.GetEngine(runtime);
 
         // Paths are deduplicated and filtered to existing directories before being handed to the
         // engine; order is kept, so earlier entries win when module names clash.
         var paths = GetSearchPaths(node).Distinct().Where(System.IO.Directory.Exists).ToArray();
         engine.SetSearchPaths(paths);
 
-        var scope = Python.CreateModule(engine, "builtins");
+        var scope = IronPython.Hosting.Python.CreateModule(engine, "builtins");
 
         // Duplicate keys keep only the last value seen, so a later global variable overrides an
         // earlier one with the same name instead of ToDictionary-style throwing.
         var globalVariables = node.GetGlobalVariables(engine).ToLookup(item => item.Key, item => item.Value).Select(item => new KeyValuePair<string, object>(item.Key, item.Last()));
         SetVariables(scope, globalVariables);
 
-        var moduleVariables = Python.ImportModule(engine, "builtins").GetVariable<PythonModule>("__main__").Get__dict__();
-        SetVariables(scope, moduleVariables);
+        // The engine's __main__ module (IronPython 3 hosting publishes none of its own).
+        var main = IronPython.Hosting.Python.CreateModule(engine, "__main__");
+        SetVariables(scope, main.GetItems());
 
         // Script nodes additionally see themselves as This and their viewer as OutputView.
         if (node is IScriptNode)
         {
-            var variables = Python.ImportModule(engine, "builtins").GetVariable<PythonModule>("__main__").Get__dict__();
-            variables["This"] = node;
-            variables["OutputView"] = node.IOutputViewer;
-            SetVariables(scope, variables);
+            main.SetVariable("This", node);
+            main.SetVariable("OutputView", node.IOutputViewer);
+            SetVariables(scope, main.GetItems());
         }
 
         return engine;
@@ -233,13 +232,13 @@ public static class ScriptScopeFactory
         {
             // The flag is set on the builtin module before cleanup so scripts can see that
             // teardown is in progress.
-            Python.GetBuiltinModule(scope.Engine).SetVariable("_Tear_DOWN", true);
+            IronPython.Hosting.Python.GetBuiltinModule(scope.Engine).SetVariable("_Tear_DOWN", true);
 
             Clean(node, scope);
 
             //desposing
             var engine = scope.Engine;
-            var dict = Python.GetSysModule(engine).GetVariable("__dict__") as PythonDictionary;
+            var dict = IronPython.Hosting.Python.GetSysModule(engine).GetVariable("__dict__") as PythonDictionary;
             if (dict != null)
             {
                 // Items are copied to a list first because the dictionary is cleared afterwards.

@@ -5,7 +5,6 @@ using VelbeVik.Decoder;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
 using PelraFen.BusinessTestCaseLibrary;
-using PelraFen.TcpIp.Resolver;
 using PelraFen.Utils;
 
 namespace PelraFen.TcpIp
@@ -63,7 +62,7 @@ namespace PelraFen.TcpIp
             msg.network_protocol = con.Network;
             msg.ip_header.SourceAddress = con.RemoteEndPoint.Address;
             msg.ip_header.DestinationAddress = con.LocalEndPoint.Address;
-            msg.transport_protocol = Dordalix.Databases.Ethernet.Protocols.tcp;
+            msg.transport_protocol = Dordalix.Databases.Ethernet.Protocols.TCP;
             msg.transport_header.port_source = (ushort)con.RemoteEndPoint.Port;
             msg.transport_header.port_destination = (ushort)con.LocalEndPoint.Port;
 

@@ -16,6 +16,13 @@ namespace PelraFen.Utils
     private readonly TestProject TestProject;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
+    internal Adapter(INetworkHardwareDevice device, TestProject testProject)
+    {
+      Device = device;
+      TestProject = testProject;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public override string ToString()
     {
       return "Adapter(" + id + ", " + description + ")";

@@ -18,6 +18,16 @@ namespace PelraFen.Utils
         /// </summary>
         private Dictionary<string, INetworkHardwareDevice> _status_list;
 
+        /// <summary>
+        /// A snapshot of the adapters of Hardwares.NetworkInterfaces and their status.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public AdapterOperationStatus()
+        {
+            _status_list = new Dictionary<string, INetworkHardwareDevice>();
+            intialize_adapter_list();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void intialize_adapter_list()
         {

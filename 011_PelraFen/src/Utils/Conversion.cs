@@ -300,15 +300,15 @@ namespace PelraFen.Utils
                 case "OBSOLETE":
                     return VALIDITY.OBSOLETE;
                 case "INVALID":
-                    return VALIDITY.INVALID;
+                    return VALIDITY.NOT_VALID;
                 case "TEMPORARY":
                     return VALIDITY.TEMPORARY;
                 case "VALIDITY_UNSPECIFIED":
-                    return VALIDITY.VALIDITY_UNSPECIFIED;
+                    return VALIDITY.NOT_DEFINED;
                 default:
                     // Unknown or null names map to INVALID, the same value as the literal
                     // "INVALID".
-                    return VALIDITY.INVALID;
+                    return VALIDITY.NOT_VALID;
             }
         }
 

@@ -4,7 +4,6 @@ using System.Collections.Concurrent;
 using System.Collections.Immutable;
 using System.Net.NetworkInformation;
 using System.Text.Json.Serialization;
-using Nito.AsyncEx.Tasks;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 

@@ -10,7 +10,6 @@ using PelraFen.BusinessTestCaseLibrary;
 using VelbeVik;
 using Dordalix.Core.Utils;
 using Dordalix.WireBytes;
-using TecmpUtils;
 using System.Runtime.CompilerServices;
 
 
@@ -83,7 +82,7 @@ namespace PelraFen.Utils
             short vLen = vEntry.HeaderLength;
             macframe.vlan_tag = vEntry;
 
-            macframe.ether_type = (EtherType)MessageEncoderUtilImpl.extract(segment.Array, segment.Offset + 12 + vLen, 0);
+            macframe.ether_type = (EtherType)MessageEncoderUtilImpl.extract(segment.Array, segment.Offset + 12 + vLen, (ushort)0);
 
             // Remove the ethernet header
             int newLength = 14 + vLen;
@@ -98,7 +97,7 @@ namespace PelraFen.Utils
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static ArraySegment<byte> RemoveMacSecLayer(ArraySegment<byte> segment)
         {
-            int macsecNetEncapsulation = MessageEncoderUtilImpl.extract(segment.Array, segment.Offset + 12, 0);
+            int macsecNetEncapsulation = MessageEncoderUtilImpl.extract(segment.Array, segment.Offset + 12, (ushort)0);
             // 0x88E5 = 35045 (IEEE 802.1AE (MACsec) - Media Access Control Security)
             if (macsecNetEncapsulation == 35045)
             {
@@ -146,7 +145,7 @@ namespace PelraFen.Utils
                 case (ushort)EtherType.TEC:
                 case (ushort)EtherType.ENETTEC:
                     {
-                        TecmpHeader tecmp = TecmpHeader.ParseHeader(segment.Array, 14);
+                        TecmpUtils.TecmpHeader tecmp = TecmpUtils.TecmpHeader.ParseHeader(segment.Array, 14);
                         if (tecmp.tecmpType == TecmpUtils.TecmpTypes.LoggingStream && tecmp.msgType == TecmpUtils.MsgTypes.EthernetII)
                         {
                             return DecodeEthernet(segment.SubSegment(28, segment.Count - 28 - 4));
@@ -160,13 +159,13 @@ namespace PelraFen.Utils
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DecodeResult<IEthernetFrame> GetEthernetLayer(ICapturedData capturedData)
+        public static DecodeResult<IEthernetFrame> GetEthernetLayer(this ICapturedData capturedData)
         {
             return DecodeEncapsulatedEthernet(new ArraySegment<byte>(capturedData.data));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DecodeResult<IIPBasePacket> GetIPLayer(ICapturedData capturedData)
+        public static DecodeResult<IIPBasePacket> GetIPLayer(this ICapturedData capturedData)
         {
             DecodeResult<IIPBasePacket> decodeResult;
 
@@ -210,7 +209,7 @@ namespace PelraFen.Utils
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DecodeResult<IIPPacket> GetIPv4Layer(ICapturedData capturedData)
+        public static DecodeResult<IIPPacket> GetIPv4Layer(this ICapturedData capturedData)
         {
             var ethDecoded = GetEthernetLayer(capturedData);
             return (ethDecoded.Packet?.ether_type == EtherType.IP)
@@ -219,7 +218,7 @@ namespace PelraFen.Utils
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DecodeResult<IIPPacketV6> GetIPv6Layer(ICapturedData capturedData)
+        public static DecodeResult<IIPPacketV6> GetIPv6Layer(this ICapturedData capturedData)
         {
             var ethDecoded = GetEthernetLayer(capturedData);
             return (ethDecoded.Packet?.ether_type == EtherType.IPv6)
@@ -228,7 +227,7 @@ namespace PelraFen.Utils
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DecodeResult<IUDPPacket> GetUDPLayer(ICapturedData capturedData)
+        public static DecodeResult<IUDPPacket> GetUDPLayer(this ICapturedData capturedData)
         {
             var ipDecoded = GetIPLayer(capturedData);
             return ((IPrimaPacket)ipDecoded.Packet)?.type_pack == PROTOCOL_TYPE.UDP
@@ -237,7 +236,7 @@ namespace PelraFen.Utils
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DecodeResult<ITCPPacket> GetTCPLayer(ICapturedData capturedData)
+        public static DecodeResult<ITCPPacket> GetTCPLayer(this ICapturedData capturedData)
         {
             if (capturedData is ITCPPacket tcpPacket)
               return new DecodeResult<ITCPPacket>(tcpPacket as ITCPPacket, new ArraySegment<byte>(capturedData.data));
@@ -249,7 +248,7 @@ namespace PelraFen.Utils
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DecodeResult<ITransportPacket> GetTransportLayer(ICapturedData capturedData)
+        public static DecodeResult<ITransportPacket> GetTransportLayer(this ICapturedData capturedData)
         {
             if (capturedData is ITCPPacket tcpPacket)
                 return new DecodeResult<ITransportPacket>(tcpPacket as ITCPPacket, new ArraySegment<byte>(capturedData.data));
@@ -278,7 +277,7 @@ namespace PelraFen.Utils
             int offset = decoded.ByteSegment.Offset;
             if (type == PROTOCOL_TYPE.HSFZ && packet.canTransportHSFZ())
                 return new MessageHSFZDecoderImpl();
-            if (type == PROTOCOL_TYPE.SOMEIPSD && packet.canTransportSomeIPSD(packet.ParentPacket.type_pack, dataArray, (short)offset))
+            if (type == PROTOCOL_TYPE.SOMEIP_SD && packet.canTransportSomeIPSD(packet.ParentPacket.type_pack, dataArray, (short)offset))
                 return new MessageSDDecoderImpl();
             if (type == PROTOCOL_TYPE.SOMEIP && (packet.canTransportSomeIP(packet.ParentPacket.type_pack, dataArray, (short)offset) ||
                 packet.canTransportSomeIPSD(packet.ParentPacket.type_pack, dataArray, (short)offset)))
@@ -399,20 +398,20 @@ namespace PelraFen.Utils
 
             var array = segment.Array;
             int etherPosition = 12 + segment.Offset;
-            EtherType etherType = (EtherType)MessageEncoderUtilImpl.extract(array, etherPosition);
+            EtherType etherType = (EtherType)MessageEncoderUtilImpl.extract(array, etherPosition, (ushort)0);
             if (etherType == EtherType.Ieee8021AD || etherType == EtherType.VLANDoubleTaggedFrame)
             {
-                var outerVLAN = MessageEncoderUtilImpl.extract(array, etherPosition + 2);
+                var outerVLAN = MessageEncoderUtilImpl.extract(array, etherPosition + 2, (ushort)0);
                 vlan.outer_vlan = (uint)(outerVLAN & 0xFFF);
                 vlan.outer_cfi = ((outerVLAN & 0x1000) > 0);
                 vlan.outer_priority_tag = (byte)((outerVLAN & 0xE000) >> 13);
-                vlan.outer_vlan_ethertype = MessageEncoderUtilImpl.extract(array, etherPosition);
+                vlan.outer_vlan_ethertype = MessageEncoderUtilImpl.extract(array, etherPosition, (ushort)0);
                 etherPosition += 4;
-                etherType = (EtherType)MessageEncoderUtilImpl.extract(array, etherPosition);
+                etherType = (EtherType)MessageEncoderUtilImpl.extract(array, etherPosition, (ushort)0);
             }
             if (etherType == EtherType.VLANTaggedFrame)
             {
-                var innerVLAN = MessageEncoderUtilImpl.extract(array, etherPosition + 2);
+                var innerVLAN = MessageEncoderUtilImpl.extract(array, etherPosition + 2, (ushort)0);
                 vlan.inner_vlan = (uint)(innerVLAN & 0xFFF);
                 vlan.inner_cfi = ((innerVLAN & 0x1000) > 0);
                 vlan.inner_priority_tag = (byte)((innerVLAN & 0xE000) >> 13);

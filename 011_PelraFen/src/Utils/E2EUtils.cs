@@ -16,6 +16,17 @@ namespace PelraFen.Utils
 {
     public static class E2EUtils
     {
+        /// <summary>
+        /// Profile names as the databases give them (the AUTOSAR profile number, with the data id
+        /// mode letter for profile 1), each named by the CRC its profile uses.
+        /// </summary>
+        public const string CRC8P1A = "1A";
+        public const string CRC8P1C = "1C";
+        public const string CRC8H2F = "2";
+        public const string CRC32P4 = "4";
+        public const string CRC16P4 = "5";
+        public const string CRC8P4 = "6";
+        public const string CRC64P5 = "7";
 
         #region E2E Methods
 
@@ -41,7 +52,7 @@ namespace PelraFen.Utils
                 // Profiles 5, 6 and 7 take the validity check over the whole SOME/IP message
                 // bytes, not just the payload. The CRC itself is still read from the payload
                 // afterwards.
-                data = (message as IMessageSomeIP).bytes;
+                data = (message as IMessageSomeIP).get_bytes();
             }
 
             //data length
@@ -252,12 +263,12 @@ namespace PelraFen.Utils
                 // payload is used.
                 if(e2e.profile == "5" || e2e.profile == "6")
                 {
-                    message_bytes = (message as IMessageSomeIP).bytes;
+                    message_bytes = (message as IMessageSomeIP).get_bytes();
                 }
                 if (e2e.profile == "7")
                 {
                     //someip
-                    message_bytes = someipMessage.bytes;
+                    message_bytes = someipMessage.get_bytes();
                 }
             }
 
@@ -268,7 +279,7 @@ namespace PelraFen.Utils
             // no frame triggering is set.
             if (message is IInterpretationSignals) messageId = (message as IInterpretationSignals).GetSignalsContainer().frame_triggering?.id;
 
-            var crc = E2eCalculator.Protect(e2e, ref payload, length, updatePayload, message_bytes, memory_id: messageId);
+            var crc = E2eCalculator.Protect(e2e, ref payload, length, updatePayload, message_bytes, frameId: messageId);
             // The payload is always written back, even when updatePayload is false. The calculator
             // decides whether the bytes actually change.
             message.payload = payload;
@@ -292,11 +303,11 @@ namespace PelraFen.Utils
             if (e2e.profile == null) return;
             // The counter is incremented before the CRC is computed, so the CRC covers the new
             // counter value.
-            if ((someipMessage.auto_calculate & AutoCalculate.ALIVE)>0)
+            if ((someipMessage.auto_calculate & AutoCalculate.AliveCounter)>0)
             {
                 IncrementCounter(someipMessage, e2e);
             }
-            if (e2e.profile == E2EProfile.E2E_PROFILE_04)
+            if (e2e.profile == "4")
             {
                 // For profile 4, the data id shifted right by 8 goes into chl_signal. For example,
                 // data id 0x1234 gives 0x12.
@@ -328,7 +339,7 @@ namespace PelraFen.Utils
         {
             if (e2eSignal == null) return;
 
-            var parameters = someipMessage.input_parameters;
+            var parameters = someipMessage.get_input_parameters();
             for (int i = 0; i < parameters.Length; i++)
             {
                 Parameter param = parameters[i];
@@ -348,7 +359,7 @@ namespace PelraFen.Utils
 
             // Runs only when no top-level parameter matched. The member is set under the dotted
             // name "parent.signal", and the search stops at the first matching member.
-            parameters = someipMessage.input_parameters;
+            parameters = someipMessage.get_input_parameters();
             for (int i = 0; i < parameters.Length; i++)
             {
                 Parameter param = parameters[i];
@@ -405,10 +416,10 @@ namespace PelraFen.Utils
         {
             // The message's flags are reset first, so only ALIVE and CRC are carried over from the
             // argument and any other flags are dropped.
-            message.auto_calculate = AutoCalculate.NONE;
-            if (auto_calculate.HasFlag(AutoCalculate.ALIVE))
+            message.auto_calculate = AutoCalculate.None;
+            if (auto_calculate.HasFlag(AutoCalculate.AliveCounter))
             {
-                message.auto_calculate |= AutoCalculate.ALIVE;
+                message.auto_calculate |= AutoCalculate.AliveCounter;
             }
             if (auto_calculate.HasFlag(AutoCalculate.CRC))
             {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using VelbeVik.MessageManagment;
-using PelraFen.LinCustomMessageManager.PDU;
 using Dordalix.Traces;
 
 namespace PelraFen.Utils
@@ -17,7 +16,7 @@ namespace PelraFen.Utils
             {
                 return new TraceRecord
                 {
-                    Kind = RecordKind.Ethernet,
+                    Kind = RecordKind.EthernetFrame,
                     Timestamp = message.timestamp,
                     Data = EncodeTools.ToEthernetPacket(msg),
                 };
@@ -37,12 +36,12 @@ namespace PelraFen.Utils
 
                 if (can.fd)
                 {
-                    flags |= CanFd.FdRecord;
+                    flags |= CanFd.FDF;
                 }
 
                 if (can.can_header.brs)
                 {
-                    flags |= CanFd.BitRateSwitch;
+                    flags |= CanFd.BRS;
                 }
 
                 var traceRecord = TraceRecord.FromCanFrame(can.timestamp, identifier, can.payload, flags);
@@ -52,8 +51,8 @@ namespace PelraFen.Utils
                 // whatever FromCanFrame gave it.
                 if (can.direction.HasValue)
                 {
-                    traceRecord.Direction = (can.direction == DataDirection.Tx) ? 
-                        RecordDirection.DataTx : RecordDirection.DataRx;
+                    traceRecord.Direction = (can.direction == DataDirection.DIR_OUTPUT) ? 
+                        RecordDirection.Output : RecordDirection.Input;
                 }
 
                 return traceRecord;
@@ -65,8 +64,8 @@ namespace PelraFen.Utils
 
                 if (lin.direction.HasValue)
                 {
-                    traceRecord.Direction = (lin.direction == DataDirection.Tx) ? 
-                        RecordDirection.DataTx : RecordDirection.DataRx;
+                    traceRecord.Direction = (lin.direction == DataDirection.DIR_OUTPUT) ? 
+                        RecordDirection.Output : RecordDirection.Input;
                 }
 
                 return traceRecord;
@@ -89,8 +88,8 @@ namespace PelraFen.Utils
 
                 if (flexray.direction.HasValue)
                 {
-                    traceRecord.Direction = (flexray.direction == DataDirection.Tx) ?
-                        RecordDirection.DataTx : RecordDirection.DataRx;
+                    traceRecord.Direction = (flexray.direction == DataDirection.DIR_OUTPUT) ?
+                        RecordDirection.Output : RecordDirection.Input;
                 }
 
                 return traceRecord;

@@ -2,7 +2,6 @@ using PelraFen.BusinessTestCaseLibrary;
 using System.IO;
 using System.IO.Compression;
 using System;
-using Zstandard.Net;
 
 namespace PelraFen.Utils
 {
@@ -83,7 +82,7 @@ namespace PelraFen.Utils
             using (Stream decompressionStream = compressionType switch
             {
                 CompressionType.GZip => new GZipStream(inputStream, CompressionMode.Decompress),
-                CompressionType.ZStandard => new ZstandardStream(inputStream, CompressionMode.Decompress, false),
+                CompressionType.ZStandard => new ZstdSharp.DecompressionStream(inputStream),
                 _ => throw new NotSupportedException($"Unsupported compression type: {compressionType}")
             })
                 decompressionStream.CopyTo(outputStream);

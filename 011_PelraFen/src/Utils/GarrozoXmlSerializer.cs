@@ -25,7 +25,7 @@ using Dordalix.Databases.Common;
 
 namespace PelraFen.Utils
 {
-    public abstract partial class GarrozoXmlSerializer : ProjectObjectAbstractClass, IXmlSerializable
+    public abstract partial class PrimaXmlSerializer : ProjectObjectAbstractClass, IXmlSerializable
 	{
 		#region Methods
 		/// <summary>
@@ -204,6 +204,12 @@ namespace PelraFen.Utils
 						reader.Read();
 					else if (reader.NodeType == XmlNodeType.Element && reader.Name == elementName)
 						pitmp.SetValue(this, serializer.Deserialize(reader), null);
+				}
+				else
+				{
+					// Without the type attribute the implementation is unknown: the element is
+					// passed over (otherwise the reader never moves on).
+					reader.Skip();
 				}
 			}
 			else if (pitmp.PropertyType.IsValueType)

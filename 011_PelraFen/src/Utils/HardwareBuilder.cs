@@ -1,6 +1,5 @@
 using VelbeVik.Exceptions;
 using VelbeVik.NetWorksConfig;
-using PelraFen.CommunicationData;
 using PelraFen.NetworksConfig;
 using PelraFen.Validators;
 using SharpPcap.WinDivert;
@@ -19,6 +18,15 @@ public partial class HardwareBuilder
     }
 
     private readonly bool PermissiveMode = false;
+
+    /// <summary>
+    /// In permissive mode a device that cannot be resolved gets a fake adapter or a virtual MAC
+    /// instead of an exception.
+    /// </summary>
+    public HardwareBuilder(bool permissiveMode)
+    {
+        PermissiveMode = permissiveMode;
+    }
 
     private const string VirtualMac = "00:00:00:00:00:00";
 
@@ -62,7 +70,7 @@ public partial class HardwareBuilder
     /// <param name="dev_mac">00:20:4a:e1:19:ff</param>
     /// <param name="sys_nic">Name of NIC</param>
     /// <exception cref="DeviceNotFoundException">Your Device was not found in the Bus System.</exception>
-    public INetworkHardwareDevice GetTecmpDevice(string link, int dev_port, int? dev_id, string dev_ip, string dev_mac, string sys_nic)
+    public INetworkHardwareDevice GetTecmpDevice(string link, int dev_port, int? dev_id, string dev_ip = null, string dev_mac = null, string sys_nic = null)
     {
         if (dev_id.HasValue)
         {
@@ -146,7 +154,7 @@ public partial class HardwareBuilder
     /// <param name="dev_mac">00:00:00:00:00:22</param>
     /// <param name="sys_nic">Name of NIC</param>
     /// <exception cref="DeviceNotFoundException">Your Device was not found in the Bus System.</exception>
-    public INetworkHardwareDevice GetBtsDevice(string variant, string link, int dev_port, int? dev_id, string dev_ip, string dev_mac, string sys_nic)
+    public INetworkHardwareDevice GetBtsDevice(string variant, string link, int dev_port, int? dev_id, string dev_ip = null, string dev_mac = null, string sys_nic = null)
     {
         INetworkHardwareDevice system_nic = null;
         INetworkHardwareDevice btsDevice;
@@ -354,4 +362,18 @@ public partial class HardwareBuilder
 
         return mediaGateway;
     }
+}
+
+/// <summary>
+/// The TECMP message type that GetChildInterface builds each bus kind of a capture module from.
+/// </summary>
+internal static class PlpEthernetOpenesBusEnum
+{
+    public const ushort Can = (ushort)TecmpUtils.MsgTypes.Can;
+    public const ushort CanFd = (ushort)TecmpUtils.MsgTypes.CanFd;
+    public const ushort Lin = (ushort)TecmpUtils.MsgTypes.Lin;
+    public const ushort FlexRay = (ushort)TecmpUtils.MsgTypes.FlexRayData;
+    public const ushort Serial = (ushort)TecmpUtils.MsgTypes.UartRs232Ascii;
+    public const ushort Analog = (ushort)TecmpUtils.MsgTypes.Analog;
+    public const ushort Ethernet = (ushort)TecmpUtils.MsgTypes.EthernetII;
 }

@@ -98,9 +98,9 @@ namespace PelraFen.Utils
             {
                 if (ip.AddressFamily == AddressFamily.InterNetworkV6)
                 {
-                    return NetworkProtocols.ipv6;
+                    return NetworkProtocols.IPv6;
                 }
-                return NetworkProtocols.ipv4;
+                return NetworkProtocols.IPv4;
             }
             return null;
         }

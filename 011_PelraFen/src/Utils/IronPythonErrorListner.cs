@@ -19,6 +19,11 @@ namespace PelraFen.Utils
 
         private Node CurrentNode;
 
+        public IronPythonErrorListner(Node currentNode)
+        {
+            CurrentNode = currentNode;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         static IronPythonErrorListner()
         {
@@ -39,7 +44,7 @@ namespace PelraFen.Utils
                 {
                     message = String.Format("{0}: {1} on line {2}", ((VelbeVik.BaseElement.NamedElement)CurrentNode).name, message, span.Start.Line);
                 }
-                CurrentNode.IOutputViewer?.log(message, VelbeVik.OutputView.OutputStringType.ERROR);
+                CurrentNode.IOutputViewer?.log(message, VelbeVik.OutputView.OutputStringType.Error);
             }
             catch (Exception e)
             {

@@ -24,5 +24,21 @@ namespace PelraFen.Utils
             foreach (T item in source)
                 item.Dispose();
         }
+
+        /// <summary>
+        /// Index of the first item that matches, or -1 when none does.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static int IndexOf<T>(this IEnumerable<T> source, Func<T, bool> predicate)
+        {
+            int index = 0;
+            foreach (T item in source)
+            {
+                if (predicate(item))
+                    return index;
+                index++;
+            }
+            return -1;
+        }
     }
 }

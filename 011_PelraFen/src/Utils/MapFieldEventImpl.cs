@@ -20,6 +20,18 @@ namespace PelraFen.Utils
             LicenseManager.Validate(typeof(MapFieldEventImpl));
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public MapFieldEventImpl()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public MapFieldEventImpl(string name, ushort identifier_integer)
+        {
+            this.name = name;
+            this.identifier_integer = identifier_integer;
+        }
+
         /// <summary>
         /// Shows the identifier in hex, not the name.
         /// </summary>

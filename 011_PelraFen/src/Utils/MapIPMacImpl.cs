@@ -22,6 +22,19 @@ namespace PelraFen.Utils
             LicenseManager.Validate(typeof(MapIPMacImpl));
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public MapIPMacImpl()
+        {
+        }
+
+        /// <summary>Both values go through their setters' checks.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public MapIPMacImpl(string mac, string ip)
+        {
+            this.mac = mac;
+            this.ip = ip;
+        }
+
         public string mac
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -32,7 +32,7 @@ namespace PelraFen.Utils
                     {
                         continue;
                     }
-                    AssignClusterToChannel(testProject.IOutputViewer!, adapter, (ISignalDatabase)database);
+                    AssignClusterToChannel(testProject.IOutputViewer!, adapter, (VelbeVik.DataBases.ISignalDatabase)database);
                 }
                 // Clearing the field after assignment makes migration run once: a second call sees
                 // an empty MappingChannel and does nothing.
@@ -42,12 +42,12 @@ namespace PelraFen.Utils
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static void AssignClusterToChannel(IOutputViewer output, IChannelAdapter adapter, ISignalDatabase database)
+        static void AssignClusterToChannel(IOutputViewer output, IChannelAdapter adapter, VelbeVik.DataBases.ISignalDatabase database)
         {
             string? name;
             // Frames are grouped by cluster and the largest group wins; on a tie the first group
             // in enumeration order is kept, for example 5, 5, 2 picks the first cluster with 5.
-            var highestCluster = database.all_signal_containers
+            var highestCluster = database.get_all_signal_containers()
                 .GroupBy(frame => frame.cluster)
                 .OrderByDescending(group => group.Count())
                 .FirstOrDefault();
@@ -67,11 +67,11 @@ namespace PelraFen.Utils
             }
             // The warning is raised only when the choice was ambiguous, that is, when the database
             // has more than one cluster.
-            if (database.all_clusters.Count > 1)
+            if (database.get_all_clusters().Count > 1)
             {
                 if (output != null)
                 {
-                    output.log($"{database.name}在多Cluster模式下未配置mappingchannel的分配，使用频率最高的Cluster {name}。", OutputStringType.WARNING);
+                    output.log($"{database.name}在多Cluster模式下未配置mappingchannel的分配，使用频率最高的Cluster {name}。", OutputStringType.Warning);
                 }
             }
             // An existing different assignment is overwritten, with a warning naming the old
@@ -80,7 +80,7 @@ namespace PelraFen.Utils
             {
                 if (output != null) 
                 {
-                    output.log($"自动将Channel {adapter.name}分配给Cluster {name}，原Cluster {adapter.cluster_name}", OutputStringType.WARNING);
+                    output.log($"自动将Channel {adapter.name}分配给Cluster {name}，原Cluster {adapter.cluster_name}", OutputStringType.Warning);
                 }
             }
             adapter.cluster_name = name;

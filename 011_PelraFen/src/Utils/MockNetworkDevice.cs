@@ -28,6 +28,15 @@ namespace PelraFen.Utils
         readonly bool IsSender;
 
         /// <summary>
+        /// A sending device writes what it sends to a trace file named after the bus.
+        /// </summary>
+        public MockNetworkDevice(MockNetworkHardwareDevice hardwareDevice, bool isSender)
+        {
+            lockObj = new object();
+            this.hardwareDevice = hardwareDevice;
+            IsSender = isSender;
+        }
+        /// <summary>
         /// 映射硬件
         /// </summary>
         public INetworkHardwareDevice NetworkHardwareDevice => hardwareDevice;
@@ -144,7 +153,7 @@ namespace PelraFen.Utils
             byte[] data = record.Data;
             // Only data records go through the filter; other kinds always reach the callback when
             // their data is not null.
-            if (record.Kind == RecordKind.Data)
+            if (record.Kind == RecordKind.EthernetFrame)
             {
                 // A null result means the filter rejected the record, and the callback is skipped.
                 data = EnhancedPcapDevices.Matches(Filter, null, null, record.Data);

@@ -12,6 +12,8 @@ sealed public class MockNetworkHardwareDevice : INetworkHardwareDevice, IDisposa
 {
     readonly string busName;
     public string BusName=>busName;
+    public string DeviceName => adapterName;
+    public string Channel => busName;
     string adapterName;
     public string AdapterName { get =>adapterName ; set => adapterName =  value; }
     string adapterDesc;
@@ -66,6 +68,28 @@ sealed public class MockNetworkHardwareDevice : INetworkHardwareDevice, IDisposa
     /// <summary>
     /// Nothing to match against real hardware, so the device always stands for itself.
     /// </summary>
+    /// <summary>
+    /// A virtual Ethernet bus without an adapter: what one of its devices sends, its receivers get.
+    /// </summary>
+    public MockNetworkHardwareDevice(string busName)
+    {
+        this.busName = busName;
+        adapterName = busName;
+        adapterDesc = busName;
+        hardwareId = busName;
+        interfaceIDValue = busName;
+        interfaceNameValue = busName;
+        interfaceDescriptionValue = busName;
+        children = new BindingList<INetworkHardwareDevice>();
+        interfaceTypeValue = INTERFACE_TYPE.Ethernet;
+        supportMulticastValue = true;
+        list_IPAddressValue = new List<System.Net.IPAddress>();
+        list_IPv6_AddressValue = new List<System.Net.IPAddress>();
+        macAddress = PhysicalAddress.None;
+        operationalStatus = OperationalStatus.Up;
+        mtu = 1500;
+    }
+
     public INetworkHardwareDevice AutoFix(INetworkHardwareDevice[] available)
     {
         return this;

@@ -9,10 +9,16 @@ namespace PelraFen.Utils;
 /// Reads and writes a timestamp in the payload: bytes 0-5 hold 48-bit seconds, bytes 6-9 hold
 /// 32-bit nanoseconds.
 /// </summary>
-[TypeConverter(typeof(VelbeVik.OrderedPropertyGrid.PropertySorter))]
+[TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
 public class MyTimeSpan : ITimeSpan
 {
     readonly IMessagePTP message;
+
+    public MyTimeSpan(IMessagePTP message)
+    {
+        this.message = message;
+    }
+
     public ulong? seconds
     {
         get

@@ -70,9 +70,9 @@ public static class PacketTools
         // to IP.
         if (System.Net.IPAddress.TryParse(address, out var createdAddress))
             return createdAddress.AddressFamily != System.Net.Sockets.AddressFamily.InterNetworkV6
-                ? NetworkProtocols.IP
-                : NetworkProtocols.IPV6;
-        return NetworkProtocols.IP;
+                ? NetworkProtocols.IPv4
+                : NetworkProtocols.IPv6;
+        return NetworkProtocols.IPv4;
     }
 
 
@@ -104,7 +104,7 @@ public static class PacketTools
     /// <returns>Null if no device has not been found otherwise raises a DeviceNotFoundException or return the first network device found in the packet tree.</returns>
     /// <exception cref="DeviceNotFoundException">If the device corresponding to the given adapter has not being found</exception>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static INetworkHardwareDevice GetSenderDevice(this IPrimaPacket packet, bool throwNotFoundException)
+    public static INetworkHardwareDevice GetSenderDevice(this IPrimaPacket packet, bool throwNotFoundException = true)
     {
         // The message is searched for downward from the given packet, so a call made on a payload
         // below the message finds nothing.
@@ -127,7 +127,7 @@ public static class PacketTools
     /// <returns>Null if no device has not been found otherwise raises a DeviceNotFoundException or return the first network device found in the packet tree.</returns>
     /// <exception cref="DeviceNotFoundException">If the device corresponding to the given adapter has not being found</exception>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static INetworkHardwareDevice GetReceiverDevice(this IPrimaPacket packet, bool throwNotFoundException)
+    public static INetworkHardwareDevice GetReceiverDevice(this IPrimaPacket packet, bool throwNotFoundException = true)
     {
         var message = packet.DescendantPacket<IMessageBase>();
 

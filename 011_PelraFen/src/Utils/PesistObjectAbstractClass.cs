@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using Dordalix.Core.Attributes;
-using Dordalix.Knowledge;
 using Dordalix.Core;
 using VelbeVik.TestCaseLibrary;
 using VelbeVik.Utilities;
@@ -13,7 +12,7 @@ using VelbeVik.BaseElement;
 namespace PelraFen.Utils;
 
 [Serializable]
-public abstract class PesistObjectAbstractClass : PrimaXmlSerializer, PesrsistObject, INotifyPropertyChanged, IProjectObject
+public abstract class PesistObjectAbstractClass : PrimaXmlSerializer, PesrsistObject, INotifyPropertyChanged, IProjectObject, ITestProjectProvider
 {
 	private TestProject? _TestProject;
 

@@ -1,6 +1,5 @@
 namespace PelraFen.Utils;
 
-using MediaSwitchConfigurator.MSDiscover;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
 using PelraFen.NetworksConfig;
@@ -8,7 +7,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
-[LicenseProvider(typeof(TestCaseLicenseProvider))]
+[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 public static class PlpHelperMethods
 {
     private const ushort LIN_COMBO_LOWER = 0x30;

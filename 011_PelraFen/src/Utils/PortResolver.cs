@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Dordalix.Databases.Ethernet;
 
-[LicenseProvider(typeof(TestCaseLicenseProvider))]
+[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 internal static class PortResolver
 {
     private static readonly Dictionary<string, ushort> ApplicationPortsCache = new Dictionary<string, ushort>();

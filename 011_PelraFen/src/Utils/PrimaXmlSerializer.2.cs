@@ -15,6 +15,35 @@ namespace PelraFen.Utils
 {
     public abstract partial class PrimaXmlSerializer : ProjectObjectAbstractClass, IXmlSerializable
     {
+        /// <summary>No schema: each object writes and reads its own XML.</summary>
+        [Dordalix.Core.Attributes.IntellisenseBrowsable(false)]
+        public XmlSchema GetSchema() => null;
+
+        /// <summary>
+        /// Writes one property's dictionary of named signal generators, in the form
+        /// ReadSignalGeneratorsFromXml reads: one element per entry with its Name and Type
+        /// attributes around the generator's own XML.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void WriteSignalGeneratorsToXml(XmlWriter writer, XmlSerializerNamespaces ns, PropertyInfo prop)
+        {
+            var generators = prop.GetValue(this, null) as IDictionary<string, ISignalGenerator>;
+            writer.WriteStartElement(prop.Name);
+            if (generators != null)
+            {
+                foreach (var entry in generators)
+                {
+                    writer.WriteStartElement("SignalGenerator");
+                    writer.WriteAttributeString("Name", entry.Key);
+                    writer.WriteAttributeString("Type", entry.Value.GetType().AssemblyQualifiedName);
+                    PelraFen.BusinessTestCaseLibrary.ScriptSessionImpl.getInstance()
+                        .getSerializerByName(entry.Value.GetType().Name).Serialize(writer, entry.Value, ns);
+                    writer.WriteEndElement();
+                }
+            }
+            writer.WriteEndElement();
+        }
+
         /// <summary>
         /// Reads one property's dictionary of named signal generators from the current XML element
         /// and assigns it to that property on this object.

@@ -7,7 +7,6 @@ using System.Data;
 using System.Xml;
 using System.Xml.Serialization;
 using Dordalix.Core.Attributes;
-using Dordalix.J2534.Messages;
 using VelbeVik.DataBases;
 using System.Linq;
 using System.Net;
@@ -17,7 +16,6 @@ using VelbeVik.TestCaseLibrary;
 using VelbeVik.MessageManagment;
 using VelbeVik.Utilities;
 using VelbeVik.NetWorksConfig;
-using PrimaSerialIO;
 using VelbeVik.RestBusSimulation.RestBusSimulationSignals;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using PelraFen.Utils;
@@ -25,9 +23,7 @@ using PelraFen.Converters;
 using VelbeVik.RestBusSimulation.RestBusSimulationValremex;
 using PelraFen.BusinessTestCaseLibrary;
 using Dordalix.Core;
-using PelraFen.Math;
 using MQTTnet;
-using console = PrimaSerialIO.consoleIO;
 #pragma warning disable
 
 namespace PelraFen.Utils

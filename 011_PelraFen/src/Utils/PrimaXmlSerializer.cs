@@ -13,7 +13,7 @@ using System.Xml.Schema;
 namespace PelraFen.Utils
 {
     [Serializable]
-    [LicenseProvider(typeof(LibraryLicenseProviderHost.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public abstract partial class PrimaXmlSerializer : ProjectObjectAbstractClass, IXmlSerializable
     {
         /// <summary>

@@ -5,27 +5,13 @@ using System.Linq;
 using System.Collections;
 using System.IO;
 
-using VelbeVik.Utils;
-using VelbeVik.Hardware;
-using VelbeVik.Environment;
-using VelbeVik.Bus;
 using VelbeVik.NetWorksConfig;
-using VelbeVik.UserInterfaces;
 using VelbeVik.OutputView;
-using VelbeVik.DataCollector;
-using VelbeVik.TestData;
 using VelbeVik.Utilities;
 using VelbeVik.DataBases;
 using VelbeVik.RestBusSimulation.RestBusSimulationCAN;
-using VelbeVik.RestBusSimulation.RestBusSimulationLIN;
-using VelbeVik.RestBusSimulation.RestBusSimulationFLEXRAY;
 
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
-using VelbeVik.Analytics;
-using VelbeVik.GenericCodec;
-using VelbeVik.ImplementationInfo;
-using VelbeVik.DiagService.Message;
-using VelbeVik.DiagService.Codec.PhyceLayer;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.FibexModelImpl;
 
@@ -37,17 +23,13 @@ using Dordalix.Core.Attributes;
 using System.Runtime.CompilerServices;
 using VelbeVik.MessageManagment;
 
-using VelbeVik.Analytics.Types;
 using System.Runtime.Serialization.Json;
 using System.Threading;
 
 using System.Dynamic;
-using PelraFen.UserInterfaces;
-using PelraFen.Utils.Dynamic;
 using VelbeVik.Exceptions;
 using PelraFen.Common;
 
-using DynamicMemberAttribute = Python.Runtime.DynamicMemberAttribute;
 
 
 namespace PelraFen.Utils
@@ -56,6 +38,11 @@ namespace PelraFen.Utils
     public partial class Prinotor : IPrinotor
     {
         TestProject _TestProject;
+
+        public Prinotor(TestProject testProject)
+        {
+            _TestProject = testProject;
+        }
 
         [IntellisenseBrowsable(false)]
         public TestProject TestProject
@@ -205,9 +192,9 @@ namespace PelraFen.Utils
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public ITimer create_timer()
+        public VelbeVik.Utilities.ITimer create_timer()
         {
-            ITimer timer = new TimerImpl();
+            VelbeVik.Utilities.ITimer timer = new TimerImpl();
             return timer;
         }
 
@@ -319,6 +306,19 @@ namespace PelraFen.Utils
             Hardwares.HardwareDevices.ToList().ForEach(dev=> AddAdapters(dev, adapters));
             return adapters;
 
+        }
+
+        /// <summary>
+        /// The device and, below it, each of its channels can carry a channel of their own.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void AddAdapters(INetworkHardwareDevice device, List<VelbeVik.TestCaseLibrary.IAdapter> adapters)
+        {
+            adapters.Add(new Adapter(device, TestProject));
+            foreach (INetworkHardwareDevice child in device.Children ?? new System.ComponentModel.BindingList<INetworkHardwareDevice>())
+            {
+                AddAdapters(child, adapters);
+            }
         }
 
 

@@ -1,11 +1,9 @@
-using DevExpress.Utils.Extensions;
 using VelbeVik;
 using PelraFen.Utils.Series;
 using System;
 using System.Collections.Generic;
 using System.Text;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Traces.Ethernet;
 using ServiceID_t = System.UInt16;
 using MethodID_t = System.UInt16;
 
@@ -30,7 +28,7 @@ namespace PelraFen.Utils {
 				return;
 			}
 			// Leaves whose base type is unknown are skipped.
-			if(parameter.base_type != BaseType.unknown) {
+			if(parameter.base_type != "unknown") {
 				string end = ".data." + parameter.name;
 				// A leaf keeps its path unchanged when the path is just its own name or already
 				// contains ".data.<name>"; otherwise ".data.<name>" is appended, so "a.b" with

@@ -41,6 +41,11 @@ namespace PelraFen.Utils
         private static SegementComparer Comparer;
         
         private readonly SortedSet<Segment> Segments;
+
+        public TcpStream()
+        {
+            Segments = new SortedSet<Segment>(Comparer);
+        }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void Add(ITCPPacket packet, long frameNumber, byte[] data)

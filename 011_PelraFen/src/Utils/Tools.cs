@@ -109,27 +109,54 @@ namespace PelraFen.Utils
         public static PARSER_TYPE get_parser_type(string dataBasePath)
         {
             // The match is case-sensitive and on the suffix only, so ".DBC" falls through to
-            // PARSER_UNDEFINED.
+            // UNKNOWN.
             if (dataBasePath.EndsWith(".arxml"))
-                return PARSER_TYPE.PARSER_AUTOSAR;
+                return PARSER_TYPE.AUTOSAR;
 
             else if (dataBasePath.EndsWith(".dbc"))
-                return PARSER_TYPE.PARSER_DBC;
+                return PARSER_TYPE.DBC;
 
             else if (dataBasePath.EndsWith(".ldf"))
-                return PARSER_TYPE.PARSER_LDF;
+                return PARSER_TYPE.LDF;
 
-            else if (dataBasePath.EndsWith(".xml"))
-                return PARSER_TYPE.PARSER_FIBEX;
+            else if (dataBasePath.EndsWith(".xml") || dataBasePath.EndsWith(".fibex"))
+            {
+                // The XML kinds are told apart by their root element; any other root, and a file
+                // that is missing or no XML, is FIBEX (whose loader then reports it).
+                if (!File.Exists(dataBasePath))
+                    return PARSER_TYPE.FIBEX;
+                try
+                {
+                    using (var reader = System.Xml.XmlReader.Create(dataBasePath))
+                    {
+                        reader.MoveToContent();
+                        switch (reader.LocalName)
+                        {
+                            case "AUTOSAR": return PARSER_TYPE.AUTOSAR;
+                            case "VALREMEX": return PARSER_TYPE.VALREMEX;
+                            case "TCP": return PARSER_TYPE.ETHTP;
+                            case "AVB": return PARSER_TYPE.ETHAVB;
+                            default: return PARSER_TYPE.FIBEX;
+                        }
+                    }
+                }
+                catch (XmlException)
+                {
+                    return PARSER_TYPE.FIBEX;
+                }
+            }
+
+            else if (dataBasePath.EndsWith(".prg"))
+                return PARSER_TYPE.EDIABAS;
 
             else if (dataBasePath.EndsWith(".cdd"))
-                return PARSER_TYPE.PARSER_CDD;
+                return PARSER_TYPE.CDD;
 
             else if (dataBasePath.EndsWith(".ppd"))
-                return PARSER_TYPE.PARSER_PPD;
+                return PARSER_TYPE.PPD;
             else if (dataBasePath.EndsWith(".json"))
-                return PARSER_TYPE.PARSER_JSON;
-            return PARSER_TYPE.PARSER_UNDEFINED;
+                return PARSER_TYPE.JSON;
+            return PARSER_TYPE.UNKNOWN;
         }
 
         /// <summary>
@@ -144,7 +171,7 @@ namespace PelraFen.Utils
             var filter_ports = string.Empty;
             // The port filter from the SOME/IP ranges is added only when such ranges are
             // configured.
-            if (!string.IsNullOrEmpty(PrinoTorComponents.AdvSettings.SomeIPRanges))
+            if (PrinoTorComponents.AdvSettings.SomeIPRanges != null && !PrinoTorComponents.AdvSettings.SomeIPRanges.IsEmpty())
             {
                 filter_ports = PrinoTorComponents.AdvSettings.SomeIPRanges.ToBpfPortFilter();
             }
@@ -1033,7 +1060,7 @@ namespace PelraFen.Utils
             serializers.Add(typeof(MessageTFTPImpl).Name, new XmlSerializer(typeof(MessageTFTPImpl)));
             serializers.Add(typeof(ModulesGroupeImpl).Name, new XmlSerializer(typeof(ModulesGroupeImpl)));
             serializers.Add(typeof(Opcodes).Name, new XmlSerializer(typeof(Opcodes)));
-            serializers.Add(typeof(ErrorCodes).Name, new XmlSerializer(typeof(ErrorCodes)));
+            serializers.Add(typeof(VelbeVik.ErrorCodes).Name, new XmlSerializer(typeof(VelbeVik.ErrorCodes)));
             serializers.Add(typeof(Modes).Name, new XmlSerializer(typeof(Modes)));
             serializers.Add(typeof(EntryImpl).Name, new XmlSerializer(typeof(EntryImpl)));
             serializers.Add(typeof(OptionImpl).Name, new XmlSerializer(typeof(OptionImpl)));
@@ -1320,10 +1347,10 @@ namespace PelraFen.Utils
             // an IMessage therefore ends up with ETH and ETH_RAW.
             if (item is IMessageLIN)
                 allowed = new[] { INTERFACE_TYPE.LIN };
-            if (item is IMessageCAN || item is IEcuCanNode)
+            if (item is IMessageCAN || item is IEcuCANNode)
                 allowed = new[] { INTERFACE_TYPE.CAN };
             if (item is IMessage || item is IEcuNode || item is IEcuValremexNode || item is IEcuPduNode)
-                allowed = new[] { INTERFACE_TYPE.ETH, INTERFACE_TYPE.ETH_RAW };
+                allowed = new[] { INTERFACE_TYPE.Ethernet, INTERFACE_TYPE.Wireless80211 };
             return allowed;
         }
 
@@ -1340,7 +1367,7 @@ namespace PelraFen.Utils
             // Adapters with no device count as UNKNOWN, so they are never compatible. A null
             // channel list gives null.
             return channels?.Where(c =>
-                 allowed.Contains(c.NetworkHardwareDevice?.interfaceType ?? INTERFACE_TYPE.UNKNOWN) && Hardwares.HasHardware(Hardwares.HardwareDevices, c.NetworkHardwareDevice));
+                 allowed.Contains(c.NetworkHardwareDevice?.interfaceType ?? INTERFACE_TYPE.Unknown) && Hardwares.HasHardware(Hardwares.HardwareDevices, c.NetworkHardwareDevice));
         }
 
         /// <summary>
@@ -1402,16 +1429,16 @@ namespace PelraFen.Utils
                 // IEcuValremexNode must come before IEcuNode. Its case would be unreachable if
                 // IEcuNode were matched first and covered this type.
                 case IEcuValremexNode node:
-                    ((IAdapterConnection)node.port_connection).ReceiverAdapter_id = default_channel;
-                    ((IAdapterConnection)node.port_connection).SenderAdapter_id = default_channel;
+                    ((VelbeVik.RestBusSimulation.RestBusSimulationBase.IAdapterConnection)node.port_connection).ReceiverAdapter_id = default_channel;
+                    ((VelbeVik.RestBusSimulation.RestBusSimulationBase.IAdapterConnection)node.port_connection).SenderAdapter_id = default_channel;
                     break;
                 case IEcuSignalsNode signals:
                     signals.adapter_connection.ReceiverAdapter_id = default_channel;
                     signals.adapter_connection.SenderAdapter_id = default_channel;
                     break;
                 case IEcuNode node:
-                    ((IAdapterConnection)node.port_connection).ReceiverAdapter_id = default_channel;
-                    ((IAdapterConnection)node.port_connection).SenderAdapter_id = default_channel;
+                    ((VelbeVik.RestBusSimulation.RestBusSimulationBase.IAdapterConnection)node.port_connection).ReceiverAdapter_id = default_channel;
+                    ((VelbeVik.RestBusSimulation.RestBusSimulationBase.IAdapterConnection)node.port_connection).SenderAdapter_id = default_channel;
                     break;
             }
         }

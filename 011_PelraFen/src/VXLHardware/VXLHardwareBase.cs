@@ -43,6 +43,19 @@ namespace PelraFen.VXLHardware
 		private int eventHandle;
 		private Thread threadCapture;
 
+		/// <summary>
+		/// The device of one channel of the driver configuration; the port opens on first use.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public VXLHardwareBase(INetworkHardwareDevice networkHardwareDevice, xl_channel_config config)
+		{
+			this.networkHardwareDevice = networkHardwareDevice;
+			this.config = config;
+			device = config;
+			portHandle = -1;
+			eventHandle = -1;
+		}
+
 		private static IEnumerable<xl_channel_config> DriverConfigChannels
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,7 +88,7 @@ namespace PelraFen.VXLHardware
 			{
 				var chConfig = driverConfig.channel[i];
 
-				VXLDriver.XL_SetApplConfig(Obfuscator.Process(1466),
+				VXLDriver.XL_SetApplConfig(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(1466),
 					i,
 					chConfig.hwType,
 					chConfig.hwIndex,
@@ -98,7 +111,7 @@ namespace PelraFen.VXLHardware
 				xl_InterfaceVersion = XL_InterfaceVersion.XL_INTERFACE_VERSION_V4;
 
 			var xl_Status = VXLDriver.XL_OpenPort(ref num,
-				Obfuscator.Process(1466),
+				HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(1466),
 				config.channelMask,
 				ref permissionMask,
 				MAX_QUEUE_SIZE,
@@ -282,11 +295,11 @@ namespace PelraFen.VXLHardware
 					// Channels whose hwType suffix matches the fixed string are left out of the
 					// device tree.
 					string text = xlchannel.hwType.ToString().Split('_', StringSplitOptions.None).Last<string>();
-					if (!(text.ToUpper() != Obfuscator.Process(63138)))
+					if (!(text.ToUpper() != HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(63138)))
 						continue;
 
 					var serialNumber = xlchannel.serialNumber;
-					text = text + Obfuscator.Process(122) + serialNumber + Obfuscator.Process(130);
+					text = text + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(122) + serialNumber + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(130);
 					networkHardwareDeviceImpl.interfaceName = text;
 					networkHardwareDeviceImpl.interfaceID = text;
 					networkHardwareDeviceImpl.AdapterDesc = text;
@@ -298,12 +311,12 @@ namespace PelraFen.VXLHardware
 					// Child indices are one-based; GetChannelConfig and IsOnBus subtract one
 					// again.
 					var channelIndex = xlchannel.hwChannel + 1;
-					text = text + Obfuscator.Process(63150) + channelIndex;
+					text = text + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(63150) + channelIndex;
 
 					if ((xlchannel.channelBusCapabilities & XL_BusCapabilities.XL_BUS_ACTIVE_CAP_CAN) ==
 					    XL_BusCapabilities.XL_BUS_ACTIVE_CAP_CAN)
 					{
-						text += Obfuscator.Process(63172);
+						text += HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(63172);
 						var vxlcanHardwareDeviceImpl = new VXLCANHardwareDeviceImpl(
 							text,
 							serialNumber,
@@ -320,7 +333,7 @@ namespace PelraFen.VXLHardware
 					{
 						// A channel capable of both CAN and LIN yields two children, and the LIN
 						// child's text keeps the CAN suffix appended before it.
-						text += Obfuscator.Process(63188);
+						text += HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(63188);
 
 						var vxllinHardwareDeviceImpl =
 							new VXLLINHardwareDeviceImpl(
@@ -395,7 +408,7 @@ namespace PelraFen.VXLHardware
 
 					if (can_Msg.flags.HasFlag(XL_MessageFlags.XL_CAN_MSG_FLAG_REMOTE_FRAME)) num |= 1073741824U;
 
-					traceRecord = TraceRecord.FromCanFrame(num3, num, array2, CanFd.NONE);
+					traceRecord = TraceRecord.FromCanFrame(num3, num, array2, CanFd.None);
 					break;
 				}
 
@@ -414,7 +427,7 @@ namespace PelraFen.VXLHardware
 			}
 
 			// A transmit-completed flag marks the frame as this channel's own send echoed back.
-			traceRecord.Direction = num4 ? RecordDirection.SEND : RecordDirection.RECV;
+			traceRecord.Direction = num4 ? RecordDirection.Output : RecordDirection.Input;
 			return traceRecord;
 		}
 
@@ -432,9 +445,9 @@ namespace PelraFen.VXLHardware
 				var msgFlags = canRxOkMsg.msgFlags;
 				var flag = msgFlags.HasFlag(XL_CANFD_RX_MessageFlags.XL_CAN_RXMSG_FLAG_BRS);
 				var flag2 = msgFlags.HasFlag(XL_CANFD_RX_MessageFlags.XL_CAN_RXMSG_FLAG_ESI);
-				var canFd = (msgFlags.HasFlag(XL_CANFD_RX_MessageFlags.XL_CAN_RXMSG_FLAG_EDL) ? CanFd.FD : CanFd.NONE)
-				            | (flag2 ? CanFd.ESI : CanFd.NONE)
-				            | (flag ? CanFd.BRS : CanFd.NONE);
+				var canFd = (msgFlags.HasFlag(XL_CANFD_RX_MessageFlags.XL_CAN_RXMSG_FLAG_EDL) ? CanFd.FDF : CanFd.None)
+				            | (flag2 ? CanFd.ESI : CanFd.None)
+				            | (flag ? CanFd.BRS : CanFd.None);
 
 				var array = new byte[b];
 				Buffer.BlockCopy(canRxOkMsg.data, 0, array, 0, b);
@@ -446,12 +459,12 @@ namespace PelraFen.VXLHardware
 			}
 			else if ((int)evt.tag == 1026)
 			{
-				traceRecord = TraceRecord.FromCanFrame(num2, 536870912U, new byte[8], CanFd.NONE);
+				traceRecord = TraceRecord.FromCanFrame(num2, 536870912U, new byte[8], CanFd.None);
 			}
 			else
 				return null;
 
-			traceRecord.Direction = RecordDirection.RECV;
+			traceRecord.Direction = RecordDirection.Input;
 
 			return traceRecord;
 		}
@@ -823,7 +836,7 @@ namespace PelraFen.VXLHardware
 			linStatPar.LINMode = XL_LIN_Mode.XL_LIN_SLAVE;
 			ICluster cluster = database is LinDatabase linDb
 				? linDb.get_all_clusters()
-					.FirstOrDefault(p => p.protocol_name == Obfuscator.Process(1382))
+					.FirstOrDefault(p => p.protocol_name == HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(1382))
 				: null;
 
 			// Example: "2.0" selects 2.0 and "2.1" selects 2.1. Anything below 2, including text
@@ -854,7 +867,7 @@ namespace PelraFen.VXLHardware
 			// 1 for enhanced, matching GetCalcChecksum.
 			for (var i = 0; i < 60; i++) pData2[i] = byte.MaxValue;
 
-			foreach (var ecu in linDatabase.all_ecus)
+			foreach (var ecu in linDatabase.get_all_ecus())
 			{
 				var isSimulated = simulatedNodes.Contains(ecu.name);
 				foreach (var instance in ecu.output_frames)
@@ -1015,7 +1028,7 @@ namespace PelraFen.VXLHardware
 			// A wrong parameter becomes ArgumentException; every other failure becomes
 			// InvalidOperationException carrying the driver's error text.
 			if (status == XLDefine.XL_Status.XL_ERR_WRONG_PARAMETER)
-				throw new ArgumentException(Obfuscator.Process(1478));
+				throw new ArgumentException(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(1478));
 
 			throw new InvalidOperationException(VXLDriver.XL_GetErrorString(status));
 		}

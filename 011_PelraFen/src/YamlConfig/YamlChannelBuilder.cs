@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using VelbeVik.NetWorksConfig;
 using PelraFen.Utils;
 using PelraFen.Validators;
@@ -12,6 +16,19 @@ internal class YamlChannelBuilder
     private readonly Dictionary<string, INetworkHardwareDevice> Channels;
     private readonly Dictionary<string, string> LinkMappings;
     private readonly HardwareBuilder HwBuilder;
+
+    internal YamlChannelBuilder()
+    {
+        Channels = new Dictionary<string, INetworkHardwareDevice>();
+        HwBuilder = new HardwareBuilder();
+        // Channel types and protocols of the YAML file to the bus names HardwareBuilder takes.
+        LinkMappings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "CAN", "can" }, { "CANFD", "canfd" }, { "CAN_FD", "canfd" }, { "LIN", "lin" }, { "FlexRay", "flexray" },
+            { "Serial", "serial" }, { "Analog", "analog" }, { "Ethernet", "ethernet" }, { "GPIO", "gpio" }, { "IO", "gpio" },
+            { "Virtual", "virtual" }
+        };
+    }
 
     /// <summary>
     /// Capture-module channels are added before test-board channels, so when both use the same
@@ -56,7 +73,7 @@ internal class YamlChannelBuilder
                             // A null or unknown channel type makes this lookup throw, which also
                             // ends up in the catch.
                             INetworkHardwareDevice channel = HwBuilder.GetTecmpDevice(LinkMappings[channelType],
-                                busMapping.HWChannel, chassis.Id, nic: captureModuleAdapterName);
+                                busMapping.HWChannel, chassis.Id, sys_nic: captureModuleAdapterName);
 
                             // TryAdd keeps the first entry for a cleaned name and silently ignores
                             // later duplicates.
@@ -104,7 +121,7 @@ internal class YamlChannelBuilder
                         // channel yields null rather than throwing.
                         string? channelType = content.Channels.FirstOrDefault(channel => channel.Key == channelName).Value?.Type;
                         INetworkHardwareDevice channel = HwBuilder.GetBtsDevice(versionTag, LinkMappings[channelType],
-                            busMapping.HWChannel, bts.Id, nic: btsAdapterName);
+                            busMapping.HWChannel, bts.Id, sys_nic: btsAdapterName);
 
                         Channels.TryAdd(CustomValidator.CleanElementName(channelName), channel);
                     }

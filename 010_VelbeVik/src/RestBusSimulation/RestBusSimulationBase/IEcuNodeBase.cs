@@ -11,7 +11,7 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationBase
     /// Simulated control unit node; start and stop come from IManager, and state changes are
     /// reported through events.
     /// </summary>
-    public interface IEcuNodeBase:Node, IManager
+    public interface IEcuNodeBase:Node, IManager, IDisposable
     {
         /// <summary>
         /// return true if ecu is start else return false

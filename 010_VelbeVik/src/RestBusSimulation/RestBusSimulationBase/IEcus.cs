@@ -1,4 +1,5 @@
 using VelbeVik.BaseElement;
+using VelbeVik.Utilities;
 using VelbeVik.TestCaseLibrary;
 using System.Collections.Generic;
 
@@ -8,7 +9,7 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationBase
     /// Container of control unit nodes. The list itself is settable, so callers can replace it
     /// outright.
     /// </summary>
-    public interface IEcus :INodeElement, IDisposable
+    public interface IEcus :INodeElement, IDisposable, ITestProjectProvider
     {
         List<Node> nodes { get; set; }
         NamedElement ParentNamedElement { get; set; }

@@ -19,6 +19,15 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationBase
             LicenseManager.Validate(typeof(ValueChangedArgsMsg));
         }
 
+        public ValueChangedArgsMsg(IEcuMessageBasedNode ecu, uint message_id, string message_name, object old_value, object new_value)
+        {
+            this.ecu = ecu;
+            this.message_id = message_id;
+            this.message_name = message_name;
+            this.old_value = old_value;
+            this.new_value = new_value;
+        }
+
         public IEcuMessageBasedNode ecu { get; }
         public uint message_id { get; }
         public string message_name { get; }

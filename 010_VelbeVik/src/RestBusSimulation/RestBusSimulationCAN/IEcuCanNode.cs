@@ -7,6 +7,7 @@ using Dordalix.Core.Attributes;
 using IronPython.Runtime;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using VelbeVik.Utilities;
+using VelbeVik.RestBusSimulation.RestBusSimulationSignals;
 
 namespace VelbeVik.RestBusSimulation.RestBusSimulationCAN
 {
@@ -14,35 +15,15 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationCAN
     /// Exposed to IronPython scripts under the name EcuNodeCAN.
     /// </summary>
     [PythonType("EcuNodeCAN")]
-    public interface IEcuCANNode : IEcuNodeBase, IEcuMessageBasedNode
+    public interface IEcuCANNode : IEcuSignalsNode
     {
         #region IntellisenseHiddenMethods
         /// <summary>
-        /// Looks up the transmitted frame node by its CAN frame identifier.
+        /// Looks up the transmitted frame node by its CAN frame identifier. The frame nodes,
+        /// their containers and the adapter connection are the signal-bus ones of IEcuSignalsNode.
         /// </summary>
         [IntellisenseBrowsable(false)]
-        ITransmittedFrameNode get_transmitted_frame(uint frame_id);
-        [IntellisenseBrowsable(false)]
-        List<IReceivedFrameNode> received_frame_nodes { get; }
-        [IntellisenseBrowsable(false)]
-        List<ITransmittedFrameNode> transmitted_frame_nodes { get; }
-        /// <summary>
-        /// Container grouping received frames; the list property above exposes its members
-        /// directly.
-        /// </summary>
-        [IntellisenseBrowsable(false)]
-        IReceivedFramesNode receivedFrames { get; set; }
-        [IntellisenseBrowsable(false)]
-        ITransmittedFramesNode transmittedFrames { get; set; }
-
-        /// <summary>
-        /// Control unit from the signal database that this node simulates.
-        /// </summary>
-        [IntellisenseBrowsable(false)]
-        ISignalEcu ecu { get; set; }
-
-        [IntellisenseBrowsable(false)]
-        IAdapterConnection adapter_connection { get; set; }
+        RestBusSimulationSignals.ITransmittedFrameNode get_transmitted_frame(uint frame_id);
 
         /// <summary>
         /// Builds a CAN message from a database frame instance so it can be sent on the bus.

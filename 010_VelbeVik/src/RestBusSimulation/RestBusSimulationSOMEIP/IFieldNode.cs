@@ -9,7 +9,7 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP
     /// Field member of a service node: getter, setter and notifier handling, plus firing its value
     /// to subscribed event groups.
     /// </summary>
-    public interface IFieldNode : IValueProcessNode
+    public interface IFieldNode : IValueProcessNode, IEnablableNode
     {
         [IntellisenseBrowsable(false)]
         Field Field { get; set; }

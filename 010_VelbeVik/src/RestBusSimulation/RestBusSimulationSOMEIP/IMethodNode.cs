@@ -9,7 +9,7 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP
   /// <summary>
   /// Method member of a service node; invoke takes the ECU node and returns the response message.
   /// </summary>
-  public interface IMethodNode : IProcessNode
+  public interface IMethodNode : IProcessNode, IEnablableNode
     {
 
         Method Method { get; set; }

@@ -19,6 +19,17 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP
         private readonly IDictionary _requestParameters;
         private IDictionary _responseParameters;
 
+        public MethodCalledArgs(IEcuNode ecu, UInt16 service_id, string service_name, string method_name, UInt16 method_id, UInt16 instance_id, IDictionary request)
+        {
+            _ecu = ecu;
+            _serviceId = service_id;
+            _serviceName = service_name;
+            _methodName = method_name;
+            _methodId = method_id;
+            _instanceId = instance_id;
+            _requestParameters = request;
+        }
+
         public bool match(string selector)
         {
             // True when any process node found by the selector is the called method: same name, on

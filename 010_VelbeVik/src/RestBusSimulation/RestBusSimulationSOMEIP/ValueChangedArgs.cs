@@ -20,6 +20,18 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP
             LicenseManager.Validate(typeof(ValueChangedArgs));
         }
 
+        public ValueChangedArgs(IEcuNode ecu, ushort service_id, string service_name, string member_name, ushort member_id, ushort instance_id, object old_value, object new_value)
+        {
+            this.ecu = ecu;
+            this.service_id = service_id;
+            this.service_name = service_name;
+            this.member_name = member_name;
+            this.member_id = member_id;
+            this.instance_id = instance_id;
+            this.old_value = old_value;
+            this.new_value = new_value;
+        }
+
         public ushort service_id { get; }
 
         public string service_name { get; }

@@ -9,7 +9,7 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationSignals
     /// <summary>
     /// Node for a received frame; ReceiveFrame is called with each decoded message.
     /// </summary>
-    public interface IReceivedFrameNode : IFrameNode, IReceivedMessageBasedNode
+    public interface IReceivedFrameNode : IFrameNode, IReceivedMessageBasedNode, IDisposable
     {
         IReceivedFramesNode receivedFrames { get; set; }
         [IntellisenseBrowsable(false)]

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 using VelbeVik.BaseElement;
+using VelbeVik.Utilities;
 
 using Dordalix.Core.Attributes;
 
@@ -9,7 +10,7 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationSignals
     /// <summary>
     /// Holds the received frames of one ECU node; enable turns the group on or off.
     /// </summary>
-    public interface IReceivedFramesNode : NamedElement
+    public interface IReceivedFramesNode : NamedElement, ITestProjectProvider
     {
         List<IReceivedFrameNode> receivedframes { get; set; }
         bool enable { get; set; }

@@ -9,7 +9,7 @@ namespace VelbeVik.RestBusSimulation.RestBusSimulationSignals
     /// <summary>
     /// Node for a transmitted frame; trigger sends it once.
     /// </summary>
-    public interface ITransmittedFrameNode : IFrameNode
+    public interface ITransmittedFrameNode : IFrameNode, IDisposable
     {
         ITransmittedFramesNode transmittedFrames { get; set; }
 

@@ -2,12 +2,14 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Runtime.CompilerServices;
 using System.Text;
+using CryptoHelper = HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI;
+using LicenseValidator = LicenseProtection.IntelliLockLicenseProvider;
 
 namespace IntelliLock.Licensing
 {
     /// <summary>
     /// Static helpers that sign, check, encrypt and decrypt licence data; every entry point sits
-    /// behind LicenseValidator.SyncRoot or the shared LicenseValidator.Key and IV.
+    /// behind LicenseValidator.SyncRoot or the shared LicenseValidator.CipherKey and IV.
     /// </summary>
     internal class DataSignHelper
     {
@@ -26,7 +28,7 @@ namespace IntelliLock.Licensing
             {
                 // A null result from Validate means the key code failed; any non-null result
                 // counts as a valid signature.
-                if (new LicenseValidator().Validate(null, typeof(License_DeActivator), null, true, false, false, false, "", "", Keycode, false, true, false) == null)
+                if (new LicenseValidator().ValidateLicense(null, typeof(License_DeActivator), null, true, false, false, false, "", "", Keycode, false, true, false) == null)
                 {
                     isValid = false;
                 }
@@ -51,7 +53,7 @@ namespace IntelliLock.Licensing
             decrypted = new byte[0];
             lock (LicenseValidator.SyncRoot)
             {
-                new LicenseValidator().Validate(null, typeof(License_DeActivator), null, true, false, false, false, "", "", Keycode, false, false, true);
+                new LicenseValidator().ValidateLicense(null, typeof(License_DeActivator), null, true, false, false, false, "", "", Keycode, false, false, true);
             }
             // Read after the lock is released, so another caller that has already reset the buffer
             // can change what is returned.
@@ -66,9 +68,9 @@ namespace IntelliLock.Licensing
             var tempStream = mStream;
             // Uses the same algorithm, CBC mode, Key and IV as DecryptData, so output from this
             // method round-trips through it.
-            var cspr = CryptoHelper.CreateAlgorithm();
+            var cspr = CryptoHelper.Aqkbbw1gC();
             cspr.Mode = CipherMode.CBC;
-            var encrypto = cspr.CreateEncryptor(LicenseValidator.Key, LicenseValidator.IV);
+            var encrypto = cspr.CreateEncryptor(LicenseValidator.CipherKey, LicenseValidator.CipherIv);
             var memStream = new MemoryStream();
             var cs = new CryptoStream(memStream, encrypto, CryptoStreamMode.Write);
             cs.Write(tempStream, 0, tempStream.Length);
@@ -89,9 +91,9 @@ namespace IntelliLock.Licensing
             try
             {
                 var inBuffer = decryptData;
-                var cspr = CryptoHelper.CreateAlgorithm();
+                var cspr = CryptoHelper.Aqkbbw1gC();
                 cspr.Mode = CipherMode.CBC;
-                var decrypto = cspr.CreateDecryptor(LicenseValidator.Key, LicenseValidator.IV);
+                var decrypto = cspr.CreateDecryptor(LicenseValidator.CipherKey, LicenseValidator.CipherIv);
                 var memStream = new MemoryStream();
                 var cs = new CryptoStream(memStream, decrypto, CryptoStreamMode.Write);
                 cs.Write(inBuffer, 0, inBuffer.Length);
@@ -115,7 +117,7 @@ namespace IntelliLock.Licensing
         public static byte[] GetMasterKeyToken()
         {
             // The token is the hash of the fixed token source, so it is the same on every call.
-            return CryptoHelper.ComputeHash(GetTokenSource());
+            return CryptoHelper.yveOR0XQj(GetTokenSource());
         }
 
         #endregion "Hardware token generator"
@@ -126,7 +128,7 @@ namespace IntelliLock.Licensing
         {
             // The source text is encoded as UTF-16 (Encoding.Unicode), so changing the encoding
             // changes the token hash.
-            return Encoding.Unicode.GetBytes(CryptoHelper.GetString(64710));
+            return Encoding.Unicode.GetBytes(CryptoHelper.Bb4G4RbaT(64710));
         }
         #endregion "Helper function"
     }

@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using LicenseStorage;
-using ProtectedResources;
+using LicenseDataStore = LicenseProtection.IntelliLockLicenseProvider;
+using ProtectedStrings = PelraFen.Utils.StringProtection;
 namespace IntelliLock.Licensing
 {
 	/// <summary>
@@ -458,7 +458,7 @@ namespace IntelliLock.Licensing
 			{
 				// Reads the stored value on every get, so a value written elsewhere is seen at
 				// once.
-				LicenseDataStore.StoredLicense storedLicense = null;
+				LicenseDataStore.LicenseInfo storedLicense = null;
 				try
 				{
 					// The lock keeps the cache reset and the three reads from mixing with a
@@ -478,13 +478,13 @@ namespace IntelliLock.Licensing
 						// null.
 						if (storedLicense == null)
 						{
-							storedLicense = new LicenseDataStore.StoredLicense();
+							storedLicense = new LicenseDataStore.LicenseInfo();
 						}
 						// Reverses the swap made in the setter, so a value read back matches the
 						// one that was set.
 						return storedLicense.CustomValue.Replace(
-							ProtectedStrings.Get(73658),
-							ProtectedStrings.Get(49384));
+							ProtectedStrings.Decrypt(73658),
+							ProtectedStrings.Decrypt(49384));
 					}
 				}
 				catch
@@ -497,10 +497,10 @@ namespace IntelliLock.Licensing
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				LicenseDataStore.StoredLicense storedLicense = null;
+				LicenseDataStore.LicenseInfo storedLicense = null;
 				// While this protected flag is set, the setter writes nothing and leaves the
 				// stored value as it is.
-				if (ProtectedStrings.IsSet(2780))
+				if (ProtectedStrings.IsRestricted(2780))
 				{
 					return;
 				}
@@ -518,13 +518,13 @@ namespace IntelliLock.Licensing
 						LicenseDataStore.ReadLastSource(ref storedLicense, null, true);
 						if (storedLicense == null)
 						{
-							storedLicense = new LicenseDataStore.StoredLicense();
+							storedLicense = new LicenseDataStore.LicenseInfo();
 						}
 						// A null value makes Replace throw. The catch below swallows it, so
 						// nothing is written and no error reaches the caller.
 						storedLicense.CustomValue = value.Replace(
-							ProtectedStrings.Get(49384),
-							ProtectedStrings.Get(73658));
+							ProtectedStrings.Decrypt(49384),
+							ProtectedStrings.Decrypt(73658));
 						// After the write, the new value is copied into each of the three caches.
 						// Readers of those caches then agree with the store without a reload.
 						LicenseDataStore.WriteTypeSource(ref storedLicense, GetType(), true, null);

@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using LicenseValidator = LicenseProtection.IntelliLockLicenseProvider;
 
 namespace IntelliLock.Licensing
 {

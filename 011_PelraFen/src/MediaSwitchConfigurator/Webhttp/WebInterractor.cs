@@ -1,4 +1,3 @@
-using IConfigurtaorTool.HttpWeb;
 using System;
 using System.IO;
 using System.Net;
@@ -14,6 +13,12 @@ namespace MediaSwitchConfigurator.Webhttp
     public class WebInterractor : webInterractorBase, IConfigurtaorTool.HttpWeb.IwebInterractor
     {
         private readonly string promptValue;
+
+        /// <summary>promptValue: host (address[:port]) of the switch's web interface.</summary>
+        public WebInterractor(string promptValue)
+        {
+            this.promptValue = promptValue;
+        }
         private string bootloader;
         private string ipaddress;
         private string mac;

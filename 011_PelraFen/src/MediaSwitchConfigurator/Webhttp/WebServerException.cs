@@ -2,14 +2,15 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using ComponentLicensing;
 
 namespace MediaSwitchConfigurator.Webhttp
 {
     [Serializable]
-    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class WebServerException : Exception
     {
+        public WebServerException(string message) : base(message) { }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {

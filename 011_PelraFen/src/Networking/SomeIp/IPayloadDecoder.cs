@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using VelbeVik.MessageManagment;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Databases.Ethernet.DataTypes;
 
 namespace PelraFen.Networking.SomeIp
 {

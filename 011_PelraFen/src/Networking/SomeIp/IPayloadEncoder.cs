@@ -1,9 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Databases.Ethernet.DataTypes;
 using VelbeVik.MessageManagment;
-using VelbeVik.Utils;
 
 namespace PelraFen.Networking.SomeIp
 {

@@ -16,6 +16,19 @@ namespace PelraFen.Networking.SomeIp
         private const int InitialSize = 2048;
         private const int MaximumSize = 1 << 28; // 256 MiB
 
+        /// <summary>An empty payload to encode into; it grows as it is written.</summary>
+        public MessageSomeIpPayload()
+        {
+            FullPayload = new byte[InitialSize];
+        }
+
+        /// <summary>A received payload to decode; its size is known, so it never grows.</summary>
+        public MessageSomeIpPayload(byte[] payload)
+        {
+            FullPayload = payload ?? new byte[0];
+            KnownSize = true;
+        }
+
         /// <summary>
         /// The underlying presentation payload data (can be larger than the number of bytes present)
         /// </summary>

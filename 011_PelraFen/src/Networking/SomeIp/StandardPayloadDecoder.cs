@@ -15,6 +15,11 @@ namespace PelraFen.Networking.SomeIp
     {
         private readonly ObjectFactory Factory;
 
+        public StandardPayloadDecoder(ObjectFactory factory)
+        {
+            Factory = factory;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IDictionary DecodeParameters(IMessageSomeIpPayload message, IEnumerable<Parameter> parameters, int? parentLength = null)
         {
@@ -177,7 +182,7 @@ namespace PelraFen.Networking.SomeIp
         [MethodImpl(MethodImplOptions.NoInlining)]
         private IDictionary DecodeUnion(IMessageSomeIpPayload message, Parameter param)
         {
-            message.@dynamic = true;
+            message.set_dynamic(true);
             int position = DecodeField(message, param.type_field_size ?? 32);
             IDictionary dictionary = Factory.NewDictionary(param.members, true);
             Parameter[] members = param.members;
@@ -249,8 +254,8 @@ namespace PelraFen.Networking.SomeIp
             bool bitAddressingIsMotorola = param.is_high_low_bit_order != false;
             if (base_type == juaom1NLwFfscHjYZI.Bb4G4RbaT(40822))
             {
-                param.payload_offset = message.payloadOffset * 8 + message.bit_offset;
-                param.length = param.bit_length;
+                param.set_payload_offset(message.payloadOffset * 8 + message.bit_offset);
+                param.set_length(param.bit_length);
                 return MessageSomeIpPayloadExtensions.ReadBits<sbyte>(message, param.bit_length, bitAddressingIsMotorola);
             }
             if (base_type == juaom1NLwFfscHjYZI.Bb4G4RbaT(40834))
@@ -301,7 +306,7 @@ namespace PelraFen.Networking.SomeIp
         {
             int num = param.bit_length / 8;
             uint num2 = param.length_field_size ?? 32;
-            message.@dynamic = message.has_dynamic_parameters() || num2 != 0;
+            message.set_dynamic(message.has_dynamic_parameters() || num2 != 0);
             if (num2 != 0)
             {
                 num = DecodeField(message, num2);

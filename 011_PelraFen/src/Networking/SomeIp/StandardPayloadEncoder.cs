@@ -16,9 +16,14 @@ public class StandardPayloadEncoder : IPayloadEncoder
 
     protected readonly bool throws;
 
+    public StandardPayloadEncoder(bool throws)
+    {
+        this.throws = throws;
+    }
+
     private void EncodeComplex(IMessageSomeIpPayload message, Parameter param, IDictionary map)
     {
-        param.payload_offset = message.payloadOffset * 8;
+        param.set_payload_offset(message.payloadOffset * 8);
         var membernames = param.members.Select(mem => mem.name);
         // Every key in the map must name a member of this structure. An unknown key raises an
         // error only when throws is set; otherwise it is ignored.
@@ -62,7 +67,7 @@ public class StandardPayloadEncoder : IPayloadEncoder
         }
         // Length is in bits, counted from the parameter's bit_position up to the current byte and
         // bit cursor.
-        param.length = message.payloadOffset * 8 + message.bit_offset - param.bit_position;
+        param.set_length(message.payloadOffset * 8 + message.bit_offset - param.get_bit_position());
     }
 
     private void EncodeUnion(IMessageSomeIpPayload message, Parameter param, IDictionary map)
@@ -302,9 +307,9 @@ public class StandardPayloadEncoder : IPayloadEncoder
         }
         else
         {
-            param.payload_offset = message.payloadOffset * 8;
+            param.set_payload_offset(message.payloadOffset * 8);
             EncodeCommonValue(message, param, _value);
-            param.length = message.payloadOffset * 8 + message.bit_offset - param.bit_position;
+            param.set_length(message.payloadOffset * 8 + message.bit_offset - param.get_bit_position());
         }
     }
 
@@ -341,7 +346,7 @@ public class StandardPayloadEncoder : IPayloadEncoder
         int byteOffset;
         byte bit_offset;
         byteOffset = message.payloadOffset;
-        param.payload_offset = byteOffset * 8 + message.bit_offset;
+        param.set_payload_offset(byteOffset * 8 + message.bit_offset);
         bit_offset = message.bit_offset;
         var mso = param.is_high_low_bit_order;
         var swap = mso != false;
@@ -397,7 +402,7 @@ public class StandardPayloadEncoder : IPayloadEncoder
         }
         message.payloadOffset = byteOffset + 16;
         message.bit_offset = bit_offset;
-        param.length = param.bit_length;
+        param.set_length(param.bit_length);
     }
 
     protected virtual void EncodeStringContent(IMessageSomeIpPayload message, Parameter param, object _value)
@@ -470,7 +475,7 @@ public class StandardPayloadEncoder : IPayloadEncoder
     {
         uint length_field_size = param.length_field_size ?? 32;
         // Any string with a length field marks the message as having dynamic content.
-        message.@dynamic = message.has_dynamic_parameters() || length_field_size != 0;
+        message.set_dynamic(message.has_dynamic_parameters() || length_field_size != 0);
         int begin = 0;
         int data_start = 0;
         int end = 0;
@@ -497,7 +502,7 @@ public class StandardPayloadEncoder : IPayloadEncoder
 
             // The parameter's length covers the length field as well as the content, measured in
             // bits.
-            param.length = (end - begin) * 8;
+            param.set_length((end - begin) * 8);
         }
         catch (Exception ex)
         {

@@ -18,6 +18,11 @@ namespace PelraFen.Networking.SomeIp
         /// </summary>
         private readonly Parameter Param;
         private readonly uint Size;
+        public TaggedParameter(Parameter param, int size)
+        {
+            Param = param;
+            Size = (uint)size;
+        }
         public uint? length_field_size => Size;
         /// <summary>
         /// Array length field size is forced to the same value as the length field size, not taken
@@ -53,9 +58,9 @@ namespace PelraFen.Networking.SomeIp
         public char? string_termination => Param.string_termination;
         public uint? min_bit_length => Param.min_bit_length;
         public uint? max_bit_length => Param.max_bit_length;
-        public int get_bit_position() { return Param.bit_position; }
-        public int get_length() { return Param.length; }
-        public void set_length(int p0) { Param.length = p0; }
-        public void set_payload_offset(int payloadOffset) { Param.payload_offset = payloadOffset; }
+        public int get_bit_position() { return Param.get_bit_position(); }
+        public int get_length() { return Param.get_length(); }
+        public void set_length(int p0) { Param.set_length(p0); }
+        public void set_payload_offset(int payloadOffset) { Param.set_payload_offset(payloadOffset); }
     }
 }

@@ -2,14 +2,13 @@ namespace PelraFen.Networking.SomeIp
 {
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
-    using Deserialization;
     using PelraFen.Networking.SomeIp;
 
     /// <summary>
     /// Adds no encoding logic of its own; all behaviour comes from StandardPayloadEncoder, with the
     /// throw policy passed straight to it.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.LibraryLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class ValviviaPayloadEncoder : StandardPayloadEncoder, IPayloadEncoder
     {
         static ValviviaPayloadEncoder()

@@ -140,12 +140,12 @@ namespace PelraFen.RestBusSimulation.NMManager
             try
             {
                 // GetHashCode on an enum returns its underlying integer, so this stores the
-                // numeric value of new_state; any exception here makes start leave is_started
+                // numeric value of BPN_COM_PARKING_BN_OK; any exception here makes start leave is_started
                 // false.
-                mn_msg.ctr_bs_prtnt_nm.ctrBsValue = (ushort)BasePartialNet.new_state.GetHashCode();
+                mn_msg.ctr_bs_prtnt_nm.ctrBsValue = (ushort)BasePartialNet.BPN_COM_PARKING_BN_OK.GetHashCode();
                 // The request type's numeric value is narrowed to sbyte, so values outside -128 to
                 // 127 would wrap rather than fail.
-                mn_msg.cbv = (sbyte)request_type.standard_request.GetHashCode();
+                mn_msg.cbv = (sbyte)request_type.NetworkRequeste.GetHashCode();
                 return true;
             }
             catch (System.Exception)
@@ -170,6 +170,21 @@ namespace PelraFen.RestBusSimulation.NMManager
                 // only change the message built by create_nm_message.
                 mn_msg.ctr_fktn_prtnt_nm.ctrFktnValue = (uint)functionPartialNetworkID.GetHashCode();
                 mn_msg.ctr_bs_prtnt_nm.ctrBsValue = (ushort)basePartialNetworkID.GetHashCode();
+            }
+        }
+
+        /// <summary>
+        /// To release a functional partial network: its bit is cleared in the message and the
+        /// request becomes a network release. Before start has built the message nothing happens.
+        /// </summary>
+        /// <param name="functionPartialNetworkID"></param>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void release_network(FunctionalPartialNet functionPartialNetworkID)
+        {
+            if (!(mn_msg is null))
+            {
+                mn_msg.ctr_fktn_prtnt_nm.ctrFktnValue &= ~(uint)functionPartialNetworkID.GetHashCode();
+                mn_msg.cbv = (sbyte)request_type.NetworkRelease.GetHashCode();
             }
         }
 

@@ -1,4 +1,3 @@
-using Dordalix.Preconditions;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using VelbeVik.MessageManagment;

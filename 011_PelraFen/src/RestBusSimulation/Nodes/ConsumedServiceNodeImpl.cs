@@ -13,9 +13,7 @@ using VelbeVik.MessageManagment;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.SDManager;
 using VelbeVik.Utilities;
-using PelraFen.BaseElement;
 using PelraFen.BusinessTestCaseLibrary;
-using PelraFen.Messages.MessageManagerSomeIP.Util;
 using PelraFen.RestBusSimulation.RestBusSimulationSOMEIP;
 using PelraFen.RestBusSimulation.Utils;
 using PelraFen.Utils;
@@ -74,6 +72,22 @@ namespace PelraFen.RestBusSimulation.Nodes
 		private uint _delay_between_messages;
 
 		private bool _subscribe_auto;
+
+		public ConsumedServiceNodeImpl() { }
+
+		/// <summary>
+		/// Node of a consumed service instance of the data base, owned by the given ECU; it starts
+		/// enabled with empty child lists.
+		/// </summary>
+		public ConsumedServiceNodeImpl(IConsumedService service, IEcuNode ecuNode)
+		{
+			element = service;
+			ecu_node = ecuNode;
+			name = service.name;
+			enable = true;
+			ProcessNodes = new List<IProcessNode>();
+			event_group_nodes = new List<IEventGroupNode>();
+		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public IEventGroup get_object(ushort p)
@@ -202,13 +216,13 @@ namespace PelraFen.RestBusSimulation.Nodes
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				// State is derived from is_activated, so it also falls back to Activating when the
+				// State is derived from is_activated, so it also falls back to STOPPED when the
 				// TTL expires.
 				if (is_activated)
 				{
-					return ServiceState.Found;
+					return ServiceState.FINDING;
 				}
-				return ServiceState.Activating;
+				return ServiceState.STOPPED;
 			}
 		}
 

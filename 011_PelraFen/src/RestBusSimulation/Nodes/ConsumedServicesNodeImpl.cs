@@ -1,13 +1,11 @@
 using DevExpress.XtraTreeList;
 using VelbeVik.BaseElement;
 using VelbeVik.Exceptions;
-using VelbeVik.RestBusSimulation.PacketSenders;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik.Utilities;
 using PelraFen.Validators;
 using PelraFen.Utils;
 using Dordalix.Databases.Arxml.Autosar;
-using Dordalix.Databases.Arxml.Autosar.AutosarConfiguration;
 using Dordalix.Databases.Ethernet;
 using Dordalix.QuaneTro;
 using System;
@@ -29,6 +27,14 @@ namespace PelraFen.RestBusSimulation.Nodes
         private string _Name;
         private int _CodeIndex;
         private IEcuNode _EcuNode;
+
+        /// <summary>
+        /// Starts with an empty list, which initialize_data of the ECU walks before adding.
+        /// </summary>
+        public ConsumedServicesNodeImpl()
+        {
+            _ConsumedServices = new List<IConsumedServiceNode>();
+        }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void addChild(NamedElement child)
         {

@@ -1,3 +1,4 @@
+using static DevExpress.XtraTreeList.TreeList;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -11,12 +12,11 @@ using PelraFen.Converters;
 using PelraFen.BusinessTestCaseLibrary;
 using VelbeVik.OutputView;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.TreeList;
 using VelbeVik.MessageManagment;
 
 namespace PelraFen.RestBusSimulation.Nodes
 {
-    [LicenseProvider(typeof(AssemblyLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class EventGroupNodeImpl : AbstractNode, IEventGroupNode, IVirtualTreeListData
     {
         private FieldEventCollection _events;
@@ -45,6 +45,27 @@ namespace PelraFen.RestBusSimulation.Nodes
             // Runs once, on first use of the type. Validate throws a LicenseException if no valid
             // license is granted, so the type cannot be used at all.
             LicenseManager.Validate(typeof(EventGroupNodeImpl));
+        }
+
+        /// <summary>
+        /// The two lists are created here, as initializeSubElement expects them.
+        /// </summary>
+        public EventGroupNodeImpl()
+        {
+            events = new FieldEventCollection();
+            fields = new FieldEventCollection();
+        }
+
+        /// <summary>
+        /// Node of an event group of the data base: it takes the group's name and identifier,
+        /// starts enabled and lists the group's events and fields.
+        /// </summary>
+        public EventGroupNodeImpl(IEventGroup eventGroup) : this()
+        {
+            name = eventGroup.name;
+            element_identifier = eventGroup.identifier_integer;
+            enable = true;
+            initializeSubElement(eventGroup);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -311,7 +332,7 @@ namespace PelraFen.RestBusSimulation.Nodes
                 // succeeded. The error goes to the trace and, when an output viewer is set, to the
                 // log as well.
                 Trace.TraceError(ex.ToString());
-                IOutputViewer?.log(string.Format("Could not save {0}: {1}", name, ex), OutputStringType.ERROR);
+                IOutputViewer?.log(string.Format("Could not save {0}: {1}", name, ex), OutputStringType.Error);
             }
         }
 

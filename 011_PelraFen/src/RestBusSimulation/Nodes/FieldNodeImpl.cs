@@ -6,7 +6,6 @@ using DevExpress.XtraTreeList;
 using VelbeVik;
 using PelraFen.BusinessTestCaseLibrary;
 using VelbeVik.BaseElement;
-using VelbeVik.DataBaseElements.Node;
 using VelbeVik.MessageManagment;
 using VelbeVik.OutputView;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
@@ -53,6 +52,18 @@ namespace PelraFen.RestBusSimulation.Nodes
         /// read by get_values and fire.
         /// </summary>
         private object new_values { get; set; }
+
+        public FieldNodeImpl() { }
+
+        /// <summary>
+        /// Node of a field of the data base: it takes the field's name and starts enabled.
+        /// </summary>
+        public FieldNodeImpl(Field field)
+        {
+            Field = field;
+            name = field.name;
+            enable = true;
+        }
 
         [XmlIgnore]
         [Browsable(false)]
@@ -208,7 +219,7 @@ namespace PelraFen.RestBusSimulation.Nodes
                 ((IDataBaseProvider)req).data_base = ((IEcuNodeBase)ecuNode)?.data_base;
                 client_ecu.sent_message = req;
                 // Read only for what its getter does; the value is discarded.
-                _ = req.all_output_params;
+                _ = req.get_all_output_params();
                 set_values(req.PayloadMap[Field.name]);
                 this.PayloadChanged?.Invoke(this, req);
                 res.someip_header.message_type = MessageType.Response;
@@ -286,7 +297,7 @@ namespace PelraFen.RestBusSimulation.Nodes
                 {
                     E2EUtils.GetAutoCalculate(_fireMessageSomeIP, auto_calculate);
                 }
-                if (auto_calculate.HasFlag(AutoCalculate.NONE))
+                if (auto_calculate.HasFlag(AutoCalculate.None))
                 {
                     this.AutoCalculateChanged?.Invoke(this, EventArgs.Empty);
                 }
@@ -485,7 +496,7 @@ namespace PelraFen.RestBusSimulation.Nodes
             ushort port_source = someip_msg.transport_header.port_destination;
             someip_msg.transport_header.port_destination = someip_msg.transport_header.port_source;
             someip_msg.transport_header.port_source = port_source;
-            someip_msg.ip_header.type_pack = PROTOCOL_TYPE.ETHERNET_II;
+            someip_msg.ip_header.type_pack = PROTOCOL_TYPE.ETHERNET_FRAME;
             return someip_msg;
         }
 
@@ -508,7 +519,7 @@ namespace PelraFen.RestBusSimulation.Nodes
                 }
                 _fireMessageSomeIP.someip_header.message_type = MessageType.Notification;
                 _fireMessageSomeIP.someip_header.service_interface = ProvidedServiceNode.element.service;
-                _fireMessageSomeIP.someip_header.field_type = VelbeVik.MessageManagment.field_type.Request;
+                _fireMessageSomeIP.someip_header.field_type = VelbeVik.MessageManagment.field_type.notifier;
                 _fireMessageSomeIP.someip_header.field = Field;
                 _fireMessageSomeIP.set_field_param(Field.name, new_values);
                 if (subscribedEventGroupNode != null)

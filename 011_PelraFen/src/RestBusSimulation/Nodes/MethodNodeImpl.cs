@@ -1,7 +1,4 @@
-using AutomatedControlCore;
 using VelbeVik;
-using VelbeVik.TestCaseManagment;
-using PelraFen.RestBusSimulation.SomeIPReceiveClasses;
 using PelraFen.Utils;
 using System.Xml.Serialization;
 using DevExpress.XtraTreeList;
@@ -13,24 +10,18 @@ using OrderedPropertyGrid;
 using Dordalix.Core.Attributes;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Databases.SomeIP;
 using VelbeVik.OutputView;
 using System.Collections;
 using System.Collections.Generic;
-using VelbeVik.Constants;
 using VelbeVik.MessageManagment;
-using VelbeVik.RestBusSimulation.RestBusSimulationEthernet;
 using System;
 using System.IO;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.SomeIPManager;
-using VelbeVik.PrimaMessages;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using PelraFen.BusinessTestCaseLibrary;
-using PelraFen.BusinessTestCaseLibrary.Responses;
 using PelraFen.Converters;
-using VelbeVik.PrimaMessageTypes.Response_MessageType.Results;
 using VelbeVik.Exceptions;
 
 namespace PelraFen.RestBusSimulation.Nodes
@@ -65,6 +56,22 @@ namespace PelraFen.RestBusSimulation.Nodes
         private IMessageSomeIP _response_message;
         private IEcuClient _client_ecu;
 
+
+        #endregion
+
+        #region Constructors
+
+        public MethodNodeImpl() { }
+
+        /// <summary>
+        /// Node of a method of the data base: it takes the method's name and starts enabled.
+        /// </summary>
+        public MethodNodeImpl(Method method)
+        {
+            Method = method;
+            name = method.name;
+            enable = true;
+        }
 
         #endregion
 
@@ -186,7 +193,7 @@ namespace PelraFen.RestBusSimulation.Nodes
                     if (ProvidedServiceNode?.ecu_node?.ecu != null)
                     {
                         IOutputViewer.log(ProvidedServiceNode.ecu_node.ecu.ecu_name + ": method " + Method.name + " called",
-                                            OutputStringType.INFO);
+                                            OutputStringType.Information);
                     }
                 }
 
@@ -306,7 +313,7 @@ namespace PelraFen.RestBusSimulation.Nodes
             {
                 Trace.TraceError(e.ToString());
                 IOutputViewer?.log("could not save script for " + name + "(" + e + ")",
-                                    OutputStringType.ERROR);
+                                    OutputStringType.Error);
                 //stop this node while initalizing error
                 _ecu_node.stop();
             }

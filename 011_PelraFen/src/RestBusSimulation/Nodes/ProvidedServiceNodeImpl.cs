@@ -28,6 +28,22 @@ namespace PelraFen.RestBusSimulation.Nodes
     [TypeConverter(typeof(PropertySorter))]
     public class ProvidedServiceNodeImpl : AbstractClientConnectionImpl, IProvidedServiceNode, TreeList.IVirtualTreeListData
     {
+        public ProvidedServiceNodeImpl() { }
+
+        /// <summary>
+        /// Node of a provided service instance of the data base, owned by the given ECU; it starts
+        /// enabled with empty child lists.
+        /// </summary>
+        public ProvidedServiceNodeImpl(IProvidedService service, IEcuNode ecuNode)
+        {
+            element = service;
+            ecu_node = ecuNode;
+            name = service.name;
+            enable = true;
+            ProcessNodes = new List<IProcessNode>();
+            event_group_nodes = new List<IEventGroupNode>();
+        }
+
         [OrderedPropertyGrid.PropertyOrder(3)]
         [Category("Provided Service")]
         [ReadOnly(true)]
@@ -38,11 +54,11 @@ namespace PelraFen.RestBusSimulation.Nodes
             get
             {
                 // announced is a nullable bool, so it is compared to true. A null value reports
-                // PENDING, although the getter shown never yields null.
+                // STOPPED, although the getter shown never yields null.
                 if (announced == true)
-                    return ServiceState.ANNOUNCED;
+                    return ServiceState.ANNOUNCING;
                 else
-                    return ServiceState.PENDING;
+                    return ServiceState.STOPPED;
             }
         }
 

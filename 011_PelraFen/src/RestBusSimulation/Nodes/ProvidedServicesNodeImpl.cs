@@ -7,9 +7,17 @@ using static PelraFen.Utils.Conversion;
 
 namespace PelraFen.RestBusSimulation.Nodes
 {
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Anonymous_32b19a76_465e_4fdb_87b9_4eb39222ada5.uAgYfZbbEvnYKCtrgD))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
     public class ProvidedServicesNodeImpl : global::PelraFen.Utils.PesistObjectAbstractClass, global::VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.IProvidedServicesNode, global::VelbeVik.BaseElement.NamedElement, global::VelbeVik.BaseElement.BaseElement, global::VelbeVik.Utilities.IProjectObject, global::VelbeVik.Utilities.ITestProjectProvider, global::System.Xml.Serialization.IXmlSerializable, global::DevExpress.XtraTreeList.TreeList.IVirtualTreeListData 
     {
+        /// <summary>
+        /// Starts with an empty list, which initialize_data of the ECU walks before adding.
+        /// </summary>
+        public ProvidedServicesNodeImpl()
+        {
+            this.@__providedServs = new List<IProvidedServiceNode>();
+        }
+
         [global::System.Xml.Serialization.XmlArrayAttribute("providedServs")]
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Collections.Generic.List<global::VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.IProvidedServiceNode> providedServs

@@ -55,6 +55,44 @@ namespace PelraFen.RestBusSimulation.Nodes
         private ushort serviceID;
         private ushort eventGroup_id;
 
+        public SubscribedEventGroupNodeImpl()
+        {
+            TriggeredEvents = new HashSet<Event>();
+            TriggeredFields = new HashSet<Field>();
+            _state = ServiceState.STOPPED;
+        }
+
+        /// <summary>
+        /// Subscribing side: the consumed event group of the data base answers an offer entry,
+        /// which gives the service, instance and major version.
+        /// </summary>
+        public SubscribedEventGroupNodeImpl(IConsumedEventGroup consumedEventGroup, IEntry offer, string action, IEcuNode ecuNode) : this()
+        {
+            this.action = action;
+            ecu_node = ecuNode;
+            element = consumedEventGroup;
+            EventGroupElement = consumedEventGroup.eventgroup;
+            service_id = offer.service_id;
+            instance_id = offer.instance_id;
+            major_version = offer.major_version;
+            event_group_id = consumedEventGroup.eventgroup.identifier_integer;
+            ttl = consumedEventGroup.ttl;
+            setState();
+        }
+
+        /// <summary>
+        /// Subscribed side: a subscribe entry received for a provided service of this ECU.
+        /// </summary>
+        public SubscribedEventGroupNodeImpl(IEntry subscribe, string action, IEcuNode ecuNode, IProvidedServiceNode service) : this()
+        {
+            this.action = action;
+            ecu_node = ecuNode;
+            provided_service = service;
+            initialize_entries(subscribe);
+            EventGroupElement = service?.element?.service?.event_groups?.FirstOrDefault(g => g.identifier_integer == subscribe.event_group_id);
+            setState();
+        }
+
 
         public IFieldNode getConsumedFieldNode(List<IConsumedServiceNode> list, ushort p)
         {
@@ -78,8 +116,8 @@ namespace PelraFen.RestBusSimulation.Nodes
         private void setState()
         {
             // Only the two stop actions change the state; any other action leaves it unchanged.
-            if (action.Equals(DiscoveryConstants.acc.STOP_SUBSCRIBE_ACTION)) state = ServiceState.STOP_REQUESTED;
-            else if (action.Equals(DiscoveryConstants.acc.STOP_ACK_ACTION)) state = ServiceState.ACKED;
+            if (action.Equals(DiscoveryConstants.acc.STOP_SUBSCRIBE_ACTION)) state = ServiceState.STOPPED;
+            else if (action.Equals(DiscoveryConstants.acc.STOP_ACK_ACTION)) state = ServiceState.SUBSCRIBED;
         }
         /// <summary>
         /// The incoming SD message is copied so later header changes do not affect the received
@@ -146,9 +184,8 @@ namespace PelraFen.RestBusSimulation.Nodes
         public string service_name { get { if (service == null) tryGetService(); if (service != null) return service.name; else return ""; } }
         private void tryGetService()
         {
-            // The database is taken from this node's ECU first and from the consumed group's ECU
-            // otherwise.
-            IFibexEthernet fibex = (ecu_node?.data_base ?? consumedEvts?.ecu_node.data_base) as IFibexEthernet;
+            // The database is taken from this node's ECU.
+            IFibexEthernet fibex = ecu_node?.data_base as IFibexEthernet;
 
             service = fibex.get_service_by_identifier(this.service_id);
         }
@@ -246,9 +283,9 @@ namespace PelraFen.RestBusSimulation.Nodes
             get
             {
                 // Once the TTL window since sent_time is no longer valid, reading the state resets
-                // it to AVAILABLE, so an expired subscription can be subscribed again.
+                // it to STOPPED, so an expired subscription can be subscribed again.
                 if (!SDDispatcher.isValidTTL(ttl, sent_time))
-                    _state = ServiceState.AVAILABLE;
+                    _state = ServiceState.STOPPED;
                 return _state;
             }
             set
@@ -434,7 +471,7 @@ namespace PelraFen.RestBusSimulation.Nodes
             IEventNode eventnode = getEventNode(ecu_node.provided_service_nodes, event_to_be_fired.identifier_integer);
             if (eventnode == null || !eventnode.enable)
                 return;
-            int delay = eventnode.delay;
+            int delay = eventnode.get_delay();
             // Auto-fire sends only when the ECU has auto fire enabled and the node has a positive
             // delay; manual fires always send and then reschedule with that delay.
             if (test_auto_fire && (!ecu_node.auto_fire || delay <= 0))
@@ -457,7 +494,7 @@ namespace PelraFen.RestBusSimulation.Nodes
                 {
                     foreach (var process in service.ProcessNodes)
                     {
-                        if (process.element_identifier == p && process is IEventNode && process.enable)
+                        if (process.element_identifier == p && process is IEventNode eventNode && eventNode.enable)
                         {
                             return process as IEventNode;
                         }
@@ -469,14 +506,17 @@ namespace PelraFen.RestBusSimulation.Nodes
         }
         public IEntry Subscribe(ushort consumedServicePort)
         {
-            // Subscribing happens only from AVAILABLE, so a repeat call while REQUESTED or ACKED
+            // Subscribing happens only from STOPPED, so a repeat call while SUBSCRIBING_WAITING_ACK or SUBSCRIBED
             // returns null.
-            if (state != ServiceState.AVAILABLE)
+            if (state != ServiceState.STOPPED)
             {
                 return null;
 
             }
-            state = ServiceState.REQUESTED;
+            state = ServiceState.SUBSCRIBING_WAITING_ACK;
+            // The TTL window of the state starts with the request, as it does with the
+            // acknowledgement on the subscribed side.
+            sent_time = DateTime.UtcNow;
             is_activated = true;
             e = CreateSubscribe(consumedServicePort);
             try
@@ -523,7 +563,7 @@ namespace PelraFen.RestBusSimulation.Nodes
             // For a multicast consumed group with a multicast, SRP multicast or field-event
             // control type, the option points at this ECU's own address and the consumed service
             // port; otherwise it uses the element address and the resolved port.
-            if (PelraFen.Utils.IP.is_multicast(element.ip) && element.control_types.Any(ect => ect == CONTROL_TYPE.MULTICAST || ect == CONTROL_TYPE.SRP_MULTICAST || ect == CONTROL_TYPE.FIELD_EVENT))
+            if (PelraFen.Utils.IP.is_multicast(element.ip) && element.control_types.Any(ect => ect == CONTROL_TYPE.ACTIVATION_MULTICAST || ect == CONTROL_TYPE.SRP_MULTICAST || ect == CONTROL_TYPE.FIELD_EVENT))
             {
                 ip = ecu_node.ip_address_source;
                 port = consumedServicePort;
@@ -558,9 +598,9 @@ namespace PelraFen.RestBusSimulation.Nodes
                 {
                     foreach (var process in service.ProcessNodes)
                     {
-                        if (process.element_identifier == p && process is IFieldNode)
+                        if (process.element_identifier == p && process is IFieldNode fieldNode)
                         {
-                            if (process.enable)
+                            if (fieldNode.enable)
                                 return process as IFieldNode;
                         }
                     }
@@ -575,7 +615,7 @@ namespace PelraFen.RestBusSimulation.Nodes
             IFieldNode fieldnode = getFieldNode(ecu_node.provided_service_nodes, field.identifier);
             if (fieldnode == null || !fieldnode.enable)
                 return;
-            int delay = fieldnode.delay;
+            int delay = fieldnode.get_delay();
             if (autoFire && (!ecu_node.auto_fire || delay <= 0))
                 return;
             IMessageSomeIP e = fieldnode.fire(ttl, this);
@@ -682,9 +722,9 @@ namespace PelraFen.RestBusSimulation.Nodes
             if (!threshold.HasValue || threshold.Value <= 0)
                 return;
 
-            // Only ACKED subscribers to this event group count; e.g. a threshold of 3 with 3 acked
+            // Only SUBSCRIBED subscribers to this event group count; e.g. a threshold of 3 with 3 acked
             // subscribers switches to multicast.
-            int subscribersCount = provided_service.ecu_node.subscribedEventGroups.consumedEvtGrps.Count(ceg => ceg.state == ServiceState.ACKED && ceg.event_group_id == event_group_id);
+            int subscribersCount = provided_service.ecu_node.subscribedEventGroups.consumedEvtGrps.Count(ceg => ceg.state == ServiceState.SUBSCRIBED && ceg.event_group_id == event_group_id);
             SwitchToMulticastAddress = subscribersCount >= threshold;
         }
     }

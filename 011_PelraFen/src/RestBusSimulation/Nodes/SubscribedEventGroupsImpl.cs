@@ -25,6 +25,21 @@ namespace PelraFen.RestBusSimulation.Nodes
     {
         public string prefix;
 
+        public SubscribedEventGroupsImpl()
+        {
+            consumedEvtGrps = new List<ISubscribedEventGroupNode>();
+        }
+
+        /// <summary>
+        /// The first word of the display name ("Subscribed", "Subscribing") prefixes the names
+        /// and ids of the children, so the two containers of an ECU never share an id.
+        /// </summary>
+        public SubscribedEventGroupsImpl(string name) : this()
+        {
+            this.name = name;
+            prefix = name.Split(' ')[0] + "_";
+        }
+
         [IntellisenseBrowsable(false)]
         public void UpdateState()
         {

@@ -96,7 +96,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
         {
             // Same first-match rule as above: a name with no matching message throws instead of
             // returning an empty dictionary.
-            return GetAllMessages(message).ToArray()[0].values;
+            return GetAllMessages(message).ToArray()[0].get_values();
         }
 
         /// <summary>

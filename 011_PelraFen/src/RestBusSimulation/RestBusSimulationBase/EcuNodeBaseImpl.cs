@@ -194,7 +194,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
                 // Setting true forces the state to running. Setting false leaves the state
                 // unchanged.
                 if (value)
-                    this.ecu_state = EcuState.running;
+                    this.ecu_state = EcuState.STARTED;
                 _is_started = value;
             }
         }
@@ -779,7 +779,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
         {
             // Reset handlers fire only while running. The result is true when a reset was
             // dispatched and false otherwise, in which case nothing runs.
-            if (ecu_state == EcuState.running)
+            if (ecu_state == EcuState.STARTED)
             {
                 if (_onResetEcu != null)
                 {
@@ -889,16 +889,16 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
             try
             {
                 // Continues when the node reports started through either the flag or the state. An
-                // already finished node returns at once, so a repeated stop() does not raise
+                // already stopped node returns at once, so a repeated stop() does not raise
                 // on_stop again.
-                if (is_started || ecu_state == EcuState.started)
+                if (is_started || ecu_state == EcuState.STARTED)
                 {
-                    if (ecu_state != EcuState.finished)
+                    if (ecu_state != EcuState.STOPPED)
                     {
                         try
                         {
-                            ecu_state = EcuState.finished;
-                            if (ecu_state == EcuState.started)
+                            ecu_state = EcuState.STOPPED;
+                            if (ecu_state == EcuState.STARTED)
                             {
                                 ShutDown = true;
                                 if (workerThread != null)
@@ -913,9 +913,9 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
                         {
                             Trace.TraceError(e.ToString());
                             IOutputViewer?.log($"Error caught in {name}:\r{e.ToString()}", OutputStringType.Error);
-                            // If stopping the child nodes fails, the state ends as not_initialized
-                            // instead of finished.
-                            ecu_state = EcuState.not_initialized;
+                            // If stopping the child nodes fails, the state is set to STOPPED
+                            // again.
+                            ecu_state = EcuState.STOPPED;
                         }
                         // on_stop handlers run even when stopping the child nodes threw. Only
                         // after that are the send function and the stale start/stop handlers
@@ -938,7 +938,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
         public virtual void stopAllNodesInEcu()
         {
             // Subclasses must override this. If they don't, stop() catches this exception, logs it
-            // and leaves the node in not_initialized.
+            // and leaves the node STOPPED.
             throw new NotSupportedException();
         }
 

@@ -25,6 +25,17 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
         private Boolean is_project_object_prop;
         #endregion
 
+        public SignalNodeImpl() { }
+
+        /// <summary>
+        /// Node of a signal instance of the data base, named after the signal.
+        /// </summary>
+        public SignalNodeImpl(global::Dordalix.Databases.Can.ISignalInstance signal)
+        {
+            Signal = signal;
+            name = signal.name;
+        }
+
         #region ISignalNode
 
         [Browsable(false)]
@@ -156,7 +167,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
             {
                 info.CellData = this.id;
             }
-            else if (info.Column.FieldName == nameof(BaseElement.name))
+            else if (info.Column.FieldName == nameof(NamedElement.name))
             {
                 info.CellData = this.name;
             }
@@ -175,7 +186,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
         /// </summary>
         public void VirtualTreeSetCellValue(VirtualTreeSetCellValueInfo info)
         {
-            if (info.Column.FieldName == nameof(BaseElement.name))
+            if (info.Column.FieldName == nameof(NamedElement.name))
             {
                 this.name = info.NewCellData.ToString();
             }

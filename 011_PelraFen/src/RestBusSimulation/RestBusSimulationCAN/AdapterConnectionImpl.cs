@@ -8,7 +8,6 @@ using VelbeVik.TestCaseLibrary;
 using VelbeVik.Utilities;              
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.Converters;              
-using PelraFen.SimulatorsService;
 using PelraFen.Utils;                
 using Newtonsoft.Json;
 using System.ComponentModel;
@@ -25,6 +24,16 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
     /// </summary>
     public class AdapterConnectionImpl : PesistObjectAbstractClass, IAdapterConnection, ITestProjectProvider
     {
+        /// <summary>
+        /// The connection starts with its own sender/receiver pair, which InitializeMessage reads
+        /// the devices from.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public AdapterConnectionImpl()
+        {
+            SenderReceiver = new SenderReceiver();
+        }
+
         [Category("Devices"),
         DisplayName("Receiver"),              
 

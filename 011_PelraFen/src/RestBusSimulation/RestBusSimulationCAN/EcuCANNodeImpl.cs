@@ -1,33 +1,34 @@
 using System.Collections.Generic;
 using System.ComponentModel.Design;
-using Dordalix.Core.Serialization;
 using VelbeVik.RestBusSimulation.RestBusSimulationSignals;
 using VelbeVik.RestBusSimulation.RestBusSimulationCAN;
 using PelraFen.RestBusSimulation.RestBusSimulationSignals;
-using PelraFen.TestCaseLibrary;
 using OrderedPropertyGrid;
-using Dordalix.Core.Xml;
 using VelbeVik.BaseElement;
 using PelraFen.RestBusSimulation.RestBusSimulationCAN;
 using VelbeVik.TestCaseLibrary;
-using VelbeVik.RestBusSimulation.RestBusSimulationCAN.MessageManager;
-using PelraFen.RestBusSimulation.RestBusSimulationCAN.MessageManager;
 using VelbeVik.MessageManagment;
 using Dordalix.Databases.Can;
 using PelraFen.BusinessTestCaseLibrary;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
-using PelraFen.DataBaseConsumerServices;
-using PelraFen.SimulatorsService;
 using Dordalix.Core.Attributes;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 
 namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
 {
-    [IntellisenseType(typeof(IEcuCanNode))]
+    [IntellisenseType(typeof(IEcuCANNode))]
 
-    public class EcuCANNodeImpl : EcuSignalsNodeImpl, IEcuCanNode    
+    public class EcuCANNodeImpl : EcuSignalsNodeImpl, IEcuCANNode    
     {                                                                        
+        /// <summary>
+        /// A CAN node listens through a CAN message manager.
+        /// </summary>
+        public EcuCANNodeImpl()
+        {
+            messageManager = new MessageCanManagerImpl(this);
+        }
+
         /// <summary>
         /// Builds a CAN message for one database frame; containerMode and qinqVlan do not apply to
         /// CAN and are ignored.
@@ -45,6 +46,23 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
             // frame's definition.
             msg.reset_signal_value();
             return msg;
+        }
+
+        /// <summary>
+        /// The CAN message of a database frame.
+        /// </summary>
+        IMessageCAN IEcuCANNode.CreateFrame(IFrameInstance frame)
+        {
+            return (IMessageCAN)CreateFrame(frame);
+        }
+
+        /// <summary>
+        /// The first transmitted frame with this id, whatever its cluster; null when there is none.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public VelbeVik.RestBusSimulation.RestBusSimulationSignals.ITransmittedFrameNode get_transmitted_frame(uint frame_id)
+        {
+            return transmitted_frame_nodes.Find(p => p.message_id == frame_id);
         }
 
 

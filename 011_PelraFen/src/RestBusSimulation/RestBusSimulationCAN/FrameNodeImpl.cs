@@ -10,7 +10,6 @@ using Dordalix.Databases.Can;
 using VelbeVik.MessageManagment;
 using PelraFen.RestBusSimulation.RestBusSimulationBase;
 using PelraFen.Utils;
-using Dordalix.Core.Math;
 using VelbeVik.TestCaseLibrary;
 using VelbeVik.RestBusSimulation.RestBusSimulationCAN;
 using VelbeVik.RestBusSimulation;
@@ -93,7 +92,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
                     // The frame is created only if ecu_node is already set, so assign ecu_node
                     // before element; otherwise frm keeps its previous value.
                     if (null != ecu_node)
-                        frm = (ecu_node as EcuCANNodeImpl).CreateFrame(_element);
+                        frm = (IMessageCAN)(ecu_node as EcuCANNodeImpl).CreateFrame(_element);
                 }
             }
         }
@@ -306,7 +305,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
         {
             // The signal values are converted into an IronPython dictionary so test scripts can
             // read them directly.
-            return Conversion.ToPythonDictionary((frm as IInterpretationSignals).all_signals_values) as IronPython.Runtime.PythonDictionary;
+            return Conversion.ToPythonDictionary((frm as IInterpretationSignals).get_all_signals_values()) as IronPython.Runtime.PythonDictionary;
         }
 
         /// <summary>

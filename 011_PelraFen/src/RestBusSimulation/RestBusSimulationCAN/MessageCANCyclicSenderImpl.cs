@@ -11,6 +11,7 @@ using Dordalix.Pendulum.Schedulers;
 using Dordalix.Pendulum;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using PelraFen.RestBusSimulation.RestBusSimulationBase;
+using ITransmittedFrameNode = VelbeVik.RestBusSimulation.RestBusSimulationSignals.ITransmittedFrameNode;
 
 namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
 {
@@ -50,7 +51,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
                     var measure = 1000;
 
                     // Requires ecu_node to be an EcuCANNodeImpl, otherwise this dereferences null.
-                    IMessageCAN tmpcan = (ecu_node as EcuCANNodeImpl).CreateFrame(frame.element);
+                    IMessageCAN tmpcan = (IMessageCAN)(ecu_node as EcuCANNodeImpl).CreateFrame(frame.element);
                     uint? frameId;
                     frameId = frame.element.id;
                     // A frame with no id is keyed 0, the same key Trigger uses for a null id.
@@ -148,7 +149,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
                 catch (Exception ex)
                 {
                     string err_msg = ecu_node.IInterpreter.Format(ex);
-                    ecu_node.IOutputViewer.log(string.Format("Exception at RestbusSimulation for ECU {0}: {1}", ecu_node.name, err_msg), OutputView.OutputStringType.Exception);
+                    ecu_node.IOutputViewer.log(string.Format("Exception at RestbusSimulation for ECU {0}: {1}", ecu_node.name, err_msg), VelbeVik.OutputView.OutputStringType.Exception);
                     // Stop runs on a pool thread, so this send callback returns without waiting
                     // for the node to stop.
                     Task.Run(delegate { ecu_node.stop(); });

@@ -8,6 +8,7 @@ using PelraFen.BusinessTestCaseLibrary;
 using System;
 using System.Diagnostics;
 using VelbeVik.Filters;
+using IReceivedFrameNode = VelbeVik.RestBusSimulation.RestBusSimulationSignals.IReceivedFrameNode;
 
 
 
@@ -47,7 +48,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
             catch (Exception ex)
             {
                 // On failure the error is logged, the whole node is stopped and false is returned.
-                ecu_node.IOutputViewer.log(ex.Message, OutputView.OutputStringType.Exception);
+                ecu_node.IOutputViewer.log(ex.Message, VelbeVik.OutputView.OutputStringType.Exception);
                 Trace.TraceError(ex.ToString());
                 ecu_node.stop();
                 return false;

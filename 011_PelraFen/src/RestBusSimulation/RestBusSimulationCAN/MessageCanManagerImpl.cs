@@ -20,7 +20,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
     /// Listens for all CAN traffic on the node's adapter and routes each message by id to the
     /// node's received-frame handler.
     /// </summary>
-    internal class MessageCanManagerImpl : MessageManagerImpl
+    internal class MessageCanManagerImpl : RestBusSimulationSignals.MessageManagerImpl
     {
         private IMessageCAN _listenerMsg;
 
@@ -85,8 +85,8 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
                 IMessageCAN listenerMsg = m as IMessageCAN;
                 uint? rx_id = listenerMsg?.can_header?.message_id;
                 // Messages that are not CAN, or that have no id, are dropped, and so is everything
-                // while the node is disabled.
-                if (rx_id != null && ecu_node.enable)
+                // while the node is not started.
+                if (rx_id != null && ((IManager)ecu_node).is_started)
                 {
                     IReceivedFrameNode receivedFrameNode = GetReceivedFrame(rx_id.Value);
                     // Ids with no matching received frame are ignored.

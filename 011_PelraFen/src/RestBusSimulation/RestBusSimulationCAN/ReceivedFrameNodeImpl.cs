@@ -11,11 +11,9 @@ using VelbeVik.RestBusSimulation.RestBusSimulationSignals;
 using VelbeVik.Utilities;
 using VelbeVik.TestCaseLibrary;
 using VelbeVik.BaseElement;
-using VelbeVik.GlobalSettings;
 using System.Xml.Serialization;
 using PelraFen.RestBusSimulation.RestBusSimulationCAN;
 using PelraFen.RestBusSimulation.RestBusSimulationSignals;
-using PelraFen.RestBusSimulation.RestBusSimulationSignals.GUIUtils;
 using PelraFen.RestBusSimulation.RestBusSimulationBase;
 using PelraFen.Utils;
 using Dordalix.Databases.Can;
@@ -66,6 +64,20 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
 
         private IReceivedFramesNode _receivedFrames;
 
+        public ReceivedFrameNodeImpl() { }
+
+        /// <summary>
+        /// Node of a frame the ECU receives; it starts enabled. The ECU is set before the frame,
+        /// as the element setter needs it.
+        /// </summary>
+        public ReceivedFrameNodeImpl(IFrameInstance frame, IEcuSignalsNode ecuNode)
+        {
+            ecu_node = ecuNode;
+            element = frame;
+            enable = true;
+            SignalNodes = new List<ISignalNode>();
+        }
+
         public void ReceiveFrame(IInterpretationSignals msg)
         {
             // In rest-bus-only mode, no values are stored and Changed is not raised.
@@ -75,7 +87,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
                 IFrameInstance frameInstance = msg.GetSignalsContainer();
                 // "as" yields null when the stored value is not a PythonDictionary.
                 PythonDictionary oldValue = (ecu_node.get_value(frameInstance.id.ToString()) as PythonDictionary);
-                PythonDictionary newVlaue = Conversion.ToPythonDictionary(msg.all_signals_values); ;
+                PythonDictionary newVlaue = Conversion.ToPythonDictionary(msg.get_all_signals_values()); ;
                 if (!Tools.CompareDict(oldValue, newVlaue, msg))
                 {
                     // Listeners are told before the stored value is replaced.

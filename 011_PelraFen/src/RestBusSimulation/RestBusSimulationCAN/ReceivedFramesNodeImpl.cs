@@ -11,7 +11,6 @@ using VelbeVik.Utilities;
 using VelbeVik.BaseElement;
 using VelbeVik.RestBusSimulation;
 using DevExpress.XtraTreeList;
-using VelbeVik.Tools;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using PelraFen.Utils;
 using Dordalix.Databases.Can;
@@ -30,6 +29,14 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
     private string _id;
     private string _name;
     private List<IReceivedFrameNode> _receivedframes;
+
+    /// <summary>
+    /// Starts with an empty list, which initialize_data of the ECU walks before adding.
+    /// </summary>
+    public ReceivedFramesNodeImpl()
+    {
+      _receivedframes = new List<IReceivedFrameNode>();
+    }
 
     [Category("Rest Bus Simulation")]
     [DisplayName("Enable")]
@@ -179,7 +186,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
     /// The tree shows the frames in list order. A null list gives the node no children.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void VirtualTreeGetChildNodes(VirtualTreeGetChildNodesInfo info) => info.Children = (object) receivedframes;
+    public void VirtualTreeGetChildNodes(VirtualTreeGetChildNodesInfo info) => info.Children = receivedframes;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void VirtualTreeSetCellValue(VirtualTreeSetCellValueInfo info)

@@ -1,22 +1,19 @@
+using VelbeVik.BaseElement;
 namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
 {
-    using Helper;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using VelbeVik.OutputView;
     using VelbeVik.RestBusSimulation.RestBusSimulationBase;
     using VelbeVik.RestBusSimulation.RestBusSimulationSignals;
-    using VelbeVik.RestBusSimulation.RestBusSimulationSignals.Events;
     using VelbeVik.TestCaseLibrary;
     using VelbeVik.Utilities;
     using PelraFen.RestBusSimulation.RestBusSimulationSignals;
-    using PelraFen.RestBusSimulation.RestBusSimulationSignals.Events;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.IO;
     using Dordalix.Databases.Can;
-    using Dordalix.Utilities;
 
     [System.ComponentModel.TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
     public class TransmittedFrameNodeImpl : FrameNodeImpl, ITransmittedFrameNode
@@ -26,6 +23,20 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
         private ITransmittedFramesNode crt = null;
         private int codeIndex = 0;
         #endregion Fields
+
+        public TransmittedFrameNodeImpl() { }
+
+        /// <summary>
+        /// Node of a frame the ECU sends; it starts enabled. The ECU is set before the frame, as
+        /// the element setter needs it.
+        /// </summary>
+        public TransmittedFrameNodeImpl(IFrameInstance frame, IEcuSignalsNode ecuNode)
+        {
+            ecu_node = ecuNode;
+            element = frame;
+            enable = true;
+            SignalNodes = new List<ISignalNode>();
+        }
 
         #region Properties
 
@@ -58,7 +69,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
                         // Rebuilds the same path as GetJsonValues so the logged error names the
                         // file that failed to load or apply.
                         string str2 = Path.Combine(Path.GetDirectoryName(((Node)ecu_node).GetFilePath()), name + ".json");
-                        IOutputViewer.log(ex.Message.TrimEnd('.') + " > " + str2, OutputStringType.ERROR);
+                        IOutputViewer.log(ex.Message.TrimEnd('.') + " > " + str2, OutputStringType.Error);
                     }
                 }
             }
@@ -91,7 +102,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
             catch (Exception ex)
             {
                 Trace.TraceError(ex.ToString());
-                IOutputViewer?.log($"Prima TransmittedFrameNodeImpl [{name}] trigger error -> {ex.ToString()}", OutputStringType.ERROR);
+                IOutputViewer?.log($"Prima TransmittedFrameNodeImpl [{name}] trigger error -> {ex.ToString()}", OutputStringType.Error);
             }
         }
         [System.ComponentModel.Browsable(false)]

@@ -29,6 +29,14 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
         private IEcuSignalsNode _ecuNode;
         private List<ITransmittedFrameNode> _transmittedframes;
 
+        /// <summary>
+        /// Starts with an empty list, which initialize_data of the ECU walks before adding.
+        /// </summary>
+        public TransmittedFramesNodeImpl()
+        {
+            _transmittedframes = new List<ITransmittedFrameNode>();
+        }
+
         [ReadOnly(true), Category("Rest Bus Simulation"), DisplayName("Enable")]
         public bool enable
 

@@ -11,16 +11,15 @@ using Dordalix;
 using Dordalix.Core.Attributes;
 
 using MQTTnet;
-using MQTTnet.Client;
 using MQTTnet.Packets;
 using MQTTnet.Exceptions;
 
 namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
 {
-    [LicenseProvider(typeof(Dordalix.Licensing.RuntimeSource)), IntellisenseBrowsable(false)]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider)), IntellisenseBrowsable(false)]
     public class MqttClient : IDisposable, VelbeVik.RestBusSimulation.RestBusSimulationMQTT.IMqttClient
     {
-        private MQTTnet.Client.IMqttClient _client;
+        private MQTTnet.IMqttClient _client;
 
         readonly SortedDictionary<string, List<MqttUserProperty>> _topicDictionary = new SortedDictionary<string, List<MqttUserProperty>>();
 
@@ -61,7 +60,15 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
             LicenseManager.Validate(typeof(MqttClient));
         }
 
-        public MQTTnet.Client.IMqttClient Client 
+        /// <summary>
+        /// A client with its own MQTT connection, not connected yet.
+        /// </summary>
+        public MqttClient()
+        {
+            Client = new MqttClientFactory().CreateMqttClient();
+        }
+
+        public MQTTnet.IMqttClient Client 
         {
             get
             {
@@ -99,8 +106,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
 
             var mqttClientTcpOptions = new MqttClientTcpOptions()
             {
-                Server = server,
-                Port = port
+                RemoteEndpoint = new System.Net.DnsEndPoint(server, port)
             };
 
             var options = new MqttClientOptions()
@@ -123,7 +129,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
         {
             var disconnectOptions = new MqttClientDisconnectOptions()
             {
-                Reason = MqttClientDisconnectReason.NormalDisconnection,
+                Reason = MqttClientDisconnectOptionsReason.NormalDisconnection,
                 ReasonString = "Client requested disconnection."
             };
 
@@ -187,7 +193,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
                                                 Topic = publishedTopic,
                                                 QualityOfServiceLevel = MQTTnet.Protocol.MqttQualityOfServiceLevel.AtLeastOnce,
                                                 Retain = true,
-                                                Payload = Encoding.ASCII.GetBytes(payload),
+                                                Payload = new System.Buffers.ReadOnlySequence<byte>(Encoding.ASCII.GetBytes(payload)),
                                             };
 
                 var topicUserProperties = new List<MqttUserProperty>();

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
-using VelbeVik.Binding;
-using VelbeVik.Constants;
 using VelbeVik.DataBases;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using VelbeVik.RestBusSimulation.RestBusSimulationMQTT;
@@ -15,11 +13,9 @@ using VelbeVik.OutputView;
 using System.ComponentModel;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using VelbeVik.Properties;
 using PelraFen.Utils.Mqtt;
 using System.Numerics;
 using Dordalix.Core.Attributes;
-using Dordalix.Core.Exceptions;
 using OrderedPropertyGrid;
 
 namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
@@ -39,6 +35,18 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
         private int _Timeout;
 
         private string _reconnectionMessage => $"{name}: Please enable and start node again";
+
+        /// <summary>
+        /// A new node has its topics child and its own MQTT client; it connects with the client's
+        /// default timeout of 1000 ms to the standard MQTT port until Address and Port are set.
+        /// </summary>
+        public MqttNodeImpl()
+        {
+            initializeChildren();
+            MqttClient = new MqttClient();
+            _Port = 1883;
+            _Timeout = 1000;
+        }
 
         /// <summary>
         /// Rebuilds the child list from scratch with the topics child, which discards any children
@@ -263,7 +271,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
             {
                 if (value)
                 {
-                    ecu_state = EcuState.started;
+                    ecu_state = EcuState.STARTED;
                     if (children.Count == 0)
                     {
                         initializeChildren();
@@ -321,20 +329,20 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
         {
             try
             {
-                if (this.ecu_state == EcuState.started || this.ecu_state == EcuState.starting)
+                if (this.ecu_state == EcuState.STARTED || this.ecu_state == EcuState.STARTING)
                     IOutputViewer?.log($"{this.name + Resources.MqttNodeImpl_start__Warning__ECU_state_s__cannot_be_started_because_is_in_the_state_starting}", OutputStringType.Warning);
-                else if (this.ecu_state != EcuState.stopping)
+                else if (this.ecu_state != EcuState.STOPPING)
                 {
                     this.MqttClient.Connect(name, Address, Port, Timeout);
-                    this.ecu_state = EcuState.starting;
-                    IOutputViewer?.log($"{this.name + Resources.MqttNodeImpl_start__MQTT_has_started}", OutputStringType.Info);
+                    this.ecu_state = EcuState.STARTING;
+                    IOutputViewer?.log($"{this.name + Resources.MqttNodeImpl_start__MQTT_has_started}", OutputStringType.Information);
                     // Setting is_started to true puts ecu_state into started and builds the
                     // children on the first start, so a failed connect leaves ecu_state at
                     // starting until the else branch sets it to stopped.
                     is_started = this.MqttClient.IsConnected;
                     if (is_started)
                     {
-                        IOutputViewer?.log(this.name + ": connected to the broker", OutputStringType.Info);
+                        IOutputViewer?.log(this.name + ": connected to the broker", OutputStringType.Information);
                         this.MqttClient.Subscribe(this.Topics);
                         // The handler is attached only after a connected start and detached in
                         // stop only once the disconnect has succeeded.
@@ -342,7 +350,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
                     }
                     else
                     {
-                        this.ecu_state = EcuState.stopped;
+                        this.ecu_state = EcuState.STOPPED;
                         IOutputViewer?.log(this.name + ": could not connect to the broker", OutputStringType.Error);
                     }
                     InvokeOnStartEcu();
@@ -381,9 +389,9 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
             try
             {
                 this.MqttClient!.Disconnect(Timeout);
-                if (is_started || this.ecu_state == EcuState.starting)
+                if (is_started || this.ecu_state == EcuState.STARTING)
                 {
-                    this.ecu_state = EcuState.stopping;
+                    this.ecu_state = EcuState.STOPPING;
                 }
                 if (this.MqttClient.IsConnected)
                 {
@@ -391,13 +399,13 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
                 }
                 else
                 {
-                    this.ecu_state = EcuState.stopped;
+                    this.ecu_state = EcuState.STOPPED;
                     is_started = false;
                     this.MqttClient!.OnMqttTopicMessageReceived -= MqttClient_OnMqttTopicMessageReceived;
                     // Cached values are dropped on a clean stop, so reads after a restart only see
                     // messages received since then.
                     this._topicsValues.Clear();
-                    IOutputViewer?.log(this.name + Resources.MqttNodeImpl_stop___has_been_stopped, OutputStringType.Info);
+                    IOutputViewer?.log(this.name + Resources.MqttNodeImpl_stop___has_been_stopped, OutputStringType.Information);
                 }
                 InvokeOnStopEcu();
             }

@@ -12,7 +12,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
     /// <summary>
     /// Represents a topic
     /// </summary>
-    [LicenseProvider(typeof(PrimaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class MqttTopicImpl : VelbeVik.RestBusSimulation.RestBusSimulationMQTT.IMqttTopic
     {
         /* Fields */
@@ -117,9 +117,9 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
         public void VirtualTreeGetCellValue(DevExpress.XtraTreeList.VirtualTreeGetCellValueInfo info)
         {
             // Only the two known columns are filled; any other column leaves CellData unset.
-            if (info.Column.FieldName == EncodedResources.GetString(1172))
+            if (info.Column.FieldName == HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(1172))
                 info.CellData = id;
-            else if (info.Column.FieldName == EncodedResources.GetString(1194))
+            else if (info.Column.FieldName == HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(1194))
                 info.CellData = name;
         }
 

@@ -13,7 +13,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
     /// <summary>
     /// Represents topics
     /// </summary>
-    [LicenseProvider(typeof(PrimaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class MqttTopicsImpl : VelbeVik.RestBusSimulation.RestBusSimulationMQTT.IMqttTopics
     {
         /* Properties */
@@ -63,7 +63,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
         public void Refresh()
         {
             // Without this flag the refresh leaves the existing list untouched.
-            if (!EncodedResources.GetFlag(1108))
+            if (!HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Q14oLDLvD(1108))
                 return;
 
             // Rebuilds from scratch, so this throws if init or addChild has not created the list
@@ -94,7 +94,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
                     // appended below.
                     string currentName = nameBuilder.ToString();
                     // The node name prefix keeps keys from different nodes apart in the lookup.
-                    string path = MqttNode.name + EncodedResources.GetString(28316) + currentName;
+                    string path = MqttNode.name + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(28316) + currentName;
 
                     // Levels shared by several topics are created once; later topics reuse the
                     // entry already stored under this path.
@@ -109,7 +109,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
 
                         // The parent key is the path minus the last component and its
                         // one-character separator; for "n/a/b" with component "b" that is "n/a".
-                        if (path.EndsWith(EncodedResources.GetString(692) + currentComponent)
+                        if (path.EndsWith(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(692) + currentComponent)
                             && joinTopicsCollection.TryGetValue(path.Substring(0, path.Length - (currentComponent.Length + 1)), out MqttTopicImpl parentTopic))
                         {
                             // Nested entries show only their last segment, while id keeps the full
@@ -119,7 +119,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
                             // Entries whose segment equals this excluded value are still recorded
                             // below, so their own children can attach, but they are not shown
                             // under their parent.
-                            if (!newTopic.name.Equals(EncodedResources.GetString(28322)))
+                            if (!newTopic.name.Equals(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(28322)))
                                 parentTopic.addChild(newTopic);
                         }
                         else
@@ -196,9 +196,9 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void VirtualTreeGetCellValue(DevExpress.XtraTreeList.VirtualTreeGetCellValueInfo info)
         {
-            if (info.Column.FieldName == EncodedResources.GetString(1172))
+            if (info.Column.FieldName == HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(1172))
                 info.CellData = id;
-            else if (info.Column.FieldName == EncodedResources.GetString(1194))
+            else if (info.Column.FieldName == HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(1194))
                 info.CellData = name;
         }
 

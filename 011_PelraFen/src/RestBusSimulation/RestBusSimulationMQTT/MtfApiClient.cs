@@ -10,7 +10,7 @@ using System.Threading.Tasks;
 
 namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
 {
-    [LicenseProvider(typeof(PrimaLicenseNet.LicFileLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     internal class MtfApiClient
     {
         private const String _baseUri = "http://localhost:8090/";

@@ -3,10 +3,10 @@ using System.ComponentModel;
 
 namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
 {
-    [LicenseProvider(typeof(PrimaLicenseNet.LicFileLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public sealed class MtfApiModel
     {
-        [LicenseProvider(typeof(PrimaLicenseNet.LicFileLicenseProvider))]
+        [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
         public class MtfApiFunction
         {
             /// <summary>
@@ -20,7 +20,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
             public Arg[] Args { get; set; }
         }
 
-        [LicenseProvider(typeof(PrimaLicenseNet.LicFileLicenseProvider))]
+        [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
         public class Arg
         {
             [JsonPropertyName("name")]

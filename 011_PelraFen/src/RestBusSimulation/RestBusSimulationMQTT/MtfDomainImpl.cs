@@ -12,7 +12,7 @@ using VelbeVik.TestCaseLibrary;
 
 namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
 {
-    [LicenseProvider(typeof(PrimaLicenseNet.LicFileLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     internal class MtfDomainImpl : IMtfDomain
     {
         [Browsable(false)]

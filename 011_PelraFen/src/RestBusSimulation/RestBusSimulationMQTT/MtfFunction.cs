@@ -1,17 +1,14 @@
+using PelraFen.RestBusSimulation.RestBusSimulationMQTT;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using DevExpress.Data;
-using DevExpress.Utils.About;
 using DevExpress.XtraTreeList;
-using MtfApiModel;
 using VelbeVik.BaseElement;
-using VelbeVik.LogWindow;
 using VelbeVik.RestBusSimulation.RestBusSimulationMQTT;
 using VelbeVik.TestCaseLibrary;
-using VelbeVik.UiPropertyGridHandling;
 using VelbeVik.Utilities;
 using PelraFen.Utils;
+using static PelraFen.RestBusSimulation.RestBusSimulationMQTT.MtfApiModel;
 
 namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
 {
@@ -19,7 +16,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
     /// Validated once per process in the static constructor, so a failing licence check makes the
     /// first use of the type throw a TypeInitializationException.
     /// </summary>
-    [LicenseProvider(typeof(PrimaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     class MtfFunctionImpl : IMtfFunction
     {
         [Browsable(false)]
@@ -88,7 +85,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
     /// <summary>
     /// Validated once per process in the static constructor, like the single function node.
     /// </summary>
-    [LicenseProvider(typeof(PrimaLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class MtfFunctionsImpl :
         IMtfFunctions
     {
@@ -168,5 +165,12 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
         }
     }
 
-
+    /// <summary>
+    /// Column names of the tree the MTF functions are shown in.
+    /// </summary>
+    internal static class structure
+    {
+        internal const string COL_NAME = "name";
+        internal const string COL_ID = "id";
+    }
 }

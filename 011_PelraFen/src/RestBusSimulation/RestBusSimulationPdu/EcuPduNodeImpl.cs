@@ -4,8 +4,6 @@ using PelraFen.RestBusSimulation.RestBusSimulationSignals;
 using System.Collections.Generic;
 using Dordalix.Databases;
 using Dordalix.Databases.Can;
-using Dordalix.Diagnostics.FieldTypes;
-using Licensing = ProductLicensing;
 using VelbeVik.MessageManagment;
 using VelbeVik.RestBusSimulation;
 using VelbeVik.RestBusSimulation.RestBusSimulationPdu;
@@ -23,7 +21,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationPdu
     /// An implementation of an ECU transmitter/receiver component based on pdus instances.
     /// </summary>
     [IntellisenseType(typeof(IEcuPduNode))]
-    [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class EcuPduNodeImpl : EcuSignalsNodeImpl, IEcuPduNode
     {
         /// <summary>
@@ -38,6 +36,14 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationPdu
             // Runs once, before the first instance is created or any static member is used, so
             // every use of the type is checked against the license provider first.
             LicenseManager.Validate(typeof(EcuPduNodeImpl));
+        }
+
+        /// <summary>
+        /// A PDU node listens through a PDU message manager.
+        /// </summary>
+        public EcuPduNodeImpl()
+        {
+            messageManager = new MessagePduManagerImpl(this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -12,13 +12,12 @@ using VelbeVik.RestBusSimulation;
 using VelbeVik.TestCaseLibrary;
 using VelbeVik.Utilities;
 using System.Runtime.CompilerServices;
-using Licensing = ProductLicensing;
 
 
 namespace PelraFen.RestBusSimulation.RestBusSimulationPdu
 {
-    [LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
-    internal class MessagePduManagerImpl : MessageManagerImpl
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
+    internal class MessagePduManagerImpl : RestBusSimulationSignals.MessageManagerImpl
     {
         IMessagePdu _listenerMsg;
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using IronPython.Runtime;
 using IronPython.Runtime.Operations;
+using VelbeVik;
 using VelbeVik.MessageManagment;
 
 public class SomeIpTpAssembler {

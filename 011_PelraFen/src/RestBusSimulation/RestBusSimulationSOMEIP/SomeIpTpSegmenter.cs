@@ -96,7 +96,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSOMEIP
                     port_destination = msg.transport_header.port_destination
                 }
             };
-            someip.set_bytes(msg.bytes);
+            someip.set_bytes(msg.get_bytes());
             // The length is cleared so the original message's value is not carried into a segment
             // whose payload differs.
             someip.someip_header.length = default(uint?);

@@ -22,6 +22,11 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSOMEIP
 
 		#endregion
 
+		public TcpManager(EcuNodeImpl ecu)
+		{
+			Ecu = ecu;
+		}
+
 		#region ITcpManagaer Functions
 
 		public void Start()
@@ -51,11 +56,14 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSOMEIP
 				var ip = concatenated.First();
 
 				// Falls back to IPv4 when the protocol cannot be derived from the address.
-				Message.network_protocol = IP.get_protocol(ip) ?? NetworkProtocols.IPV4;
+				Message.network_protocol = IP.get_protocol(ip) ?? NetworkProtocols.IPv4;
 				Message.ip_header.ip_address_source = ip;
 				Message.ethernet_header.mac_address_source = this.Ecu.get_mac(ip);
 				nw.InitNetWorkDevice(Message);
-				Controller = new ManagedController(Message, nw, ip_adapters);
+				// The controller captures all of the adapter's traffic (no capture filter); the
+				// configured addresses are traced.
+				System.Diagnostics.Trace.TraceInformation(ip_adapters);
+				Controller = new ManagedController(Message, nw, null);
 
 				Controller.OnTcpReceive += Controller_OnTcpReceive;
 			}
@@ -77,7 +85,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSOMEIP
 		{
 			var m = new MessageTCPImpl();
 			m.ethernet_header.vlan_tag = (IVlan)((ICloneable)Ecu.port_connection.vlan).Clone();
-			m.network_protocol = IP.get_protocol(src.Address.ToString()) ?? NetworkProtocols.IPV4;
+			m.network_protocol = IP.get_protocol(src.Address.ToString()) ?? NetworkProtocols.IPv4;
 			m.ip_header.ip_address_source = src.Address.ToString();
 			m.tcp_header.port_source = (ushort)src.Port;
 			m.ip_header.ip_address_destination = dst.Address.ToString();

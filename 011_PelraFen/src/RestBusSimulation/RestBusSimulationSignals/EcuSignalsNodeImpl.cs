@@ -62,6 +62,16 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
 
         #endregion
 
+        /// <summary>
+        /// A new node gets its adapter connection and its received and transmitted frame
+        /// containers; the derived node sets the message manager.
+        /// </summary>
+        protected EcuSignalsNodeImpl()
+        {
+            _adapterConnection = new PelraFen.RestBusSimulation.RestBusSimulationCAN.AdapterConnectionImpl();
+            initializeChildren();
+        }
+
         #region Factory Functions
 
         /// <summary>
@@ -97,7 +107,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
                 // so the stop path must set it separately.
                 if (value)
                 {
-                    ecu_state = EcuState.Started;
+                    ecu_state = EcuState.STARTED;
                 }
                 _isStarted = value;
                 base.is_started = _isStarted;
@@ -460,8 +470,8 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
                     IEnumerable<IFrameInstance> frames_db = this.ecu.input_frames?
                                                       .ToLookup(f => f.name)
                                                       .Select(fs => fs.First())
-                                                      .Where(frm => (frm.frame_type != FrameType.Kwp2000Request) &&
-                                                                    (frm.frame_type != FrameType.Kwp2000Response));
+                                                      .Where(frm => (frm.frame_type != FrameType.DIAG_REQUEST) &&
+                                                                    (frm.frame_type != FrameType.DIAG_RESPONSE));
                     // A missing frame list on the ECU is treated as an empty one, so a node with
                     // no frames is still valid.
                     if (frames_db == null)
@@ -502,8 +512,8 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
                     frames_db = this.ecu.output_frames?
                                        .ToLookup(f => f.name)
                                        .Select(fs => fs.First())
-                                       .Where(frm => (frm.frame_type != FrameType.Kwp2000Request) &&
-                                                     (frm.frame_type != FrameType.Kwp2000Response));
+                                       .Where(frm => (frm.frame_type != FrameType.DIAG_REQUEST) &&
+                                                     (frm.frame_type != FrameType.DIAG_RESPONSE));
                     if (frames_db == null)
                     {
                         frames_db = Enumerable.Empty<IFrameInstance>();
@@ -579,12 +589,12 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
             {
                 // A second start while starting or started, or a start during shutdown, is ignored
                 // with a log line and does not throw.
-                if (ecu_state == EcuState.Started || ecu_state == EcuState.Starting)
+                if (ecu_state == EcuState.STARTED || ecu_state == EcuState.STARTING)
                 {
                     IOutputViewer?.log(name + " : Restbus already started", OutputStringType.Comment);
                     return;
                 }
-                else if (ecu_state == EcuState.ShutingDown)
+                else if (ecu_state == EcuState.STOPPING)
                 {
                     IOutputViewer?.log("Restbus : " + name + " is shuting down.", OutputStringType.Comment);
                     return;
@@ -599,7 +609,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
                 {
                     return;
                 }
-                ecu_state = EcuState.Starting;
+                ecu_state = EcuState.STARTING;
                 IOutputViewer?.log(name + " : RestBusSimulation in progress ... ", OutputStringType.Action);
 
                 (this.adapter_connection as ITestProjectProvider).TestProject = this.TestProject;
@@ -675,7 +685,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
             finally
             { 
                 // The state becomes Stopped even if stopping threw.
-                ecu_state = EcuState.Stopped;
+                ecu_state = EcuState.STOPPED;
             }
         }
 
@@ -727,7 +737,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
                 // calculation are set afterwards on the same object.
                 adapter_connection.InitializeMessage(interpretationSignals);
                 interpretationSignals.data_base = this.data_base;
-                interpretationSignals.auto_calculate = AutoCalculate.Signal;
+                interpretationSignals.auto_calculate = AutoCalculate.All;
             }
         }
         #endregion
@@ -889,7 +899,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
                 // Every node must be a FrameNodeImpl, or the cast throws InvalidCastException.
                 var frmNode = (FrameNodeImpl)value;
                 var data = Extract(values, frmNode.InterpretationSignals.GetSignalsContainer().signals);
-                var messageValues = frmNode.InterpretationSignals.all_signals_values;
+                var messageValues = frmNode.InterpretationSignals.get_all_signals_values();
                 var crcSignal = frmNode.element.e2e.crc_signal;
                 var countSignal = frmNode.element.e2e.counter_signal;
                 var chlSignal = frmNode.element.e2e.chl_signal;

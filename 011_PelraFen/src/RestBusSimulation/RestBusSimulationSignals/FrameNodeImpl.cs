@@ -306,7 +306,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
 
 		public PythonDictionary get_values()
 		{
-			return Conversion.ToPythonDictionary(InterpretationSignals.all_signals_values);
+			return Conversion.ToPythonDictionary(InterpretationSignals.get_all_signals_values());
 		}
 
 		public BigInteger get_value(string signal)

@@ -146,7 +146,7 @@ public class MessageCyclicSenderImpl : IMessageCyclicSender, IDisposable
     {
         uint id = element.id ?? 0;
         // Before start or after stop there is no scheduler, so triggering does nothing.
-        scheduler?.Trigger(id);
+        scheduler?.Trigger(id, 1);
     }
 
     private void SendFrame(IInterpretationSignals message, long counter)
@@ -214,7 +214,7 @@ public class MessageCyclicSenderImpl : IMessageCyclicSender, IDisposable
         catch (Exception ex)
         {
             var actualVal = ecu_node.IInterpreter.Format(ex);
-            ecu_node.IOutputViewer.log($"The message {ecu_node.name} has lost connection to host, error code = {actualVal}", VelbeVik.OutputView.OutputStringType.EXCEPTION);
+            ecu_node.IOutputViewer.log($"The message {ecu_node.name} has lost connection to host, error code = {actualVal}", VelbeVik.OutputView.OutputStringType.Exception);
             // Stopping runs on another task, so the scheduler callback that called Send is not
             // held up by it.
             Task.Run(() => ecu_node.stop());

@@ -9,6 +9,11 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
     {
         private IEcuSignalsNode _ecu_node;
 
+        protected MessageManagerImpl(IEcuSignalsNode node)
+        {
+            _ecu_node = node;
+        }
+
         public IEcuSignalsNode ecu_node
         {
             get { return _ecu_node; }

@@ -56,6 +56,19 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
         private IReceivedMessagesNode _receivedMessages;
         private bool disposed;
 
+        /// <summary>
+        /// A new node gets its port, IP/MAC mapping and message containers, and the Valremex and
+        /// EthNM managers bound to it.
+        /// </summary>
+        public EcuValremexNodeImpl()
+        {
+            this.port_connection = new PortImpl();
+            this.ip_mac_map_prop = new IpMacCollection();
+            this.initializeChildren();
+            this.message_valremex_manager = new PelraFen.RestBusSimulation.RestBusSimulationValremex.NMManager.MessageValremexManagerImpl { ecu_node = this };
+            this.ethnm_manager = new EthNMMessageManagerImpl { ecu_node = this };
+        }
+
         [TypeConverter(typeof(EcuConvertor))]
         [DisplayName("Ecu"), Category("Ecu Node"), XmlIgnore]
         [PropertyOrder(1)]
@@ -391,7 +404,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
                     return;
                 }
 
-                this.initialize_script();
+                this.initialize_script(false);
 
                 StringBuilder sb = new StringBuilder(Script);
 
@@ -434,7 +447,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
                             catch (Exception en)
                             {
                                 Trace.TraceError(string.Format("[{0}] Generation of the signal '{1}' caused an exception '{2}'", this.name, message.name, si.name), en);
-                                this.IOutputViewer?.log(string.Format("An exception was triggered during the generation of the signal '{2}' for the message '{1}' for the node '{0}'. \n{3}", this.name, message.name, si.name, en.ToString()), OutputStringType.ERROR);
+                                this.IOutputViewer?.log(string.Format("An exception was triggered during the generation of the signal '{2}' for the message '{1}' for the node '{0}'. \n{3}", this.name, message.name, si.name, en.ToString()), OutputStringType.Error);
                             }
                         }
                     }
@@ -456,7 +469,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
                             catch (Exception en)
                             {
                                 Trace.TraceError(string.Format("[{0}] Generation of the signal '{1}' caused an exception '{2}'", this.name, message.name, si.name), en);
-                                this.IOutputViewer?.log(string.Format("An exception was triggered during the generation of the signal '{2}' for the message '{1}' for the node '{0}'. \n{3}", this.name, message.name, si.name, en.ToString()), OutputStringType.ERROR);
+                                this.IOutputViewer?.log(string.Format("An exception was triggered during the generation of the signal '{2}' for the message '{1}' for the node '{0}'. \n{3}", this.name, message.name, si.name, en.ToString()), OutputStringType.Error);
                             }
                         }
                     }
@@ -469,7 +482,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
             catch (Exception e)
             {
                 Trace.TraceError($"[{name}]", e);
-                this.IOutputViewer?.log($"[{name}] {e}", OutputStringType.ERROR);
+                this.IOutputViewer?.log($"[{name}] {e}", OutputStringType.Error);
 
             }
             finally
@@ -500,13 +513,13 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 
                 if (this.ecu_state == EcuState.STARTED || this.ecu_state == EcuState.STARTING)
                 {
-                    this.IOutputViewer?.log(name + " is already started!", OutputStringType.WARNING);
+                    this.IOutputViewer?.log(name + " is already started!", OutputStringType.Warning);
                     return;
                 }
 
                 if (this.ecu_state == EcuState.STOPPING)
                 {
-                    this.IOutputViewer?.log("'" + name + "' is stopping!", OutputStringType.WARNING);
+                    this.IOutputViewer?.log("'" + name + "' is stopping!", OutputStringType.Warning);
                     return;
                 }
 
@@ -520,7 +533,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 
                 if (!string.IsNullOrEmpty(missing_adapter))
                 {
-                    this.IOutputViewer.log(string.Format("Adapter '{0}' is not installed on this computer!", missing_adapter), OutputStringType.ERROR);
+                    this.IOutputViewer.log(string.Format("Adapter '{0}' is not installed on this computer!", missing_adapter), OutputStringType.Error);
                     return;
                 }
 
@@ -533,13 +546,17 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 
                 if (this.IOutputViewer is not null)
                 {
-                    this.IOutputViewer.log(name + " started!", OutputStringType.SUCCESS);
+                    this.IOutputViewer.log(name + " started!", OutputStringType.Success);
                 }
 
                 if (ShutDown)
                 {
                     return;
                 }
+
+                // The responders answer for the IP/MAC mapping the node has at this start.
+                this.message_arp_manager = new PelraFen.RestBusSimulation.RestBusSimulationBase.MessageManager.ArpManagerImpl(this.ip_mac_map_prop);
+                this.message_icmp_manager = new PelraFen.RestBusSimulation.RestBusSimulationBase.MessageManager.IcmpManagerImpl(this.ip_mac_map_prop);
 
                 // The responder flags and the NM state are read here, each only once per start.
                 if (this.enable_arp_manager)
@@ -552,7 +569,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
                     this.message_icmp_manager.start_listen(this.port_connection, this.ecus.TestProject);
                 }
 
-                if (this.enable_nm_manager is not ManagerState.STOPPED)
+                if (this.enable_nm_manager is not ManagerState.DEACTIVATED)
                 {
                     this.ethnm_manager.start();
                 }
@@ -576,7 +593,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 
                 if (this.IOutputViewer is not null)
                 {
-                    this.IOutputViewer.log(name + " has started listening!", OutputStringType.SUCCESS);
+                    this.IOutputViewer.log(name + " has started listening!", OutputStringType.Success);
                 }
 
                 InvokeOnStartEcu();
@@ -608,7 +625,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
                 }
                 else
                 {
-                    this.IOutputViewer.log(string.Format("Adapter '{0}' is not installed on this computer!", msg.SenderDevice == null ? msg.SenderAdapter_id : msg.ReceiverAdapter_id), OutputStringType.ERROR);
+                    this.IOutputViewer.log(string.Format("Adapter '{0}' is not installed on this computer!", msg.SenderDevice == null ? msg.SenderAdapter_id : msg.ReceiverAdapter_id), OutputStringType.Error);
                     bResultado = false;
                 }
             }
@@ -637,14 +654,14 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 
                 this.CleanupScript();
 
-                this.IOutputViewer.log(name + " stopped!", OutputStringType.SUCCESS);
+                this.IOutputViewer.log(name + " stopped!", OutputStringType.Success);
 
                 return;
             }
             catch (Exception e)
             {
                 Trace.TraceError(e.ToString());
-                this.IOutputViewer?.log($"[{this.name}] {e.ToString()}", OutputStringType.ERROR);
+                this.IOutputViewer?.log($"[{this.name}] {e.ToString()}", OutputStringType.Error);
             }
             finally
             {
@@ -694,7 +711,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
             catch (Exception e)
             {
                 Trace.TraceError(e.ToString());
-                this.IOutputViewer?.log($"[{this.name}] {e}", OutputStringType.ERROR);
+                this.IOutputViewer?.log($"[{this.name}] {e}", OutputStringType.Error);
                 // A failed update stops the node. isUpdated is still set in finally.
                 this.stop();
             }
@@ -718,7 +735,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
             if (message.element is null)
             {
                 Trace.TraceError(string.Format("[{0}] Message '{1}' associated with this node '{0}' does not belong to the database '{2}'", this.name, message.name, this.data_base.name));
-                this.IOutputViewer?.log(string.Format("[{0}] Message '{1}' associated with this node '{0}' does not belong to the database '{2}'", this.name, message.name, this.data_base.name), OutputStringType.ERROR);
+                this.IOutputViewer?.log(string.Format("[{0}] Message '{1}' associated with this node '{0}' does not belong to the database '{2}'", this.name, message.name, this.data_base.name), OutputStringType.Error);
             }
             else
             {
@@ -839,7 +856,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 
             msg.data_base = this.data_base;
             msg.message = message;
-            msg.auto_calculate = AutoCalculate.ON;
+            msg.auto_calculate = AutoCalculate.All;
             msg.TestProject = TestProject;
 
             // Signal defaults are reset only after the message is set, so they come from that
@@ -956,7 +973,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
                 // without a null check.
                 MessageNodeImpl msg_v = db as MessageNodeImpl;
                 var values_ext = this.Extract(values, msg_v.msg.message.signals);
-                var all_signals_values = msg_v.msg.all_signals_values;
+                var all_signals_values = msg_v.msg.get_all_signals_values();
 
 
                 ISignalInstance crc = msg_v.element.e2e.crc_signal;
@@ -1009,7 +1026,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
                 msg_v.SetValue(values_ext);
 
                 var send_type = msg_v.element.send_type;
-                var isCyclicSend = send_type == SEND_TYPE.CYCLIC || send_type == SEND_TYPE.CYCLIC_AND_ON_EVENT || send_type == SEND_TYPE.CYCLIC_ON_RESPONSE;
+                var isCyclicSend = send_type == SEND_TYPE.P || send_type == SEND_TYPE.PE;
 
                 // An immediate send happens only when a value really changed, trigger_on_change is
                 // set, the message is sent cyclically and trigger_repetition is 3. trigger() looks

@@ -4,11 +4,9 @@ using VelbeVik.MessageManagment;
 using VelbeVik.RestBusSimulation;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using VelbeVik.RestBusSimulation.RestBusSimulationValremex;
-using VelbeVik.RestBusSimulation.RestBusSimulationRestbus;
 using VelbeVik.TestCaseLibrary;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.RestBusSimulation.RestBusSimulationBase;
-using PelraFen.TestCaseLibrary;
 using PelraFen.Utils;
 using System;
 using System.Collections.Generic;
@@ -258,7 +256,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 		
 		public PythonDictionary get_values()
 		{
-			return PelraFen.Utils.Conversion.ToPythonDictionary(msg.all_signals_values);
+			return PelraFen.Utils.Conversion.ToPythonDictionary(msg.get_all_signals_values());
 		}
 
 		public BigInteger get_value(string signal)

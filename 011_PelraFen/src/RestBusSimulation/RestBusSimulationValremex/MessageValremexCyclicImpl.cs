@@ -27,6 +27,16 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
         /// </summary>
         private JobScheduler<uint, IMessageValreMex> scheduler;
         #endregion
+
+        /// <summary>
+        /// Sender of the transmit messages of this node.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public MessageValremexCyclicImpl(IEcuValremexNode ecu_node)
+        {
+            ecuNode = ecu_node;
+        }
+
         #region Public Properties
         public IEcuValremexNode ecu_node
         {

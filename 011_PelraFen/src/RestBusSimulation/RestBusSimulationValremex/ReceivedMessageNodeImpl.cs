@@ -9,8 +9,6 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
     using System.Collections.Immutable;
 
     using Dordalix.Databases.Can;
-    using Dordalix.Databases.Ldf;
-    using Dordalix.Databases.Dbc;
     using Dordalix.Databases.Valremex;
     using Utils;
 
@@ -23,7 +21,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
     #endregion
 
     [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
-    [LicenseProvider(typeof(LicProviderTag))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class ReceivedMessageNodeImpl : MessageNodeImpl, IReceivedMessageNode, IReceivedMessageBasedNode
     {
 
@@ -44,6 +42,20 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
         static ReceivedMessageNodeImpl()
         {
             LicenseManager.Validate(typeof(ReceivedMessageNodeImpl));
+        }
+
+        public ReceivedMessageNodeImpl() { }
+
+        /// <summary>
+        /// Node of a message the ECU receives; it starts enabled. The ECU is set before the
+        /// message, as the element setter needs it.
+        /// </summary>
+        public ReceivedMessageNodeImpl(Dordalix.Databases.Valremex.IMessageValremex message, EcuValremexNodeImpl ecuNode)
+        {
+            ecu_node = ecuNode;
+            element = message;
+            enable = true;
+            SignalNodes = new List<VelbeVik.RestBusSimulation.RestBusSimulationBase.ISignalNode>();
         }
 
         #region Public Methods -------------------------------------
@@ -70,10 +82,10 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
             {
                 // A missing or non-dictionary entry for this message id gives null here.
                 PythonDictionary value_before = ecu_node.get_value(message.message_id.ToString()) as PythonDictionary;
-                PythonDictionary value_after = Conversion.ToPythonDictionary(message.all_signals_values);
+                PythonDictionary value_after = PelraFen.Utils.Conversion.ToPythonDictionary(message.get_all_signals_values());
                 // Listeners and the ecu node hear of a change only when the stored dictionary and
                 // the decoded signals differ, and they hear before the new value is stored.
-                if (!Tools.CompareDict(value_before, value_after, message))
+                if (!PelraFen.Utils.Tools.CompareDict(value_before, value_after, message))
                 {
                     EventHandler eh = Changed;
                     if (eh != null)

@@ -1,3 +1,4 @@
+using PelraFen.Utils;
 namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 {
     #region Using Directives
@@ -16,7 +17,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 
     #endregion
 
-    [LicenseProvider(typeof(LicProviderTag))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class ReceivedMessagesNodeImpl : PesistObjectAbstractClass, IReceivedMessagesNode, TreeList.IVirtualTreeListData
     {
         private bool _enable;
@@ -29,6 +30,14 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
         static ReceivedMessagesNodeImpl()
         {
             LicenseManager.Validate(typeof(ReceivedMessagesNodeImpl));
+        }
+
+        /// <summary>
+        /// Starts with an empty list, which initialize_data of the ECU walks before adding.
+        /// </summary>
+        public ReceivedMessagesNodeImpl()
+        {
+            receivedMessages = new List<IReceivedMessageNode>();
         }
 
         #region Public Methods -------------------------------------

@@ -19,6 +19,20 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
     [TypeConverter(typeof(PropertySorter))]
     public partial class TransmittedMessageNodeImpl : MessageNodeImpl, ITransmittedMessageNode
     {
+        public TransmittedMessageNodeImpl() { }
+
+        /// <summary>
+        /// Node of a message the ECU sends; it starts enabled. The ECU is set before the message,
+        /// as the element setter needs it.
+        /// </summary>
+        public TransmittedMessageNodeImpl(IMessageValremex message, EcuValremexNodeImpl ecuNode)
+        {
+            ecu_node = ecuNode;
+            element = message;
+            enable = true;
+            SignalNodes = new List<VelbeVik.RestBusSimulation.RestBusSimulationBase.ISignalNode>();
+        }
+
 
         #region  Public methods
         /// <summary>

@@ -87,7 +87,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
             {
                 // Messages sent on event are left alone here; any other send type is handed to the
                 // unit's cyclic sender, and nothing happens when that sender is missing.
-                if (this.element.send_type != SEND_TYPE.SendOnEvent)
+                if (this.element.send_type != SEND_TYPE.EC)
                 {
                     var msg = (ecu_node as EcuValremexNodeImpl).message_valremex_cyclic;
                     msg?.Trigger(this.element);

@@ -30,6 +30,14 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
         private bool _enable;
         #endregion
 
+        /// <summary>
+        /// Starts with an empty list, which initialize_data of the ECU walks before adding.
+        /// </summary>
+        public TransmittedMessagesNodeImpl()
+        {
+            transmittedMessages = new List<ITransmittedMessageNode>();
+        }
+
         #region  Public Properties
         /// <summary>
         /// Counter for message ids; it only grows, so ids are not reused after a removal.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dordalix.Databases.Someip;
 using Dordalix.Databases.Ethernet;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.SDManager;
@@ -18,7 +17,7 @@ namespace PelraFen.RestBusSimulation.SDManager
         /// caller and the reverse.
         /// </summary>
         public FinderSet(List<IConsumedServiceNode> liste) {
-            this.max_length = (int)SDlimits.max_finder;
+            this.max_length = (int)SDlimits.max_num_find_requests;
             this.list = liste;
         }
          /// <summary>

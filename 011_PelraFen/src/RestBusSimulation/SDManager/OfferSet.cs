@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dordalix.Databases.Someip;
 using Dordalix.Databases.Ethernet;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.SDManager;
@@ -18,7 +17,7 @@ namespace  PelraFen.RestBusSimulation.SDManager
         /// The list is shared with the caller, not copied.
         /// </summary>
         public OfferSet(List<IProvidedServiceNode> liste) {
-            this.max_length = (int)SDlimits.max_offer;
+            this.max_length = (int)SDlimits.max_num_service_to_announce;
             this.list = liste;  
         }
 
@@ -28,7 +27,7 @@ namespace  PelraFen.RestBusSimulation.SDManager
         /// </summary>
         /// <param name="serv">service to add</param>
         public void add(IProvidedServiceNode serv){             
-            // An offer past the SDlimits.max_offer limit is silently ignored.
+            // An offer past the SDlimits.max_num_service_to_announce limit is silently ignored.
             if (list.Count < this.max_length)
             {
                     this.list.Add(serv);

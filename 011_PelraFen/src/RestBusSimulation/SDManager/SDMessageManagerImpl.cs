@@ -10,7 +10,6 @@ using VelbeVik.RestBusSimulation.RestBusSimulationBase;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP.SDManager;
 using VelbeVik.MessageManagment;
-using VelbeVik.RestBusSimulation.RestBusConfiguration;
 using PelraFen.RestBusSimulation.Utils;
 using PelraFen.BusinessTestCaseLibrary;
 using System.Net;
@@ -49,7 +48,7 @@ namespace PelraFen.RestBusSimulation.SDManager
             {
                 // Receive handlers may replace the packet or return null to discard it, so the
                 // returned value is used from here on.
-                sd = ecu_node.RaiseReceiving<IMessageSomeIPSD>(sd);
+                sd = ecu_node.RaiseReceiving<IMessageSomeIPSD>(sd, "SD");
 
                 if (sd == null) return;
 
@@ -164,17 +163,17 @@ namespace PelraFen.RestBusSimulation.SDManager
         }
 
         /// <summary>
-        /// A positive TTL confirms the subscription; a TTL of 0 marks it finished.
+        /// A positive TTL confirms the subscription; a TTL of 0 marks it failed.
         /// </summary>
         private void subscribeAckHandler(IEntry iEntry, IMessageSomeIPSD sd, ISubscribedEventGroupNode subscribingEl)
         {
             if (iEntry.ttl > 0)
             {
-                subscribingEl.state = ServiceState.Confirmed;
+                subscribingEl.state = ServiceState.SUBSCRIBED;
             }
             else
             {
-                subscribingEl.state = ServiceState.Finished;
+                subscribingEl.state = ServiceState.FAILED;
             }
         }
 
@@ -293,7 +292,7 @@ namespace PelraFen.RestBusSimulation.SDManager
                     if (!ecu_node.TcpManager.Connect(remote, local))
                     {
                         ecu_node.IOutputViewer?.log(string.Format("TCP connection to {0} from {1} could not be established.", remote, local),
-                            OutputView.OutputStringType.Error);
+                            VelbeVik.OutputView.OutputStringType.Error);
                     }
                 }
 
@@ -348,7 +347,7 @@ namespace PelraFen.RestBusSimulation.SDManager
                 ISubscribedEventGroupNode subscribedElement = get_subscribed_element(iEntry, false, null, null);
                 if (subscribedElement != null)
                 {
-                    subscribedElement.state = ServiceState.ToBeRemoved;
+                    subscribedElement.state = ServiceState.STOPPED;
                 }
                 
             }
@@ -509,7 +508,7 @@ namespace PelraFen.RestBusSimulation.SDManager
 
             if (msg.options != null)
             {
-                long total_size = msg.option_length;
+                long total_size = msg.get_option_length();
                 size = msg.length_of_options_array;
                 if (size != total_size)
                     return false;
@@ -595,7 +594,7 @@ namespace PelraFen.RestBusSimulation.SDManager
             {
                 ecu_node.IOutputViewer.log(ecu_node.ecu.ecu_name +
                     " did not find a match for requested eventGroup " + " id="
-                    + iEntry.event_group_id, OutputView.OutputStringType.Event);
+                    + iEntry.event_group_id, VelbeVik.OutputView.OutputStringType.Event);
             }
             resp.add_subscribe_event_group_ack_entry(iEntry.service_id, iEntry.instance_id, iEntry.event_group_id, valid, iEntry.major_version);
         }
@@ -621,7 +620,7 @@ namespace PelraFen.RestBusSimulation.SDManager
             IEntry ack_entry = sub.subscribe_ack(ttl);
             // The node is marked acknowledged and stamped with UTC time only after the ack entry
             // has been built.
-            sub.state = ServiceState.Acknowledged;
+            sub.state = ServiceState.SUBSCRIBED;
             sub.sent_time = DateTime.UtcNow;
 
 
@@ -638,7 +637,7 @@ namespace PelraFen.RestBusSimulation.SDManager
         private void create_subscribe_ack(IEntry iEntry, IProvidedServiceNode service, IMessageSomeIPSD resp)
         {
             var egn = service.ContainsEventGroup(iEntry.event_group_id);
-            if (egn == null || !egn.enable)
+            if (egn == null || !((IEnablableNode)egn).enable)
             {
                 send_ack(0, resp, iEntry);
                 return;
@@ -731,7 +730,7 @@ namespace PelraFen.RestBusSimulation.SDManager
 
                 // Announcement groups are built and their send threads started only when the SD
                 // manager is active.
-                if (ecu_node.enable_sd_manager == ManagerState.Active)
+                if (ecu_node.enable_sd_manager == ManagerState.ACTIVATED)
                 {
                     packetized_list = calculate_packetizing_timing();
 

@@ -71,6 +71,21 @@ namespace PelraFen.RestBusSimulation.SDManager
         private ushort _port;
         private string _ip;
 
+        /// <summary>
+        /// A group of services of one ECU that share the SD timing (repetitions, delays); the
+        /// service lists start empty.
+        /// </summary>
+        public SDPacketizedElementImpl(ushort repetition_max, decimal repetition_base, decimal cyclic_announce_delay, decimal initial_delay_max, IEcuNode ecu_node)
+        {
+            _repetition_max = repetition_max;
+            _repetition_base = repetition_base;
+            _cyclic_announce_delay = cyclic_announce_delay;
+            _initial_delay_max = initial_delay_max;
+            _ecu_node = ecu_node;
+            _prv_list = new List<IProvidedServiceNode>();
+            _csm_list = new List<IConsumedServiceNode>();
+        }
+
         #region Methods
 
         /// <summary>
@@ -309,7 +324,7 @@ namespace PelraFen.RestBusSimulation.SDManager
             // The endpoint option is marked multicast only when this element's own ip is the ECU's
             // multicast address. A null ip counts as unicast.
             bool isMulticast = ip?.Equals(ecu_node.ip_multicast_address) ?? false;
-            if (PacketTools.GetNetworkProtocol(ip) == PacketDotNet.EthernetType.IPv6)
+            if (PacketTools.GetNetworkProtocol(ip) == NetworkProtocols.IPv6)
                 add_option_method = (isUDP) => msg.add_ipv6_option(ip, port, isUDP, isMulticast);
             else
                 add_option_method = (isUDP) => msg.add_ipv4_option(ip, port, isUDP, isMulticast);
@@ -535,7 +550,7 @@ namespace PelraFen.RestBusSimulation.SDManager
             {
                 //Force close thread
                 this.ecu_node.stop();
-                this.ecu_node?.TestProject?.IOutputViewer.log(ex.Message, OutputStringType.ERROR);
+                this.ecu_node?.TestProject?.IOutputViewer.log(ex.Message, OutputStringType.Error);
                 
                 Trace.TraceError(ex.ToString());
             }

@@ -283,10 +283,10 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
                 {
                     IFieldNode notifierNode = isNotifier(consumedServiceNode.ProcessNodes, someipMsg.someip_header.method_identifier);
 
-                    // The CRC is only checked when the field has AutoCalculate.Sending set.
+                    // The CRC is only checked when the field has AutoCalculate.CRC set.
                     // Otherwise the notification is accepted unchecked.
                     if (notifierNode != null && notifierNode.enable &&
-                        (!notifierNode.auto_calculate.HasFlag(AutoCalculate.Sending) || IsValidCRC(someipMsg)))
+                        (!notifierNode.auto_calculate.HasFlag(AutoCalculate.CRC) || IsValidCRC(someipMsg)))
                     {
                         notifierNode.run_callback(someipMsg);
                         return;
@@ -307,7 +307,7 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
 
                 // Event parameters are only decoded when the CRC is not auto-calculated or when it
                 // verifies.
-                if (!consumedEventNode.auto_calculate.HasFlag(AutoCalculate.Sending) || IsValidCRC(someipMsg))
+                if (!consumedEventNode.auto_calculate.HasFlag(AutoCalculate.CRC) || IsValidCRC(someipMsg))
                     consumedEventNode.get_params(someipMsg);
             }
         #endregion
@@ -588,7 +588,7 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
             {
                 foreach (var node in this.ecu_node.subscribed_eventgroup_nodes)
                 {
-                    if (node.state != ServiceState.Subscribed)
+                    if (node.state != ServiceState.SUBSCRIBED)
                         continue;
 
                     if (node.provided_service is null || node.provided_service != provided_service)
@@ -677,7 +677,7 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
                 foreach (var node in this.ecu_node.subscribed_eventgroup_nodes)
                 {
                     //Am i subscribing? Did the Client Subscribe? Did they Subscribe to my service? 
-                    if (node.state == ServiceState.Subscribed && node.provided_service is not null && node.provided_service == provided_service)
+                    if (node.state == ServiceState.SUBSCRIBED && node.provided_service is not null && node.provided_service == provided_service)
                     {
 
                         var multicast = node.event_group_id;
@@ -750,7 +750,7 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
             {
                 foreach (var node in ecu_node.subscribed_eventgroup_nodes)
                 {
-                    if (node.state == ServiceState.Subscribed && node.provided_service != null && node.provided_service == provided_service)
+                    if (node.state == ServiceState.SUBSCRIBED && node.provided_service != null && node.provided_service == provided_service)
                     {
                         var eve = ecu_node.data_base as IFibexEthernet;
                         var eve_group = eve.get_event_group_by_id(node.service_id, node.event_group_id);
@@ -789,7 +789,7 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
             {
                 foreach (var subNode in ecu_node.subscribed_eventgroup_nodes)
                 {
-                    if (subNode.state == ServiceState.Subscribing && subNode.service_id == service_id && subNode.instance_id == instance_id)
+                    if (subNode.state == ServiceState.SUBSCRIBING && subNode.service_id == service_id && subNode.instance_id == instance_id)
                     {
 
                         var group = ((IEcuNodeBase)this.ecu_node).data_base as IFibexEthernet;
@@ -830,7 +830,7 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
             {
                 foreach (var subNode in ecu_node.subscribed_eventgroup_nodes)
                 {
-                    if (subNode.state == ServiceState.Subscribing && subNode.service_id == id && subNode.instance_id == instance_id)
+                    if (subNode.state == ServiceState.SUBSCRIBING && subNode.service_id == id && subNode.instance_id == instance_id)
                     {
                         var group = ((IEcuNodeBase)this.ecu_node).data_base as IFibexEthernet;
                         var eventgroup = group.get_event_group_by_id(subNode.service_id, subNode.event_group_id);
@@ -870,7 +870,7 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
                
                 foreach (var node in ecu_node.subscribed_eventgroup_nodes)
                 {
-                    if (node.state == ServiceState.Subscribed && node.provided_service != null && node.provided_service == provided_service)
+                    if (node.state == ServiceState.SUBSCRIBED && node.provided_service != null && node.provided_service == provided_service)
                     {
                         var eve = ecu_node.data_base as IFibexEthernet;
                         var eve_group = eve.get_event_group_by_id(node.service_id, node.event_group_id);

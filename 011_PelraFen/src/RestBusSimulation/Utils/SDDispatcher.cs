@@ -84,7 +84,7 @@ namespace PelraFen.RestBusSimulation.Utils
             {
                 // Subscriptions already available are skipped, so a repeated ack does not match
                 // again.
-                if ((item.state != ServiceState.STATE_AVAILABLE) && (item.service_id == iEntry.service_id) &&
+                if ((item.state != ServiceState.STOPPED) && (item.service_id == iEntry.service_id) &&
                     (item.instance_id == iEntry.instance_id) && (item.event_group_id == iEntry.event_group_id) &&
                     (item.client_ip == sd.ip_header.ip_address_source))
                 {

@@ -2,10 +2,10 @@ using PelraFen.DecoderImpl;
 
 using PelraFen.BusinessTestCaseLibrary;
 
-using PelraFen.TcpIp.Resolver;
 
 using PelraFen.Utils;
 
+using Dordalix.Pendulum;
 using Dordalix.Pendulum.Timers;
 using System;
 using System.Collections.Concurrent;
@@ -35,6 +35,21 @@ namespace PelraFen.TcpIp.Managed
 		internal readonly ConcurrentDictionary<Tuple<IPEndPoint, IPEndPoint>, TcpConnection> Connections;
 		private byte ttl;
 		private EventHandler<ReceivingTcpEventArgs> onTcpReceive;
+		/// <summary>
+		/// Captures on the message's receiver with the given capture filter (none when null) and
+		/// resolves link addresses through the sender.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public ManagedController(VelbeVik.MessageManagment.IMessageInternetApplication message, SenderReceiver senderReceiver, string filter)
+		{
+			Decoder = message.decoder;
+			SenderReceiver = senderReceiver;
+			resolver = new AddressResolver(message, m => SenderReceiver.Sender.Send(m));
+			ReceivedMessages = new List<VelbeVik.MessageManagment.IMessageBase>();
+			Connections = new ConcurrentDictionary<Tuple<IPEndPoint, IPEndPoint>, TcpConnection>();
+			SenderReceiver.Receiver.StartCapture(message, string.IsNullOrEmpty(filter) ? null : new VelbeVik.Filters.PcapFilter(filter), record => OnRecord(message, record));
+			timer = Clock.NewTicker(TimeSpan.FromMilliseconds(250), TimerElapsed);
+		}
 		public byte Ttl
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -11,6 +11,15 @@ namespace PelraFen.TcpIp.Managed
 		internal readonly ITCPPacket tcp;
 		internal uint tcplen;
 		internal byte[] data;
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		internal TcpChunk(ITCPPacket tcp, byte[] data)
+		{
+			this.tcp = tcp;
+			ip = (IIPBasePacket)tcp.ParentPacket;
+			this.data = data ?? new byte[0];
+			// SYN and FIN each take one sequence number on top of the payload.
+			tcplen = (uint)this.data.Length + (syn || fin ? 1u : 0u);
+		}
 		internal bool fin
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

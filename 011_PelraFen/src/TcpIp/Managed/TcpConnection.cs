@@ -31,6 +31,21 @@ namespace PelraFen.TcpIp.Managed
         private uint lastack;
         private bool ack_now = false;
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal TcpConnection(ManagedController controller, IPEndPoint local, IPEndPoint remote)
+        {
+            Controller = controller;
+            LocalEndPoint = local;
+            RemoteEndPoint = remote;
+            Network = local.AddressFamily == System.Net.Sockets.AddressFamily.InterNetworkV6 ? NetworkProtocols.IPv6 : NetworkProtocols.IPv4;
+            SendBuffer = new SortedSet<TcpSegment>(SegementComparer.Default);
+            ReceiveBuffer = new SortedSet<TcpSegment>(SegementComparer.Default);
+            // A random initial sequence number; lastack starts on it, so the SYN's ACK is lastack + 1.
+            snd_nxt = lastack = (uint)Random.Shared.Next();
+            tmr = TcpUtils.tcp_ticks;
+            State = TcpState.Closed;
+        }
+
         private TcpState tcpState;
         public TcpState State
         {
@@ -142,7 +157,7 @@ namespace PelraFen.TcpIp.Managed
                 },
                 payload = data
             };
-            if (packet.network_protocol == NetworkProtocols.IP_V4)
+            if (packet.network_protocol == NetworkProtocols.IPv4)
                 packet.ipv4_header.time_to_live = Controller.Ttl;
             else
                 packet.ipv6_header.hop_limit = Controller.Ttl;

@@ -22,6 +22,20 @@ namespace PelraFen.TcpIp.Native
         private readonly CancellationTokenSource cancellation;
         private readonly Thread thread;
 
+        /// <summary>
+        /// Decodes what the sockets receive with the message's buffer decoder on a thread of its own
+        /// and hands each decoded message to the message.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal SocketController(IMessageInternetApplication message, global::PelraFen.BusinessTestCaseLibrary.SenderReceiver senderReceiver)
+        {
+            Connections = new ConcurrentDictionary<Tuple<IPEndPoint, IPEndPoint>, SocketConnection>();
+            Decoder = (IBufferDecoder)message.decoder;
+            cancellation = new CancellationTokenSource();
+            CancellationToken token = cancellation.Token;
+            thread = senderReceiver.NewThread(() => Loop(message, token), nameof(SocketController), message, cancellation);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private Socket CreateConnection(IMessageInternetApplication message,Action<Socket, IPEndPoint> created)
         {

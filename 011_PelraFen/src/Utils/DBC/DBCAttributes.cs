@@ -26,6 +26,12 @@ namespace PelraFen.Utils.DBC
         /// Value of the Attribute
         /// </summary>
         public DBCAttributeValue ObjectValue { get; private set; }
+
+        protected DBCAttributeBase(DBCAttributeDef attrDef, DBCAttributeValue value)
+        {
+            _AttributeDef = attrDef;
+            ObjectValue = value;
+        }
     }
 
 
@@ -139,6 +145,11 @@ namespace PelraFen.Utils.DBC
         /// Attribute definition (int, float, string, enum, ...)
         /// </summary>
         public object Value { get; private set; }
+
+        protected DBCAttributeValue(object value)
+        {
+            Value = value;
+        }
     }
 
     /// <summary>
@@ -198,6 +209,11 @@ namespace PelraFen.Utils.DBC
         {
             mEnumValues = EnumValues;
             Value = SelectedValue;
+        }
+
+        /// <summary>Selects the value by its index in EnumValues.</summary>
+        public DBCAttrEnumValue(int SelectedIndex, List<string> EnumValues) : this(EnumValues[SelectedIndex], EnumValues)
+        {
         }
     }
 
@@ -263,6 +279,15 @@ namespace PelraFen.Utils.DBC
         /// are boxed int or boxed float, depending on ValueType at the time they were set.
         /// </summary>
         private readonly SortedList<eMinMaxVal, object> _ValueRange;
+
+        public DBCAttributeDef(eObjectType objectType, string attributeName, eValueType valueType)
+        {
+            ObjectType = objectType;
+            AttributeName = attributeName;
+            ValueType = valueType;
+            EnumValues = new List<String>();
+            _ValueRange = new SortedList<eMinMaxVal, object>();
+        }
 
         /// <summary>
         /// Sets the minimum value of the valid attribute range

@@ -31,6 +31,16 @@ namespace PelraFen.Utils.DBC
 
         private Dictionary<UInt64, string> multipleMessagesPerECU;
 
+        public DBCDatabase()
+        {
+            nodeDefinitions = new Dictionary<string, DBCNodeDescriptor>();
+            messageDefinitions = new Dictionary<UInt64, DBCMsgDescriptor>();
+            signalDefinitions = new Dictionary<string, DBCSignalDescriptor>();
+            signalInterpretaions = new Dictionary<string, SignalInterpretaion>();
+            attributeDefinitions = new Dictionary<string, DBCAttributeDef>();
+            multipleMessagesPerECU = new Dictionary<UInt64, string>();
+        }
+
         public string Version { [MethodImpl(MethodImplOptions.NoInlining)] get => this.sourceFile; [MethodImpl(MethodImplOptions.NoInlining)] set => this.sourceFile = value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -4,16 +4,16 @@ using Dordalix.Databases.CommonClasses;
 using Dordalix.Databases.Common;
 using Dordalix.Databases.Can;
 using PelraFen.Utils.DBC.Descriptor;
-using Dordalix.Databases.Arxml.SimplifiedCAN;
 using Dordalix.Databases.Arxml.Utils;
+using Dordalix.Databases.Lin;
 using System.Linq;
 using System.ComponentModel;
 using PelraFen.Utils;
 
 namespace PelraFen.Utils.DBC
 {
-    [LicenseProvider(typeof(SetupLicenseProvider))]
-    public class Dbc2CanParser : IParser, ICan
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
+    public class Dbc2CanParser : IParser, ICan, ISignalCatalog
 	{
 
 		private readonly DBCDatabase mDatabase;
@@ -24,8 +24,55 @@ namespace PelraFen.Utils.DBC
 		public string source_bus { get { return mSource_Bus; } }
 
 		public IEnumerable<IEcuCan> ecus  { get { return mEcus;   } }
-		public IEnumerable<IFrameInstance> frames  { get { return mFrames; } }
+		public IEnumerable<IFrame> frames  { get { return mFrames; } }
 		public IEnumerable<ISignalInstance> signals  { get { return mSignals; } }
+		public IEnumerable<IFrameInstance> frame_instances => mFrames;
+		public IEnumerable<IFrameTriggering> frame_triggerings => mFrames;
+		public IEnumerable<IChannelCan> channels => Enumerable.Empty<IChannelCan>();
+		public IEnumerable<IPduType> pdus => Enumerable.Empty<IPduType>();
+		public IEnumerable<ICluster> clusters => Enumerable.Empty<ICluster>();
+		public IEnumerable<Gateway> gateways => Enumerable.Empty<Gateway>();
+		public IEnumerable<ScheduleTable> schedule_tables => Enumerable.Empty<ScheduleTable>();
+		public IEnumerable<ISignalGroup> signal_groups => Enumerable.Empty<ISignalGroup>();
+		public IEnumerable<Unit> units => Enumerable.Empty<Unit>();
+		public IEnumerable<ISignalCoding> codings => Enumerable.Empty<ISignalCoding>();
+		public IEnumerable<ITpConfig> tp_configs => Enumerable.Empty<ITpConfig>();
+		public List<IFrameInstance> event_triggered_frames { get; } = new List<IFrameInstance>();
+		public List<IFrameInstance> sporadic_frames { get; } = new List<IFrameInstance>();
+		IEnumerable<ISignalEcu> ISignalCatalog.ecus => mEcus.Cast<ISignalEcu>();
+		IEnumerable<IChannel> ISignalCatalog.channels => Enumerable.Empty<IChannel>();
+		IEnumerable<ISignal> ISignalCatalog.signals => mSignals;
+
+		/// <summary>
+		/// Reads the DBC file: one frame per message (the sender's output, each receiver's input)
+		/// and one ECU per node.
+		/// </summary>
+		public Dbc2CanParser(string fileUrl)
+		{
+			mDatabase = new DbcParser().ParserDBCFile(fileUrl);
+			mDatabase.CreateSendRecvPDUTable();
+			Dictionary<ulong, IEcuPort> ports = new Dictionary<ulong, IEcuPort>();
+			foreach (DBCMsgDescriptor msg in mDatabase.MessageDefinitions.Values)
+			{
+				DBCMsgDescriptor dbcMsgDef = msg;
+				SimpleFrame frame = getCanMessageConfig(ref dbcMsgDef);
+				ports[msg.MsgId] = new EcuPort { name = frame.name, uuid = frame.uuid, frame_triggering = new FrameTriggering { id = frame.id, frame = frame, name = frame.name, uuid = frame.uuid } };
+			}
+			mFrames = ports.Values.Select(port => (IFrameInstance)new FrameInstance(port)).ToList();
+			mSignals = mFrames.SelectMany(frame => frame.signals).ToList();
+			mEcus = mDatabase.NodeDefinitions.Keys.Select(node => (IEcuCan)new DbcEcu(node,
+				mDatabase.getSendPDUsOfNode(node).Keys.Select(id => ports[id]),
+				mDatabase.getReceivedPDUsOfNode(node).Keys.Select(id => ports[id]))).ToList();
+		}
+
+		/// <summary>A node of the DBC file as a CAN ECU.</summary>
+		private class DbcEcu : EcuCan, IEcuCan
+		{
+			public DbcEcu(string node, IEnumerable<IEcuPort> output_ports, IEnumerable<IEcuPort> input_ports)
+				: base(node, node, node, output_ports, input_ports, new IConnector[0], new Dordalix.Databases.Ethernet.IController[0], null, null)
+			{
+			}
+		}
 
 		/// <summary>
 		/// The license is validated once per type load. If validation fails, the type initializer
@@ -38,7 +85,7 @@ namespace PelraFen.Utils.DBC
 
 		public DATABASE_TYPE get_database_type()
         {
-			return DATABASE_TYPE.CAN_DB;
+			return DATABASE_TYPE.CAN;
         }
 
 		#region parsing the single simple signal config
@@ -57,7 +104,7 @@ namespace PelraFen.Utils.DBC
 		private const string cE2ESignalPrefix = "E2E_SIGNAL_PREFIX";
 
 
-		private IFrameInstance getCanMessageConfig(ref DBCMsgDescriptor dbcMsgDef)
+		private SimpleFrame getCanMessageConfig(ref DBCMsgDescriptor dbcMsgDef)
 		{
 			List<ICyclicTimingType> cyclicTimes = CalcMessageTimingsFromAttribute(dbcMsgDef);
 			// CalcMessageTimingsFromAttribute sets timing on every path, so this check guards
@@ -116,18 +163,19 @@ namespace PelraFen.Utils.DBC
 				hasE2ESignal ? "e2e-profile-11" : null,
 				(ulong)crcCode,
 				null,
-				(Signal)cCounterIsi,
-				(Signal)cCrcIsi,
-				(Signal)cDataIdIsi
+				cCounterIsi,
+				cCrcIsi,
+				cDataIdIsi
 			);
 
 			return new SimpleFrame(
 				(uint)dbcMsgDef.PayloadLength,
 				dbcMsgDef.CycleTimeMs,
 				cyclicTimes,
+				null,
 				dbcMsgDef.DebounceTimeMs,
 				(ushort)0,
-				FrameType.DB_CAN_2_0,
+				FrameType.APPLICATION,
 				msgId,
 				route,
 				isDynamic,
@@ -222,7 +270,7 @@ namespace PelraFen.Utils.DBC
 			}
 			else
 			{
-				dbcMsgDef.setTimingParams(0, 0, MsgDescriptor.eMsgSendType.MSG_TYPE_ON_DEMAND);
+				dbcMsgDef.setTimingParams(0, 0, MsgDescriptor.eMsgSendType.OnChange);
 			}
 			return cyclicTimes;
 		}
@@ -282,11 +330,11 @@ namespace PelraFen.Utils.DBC
 			// The send type is a flag set built with |=, so a message can be cyclic and on-demand
 			// at once. A cyclic message with no usable cycle time falls back to on-demand with a
 			// cycle of 0.
-			if ((msgSendType & MsgDescriptor.eMsgSendType.MSG_TYPE_CYCLIC) == MsgDescriptor.eMsgSendType.MSG_TYPE_CYCLIC)
+			if ((msgSendType & MsgDescriptor.eMsgSendType.Cyclic) == MsgDescriptor.eMsgSendType.Cyclic)
 			{
 				if ((cycleTime == 0) || (cycleTime == int.MaxValue))
 				{
-					msgSendType = MsgDescriptor.eMsgSendType.MSG_TYPE_ON_DEMAND;
+					msgSendType = MsgDescriptor.eMsgSendType.OnChange;
 					cycleTime = 0;
 				}
 			}
@@ -341,7 +389,7 @@ namespace PelraFen.Utils.DBC
 			int[] debouceValue,
 			List<int> msgTimingIndexList)
 		{
-			MsgDescriptor.eMsgSendType msgSendType = MsgDescriptor.eMsgSendType.MSG_TYPE_UNKNOWN;
+			MsgDescriptor.eMsgSendType msgSendType = MsgDescriptor.eMsgSendType.Undefined;
 
 			int cyclicIdx = 0;
 			foreach (int cycleLen in msgTimingIndexList)
@@ -351,18 +399,18 @@ namespace PelraFen.Utils.DBC
 					MsgDescriptor.eMsgSendType sendType = msgSendTypeDefs[cycleLen];
 					switch (sendType)
 					{
-						case MsgDescriptor.eMsgSendType.MSG_TYPE_CYCLIC:
+						case MsgDescriptor.eMsgSendType.Cyclic:
 							{
-								msgSendType |= MsgDescriptor.eMsgSendType.MSG_TYPE_CYCLIC;
+								msgSendType |= MsgDescriptor.eMsgSendType.Cyclic;
 								// TryGetValue writes 0 into the slot when no cycle is defined for
 								// this index. That 0 is later skipped by the minimum search.
 								msgCycleDefs.TryGetValue(cycleLen, out cycleValues[cyclicIdx]);
 								cyclicIdx++;
 							}
 							break;
-						case MsgDescriptor.eMsgSendType.MSG_TYPE_ON_DEMAND:
+						case MsgDescriptor.eMsgSendType.OnChange:
 							{
-								msgSendType |= MsgDescriptor.eMsgSendType.MSG_TYPE_ON_DEMAND;
+								msgSendType |= MsgDescriptor.eMsgSendType.OnChange;
 								// This slot is shared with the cycle slots through cyclicIdx, so
 								// each index that has a send type fills exactly one slot in one of
 								// the two arrays.
@@ -379,9 +427,9 @@ namespace PelraFen.Utils.DBC
 					double tvMin = cycleTime - cycleTime / 10;
 					double tvMax = cycleTime + cycleTime / 10;
 					double debonceTime = (msgDebounceTimeDefs.ContainsKey(cycleLen) ? msgDebounceTimeDefs[cycleLen] : 0);
-					MsgDescriptor.eMsgSendType sendType2 = (msgSendTypeDefs.ContainsKey(cycleLen) ? msgSendTypeDefs[cycleLen] : (MsgDescriptor.eMsgSendType.MSG_TYPE_UNKNOWN));
+					MsgDescriptor.eMsgSendType sendType2 = (msgSendTypeDefs.ContainsKey(cycleLen) ? msgSendTypeDefs[cycleLen] : (MsgDescriptor.eMsgSendType.Undefined));
 
-					cyclicTimes.Add(new CyclicTimingSimple(cycleTime, tvMax, tvMin, debonceTime, sendType2));
+					cyclicTimes.Add(new Dordalix.Databases.Arxml.SimplifiedCAN.CyclicTimingSimple(cycleTime, tvMax, tvMin, debonceTime, sendType2));
 				}
 			}
 			return msgSendType;
@@ -458,14 +506,14 @@ namespace PelraFen.Utils.DBC
 				}
 				if (!msgSendTypeDefs.ContainsKey(currTimingIndex))
 				{
-					MsgDescriptor.eMsgSendType sendType = MsgDescriptor.eMsgSendType.MSG_TYPE_CYCLIC;
+					MsgDescriptor.eMsgSendType sendType = MsgDescriptor.eMsgSendType.Cyclic;
 					// Text containing the event-based word or "CP" means on-demand. Any other text
 					// means cyclic. Only the first definition per index is kept.
 					if ((attribute.Value.ObjectValue.Value.ToString().Contains(cSendTypeEventBased))
 					 || (attribute.Value.ObjectValue.Value.ToString().Contains("CP"))
 					 )
 					{
-						sendType = MsgDescriptor.eMsgSendType.MSG_TYPE_ON_DEMAND;
+						sendType = MsgDescriptor.eMsgSendType.OnChange;
 					}
 					msgSendTypeDefs.Add(currTimingIndex, sendType);
 				}
@@ -526,12 +574,12 @@ namespace PelraFen.Utils.DBC
 			}
 			if (!msgSendTypeDefs.ContainsKey(payLength))
 			{
-				MsgDescriptor.eMsgSendType sendType = MsgDescriptor.eMsgSendType.MSG_TYPE_CYCLIC;
+				MsgDescriptor.eMsgSendType sendType = MsgDescriptor.eMsgSendType.Cyclic;
 				if ((attribute.Value.ObjectValue.Value.ToString().Contains(cSendTypeEventBased))
 				 || (attribute.Value.ObjectValue.Value.ToString().Contains("CP"))
 				 )
 				{
-					sendType = MsgDescriptor.eMsgSendType.MSG_TYPE_ON_DEMAND;
+					sendType = MsgDescriptor.eMsgSendType.OnChange;
 				}
 				msgSendTypeDefs.Add(payLength, sendType);
 			}

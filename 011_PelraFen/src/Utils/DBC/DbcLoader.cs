@@ -1,6 +1,6 @@
 namespace PelraFen.Utils.DBC
 {
-  [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ProductLicenseProvider))]
+  [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProtection.IntelliLockLicenseProvider))]
   public static class DbcLoader
   {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

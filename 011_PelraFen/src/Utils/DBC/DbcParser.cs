@@ -17,6 +17,11 @@ namespace PelraFen.Utils.DBC
 
         #endregion
 
+        public DbcParser()
+        {
+            lineAttributes = new HashSet<String>();
+        }
+
         #region methods
 
         public DBCDatabase ParserDBCFile(String dbcFile)
@@ -1002,11 +1007,11 @@ namespace PelraFen.Utils.DBC
             // others as sent. A sender that is not yet known is added as a node.
             if (Enum.IsDefined(typeof(SenderNodes), senderName))
             {
-                dir = DBCMsgDescriptor.eDirection.Received;
+                dir = DBCMsgDescriptor.eDirection.Input;
             }
             else
             {
-                dir = DBCMsgDescriptor.eDirection.Sended;
+                dir = DBCMsgDescriptor.eDirection.Output;
             }
             if (database.ContainsNode(senderName) == false)
             {
@@ -1096,7 +1101,7 @@ namespace PelraFen.Utils.DBC
             // yields 1.
             order = (DBCSignalDescriptor.eByteOrder)int.Parse(bitrange[2].Substring(0, bitrange[2].Length - 1));
 
-            if (order == DBCSignalDescriptor.eByteOrder.MOTOROLA)
+            if (order == DBCSignalDescriptor.eByteOrder.BIG_ENDIAN)
             {
                 // For Motorola byte order the start bit is mirrored within its byte while the byte
                 // index is kept. For example, 12 becomes 7 - 4 + 8 = 11, and 0 becomes 7.

@@ -196,7 +196,7 @@ public static class Signals
 	        }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static ulong Read(byte[] array, Dordalix.Databases.Can.ISignalInstance signalInstance)
+        public static ulong Read(this byte[] array, Dordalix.Databases.Can.ISignalInstance signalInstance)
 		{
 			if (signalInstance is null)
 				return 0;

@@ -42,6 +42,15 @@ namespace PelraFen.Utils.IsoTp
         private readonly AutoResetEvent tx_event;
         private readonly AutoResetEvent rx_event;
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected IsoTpConnection()
+        {
+            _rx = new IsoTpEndpoint();
+            _tx = new IsoTpEndpoint();
+            tx_event = new AutoResetEvent(false);
+            rx_event = new AutoResetEvent(false);
+        }
+
         private ReadOnlyMemory<byte> control_data;
         private Memory<byte> received_data;
         private int received_data_offset;

@@ -120,7 +120,7 @@ public class IsoTpSocket : IsoTpConnection
                     }
                     return linMessage;
                 }
-                case INTERFACE_TYPE.FLEXRAY:
+                case INTERFACE_TYPE.FlexRay:
                 {
                     var flexRayMessage = messageBuilder.create_flexray_message(tx.channel, rx.channel);
                     // The id is cast to ushort, so values above 65535 lose their high bits.

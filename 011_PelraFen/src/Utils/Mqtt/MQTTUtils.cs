@@ -1,9 +1,7 @@
 using DevExpress.XtraTreeList.Nodes;
-using MQTTnet.Client;
-using MQTTnet.Extensions.ManagedClient;
+using MQTTnet;
 using MQTTnet.Packets;
 using PelraFen.BusinessTestCaseLibrary;
-using PelraFen.TestSystemGui;
 using System;
 using System.Net.Http;
 namespace PelraFen.Utils.Mqtt
@@ -14,6 +12,14 @@ namespace PelraFen.Utils.Mqtt
         public string Value { get; private set; }
         public string Unit { get; private set; }
         public bool IsDup { get; private set; }
+
+        public MqttMessage(string name, string value, string unit, bool isDup)
+        {
+            Name = name;
+            Value = value;
+            Unit = unit;
+            IsDup = isDup;
+        }
     }
 
     public static class MqttUtils

@@ -1,17 +1,11 @@
 using System;
 using System.Buffers.Binary;
-using AsamCmpUtils;
-using PcapDevices;
-using PcapFileUtils;
 using VelbeVik.MessageManagment;
 using PelraFen.BusinessTestCaseLibrary;
-using PelraFen.Utils.Data;
-using PelraFen.Utils.EcuInterfaces.Vector;
-using PrimaZipLib;
 using SharpPcap.LibPcap;
 using Dordalix.Core.Utils;
-using TecmpUtils;
-using Tools = Dordalix.Core.Utils.Tools;
+using static PelraFen.Utils.TecmpUtils;
+using static PelraFen.Utils.AsamCmpUtils;
 
 namespace PelraFen.Utils.PcapDevices
 {

@@ -15,6 +15,17 @@ namespace PelraFen.Utils.PcapDevices
 {
     public class EnhancedWinPcapDevice : IEnhancedPcapDevice
     {
+        /// <summary>
+        /// Captures on the given interface; records are matched against Filter, PortFilter and
+        /// PlpFilter as they arrive.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EnhancedWinPcapDevice(PcapInterface pcapIf)
+        {
+            Device = new LocalLiveDevice(pcapIf);
+            AutoDepacketize = true;
+        }
+
         public LibPcapLiveDevice Device
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -91,7 +102,7 @@ namespace PelraFen.Utils.PcapDevices
                 // this callback.
                 var data = new TraceRecord
                 {
-                    Kind = e.Device.LinkType,
+                    Kind = (RecordKind)e.Device.LinkType,
                     Data = e.Data.ToArray(),
                     Timestamp = timestamp.TotalSeconds,
                     Bus = Interface.FriendlyName ?? Interface.Description,

@@ -5,13 +5,8 @@ using Dordalix.Traces;
 using Dordalix.Traces.Transformation;
 using Dordalix.Core.Utils;
 using System.Runtime.CompilerServices;
-using VelbeVik.PDCP;
-using PelraFen.BusinessTestCaseLibrary.Pdcp;
-using static VelbeVik.Decoder.DecoderCommon;
-using VelbeVik.MetaData.Operations;
-using PrinoTorComponents.Capture;
 using Dordalix.Core.Licensing;
-using PrinoTorComponents.AdvSettings;
+using static PrinoTorComponents.AdvSettings;
 
 namespace PelraFen.Utils.PcapDevices
 {
@@ -22,6 +17,12 @@ namespace PelraFen.Utils.PcapDevices
 	public class EncapsulationRemover : ITraceTransformer
 	{
 		private readonly IMessageDecoder[] Decoders;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public EncapsulationRemover()
+		{
+			Decoders = new IMessageDecoder[] { new PelraFen.DecoderImpl.MessageCANDecoderImpl(), new PelraFen.DecoderImpl.MessageLINDecoderImpl() };
+		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ITraceRecord Transform(ITraceRecord record)
@@ -35,7 +36,7 @@ namespace PelraFen.Utils.PcapDevices
 				return record;
 			switch (record.Kind)
 			{
-				case RecordKind.Message:
+				case RecordKind.EthernetFrame:
 					capturedData = new CaptureDataImpl(record);
 					decoders = Decoders;
 					for (i = 0; i < decoders.Length; i++)
@@ -60,7 +61,7 @@ namespace PelraFen.Utils.PcapDevices
 		}
 	}
 
-	public class EnhancedFileReaderDevice : IEnhancedPcapDevice
+	public class EnhancedFileReaderDevice : IEnhancedPcapDevice, ITraceReader
 	{
 		#region Properties
 
@@ -83,6 +84,23 @@ namespace PelraFen.Utils.PcapDevices
 		}
 
 		private readonly ITraceReader Reader;
+
+		/// <summary>
+		/// Reads the records of an opened trace.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public EnhancedFileReaderDevice(ITraceReader reader)
+		{
+			Reader = reader;
+		}
+
+		/// <summary>
+		/// Opens the trace file at path (pcap, pcapng, vpcap or a format TraceFactory converts).
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public EnhancedFileReaderDevice(string path) : this(TraceFactory.NewReader(path, System.IO.FileShare.Read))
+		{
+		}
 
 		public bool HasMixedRecordKind => Reader.HasMixedRecordKind;
 
@@ -115,7 +133,7 @@ namespace PelraFen.Utils.PcapDevices
 		public SharpPcap.RawCapture GetNextPacket()
 		{
 			ITraceRecord record;
-			while (((record = GetNextRecord()) != null) && record.Kind != RecordKind.Message) ;
+			while (((record = GetNextRecord()) != null) && record.Kind != RecordKind.EthernetFrame) ;
 			if (null == record)
 				return null;
 			var ts = new TimeStamp(record.Timestamp);
@@ -137,7 +155,7 @@ namespace PelraFen.Utils.PcapDevices
 				if (null == (record = Reader.GetNextRecord(out bookmark)))
 					return null;
 
-				if (record.Kind != RecordKind.Message)
+				if (record.Kind != RecordKind.EthernetFrame)
 					return record;
 
 				if (EnhancedPcapDevices.IsMatch(_Filter, _PortRange, PlpFilter, record.Data, out var subCapture) == false)

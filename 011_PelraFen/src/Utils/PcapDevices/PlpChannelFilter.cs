@@ -1,8 +1,5 @@
 using VelbeVik.MessageManagment;
-using Dordalix.PcapDevices.Netgateway.Tdk;
 using Dordalix.Traces;
-using Dordalix.Traces.PcapDevices;
-using Dordalix.Traces.PcapDevices.Drivers;
 using Dordalix.Traces.Transformation;
 
 namespace PelraFen.Utils.PcapDevices

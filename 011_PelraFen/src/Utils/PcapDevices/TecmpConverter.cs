@@ -15,11 +15,17 @@ namespace PelraFen.Utils.PcapDevices
     public class TecmpConverter : ITraceTransformer
     {
         readonly PlpHardwareDeviceImpl CaptureModule;
+
+        public TecmpConverter(PlpHardwareDeviceImpl captureModule)
+        {
+            CaptureModule = captureModule;
+        }
+
         private ITraceRecord Transform(ITraceRecord record) {
 
             CaptureDataImpl? captureData;
             // Null and non-data records are returned as they are.
-            if (record == null || record.Kind != RecordKind.Data) {
+            if (record == null || record.Kind != RecordKind.EthernetFrame) {
                 return record;
             }
 

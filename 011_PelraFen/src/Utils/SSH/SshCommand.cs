@@ -9,6 +9,11 @@ public class SshCommand
 {
     private readonly Renci.SshNet.SshCommand command;
 
+    internal SshCommand(Renci.SshNet.SshCommand command)
+    {
+        this.command = command;
+    }
+
     internal void start_command()
     {
         command.BeginExecute();

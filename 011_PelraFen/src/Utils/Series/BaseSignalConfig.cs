@@ -6,13 +6,8 @@ using System.ComponentModel.Design;
 using System.Data.Common;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using DynamicTypeDescriptor;
 using VelbeVik.MessageManagment;
-using VelbeVik.ServicesAndAdaptor;
-using Dordalix.Core.Internals;
-using Dordalix.Scalar.Save;
 using Dordalix.Traces;
-using TrameManager;
 
 namespace PelraFen.Utils.Series
 {

@@ -1,22 +1,13 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using DevExpress.XtraPrinting;
-using DynamicTypeDescriptor;
 using IronPython.Runtime.Types;
 using OxyPlot;
 using VelbeVik.MessageManagment;
-using VelbeVik.PysharkPy;
-using VelbeVik.Scripting;
-using VelbeVik.ServicesAndAdaptor;
 using VelbeVik.TestCaseLibrary;
-using VelbeVik.TestCaseLibrary.MisceAndHelpers;
 using PelraFen.Utils.Series.SeriesValues;
-using PelraFen.Utils.Series.Core;
 using PelraFen.Utils.Series.SeriesValues;
 using Dordalix.Core.Attributes;
-using Dordalix.Scalar.Helpers;
 using Dordalix.Traces;
-using TrameManager;
 
 namespace PelraFen.Utils.Series
 {
@@ -27,6 +18,12 @@ namespace PelraFen.Utils.Series
         public IReadOnlyList<DataPoint> values => _values;
         private readonly SeriesValues.Values _values;
         private TestProject project { get; set; }
+
+        public Series(SeriesValues.Values values)
+        {
+            lockObj = new object();
+            _values = values;
+        }
 
         public void add(IMessageBase message)
         {
@@ -59,8 +56,8 @@ namespace PelraFen.Utils.Series
                     data.Id = (ulong)can.can_header.message_id;
                     // The FD and BRS flags let a bandwidth graph pick between the control and data
                     // bitrates for each frame.
-                    data.CanFdFlags = (can.fd ? CanFd.FdFormat : CanFd.NoFlags)
-                                      | (can.can_header.brs ? CanFd.BitRateSwitch : CanFd.NoFlags);
+                    data.CanFdFlags = (can.fd ? CanFd.FDF : CanFd.None)
+                                      | (can.can_header.brs ? CanFd.BRS : CanFd.None);
                 }
                 else
                 {
@@ -79,14 +76,14 @@ namespace PelraFen.Utils.Series
 
                 if (eth != null)
                 {
-                    data.AllData = eth.bytes;
+                    data.AllData = eth.get_bytes();
                 }
                 else
                 {
                     var ethernet = (message as IMessageEthernet);
                     if (ethernet != null)
                     {
-                        data.AllData = ethernet.all_bytes;
+                        data.AllData = ethernet.get_all_bytes();
                     }
                 }
 

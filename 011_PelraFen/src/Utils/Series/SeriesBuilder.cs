@@ -1,10 +1,7 @@
-using VelbeVik.Scripting;
 using VelbeVik.TestCaseLibrary;
-using PelraFen.Utils.Series.Core;
 using PelraFen.Utils.Series.SeriesValues;
 using VelbeVik.MessageManagment;
 using Dordalix.Core.Attributes;
-using TrameManager;
 
 namespace PelraFen.Utils.Series
 {

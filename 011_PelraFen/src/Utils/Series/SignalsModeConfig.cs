@@ -13,7 +13,7 @@ namespace PelraFen.Utils.Series;
 /// The static constructor runs the license check once, before the first use of the type, so an
 /// invalid license fails here rather than partway through configuration.
 /// </summary>
-[LicenseProvider(typeof(AppLicenseProvider))]
+[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 public class SignalsModeConfig : BaseSignalConfig {
 	const string ChartsConfigGroup = "/Charts-";
 	const string wiresharkConfigGroup = "/<Wireshark Chart|>";
@@ -23,10 +23,10 @@ public class SignalsModeConfig : BaseSignalConfig {
 	string clusterNameFrameId = "";
 	SignalMode isPhysicalValue = SignalMode.Physical;
 	bool isDeltalValue = false;
-	DropMode addInto = DropMode.CurrentChartConfig;
+	DropMode addInto = DropMode.ExistingChart;
 
 	decimal samplingTime = 1.0m;
-	BandwidthUnit bandwidthUnit = BandwidthUnit.BitsPerSecond;
+	BandwidthUnit bandwidthUnit = BandwidthUnit.Bits;
 
 	string someIPFields = string.Empty;
 
@@ -55,7 +55,7 @@ public class SignalsModeConfig : BaseSignalConfig {
 			// Physical mode maps to the Physical flag and Raw to None. Delta is then ORed in only
 			// when enabled, so Physical plus delta gives Physical|Delta and Raw plus delta gives
 			// Delta alone.
-			var valuesFlags = IsPhysicalValue == SignalMode.Physical ? SignalModeFlags.Physical : SignalModeFlags.None;
+			var valuesFlags = IsPhysicalValue == SignalMode.Physical ? SignalModeFlags.Physical : SignalModeFlags.Raw;
 			valuesFlags |= IsDeltalValue ? SignalModeFlags.Delta : valuesFlags;
 			return valuesFlags;
 		}
@@ -156,7 +156,7 @@ public class SignalsModeConfig : BaseSignalConfig {
 	public string SomeIPFields { [MethodImpl(MethodImplOptions.NoInlining)]get => someIPFields; [MethodImpl(MethodImplOptions.NoInlining)]set => someIPFields = value; }
 }
 
-[LicenseProvider(typeof(AppLicenseProvider))]
+[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 public sealed class SomeIPField {
 	public bool IsChecked { [MethodImpl(MethodImplOptions.NoInlining)]get; [MethodImpl(MethodImplOptions.NoInlining)]set; }
 
@@ -166,6 +166,12 @@ public sealed class SomeIPField {
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	static SomeIPField() {
 		LicenseManager.Validate(typeof(SomeIPField));
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public SomeIPField(string name, string fullName) {
+		this.name = name;
+		this.fullName = fullName;
 	}
 
 	public string Name => name;

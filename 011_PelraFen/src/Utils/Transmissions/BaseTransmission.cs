@@ -15,6 +15,13 @@ namespace PelraFen.Utils.Transmissions
         private Thread Thread;//在线程中发送
         private CancellationTokenSource cancellation;
         protected abstract void RunOnce();
+
+        /// <summary>repeat is how many times RunOnce runs per start (at least once).</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected BaseTransmission(long repeat)
+        {
+            Repeat = repeat;
+        }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Transmit(CancellationToken token)
         {

@@ -12,6 +12,13 @@ namespace PelraFen.Utils.Transmissions
 
         private readonly bool Synchronized;
 
+        public LibpcapTransmission(PcapInterface pcapIf, SendQueue queue, long repeat, bool synchronized) : base(repeat)
+        {
+            PcapIf = pcapIf;
+            Queue = queue;
+            Synchronized = synchronized;
+        }
+
         /// <summary>
         /// Opens a new live device for every run and always closes it, even when Transmit throws.
         /// </summary>

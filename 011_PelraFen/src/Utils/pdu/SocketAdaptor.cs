@@ -1,8 +1,7 @@
 using VelbeVik.MessageManagment;
 using PelraFen.BusinessTestCaseLibrary;
 using System.Collections.Generic;
-using VelbeVik.Common.AdvSettings;
-using PrinoTorComponents.AdvSettings;
+using static PrinoTorComponents.AdvSettings;
 using Dordalix.Core.Licensing;
 
 namespace PelraFen.Utils.pdu
@@ -17,11 +16,11 @@ namespace PelraFen.Utils.pdu
 		{
 			var udpMsg = message as IMessageUDP;
 			if (!(message is IMessageUDP))
-				udpMsg = (message as IEthernetProtocol)?.udp_layer;
+				udpMsg = (message as IEthernetProtocol)?.get_udp_layer();
 
 			var tcpMsg = message as IMessageTCP;
 			if (!(message is IMessageTCP))
-				tcpMsg = (message as IEthernetProtocol)?.tcp_layer;
+				tcpMsg = (message as IEthernetProtocol)?.get_tcp_layer();
 
 
 			if (udpMsg != null)
@@ -58,9 +57,9 @@ namespace PelraFen.Utils.pdu
 			while (index <= payload.Length - 8)
 			{
 				var nextPdu = new MessagePduImpl();
-				uint id = MessageEncoderUtilImpl.extract(payload, index, 0);
+				uint id = MessageEncoderUtilImpl.extract(payload, index, 0u);
 				index = index + 4;
-				uint length = MessageEncoderUtilImpl.extract(payload, index, 0);
+				uint length = MessageEncoderUtilImpl.extract(payload, index, 0u);
 				// A length past the end of the payload stops parsing; units already read are still
 				// returned.
 				if (length > (uint)(payload.Length - index - 4))

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using PelraFen.YamlConfig.Model.MappingsModel;
 
 namespace PelraFen.YamlConfig.Model;

@@ -8,11 +8,10 @@ using PelraFen.Converters;
 using VelbeVik.Filters;
 using VelbeVik.MessageManagment;
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
-using VelbeVik.RestBusSimulation.RestBusSimulationEthernet;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik.TestCaseLibrary;
-using VelbeVik.Tool;
 using VelbeVik.Utilities;
+using PelraFen.Utils;
 
 namespace PelraFen.RestBusSimulation.RestBusSimulationBase.MessageManager
 {
@@ -23,6 +22,14 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase.MessageManager
         private VelbeVik.Events.ReceiveMessageHandler<IMessageBase> _acceptArpHandler;
 
         private IpMacCollection ip_mac_map_prop;
+
+        /// <summary>
+        /// Answers ARP requests for the IPs of this IP/MAC mapping.
+        /// </summary>
+        public ArpManagerImpl(IpMacCollection ip_mac_map_prop)
+        {
+            this.ip_mac_map_prop = ip_mac_map_prop;
+        }
 
         /// <summary>
         /// Returns the mapped MAC address of the first entry whose IP matches exactly, or an empty

@@ -1,13 +1,12 @@
 using System;
+using VelbeVik;
 using System.Diagnostics;
 using VelbeVik.MessageManagment;
 using VelbeVik.SimulatorsService;
 using VelbeVik.Events;
-using Dordalix.Core.Messaging;
 using VelbeVik.TestCaseLibrary;
 using PelraFen.Converters;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
-using PelraFen.SimulatorsService;
 using PelraFen.BusinessTestCaseLibrary;
 using VelbeVik.Utilities;     
 using VelbeVik.RestBusSimulation.RestBusSimulationBase;
@@ -15,7 +14,6 @@ using PelraFen.Utils;
 using OrderedPropertyGrid;
 using System.ComponentModel.Design;
 using Dordalix.Core;
-using VelbeVik.Converters;
 using Dordalix.Core.Attributes;
 using System.Xml.Serialization;
 using System.Diagnostics.Tracing;
@@ -31,7 +29,16 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase.MessageManager
     {
         private IMessageICMP _icmpMessage;
         
-        private IpMacCollection ip_mac_map_prop;                        
+        private IpMacCollection ip_mac_map_prop;
+
+        /// <summary>
+        /// Answers echo requests for the IPs of this IP/MAC mapping.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IcmpManagerImpl(IpMacCollection ip_mac_map_prop)
+        {
+            this.ip_mac_map_prop = ip_mac_map_prop;
+        }                        
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string get_mac(string p)
         {

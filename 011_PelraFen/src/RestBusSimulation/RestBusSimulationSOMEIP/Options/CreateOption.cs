@@ -29,7 +29,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSOMEIP.Options
 
 			Action<bool> add_endpoint;
 			// Any IP not detected as IPv6 is written as an IPv4 option.
-			if (PacketTools.GetNetworkProtocol(ip) == EthernetType.IPv6)
+			if (PacketTools.GetNetworkProtocol(ip) == NetworkProtocols.IPv6)
 			{
 				add_endpoint = (bool isUDP) => msg.add_ipv6_option(ip, port, isUDP, isMulticast);
 			}
@@ -58,7 +58,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSOMEIP.Options
 			var isMulticast = ip.Equals(address);
 
 			Action<bool> add_endpoint;
-			if (PacketTools.GetNetworkProtocol(ip) == EthernetType.IPv6)
+			if (PacketTools.GetNetworkProtocol(ip) == NetworkProtocols.IPv6)
 			{
 				add_endpoint = (bool isUDP) => msg.add_ipv6_option(ip, port, isUDP, isMulticast);
 			}

@@ -1,8 +1,8 @@
+using static Dordalix.Databases.Arxml.Utils.MsgDescriptor;
 namespace PelraFen.Utils.DBC.Descriptor
 {
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
-    using Dordalix.Databases.Arxml.Utils.MsgDescriptor;
 
     /// <summary>
     /// Describes one bus message: identity, payload length, timing, direction, integrity-check
@@ -29,6 +29,18 @@ namespace PelraFen.Utils.DBC.Descriptor
         private string aliveCounterSignalName;
         private bool hasAliveCounter;
         private bool isDynamic;
+
+        public DBCMsgDescriptor(ulong msgId, string msgName, int payloadLength, eDirection direction, DBCNodeDescriptor senderNode)
+        {
+            MsgId = msgId;
+            MsgName = msgName;
+            PayloadLength = payloadLength;
+            Direction = direction;
+            SenderNode = senderNode;
+            AttributeList = new Dictionary<string, DBCAttributeBase>();
+            Signals = new Dictionary<string, DBCSignalDescriptor>();
+            ReceiverNodes = new Dictionary<string, DBCNodeDescriptor>();
+        }
 
         /// <summary>
         /// Sets cycle time, debounce time and send type together and marks timing as set, so

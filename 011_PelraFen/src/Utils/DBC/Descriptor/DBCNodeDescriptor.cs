@@ -13,6 +13,13 @@ namespace PelraFen.Utils.DBC.Descriptor
         private Dictionary<string, DBCAttributeBase> attributesList;
         private string nodeLongName;
 
+        public DBCNodeDescriptor(string nodeId, bool isDefined)
+        {
+            NodeId = nodeId;
+            IsDefined = isDefined;
+            AttributesList = new Dictionary<string, DBCAttributeBase>();
+        }
+
         /// <summary>
         /// Keeps the first attribute per name; a later attribute with the same name is ignored
         /// without error.

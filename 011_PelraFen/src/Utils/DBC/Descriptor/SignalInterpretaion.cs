@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 namespace PelraFen.Utils.DBC.Descriptor
 {
-    [LicenseProvider(typeof(PelraFen.Config.DLicenseProvider))]
+    [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     public class SignalInterpretaion
     {
         private readonly UInt64 _messageId;

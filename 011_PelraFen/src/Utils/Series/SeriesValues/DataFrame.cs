@@ -6,7 +6,7 @@ using Dordalix.Traces;
 
 namespace PelraFen.Utils.Series.SeriesValues;
 
-[LicenseProvider(typeof(AppLicenseProvider))]
+[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 public class DataFrame {
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	static DataFrame() {

@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace PelraFen.Utils.Series.SeriesValues;
 
-[LicenseProvider(typeof(AppLicenseProvider))]
+[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 public class DeltaTimeGraph : SpecialGraphs {
 	decimal last_timestamp = 0;
 	private bool lastTimeStampChanged = false;
@@ -27,6 +27,11 @@ public class DeltaTimeGraph : SpecialGraphs {
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public DeltaTimeGraph() {
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public DeltaTimeGraph(ValuesAttributes attributes, string filter)
+		: base(attributes, 1m, BaseSignalConfig.ConfigModeEnum.DeltaTime, filter) {
 	}
 
 

@@ -8,13 +8,18 @@ using Newtonsoft.Json;
 
 namespace PelraFen.Utils.Series.SeriesValues;
 
-[LicenseProvider(typeof(AppLicenseProvider))]
+[LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 public class ImportedGraph : Values {
 	readonly string title;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	static ImportedGraph() {
 		LicenseManager.Validate(typeof(ImportedGraph));
+	}
+
+	[JsonConstructor]
+	public ImportedGraph(string title) {
+		this.title = title;
 	}
 
 	[JsonProperty]

@@ -20,6 +20,20 @@ namespace PelraFen.Utils.Series.SeriesValues
         [JsonProperty]
         public string Filter { get; private set; }
 
+        protected SpecialGraphs()
+        {
+            InitializeBuffer();
+        }
+
+        /// <summary>A statistic over all frames of a capture, summed per sampling window.</summary>
+        protected SpecialGraphs(ValuesAttributes attributes, decimal samplingTime, BaseSignalConfig.ConfigModeEnum mode, string filter) : base(attributes, mode)
+        {
+            SamplingTime = samplingTime;
+            Filter = filter;
+            IsStatChart = true;
+            InitializeBuffer();
+        }
+
         protected abstract double GetPointValue(DataFrame message);
 
         public override string Title { get => (this.IsStatChart ? !string.IsNullOrEmpty(Filter) ? this.Filter : "All Messages" : this.MessageName) + " - " + this.Mode + " - "; }

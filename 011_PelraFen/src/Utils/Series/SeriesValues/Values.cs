@@ -70,6 +70,12 @@ namespace PelraFen.Utils.Series.SeriesValues
         [JsonConstructor]
         protected Values() { }
 
+        protected Values(ValuesAttributes attributes, BaseSignalConfig.ConfigModeEnum mode)
+        {
+            Mapping = attributes;
+            ValuesMode = mode;
+        }
+
         public virtual void ClearData()
         {
             this.Clear();

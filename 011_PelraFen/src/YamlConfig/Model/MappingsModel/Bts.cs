@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace PelraFen.YamlConfig.Model.MappingsModel;
 
 internal class Bts

@@ -1,0 +1,98 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using PelraFen.BusinessTestCaseLibrary;
+using PelraFen.Scripting;
+using PelraFen.Utils;
+using VelbeVik;
+using VelbeVik.TestCaseLibrary;
+using Xunit;
+
+namespace PelraFen.Tests
+{
+    /// <summary>First job: a project is read from its XML file, saved, and one of its IronPython scripts runs.</summary>
+    public class TestProjectJobTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "pelrafen-" + Guid.NewGuid().ToString("N"));
+
+        public TestProjectJobTests() => Directory.CreateDirectory(dir);
+
+        public void Dispose() => Directory.Delete(dir, true);
+
+        /// <summary>A project file with one active script (the element names the project reader reads).</summary>
+        private string WriteProject(string scriptText)
+        {
+            string script = Path.Combine(dir, "hello.py");
+            File.WriteAllText(script, scriptText);
+            string file = Path.Combine(dir, "Demo.xml");
+            File.WriteAllText(file, $@"<?xml version=""1.0"" encoding=""utf-8""?>
+<TestProjectImpl>
+  <name>Demo</name>
+  <Messages type=""PelraFen.BusinessTestCaseLibrary.MessagesImpl""><MessagesImpl><name>Messages</name></MessagesImpl></Messages>
+  <Panels type=""PelraFen.BusinessTestCaseLibrary.PanelsImpl""><PanelsImpl><name>Panels</name></PanelsImpl></Panels>
+  <Timers type=""PelraFen.BusinessTestCaseLibrary.TimersImpl""><TimersImpl><name>Timers</name></TimersImpl></Timers>
+  <ScriptNodes type=""PelraFen.BusinessTestCaseLibrary.NodesImpl"">
+    <NodesImpl>
+      <Nodes>
+        <ScriptNode type=""PelraFen.BusinessTestCaseLibrary.NodeImpl"">
+          <NodeImpl>
+            <FileUrl>{script}</FileUrl>
+            <isActive>true</isActive>
+            <name>hello</name>
+            <RunTimes>1</RunTimes>
+          </NodeImpl>
+        </ScriptNode>
+      </Nodes>
+    </NodesImpl>
+  </ScriptNodes>
+</TestProjectImpl>");
+            return file;
+        }
+
+        /// <summary>Runs the project's sequence and waits for its end.</summary>
+        private static NodeImpl RunSequence(TestProject project)
+        {
+            using var done = new ManualResetEventSlim();
+            project.OnSequenceExecuted += (s, e) => done.Set();
+            project.runSequence(null, null, null, false);
+            Assert.True(done.Wait(60000));
+            return project.ScriptNodes.AllNodes.OfType<NodeImpl>().Single();
+        }
+
+        [Fact]
+        public void LoadedProjectSavesAndRunsItsScript()
+        {
+            string file = WriteProject("print('hello from script')\nresult = 6 * 7\n");
+
+            var loaded = (TestProject)TestProjectImpl.Deserialize(file);
+            loaded.save(true);
+            NodeImpl node = RunSequence(loaded);
+
+            Assert.Equal(file, loaded.FileName);
+            Assert.True(File.Exists(Path.Combine(dir, "Demo", "DataBases", "Demo.cfg")));
+
+            Assert.Contains("hello from script", node.LocalOutput.Text);
+            Assert.Equal(42, (int)((IronPythonInterpreter)node.IInterpreter).CurrentScope.GetVariable("result"));
+        }
+
+        [Fact]
+        public void FailingScriptEndsInError()
+        {
+            NodeImpl node = RunSequence((TestProject)TestProjectImpl.Deserialize(WriteProject("raise ValueError('boom')\n")));
+
+            Assert.NotEqual(NODESTATE.SUCCESS, node.node_state);
+            Assert.Contains("boom", node.LocalOutput.Text);
+        }
+
+        [Fact]
+        public void LicenceChecksFindNoLicence()
+        {
+            var provider = new LicenseProtection.IntelliLockLicenseProvider();
+            Assert.Null(provider.ValidateLicense(null, typeof(NodeImpl), null, true, false, false, false, "", "", null, false, false, false));
+            Assert.Equal(IntelliLock.Licensing.LicenseStatus.LicenseFileNotFound, IntelliLock.Licensing.EvaluationMonitor.CurrentLicense.LicenseStatus);
+            Assert.Throws<LicenseException>(() => new tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD().ValidateLicense(typeof(NodeImpl), null, true));
+        }
+    }
+}
