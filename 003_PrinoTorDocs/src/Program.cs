@@ -36,7 +36,7 @@ namespace PrinoTor.Docs
 			// is.
 			if(args.Contains("--build"))
 			{
-				gen.GenerateModulesPy(Dordalix.Core.Licensing.SpecReferences.AUTOSAR);
+				gen.GenerateModulesPy(Dordalix.Core.Licensing.SpecReference.AUTOSAR);
 			}
 			else{
 				gen.GenerateModulesPy(app);
