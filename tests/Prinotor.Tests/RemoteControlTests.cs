@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using Grpc.Core;
+using PRINOTOR.RemoteControl;
+using Xunit;
+
+namespace Prinotor.Tests
+{
+    /// <summary>The program's remote control, driven through RPCClient over 127.0.0.1.</summary>
+    public class RemoteControlTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "prinotor-" + Guid.NewGuid().ToString("N"));
+        private readonly RemoteControl remote = new RemoteControl();
+        private readonly Server server;
+        private readonly Channel channel;
+        private readonly RPC.RPCClient client;
+
+        public RemoteControlTests()
+        {
+            Directory.CreateDirectory(dir);
+            server = Program.Serve(remote, 0);
+            channel = new Channel("127.0.0.1", server.Ports.Single().BoundPort, ChannelCredentials.Insecure);
+            client = new RPC.RPCClient(channel);
+        }
+
+        public void Dispose()
+        {
+            channel.ShutdownAsync().Wait();
+            server.ShutdownAsync().Wait();
+            remote.Dispose();
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>
+        /// Demo.xml with one test script, one rest-bus node and two variables, written in the element
+        /// names the project reader takes.
+        /// </summary>
+        private string WriteProject()
+        {
+            File.WriteAllText(Path.Combine(dir, "hello.py"), "print('hello from script')\nspeed.value = 42\n");
+            File.WriteAllText(Path.Combine(dir, "ticker.py"), "while True:\n    ticks.value = ticks.value + 1\n    This.Sleep(20)\n");
+            static string Item(string element, string type, string root, string body)
+                => $"<{element} type=\"PelraFen.{type}\"><{root}>{body}</{root}></{element}>";
+            string Script(string element, string name) => Item(element, "BusinessTestCaseLibrary.NodeImpl", "NodeImpl",
+                $"<name>{name}</name><FileUrl>{Path.Combine(dir, name + ".py")}</FileUrl>");
+            string Variable(string name) => Item("Attribute", "BusinessTestCaseLibrary.AttributeImpl`1[[System.Int32]]", "AttributeImplOfInt32", $"<name>{name}</name>");
+            string file = Path.Combine(dir, "Demo.xml");
+            File.WriteAllText(file, "<TestProjectImpl><name>Demo</name>"
+                + Item("ScriptNodes", "BusinessTestCaseLibrary.NodesImpl", "NodesImpl", "<Nodes>" + Script("ScriptNode", "hello") + "</Nodes>")
+                + Item("Ecus", "RestBusSimulation.EcusImpl", "EcusImpl", "<nodes>" + Script("Node", "ticker") + "</nodes>")
+                + Item("Attributes", "BusinessTestCaseLibrary.AttributesImpl", "AttributesImpl", "<Attributes>" + Variable("speed") + Variable("ticks") + "</Attributes>")
+                + Item("Panels", "BusinessTestCaseLibrary.PanelsImpl", "PanelsImpl", "<name>Panels</name>")
+                + Item("Messages", "BusinessTestCaseLibrary.MessagesImpl", "MessagesImpl", "<name>Messages</name>")
+                + "</TestProjectImpl>");
+            return file;
+        }
+
+        private long Get(string name) => client.GetVariable(new Variable { Project = "Demo", Name = name }).IntValue;
+
+        private static List<T> List<T>(AsyncServerStreamingCall<T> call)
+        {
+            var items = new List<T>();
+            while (call.ResponseStream.MoveNext(CancellationToken.None).Result) items.Add(call.ResponseStream.Current);
+            return items;
+        }
+
+        private static void WaitFor(Func<bool> condition)
+        {
+            for (int i = 0; i < 100 && !condition(); i++) Thread.Sleep(100);
+        }
+
+        [Fact]
+        public void ProjectScriptNodeAndVariablesAnswerRemotely()
+        {
+            client.OpenProject(new Project { Path = WriteProject() });
+            Assert.Equal("Demo", List(client.ListProjects(new Empty())).Single().Name);
+            var scripts = List(client.ListScripts(new Query { Project = "Demo" }));
+            Assert.Equal("hello", scripts.Single().Name);
+
+            var result = client.RunScript(scripts.Single(), deadline: DateTime.UtcNow.AddSeconds(60));
+            Assert.Equal("TERMINATED", result.Status);
+            Assert.Contains("hello from script", result.Output);
+            Assert.Equal("", result.Error);
+            Assert.Equal(42, Get("speed"));
+
+            var node = List(client.ListNodes(new Query { Project = "Demo" })).Single();
+            Assert.Equal("ticker", node.Name);
+            client.StartNode(node);
+            WaitFor(() => Get("ticks") > 0);
+            Assert.True(Get("ticks") > 0);
+            client.StopNode(node);
+            Thread.Sleep(300);
+            long ticks = Get("ticks");
+            Thread.Sleep(300);
+            Assert.Equal(ticks, Get("ticks"));
+
+            client.SetVariable(new VariableValue { Variable = new Variable { Project = "Demo", Name = "ticks" }, StringValue = "7" });
+            Assert.Equal(7, Get("ticks"));
+            client.Reset(new Empty());
+            Assert.Equal(0, Get("speed"));
+            Assert.Equal("", client.GetScriptResult(scripts.Single()).Output);
+
+            client.CloseProject(new Project { Name = "Demo" });
+            Assert.Empty(List(client.ListProjects(new Empty())));
+        }
+
+        [Fact]
+        public void UnknownNamesAnswerNotFound()
+        {
+            client.OpenProject(new Project { Path = WriteProject() });
+
+            Assert.Equal(StatusCode.NotFound, Assert.Throws<RpcException>(() => client.RunScript(new Script { Project = "Demo", Name = "nope" })).StatusCode);
+            Assert.Equal(StatusCode.NotFound, Assert.Throws<RpcException>(() => client.StartNode(new Node { Project = "Demo", Name = "nope" })).StatusCode);
+            Assert.Equal(StatusCode.NotFound, Assert.Throws<RpcException>(() => client.GetVariable(new Variable { Project = "Demo", Name = "nope" })).StatusCode);
+            Assert.Equal(StatusCode.NotFound, Assert.Throws<RpcException>(() => client.StartScript(new Script { Project = "Other", Name = "hello" })).StatusCode);
+            Assert.Equal(StatusCode.NotFound, Assert.Throws<RpcException>(() => client.OpenProject(new Project { Path = Path.Combine(dir, "none.xml") })).StatusCode);
+            Assert.Equal(StatusCode.AlreadyExists, Assert.Throws<RpcException>(() => client.OpenProject(new Project { Path = Path.Combine(dir, "Demo.xml") })).StatusCode);
+        }
+
+        [Fact]
+        public async Task ProgramServesThePortOfItsCommandLineUntilStopped()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            using var program = Process.Start(new ProcessStartInfo("dotnet", $"\"{typeof(Program).Assembly.Location}\" -port:{port}") { RedirectStandardOutput = true });
+            Assert.Equal("Prinotor remote control on 127.0.0.1:" + port, program.StandardOutput.ReadLine());
+
+            var other = new Channel("127.0.0.1", port, ChannelCredentials.Insecure);
+            var call = new RPC.RPCClient(other).ListProjects(new Empty(), deadline: DateTime.UtcNow.AddSeconds(10));
+            Assert.False(await call.ResponseStream.MoveNext(CancellationToken.None));
+            await other.ShutdownAsync();
+            Process.Start("kill", "-INT " + program.Id).WaitForExit();
+
+            Assert.True(program.WaitForExit(20000));
+            Assert.Equal(0, program.ExitCode);
+        }
+    }
+}
