@@ -36,6 +36,15 @@ namespace PelraFen.BusinessTestCaseLibrary
             LicenseManager.Validate(typeof(DataBaseImpl));
         }
 
+        /// <summary>The kind follows the wrapper (a project file read later sets its own).</summary>
+        public DataBaseImpl()
+        {
+            type = this is CanDatabase ? DATABASE_TYPE.CAN : this is LinDatabase ? DATABASE_TYPE.LIN
+                : this is PduDatabaseImpl ? DATABASE_TYPE.PDU : this is FibexEthernetDataBaseImpl ? DATABASE_TYPE.ETHERNET
+                : this is ValremexDatabase ? DATABASE_TYPE.VALREMEX : this is EthtpDatabase ? DATABASE_TYPE.ETHTP
+                : this is AvbDatabase ? DATABASE_TYPE.ETHAVB : this is EdiabasDatabase ? DATABASE_TYPE.EDIABAS : DATABASE_TYPE.UNKNOWN;
+        }
+
         /// <summary>Set when the project's E2E configuration comes in the customised (Lorneren) form.</summary>
         public static bool IsLornerenCustomizedE2E { get; set; }
 

@@ -42,6 +42,16 @@ namespace PelraFen.BusinessTestCaseLibrary
 			LicenseManager.Validate(typeof(MessageCANImpl));
 		}
 
+		public MessageCANImpl() : this(true) { }
+
+		/// <summary>A CAN message with its header and encoder (the decoder fills the header of a received one).</summary>
+		public MessageCANImpl(bool initialize) : base(initialize)
+		{
+			this.type_pt = PROTOCOL_TYPE.CAN;
+			this.decoder = new PelraFen.DecoderImpl.MessageCANDecoderImpl();
+			this.can_header = new CANHeaderImpl();
+		}
+
 		[XmlIgnore]
 		[Category("Message")]
 		[Browsable(true)]

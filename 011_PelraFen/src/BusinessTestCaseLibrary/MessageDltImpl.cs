@@ -69,6 +69,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         private void InitializeFields()
         {
             RangesFilter ranges = PrinoTorComponents.AdvSettings.DltRanges;
+            decoder = new PelraFen.DecoderImpl.MessageDltDecoderImpl();
             // The transport header is initialized first so its defaults do not overwrite the port
             // chosen below.
             transport_header.initialize();

@@ -42,6 +42,7 @@ public partial class MessageDoIPImpl : MessageDiagBasicImpl, IMessageDoIP
     {
         eid = PROTOCOL_TYPE.DOIP;
         reset_flag = true;
+        decoder = new PelraFen.DecoderImpl.MessageDoIPDecoderImpl();
         Random random = new Random();
         // Random.Next excludes its upper bound, so the source port falls in 49152..65534 and 65535
         // is never chosen. Each instance builds its own Random, so the port differs per message

@@ -53,6 +53,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             // defaults.
             reset_flag = true;
             type_pt = PROTOCOL_TYPE.IPv4;
+            decoder = new PelraFen.DecoderImpl.MessageIPDecoderImpl();
             // The VLAN defaults are applied only under the Basic spec reference. Under any other
             // reference, vlan_tag keeps whatever values it already holds.
             if (SpecReferences.GetLicensedSpecReference() == SpecReference.Basic)

@@ -395,6 +395,8 @@ namespace PelraFen.BusinessTestCaseLibrary
 			// entries.
 			this.type_pt = PROTOCOL_TYPE.SOMEIP_SD;
 			this.reset_flag = true;
+			this.someip_header = new SomeIPHeaderImpl();
+			this.someip_sd_header = new SDHeaderImpl();
 
 			//DataBase Specification Version
 			if (SpecReferences.GetLicensedSpecReference() == SpecReference.SOMEIP_1_3)

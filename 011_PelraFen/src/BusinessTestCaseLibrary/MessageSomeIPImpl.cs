@@ -269,6 +269,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             reset_flag = true;
 
             this.decoder = new MessageSomeIPDecoderImpl();
+            this.someip_header = new SomeIPHeaderImpl { Message = this };
 
             transport_header.initialize();
 

@@ -120,6 +120,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             reset_flag = true;
             type_pt = PROTOCOL_TYPE.TCP;
+            decoder = new PelraFen.DecoderImpl.MessageTCPDecoderImpl();
             transport_header.initialize();
 
             initializeValues();

@@ -73,6 +73,7 @@ public partial class MessageUDPImpl : MessageInternetApplication<IMessageUDP>, I
     private void InitializeFields()
     {
         reset_flag = true;
+        decoder = new PelraFen.DecoderImpl.MessageUDPDecoderImpl();
         transport_header.initialize();
         if (SpecReferences.GetLicensedSpecReference() == SpecReference.Primev3)
         {

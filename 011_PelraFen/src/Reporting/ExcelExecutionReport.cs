@@ -126,7 +126,7 @@ namespace PelraFen.Reporting
                 // Appends after the last used row, so rows follow the header block at row 4 in
                 // call order.
                 var appendRow = this.workbook.Worksheet(1).LastRowUsed().RowBelow();
-                var rowrange = appendRow.Cells("A:D");
+                var rowrange = appendRow.Cells("1:4");
                 rowrange.Style.Border.OutsideBorder = XLBorderStyleValues.Thin;
                 rowrange.Style.Alignment.Horizontal = XLAlignmentHorizontalValues.Center;
                 rowrange.Style.Alignment.Vertical = XLAlignmentVerticalValues.Center; //vertical center aligment

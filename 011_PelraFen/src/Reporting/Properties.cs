@@ -30,6 +30,6 @@ namespace PelraFen.Reporting
         /// Each property element is a direct child of properties, with no wrapper element.
         /// </summary>
         [XmlElement(ElementName = "property")]
-        public List<Property> Property { get; set; }
+        public List<Property> Property { get; set; } = new List<Property>();
     }
 }

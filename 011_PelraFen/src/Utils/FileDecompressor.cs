@@ -68,9 +68,8 @@ namespace PelraFen.Utils
             }
             else
             {
-                // Here the format argument list holds three values but only two placeholders, so
-                // the extension is not written and the GUID joins the name with no dot.
-                tempFile = TempFiles.GetVolatilePath(string.Format("{0}{1}", Guid.NewGuid(), filenameWoExt, extension));
+                // Other extensions are kept, so "trace.bin" becomes "<guid>.trace.bin".
+                tempFile = TempFiles.GetVolatilePath(string.Format("{0}.{1}{2}", Guid.NewGuid(), filenameWoExt, extension));
             }
 
             string outputFile = tempFile;

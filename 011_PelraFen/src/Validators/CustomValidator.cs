@@ -23,7 +23,7 @@ namespace PelraFen.Validators
       checkmac = new Regex("", RegexOptions.Compiled);
       checkIdentifier = new Regex("", RegexOptions.Compiled);
       checkVariableName = new Regex("", RegexOptions.Compiled);
-      checkNotVariableNameLetter = new Regex("", RegexOptions.Compiled);
+      checkNotVariableNameLetter = new Regex("[^A-Za-z0-9_]", RegexOptions.Compiled);
       IPAdresseValidate = new Regex("", RegexOptions.Compiled);
     }
 
