@@ -72,6 +72,8 @@ namespace PelraFen.BusinessTestCaseLibrary
             var ranges = PrinoTorComponents.AdvSettings.PduRanges;
             reset_flag = true;
             this.decoder = new MessagePDUDecoderImpl();
+            messages = new List<IMessagePdu>();
+            messages.Add(this);
             transport_header.initialize();
             if (!ranges.IsEmpty())
             {

@@ -237,7 +237,7 @@ namespace Licensing {
 				try {
 					session = new ComLicenseProvider.InterfaceMonitor();
 					session.Meo87sTVQ3(port, true);
-					session.XSuIhllOhd += new EventHandler<ComLicenseProvider.ChangeEventArgs>(OnSessionMessage);
+					session.StateChanged += new EventHandler<ComLicenseProvider.ChangeEventArgs>(OnSessionMessage);
 					return true;
 				} catch (Exception value) {
 					if (session != null) {
@@ -271,7 +271,7 @@ namespace Licensing {
 				// Each step has its own try, so a failure in one still lets the next run and
 				// session is always cleared. Errors go to WMNID2dUPE, which GetLastError reads.
 				try {
-					session.XSuIhllOhd -= new EventHandler<ComLicenseProvider.ChangeEventArgs>(OnSessionMessage);
+					session.StateChanged -= new EventHandler<ComLicenseProvider.ChangeEventArgs>(OnSessionMessage);
 				} catch (Exception value) {
 					if (session != null) {
 						session.WMNID2dUPE = value.ToString();

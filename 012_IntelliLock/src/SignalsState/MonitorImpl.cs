@@ -38,6 +38,18 @@ namespace SignalsState
             LicenseManager.Validate(typeof(MonitorImpl));
         }
 
+        /// <summary>
+        /// A monitor of the signals of the database's PDUs as they arrive on the adapter's channel;
+        /// the filter (may be null) narrows the capture.
+        /// </summary>
+        public MonitorImpl(IPduDatabase database, IChannelAdapter adapter, IFilter filter = null)
+        {
+            _database = database;
+            _adapter = adapter;
+            _filter = filter;
+            _messagePdu = new MessagePduImpl();
+        }
+
         public void start()
         {
             // Stored values are reset to defaults before the handler is attached, so each capture
@@ -63,7 +75,7 @@ namespace SignalsState
             MessagePduImpl ECU_message = new MessagePduImpl();
             ECU_message.data_base = _database;
 
-            foreach (var frames in _database.all_frames) { 
+            foreach (var frames in _database.get_all_frames()) { 
                 foreach (var pdu in frames.pdu_instances[0].pdu.payload_pdus) 
                 { 
                     var header = pdu.contained_props.id_header;
@@ -96,7 +108,7 @@ namespace SignalsState
             // The length is zeroed before decoding the raw bytes of the container.
             container.length = 0;
 
-            bytes = container.bytes;
+            bytes = container.get_bytes();
 
             container.decoder.DecodeMessage(container, bytes, 0, bytes.Length);
 

@@ -9,7 +9,7 @@ namespace IntelliLock.Licensing
         /// </summary>
         public static byte[] SendDataToWebService(string url, byte[] data)
         {
-            return new ComLicenseProvider.WebServiceClient(url).Connect(data);
+            return new ComLicenseProvider.WebServiceClient(url).SendRequest(data);
         }
     }
 }

@@ -7,7 +7,7 @@ using System.Threading;
 using CryptoHelpers;
 using Licensing;
 
-namespace QuavoZa.Licensing
+namespace IntelliLock.Licensing
 {
     internal class EvaluationMonitor
     {
@@ -519,7 +519,7 @@ namespace QuavoZa.Licensing
                     {
                         // Runs under SyncRoot, and CheckFinished takes the same lock again. That
                         // works because C# locks are re-entrant on the same thread.
-                        new ComLicenseProvider().ValidateLicense(LicenseManager.CurrentContext, typeof(EvaluationMonitor), null, true, false, false, false, "", "", null, false, false, false);
+                        new ComLicenseProvider().HandleLicenseRequest(LicenseManager.CurrentContext, typeof(EvaluationMonitor), null, true, false, false, false, "", "", null, false, false, false);
                         EvaluationMonitor.CheckFinished();
                     }
                     return license;
@@ -606,7 +606,7 @@ namespace QuavoZa.Licensing
             {
                 // Validation and CheckFinished run under one lock, so readers of CurrentLicense
                 // cannot see a half-finished load.
-                new ComLicenseProvider().ValidateLicense(LicenseManager.CurrentContext, typeof(License_DeActivator), null, true, true, false, false, "", l, null, false, false, false);
+                new ComLicenseProvider().HandleLicenseRequest(LicenseManager.CurrentContext, typeof(License_DeActivator), null, true, true, false, false, "", l, null, false, false, false);
                 CheckFinished();
             }
         }
@@ -615,7 +615,7 @@ namespace QuavoZa.Licensing
         {
             lock (ComLicenseProvider.SyncRoot)
             {
-                new ComLicenseProvider().ValidateLicense(LicenseManager.CurrentContext, typeof(License_DeActivator), null, true, true, false, false, "", "", l, false, false, false);
+                new ComLicenseProvider().HandleLicenseRequest(LicenseManager.CurrentContext, typeof(License_DeActivator), null, true, true, false, false, "", "", l, false, false, false);
                 CheckFinished();
             }
         }
