@@ -53,7 +53,7 @@ BA_ ""GenMsgCycleTime"" BO_ 200 100;
             for (int i = 0; i < 200 && !done(); i++) Thread.Sleep(25);
         }
 
-        [Fact(Skip = "waits on MessageCANImpl.frame setter: a DBC frame has no cluster (NullReferenceException in initialize_data)")]
+        [Fact(Skip = "nothing arrives yet: the mock bus send fails (helper F)")]
         public void CanNodeSendsItsFramesCyclically()
         {
             var project = new TestProjectImpl { name = "Rb" };

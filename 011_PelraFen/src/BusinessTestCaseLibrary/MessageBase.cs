@@ -143,11 +143,17 @@ namespace PelraFen.BusinessTestCaseLibrary
         [XmlIgnore][Browsable(false)][IntellisenseBrowsable(false)]
         public ISenderReceiver SenderReceiver { get; set; }
 
+        private INetworkHardwareDevice _senderDevice, _receiverDevice;
+
+        /// <summary>The device set on the message, else the device of the project's adapter on SenderAdapter_id.</summary>
         [XmlIgnore][Browsable(false)][IntellisenseBrowsable(false)]
-        public INetworkHardwareDevice SenderDevice { get; set; }
+        public INetworkHardwareDevice SenderDevice { get => _senderDevice ?? AdapterDevice(SenderAdapter_id); set => _senderDevice = value; }
 
         [XmlIgnore][Browsable(false)][IntellisenseBrowsable(false)]
-        public INetworkHardwareDevice ReceiverDevice { get; set; }
+        public INetworkHardwareDevice ReceiverDevice { get => _receiverDevice ?? AdapterDevice(ReceiverAdapter_id); set => _receiverDevice = value; }
+
+        private INetworkHardwareDevice AdapterDevice(string channel) =>
+            channel == null ? null : TestProject?.Adapters?.Adapters.FirstOrDefault(a => channel.Equals(a.Channel))?.NetworkHardwareDevice;
 
         protected byte[] _payload;
 

@@ -79,7 +79,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 				if (value != null)
 				{
 					this._frame = value;
-					this.cluster_name = this._frame.cluster.name;
+					this.cluster_name = this._frame.cluster?.name;
 					// A frame without an id sets message id 0.
 					this.can_header.message_id = (value.id ?? 0U);
 					this.can_header.length = (byte)value.length;

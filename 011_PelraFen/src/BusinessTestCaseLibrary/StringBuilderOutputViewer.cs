@@ -10,7 +10,7 @@ namespace PelraFen.BusinessTestCaseLibrary
     [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
     internal class StringBuilderOutputViewer : ICachedOutputViewer
     {
-        private StringBuilder cache;
+        private StringBuilder cache = new StringBuilder();
 
         static StringBuilderOutputViewer()
         {
