@@ -10,6 +10,7 @@ using Dordalix.Databases.Db;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.DataBases;
 using PelraFen.Utils;
+using Python.Runtime;
 using VelbeVik.DataBases;
 using Xunit;
 
@@ -189,21 +190,26 @@ namespace PelraFen.Tests
             Assert.Empty(ethernet.get_all_services());
         }
 
+        // A .ff container holding one gzipped DBC named "body".
+        private string WriteFf()
+        {
+            string ff = Path.Combine(dir, "cars.ff");
+            using var context = new DaTaBeXContext(ff);
+            context.Database.EnsureCreated();
+            using var gz = new MemoryStream();
+            using (var zip = new GZipStream(gz, CompressionMode.Compress))
+                zip.Write(Encoding.UTF8.GetBytes("BU_: ECU1\n\nBO_ 100 Msg1: 8 ECU1\n SG_ Speed : 0|16@1+ (1,0) [0|1000] \"\" ECU1\n"));
+            context.DataSources.Add(new DatabaseSource { Name = "body", Type = "DBC", Path = "/dbs/body.dbc", Content = gz.ToArray() });
+            context.SaveChanges();
+            return ff;
+        }
+
         [Fact]
         public void FfContainerOpensTheNamedDatabase()
         {
             var project = NewProject();
             project.DirectoryFileName = Path.Combine(dir, "proj");
-            string ff = Path.Combine(dir, "cars.ff");
-            using (var context = new DaTaBeXContext(ff))
-            {
-                context.Database.EnsureCreated();
-                using var gz = new MemoryStream();
-                using (var zip = new GZipStream(gz, CompressionMode.Compress))
-                    zip.Write(Encoding.UTF8.GetBytes("BU_: ECU1\n\nBO_ 100 Msg1: 8 ECU1\n SG_ Speed : 0|16@1+ (1,0) [0|1000] \"\" ECU1\n"));
-                context.DataSources.Add(new DatabaseSource { Name = "body", Type = "DBC", Path = "/dbs/body.dbc", Content = gz.ToArray() });
-                context.SaveChanges();
-            }
+            string ff = WriteFf();
 
             // A type other than the file's gives null; the project still holds the extracted database.
             Assert.Null(new Prinotor(project).load_database(ff + "|body", "lin"));
@@ -211,6 +217,56 @@ namespace PelraFen.Tests
             var db = Assert.IsType<CanDatabase>(project.DataBases.DataBases.Single());
             Assert.Equal((DATABASE_TYPE.CAN, Path.Combine(dir, "proj", "_files", "body.dbc")), (db.type, db.FileUrl));
             Assert.Equal("Msg1", db.get_frame_by_id(100).name);
+        }
+
+        [Fact]
+        public void FfContainerLoadsAndHandsItsLogsToPython()
+        {
+            // The CPython host (pythonnet) that drives the project in use: Debian's libpython3.11, or PYTHONNET_PYDLL.
+            if (!PythonEngine.IsInitialized)
+            {
+                Python.Runtime.Runtime.PythonDLL ??= Directory.EnumerateFiles("/usr/lib", "libpython3*.so.1.0",
+                    new EnumerationOptions { RecurseSubdirectories = true, MaxRecursionDepth = 1 }).First();
+                PythonEngine.Initialize();
+                PythonEngine.BeginAllowThreads();
+            }
+            File.WriteAllText(Path.Combine(dir, "PrimaPythonTestCaseLibrary.py"),
+                "class Inspect:\n    def log(self, m): pass\n    error = debug = warn = log\ndef get_python_inspect(): return Inspect()\n");
+            using (Py.GIL())
+                Py.Import("sys").GetAttr("path").InvokeMethod("append", new PyString(dir));
+            var project = NewProject();
+            project.DirectoryFileName = Path.Combine(dir, "proj");
+
+            var db = Assert.IsType<CanDatabase>(new Prinotor(project).load_database(WriteFf() + "|body", "can"));
+
+            Assert.Equal(DataBaseState.LOADED, db.DataBaseState);
+            Assert.Equal("Msg1", db.get_frame_by_id(100).name);
+        }
+
+        [Fact]
+        public void ArxmlPduOpensAsPduDatabase()
+        {
+            var triggering = new PDUTRIGGERING
+            {
+                SHORTNAME = Name("PT"), IPDUREF = Ref("I-SIGNAL-I-PDU", "/Net/Pdu1"), IPDUPORTREFS = new PDUTRIGGERING.IPDUPORTREFSLocalType(),
+            };
+            triggering.IPDUPORTREFS.IPDUPORTREF.Add(Ref("I-PDU-PORT", "/Net/Ecu1/Conn/Out"));
+            var channel = new ETHERNETPHYSICALCHANNEL { SHORTNAME = Name("EthCh"), PDUTRIGGERINGS = new ETHERNETPHYSICALCHANNEL.PDUTRIGGERINGSLocalType() };
+            channel.PDUTRIGGERINGS.PDUTRIGGERING.Add(triggering);
+            var conditional = new ETHERNETCLUSTERCONDITIONAL { PHYSICALCHANNELS = new ETHERNETCLUSTERCONDITIONAL.PHYSICALCHANNELSLocalType() };
+            conditional.PHYSICALCHANNELS.ETHERNETPHYSICALCHANNEL.Add(channel);
+            var cluster = new ETHERNETCLUSTER { SHORTNAME = Name("Eth"), ETHERNETCLUSTERVARIANTS = new ETHERNETCLUSTER.ETHERNETCLUSTERVARIANTSLocalType() };
+            cluster.ETHERNETCLUSTERVARIANTS.ETHERNETCLUSTERCONDITIONAL.Add(conditional);
+            var package = CanPackage();
+            package.ELEMENTS.ETHERNETCLUSTER.Add(cluster);
+
+            var project = NewProject();
+            Assert.IsType<CanDatabase>(project.create_databases(Save("pdu.arxml", package), true).Single());
+            var db = project.DataBases.DataBases.OfType<PduDatabaseImpl>().Single();
+
+            Assert.Equal(DataBaseState.LOADED, db.DataBaseState);
+            Assert.Equal("Eth", db.get_all_clusters().Single().name);
+            Assert.Equal("SM", db.get_all_signals().Single().name);
         }
     }
 }

@@ -178,7 +178,7 @@ namespace PelraFen.Utils
             {
 
                 dynamic python_cs = Python.Runtime.Py.Import("PrimaPythonTestCaseLibrary");
-                dynamic inspect = python_cs.InvokeMember("get_python_inspect");
+                dynamic inspect = python_cs.get_python_inspect();
 
                 var poutputviewer = new PythonOutputViewer(inspect);
                 var logs = listener.GetLogs();
