@@ -265,8 +265,8 @@ namespace PelraFen.Tests
             var db = project.DataBases.DataBases.OfType<PduDatabaseImpl>().Single();
 
             Assert.Equal(DataBaseState.LOADED, db.DataBaseState);
-            Assert.Equal("Eth", db.get_all_clusters().Single().name);
-            Assert.Equal("SM", db.get_all_signals().Single().name);
+            Assert.Equal(new[] { "Body", "Eth" }, db.get_all_clusters().Select(c => c.name).Order());
+            Assert.Equal("Speed", db.get_all_signals().Single().name);
         }
     }
 }
