@@ -127,5 +127,13 @@ VAL_ 100 Gear 0 ""Neutral"" 1 ""First"" ;
             Assert.IsType<LinDatabase>(ldf);
             Assert.Equal(DataBaseState.LOADERROR, ldf.DataBaseState);
         }
+
+        [Fact]
+        public void EdiabasNeedsTheWindowsRuntime()
+        {
+            // create_databases has no branch for .prg files; an EDIABAS database's jobs go through api64.dll.
+            Assert.Empty(NewProject().create_databases(Write("ecu.prg", ""), true));
+            Assert.Throws<DllNotFoundException>(() => new EdiabasDatabase { FileUrl = "ecu.prg" }.initialize());
+        }
     }
 }
