@@ -177,6 +177,7 @@ namespace PelraFen.Tests
             var package = new ARPACKAGE { SHORTNAME = Name("ara"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
             package.ELEMENTS.LINCLUSTER.Add(lin);
             package.ELEMENTS.ETHERNETCLUSTER.Add(eth);
+            package.ELEMENTS.ECUINSTANCE.Add(new ECUINSTANCE { SHORTNAME = Name("Gateway") });
 
             var project = NewProject();
             // The project yields the file's first database and adds them all.
@@ -187,6 +188,7 @@ namespace PelraFen.Tests
             Assert.Equal(DataBaseState.LOADED, linDb.DataBaseState);
             Assert.Equal("Main", linDb.get_schedule_tables().Single().name);
             Assert.Equal(DataBaseState.LOADED, ethernet.DataBaseState);
+            Assert.Equal("Gateway", ethernet.get_ecu_by_name("Gateway").ecu_name);
             Assert.Empty(ethernet.get_all_services());
         }
 
