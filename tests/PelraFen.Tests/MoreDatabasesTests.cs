@@ -222,9 +222,10 @@ namespace PelraFen.Tests
         }
 
         [Fact]
-        public void FfContainerLoadsAndHandsItsLogsToPython()
+        public void FfContainerLoadsUnderAPythonHost()
         {
-            // The CPython host (pythonnet) that drives the project in use: Debian's libpython3.11, or PYTHONNET_PYDLL.
+            // The load logs go to the CPython host (pythonnet) that drives the project in use: Debian's libpython3.11,
+            // or PYTHONNET_PYDLL, with the host's PrimaPythonTestCaseLibrary module.
             if (!PythonEngine.IsInitialized)
             {
                 Python.Runtime.Runtime.PythonDLL ??= Directory.EnumerateFiles("/usr/lib", "libpython3*.so.1.0",
@@ -259,6 +260,7 @@ namespace PelraFen.Tests
             conditional.PHYSICALCHANNELS.ETHERNETPHYSICALCHANNEL.Add(channel);
             var cluster = new ETHERNETCLUSTER { SHORTNAME = Name("Eth"), ETHERNETCLUSTERVARIANTS = new ETHERNETCLUSTER.ETHERNETCLUSTERVARIANTSLocalType() };
             cluster.ETHERNETCLUSTERVARIANTS.ETHERNETCLUSTERCONDITIONAL.Add(conditional);
+            // The CAN package's PDU, now also triggered on an Ethernet channel: the file holds a CAN and a PDU database.
             var package = CanPackage();
             package.ELEMENTS.ETHERNETCLUSTER.Add(cluster);
 
