@@ -1,18 +1,31 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using Dordalix.Traces;
+using MediaSwitchConfigurator.Webhttp;
+using PelraFen.Converters;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.NetworksConfig;
 using PelraFen.Reporting;
 using PelraFen.SignalGenerator;
 using PelraFen.Utils;
 using PelraFen.Utils.Series;
+using PelraFen.Validators;
+using SharpPcap;
+using SharpPcap.LibPcap;
 using PelraFen.YamlConfig;
 using VelbeVik;
+using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
 using VelbeVik.TestCaseLibrary;
 using Xunit;
@@ -143,7 +156,7 @@ Mappings:
         public void ExcelAndJUnitReportsListTheScriptRun()
         {
             string script = Path.Combine(dir, "hello.py");
-            File.WriteAllText(script, "print('report me')\n");
+            File.WriteAllText(script, "import time\nprint('report me')\ntime.sleep(0.3)\n");
             string project = Path.Combine(dir, "Demo.xml");
             File.WriteAllText(project, $@"<?xml version=""1.0"" encoding=""utf-8""?>
 <TestProjectImpl><name>Demo</name>
@@ -175,6 +188,7 @@ Mappings:
             var junit = System.Xml.Linq.XDocument.Load(path + ".xml");
             var testcase = junit.Descendants("testcase").Single();
             Assert.Equal("hello", (string)testcase.Attribute("name"));
+            Assert.InRange(double.Parse((string)testcase.Attribute("time")), 0.3, 60);
             // the script ends without calling Success(): reported as an error followed by its state
             Assert.NotEqual(NODESTATE.SUCCESS, node.node_state);
             Assert.NotNull(testcase.Element("error"));
@@ -236,6 +250,195 @@ Mappings:
             generator.Period = 2;
 
             Assert.Equal(expected, generator.NextValue(0.5m, 0), 6);
+        }
+
+        private static void Run(string file, string args)
+        {
+            using var p = Process.Start(new ProcessStartInfo(file, args) { RedirectStandardError = true });
+            p.WaitForExit();
+            Assert.True(p.ExitCode == 0, file + " " + args + ": " + p.StandardError.ReadToEnd());
+        }
+
+        private static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        [Fact]
+        public void PcapPlayerReplaysARecordedTraceOntoAVethPeer()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8), tx = "pft" + id, rx = "pfr" + id;
+            string file = Path.Combine(dir, "replay.pcap");
+            using (ITraceWriter writer = TraceFactory.NewWriter(file))
+                for (byte i = 0; i < 5; i++)
+                {
+                    var f = new byte[60];
+                    new byte[] { 2, 0, 0, 0, 0, 1, 2, 0, 0, 0, 0, 2, 0x88, 0xB5, i }.CopyTo(f, 0);
+                    writer.Write(new TraceRecord { Kind = RecordKind.EthernetFrame, Data = f, Timestamp = 1m + i / 100m });
+                }
+            Run("ip", $"link add {tx} type veth peer name {rx}");
+            LibPcapLiveDevice capture = null;
+            try
+            {
+                Run("ip", $"link set {tx} up");
+                Run("ip", $"link set {rx} up");
+                var received = new List<byte>();
+                var all = LibPcapLiveDeviceList.New(); Assert.True(all.Any(d => d.Name == rx), string.Join(",", all.Select(d => d.Name)));
+                capture = all.First(d => d.Name == rx);
+                capture.Open(DeviceModes.Promiscuous, 100);
+                capture.Filter = "ether proto 0x88b5";
+                capture.OnPacketArrival += (s, e) => { lock (received) received.Add(e.Data[14]); };
+                capture.StartCapture();
+                Hardwares.DetectHardwares();
+                var adapter = (ChannelAdapterImpl)UtilsChannel.CreateChannel(Hardwares.HardwareDevices.First(d => d.AdapterName == tx));
+
+                adapter.start_pcap_player(2, file, 1, false, true, false);
+
+                for (int i = 0; i < 50 && received.Count < 10; i++) Thread.Sleep(100);
+                lock (received) Assert.Equal(new byte[] { 0, 1, 2, 3, 4, 0, 1, 2, 3, 4 }, received);
+            }
+            finally
+            {
+                capture?.Close();
+                Run("ip", $"link del {tx}");
+            }
+        }
+
+        /// <summary>Skipped where openssh-server is not installed.</summary>
+        public sealed class SshdFactAttribute : FactAttribute
+        {
+            public SshdFactAttribute() { if (!File.Exists("/usr/sbin/sshd")) Skip = "openssh-server (/usr/sbin/sshd) is not installed"; }
+        }
+
+        [SshdFact]
+        public void SshClientRunsCommandsOnALocalSshd()
+        {
+            int port = FreePort();
+            Run("ssh-keygen", $"-q -t ed25519 -N \"\" -f {dir}/host_key");
+            // root's password "pf-secret" (SHA-512 crypt), seen only by this sshd through a private mount namespace
+            File.WriteAllText(Path.Combine(dir, "shadow"), "root:$6$pelrafen$hNXfQWM6IILaMItfagmhskj1CXS9Sl0b9xqw6pAp9X/saizRybMvm0hvMO7MQX2rFZTnOJq1Omd5uznP8z4q80:20000:0:99999:7:::\n");
+            File.WriteAllText(Path.Combine(dir, "sshd_config"), $"Port {port}\nListenAddress 127.0.0.1\nHostKey {dir}/host_key\nPidFile {dir}/sshd.pid\n" +
+                "UsePAM no\nPasswordAuthentication yes\nPermitRootLogin yes\nStrictModes no\n");
+            Directory.CreateDirectory("/run/sshd");
+            using var sshd = Process.Start("unshare", $"-m sh -c \"mount --bind {dir}/shadow /etc/shadow && exec /usr/sbin/sshd -D -e -f {dir}/sshd_config\"");
+            try
+            {
+                for (int i = 0; i < 50 && !File.Exists(Path.Combine(dir, "sshd.pid")); i++) Thread.Sleep(100);
+                using var ssh = new PelraFen.Utils.SSH.SshClient { ip_address = "127.0.0.1", port = port, username = "root", password = "pf-secret" };
+                Assert.Throws<InvalidOperationException>(() => ssh.execute_command("true"));
+
+                ssh.connect();
+                Assert.Equal("hello\n", ssh.execute_command("echo hello"));
+                var running = ssh.start_command("echo started; sleep 30");
+                Thread.Sleep(1000);
+                Assert.Equal("started\n", running.get_output());
+                ssh.disconnect();
+
+                using var intruder = new PelraFen.Utils.SSH.SshClient { ip_address = "127.0.0.1", port = port, username = "root", password = "wrong" };
+                Assert.Throws<Renci.SshNet.Common.SshAuthenticationException>(() => intruder.connect());
+            }
+            finally
+            {
+                sshd.Kill(true);
+                sshd.WaitForExit();
+            }
+        }
+
+        [Fact]
+        public void MediaSwitchWebConfiguratorReadsItsPageAndUploadsFirmware()
+        {
+            string page = "<table><tr><td>ethaddr</td><td>02:00:00:00:00:0A</tr><tr><td>CPU Part Number (ACU:aa-CCC)</td>BL-2.1</tr>" +
+                "<tr><td>Firmware Version (http://4.7.1</tr><tr><td>Subnet Mask (255.255.255.0)</td><td>192.168.0.10</td></tr></table>";
+            var posts = new List<string>();
+            int port = FreePort();
+            using var listener = new HttpListener();
+            listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+            listener.Start();
+            Task.Run(() =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext c;
+                    try { c = listener.GetContext(); } catch (HttpListenerException) { return; } catch (ObjectDisposedException) { return; }
+                    string path = c.Request.Url.AbsolutePath, body = new StreamReader(c.Request.InputStream).ReadToEnd();
+                    if (c.Request.HttpMethod == "POST") lock (posts) posts.Add(path + " " + body);
+                    byte[] answer = Encoding.UTF8.GetBytes(path == "/cgi-bin/update_index.sh" ? page : "ok");
+                    c.Response.OutputStream.Write(answer, 0, answer.Length);
+                    c.Response.Close();
+                }
+            });
+            var web = new WebInterractor("127.0.0.1:" + port);
+
+            string copy = web.get();
+            Assert.Equal(page, File.ReadAllText(copy));
+            File.Delete(copy);
+            Assert.Equal(new[] { "4.7.1", "BL-2.1", "02:00:00:00:00:0A", "192.168.0.10" }, web.getSystemInformation());
+
+            string firmware = Path.Combine(dir, "fw.bin");
+            File.WriteAllText(firmware, "FIRMWARE-IMAGE");
+            web.put(firmware);
+            Assert.Equal(2, posts.Count);
+            Assert.StartsWith("/cgi-bin/uploadfile.sh ", posts[0]);
+            Assert.Contains("filename=\"fw.bin\"", posts[0]);
+            Assert.Contains("FIRMWARE-IMAGE", posts[0]);
+            Assert.Equal("/cgi-bin/uploadbin.sh cmd=Upload+Firmware", posts[1]);
+        }
+
+        [Theory]
+        [InlineData("02:00:5e:10:AB:ff", true, false, false, false)]
+        [InlineData("02-00-5E-10-AB-FF", true, false, false, false)]
+        [InlineData("02:00:5e:10:AB", false, false, false, false)]
+        [InlineData("192.168.0.255", false, true, false, false)]
+        [InlineData("192.168.0.256", false, false, false, false)]
+        [InlineData("10.0.0", false, false, false, false)]
+        [InlineData("Body_CAN2", false, false, true, true)]
+        [InlineData("_x", false, false, true, true)]
+        [InlineData("Empty Name", false, false, true, false)]
+        [InlineData("2Body", false, false, false, false)]
+        [InlineData("Body-CAN", false, false, false, false)]
+        public void ValidatorsCheckWhatTheirNamesSay(string text, bool mac, bool ipv4, bool identifier, bool elementName)
+        {
+            Assert.Equal(mac, CustomValidator.validateMacAdresse(text));
+            Assert.Equal(ipv4, CustomValidator.IsIPv4Address(text));
+            Assert.Equal(identifier, CustomValidator.validateIdentifier(text));
+            Assert.Equal(elementName, CustomValidator.ValidateElementName(text));
+            Assert.True(CustomValidator.ValidateElementName(CustomValidator.CleanElementName(text)));
+        }
+
+        private sealed class GridContext(object instance, PropertyDescriptor property) : ITypeDescriptorContext
+        {
+            public object Instance => instance;
+            public PropertyDescriptor PropertyDescriptor => property;
+            public IContainer Container => null;
+            public object GetService(Type serviceType) => null;
+            public void OnComponentChanged() { }
+            public bool OnComponentChanging() => true;
+        }
+
+        [Fact]
+        public void PropertyGridConvertersReadHexTextAndFlagNames()
+        {
+            var header = new SomeIPHeaderImpl();
+            object FromGrid(string property, string text)
+            {
+                PropertyDescriptor p = TypeDescriptor.GetProperties(header)[property];
+                return p.Converter.ConvertFrom(new GridContext(header, p), CultureInfo.InvariantCulture, text);
+            }
+
+            Assert.Equal((ushort)0x1F, FromGrid("method_identifier", "0x1F"));
+            Assert.Equal((ushort)31, FromGrid("method_identifier", "31"));
+            Assert.Equal((byte)10, FromGrid("interface_version", "0X0a"));
+            Assert.Null(FromGrid("interface_version", ""));
+            var bytes = new HexByteConverter();
+            Assert.Equal(new byte[] { 0x0A, 0xFF, 0x10 }, bytes.ConvertFrom("0x0A-ff 10"));
+            Assert.Equal("0A FF 10", bytes.ConvertToString(new byte[] { 0x0A, 0xFF, 0x10 }));
+            var flags = new FlagsEnumConverter(typeof(AutoCalculate));
+            Assert.Equal(AutoCalculate.All, flags.ConvertFrom("CRC, AliveCounter"));
+            Assert.False(flags.GetStandardValuesExclusive(null));
         }
     }
 }

@@ -106,7 +106,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         private void Finished()
         {
             watch.Stop();
-            exec_time = watch.Elapsed.TotalSeconds;
+            exec_time = watch.Elapsed.TotalMilliseconds;
             if (node_state == NODESTATE.EXECUTING) node_state = NODESTATE.TERMINATED;
             finished.Set();
             OnStopGui?.Invoke();

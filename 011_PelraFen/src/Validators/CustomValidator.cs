@@ -20,11 +20,11 @@ namespace PelraFen.Validators
     [MethodImpl(MethodImplOptions.NoInlining)]
     static CustomValidator()
     {
-      checkmac = new Regex("", RegexOptions.Compiled);
-      checkIdentifier = new Regex("", RegexOptions.Compiled);
-      checkVariableName = new Regex("", RegexOptions.Compiled);
+      checkmac = new Regex("^([0-9A-Fa-f]{2}[:-]){5}[0-9A-Fa-f]{2}$", RegexOptions.Compiled);
+      checkIdentifier = new Regex("^[A-Za-z_][A-Za-z0-9_ ]*$", RegexOptions.Compiled);
+      checkVariableName = new Regex("^[A-Za-z_][A-Za-z0-9_]*$", RegexOptions.Compiled);
       checkNotVariableNameLetter = new Regex("[^A-Za-z0-9_]", RegexOptions.Compiled);
-      IPAdresseValidate = new Regex("", RegexOptions.Compiled);
+      IPAdresseValidate = new Regex(@"^((25[0-5]|2[0-4]\d|1\d\d|[1-9]?\d)\.){3}(25[0-5]|2[0-4]\d|1\d\d|[1-9]?\d)$", RegexOptions.Compiled);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -82,7 +82,7 @@ namespace MediaSwitchConfigurator.Webhttp
                         WebRequest updateRequest = WebRequest.Create("http://" + promptValue + "/cgi-bin/update.sh" + action.Replace("UNREADABLE_1", "UNREADABLE_2") + "UNREADABLE_3");
                         var str = 0;
                         Stream stream = null;
-                        request.Method = "GET";
+                        updateRequest.Method = "GET";
                         if (updateRequest == null)
                             return null;
                         WebResponse response = updateRequest.GetResponse();
@@ -149,22 +149,21 @@ namespace MediaSwitchConfigurator.Webhttp
         /// <summary>
         /// Each value is cut from just after the last occurrence of its marker text up to the next
         /// &lt;/tr&gt;. If a marker is missing, LastIndexOf returns -1, so the cut starts at the
-        /// offset minus one: for example, -1 + 20 gives position 19.
+        /// marker length minus one: for example, -1 + 16 gives position 15.
         /// </summary>
         private void getSystemInformations()
         {
             using (var client = new WebClient())
             {
                 var pageContent = client.DownloadString("http://" + promptValue + "/cgi-bin/update_index.sh");
-                // The offset of 20 is four characters past the end of the 16-character marker.
-                mac = pageContent.Substring(pageContent.LastIndexOf("ethaddr</td><td>") + 20);
+                mac = pageContent.Substring(pageContent.LastIndexOf("ethaddr</td><td>") + 16);
                 mac = mac.Substring(0, mac.IndexOf("</tr>"));
-                bootloader = pageContent.Substring(pageContent.LastIndexOf("CPU Part Number (ACU:aa-CCC)</td>") + 27);
+                bootloader = pageContent.Substring(pageContent.LastIndexOf("CPU Part Number (ACU:aa-CCC)</td>") + 33);
                 bootloader = bootloader.Substring(0, bootloader.ToString().IndexOf("</tr>"));
-                version = pageContent.Substring(pageContent.LastIndexOf("Firmware Version (http://") + 37);
+                version = pageContent.Substring(pageContent.LastIndexOf("Firmware Version (http://") + 25);
                 version = version.Substring(0, version.ToString().IndexOf("</tr>"));
                 var address = "Subnet Mask (255.255.255.0)</td><td>";
-                ipaddress = pageContent.Substring(pageContent.LastIndexOf(address) + 19);
+                ipaddress = pageContent.Substring(pageContent.LastIndexOf(address) + address.Length);
                 // Takes exactly 12 characters, which throws if fewer than 12 remain after the
                 // offset.
                 ipaddress = ipaddress.ToString().Substring(0, 12);
