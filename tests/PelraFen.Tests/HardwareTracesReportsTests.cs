@@ -287,19 +287,27 @@ Mappings:
                 Run("ip", $"link set {tx} up");
                 Run("ip", $"link set {rx} up");
                 var received = new List<byte>();
-                var all = LibPcapLiveDeviceList.New(); Assert.True(all.Any(d => d.Name == rx), string.Join(",", all.Select(d => d.Name)));
+                var all = LibPcapLiveDeviceList.New();
                 capture = all.First(d => d.Name == rx);
                 capture.Open(DeviceModes.Promiscuous, 100);
-                capture.Filter = "ether proto 0x88b5";
-                capture.OnPacketArrival += (s, e) => { lock (received) received.Add(e.Data[14]); };
+                capture.Filter = "ether proto 0x88b5 or arp";
+                // replayed frames by their sequence byte, ARP requests by 100 + last byte of the target IP
+                capture.OnPacketArrival += (s, e) => { lock (received) received.Add((byte)(e.Data[12] == 0x88 ? e.Data[14] : 100 + e.Data[41])); };
                 capture.StartCapture();
                 Hardwares.DetectHardwares();
                 var adapter = (ChannelAdapterImpl)UtilsChannel.CreateChannel(Hardwares.HardwareDevices.First(d => d.AdapterName == tx));
 
                 adapter.start_pcap_player(2, file, 1, false, true, false);
-
                 for (int i = 0; i < 50 && received.Count < 10; i++) Thread.Sleep(100);
-                lock (received) Assert.Equal(new byte[] { 0, 1, 2, 3, 4, 0, 1, 2, 3, 4 }, received);
+                var arps = new System.Collections.ArrayList();
+                foreach (string ip in new[] { "10.0.0.1", "10.0.0.2" })
+                    arps.Add(new MessageARPImpl { sender_mac_address = "02:00:00:00:00:01", target_mac_address = "00:00:00:00:00:00", sender_ip_address = "10.0.0.9", target_ip_address = ip });
+                foreach (MessageARPImpl arp in arps)
+                    (arp.ethernet_header.mac_address_source, arp.ethernet_header.mac_address_destination) = ("02:00:00:00:00:01", "FF:FF:FF:FF:FF:FF");
+                adapter.start_transmit(arps, 2, false, true);
+
+                for (int i = 0; i < 50 && received.Count < 14; i++) Thread.Sleep(100);
+                lock (received) Assert.Equal(new byte[] { 0, 1, 2, 3, 4, 0, 1, 2, 3, 4, 101, 102, 101, 102 }, received);
             }
             finally
             {

@@ -238,8 +238,8 @@ namespace PelraFen.Utils
         public static void DetectHardwares()
         {
             var oldDevices = HardwareDevices.ToList();
-            RefreshInterfaces();
             SharpPcapExtensions.RefreshDevices();
+            RefreshInterfaces();
             var devices = NewNetworkHardwareDevices().ToList();
             if (_isWindows)
             {
