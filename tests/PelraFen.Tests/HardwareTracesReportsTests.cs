@@ -399,6 +399,8 @@ Mappings:
         [Theory]
         [InlineData("02:00:5e:10:AB:ff", true, false, false, false)]
         [InlineData("02-00-5E-10-AB-FF", true, false, false, false)]
+        [InlineData("02005E10ABFF", true, false, false, false)]
+        [InlineData("02:00-5e:10:AB:ff", false, false, false, false)]
         [InlineData("02:00:5e:10:AB", false, false, false, false)]
         [InlineData("192.168.0.255", false, true, false, false)]
         [InlineData("192.168.0.256", false, false, false, false)]

@@ -20,7 +20,8 @@ namespace PelraFen.Validators
     [MethodImpl(MethodImplOptions.NoInlining)]
     static CustomValidator()
     {
-      checkmac = new Regex("^([0-9A-Fa-f]{2}[:-]){5}[0-9A-Fa-f]{2}$", RegexOptions.Compiled);
+      // six hex bytes, bare (as the decoders write them) or all split by ':' or all by '-'
+      checkmac = new Regex(@"^[0-9A-Fa-f]{2}([:-]?)[0-9A-Fa-f]{2}(\1[0-9A-Fa-f]{2}){4}$", RegexOptions.Compiled);
       checkIdentifier = new Regex("^[A-Za-z_][A-Za-z0-9_ ]*$", RegexOptions.Compiled);
       checkVariableName = new Regex("^[A-Za-z_][A-Za-z0-9_]*$", RegexOptions.Compiled);
       checkNotVariableNameLetter = new Regex("[^A-Za-z0-9_]", RegexOptions.Compiled);
