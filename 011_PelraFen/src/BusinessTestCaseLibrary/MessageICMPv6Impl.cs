@@ -70,6 +70,8 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         private void InitializeFields()
         {
+            // A new ICMPv6 message sits on a default IPv6 layer (the base gives IPv4).
+            ParentPacket = IPPacketV6Impl.getDefault();
             reset_flag = true;
             decoder = new MessageICMPv6DecoderImpl();
             initializeValues();

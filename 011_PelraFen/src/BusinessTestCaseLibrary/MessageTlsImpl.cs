@@ -91,6 +91,15 @@ public partial class MessageTlsImpl : MessageInternetApplication<IMessageTls>, I
         messages.Add(message);
     }
 
+    /// <summary>
+    /// One record (the decoder joins the records of a summary): content type, version 0x0303,
+    /// length, then the payload as the record's content.
+    /// </summary>
+    public override byte[] get_bytes()
+    {
+        return Tools.Combine(new byte[] { (byte)content_type, 3, 3, (byte)(payload.Length >> 8), (byte)payload.Length }, payload);
+    }
+
     public override void validate()
     {
         if (ethernet_header.mac_address_destination == null)
