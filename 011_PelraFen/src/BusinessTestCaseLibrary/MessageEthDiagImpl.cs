@@ -55,6 +55,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             eid = PROTOCOL_TYPE.ETHDIAG;
             reset_flag = true;
+            decoder = new PelraFen.DecoderImpl.MessageEthDiagDecoderImpl();
             // Random.Next excludes its upper bound, so the source port falls in 49152..65534 and
             // is never 65535. A fresh Random is made on each call.
             transport_header.port_source = (ushort)new Random().Next(49152, 65535);

@@ -48,6 +48,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             this.reset_flag = true;
             this.type_pt = VelbeVik.PROTOCOL_TYPE.ETHNM;
+            this.decoder = new PelraFen.DecoderImpl.MessageEthNMDecoderImpl();
             this.ethernet_header.mac_address_destination = EndPoints.MAC_VEH;
             this.ip_header.ip_address_destination = "192.168.93.250";
             this.transport_header.port_destination = 13800;

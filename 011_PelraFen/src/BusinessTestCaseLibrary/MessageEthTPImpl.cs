@@ -37,6 +37,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         private void InitializeFields()
         {
             type_pt = PROTOCOL_TYPE.PROTOCOL_UDS;
+            decoder = new PelraFen.DecoderImpl.MessageEthTPDecoderImpl();
             // The random source port is drawn from 49152 to 65534, since the upper bound of
             // Random.Next is exclusive; assigning a database entry overwrites it with that entry's
             // source port.

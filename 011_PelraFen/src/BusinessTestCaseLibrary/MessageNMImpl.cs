@@ -25,9 +25,9 @@ public partial class MessageNMImpl : MessageInternetApplication<IMessageNM>, IMe
 
     private PROTOCOL_TYPE _typePt;
 
-    private IctrFktn _ctrFktnPrintNm;
+    private IctrFktn _ctrFktnPrintNm = new NMctrfbtImpl();
 
-    private IctrBs _ctrBsPrintNm;
+    private IctrBs _ctrBsPrintNm = new NMctrBusImpl();
 
     private sbyte _cbv;
 

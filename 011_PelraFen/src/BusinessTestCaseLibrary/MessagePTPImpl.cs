@@ -427,6 +427,8 @@ public partial class MessagePTPImpl : MessageEthernetAbstractClass<IMessagePTP>,
     // Outgoing messages default to the multicast destination MAC. That address then becomes the
     // source MAC in the receive filter.
     ethernet_header.mac_address_destination = Tools.getDefaultMulticastMacAddress();
+    // PTP over Ethernet (IEEE 1588 annex F) has its own ether type.
+    ethernet_header.ether_type = (EtherType)0x88F7;
   }
 
   /// <summary>

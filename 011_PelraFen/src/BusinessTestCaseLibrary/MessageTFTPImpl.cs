@@ -80,6 +80,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             reset_flag = true;
             type_pt = VelbeVik.PROTOCOL_TYPE.TFTP;
+            decoder = new PelraFen.DecoderImpl.MessageTFTPDecoderImpl();
             // The transport header is initialised before initializeValues() runs.
             transport_header.initialize();
             // The inner VLAN values are set only under the Rev10 spec reference and keep their

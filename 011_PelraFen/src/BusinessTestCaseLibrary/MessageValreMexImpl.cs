@@ -201,6 +201,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             reset_flag = true;
 
             type_pt = PROTOCOL_TYPE.VALREMEX;
+            decoder = new PelraFen.DecoderImpl.MessageValreMexDecoderImpl();
 
             vlan_tag.inner_vlan = 0x81;
             vlan_tag.inner_priority_tag = 0x07;

@@ -31,6 +31,12 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         private BitArray _ctrFktnValue;
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
+public NMctrfbtImpl()
+        {
+            _ctrFktnValue = new BitArray(32);
+        }
+
         public bool konfiguration
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
