@@ -50,6 +50,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             // The decoder must match the protocol. An MSRP decoder here would misparse received
             // MMRP frames.
             this.decoder = new MessageMMRPDecoderImpl();
+            ethernet_header.ether_type = EtherType.MMRP;
         }
 
         /// <summary>
@@ -285,6 +286,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             // Pairs this message with the MSRP decoder so received frames are parsed with the
             // matching layout.
             this.decoder = new MessageMSRPDecoderImpl();
+            ethernet_header.ether_type = EtherType.SRP;
         }
 
         /// <summary>

@@ -41,6 +41,7 @@ namespace PelraFen.BusinessTestCaseLibrary
            ethernet_header.mac_address_destination = Tools.getDefaultMulticastMacAddress();
             // Pairs this message with the matching MVRP decoder for received frames.
             decoder = new MessageMVRPDecoderImpl();
+            ethernet_header.ether_type = EtherType.MVRP;
         }
     #endregion
 
