@@ -1,0 +1,131 @@
+using System;
+using System.Net;
+using System.Net.NetworkInformation;
+using PelraFen.BusinessTestCaseLibrary;
+using PelraFen.Utils;
+using VelbeVik;
+using VelbeVik.MessageManagment;
+using Xunit;
+
+namespace PelraFen.Tests
+{
+    /// <summary>Issue 8 (build side): messages built as a script builds them give the protocol's bytes.</summary>
+    public class MessageBuildTests
+    {
+        private static readonly byte[] Data = { 1, 2, 3, 4, 5, 6 };
+
+        /// <summary>A stand-in sender device (no adapter is needed to encode) and fixed addresses.</summary>
+        private static T Prepare<T>(T m, string src = "10.0.0.1", string dst = "10.0.0.2") where T : IMessageEthernet
+        {
+            m.SenderDevice = new MockNetworkHardwareDevice("eth0")
+            {
+                IPAddress = IPAddress.Parse("10.0.0.1"),
+                MacAddress = PhysicalAddress.Parse("02-00-00-00-00-01"),
+            };
+            m.ethernet_header.mac_address_source = "02:00:00:00:00:01";
+            m.ethernet_header.mac_address_destination = "02:00:00:00:00:02";
+            if (m is IMessageInternet ip)
+            {
+                ip.ip_header.ip_address_source = src;
+                ip.ip_header.ip_address_destination = dst;
+            }
+            m.payload = Data;
+            return m;
+        }
+
+        /// <summary>Internet checksum (RFC 1071); 0 when the stored checksum is right.</summary>
+        private static ushort Sum(byte[] b, int start, int len, uint acc = 0)
+        {
+            for (int i = 0; i < len; i += 2)
+                acc += (uint)(b[start + i] << 8 | (i + 1 < len ? b[start + i + 1] : 0));
+            while (acc > 0xFFFF) acc = (acc & 0xFFFF) + (acc >> 16);
+            return (ushort)~acc;
+        }
+
+        private static int U16(byte[] b, int i) => b[i] << 8 | b[i + 1];
+
+        [Fact]
+        public void IPv6MessageCarriesItsPayloadInAnIPv6Header()
+        {
+            var m = Prepare(new MessageIpV6Impl(), "fe80::1", "fe80::2");
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal(0x86DD, U16(f, 12));
+            Assert.Equal(6, f[14] >> 4);
+            Assert.Equal(Data.Length, U16(f, 18));
+            Assert.Equal(64, f[21]);
+            Assert.Equal(IPAddress.Parse("fe80::1").GetAddressBytes(), f[22..38]);
+            Assert.Equal(IPAddress.Parse("fe80::2").GetAddressBytes(), f[38..54]);
+            Assert.Equal(Data, f[54..]);
+        }
+
+        [Fact]
+        public void IcmpEchoRequestHasAValidChecksum()
+        {
+            var m = Prepare(new MessageICMPImpl());
+            m.type_code = ICMPv4TypeCodes1.EchoRequest;
+            m.identifier = 0x1234;
+            m.sequence = 7;
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal(1, f[23]);
+            Assert.Equal(new byte[] { 8, 0 }, f[34..36]);
+            Assert.Equal(0x1234, U16(f, 38));
+            Assert.Equal(7, U16(f, 40));
+            Assert.Equal(0, Sum(f, 34, f.Length - 34));
+            Assert.Equal(Data, f[42..]);
+        }
+
+        [Fact]
+        public void Icmpv6EchoRequestSumsOverTheIPv6PseudoHeader()
+        {
+            var m = Prepare(new MessageICMPv6Impl(), "fe80::1", "fe80::2");
+            m.type = ICMPv6_TYPE.ECHO_REQUEST;
+            m.identifier = 1;
+            m.sequence = 2;
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal(0x86DD, U16(f, 12));
+            Assert.Equal(58, f[20]);
+            Assert.Equal(new byte[] { 128, 0 }, f[54..56]);
+            int len = f.Length - 54;
+            // pseudo header: both addresses, upper-layer length, next header 58
+            uint pseudo = 0xfe80 + 1 + 0xfe80 + 2 + (uint)len + 58;
+            Assert.Equal(0, Sum(f, 54, len, pseudo));
+        }
+
+        [Fact]
+        public void PtpSyncIsAnIeee1588FrameWithTheSendersClockIdentity()
+        {
+            var m = Prepare(new MessagePTPImpl());
+            m.message_type = PtpMessageTypes.Sync;
+            m.version = 2;
+            m.sequence_id = 0x0102;
+            byte[] f = m.get_all_bytes();
+            byte[] ptp = f[14..];
+
+            Assert.Equal(0x88F7, U16(f, 12));
+            Assert.Equal(0, ptp[0] & 0x0F);
+            Assert.Equal(2, ptp[1] & 0x0F);
+            Assert.Equal(34 + Data.Length, U16(ptp, 2));
+            Assert.Equal("020000FFFE000001", Convert.ToHexString(ptp, 20, 8));
+            Assert.Equal(0x0102, U16(ptp, 30));
+            Assert.Equal(Data, ptp[34..]);
+        }
+
+        [Fact]
+        public void VlanTagsGoBetweenTheAddressesAndTheEtherType()
+        {
+            var m = Prepare(new MessageUDPImpl());
+            m.vlan_tag.qinq_vlan_ethertype = 0x88A8;
+            m.vlan_tag.outer_vlan = 100;
+            m.vlan_tag.outer_priority_tag = 5;
+            m.vlan_tag.inner_vlan = 200;
+            m.vlan_tag.inner_priority_tag = 3;
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal("88A8A064810060C80800", Convert.ToHexString(f, 12, 10));
+            Assert.Equal(0x45, f[22]);
+        }
+    }
+}
