@@ -12,7 +12,7 @@ namespace PelraFen.Tests
     /// <summary>Issue 8 (build side): messages built as a script builds them give the protocol's bytes.</summary>
     public class MessageBuildTests
     {
-        private static readonly byte[] Data = { 1, 2, 3, 4, 5, 6 };
+        private static byte[] Data => new byte[] { 1, 2, 3, 4, 5, 6 };
 
         /// <summary>A stand-in sender device (no adapter is needed to encode) and fixed addresses.</summary>
         private static T Prepare<T>(T m, string src = "10.0.0.1", string dst = "10.0.0.2") where T : IMessageEthernet
@@ -126,6 +126,78 @@ namespace PelraFen.Tests
 
             Assert.Equal("88A8A064810060C80800", Convert.ToHexString(f, 12, 10));
             Assert.Equal(0x45, f[22]);
+        }
+
+        [Fact]
+        public void DhcpDiscoverCarriesTheBootpFieldsAndItsOptions()
+        {
+            var m = Prepare(new MessageDHCPImpl(), "0.0.0.0", "255.255.255.255");
+            m.xid = 0x11223344;
+            m.client_mac_address = "02:00:00:00:00:01";
+            m.dhcpOption = dhcpMessageType.discover;
+            byte[] f = m.get_all_bytes();
+            byte[] d = f[42..];
+
+            Assert.Equal(new byte[] { 0, 68, 0, 67 }, f[34..38]);
+            Assert.Equal("01010600" + "11223344", Convert.ToHexString(d, 0, 8));
+            Assert.Equal("020000000001", Convert.ToHexString(d, 28, 6));
+            Assert.Equal("63825363" + "350101" + "FF", Convert.ToHexString(d, 236, 8));
+            Assert.Equal(d.Length, U16(f, 38) - 8);
+        }
+
+        [Fact]
+        public void HsfzDiagnosticRequestHasLengthControlWordAndAddresses()
+        {
+            var m = Prepare(new MessageHSFZImpl());
+            m.transport_protocol = Dordalix.Databases.Ethernet.Protocols.TCP;
+            m.ctr_word = HSFZCtrlWordMapping.DiagnosticRequest;
+            m.diag.source_address = 0xF4;
+            m.diag.target_address = 0x10;
+            m.diag.data = new byte[] { 0x22, 0xF1, 0x90 };
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal(6801, U16(f, 36));
+            Assert.Equal("00000005" + "0001" + "F41022F190", Convert.ToHexString(f, 54, f.Length - 54));
+        }
+
+        [Fact]
+        public void UdsRequestOverDoIpFillsTheDiagnosticMessage()
+        {
+            var m = Prepare(new MessageDoIPImpl());
+            m.payload = new byte[0];
+            m.protocol_version = 2;
+            m.payload_type = 0x8001;
+            m.source_address = 0x0E80;
+            m.target_address = 0x1001;
+            m.uds.service = UdsServices.ReadDataByIdentifier;
+            m.uds.data = new byte[] { 0xF1, 0x90 };
+            byte[] doip = m.get_all_bytes()[42..];
+
+            Assert.Equal("02FD8001" + "00000007" + "0E801001" + "22F190", Convert.ToHexString(doip));
+        }
+
+        [Fact]
+        public void TftpReadRequestNamesTheFileAndMode()
+        {
+            var m = Prepare(new MessageTFTPImpl());
+            m.op_codes = Opcodes.RRQ;
+            m.file_name = "boot.bin";
+            m.mode = Modes.OCTET;
+            byte[] t = m.get_all_bytes()[42..];
+
+            Assert.Equal(1, U16(t, 0));
+            Assert.Equal("boot.bin\0octet\0", System.Text.Encoding.ASCII.GetString(t, 2, t.Length - 2).ToLowerInvariant());
+        }
+
+        [Fact]
+        public void TlsMessageIsOneRecordOverTcp()
+        {
+            var m = Prepare(new MessageTlsImpl());
+            m.content_type = TlsContentTypes.Handshake;
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal(6, f[23]);
+            Assert.Equal("16" + "0303" + "0006" + "010203040506", Convert.ToHexString(f, 54, f.Length - 54));
         }
     }
 }

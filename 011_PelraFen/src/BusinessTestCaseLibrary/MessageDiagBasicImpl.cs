@@ -17,7 +17,12 @@ namespace PelraFen.BusinessTestCaseLibrary
         private ushort _paylod_type;
         private uint? _payload_length;
 
-        protected MessageDiagBasicImpl(bool initialize) : base(initialize) { }
+        /// <summary>Every diagnostic message has its ISO-TP settings (off until both ids are set).</summary>
+        protected MessageDiagBasicImpl(bool initialize) : base(initialize)
+        {
+            _iso_tp = new IsoTpImpl();
+            _uds.message = this;
+        }
 
         private const int NACK_CODE_OFFSET = 4;
         private const int NACK_CODE_LENGTH = 1;

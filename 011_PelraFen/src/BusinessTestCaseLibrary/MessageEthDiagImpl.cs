@@ -46,6 +46,8 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             if (initialize)
             {
+                // Ethernet diagnostics run over TCP (its decoder takes TCP only).
+                transport_protocol = Dordalix.Databases.Ethernet.Protocols.TCP;
                 InitializeFields();
             }
         }
