@@ -15,7 +15,7 @@ namespace PelraFen.Tests
         private static byte[] Data => new byte[] { 1, 2, 3, 4, 5, 6 };
 
         /// <summary>A stand-in sender device (no adapter is needed to encode) and fixed addresses.</summary>
-        private static T Prepare<T>(T m, string src = "10.0.0.1", string dst = "10.0.0.2") where T : IMessageEthernet
+        private static T Prepare<T>(T m, string src = "10.0.0.1", string dst = "10.0.0.2", bool payload = true) where T : IMessageEthernet
         {
             m.SenderDevice = new MockNetworkHardwareDevice("eth0")
             {
@@ -29,7 +29,7 @@ namespace PelraFen.Tests
                 ip.ip_header.ip_address_source = src;
                 ip.ip_header.ip_address_destination = dst;
             }
-            m.payload = Data;
+            if (payload) m.payload = Data;
             return m;
         }
 
@@ -198,6 +198,141 @@ namespace PelraFen.Tests
 
             Assert.Equal(6, f[23]);
             Assert.Equal("16" + "0303" + "0006" + "010203040506", Convert.ToHexString(f, 54, f.Length - 54));
+        }
+
+        [Fact]
+        public void Ieee1722StreamHeaderCarriesStreamIdSequenceAndDataLength()
+        {
+            var m = Prepare(new MessageIEEE1722Impl());
+            m.subtype = 2;
+            m.seq_number = 9;
+            m.stream_id = 0x0200000000010001;
+            byte[] f = m.get_all_bytes();
+            byte[] a = f[14..];
+
+            Assert.Equal(0x22F0, U16(f, 12));
+            Assert.Equal(2, a[0] & 0x7F);
+            Assert.Equal(0x80, a[1] & 0x80);
+            Assert.Equal(9, a[2]);
+            Assert.Equal("0200000000010001", Convert.ToHexString(a, 4, 8));
+            Assert.Equal(Data.Length, U16(a, 20));
+            Assert.Equal(Data, a[24..]);
+        }
+
+        [Fact]
+        public void MmrpDeclaresAMacAttribute()
+        {
+            var m = Prepare(new MessageMMRPImpl());
+            var sub = m.add_sub_message(MMRPAttributeType.MMRP_ATTRIBUTE_TYPE_MAC);
+            sub.add_vector_attribute(0, new byte[] { 1, 0, 0x5E, 0, 0, 1 }, new byte[] { 1 });
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal(0x88F6, U16(f, 12));
+            // version, attribute type 2 (MAC), length 6, vector header (1 value), first value, events 1,0,0 packed
+            Assert.StartsWith("00" + "02" + "06" + "0001" + "01005E000001" + "24", Convert.ToHexString(f, 14, f.Length - 14));
+        }
+
+        [Fact]
+        public void UdpNmCarriesSourceNodeControlVectorAndPartialNetworks()
+        {
+            var m = Prepare(new MessageNMImpl());
+            m.payload = new byte[0];
+            m.source_node = 0x12;
+            m.cbv = 0x10;
+            m.ctr_bs_prtnt_nm.ctrBsValue = 0x0102;
+            m.ctr_fktn_prtnt_nm.klimabetrieb = true;
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal(30500, U16(f, 36));
+            Assert.Equal("1210" + "0102" + "00000100", Convert.ToHexString(f, 42, f.Length - 42));
+        }
+
+        [Fact]
+        public void EthNmGoesToTheVehicleOnItsPort()
+        {
+            var m = Prepare(new MessageEthNMImpl());
+            m.ecu_id = 0x21;
+            m.control_bit_vector = 0x01;
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal("8100E081" + "0800", Convert.ToHexString(f, 12, 6));
+            Assert.Equal(13800, U16(f, 18 + 20 + 2));
+            Assert.Equal("2101" + "010203040506", Convert.ToHexString(f, 18 + 28, f.Length - 46));
+        }
+
+        [Fact]
+        public void EthTpHeaderCountsThePayload()
+        {
+            var m = Prepare(new MessageEthTPImpl());
+            m.message_id = 0x0A0B0C0D;
+            m.payload_type = 3;
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal(6245, U16(f, 36));
+            Assert.Equal("0A0B0C0D" + "00000006" + "00000000" + "0000" + "0003" + "010203040506", Convert.ToHexString(f, 42, f.Length - 42));
+        }
+
+        [Fact]
+        public void ValremexMessageAppendsItsAuthenticationBlock()
+        {
+            var m = Prepare(new MessageValreMexImpl());
+            m.message_id = 0x1234;
+            m.message_authentication = Dordalix.Databases.Valremex.MessageAuthentication.Yes;
+            m.cert_random = new byte[16];
+            m.cert_ecu = 5;
+            m.cert_key = new byte[16];
+            byte[] v = m.get_all_bytes()[46..];
+
+            Assert.Equal("00001234" + "00000006" + "010203040506", Convert.ToHexString(v, 0, 14));
+            Assert.Equal(14 + 33, v.Length);
+            Assert.Equal(5, v[14 + 16]);
+            Assert.NotEqual(new byte[16], v[^16..]);
+        }
+
+        [Fact]
+        public void PduFrameCarriesEveryAppendedPdu()
+        {
+            var m = Prepare(new MessagePduImpl());
+            m.message_id = 0x10;
+            m.payload = new byte[] { 1, 2 };
+            m.append_message(new MessagePduImpl { message_id = 0x20, payload = new byte[] { 3 } });
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal("00000010" + "00000002" + "0102" + "00000020" + "00000001" + "03", Convert.ToHexString(f, 42, f.Length - 42));
+        }
+
+        [Fact]
+        public void SomeIpSdFindServiceEntry()
+        {
+            var m = Prepare(new MessageSDImpl(), payload: false);
+            m.add_find_service_entry(0x1234, 1, 3, 1, 2);
+            byte[] f = m.get_all_bytes();
+            byte[] sd = f[42..];
+
+            Assert.Equal(30490, U16(f, 36));
+            Assert.Equal("FFFF8100", Convert.ToHexString(sd, 0, 4));
+            Assert.Equal(sd.Length - 8, sd[4] << 24 | sd[5] << 16 | U16(sd, 6));
+            Assert.Equal(2, sd[14]);
+            Assert.Equal("00000010" + "00000000" + "12340001" + "01000003" + "00000002" + "00000000", Convert.ToHexString(sd, 20, 24));
+        }
+
+        [Fact]
+        public void LinAndFlexRayMessagesBecomeBusTraceRecords()
+        {
+            var lin = new MessageLINImpl { payload = new byte[8], crc = 0x5A };
+            lin.lin_header.message_id = 0x21;
+            var lr = EncodeTools.ToTraceRecord(lin);
+            Assert.Equal(Dordalix.Traces.RecordKind.LinFrame, lr.Kind);
+            Assert.Equal(new byte[] { 0x82, 0x21, 0x5A }, lr.Data[4..7]);
+
+            var fr = new MessageFlexRayImpl { payload = new byte[] { 1, 2, 3, 4 } };
+            fr.flexray_header.frame_id = 0x123;
+            fr.flexray_header.cycle = 5;
+            fr.flexray_header.syfi = true;
+            var rr = EncodeTools.ToTraceRecord(fr);
+            Assert.Equal(Dordalix.Traces.RecordKind.FlexRayFrame, rr.Kind);
+            // frame id 0x123 with the sync bit, 2 words, cycle 5
+            Assert.Equal("0100" + "1123" + "04" + "00" + "05" + "01020304", Convert.ToHexString(rr.Data));
         }
     }
 }
