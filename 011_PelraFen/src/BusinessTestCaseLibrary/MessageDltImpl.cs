@@ -70,6 +70,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             RangesFilter ranges = PrinoTorComponents.AdvSettings.DltRanges;
             decoder = new PelraFen.DecoderImpl.MessageDltDecoderImpl();
+            messages = new List<IMessageDlt> { this };
             // The transport header is initialized first so its defaults do not overwrite the port
             // chosen below.
             transport_header.initialize();

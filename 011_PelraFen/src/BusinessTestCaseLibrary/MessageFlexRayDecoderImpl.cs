@@ -124,7 +124,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                         // A VLAN tag moves the EtherType, so its header length is added to the
                         // base offset of 12.
                         vlanOffset = DecodeTools.DecodeVlan(new ArraySegment<byte>(capturedData.data)).HeaderLength;
-                        postvlan = (ushort)MessageEncoderUtilImpl.extract(capturedData.data, 12 + vlanOffset, 0);
+                        postvlan = MessageEncoderUtilImpl.extract(capturedData.data, 12 + vlanOffset, (ushort)0);
                         DecodeTools.SetCapturedFrom(message_new, capturedData);
                         // Both EtherType values are decoded as the same tunnelled format, with its
                         // header right after the EtherType.

@@ -19,7 +19,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 {
     public class MessageFlexRayImpl : MessageCAN_LINAbstractClass<IMessageFlexRay>, IMessageFlexRay
     {
-        IMessageFlexRayHeader _flexray_header = null;
+        IMessageFlexRayHeader _flexray_header = new FlexRayHeaderImpl();
         [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
         [OrderedPropertyGrid.PropertyOrder(7)]
         [DisplayName("Flexray Header")]

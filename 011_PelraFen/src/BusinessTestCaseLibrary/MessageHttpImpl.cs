@@ -106,7 +106,7 @@ public partial class MessageHttpImpl : MessageInternetApplication<IMessageHttp>,
 
     [DisplayName("HTTP Headers")]
     [Category("Message")]
-    public Dictionary<string, string> headers { [MethodImpl(NoInlining)] get; [MethodImpl(NoInlining)] set; }
+    public Dictionary<string, string> headers { [MethodImpl(NoInlining)] get; [MethodImpl(NoInlining)] set; } = new Dictionary<string, string>();
 
     [MethodImpl(NoInlining)]
     public override byte[] get_bytes()

@@ -51,6 +51,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             reset_flag = true;
             type_pt = PROTOCOL_TYPE.IPv6;
             decoder = new PelraFen.DecoderImpl.MessageIPv6DecoderImpl();
+            ParentPacket = IPPacketV6Impl.getDefault();
             // The VLAN defaults are applied only under the Basic spec reference. Otherwise
             // vlan_tag keeps its current values.
             if (SpecReferences.GetLicensedSpecReference() == SpecReference.Basic)

@@ -111,6 +111,8 @@ public partial class MessageNMImpl : MessageInternetApplication<IMessageNM>, IMe
     {
         reset_flag = true;
         decoder = new MessageNMDecoderImpl();
+        _ctrBsPrintNm = new NMctrBusImpl();
+        _ctrFktnPrintNm = new NMctrfbtImpl();
         // Source and destination ports both default to 30500.
         transport_header.port_destination = 30500;
         transport_header.port_source = 30500;

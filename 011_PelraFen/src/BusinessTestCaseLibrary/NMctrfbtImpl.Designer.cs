@@ -31,6 +31,11 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         private BitArray _ctrFktnValue;
 
+        public NMctrfbtImpl()
+        {
+            _ctrFktnValue = new BitArray(32);
+        }
+
         public bool konfiguration
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

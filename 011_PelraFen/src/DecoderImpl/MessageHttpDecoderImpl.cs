@@ -58,7 +58,7 @@ public class MessageHttpDecoderImpl : BasicMessageDecoder<IMessageHttp>, IBuffer
             return 2;
         }
 
-        var data = buffer[offset..length];
+        var data = buffer[offset..(offset + length)];
 
         var protocol = GetDecoder(data);
 
@@ -78,7 +78,7 @@ public class MessageHttpDecoderImpl : BasicMessageDecoder<IMessageHttp>, IBuffer
             return false;
         }
 
-        var data = bytes[offset..length];
+        var data = bytes[offset..(offset + length)];
 
         var protocol = GetDecoder(data);
 

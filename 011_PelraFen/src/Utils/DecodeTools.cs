@@ -70,9 +70,9 @@ namespace PelraFen.Utils
             }
 
             var dest_address = new byte[6];
-            Buffer.BlockCopy(segment.Array, segment.Offset + 6, dest_address, 0, 6);
+            Buffer.BlockCopy(segment.Array, segment.Offset + 0, dest_address, 0, 6);
             var srcaddress = new byte[6];
-            Buffer.BlockCopy(segment.Array, segment.Offset + 0, srcaddress, 0, 6);
+            Buffer.BlockCopy(segment.Array, segment.Offset + 6, srcaddress, 0, 6);
 
             segment = RemoveMacSecLayer(segment);
 

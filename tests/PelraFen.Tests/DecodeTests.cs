@@ -1,0 +1,136 @@
+using System;
+using System.Collections;
+using System.Linq;
+using PelraFen.BusinessTestCaseLibrary;
+using PelraFen.DecoderImpl;
+using VelbeVik;
+using VelbeVik.Decoder;
+using VelbeVik.MessageManagment;
+using Xunit;
+
+namespace PelraFen.Tests
+{
+    /// <summary>Issue 8: captured bytes (written here by hand) decode into message objects through 011's decoders.</summary>
+    public class DecodeTests
+    {
+        private static string X(int v, int bytes) => v.ToString("X" + bytes * 2);
+
+        /// <summary>Wraps a hex payload in the layers "eth:TYPE", "ip:PROTO", "ip6:NEXT", "udp:PORT" or "tcp:PORT"
+        /// (Ethernet 02..02 &lt;- 02..01, IPv4 10.0.0.1 -> 10.0.0.2, source port 50000); checksums are left zero.</summary>
+        internal static byte[] Frame(string layer, string payload)
+        {
+            payload = payload.Replace(" ", "");
+            string kind = layer.Split(':')[0];
+            int arg = Convert.ToInt32(layer.Split(':')[1], kind == "eth" ? 16 : 10);
+            int n = payload.Length / 2;
+            string f = kind switch
+            {
+                "eth" => X(arg, 2) + payload,
+                "ip" => "0800" + "4500" + X(20 + n, 2) + "0000000040" + X(arg, 1) + "0000" + "0A000001" + "0A000002" + payload,
+                "ip6" => "86DD" + "60000000" + X(n, 2) + X(arg, 1) + "40" + "FE80" + new string('0', 27) + "1" + "FE80" + new string('0', 27) + "2" + payload,
+                "udp" => "0800" + "4500" + X(28 + n, 2) + "0000000040110000" + "0A000001" + "0A000002" + "C350" + X(arg, 2) + X(8 + n, 2) + "0000" + payload,
+                _ => "0800" + "4500" + X(40 + n, 2) + "0000000040060000" + "0A000001" + "0A000002" + "C350" + X(arg, 2) + "00000001" + "00000000" + "5018FFFF00000000" + payload,
+            };
+            return Convert.FromHexString("020000000002" + "020000000001" + f);
+        }
+
+        /// <summary>Reads a dotted property path; byte arrays as hex, lists as their count.</summary>
+        private static string Field(object o, string path)
+        {
+            foreach (var p in path.Split('.'))
+                o = o?.GetType().GetProperty(p)?.GetValue(o);
+            return o is byte[] b ? Convert.ToHexString(b) : o is ICollection c ? c.Count.ToString() : o?.ToString();
+        }
+
+        [Theory]
+        [InlineData("MessageIPDecoderImpl", "ip:99", "AABB", "payload", "AABB")]
+        [InlineData("MessageIPv6DecoderImpl", "ip6:99", "AABB", "payload", "AABB")]
+        [InlineData("MessageICMPDecoderImpl", "ip:1", "0800 F7FC 0001 0002 AABB", "sequence", "2")]
+        [InlineData("MessageICMPv6DecoderImpl", "ip6:58", "8000 0000 0001 0002 AABB", "identifier", "1")]
+        [InlineData("MessageTCPDecoderImpl", "tcp:80", "AABB", "payload", "AABB")]
+        [InlineData("MessageDoIPDecoderImpl", "udp:13400", "02FD 8001 00000002 AABB", "payload_type", "32769")]
+        [InlineData("MessageEthDiagDecoderImpl", "tcp:13402", "01FE 0001 00000002 AABB", "payload", "AABB")]
+        [InlineData("MessageDltDecoderImpl", "udp:3490", "21 00 0010 41 01 41505031 43545831 AABB", "extended_header.application_id", "APP1")]
+        [InlineData("MessagePTPDecoderImpl", "eth:88F7", "12 02 0024 00 00 0200 0000000000000000 00000000 0011223344556677 0001 0005 00 FD AABB", "sequence_id", "5")]
+        [InlineData("MessageHSFZDecoderImpl", "tcp:6801", "00000002 0001 AABB", "payload", "AABB")]
+        [InlineData("MessageNMDecoderImpl", "udp:30500", "11 00 0000 00000000", "source_node", "17")]
+        [InlineData("MessageEthNMDecoderImpl", "udp:13800", "11 10 AABB", "ecu_id", "17")]
+        [InlineData("MessageEthTPDecoderImpl", "tcp:6245", "00000007 00000002 00000000 0000 0001 AABB", "message_id", "7")]
+        [InlineData("MessageTFTPDecoderImpl", "udp:69", "0001 66696C65 00 6F63746574 00", "file_name", "file")]
+        [InlineData("MessageValreMexDecoderImpl", "udp:51914", "00000007 00000002 AABB", "message_id", "7")]
+        [InlineData("MessageIEEE1722DecoderImplcs", "eth:22F0", "82 80 05 00 0011223344556677 00000000 00000000 0002 0000 AABB", "seq_number", "5")]
+        [InlineData("MessageTlsDecoderImpl", "tcp:443", "15 0303 0002 02 28", "alert.description", "HandshakeFailure")]
+        [InlineData("MessagePDUDecoderImpl", "udp:40000", "00000007 00000002 AABB", "payload", "AABB")]
+        [InlineData("MessageHttpDecoderImpl", "tcp:80", "474554202F6120485454502F312E310D0A486F73743A20780D0A0D0A", "uri", "/a")]
+        [InlineData("MessageEthernetDecoderImpl", "eth:88B5", "AABB", "mac_address_destination", "020000000002")]
+        [InlineData("MessageHttpDecoderImpl", "tcp:80", "81 82 01020304 ABB9", "payload", "AABB")]
+        public void CapturedFrameDecodesThroughItsDecoder(string decoder, string layer, string payload, string field, string expected)
+        {
+            var d = (IMessageDecoder)Activator.CreateInstance(typeof(MessageUDPDecoderImpl).Assembly.GetType("PelraFen.DecoderImpl." + decoder));
+            var m = d.DecodeMessage(new CaptureDataImpl(Frame(layer, payload)));
+            Assert.NotNull(m);
+            Assert.Equal(expected, Field(m, field));
+        }
+        [Theory]
+        [InlineData("MessageDltDecoderImpl", "udp:3490", "21 00 0010 41 01 41505031 43545831 AABB" + "21 01 000E 41 00 41505032 43545832", 2)]
+        [InlineData("MessageHSFZDecoderImpl", "tcp:6801", "00000002 0001 AABB" + "00000000 0012" + "00000001 0001 CC" + "0000", 3)]
+        [InlineData("MessagePDUDecoderImpl", "udp:40000", "00000007 00000002 AABB" + "00000008 00000000", 2)]
+        public void CapturedSegmentWithSeveralMessagesKeepsEachPart(string decoder, string layer, string payload, int parts)
+        {
+            var d = (IMessageDecoder)Activator.CreateInstance(typeof(MessageUDPDecoderImpl).Assembly.GetType("PelraFen.DecoderImpl." + decoder));
+            var m = d.DecodeMessage(new CaptureDataImpl(Frame(layer, payload)));
+            Assert.Equal("AABB", Convert.ToHexString(m.payload));
+            Assert.Equal(parts.ToString(), Field(m, "messages"));
+        }
+
+        /// <summary>A TECMP logging-stream frame (EtherType 0x99FE) carrying one record of the given message type.</summary>
+        private static byte[] Tecmp(string msgType, string data)
+        {
+            data = data.Replace(" ", "");
+            return Frame("eth:99FE", "0001 0001 03 03" + msgType + "0000 0000" + "00000002 0000000000000000" + X(data.Length / 2, 2) + "0000" + data);
+        }
+
+        [Theory]
+        [InlineData(PROTOCOL_TYPE.ETHERNET_FRAME, "0080", "020000000007 020000000008 88B5 AABB", "mac_address_destination", "020000000007")]
+        [InlineData(PROTOCOL_TYPE.CAN, "0002", "00000123 02 AABB", "can_header.message_id", "291")]
+        [InlineData(PROTOCOL_TYPE.LIN, "0004", "12 02 AABB 5C", "lin_header.message_id", "18")]
+        [InlineData(PROTOCOL_TYPE.FLEXRAY, "0008", "05 0010 02 AABB", "flexray_header.frame_id", "16")]
+        public void TecmpCarriedFrameYieldsItsBusMessage(PROTOCOL_TYPE type, string msgType, string data, string field, string expected)
+        {
+            var eth = new MessageEthernetDecoderImpl().DecodeMessage(new CaptureDataImpl(Tecmp(msgType, data)));
+            var m = eth.get_layer(type);
+            Assert.Equal(expected, Field(m, field));
+            Assert.Equal("AABB", Convert.ToHexString(m.payload));
+        }
+
+        [Theory]
+        [InlineData(LinkLayer.FlexRay, "01 00 20 10 04 00 05 AABBCCDD", "flexray_header.frame_id", "16")]
+        [InlineData(LinkLayer.FlexRay, "01 00 20 10 04 00 05 AABBCCDD", "flexray_header.nfi", "True")]
+        [InlineData(LinkLayer.LIN, "01 00 00 00 20 12 5C 00 AABB", "lin_header.message_id", "18")]
+        public void BusCaptureDecodesIntoItsMessage(LinkLayer link, string hex, string field, string expected)
+        {
+            IMessageDecoder d = link == LinkLayer.LIN ? new MessageLINDecoderImpl() : new MessageFlexRayDecoderImpl();
+            var m = d.DecodeMessage(new CaptureDataImpl(Convert.FromHexString(hex.Replace(" ", ""))) { link_layer = link });
+            Assert.Equal(expected, Field(m, field));
+            Assert.StartsWith("AABB", Convert.ToHexString(m.payload));
+        }
+
+        [Theory]
+        [InlineData(PROTOCOL_TYPE.DOIP, "udp:13400", "02FD 8001 00000002 AABB", "payload_type", "32769")]
+        [InlineData(PROTOCOL_TYPE.DOIP, "udp:13500", "02FD 8001 00000002 AABB", "payload_type", null)]
+        [InlineData(PROTOCOL_TYPE.ETHDIAG, "tcp:13402", "01FE 0001 00000002 AABB", "payload_type", "1")]
+        [InlineData(PROTOCOL_TYPE.HSFZ, "tcp:6801", "00000002 0001 AABB", "payload", "AABB")]
+        [InlineData(PROTOCOL_TYPE.ETHNM, "udp:13800", "11 10 AABB", "ecu_id", "17")]
+        [InlineData(PROTOCOL_TYPE.ETHNM, "udp:13801", "11 10 AABB", "ecu_id", null)]
+        [InlineData(PROTOCOL_TYPE.VALREMEX, "udp:51915", "00000007 00000002 AABB", "message_id", "7")]
+        [InlineData(PROTOCOL_TYPE.TFTP, "udp:69", "0004 0009", "block", "9")]
+        [InlineData(PROTOCOL_TYPE.TLS, "tcp:443", "15 0303 0002 02 28", "alert.level", "Fatal")]
+        [InlineData(PROTOCOL_TYPE.ICMP, "ip:1", "0800 F7FC 0001 0002 AABB", "identifier", "1")]
+        [InlineData(PROTOCOL_TYPE.IEEE1722, "eth:22F0", "82 80 05 00 0011223344556677 00000000 00000000 0002 0000 AABB", "stream_id", "4822678189205111")]
+        public void CapturedEthernetFrameYieldsTheRequestedLayer(PROTOCOL_TYPE type, string layer, string payload, string field, string expected)
+        {
+            var eth = new MessageEthernetDecoderImpl().DecodeMessage(new CaptureDataImpl(Frame(layer, payload)));
+            Assert.Equal(expected, Field(eth.get_layer(type), field));
+        }
+    }
+}
