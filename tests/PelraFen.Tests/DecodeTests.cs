@@ -34,11 +34,11 @@ namespace PelraFen.Tests
             return Convert.FromHexString("020000000002" + "020000000001" + f);
         }
 
-        /// <summary>Reads a dotted property path; byte arrays as hex, lists as their count.</summary>
+        /// <summary>Reads a dotted path of properties and list indexes; byte arrays as hex, lists as their count.</summary>
         private static string Field(object o, string path)
         {
             foreach (var p in path.Split('.'))
-                o = o?.GetType().GetProperty(p)?.GetValue(o);
+                o = int.TryParse(p, out int i) ? ((IList)o)[i] : o?.GetType().GetProperty(p)?.GetValue(o);
             return o is byte[] b ? Convert.ToHexString(b) : o is ICollection c ? c.Count.ToString() : o?.ToString();
         }
 
@@ -64,6 +64,11 @@ namespace PelraFen.Tests
         [InlineData("MessageHttpDecoderImpl", "tcp:80", "474554202F6120485454502F312E310D0A486F73743A20780D0A0D0A", "uri", "/a")]
         [InlineData("MessageEthernetDecoderImpl", "eth:88B5", "AABB", "mac_address_destination", "020000000002")]
         [InlineData("MessageHttpDecoderImpl", "tcp:80", "81 82 01020304 ABB9", "payload", "AABB")]
+        [InlineData("MessageSDDecoderImpl", "udp:30490", "FFFF8100 00000024 00000001 01 01 02 00 C0000000 00000010 00000000 1234 FFFF FF 000003 FFFFFFFF 00000000", "entries.0.type", "FindService")]
+        [InlineData("MessageMMRPDecoderImpl", "eth:88F6", "00 02 06 0001 010203040506 24 0000 0000", "messages.0.attribute_list.0.first_value", "010203040506")]
+        [InlineData("MessageMVRPDecoderImpl", "eth:88F5", "00 01 02 0001 0064 24 0000 0000", "messages.0.attribute_list.0.first_value", "0064")]
+        [InlineData("MessageMSRPDecoderImpl", "eth:22EA", "00 03 08 000E 0001 0011223344556677 24 40 0000 0000", "messages.0.attribute_list.0.first_value", "0011223344556677")]
+        [InlineData("MessageAnalogDecoderImpl", "eth:99FE", "0001 0001 03 03 0020 0000 0000 00000002 0000000000000000 0004 0000 0064 00C8", "samples.1.value", "20")]
         public void CapturedFrameDecodesThroughItsDecoder(string decoder, string layer, string payload, string field, string expected)
         {
             var d = (IMessageDecoder)Activator.CreateInstance(typeof(MessageUDPDecoderImpl).Assembly.GetType("PelraFen.DecoderImpl." + decoder));

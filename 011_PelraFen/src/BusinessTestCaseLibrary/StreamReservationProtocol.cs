@@ -337,7 +337,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             {
                 // Value length follows from the parent's ether type and attribute type: 6 bytes
                 // for an MMRP MAC address, 1 for an MMRP service requirement, 2 for an MVRP VID.
-                // SRP and any other ether type give 0.
+                // SRP and any other ether type give the stored length.
                 if (this.parent_srp_message.ethernet_header.ether_type == EtherType.MMRP)
                 {
                     if (this.attribute_type == MMRPAttributeType.MMRP_ATTRIBUTE_TYPE_MAC)
@@ -359,11 +359,11 @@ namespace PelraFen.BusinessTestCaseLibrary
                 }
                 else
                 {
-                    return 0;
+                    return this._attribute_length;
                 }
                    
             }
-            // The getter derives its result and does not read the stored field.
+            // MMRP and MVRP derive their length; SRP and other ether types keep the value set here.
             set 
             {
                 this._attribute_length = value;

@@ -143,10 +143,9 @@ namespace PelraFen.DecoderImpl
                     vectorAttribute.leave_all_event = (byte)((vectorHeader & MSRP_LEAVE_ALL_EVENT_MASK) >> 13);
                     // Casting to byte keeps only the low eight bits of the thirteen-bit count.
                     byte numberOfValues = (byte)(vectorHeader & MSRP_NUMBER_OF_VALUES_MASK);
-                    // vector is still empty at this point, so this term is always zero; the step
-                    // size is header plus first value. Example: attribute_length 25 gives 27, or
-                    // 27 + 2 = 29 for type 3 with five values.
-                    int vectorLength = 2 + subMessage.attribute_length + (vectorAttribute.vector.Length + 2) / 3;
+                    // The step is header, first value and the three-packed events. Example:
+                    // attribute_length 25 with five values gives 29, or 29 + 2 = 31 for type 3.
+                    int vectorLength = 2 + subMessage.attribute_length + (numberOfValues + 2) / 3;
                     if (subMessage.attribute_type == 3)
                     {
                         vectorLength += (numberOfValues + 3) / 4;
@@ -212,5 +211,19 @@ namespace PelraFen.DecoderImpl
             return true;
         }
         #endregion
+
+        // MSRP frames carry EtherType 0x22EA (the MMRP base takes 0x88F6) and decode into MSRP messages.
+        protected override DecodeResult<IPrimaPacket> DecodeParentPacket(ICapturedData capturedData)
+        {
+            var ethernetFrame = DecodeTools.GetEthernetLayer(capturedData);
+            if (ethernetFrame.Packet.ether_type == VelbeVik.EtherType.SRP)
+                return ethernetFrame.As<IPrimaPacket>();
+            return DecodeResult<IPrimaPacket>.Empty();
+        }
+
+        protected override IMessageSRP NewMessage(bool initialize = true)
+        {
+            return new MessageMSRPImpl(initialize);
+        }
     }
 }
