@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Linq;
+using System.Text;
+using PelraFen.Filters;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.DecoderImpl;
 using VelbeVik;
@@ -42,6 +44,13 @@ namespace PelraFen.Tests
             return o is byte[] b ? Convert.ToHexString(b) : o is ICollection c ? c.Count.ToString() : o?.ToString();
         }
 
+        /// <summary>Decodes the framed payload through the named decoder of PelraFen.DecoderImpl.</summary>
+        private static IMessageBase Decode(string decoder, string layer, string payload)
+        {
+            var d = (IMessageDecoder)Activator.CreateInstance(typeof(MessageUDPDecoderImpl).Assembly.GetType("PelraFen.DecoderImpl." + decoder));
+            return d.DecodeMessage(new CaptureDataImpl(Frame(layer, payload)));
+        }
+
         [Theory]
         [InlineData("MessageIPDecoderImpl", "ip:99", "AABB", "payload", "AABB")]
         [InlineData("MessageIPv6DecoderImpl", "ip6:99", "AABB", "payload", "AABB")]
@@ -71,8 +80,7 @@ namespace PelraFen.Tests
         [InlineData("MessageAnalogDecoderImpl", "eth:99FE", "0001 0001 03 03 0020 0000 0000 00000002 0000000000000000 0004 0000 0064 00C8", "samples.1.value", "20")]
         public void CapturedFrameDecodesThroughItsDecoder(string decoder, string layer, string payload, string field, string expected)
         {
-            var d = (IMessageDecoder)Activator.CreateInstance(typeof(MessageUDPDecoderImpl).Assembly.GetType("PelraFen.DecoderImpl." + decoder));
-            var m = d.DecodeMessage(new CaptureDataImpl(Frame(layer, payload)));
+            var m = Decode(decoder, layer, payload);
             Assert.NotNull(m);
             Assert.Equal(expected, Field(m, field));
         }
@@ -82,8 +90,7 @@ namespace PelraFen.Tests
         [InlineData("MessagePDUDecoderImpl", "udp:40000", "00000007 00000002 AABB" + "00000008 00000000", 2)]
         public void CapturedSegmentWithSeveralMessagesKeepsEachPart(string decoder, string layer, string payload, int parts)
         {
-            var d = (IMessageDecoder)Activator.CreateInstance(typeof(MessageUDPDecoderImpl).Assembly.GetType("PelraFen.DecoderImpl." + decoder));
-            var m = d.DecodeMessage(new CaptureDataImpl(Frame(layer, payload)));
+            var m = Decode(decoder, layer, payload);
             Assert.Equal("AABB", Convert.ToHexString(m.payload));
             Assert.Equal(parts.ToString(), Field(m, "messages"));
         }
@@ -136,6 +143,76 @@ namespace PelraFen.Tests
         {
             var eth = new MessageEthernetDecoderImpl().DecodeMessage(new CaptureDataImpl(Frame(layer, payload)));
             Assert.Equal(expected, Field(eth.get_layer(type), field));
+        }
+        [Theory]
+        [InlineData("HTTP/1.1 200 OK\r\nContent-Length: 2\r\n\r\nhi", true, "hi")]
+        [InlineData("HTTP/1.1 200 OK\r\nContent-Length: 5\r\n\r\nhi", false, null)]
+        [InlineData("HTTP/1.1 200 OK\r\nTransfer-Encoding: chunked\r\n\r\n2\r\nhi\r\n0\r\n\r\n", true, "hi")]
+        [InlineData("HTTP/1.1 200 OK\r\nTransfer-Encoding: chunked\r\n\r\n2\r\nhi\r\n", false, null)]
+        [InlineData("\u0081\u0002hi", true, "hi")]
+        [InlineData("\u0081\u0005hi", false, null)]
+        public void HttpStreamYieldsAMessageOnceItIsComplete(string text, bool complete, string body)
+        {
+            var d = new MessageHttpDecoderImpl();
+            byte[] b = Encoding.Latin1.GetBytes(text);
+            Assert.Equal(complete, d.HasMessage(b, 0, b.Length, out long read));
+            if (complete)
+                Assert.Equal(body, Encoding.Latin1.GetString(((IMessageDecoder)d).DecodeMessage(b, 0, (int)read).payload));
+        }
+
+        /// <summary>A DHCP reply of transaction xid whose option 53 gives the message type.</summary>
+        private static byte[] Dhcp(uint xid, byte type)
+        {
+            var b = new byte[244];
+            b[0] = 2;
+            System.Buffers.Binary.BinaryPrimitives.WriteUInt32BigEndian(b.AsSpan(4), xid);
+            new byte[] { 0x63, 0x82, 0x53, 0x63, 53, 1, type, 255 }.CopyTo(b, 236);
+            return Frame("udp:68", Convert.ToHexString(b));
+        }
+
+        [Theory]
+        [InlineData(null, null, 0x1234u, dhcpMessageType.offer, true)]
+        [InlineData(0x1234u, dhcpMessageType.ack, 0x1234u, dhcpMessageType.nack, true)]
+        [InlineData(0x1234u, dhcpMessageType.offer, 0x1234u, dhcpMessageType.ack, false)]
+        [InlineData(0x9999u, null, 0x1234u, dhcpMessageType.ack, false)]
+        public void DhcpFilterFollowsOneTransaction(uint? xid, dhcpMessageType? option, uint msgXid, dhcpMessageType msgType, bool expected)
+        {
+            var m = new MessageDHCPDecoderImpl().DecodeMessage(new CaptureDataImpl(Dhcp(msgXid, (byte)msgType)));
+            Assert.Equal(msgXid, m.xid);
+            Assert.Equal(expected, new DhcpFilter("udp") { xid = xid, dhcp_option = option }.Matches(m));
+        }
+
+        private const string SdOffer = "FFFF8100 00000024 00000001 01 01 02 00 C0000000 00000010 01000000 1234 0001 01 000003 00000000 00000000";
+
+        [Theory]
+        [InlineData("icmp 2048", "MessageICMPDecoderImpl", "ip:1", "0800 0000 0001 0002", true)]
+        [InlineData("icmp 2048", "MessageICMPDecoderImpl", "ip:1", "0000 0000 0001 0002", false)]
+        [InlineData("icmp 128", "MessageICMPv6DecoderImpl", "ip6:58", "8000 0000 0001 0002", true)]
+        [InlineData("icmp 2048", "MessageUDPDecoderImpl", "udp:7", "0800", false)]
+        [InlineData("icmp", "MessageUDPDecoderImpl", "udp:7", "0800", true)]
+        [InlineData("hsfz", "MessageHSFZDecoderImpl", "tcp:6801", "00000000 0012", true)]
+        [InlineData("hsfz 18", "MessageHSFZDecoderImpl", "tcp:6801", "00000000 0012", true)]
+        [InlineData("hsfz 18", "MessageHSFZDecoderImpl", "tcp:6801", "00000002 0001 AABB", false)]
+        [InlineData("sd 1234", "MessageSDDecoderImpl", "udp:30490", SdOffer, true)]
+        [InlineData("sd 4321", "MessageSDDecoderImpl", "udp:30490", SdOffer, false)]
+        [InlineData("sd", "MessageSDDecoderImpl", "udp:30490", SdOffer, true)]
+        public void DisplayFilterMatchesCapturedMessage(string filter, string decoder, string layer, string payload, bool expected)
+        {
+            string[] f = filter.Split(' ');
+            ushort? arg = f.Length > 1 ? Convert.ToUInt16(f[1], f[0] == "sd" ? 16 : 10) : null;
+            VelbeVik.Filters.IFilter display = f[0] switch
+            {
+                "icmp" => new IcmpFilter("icmp") { Type = arg },
+                "hsfz" => new HsfzFilter("tcp") { ctr = (HSFZCtrlWordMapping?)arg },
+                _ => new SdFilter("udp"),
+            };
+            if (display is SdFilter sd && arg != null)
+            {
+                // a FindService entry for the service, as the decoder gives it from a captured FindService
+                var find = (IMessageSomeIPSD)Decode("MessageSDDecoderImpl", "udp:30490", SdOffer.Replace("01000000 1234", "00000000 " + f[1]));
+                sd.entries.Add(find.entries[0]);
+            }
+            Assert.Equal(expected, display.Matches(Decode(decoder, layer, payload)));
         }
     }
 }
