@@ -19,7 +19,19 @@ namespace PelraFen.BusinessTestCaseLibrary
 {
     public class MessageFlexRayImpl : MessageCAN_LINAbstractClass<IMessageFlexRay>, IMessageFlexRay
     {
-        IMessageFlexRayHeader _flexray_header = new FlexRayHeaderImpl();
+        IMessageFlexRayHeader _flexray_header = null;
+
+        public MessageFlexRayImpl() : this(true) { }
+
+        /// <summary>Every message has a header (the decoder fills it in place).</summary>
+        public MessageFlexRayImpl(bool initialize) : base(initialize)
+        {
+            _flexray_header = new FlexRayHeaderImpl();
+            if (initialize)
+            {
+                reset_flag = true;
+            }
+        }
         [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
         [OrderedPropertyGrid.PropertyOrder(7)]
         [DisplayName("Flexray Header")]

@@ -42,6 +42,7 @@ public partial class MessageHttpImpl : MessageInternetApplication<IMessageHttp>,
     {
         reset_flag = true;
         eid = PROTOCOL_TYPE.ETHERNET_COM;
+        decoder = new PelraFen.DecoderImpl.MessageHttpDecoderImpl();
         transport_header.initialize();
         initializeValues();
     }

@@ -48,10 +48,11 @@ namespace PelraFen.BusinessTestCaseLibrary
         /// </summary>
         private void InitializeFields()
         {
+            // A new IPv6 message sits on a default IPv6 layer (the base gives IPv4).
+            ParentPacket = IPPacketV6Impl.getDefault();
             reset_flag = true;
             type_pt = PROTOCOL_TYPE.IPv6;
             decoder = new PelraFen.DecoderImpl.MessageIPv6DecoderImpl();
-            ParentPacket = IPPacketV6Impl.getDefault();
             // The VLAN defaults are applied only under the Basic spec reference. Otherwise
             // vlan_tag keeps its current values.
             if (SpecReferences.GetLicensedSpecReference() == SpecReference.Basic)

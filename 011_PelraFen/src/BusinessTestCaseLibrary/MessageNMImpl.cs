@@ -25,9 +25,9 @@ public partial class MessageNMImpl : MessageInternetApplication<IMessageNM>, IMe
 
     private PROTOCOL_TYPE _typePt;
 
-    private IctrFktn _ctrFktnPrintNm;
+    private IctrFktn _ctrFktnPrintNm = new NMctrfbtImpl();
 
-    private IctrBs _ctrBsPrintNm;
+    private IctrBs _ctrBsPrintNm = new NMctrBusImpl();
 
     private sbyte _cbv;
 
@@ -111,8 +111,6 @@ public partial class MessageNMImpl : MessageInternetApplication<IMessageNM>, IMe
     {
         reset_flag = true;
         decoder = new MessageNMDecoderImpl();
-        _ctrBsPrintNm = new NMctrBusImpl();
-        _ctrFktnPrintNm = new NMctrfbtImpl();
         // Source and destination ports both default to 30500.
         transport_header.port_destination = 30500;
         transport_header.port_source = 30500;

@@ -31,7 +31,8 @@ namespace PelraFen.BusinessTestCaseLibrary
 
         private BitArray _ctrFktnValue;
 
-        public NMctrfbtImpl()
+        [MethodImpl(MethodImplOptions.NoInlining)]
+public NMctrfbtImpl()
         {
             _ctrFktnValue = new BitArray(32);
         }
