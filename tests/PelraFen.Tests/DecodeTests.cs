@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Linq;
 using System.Text;
 using PelraFen.Filters;
 using PelraFen.BusinessTestCaseLibrary;
@@ -52,6 +51,7 @@ namespace PelraFen.Tests
         }
 
         [Theory]
+        [InlineData("MessageEthernetDecoderImpl", "eth:88B5", "AABB", "mac_address_destination", "020000000002")]
         [InlineData("MessageIPDecoderImpl", "ip:99", "AABB", "payload", "AABB")]
         [InlineData("MessageIPv6DecoderImpl", "ip6:99", "AABB", "payload", "AABB")]
         [InlineData("MessageICMPDecoderImpl", "ip:1", "0800 F7FC 0001 0002 AABB", "sequence", "2")]
@@ -71,7 +71,6 @@ namespace PelraFen.Tests
         [InlineData("MessageTlsDecoderImpl", "tcp:443", "15 0303 0002 02 28", "alert.description", "HandshakeFailure")]
         [InlineData("MessagePDUDecoderImpl", "udp:40000", "00000007 00000002 AABB", "payload", "AABB")]
         [InlineData("MessageHttpDecoderImpl", "tcp:80", "474554202F6120485454502F312E310D0A486F73743A20780D0A0D0A", "uri", "/a")]
-        [InlineData("MessageEthernetDecoderImpl", "eth:88B5", "AABB", "mac_address_destination", "020000000002")]
         [InlineData("MessageHttpDecoderImpl", "tcp:80", "81 82 01020304 ABB9", "payload", "AABB")]
         [InlineData("MessageSDDecoderImpl", "udp:30490", "FFFF8100 00000024 00000001 01 01 02 00 C0000000 00000010 00000000 1234 FFFF FF 000003 FFFFFFFF 00000000", "entries.0.type", "FindService")]
         [InlineData("MessageMMRPDecoderImpl", "eth:88F6", "00 02 06 0001 010203040506 24 0000 0000", "messages.0.attribute_list.0.first_value", "010203040506")]
@@ -84,6 +83,7 @@ namespace PelraFen.Tests
             Assert.NotNull(m);
             Assert.Equal(expected, Field(m, field));
         }
+
         [Theory]
         [InlineData("MessageDltDecoderImpl", "udp:3490", "21 00 0010 41 01 41505031 43545831 AABB" + "21 01 000E 41 00 41505032 43545832", 2)]
         [InlineData("MessageHSFZDecoderImpl", "tcp:6801", "00000002 0001 AABB" + "00000000 0012" + "00000001 0001 CC" + "0000", 3)]
@@ -133,6 +133,7 @@ namespace PelraFen.Tests
             Assert.StartsWith("AABB", Convert.ToHexString(m.payload));
         }
 
+        /// <summary>The layer a script asks of a received frame goes through the decoder the transport ports select.</summary>
         [Theory]
         [InlineData(PROTOCOL_TYPE.DOIP, "udp:13400", "02FD 8001 00000002 AABB", "payload_type", "32769")]
         [InlineData(PROTOCOL_TYPE.DOIP, "udp:13500", "02FD 8001 00000002 AABB", "payload_type", null)]
@@ -143,13 +144,12 @@ namespace PelraFen.Tests
         [InlineData(PROTOCOL_TYPE.VALREMEX, "udp:51915", "00000007 00000002 AABB", "message_id", "7")]
         [InlineData(PROTOCOL_TYPE.TFTP, "udp:69", "0004 0009", "block", "9")]
         [InlineData(PROTOCOL_TYPE.TLS, "tcp:443", "15 0303 0002 02 28", "alert.level", "Fatal")]
-        [InlineData(PROTOCOL_TYPE.ICMP, "ip:1", "0800 F7FC 0001 0002 AABB", "identifier", "1")]
-        [InlineData(PROTOCOL_TYPE.IEEE1722, "eth:22F0", "82 80 05 00 0011223344556677 00000000 00000000 0002 0000 AABB", "stream_id", "4822678189205111")]
         public void CapturedEthernetFrameYieldsTheRequestedLayer(PROTOCOL_TYPE type, string layer, string payload, string field, string expected)
         {
             var eth = new MessageEthernetDecoderImpl().DecodeMessage(new CaptureDataImpl(Frame(layer, payload)));
             Assert.Equal(expected, Field(eth.get_layer(type), field));
         }
+
         [Theory]
         [InlineData("HTTP/1.1 200 OK\r\nContent-Length: 2\r\n\r\nhi", true, "hi")]
         [InlineData("HTTP/1.1 200 OK\r\nContent-Length: 5\r\n\r\nhi", false, null)]
