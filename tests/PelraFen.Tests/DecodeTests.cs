@@ -152,6 +152,23 @@ namespace PelraFen.Tests
         }
 
         [Theory]
+        [InlineData("MessageDoIPDecoderImpl", "02FD 8001 00000002 AABB CC", true, 10)]
+        [InlineData("MessageDoIPDecoderImpl", "02FD 8001 00000004 AABB", false, 12)]
+        [InlineData("MessageDoIPDecoderImpl", "02FD 8001", false, 8)]
+        [InlineData("MessageHSFZDecoderImpl", "00000002 0001 AABB", true, 8)]
+        [InlineData("MessageEthTPDecoderImpl", "00000007 00000002 00000000 0000 0001 AABB", true, 18)]
+        [InlineData("MessageTlsDecoderImpl", "15 0303 0002 02", false, 7)]
+        [InlineData("MessagePDUDecoderImpl", "00000007 00000002 AABB 00", true, 10)]
+        [InlineData("MessageSomeIPDecoderImpl", "12348001 0000000A 00000001 01 01 00 00 AABB", true, 18)]
+        public void StreamDecoderFindsWhereItsMessageEnds(string decoder, string hex, bool complete, long size)
+        {
+            var d = (IBufferDecoder)Activator.CreateInstance(typeof(MessageUDPDecoderImpl).Assembly.GetType("PelraFen.DecoderImpl." + decoder));
+            byte[] b = Convert.FromHexString(hex.Replace(" ", ""));
+            Assert.Equal(complete, d.HasMessage(b, 0, b.Length, out long read));
+            Assert.Equal(size, read);
+        }
+
+        [Theory]
         [InlineData("HTTP/1.1 200 OK\r\nContent-Length: 2\r\n\r\nhi", true, "hi")]
         [InlineData("HTTP/1.1 200 OK\r\nContent-Length: 5\r\n\r\nhi", false, null)]
         [InlineData("HTTP/1.1 200 OK\r\nTransfer-Encoding: chunked\r\n\r\n2\r\nhi\r\n0\r\n\r\n", true, "hi")]
