@@ -12,7 +12,7 @@ namespace PelraFen.Networking.SomeIp
     public class SomeIpPayloadTree
     {
         private IDictionary payloadMap;
-        private Dordalix.Databases.Ethernet.Parameter[] parameters;
+        private Dordalix.Databases.Ethernet.Parameter[] parameters = new Dordalix.Databases.Ethernet.Parameter[0];
 
         public IDictionary PayloadMap => payloadMap;
 
