@@ -4,7 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
+using Dordalix.Databases.CommonClasses;
 using Dordalix.Databases.Ethernet;
+using Dordalix.WireBytes;
 using PelraFen.Networking.SomeIp;
 using Xunit;
 
@@ -88,6 +90,73 @@ namespace PelraFen.Tests
             Assert.Equal(0x1234, (int)(System.Numerics.BigInteger)flat["id"]);
             Assert.Equal(0xBEEF, (int)(System.Numerics.BigInteger)flat["pos.y"]);
             Assert.Equal(new[] { 1, 2, 3 }, ((IList)flat["list"]).Cast<System.Numerics.BigInteger>().Select(v => (int)v));
+        }
+
+        [Fact]
+        public void SdEntriesAndOptionsAreWrittenAndReadBack()
+        {
+            var m = new PelraFen.BusinessTestCaseLibrary.MessageSDImpl { reboot_flag = true, unicast_flag = true };
+            var offer = m.add_offer_service_entry(0x1234, 0x0001, 3, 1, 10);
+            m.add_ipv4_option(offer, 30509, "10.0.0.1", true, false);
+            m.add_subscribe_event_group_entry(0x1234, 0x0001, 0x0005, 3, 1);
+
+            byte[] p = m.payload;
+
+            Assert.Equal("C0000000" + "00000020"
+                + "01000010" + "12340001" + "01000003" + "0000000A"
+                + "06000000" + "12340001" + "01000003" + "00000005"
+                + "0000000C" + "000924000A000001" + "0011772D", Convert.ToHexString(p));
+
+            var d = new PelraFen.BusinessTestCaseLibrary.MessageSDImpl { payload = p };
+            Assert.Equal(new[] { VelbeVik.EntryType.OfferService, VelbeVik.EntryType.SubscribeEventGroup }, d.entries.Select(e => e.type));
+            Assert.Equal(3, d.entries[1].ttl);
+            Assert.Equal(5, d.entries[1].event_group_id);
+            var o = d.entries[0].options.Single();
+            Assert.Equal(("10.0.0.1", (ushort)30509, VelbeVik.TransType.UDP), (o.ip_address, o.option_port, o.Type));
+        }
+
+        private static SimpleSignal Sig(uint pos, int bits, bool bigEndian = true) => new SimpleSignal { bit_position = pos, bit_length = bits, is_high_low_byte_order = bigEndian };
+
+        /// <summary>The AUTOSAR profile CRCs, each over the bytes its profile names: profile 1 CRC-8 SAE J1850 with start and
+        /// final XOR 0 over data id (both bytes, or low byte and 0 for nibble mode) then the data without the CRC byte; profile 2
+        /// CRC-8H2F over the data after the CRC then the data id picked by the counter; profile 5 CRC-16 CCITT over the data
+        /// after the 2-byte CRC then the data id, written little endian.</summary>
+        [Theory]
+        [InlineData("1A", 8, "2301")]
+        [InlineData("1C", 8, "2300")]
+        [InlineData("2", 8, "")]
+        [InlineData("5", 16, "2301")]
+        public void E2eProtectWritesTheProfileCrc(string profile, int crcBits, string dataIdBytes)
+        {
+            byte[] payload = { 0, 0, 0x11, 0x22, 0x33, 0x44, 0x55, 0x66 };
+            payload[crcBits / 8] = 0x03; // counter after the CRC
+            byte[] ids = Enumerable.Range(0xA0, 16).Select(i => (byte)i).ToArray();
+            var e2e = new E2EInformationImpl(profile, 0x0123, ids, Sig((uint)crcBits, 8), Sig(0, crcBits, crcBits == 8), null);
+            byte[] data = payload.Skip(crcBits / 8).ToArray();
+            byte[] expectedInput = profile == "2" ? data.Append(ids[3]).ToArray()
+                : profile == "5" ? data.Concat(Convert.FromHexString(dataIdBytes)).ToArray()
+                : Convert.FromHexString(dataIdBytes).Concat(data).ToArray();
+            var crc = profile == "2" ? new CrcCalculator(8, 0x2F, 0xFF, false, 0xFF)
+                : profile == "5" ? new CrcCalculator(16, 0x1021, 0xFFFF, false, 0)
+                : new CrcCalculator(8, 0x1D, 0, false, 0);
+            ulong expected = crc.Compute(expectedInput);
+
+            var got = PelraFen.BusinessTestCaseLibrary.E2eCalculator.Protect(e2e, ref payload, 8);
+
+            Assert.Equal(expected, got);
+            Assert.Equal(expected, crcBits == 8 ? payload[0] : (ulong)(payload[0] | payload[1] << 8));
+        }
+
+        [Fact]
+        public void E2eCheckFindsACorruptedMessage()
+        {
+            var m = new PelraFen.BusinessTestCaseLibrary.MessageUDPImpl { payload = new byte[] { 0, 0x0E, 1, 2, 3, 4 } };
+            var e2e = new E2EInformationImpl("1A", 0x0123, null, Sig(12, 4), Sig(0, 8), null);
+
+            Assert.True(PelraFen.Utils.E2EUtils.UpdateCrc(m, e2e));
+            Assert.Equal(PelraFen.Utils.E2EUtils.GetExpectedCrc(m, e2e), PelraFen.Utils.E2EUtils.GetActualCrc(m, e2e));
+            m.payload = m.payload.Select((b, i) => i == 3 ? (byte)0xFF : b).ToArray();
+            Assert.NotEqual(PelraFen.Utils.E2EUtils.GetExpectedCrc(m, e2e), PelraFen.Utils.E2EUtils.GetActualCrc(m, e2e));
         }
     }
 }

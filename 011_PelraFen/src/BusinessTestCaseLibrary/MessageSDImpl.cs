@@ -391,6 +391,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		{
 			//Entries
 			this._entries = new List<IEntry>();
+			this._options = new List<IOption>();
 			// reset_flag being true makes auto_reset reinitialise the header and clear all
 			// entries.
 			this.type_pt = PROTOCOL_TYPE.SOMEIP_SD;

@@ -214,7 +214,7 @@ namespace PelraFen.SDLibraryImpl
 
 		public bool is_ipv4()
 		{
-			return endpoint_type == EndPointType.ipv4Endpoint || endpoint_type == EndPointType.ipv4Multicast;
+			return endpoint_type == EndPointType.ipv4Endpoint || endpoint_type == EndPointType.ipv4Multicast || endpoint_type == EndPointType.SdEndpoint;
 		}
 
 		public object Clone()
@@ -292,7 +292,7 @@ namespace PelraFen.SDLibraryImpl
 
 		public bool is_ipv6()
 		{
-			return endpoint_type == EndPointType.ipv6Endpoint || endpoint_type == EndPointType.ipv6Multicast;
+			return endpoint_type == EndPointType.ipv6Endpoint || endpoint_type == EndPointType.ipv6Multicast || endpoint_type == EndPointType.SdEndpoint6;
 		}
 
 		public bool is_ipv6_endpoint()

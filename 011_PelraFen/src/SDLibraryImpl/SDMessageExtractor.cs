@@ -183,7 +183,7 @@ namespace PelraFen.SDLibraryImpl
                 }
                 else
                 {
-                    if (option.endpoint_type == VelbeVik.EndPointType.UNICAST_IPV4_ENDPOINT || option.endpoint_type == VelbeVik.EndPointType.MULTICAST_IPV4_ENDPOINT)
+                    if (option.endpoint_type == VelbeVik.EndPointType.UNICAST_IPV4_ENDPOINT || option.endpoint_type == VelbeVik.EndPointType.MULTICAST_IPV4_ENDPOINT || option.endpoint_type == VelbeVik.EndPointType.SdEndpoint)
                     {
 
                         array_v4 = new byte[4];
@@ -196,7 +196,7 @@ namespace PelraFen.SDLibraryImpl
 
                         offset += 4;
                     }
-                    else if (option.endpoint_type == VelbeVik.EndPointType.UNICAST_IPV6_ENDPOINT || option.endpoint_type == VelbeVik.EndPointType.MULTICAST_IPV6_ENDPOINT)
+                    else if (option.endpoint_type == VelbeVik.EndPointType.UNICAST_IPV6_ENDPOINT || option.endpoint_type == VelbeVik.EndPointType.MULTICAST_IPV6_ENDPOINT || option.endpoint_type == VelbeVik.EndPointType.SdEndpoint6)
                     {
 
                         array_v6 = new byte[16];

@@ -406,8 +406,6 @@ namespace PelraFen.Utils
             // autosar_profile and falls back to profile when that is null.
             var e = e2e as E2EInformationImpl;
             var profile = e.is_customized ? e.autosar_profile ?? e2e.profile : e2e.profile;
-            // Profile "5" is normalized to "05"; every other profile is returned unchanged.
-            if (profile == "5") return "05";
             return (string)profile;
         }
 
