@@ -1,12 +1,21 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
 using Dordalix.Databases.CommonClasses;
 using Dordalix.Databases.Ethernet;
+using Dordalix.Traces;
 using Dordalix.WireBytes;
+using PacketDotNet;
+using PelraFen.BusinessTestCaseLibrary;
+using VelbeVik.MessageManagment;
 using PelraFen.Networking.SomeIp;
 using Xunit;
 
@@ -157,6 +166,77 @@ namespace PelraFen.Tests
             Assert.Equal(PelraFen.Utils.E2EUtils.GetExpectedCrc(m, e2e), PelraFen.Utils.E2EUtils.GetActualCrc(m, e2e));
             m.payload = m.payload.Select((b, i) => i == 3 ? (byte)0xFF : b).ToArray();
             Assert.NotEqual(PelraFen.Utils.E2EUtils.GetExpectedCrc(m, e2e), PelraFen.Utils.E2EUtils.GetActualCrc(m, e2e));
+        }
+
+        /// <summary>A SOME/IP message over TCP between two loopback endpoints.</summary>
+        private static MessageSomeIPImpl TcpSomeIp(ushort source, ushort destination)
+        {
+            var m = new MessageSomeIPImpl { transport_protocol = Protocols.TCP };
+            m.ip_header.ip_address_source = m.ip_header.ip_address_destination = "127.0.0.1";
+            m.transport_header.port_source = source;
+            m.transport_header.port_destination = destination;
+            m.someip_header.service_identifier = 0x1234;
+            m.someip_header.method_identifier = 0x0001;
+            m.payload = new byte[] { 0xAA, 0xAA, 1, 2, 3, 4, 5, 6 };
+            return m;
+        }
+
+        [Fact]
+        public void SocketControllerExchangesSomeIpWithATcpListener()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var m = TcpSomeIp(0, (ushort)((IPEndPoint)listener.LocalEndpoint).Port);
+            var got = new BlockingCollection<IMessageSomeIP>();
+            m.on_message_received += got.Add;
+            using var c = new PelraFen.TcpIp.Native.SocketController(m, new SenderReceiver()) { Ttl = 64 };
+
+            c.Connect(m, TimeSpan.FromSeconds(5));
+            using var peer = listener.AcceptTcpClient();
+            listener.Stop();
+            Assert.True(c.IsConnected(m));
+            c.Send(m);
+            byte[] sent = new byte[24];
+            peer.GetStream().ReadExactly(sent);
+            Assert.Equal(m.get_bytes(), sent);
+            sent[14] = 0x80; // the peer answers with a response carrying the same payload
+            peer.GetStream().Write(sent);
+
+            Assert.True(got.TryTake(out var reply, 5000));
+            Assert.Equal(VelbeVik.MessageType.Response, reply.someip_header.message_type);
+            Assert.Equal(m.payload, reply.payload);
+            Assert.Equal(m.transport_header.port_destination, reply.transport_header.port_source);
+        }
+
+        [Fact]
+        public void CapturedTcpSegmentsAreReassembledIntoSomeIpMessages()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "someip-tcp-" + Guid.NewGuid() + ".pcap");
+            byte[] first = TcpSomeIp(40000, 30501).get_bytes(), second = (byte[])first.Clone();
+            second[15] = 0x01; // return code of the second message
+            (uint seq, byte[] data)[] segments = { (1010, first.Skip(10).ToArray()), (1000, first.Take(10).ToArray()), (2000, new byte[0]), (1024, second) };
+            using (var w = TraceFactory.NewWriter(file))
+                foreach (var (seq, data) in segments)
+                {
+                    var eth = new EthernetPacket(PhysicalAddress.Parse("02-00-00-00-00-01"), PhysicalAddress.Parse("02-00-00-00-00-02"), EthernetType.IPv4)
+                    { PayloadPacket = new IPv4Packet(IPAddress.Parse("10.0.0.1"), IPAddress.Parse("10.0.0.2"))
+                      { PayloadPacket = new TcpPacket(40000, 30501) { SequenceNumber = seq, Acknowledgment = true, PayloadData = data } } };
+                    eth.UpdateCalculatedValues();
+                    w.Write(new TraceRecord { Kind = RecordKind.EthernetFrame, Data = eth.Bytes, Timestamp = 1m });
+                }
+            var m = TcpSomeIp(30501, 40000);
+            var got = new BlockingCollection<IMessageSomeIP>();
+            m.on_message_received += got.Add;
+
+            m.start_capture(file, false, new PelraFen.Filters.SomeIpFilter("tcp"));
+
+            Assert.True(got.TryTake(out var a, 5000));
+            Assert.True(got.TryTake(out var b, 5000));
+            Assert.Equal(new long[] { 2, 1 }, a.list_frame_numbers); // in stream order
+            Assert.Equal(first.Skip(16), a.payload);
+            Assert.Equal(4, b.frame_number);
+            Assert.Equal(0x01, (int)b.someip_header.return_code);
+            File.Delete(file);
         }
     }
 }

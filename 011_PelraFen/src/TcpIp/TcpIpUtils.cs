@@ -58,6 +58,7 @@ namespace PelraFen.TcpIp
             // Headers are filled from the connection, not from the bytes: the remote end is the
             // source, the local end the destination.
             msg.ParentPacket = TCPPacketImpl.getDefault();
+            msg.ParentPacket.ParentPacket = IPPacketImpl.getDefault();
             msg.timestamp = TimeStamp.Now.TotalSeconds;
             msg.network_protocol = con.Network;
             msg.ip_header.SourceAddress = con.RemoteEndPoint.Address;
