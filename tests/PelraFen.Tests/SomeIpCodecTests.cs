@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
+using System.Threading;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
 using Dordalix.Databases.CommonClasses;
@@ -15,6 +16,7 @@ using Dordalix.Traces;
 using Dordalix.WireBytes;
 using PacketDotNet;
 using PelraFen.BusinessTestCaseLibrary;
+using VelbeVik;
 using VelbeVik.MessageManagment;
 using PelraFen.Networking.SomeIp;
 using Xunit;
@@ -237,6 +239,141 @@ namespace PelraFen.Tests
             Assert.Equal(4, b.frame_number);
             Assert.Equal(0x01, (int)b.someip_header.return_code);
             File.Delete(file);
+        }
+
+        /// <summary>Static arrays keep their declared size (padded or cut), a union writes length, type and the chosen
+        /// member, a string without length field is zero-padded to its fixed size.</summary>
+        [Theory]
+        [InlineData("static", new[] { 1 }, "010000")]
+        [InlineData("static", new[] { 1, 2, 3, 4 }, "010203")]
+        [InlineData("union", new[] { 0x0102 }, "02010102")]
+        [InlineData("fixed-string", new int[0], "6162630000000000")]
+        public void EncoderLaysOutArraysUnionsAndFixedStrings(string kind, int[] values, string expected)
+        {
+            P param = kind == "static" ? new P { name = "v", base_type = "unsigned int8", bit_length = 8, arrays = new ArrayDefinition[] { new P { minimum_size = 3 } } }
+                : kind == "union" ? new P { name = "v", base_type = "sequence", length_field_size = 8, type_field_size = 8,
+                                            members = new Parameter[] { U("a", 8), new P { name = "b", base_type = "unsigned int16", bit_length = 16, position = 1 } } }
+                : new P { name = "v", base_type = "string", length_field_size = 0, bit_length = 64 };
+            object value = kind == "static" ? values.Cast<object>().ToList()
+                : kind == "union" ? new Dictionary<string, object> { ["b"] = values[0] } : "abc";
+            var payload = new MessageSomeIpPayload();
+
+            DefaultPayloadEncoder.Create(true).EncodeParameters(payload, new Parameter[] { param }, new Dictionary<string, object> { ["v"] = value });
+
+            Assert.Equal(expected, Convert.ToHexString(payload.GetEncodedBytes()));
+        }
+
+        [Theory]
+        [InlineData("unknown-member")]
+        [InlineData("array-not-a-list")]
+        [InlineData("string-too-long")]
+        public void EncoderRefusesValuesThatDoNotFit(string kind)
+        {
+            Parameter param = kind == "unknown-member" ? Params()[1] : kind == "array-not-a-list" ? Params()[2]
+                : new P { name = "v", base_type = "string", length_field_size = 0, bit_length = 16 };
+            object value = kind == "unknown-member" ? new Dictionary<string, object> { ["z"] = 1 } : kind == "array-not-a-list" ? 5 : "abc";
+            var map = new Dictionary<string, object> { [param.name] = value };
+
+            Exception e = Record.Exception(() => DefaultPayloadEncoder.Create(true).EncodeParameters(new MessageSomeIpPayload(), new[] { param }, map));
+
+            Assert.True(e is ArgumentException || e is VelbeVik.Exceptions.ValueDoesNotMatchTypeException, e?.ToString());
+        }
+
+        [Fact]
+        public void DecoderRefusesAnArrayLongerThanThePayload()
+        {
+            var received = new MessageSomeIpPayload(new byte[] { 0x05, 0x01 });
+            Assert.Throws<InvalidOperationException>(() => DefaultPayloadDecoder.Create(null).DecodeParameters(received, new[] { Params()[2] }));
+        }
+
+        [Fact]
+        public void PatcherBuildsMissingListsAndMaps()
+        {
+            var map = (IDictionary)PayloadPatcher.Patch(null, "a.2.b", 5);
+            Assert.Equal(new object[] { null, null }, ((IList)map["a"]).Cast<object>().Take(2));
+            Assert.Equal(5, ((IDictionary)((IList)map["a"])[2])["b"]);
+        }
+
+        /// <summary>Each SD entry type has its own last 8 bytes: versions for service entries, counter and eventgroup for
+        /// eventgroup entries; a stop entry is the same entry with TTL 0.</summary>
+        [Theory]
+        [InlineData("find", "00000000" + "12340001" + "01FFFFFF" + "0000000A")]
+        [InlineData("stop-offer", "01000000" + "12340001" + "01000000" + "0000000A")]
+        [InlineData("subscribe-ack", "07000000" + "12340001" + "01000003" + "00000005")]
+        public void SdEntryLayoutFollowsItsType(string kind, string expected)
+        {
+            var m = new MessageSDImpl();
+            IEntry e = kind == "find" ? m.add_find_service_entry(0x1234, 1, 0xFFFFFF, 1, 10)
+                : kind == "stop-offer" ? m.add_stop_offer_service_entry(0x1234, 1, 1, 10)
+                : m.add_subscribe_event_group_ack_entry(0x1234, 1, 5, 3, 1);
+
+            Assert.Equal(expected, Convert.ToHexString(m.payload, 8, 16));
+            var back = new MessageSDImpl { payload = m.payload }.entries.Single();
+            Assert.Equal((e.entry_type, e.ttl, e.major_version, e.minor_version, e.event_group_id), (back.entry_type, back.ttl, back.major_version, back.minor_version, back.event_group_id));
+        }
+
+        [Theory]
+        [InlineData("ipv4-multicast", "0009140" + "0EF000001" + "0011771A")]
+        [InlineData("ipv6", "0015260" + "0FE800000000000000000000000000001" + "0006771A")]
+        [InlineData("configuration", "000401" + "00616263")]
+        public void SdOptionsAreWrittenAndReadBack(string kind, string expected)
+        {
+            var m = new MessageSDImpl();
+            var entry = m.add_offer_service_entry(0x1234, 1, 3, 1, 10);
+            IOption o = kind == "ipv4-multicast" ? m.add_ipv4_option(entry, 30490, "239.0.0.1", true, true)
+                : kind == "ipv6" ? m.add_ipv6_option(entry, 30490, "fe80::1", false, false)
+                : m.add_configuration_string_option("abc");
+
+            byte[] p = m.payload;
+
+            Assert.Equal(expected, Convert.ToHexString(p, 28, p.Length - 28));
+            var back = new MessageSDImpl { payload = p }.options.Single();
+            Assert.Equal((o.option_type, o.ip_address, o.ipv6_address, o.option_port, o.protocol, o.configuration),
+                (back.option_type, back.ip_address, back.ipv6_address, back.option_port, back.protocol, back.configuration));
+        }
+
+        /// <summary>Profile 2's counter runs 0..15 and wraps.</summary>
+        [Theory]
+        [InlineData(0x0E, 0x0F)]
+        [InlineData(0x0F, 0x00)]
+        public void E2eCounterWrapsAtTheProfileMaximum(byte counter, ulong next)
+        {
+            var e2e = new E2EInformationImpl("2", 0, new byte[16], Sig(12, 4), Sig(0, 8), null);
+            Assert.Equal(next, E2eCalculator.CalculateNextAlive(e2e, new byte[] { 0, counter, 0, 0 }));
+        }
+
+        [Theory]
+        [InlineData("9", null)]
+        [InlineData("1A", 16)]
+        public void E2eProtectGivesNothingForUnknownProfilesOrShortData(string profile, int? dataLength)
+        {
+            byte[] payload = new byte[8];
+            var e2e = new E2EInformationImpl(profile, 1, null, Sig(8, 8), Sig(0, 8), null, dataLength);
+            Assert.Null(E2eCalculator.Protect(e2e, ref payload, 8));
+            Assert.All(payload, b => Assert.Equal(0, b));
+        }
+
+        [Fact]
+        public void SocketListenerAcceptsAPeerAndSeesItLeave()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            ushort peerPort = (ushort)((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            var m = TcpSomeIp(0, peerPort);
+            using var c = new PelraFen.TcpIp.Native.SocketController(m, new SenderReceiver()) { Ttl = 64 };
+
+            c.StartListener(m);
+            var peer = new TcpClient(new IPEndPoint(IPAddress.Loopback, peerPort));
+            peer.Connect(IPAddress.Loopback, m.transport_header.port_source);
+            Assert.True(SpinWait.SpinUntil(() => c.IsConnected(m), 5000));
+            c.Send(m);
+            byte[] got = new byte[24];
+            peer.GetStream().ReadExactly(got);
+            Assert.Equal(m.get_bytes(), got);
+
+            peer.Close();
+            Assert.True(SpinWait.SpinUntil(() => !c.IsConnected(m), 5000));
         }
     }
 }
