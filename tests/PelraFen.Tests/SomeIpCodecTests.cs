@@ -375,5 +375,17 @@ namespace PelraFen.Tests
             peer.Close();
             Assert.True(SpinWait.SpinUntil(() => !c.IsConnected(m), 5000));
         }
+
+        /// <summary>The reader hands values out as Python objects through the CPython runtime (Debian's libpython3.11).</summary>
+        [Fact]
+        public void ReaderGivesTheValueAtAPathAsAPythonObject()
+        {
+            Python.Runtime.Runtime.PythonDLL ??= Directory.GetDirectories("/usr/lib", "*-linux-gnu")
+                .Select(d => Path.Combine(d, "libpython3.11.so.1.0")).First(File.Exists);
+            var map = (IDictionary)PayloadPatcher.Patch(null, "pos.x", 7);
+
+            Assert.Equal("{'x': 7}", PayloadReader.Read(map, "pos").ToString());
+            Assert.Null(PayloadReader.Read(map, "pos.y"));
+        }
     }
 }

@@ -18,6 +18,7 @@ public static class PayloadUtils
         value = JsonConvert.SerializeObject(value);
 
         // Python calls must hold the GIL, which is released when the block ends.
+        EnsurePython();
         using (Py.GIL())
         {
             dynamic json = Py.Import("json");
@@ -33,6 +34,7 @@ public static class PayloadUtils
             return value;
 
         string json = "";
+        EnsurePython();
         using (Py.GIL())
         {
             dynamic _json = Py.Import("json");
@@ -42,6 +44,20 @@ public static class PayloadUtils
         }
 
         return JsonConvert.DeserializeObject(json);
+    }
+
+    /// <summary>
+    /// Starts the embedded Python runtime (PYTHONNET_PYDLL names its library) on first use and
+    /// releases its lock, so any thread can take the GIL afterwards.
+    /// </summary>
+    private static void EnsurePython()
+    {
+        lock (typeof(PayloadUtils))
+        {
+            if (PythonEngine.IsInitialized) return;
+            PythonEngine.Initialize();
+            PythonEngine.BeginAllowThreads();
+        }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
