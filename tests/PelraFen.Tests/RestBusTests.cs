@@ -8,6 +8,7 @@ using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.DataBases;
 using PelraFen.RestBusSimulation.RestBusSimulationCAN;
 using PelraFen.Utils;
+using VelbeVik.NetWorksConfig;
 using VelbeVik.DataBases;
 using Xunit;
 
@@ -40,12 +41,27 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
 
         public void Dispose() => Directory.Delete(dir, true);
 
-        /// <summary>A mock bus whose trace file lands in the temp dir; records sent on it are collected.</summary>
-        private MockNetworkHardwareDevice Bus(List<ITraceRecord> got)
+        /// <summary>A project with one adapter "Bus1" on a mock bus whose trace lands in the temp dir; what is sent on it is collected.</summary>
+        private TestProjectImpl Project(List<ITraceRecord> got)
         {
+            var project = new TestProjectImpl { name = "Rb" };
+            project.init();
             var hw = new MockNetworkHardwareDevice(Path.Combine(dir, "bus"));
             hw.OnTraceRecord += r => { lock (got) got.Add(r); };
-            return hw;
+            var adapter = UtilsChannel.CreateChannel(hw);
+            adapter.Channel = "Bus1";
+            project.Adapters.AddAdapter(adapter);
+            return project;
+        }
+
+        /// <summary>A CAN node of the DBC's ECU, on adapter "Bus1".</summary>
+        private static EcuCANNodeImpl CanNode(TestProjectImpl project, CanDatabase db, string ecu)
+        {
+            var node = new EcuCANNodeImpl { name = ecu, TestProject = project, data_base = db };
+            node.ecu = (Dordalix.Databases.Can.ISignalEcu)db.get_ecu_by_name(ecu);
+            node.adapter_connection.SenderAdapter_id = node.adapter_connection.ReceiverAdapter_id = "Bus1";
+            node.initialize_data(true);
+            return node;
         }
 
         /// <summary>The CAN id of a CAN trace record (big-endian in bytes 0-3).</summary>
@@ -57,31 +73,30 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
         }
 
         [Fact]
-        public void CanNodeSendsItsFramesCyclically()
+        public void CanNodesSendCyclicallyAndReceiveEachOthersFrames()
         {
-            var project = new TestProjectImpl { name = "Rb" };
-            project.init();
+            var got = new List<ITraceRecord>();
+            var project = Project(got);
             File.WriteAllText(Path.Combine(dir, "car.dbc"), Dbc);
             var db = (CanDatabase)project.create_databases(Path.Combine(dir, "car.dbc"), true).Single();
-            var node = new EcuCANNodeImpl { name = "ECU1", TestProject = project, data_base = db };
-            node.ecu = (Dordalix.Databases.Can.ISignalEcu)db.get_ecu_by_name("ECU1");
-            node.LocalOutput.clear();
-            node.initialize_data(true);
-            var got = new List<ITraceRecord>();
-            var hw = Bus(got);
-            ((SenderReceiver)node.adapter_connection.SenderReceiver).InitNetWorkDevice(new MessageCANImpl { SenderDevice = hw, ReceiverDevice = hw });
+            EcuCANNodeImpl ecu1 = CanNode(project, db, "ECU1"), ecu2 = CanNode(project, db, "ECU2");
+            int received = 0;
+            ((ReceivedFrameNodeImpl)ecu2.received_frame_nodes.Single(f => f.message_id == 200)).Changed += (o, e) => Interlocked.Increment(ref received);
 
-            var sender = new MessageCANCyclicSenderImpl { ecu_node = node };
-            sender.StartSendCyclic();
+            ecu2.start();
+            ecu1.start();
             WaitFor(() => { lock (got) return got.Count(r => Id(r) == 200) >= 3; });
-            sender.StopSendCyclic();
+            ecu1.stop();
+            ecu2.stop();
 
             ITraceRecord[] sent;
             lock (got) sent = got.ToArray();
             int fast = sent.Count(r => Id(r) == 100), slow = sent.Count(r => Id(r) == 200);
-            Assert.True(slow >= 3, node.LocalOutput.Text);
+            Assert.True(slow >= 3, ecu1.LocalOutput.Text);
             Assert.True(fast > 2 * slow, $"fast {fast} slow {slow}");
-            Assert.Empty(sent.Where(r => Id(r) != 100 && Id(r) != 200));
+            Assert.DoesNotContain(sent, r => Id(r) != 100 && Id(r) != 200);
+            Assert.InRange(received, slow - 1, slow);
+            Assert.Empty(ecu2.transmitted_frame_nodes);
         }
     }
 }

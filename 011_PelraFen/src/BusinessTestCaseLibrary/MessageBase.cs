@@ -255,6 +255,8 @@ namespace PelraFen.BusinessTestCaseLibrary
             m.is_Received = true;
             m.message_state = MessageState.received;
             m.MessageOwner = this;
+            // A decoded message reads its frame and signals through the data base of the message that received it.
+            m.data_base ??= data_base;
             if (m is TMessage typed)
             {
                 on_message_received?.Invoke(typed);

@@ -134,7 +134,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
             if (frmnode != null)
             {
                 // Requires the node to be a FrameNodeImpl.
-                var frame = (frmnode as FrameNodeImpl).frm;
+                var frame = (frmnode as RestBusSimulationSignals.FrameNodeImpl).InterpretationSignals;
                 var dif = TimeStamp.Now;
                 SignalGeneratorHelper.RecalculateSignals(frame, dif.TotalSeconds,counter);
                 // Payload is copied before the alive counter is written, so the copy cannot

@@ -21,7 +21,7 @@ using Dordalix.Databases.Can;
 namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
 {
     [TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
-    public class ReceivedFrameNodeImpl : FrameNodeImpl, IReceivedFrameNode
+    public class ReceivedFrameNodeImpl : RestBusSimulationSignals.FrameNodeImpl, IReceivedFrameNode
     {
         #region Event management
 

@@ -16,7 +16,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
     using Dordalix.Databases.Can;
 
     [System.ComponentModel.TypeConverter(typeof(OrderedPropertyGrid.PropertySorter))]
-    public class TransmittedFrameNodeImpl : FrameNodeImpl, ITransmittedFrameNode
+    public class TransmittedFrameNodeImpl : RestBusSimulationSignals.FrameNodeImpl, ITransmittedFrameNode
     {
         #region Fields
 
