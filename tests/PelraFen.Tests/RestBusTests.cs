@@ -98,5 +98,57 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
             Assert.InRange(received, slow - 1, slow);
             Assert.Empty(ecu2.transmitted_frame_nodes);
         }
+
+        /// <summary>Runs `ip` (the test runs as root).</summary>
+        private static void Ip(string args)
+        {
+            using var p = System.Diagnostics.Process.Start("ip", args);
+            p.WaitForExit();
+            Assert.Equal(0, p.ExitCode);
+        }
+
+        /// <summary>Issue 8: a message's send() goes out through the pcap channel of a project adapter (one end of a veth pair), captured on the peer.</summary>
+        [Fact]
+        public void MessageSendGoesOutThroughAPcapChannel()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8), a = "vfa" + tag, b = "vfb" + tag;
+            Ip($"link add {a} type veth peer name {b}");
+            try
+            {
+                Ip($"link set {a} up");
+                Ip($"link set {b} up");
+                Hardwares.RefreshAdapters();
+                var project = new TestProjectImpl { name = "Eth" };
+                project.init();
+                var adapter = UtilsChannel.CreateChannel(Hardwares.HardwareDevices.Single(d => d.AdapterName == a));
+                adapter.Channel = "Eth1";
+                project.Adapters.AddAdapter(adapter);
+
+                var got = new List<byte[]>();
+                using var peer = SharpPcap.LibPcap.LibPcapLiveDeviceList.New().Single(d => d.Name == b);
+                peer.Open(new SharpPcap.DeviceConfiguration { Mode = SharpPcap.DeviceModes.Promiscuous, ReadTimeout = 10 });
+                peer.Filter = "udp port 30501";
+                peer.OnPacketArrival += (o, e) => { lock (got) got.Add(e.GetPacket().Data.ToArray()); };
+                peer.StartCapture();
+
+                var m = new MessageUDPImpl { TestProject = project, SenderAdapter_id = "Eth1", ReceiverAdapter_id = "Eth1" };
+                m.ethernet_header.mac_address_source = "02:00:00:00:00:01";
+                m.ethernet_header.mac_address_destination = "02:00:00:00:00:02";
+                m.ip_header.ip_address_source = m.ip_header.ip_address_destination = "127.0.0.1";
+                m.transport_header.port_source = 30490;
+                m.transport_header.port_destination = 30501;
+                m.payload = new byte[] { 1, 2, 3, 4, 5 };
+                m.send();
+                WaitFor(() => { lock (got) return got.Count > 0; });
+                peer.StopCapture();
+
+                byte[] frame = Assert.Single(got);
+                Assert.Equal(m.get_all_bytes(), frame.Take(m.get_all_bytes().Length));
+            }
+            finally
+            {
+                Ip($"link del {a}");
+            }
+        }
     }
 }
