@@ -8,6 +8,7 @@ using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.DataBases;
 using PelraFen.RestBusSimulation.RestBusSimulationCAN;
 using PelraFen.Utils;
+using VelbeVik.NetWorksConfig;
 using VelbeVik.DataBases;
 using Xunit;
 
@@ -29,6 +30,9 @@ BO_ 200 Slow: 2 ECU1
 BA_DEF_ BO_ ""GenMsgCycleTime"" INT 0 10000;
 BA_ ""GenMsgCycleTime"" BO_ 100 20;
 BA_ ""GenMsgCycleTime"" BO_ 200 100;
+BA_DEF_ BO_ ""GenMsgSendType"" STRING ;
+BA_ ""GenMsgSendType"" BO_ 100 ""Zyklisch"";
+BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
 ";
 
         private readonly string dir = Path.Combine(Path.GetTempPath(), "pelrafen-rb-" + Guid.NewGuid().ToString("N"));
@@ -37,12 +41,27 @@ BA_ ""GenMsgCycleTime"" BO_ 200 100;
 
         public void Dispose() => Directory.Delete(dir, true);
 
-        /// <summary>A mock bus whose trace file lands in the temp dir; records sent on it are collected.</summary>
-        private MockNetworkHardwareDevice Bus(List<ITraceRecord> got)
+        /// <summary>A project with one adapter "Bus1" on a mock bus whose trace lands in the temp dir; what is sent on it is collected.</summary>
+        private TestProjectImpl Project(List<ITraceRecord> got)
         {
+            var project = new TestProjectImpl { name = "Rb" };
+            project.init();
             var hw = new MockNetworkHardwareDevice(Path.Combine(dir, "bus"));
             hw.OnTraceRecord += r => { lock (got) got.Add(r); };
-            return hw;
+            var adapter = UtilsChannel.CreateChannel(hw);
+            adapter.Channel = "Bus1";
+            project.Adapters.AddAdapter(adapter);
+            return project;
+        }
+
+        /// <summary>A CAN node of the DBC's ECU, on adapter "Bus1".</summary>
+        private static EcuCANNodeImpl CanNode(TestProjectImpl project, CanDatabase db, string ecu)
+        {
+            var node = new EcuCANNodeImpl { name = ecu, TestProject = project, data_base = db };
+            node.ecu = (Dordalix.Databases.Can.ISignalEcu)db.get_ecu_by_name(ecu);
+            node.adapter_connection.SenderAdapter_id = node.adapter_connection.ReceiverAdapter_id = "Bus1";
+            node.initialize_data(true);
+            return node;
         }
 
         /// <summary>The CAN id of a CAN trace record (big-endian in bytes 0-3).</summary>
@@ -53,32 +72,83 @@ BA_ ""GenMsgCycleTime"" BO_ 200 100;
             for (int i = 0; i < 200 && !done(); i++) Thread.Sleep(25);
         }
 
-        [Fact(Skip = "nothing arrives yet: the mock bus send fails (helper F)")]
-        public void CanNodeSendsItsFramesCyclically()
+        [Fact]
+        public void CanNodesSendCyclicallyAndReceiveEachOthersFrames()
         {
-            var project = new TestProjectImpl { name = "Rb" };
-            project.init();
+            var got = new List<ITraceRecord>();
+            var project = Project(got);
             File.WriteAllText(Path.Combine(dir, "car.dbc"), Dbc);
             var db = (CanDatabase)project.create_databases(Path.Combine(dir, "car.dbc"), true).Single();
-            var node = new EcuCANNodeImpl { name = "ECU1", TestProject = project, data_base = db };
-            node.ecu = (Dordalix.Databases.Can.ISignalEcu)db.get_ecu_by_name("ECU1");
-            node.LocalOutput.clear();
-            node.initialize_data(true);
-            var got = new List<ITraceRecord>();
-            var hw = Bus(got);
-            ((SenderReceiver)node.adapter_connection.SenderReceiver).InitNetWorkDevice(new MessageCANImpl { SenderDevice = hw, ReceiverDevice = hw });
+            EcuCANNodeImpl ecu1 = CanNode(project, db, "ECU1"), ecu2 = CanNode(project, db, "ECU2");
+            int received = 0;
+            ((ReceivedFrameNodeImpl)ecu2.received_frame_nodes.Single(f => f.message_id == 200)).Changed += (o, e) => Interlocked.Increment(ref received);
 
-            var sender = new MessageCANCyclicSenderImpl { ecu_node = node };
-            sender.StartSendCyclic();
+            ecu2.start();
+            ecu1.start();
             WaitFor(() => { lock (got) return got.Count(r => Id(r) == 200) >= 3; });
-            sender.StopSendCyclic();
+            ecu1.stop();
+            ecu2.stop();
 
             ITraceRecord[] sent;
             lock (got) sent = got.ToArray();
             int fast = sent.Count(r => Id(r) == 100), slow = sent.Count(r => Id(r) == 200);
-            Assert.True(slow >= 3, node.LocalOutput.Text);
+            Assert.True(slow >= 3, ecu1.LocalOutput.Text);
             Assert.True(fast > 2 * slow, $"fast {fast} slow {slow}");
-            Assert.Empty(sent.Where(r => Id(r) != 100 && Id(r) != 200));
+            Assert.DoesNotContain(sent, r => Id(r) != 100 && Id(r) != 200);
+            Assert.InRange(received, slow - 1, slow);
+            Assert.Empty(ecu2.transmitted_frame_nodes);
+        }
+
+        /// <summary>Runs `ip` (the test runs as root).</summary>
+        private static void Ip(string args)
+        {
+            using var p = System.Diagnostics.Process.Start("ip", args);
+            p.WaitForExit();
+            Assert.Equal(0, p.ExitCode);
+        }
+
+        /// <summary>Issue 8: a message's send() goes out through the pcap channel of a project adapter (one end of a veth pair), captured on the peer.</summary>
+        [Fact]
+        public void MessageSendGoesOutThroughAPcapChannel()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8), a = "vfa" + tag, b = "vfb" + tag;
+            Ip($"link add {a} type veth peer name {b}");
+            try
+            {
+                Ip($"link set {a} up");
+                Ip($"link set {b} up");
+                Hardwares.RefreshAdapters();
+                var project = new TestProjectImpl { name = "Eth" };
+                project.init();
+                var adapter = UtilsChannel.CreateChannel(Hardwares.HardwareDevices.Single(d => d.AdapterName == a));
+                adapter.Channel = "Eth1";
+                project.Adapters.AddAdapter(adapter);
+
+                var got = new List<byte[]>();
+                using var peer = SharpPcap.LibPcap.LibPcapLiveDeviceList.New().Single(d => d.Name == b);
+                peer.Open(new SharpPcap.DeviceConfiguration { Mode = SharpPcap.DeviceModes.Promiscuous, ReadTimeout = 10 });
+                peer.Filter = "udp port 30501";
+                peer.OnPacketArrival += (o, e) => { lock (got) got.Add(e.GetPacket().Data.ToArray()); };
+                peer.StartCapture();
+
+                var m = new MessageUDPImpl { TestProject = project, SenderAdapter_id = "Eth1", ReceiverAdapter_id = "Eth1" };
+                m.ethernet_header.mac_address_source = "02:00:00:00:00:01";
+                m.ethernet_header.mac_address_destination = "02:00:00:00:00:02";
+                m.ip_header.ip_address_source = m.ip_header.ip_address_destination = "127.0.0.1";
+                m.transport_header.port_source = 30490;
+                m.transport_header.port_destination = 30501;
+                m.payload = new byte[] { 1, 2, 3, 4, 5 };
+                m.send();
+                WaitFor(() => { lock (got) return got.Count > 0; });
+                peer.StopCapture();
+
+                byte[] frame = Assert.Single(got);
+                Assert.Equal(m.get_all_bytes(), frame.Take(m.get_all_bytes().Length));
+            }
+            finally
+            {
+                Ip($"link del {a}");
+            }
         }
     }
 }
