@@ -255,6 +255,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         public MessageSomeIPImpl(bool initialize) : base(initialize)
         {
             payloadTree = new PelraFen.Networking.SomeIp.SomeIpPayloadTree();
+            _tp_header = new SomeIpTpHeaderImpl();
             if (initialize)
             {
                 InitializeFields();
