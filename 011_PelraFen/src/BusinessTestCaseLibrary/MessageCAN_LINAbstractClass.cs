@@ -162,7 +162,7 @@ IMessageBase
     public virtual IFrameInstance frame { get; set; }
 
     [Browsable(false)]
-    public IDictionary<string, ISignalGenerator> SignalGenerators { get; set; } = new System.Collections.Concurrent.ConcurrentDictionary<string, ISignalGenerator>();
+    public IDictionary<string, ISignalGenerator> SignalGenerators { get; set; }
 
     #endregion
 

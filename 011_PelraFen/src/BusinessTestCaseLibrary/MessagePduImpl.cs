@@ -282,7 +282,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         public List<IMessagePdu> messages { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
         [Browsable(false)]
-        public IDictionary<string, ISignalGenerator> SignalGenerators { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; } = new System.Collections.Concurrent.ConcurrentDictionary<string, ISignalGenerator>();
+        public IDictionary<string, ISignalGenerator> SignalGenerators { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
         /// <summary>
         /// Adding the message to itself or adding null is silently ignored, which keeps the list

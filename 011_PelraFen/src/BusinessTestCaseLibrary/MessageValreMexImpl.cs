@@ -82,7 +82,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         /// <summary>
         /// Signal generators of the message
         /// </summary>
-        private IDictionary<string, ISignalGenerator> _signal_generators = new ConcurrentDictionary<string, ISignalGenerator>();
+        private IDictionary<string, ISignalGenerator> _signal_generators;
 
         /// <summary>
         /// Gets the underlying UDP packet

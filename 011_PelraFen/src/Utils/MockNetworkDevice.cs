@@ -86,7 +86,7 @@ namespace PelraFen.Utils
                 {
                     // The file name comes from the bus name and resolves against the current
                     // directory, so each bus writes its own file, which FileMode.Create truncates.
-                    var logFile = Path.GetFullPath(hardwareDevice.BusName + ".pcapng");
+                    var logFile = Path.GetFullPath(hardwareDevice.BusName + ".tmsx");
                     Console.WriteLine("已开启" + logFile);
                     LogFile = TraceFactory.NewWriter(logFile, FileMode.Create);
                 }

@@ -56,9 +56,7 @@ namespace PelraFen.Utils.DBC
 			{
 				DBCMsgDescriptor dbcMsgDef = msg;
 				SimpleFrame frame = getCanMessageConfig(ref dbcMsgDef);
-				ports[msg.MsgId] = new EcuPort { name = frame.name, uuid = frame.uuid, frame_triggering = new FrameTriggering { id = frame.id, frame = frame, name = frame.name, uuid = frame.uuid },
-					// The frame's cycle (ms) as the timing of its one PDU: FrameInstance.timing reads it from there (seconds).
-					included_pdus = new[] { new IncludedPduType { pdu_triggering = new PduTriggering { timing = new PduTiming(frame.cycle == null ? null : new ICyclicTiming[] { new CyclicTiming(frame.cycle / 1000, null, null) }, null) } } } };
+				ports[msg.MsgId] = new EcuPort { name = frame.name, uuid = frame.uuid, frame_triggering = new FrameTriggering { id = frame.id, frame = frame, name = frame.name, uuid = frame.uuid } };
 			}
 			mFrames = ports.Values.Select(port => (IFrameInstance)new FrameInstance(port)).ToList();
 			mSignals = mFrames.SelectMany(frame => frame.signals).ToList();
