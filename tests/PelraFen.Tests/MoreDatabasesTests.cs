@@ -20,6 +20,8 @@ namespace PelraFen.Tests
     /// FIBEX, ARXML and .ff files open through the project into their wrappers. Files are written
     /// in the element names the loaders use (many schema names are hidden strings).
     /// </summary>
+    /// <remarks>Shares the CPython runtime with SomeIpCodecTests: one collection, so they never start it at once.</remarks>
+    [Collection("CPython")]
     public class MoreDatabasesTests : IDisposable
     {
         private const string FibexHead = "<fibex xmlns='urn:fibex-schema' xmlns:fx='http://www.asam.net/xml/fbx' xmlns:ho='http://www.asam.net/xml'"

@@ -24,6 +24,7 @@ using Xunit;
 namespace PelraFen.Tests
 {
     /// <summary>Issue 8: SOME/IP payload codec, SOME/IP-SD entries and options, E2E protection, TCP endpoint.</summary>
+    [Collection("CPython")]
     public class SomeIpCodecTests
     {
         /// <summary>A parameter as a database describes it (only what the codec reads).</summary>
