@@ -96,12 +96,12 @@ namespace PelraFen.Tests
         }
 
         /// <summary>A logger frame carrying one bus record: a TECMP logging stream of the given message type (EtherType
-        /// 0x99FE), an ASAM CMP data message of payload type NN ("cmpNN"), or a BTS EVO record as it stands ("bts").</summary>
+        /// 0x99FE), an ASAM CMP data message of payload type NN ("cmpNN"), or a record as it stands after EtherType X ("eth:X").</summary>
         private static byte[] Carried(string carrier, string data)
         {
             data = data.Replace(" ", "");
             string len = X(data.Length / 2, 2);
-            return carrier == "bts" ? Frame("eth:BEBE", data) : Frame("eth:99FE", carrier.StartsWith("cmp")
+            return carrier.StartsWith("eth") ? Frame(carrier, data) : Frame("eth:99FE", carrier.StartsWith("cmp")
                 ? "01 00 0001 01 00 0000" + "0000000000000000 00000001 00" + carrier[3..] + len + data
                 : "0001 0001 03 03" + carrier + "0000 0000" + "00000002 0000000000000000" + len + "0000" + data);
         }
@@ -111,12 +111,15 @@ namespace PelraFen.Tests
         [InlineData(PROTOCOL_TYPE.ETHERNET_FRAME, "cmp08", "0000 0000 0010 020000000007 020000000008 88B5 AABB", "mac_address_destination", "020000000007")]
         [InlineData(PROTOCOL_TYPE.CAN, "0002", "00000123 02 AABB", "can_header.message_id", "291")]
         [InlineData(PROTOCOL_TYPE.CAN, "0003", "00000123 02 AABB", "fd", "True")]
-        [InlineData(PROTOCOL_TYPE.CAN, "bts", "20 0000 01 0000000000 80 00000000000000000000 00 0000 00000123 02 AABB", "can_header.message_id", "291")]
+        [InlineData(PROTOCOL_TYPE.CAN, "eth:1886", "00 01 00000123 0000 02 AABB", "can_header.message_id", "291")]
+        [InlineData(PROTOCOL_TYPE.CAN, "eth:CA20", "00000123 02 AABB", "can_header.message_id", "291")]
+        [InlineData(PROTOCOL_TYPE.CAN, "eth:2085", "01 000000000000 01 000000 00 00000123 02 AABB", "can_header.bus", "CANA")]
+        [InlineData(PROTOCOL_TYPE.CAN, "eth:BEBE", "20 0000 01 0000000000 80 00000000000000000000 00 0000 00000123 02 AABB", "can_header.message_id", "291")]
         [InlineData(PROTOCOL_TYPE.CAN, "cmp01", "0000 0000 048C0000 00000000 0000 02 02 AABB", "can_header.message_id", "291")]
         [InlineData(PROTOCOL_TYPE.LIN, "0004", "12 02 AABB 5C", "lin_header.message_id", "18")]
-        [InlineData(PROTOCOL_TYPE.LIN, "bts", "30 0000 01 0000000000 80 00000000000000000000 00 00 12 02 AABB", "lin_header.message_id", "18")]
+        [InlineData(PROTOCOL_TYPE.LIN, "eth:BEBE", "30 0000 01 0000000000 80 00000000000000000000 00 00 12 02 AABB", "lin_header.message_id", "18")]
         [InlineData(PROTOCOL_TYPE.FLEXRAY, "0008", "05 0010 02 AABB", "flexray_header.frame_id", "16")]
-        [InlineData(PROTOCOL_TYPE.FLEXRAY, "bts", "60 0000 01 0000000000 80 00000000000000000000 01 00 01 0000 05 0010 02 AABB", "flexray_header.frame_id", "16")]
+        [InlineData(PROTOCOL_TYPE.FLEXRAY, "eth:BEBE", "60 0000 01 0000000000 80 00000000000000000000 01 00 01 0000 05 0010 02 AABB", "flexray_header.frame_id", "16")]
         public void LoggerCarriedFrameYieldsItsBusMessage(PROTOCOL_TYPE type, string carrier, string data, string field, string expected)
         {
             var eth = new MessageEthernetDecoderImpl().DecodeMessage(new CaptureDataImpl(Carried(carrier, data)));
