@@ -18,7 +18,7 @@ namespace PelraFen.Tests
 
         /// <summary>Wraps a hex payload in the layers "eth:TYPE", "ip:PROTO", "ip6:NEXT", "udp:PORT" or "tcp:PORT"
         /// (Ethernet 02..02 &lt;- 02..01, IPv4 10.0.0.1 -> 10.0.0.2, source port 50000); checksums are left zero.</summary>
-        internal static byte[] Frame(string layer, string payload)
+        private static byte[] Frame(string layer, string payload)
         {
             payload = payload.Replace(" ", "");
             string kind = layer.Split(':')[0];
