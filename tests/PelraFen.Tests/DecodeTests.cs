@@ -244,5 +244,19 @@ namespace PelraFen.Tests
             }
             Assert.Equal(expected, display.Matches(Decode(decoder, layer, payload)));
         }
+        [Fact]
+        public void ValremexFilterCapturesTheDatabaseDestinationPorts()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            // messages in the element name the loader uses (the schema name is a hidden string)
+            System.IO.File.WriteAllText(file, "<VALREMEX><VERSION>1</VERSION><MESSAGE_LIST>" +
+                "<s438><DESTINATION_PORT_NUMBER>30490</DESTINATION_PORT_NUMBER></s438><s438><DESTINATION_PORT_NUMBER>30501</DESTINATION_PORT_NUMBER></s438>" +
+                "<s438><DESTINATION_PORT_NUMBER>30490</DESTINATION_PORT_NUMBER></s438></MESSAGE_LIST></VALREMEX>");
+            var db = new PelraFen.DataBases.ValremexDatabase { FileUrl = file };
+            db.load();
+            System.IO.File.Delete(file);
+
+            Assert.Equal("udp && (udp.DstPort == 30490) or (udp.DstPort == 30501) ", new ValreMexFilter(db).Filter);
+        }
     }
 }
