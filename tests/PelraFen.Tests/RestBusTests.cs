@@ -6,7 +6,11 @@ using System.Threading;
 using Dordalix.Traces;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.DataBases;
+using PelraFen.RestBusSimulation;
+using PelraFen.RestBusSimulation.RestBusSimulationBase.MessageManager;
 using PelraFen.RestBusSimulation.RestBusSimulationCAN;
+using VelbeVik;
+using VelbeVik.MessageManagment;
 using PelraFen.Utils;
 using VelbeVik.NetWorksConfig;
 using VelbeVik.DataBases;
@@ -149,6 +153,70 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
             {
                 Ip($"link del {a}");
             }
+        }
+
+        /// <summary>A port on adapter "Bus1" and a map that simulates 127.0.0.2 at 02:00:00:00:00:0a.</summary>
+        private static PortImpl Port(TestProjectImpl project) => new PortImpl { TestProject = project, SenderAdapter_id = "Bus1", ReceiverAdapter_id = "Bus1" };
+
+        private static readonly IpMacCollection Simulated = new IpMacCollection { new MapIPMacImpl("02:00:00:00:00:0a", "127.0.0.2") };
+
+        private static T Request<T>(T m, TestProjectImpl project) where T : IMessageEthernet
+        {
+            m.TestProject = project;
+            m.SenderAdapter_id = m.ReceiverAdapter_id = "Bus1";
+            m.ethernet_header.mac_address_source = "02:00:00:00:00:01";
+            m.ethernet_header.mac_address_destination = "ff:ff:ff:ff:ff:ff";
+            return m;
+        }
+
+        /// <summary>The ARP responder answers a request for a simulated IP with its MAC, and nothing once stopped.</summary>
+        [Fact]
+        public void ArpResponderAnswersForSimulatedAddresses()
+        {
+            var got = new List<ITraceRecord>();
+            var project = Project(got);
+            var arp = new ArpManagerImpl(Simulated);
+            Assert.True(arp.start_listen(Port(project), project));
+            MessageARPImpl Ask(string ip) => Request(new MessageARPImpl { operation = Operation.REQUEST, sender_mac_address = "02:00:00:00:00:01", sender_ip_address = "127.0.0.1", target_mac_address = "00:00:00:00:00:00", target_ip_address = ip }, project);
+
+            Ask("127.0.0.2").send();
+            Ask("127.0.0.3").send();
+            arp.stop_listen();
+            Ask("127.0.0.2").send();
+
+            byte[][] frames = got.Select(r => r.Data).ToArray();
+            Assert.Equal(new byte[] { 1, 2, 1, 1 }, frames.Select(f => f[21]));
+            byte[] reply = frames[1];
+            Assert.Equal("02000000000102000000000A0806", Convert.ToHexString(reply, 0, 14));
+            Assert.Equal("02000000000A7F0000020200000000017F000001", Convert.ToHexString(reply, 22, 20));
+        }
+
+        /// <summary>The ICMP responder answers an echo request to a simulated IP with an echo reply from it.</summary>
+        [Fact]
+        public void IcmpResponderEchoesForSimulatedAddresses()
+        {
+            var got = new List<ITraceRecord>();
+            var project = Project(got);
+            var icmp = new IcmpManagerImpl(Simulated);
+            Assert.True(icmp.start_listen(Port(project), project));
+            MessageICMPImpl Ping(string ip)
+            {
+                var m = Request(new MessageICMPImpl { type_code = ICMPv4TypeCodes1.EchoRequest, identifier = 7, sequence = 1, payload = new byte[] { 9, 9 } }, project);
+                m.ip_header.ip_address_source = "127.0.0.1";
+                m.ip_header.ip_address_destination = ip;
+                return m;
+            }
+
+            Ping("127.0.0.2").send();
+            Ping("127.0.0.3").send();
+            icmp.stop_listen();
+            Ping("127.0.0.2").send();
+
+            byte[][] frames = got.Select(r => r.Data).ToArray();
+            Assert.Equal(new byte[] { 8, 0, 8, 8 }, frames.Select(f => f[34]));
+            byte[] reply = frames[1];
+            Assert.Equal("7F0000027F000001", Convert.ToHexString(reply, 26, 8));
+            Assert.Equal("000700010909", Convert.ToHexString(reply, 38, 6));
         }
     }
 }

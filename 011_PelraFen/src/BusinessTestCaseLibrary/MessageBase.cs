@@ -206,7 +206,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         public void RaiseOnStartCapture()
         {
             Started = true;
-            message_state = MessageState.Started_to_receive;
+            message_state = MessageState.STARTED;
             on_capture_start?.Invoke(this);
             raise_on_message_changed();
         }
@@ -255,7 +255,11 @@ namespace PelraFen.BusinessTestCaseLibrary
             m.is_Received = true;
             m.message_state = MessageState.received;
             m.MessageOwner = this;
-            // A decoded message reads its frame and signals through the data base of the message that received it.
+            // A decoded message goes out (a reply) and reads its frame and signals through the channels and data base of the message that received it.
+            m.SenderAdapter_id ??= SenderAdapter_id;
+            m.ReceiverAdapter_id ??= ReceiverAdapter_id;
+            m.SenderDevice ??= SenderDevice;
+            m.ReceiverDevice ??= ReceiverDevice;
             m.data_base ??= data_base;
             if (m is TMessage typed)
             {

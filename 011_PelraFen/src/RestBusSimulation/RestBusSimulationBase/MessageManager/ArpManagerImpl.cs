@@ -131,12 +131,12 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase.MessageManager
         {
             // The handler is attached only when not already listening, so a repeated call does not
             // add a second handler and send duplicate replies.
-            if (_arpMessage.message_state != MessageState.START_LISTEN)
+            if (_arpMessage.message_state != MessageState.STARTED)
             {
                 this._arpMessage.on_message_received += this.SetResponseArp;
             }
 
-            if (this._arpMessage.message_state == MessageState.START_LISTEN)
+            if (this._arpMessage.message_state == MessageState.STARTED)
                 return;
 
             this._arpMessage.start_capture();
@@ -167,7 +167,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase.MessageManager
         {
             // The handler is removed only while the message is in the listening state; otherwise
             // the subscription stays attached.
-            if (this._arpMessage != null && this._arpMessage.message_state == MessageState.START_LISTEN)
+            if (this._arpMessage != null && this._arpMessage.message_state == MessageState.STARTED)
             {
                 this._arpMessage.on_message_received -= this.SetResponseArp;
                 this._arpMessage.stop_internal_capture(true);

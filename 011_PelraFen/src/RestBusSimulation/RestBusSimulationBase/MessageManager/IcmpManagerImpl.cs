@@ -144,7 +144,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase.MessageManager
             
             // Guards against subscribing twice; a second handler would send two replies per
             // request.
-            if (_icmpMessage.message_state != MessageState.Active)
+            if (_icmpMessage.message_state != MessageState.STARTED)
             {
                 _icmpMessage.on_message_received += SetResponseIcmp;               
                 _icmpMessage.start_capture();
@@ -179,7 +179,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase.MessageManager
         {
 
             // Null-safe so stop can be called before start or twice.
-            if (_icmpMessage != null && _icmpMessage.message_state == MessageState.Active)
+            if (_icmpMessage != null && _icmpMessage.message_state == MessageState.STARTED)
             {
                 // Unsubscribe before stopping capture so no reply is sent during shutdown.
                 _icmpMessage.on_message_received -= SetResponseIcmp;               
