@@ -12,8 +12,6 @@ using PelraFen.RestBusSimulation.RestBusSimulationCAN;
 using VelbeVik;
 using VelbeVik.MessageManagment;
 using PelraFen.Utils;
-using VelbeVik.NetWorksConfig;
-using VelbeVik.DataBases;
 using Xunit;
 
 namespace PelraFen.Tests
