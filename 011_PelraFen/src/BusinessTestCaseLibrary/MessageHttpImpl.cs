@@ -42,6 +42,7 @@ public partial class MessageHttpImpl : MessageInternetApplication<IMessageHttp>,
     {
         reset_flag = true;
         eid = PROTOCOL_TYPE.ETHERNET_COM;
+        decoder = new PelraFen.DecoderImpl.MessageHttpDecoderImpl();
         transport_header.initialize();
         initializeValues();
     }
@@ -106,7 +107,7 @@ public partial class MessageHttpImpl : MessageInternetApplication<IMessageHttp>,
 
     [DisplayName("HTTP Headers")]
     [Category("Message")]
-    public Dictionary<string, string> headers { [MethodImpl(NoInlining)] get; [MethodImpl(NoInlining)] set; }
+    public Dictionary<string, string> headers { [MethodImpl(NoInlining)] get; [MethodImpl(NoInlining)] set; } = new Dictionary<string, string>();
 
     [MethodImpl(NoInlining)]
     public override byte[] get_bytes()
