@@ -60,8 +60,8 @@ namespace PelraFen.Tests
             public bool? is_high_low_bit_order => null;
             public string[] functional_partial_network => null;
             public string[] basic_partial_network => null;
-            public bool mandatory => false;
-            public ushort? tag_id => null;
+            public bool mandatory { get; set; }
+            public ushort? tag_id { get; set; }
             public Dictionary<string, string> enumeration_elements => null;
             public uint? min_bit_length => null;
             public uint? max_bit_length => null;
@@ -386,6 +386,41 @@ namespace PelraFen.Tests
 
             Assert.Equal("{'x': 7}", PayloadReader.Read(map, "pos").ToString());
             Assert.Null(PayloadReader.Read(map, "pos.y"));
+        }
+
+        /// <summary>Tagged (TLV) members: a 16-bit header of wire type and tag before each value; optional members only
+        /// when given, and the decoder finds members by tag.</summary>
+        [Fact]
+        public void TaggedMembersAreWrittenWithTheirHeaderAndReadBack()
+        {
+            Dordalix.Core.AppSettings.SetValue("_legacyqnxmode_", "false");
+            Parameter[] ps =
+            {
+                new P { name = "a", base_type = "PRIM_UINT16", bit_length = 16, tag_id = 1, mandatory = true },
+                new P { name = "b", base_type = "PRIM_UINT8", bit_length = 8, tag_id = 2 },
+                new P { name = "c", base_type = "PRIM_UINT32", bit_length = 32, tag_id = 3 },
+            };
+            var payload = new MessageSomeIpPayload();
+
+            DefaultPayloadEncoder.Create(true).EncodeParameters(payload, ps, new Dictionary<string, object> { ["a"] = 0x1234, ["c"] = 0xDEADBEEF });
+
+            Assert.Equal("10011234" + "2003DEADBEEF", Convert.ToHexString(payload.GetEncodedBytes()));
+            IDictionary back = DefaultPayloadDecoder.Create(null).DecodeParameters(new MessageSomeIpPayload(payload.GetEncodedBytes()), ps);
+            Assert.Equal(("4660", null, "3735928559"), (back["a"].ToString(), back["b"], back["c"].ToString()));
+        }
+
+        /// <summary>Profile 7 over SOME/IP: CRC-64 over the message from its request id on, without the CRC field.</summary>
+        [Fact]
+        public void E2eProfile7CoversTheSomeIpMessageAfterItsLength()
+        {
+            byte[] message = Enumerable.Range(1, 40).Select(i => (byte)i).ToArray();
+            byte[] payload = message.Skip(16).ToArray();
+            var e2e = new E2EInformationImpl("7", 0, null, Sig(96, 32), Sig(0, 64), null);
+            ulong expected = new CrcCalculator(64, 0x42F0E1EBA9EA3693, ulong.MaxValue, true, ulong.MaxValue)
+                .Compute(message.Skip(8).Take(8).Concat(message.Skip(24)).ToArray());
+
+            Assert.Equal(expected, E2eCalculator.Protect(e2e, ref payload, 24, true, message));
+            Assert.Equal(expected, BitConverter.ToUInt64(payload.Take(8).Reverse().ToArray()));
         }
     }
 }
