@@ -210,13 +210,16 @@ namespace PelraFen.Tests
             Assert.Equal(m.transport_header.port_destination, reply.transport_header.port_source);
         }
 
-        [Fact]
-        public void CapturedTcpSegmentsAreReassembledIntoSomeIpMessages()
+        /// <summary>Segments are put in sequence order (also across the 32-bit wrap); a bare acknowledgement is skipped.</summary>
+        [Theory]
+        [InlineData(1000u)]
+        [InlineData(0xFFFFFFF6u)]
+        public void CapturedTcpSegmentsAreReassembledIntoSomeIpMessages(uint start)
         {
             string file = Path.Combine(Path.GetTempPath(), "someip-tcp-" + Guid.NewGuid() + ".pcap");
             byte[] first = TcpSomeIp(40000, 30501).get_bytes(), second = (byte[])first.Clone();
             second[15] = 0x01; // return code of the second message
-            (uint seq, byte[] data)[] segments = { (1010, first.Skip(10).ToArray()), (1000, first.Take(10).ToArray()), (2000, new byte[0]), (1024, second) };
+            (uint seq, byte[] data)[] segments = { (start + 10, first.Skip(10).ToArray()), (start, first.Take(10).ToArray()), (start + 100, new byte[0]), (start + 24, second) };
             using (var w = TraceFactory.NewWriter(file))
                 foreach (var (seq, data) in segments)
                 {
