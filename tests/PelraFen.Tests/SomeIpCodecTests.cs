@@ -95,6 +95,7 @@ namespace PelraFen.Tests
             Assert.Equal("1234" + "07BEEF" + "03010203" + "0006EFBBBF486900", Convert.ToHexString(payload.GetEncodedBytes()));
             Assert.True(payload.has_dynamic_parameters());
 
+            // The decoder names its types with hidden strings (placeholders here), so numbers come back unsigned, as BigInteger.
             payload.payloadOffset = 0;
             tree.Decode(DefaultPayloadDecoder.Create(null), payload);
             IDictionary flat = PayloadFlattener.Flatten(tree.PayloadMap);
