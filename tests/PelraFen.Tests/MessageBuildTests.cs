@@ -45,6 +45,16 @@ namespace PelraFen.Tests
         private static int U16(byte[] b, int i) => b[i] << 8 | b[i + 1];
 
         [Fact]
+        public void RawEthernetFrameCarriesItsEtherTypeAndPayload()
+        {
+            var m = new MessageEtherImpl { mac_address_source = "02:00:00:00:00:01", mac_address_destination = "02:00:00:00:00:02" };
+            m.ether_type = (EtherType)0x88B5;
+            m.payload = Data;
+
+            Assert.Equal("020000000002" + "020000000001" + "88B5" + "010203040506", Convert.ToHexString(m.get_bytes()));
+        }
+
+        [Fact]
         public void IPv6MessageCarriesItsPayloadInAnIPv6Header()
         {
             var m = Prepare(new MessageIpV6Impl(), "fe80::1", "fe80::2");
