@@ -70,6 +70,20 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void UdpSwitchedToIPv6SumsOverTheIPv6PseudoHeader()
+        {
+            var m = new MessageUDPImpl { network_protocol = NetworkProtocols.IPv6 };
+            Prepare(m, "fe80::1", "fe80::2");
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal(0x86DD, U16(f, 12));
+            Assert.Equal(17, f[20]);
+            int len = f.Length - 54;
+            Assert.Equal(len, U16(f, 58));
+            Assert.Equal(0, Sum(f, 54, len, 0xfe80 + 1 + 0xfe80 + 2 + (uint)len + 17));
+        }
+
+        [Fact]
         public void IcmpEchoRequestHasAValidChecksum()
         {
             var m = Prepare(new MessageICMPImpl());
