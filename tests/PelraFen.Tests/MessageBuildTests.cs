@@ -201,6 +201,19 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void EthDiagGoesOverTcpWithTheGenericHeader()
+        {
+            var m = Prepare(new MessageEthDiagImpl());
+            m.protocol_version = 2;
+            m.payload_type = 0x8001;
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal(6, f[23]);
+            Assert.Equal(13402, U16(f, 36));
+            Assert.Equal("02FD8001" + "00000006" + "010203040506", Convert.ToHexString(f, 54, f.Length - 54));
+        }
+
+        [Fact]
         public void TftpReadRequestNamesTheFileAndMode()
         {
             var m = Prepare(new MessageTFTPImpl());
