@@ -298,15 +298,16 @@ namespace PelraFen.Tests
         }
 
         [Fact]
-        public void EthTpHeaderCountsThePayload()
+        public void EthTpGoesOverTcpAndCountsThePayload()
         {
             var m = Prepare(new MessageEthTPImpl());
             m.message_id = 0x0A0B0C0D;
             m.payload_type = 3;
             byte[] f = m.get_all_bytes();
 
+            Assert.Equal(6, f[23]);
             Assert.Equal(6245, U16(f, 36));
-            Assert.Equal("0A0B0C0D" + "00000006" + "00000000" + "0000" + "0003" + "010203040506", Convert.ToHexString(f, 42, f.Length - 42));
+            Assert.Equal("0A0B0C0D" + "00000006" + "00000000" + "0000" + "0003" + "010203040506", Convert.ToHexString(f, 54, f.Length - 54));
         }
 
         [Fact]

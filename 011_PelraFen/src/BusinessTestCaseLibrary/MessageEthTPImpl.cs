@@ -30,6 +30,8 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             if (initialize)
             {
+                // This transport layer runs over TCP (its decoder and receive filter take TCP only).
+                transport_protocol = Dordalix.Databases.Ethernet.Protocols.TCP;
                 InitializeFields();
             }
         }
