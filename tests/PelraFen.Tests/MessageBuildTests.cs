@@ -45,6 +45,16 @@ namespace PelraFen.Tests
         private static int U16(byte[] b, int i) => b[i] << 8 | b[i + 1];
 
         [Fact]
+        public void RawEthernetFrameCarriesItsEtherTypeAndPayload()
+        {
+            var m = new MessageEtherImpl { mac_address_source = "02:00:00:00:00:01", mac_address_destination = "02:00:00:00:00:02" };
+            m.ether_type = (EtherType)0x88B5;
+            m.payload = Data;
+
+            Assert.Equal("020000000002" + "020000000001" + "88B5" + "010203040506", Convert.ToHexString(m.get_bytes()));
+        }
+
+        [Fact]
         public void IPv6MessageCarriesItsPayloadInAnIPv6Header()
         {
             var m = Prepare(new MessageIpV6Impl(), "fe80::1", "fe80::2");
@@ -57,6 +67,20 @@ namespace PelraFen.Tests
             Assert.Equal(IPAddress.Parse("fe80::1").GetAddressBytes(), f[22..38]);
             Assert.Equal(IPAddress.Parse("fe80::2").GetAddressBytes(), f[38..54]);
             Assert.Equal(Data, f[54..]);
+        }
+
+        [Fact]
+        public void UdpSwitchedToIPv6SumsOverTheIPv6PseudoHeader()
+        {
+            var m = new MessageUDPImpl { network_protocol = NetworkProtocols.IPv6 };
+            Prepare(m, "fe80::1", "fe80::2");
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal(0x86DD, U16(f, 12));
+            Assert.Equal(17, f[20]);
+            int len = f.Length - 54;
+            Assert.Equal(len, U16(f, 58));
+            Assert.Equal(0, Sum(f, 54, len, 0xfe80 + 1 + 0xfe80 + 2 + (uint)len + 17));
         }
 
         [Fact]
@@ -177,6 +201,19 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void EthDiagGoesOverTcpWithTheGenericHeader()
+        {
+            var m = Prepare(new MessageEthDiagImpl());
+            m.protocol_version = 2;
+            m.payload_type = 0x8001;
+            byte[] f = m.get_all_bytes();
+
+            Assert.Equal(6, f[23]);
+            Assert.Equal(13402, U16(f, 36));
+            Assert.Equal("02FD8001" + "00000006" + "010203040506", Convert.ToHexString(f, 54, f.Length - 54));
+        }
+
+        [Fact]
         public void TftpReadRequestNamesTheFileAndMode()
         {
             var m = Prepare(new MessageTFTPImpl());
@@ -261,15 +298,16 @@ namespace PelraFen.Tests
         }
 
         [Fact]
-        public void EthTpHeaderCountsThePayload()
+        public void EthTpGoesOverTcpAndCountsThePayload()
         {
             var m = Prepare(new MessageEthTPImpl());
             m.message_id = 0x0A0B0C0D;
             m.payload_type = 3;
             byte[] f = m.get_all_bytes();
 
+            Assert.Equal(6, f[23]);
             Assert.Equal(6245, U16(f, 36));
-            Assert.Equal("0A0B0C0D" + "00000006" + "00000000" + "0000" + "0003" + "010203040506", Convert.ToHexString(f, 42, f.Length - 42));
+            Assert.Equal("0A0B0C0D" + "00000006" + "00000000" + "0000" + "0003" + "010203040506", Convert.ToHexString(f, 54, f.Length - 54));
         }
 
         [Fact]
