@@ -165,7 +165,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         [DisplayName("Payload")]
         public virtual byte[] payload
         {
-            get => _payload;
+            get => _payload ??= new byte[0];
             set => _payload = value;
         }
 
