@@ -415,14 +415,17 @@ namespace PelraFen.BusinessTestCaseLibrary
                     switch (profile[0])
                     {
                         case '2': return 0x0Ful;
+                        case '4': return 0xfffful;
+                        case '5':
+                        case '6': return 0xfful;
+                        case '7': return 0xfffffffful;
                         default: return 0;
                     }
                 case 2:
                     switch (profile[1])
                     {
-                        case '4':
-                        case '5':
-                        case '6':
+                        case 'A':
+                        case 'C':
                             switch (profile[0])
                             {
                                 case '1': return 0x0Eul;

@@ -406,6 +406,12 @@ namespace PelraFen.Utils
             // autosar_profile and falls back to profile when that is null.
             var e = e2e as E2EInformationImpl;
             var profile = e.is_customized ? e.autosar_profile ?? e2e.profile : e2e.profile;
+            // The databases name profiles in their own ways ("1" from ARXML, "e2e-profile-11" from DBC, "Profile11" from
+            // Valremex); the calculator reads the AUTOSAR number, with the data id mode letter for profiles 1 and 11
+            // (A, the whole data id, where the database names none).
+            if (profile == null) return null;
+            profile = System.Text.RegularExpressions.Regex.Replace(profile, "^(e2e[-_ ]?)?profile[-_ ]?0*", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            if (profile == "1" || profile == "11") return profile + "A";
             return (string)profile;
         }
 
