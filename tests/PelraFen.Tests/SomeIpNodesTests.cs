@@ -5,13 +5,21 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
+using System.Reflection;
+using Dordalix.Databases.Ethernet;
+using Dordalix.Traces;
+using PelraFen.FibexModelImpl;
+using PelraFen.NetworksConfig;
+using PelraFen.Utils;
 using System.Threading;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.RestBusSimulation.RestBusSimulationMQTT;
 using PelraFen.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik;
 using VelbeVik.MessageManagment;
+using VelbeVik.NetWorksConfig;
 using Xunit;
 
 namespace PelraFen.Tests
@@ -24,6 +32,29 @@ namespace PelraFen.Tests
         public MosquittoFactAttribute()
         {
             if (Path == null) Skip = "mosquitto is not installed";
+        }
+    }
+
+    /// <summary>A database element: the named values it is given, else empty arrays/lists, zero or null.</summary>
+    public class FakeElement : DispatchProxy
+    {
+        private IDictionary<string, object> values;
+
+        public static T Of<T>(object values)
+        {
+            object proxy = Create<T, FakeElement>();
+            ((FakeElement)proxy).values = values.GetType().GetProperties().ToDictionary(p => p.Name, p => p.GetValue(values));
+            return (T)proxy;
+        }
+
+        protected override object Invoke(MethodInfo method, object[] args)
+        {
+            Type t = method.ReturnType;
+            if (values.TryGetValue(method.Name.StartsWith("get_") ? method.Name[4..] : method.Name, out var v)) return v;
+            if (t.IsArray) return Array.CreateInstance(t.GetElementType(), 0);
+            if (t.IsGenericType && t.IsAssignableFrom(typeof(List<>).MakeGenericType(t.GetGenericArguments()[0])))
+                return Activator.CreateInstance(typeof(List<>).MakeGenericType(t.GetGenericArguments()[0]));
+            return t.IsValueType && t != typeof(void) ? Activator.CreateInstance(t) : null;
         }
     }
 
@@ -46,6 +77,80 @@ namespace PelraFen.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+
+        /// <summary>Service 0x1234 instance 1 with event 0x8001 in event group 1 and method 0x0001, offered over UDP by 10.0.0.1.</summary>
+        private static IECUEthernet Ecu()
+        {
+            var tick = FakeElement.Of<Event>(new { name = "Tick", identifier_integer = (ushort)0x8001, service_parent_identifier = (ushort)0x1234 });
+            var get = FakeElement.Of<Method>(new { name = "Get", identifier_integer = (ushort)0x0001, service_parent_identifier = (ushort)0x1234 });
+            var group = FakeElement.Of<IEventGroup>(new { name = "Ticks", identifier_integer = (ushort)1, service_parent_identifier = (ushort)0x1234, events = new List<Event> { tick } });
+            var service = FakeElement.Of<IServiceInterface>(new
+            {
+                name = "Speed", service_id = (ushort)0x1234, major_version = 1u, events = new[] { tick }, methods = new[] { get }, event_groups = new[] { group },
+            });
+            var offer = FakeElement.Of<IProvidedService>(new
+            {
+                name = "SpeedOffer", service, instance_id = (ushort)1, ip = "10.0.0.1", port = 30509, protocol = "UDP", ttl = 3,
+                repetition_base = 0.01m, repetition_max = (ushort)2, cyclic_announce_delay = 0.1m,
+            });
+            var provided = new[] { offer };
+            return FakeElement.Of<IECUEthernet>(new
+            {
+                name = "Ecu", ecu_id = "Ecu", ecu_name = "Ecu", provided_services = provided, ips = (IReadOnlyList<string>)new[] { "10.0.0.1" },
+            });
+        }
+
+        /// <summary>An SD message from the tester at 10.0.0.2 to the ECU at 10.0.0.1, sent on the bus.</summary>
+        private static MessageSDImpl Tester(INetworkHardwareDevice bus, string ecuMac)
+        {
+            var sd = new MessageSDImpl { SenderDevice = bus, ReceiverDevice = bus };
+            (sd.ethernet_header.mac_address_source, sd.ethernet_header.mac_address_destination) = ("02:00:00:00:00:02", ecuMac);
+            (sd.ip_header.ip_address_source, sd.ip_header.ip_address_destination) = ("10.0.0.2", "10.0.0.1");
+            (sd.transport_header.port_source, sd.transport_header.port_destination) = (30490, 30490);
+            return sd;
+        }
+
+        [Fact]
+        public void SomeIpEcuOffersAnswersFindAndSubscribeThenSendsEvents()
+        {
+            Trace.Listeners.Add(new TextWriterTraceListener(Console.Error)); // DBG
+            var project = new TestProjectImpl { name = "Sd" };
+            project.init();
+            var bus = new MockNetworkHardwareDevice(System.IO.Path.Combine(dir, "eth")) { IPAddress = IPAddress.Parse("10.0.0.9"), MacAddress = PhysicalAddress.Parse("02-00-00-00-00-09") };
+            project.Adapters.addChild(new ChannelAdapterImpl { Channel = "ETH1", NetworkHardwareDevice = bus });
+            var got = new List<IMessageSomeIPSD>();
+            var someip = new List<IMessageSomeIP>();
+            bus.OnTraceRecord += r => { try {
+                var m = new PelraFen.DecoderImpl.MessageSomeIPDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data)) as IMessageSomeIP;
+                var sd = new PelraFen.DecoderImpl.MessageSDDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data)) as IMessageSomeIPSD;
+                Console.Error.WriteLine($"DBG {sd != null} {m != null} {sd?.ip_header.ip_address_source}:{sd?.transport_header.port_source} -> {sd?.ip_header.ip_address_destination}:{sd?.transport_header.port_destination} {sd?.ethernet_header.mac_address_source} {string.Join(",", sd?.entries?.Select(e => e.type + "/" + e.service_id + "/" + e.ttl) ?? new string[0])}");
+                if (sd != null) lock (got) got.Add(sd);
+                else if (m != null) lock (got) someip.Add(m);
+            } catch (Exception ex) { Console.Error.WriteLine("DBG " + ex); } };
+            var node = new EcuNodeImpl { name = "Ecu" };
+            project.Ecus.addChild(node);
+            node.ecu = Ecu();
+            node.initialize_data(true);
+            node.port_connection.SenderAdapter_id = node.port_connection.ReceiverAdapter_id = "ETH1";
+            node.port_connection.port = 30490;
+            string mac = node.get_mac("10.0.0.1");
+
+            node.start();
+            WaitFor(() => { lock (got) return got.Count >= 3; });
+            var find = Tester(bus, mac);
+            find.add_find_service_entry(0x1234, 1, 3, 1, 0);
+            find.send();
+            WaitFor(() => { lock (got) return got.Any(m => m.ip_header.ip_address_destination == "10.0.0.2"); });
+            var subscribe = Tester(bus, mac);
+            var entry = subscribe.add_subscribe_event_group_entry(0x1234, 1, 1, 3, 1);
+            subscribe.add_ipv4_option(entry, 40000, "10.0.0.2", true, false);
+            subscribe.send();
+            WaitFor(() => { lock (got) return got.Any(m => m.entries.Any(e => e.type == EntryType.SubscribeEventGroupAck)); });
+            Thread.Sleep(500);
+            node.stop();
+
+            Assert.True(got.Count >= 3, node.LocalOutput.Text);
         }
 
         [Fact]

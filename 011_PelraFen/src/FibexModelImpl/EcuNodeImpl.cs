@@ -413,8 +413,8 @@ namespace PelraFen.FibexModelImpl
 
         /// <summary>
         /// Builds a multicast MAC from an IP address. For IPv6 the prefix 33:33: is followed by the
-        /// last 5 address bytes. For IPv4 the prefix 01:00:5e: is followed by the full address
-        /// bytes.
+        /// last 4 address bytes. For IPv4 the prefix 01:00:5e: is followed by the last 3 address
+        /// bytes, so both give 6 bytes.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static string auto_generate_mac(string ip)
@@ -422,7 +422,7 @@ namespace PelraFen.FibexModelImpl
             // IPAddress.Parse throws FormatException on text that is not an IP address, and
             // ArgumentNullException on null.
             var address = IPAddress.Parse(ip);
-            return address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetworkV6 ? "33:33:" + address.GetAddressBytes().TakeLast(5).ToArray().ConvertPhysicalAddress() : "01:00:5e:" + address.GetAddressBytes().ConvertPhysicalAddress();
+            return address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetworkV6 ? "33:33:" + address.GetAddressBytes().TakeLast(4).ToArray().ConvertPhysicalAddress() : "01:00:5e:" + address.GetAddressBytes().TakeLast(3).ToArray().ConvertPhysicalAddress();
         }
     }
 }
