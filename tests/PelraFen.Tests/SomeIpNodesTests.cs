@@ -80,7 +80,7 @@ namespace PelraFen.Tests
         }
 
         /// <summary>Service 0x1234 instance 1 with event 0x8001 in event group 1 and method 0x0001, offered over UDP by 10.0.0.1.</summary>
-        private static IECUEthernet Ecu()
+        private static IECUEthernet Ecu(out VelbeVik.DataBases.IFibexEthernet db)
         {
             var tick = FakeElement.Of<Event>(new { name = "Tick", identifier_integer = (ushort)0x8001, service_parent_identifier = (ushort)0x1234 });
             var get = FakeElement.Of<Method>(new { name = "Get", identifier_integer = (ushort)0x0001, service_parent_identifier = (ushort)0x1234 });
@@ -95,6 +95,7 @@ namespace PelraFen.Tests
                 repetition_base = 0.01m, repetition_max = (ushort)2, cyclic_announce_delay = 0.1m,
             });
             var provided = new[] { offer };
+            db = FakeElement.Of<VelbeVik.DataBases.IFibexEthernet>(new { name = "Db", id = "Db", service_by_identifier = service, event_group_by_id = group });
             return FakeElement.Of<IECUEthernet>(new
             {
                 name = "Ecu", ecu_id = "Ecu", ecu_name = "Ecu", provided_services = provided, ips = (IReadOnlyList<string>)new[] { "10.0.0.1" },
@@ -108,49 +109,63 @@ namespace PelraFen.Tests
             (sd.ethernet_header.mac_address_source, sd.ethernet_header.mac_address_destination) = ("02:00:00:00:00:02", ecuMac);
             (sd.ip_header.ip_address_source, sd.ip_header.ip_address_destination) = ("10.0.0.2", "10.0.0.1");
             (sd.transport_header.port_source, sd.transport_header.port_destination) = (30490, 30490);
+            sd.unicast_flag = true;
             return sd;
         }
 
         [Fact]
         public void SomeIpEcuOffersAnswersFindAndSubscribeThenSendsEvents()
         {
-            Trace.Listeners.Add(new TextWriterTraceListener(Console.Error)); // DBG
             var project = new TestProjectImpl { name = "Sd" };
             project.init();
-            var bus = new MockNetworkHardwareDevice(System.IO.Path.Combine(dir, "eth")) { IPAddress = IPAddress.Parse("10.0.0.9"), MacAddress = PhysicalAddress.Parse("02-00-00-00-00-09") };
+            var bus = new MockNetworkHardwareDevice(System.IO.Path.Combine(dir, "eth"));
             project.Adapters.addChild(new ChannelAdapterImpl { Channel = "ETH1", NetworkHardwareDevice = bus });
-            var got = new List<IMessageSomeIPSD>();
-            var someip = new List<IMessageSomeIP>();
-            bus.OnTraceRecord += r => { try {
-                var m = new PelraFen.DecoderImpl.MessageSomeIPDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data)) as IMessageSomeIP;
-                var sd = new PelraFen.DecoderImpl.MessageSDDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data)) as IMessageSomeIPSD;
-                Console.Error.WriteLine($"DBG {sd != null} {m != null} {sd?.ip_header.ip_address_source}:{sd?.transport_header.port_source} -> {sd?.ip_header.ip_address_destination}:{sd?.transport_header.port_destination} {sd?.ethernet_header.mac_address_source} {string.Join(",", sd?.entries?.Select(e => e.type + "/" + e.service_id + "/" + e.ttl) ?? new string[0])}");
-                if (sd != null) lock (got) got.Add(sd);
-                else if (m != null) lock (got) someip.Add(m);
-            } catch (Exception ex) { Console.Error.WriteLine("DBG " + ex); } };
+            var sds = new List<IMessageSomeIPSD>();
+            var others = new List<IMessageSomeIP>();
+            bus.OnTraceRecord += r =>
+            {
+                var sd = new PelraFen.DecoderImpl.MessageSDDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data));
+                var m = new PelraFen.DecoderImpl.MessageSomeIPDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data));
+                lock (sds)
+                    if (m.someip_header.service_identifier == 0xFFFF) sds.Add(sd);
+                    else others.Add(m);
+            };
             var node = new EcuNodeImpl { name = "Ecu" };
             project.Ecus.addChild(node);
-            node.ecu = Ecu();
+            node.ecu = Ecu(out var db);
+            node.data_base = db;
             node.initialize_data(true);
             node.port_connection.SenderAdapter_id = node.port_connection.ReceiverAdapter_id = "ETH1";
             node.port_connection.port = 30490;
             string mac = node.get_mac("10.0.0.1");
+            Func<string, EntryType, int> count = (ip, type) => { lock (sds) return sds.Count(s => s.ip_header.ip_address_destination == ip && s.entries.Any(e => e.type == type)); };
 
             node.start();
-            WaitFor(() => { lock (got) return got.Count >= 3; });
+            WaitFor(() => count("224.0.0.251", EntryType.OfferService) >= 3);
             var find = Tester(bus, mac);
             find.add_find_service_entry(0x1234, 1, 3, 1, 0);
             find.send();
-            WaitFor(() => { lock (got) return got.Any(m => m.ip_header.ip_address_destination == "10.0.0.2"); });
+            WaitFor(() => count("10.0.0.2", EntryType.OfferService) > 0);
             var subscribe = Tester(bus, mac);
-            var entry = subscribe.add_subscribe_event_group_entry(0x1234, 1, 1, 3, 1);
-            subscribe.add_ipv4_option(entry, 40000, "10.0.0.2", true, false);
+            subscribe.add_ipv4_option(subscribe.add_subscribe_event_group_entry(0x1234, 1, 1, 3, 1), 40000, "10.0.0.2", true, false);
             subscribe.send();
-            WaitFor(() => { lock (got) return got.Any(m => m.entries.Any(e => e.type == EntryType.SubscribeEventGroupAck)); });
-            Thread.Sleep(500);
+            WaitFor(() => count("10.0.0.2", EntryType.SubscribeEventGroupAck) > 0);
+            node.trigger("0x1234.0x8001");
+            WaitFor(() => { lock (sds) return others.Count > 0; });
             node.stop();
 
-            Assert.True(got.Count >= 3, node.LocalOutput.Text);
+            lock (sds)
+            {
+                // Offers (initial + 2 repetitions) before the find was answered; then the ack; then one event; a stop offer last.
+                var offer = sds.First().entries.Single();
+                Assert.Equal((EntryType.OfferService, 0x1234, 1, 3), (offer.type, (int)offer.service_id, (int)offer.instance_id, offer.ttl));
+                Assert.Equal(1, count("10.0.0.2", EntryType.OfferService));
+                var ack = sds.Single(s => s.entries.Any(e => e.type == EntryType.SubscribeEventGroupAck)).entries.Single();
+                Assert.Equal((0x1234, 1, 1), ((int)ack.service_id, (int)ack.instance_id, (int)ack.event_group_id));
+                var tick = Assert.Single(others);
+                Assert.Equal(("10.0.0.2", 40000, 0x8001, MessageType.NOTIFICATION), (tick.ip_header.ip_address_destination, tick.transport_header.port_destination, (int)tick.someip_header.method_identifier, tick.someip_header.message_type));
+                Assert.Equal(0, sds.Last().entries.Single().ttl);
+            }
         }
 
         [Fact]
