@@ -169,6 +169,50 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void ValremexNodeSendsItsMessagesCyclically()
+        {
+            string xml = System.IO.Path.Combine(dir, "net.xml");
+            // The MESSAGE element's name is a hidden string in 019, so the reader's name (s438) is written.
+            string Message(int id, int sender, string name, int port) => $"<s438 id='{id}' sender_id='{sender}'><ID>{id}</ID><NAME>{name}</NAME>"
+                + $"<SOURCE_PORT_NUMBER>5000</SOURCE_PORT_NUMBER><DESTINATION_PORT_NUMBER>{port}</DESTINATION_PORT_NUMBER><DESTINATION_IP_ADDRESS>10.0.0.{port - 4999}</DESTINATION_IP_ADDRESS>"
+                + $"<DESTINATION_MAC_ADDRESS>02:00:00:00:00:0{port - 4999}</DESTINATION_MAC_ADDRESS><PRIORITY>0</PRIORITY><LENGTH>8</LENGTH><START_DELAY_TIME>0</START_DELAY_TIME><CYCLE_TIME>20</CYCLE_TIME></s438>";
+            File.WriteAllText(xml, "<VALREMEX><VERSION>1</VERSION><ECU_LIST>"
+                + "<ECU oid='20'><ID>1</ID><NAME>Gateway</NAME><SOURCE-IP-ADDRESS>10.0.0.1</SOURCE-IP-ADDRESS><SOURCE-MAC-ADDRESS>02:00:00:00:00:01</SOURCE-MAC-ADDRESS></ECU>"
+                + "<ECU oid='21'><ID>2</ID><NAME>Body</NAME><SOURCE-IP-ADDRESS>10.0.0.2</SOURCE-IP-ADDRESS><SOURCE-MAC-ADDRESS>02:00:00:00:00:02</SOURCE-MAC-ADDRESS></ECU></ECU_LIST>"
+                + "<MESSAGE_LIST>" + Message(100, 20, "Status", 5001) + Message(101, 21, "Request", 5000) + "</MESSAGE_LIST><SIGNAL_LIST>"
+                + "<SIGNAL oid='301' link_oid='101'><ID>6</ID><NAME>Mode</NAME><START_BIT>0</START_BIT><BIT_SIZE>8</BIT_SIZE><RECEIVER_LIST><RECEIVER link-oid='20'/></RECEIVER_LIST></SIGNAL>"
+                + "</SIGNAL_LIST></VALREMEX>");
+            var project = new TestProjectImpl { name = "Vx" };
+            project.init();
+            var db = (PelraFen.DataBases.ValremexDatabase)project.create_databases(xml, true).Single();
+            var bus = new MockNetworkHardwareDevice(System.IO.Path.Combine(dir, "vx")) { MacAddress = PhysicalAddress.Parse("02-00-00-00-00-09") };
+            project.Adapters.addChild(new ChannelAdapterImpl { Channel = "ETH1", NetworkHardwareDevice = bus });
+            var sent = new List<IMessageInternetApplication>();
+            bus.OnTraceRecord += r => { lock (sent) sent.Add(new PelraFen.DecoderImpl.MessageUDPDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data))); };
+            var node = new PelraFen.RestBusSimulation.RestBusSimulationValremex.EcuValremexNodeImpl { name = "Gateway" };
+            project.Ecus.addChild(node);
+            node.data_base = db;
+            node.ecu = db.get_all_ecus().First();
+            node.initialize_data(true);
+            node.port_connection.SenderAdapter_id = node.port_connection.ReceiverAdapter_id = "ETH1";
+            Func<int, int> count = port => { lock (sent) return sent.Count(m => m.transport_header.port_destination == port); };
+
+            node.start();
+            // Status every 20 ms; the EthNM message every 500 ms.
+            WaitFor(() => count(13800) >= 1 && count(5001) >= 5);
+            node.stop();
+
+            Assert.True(count(5001) >= 5, node.LocalOutput.Text);
+            Assert.True(count(13800) >= 1, node.LocalOutput.Text);
+            lock (sent)
+            {
+                Assert.All(sent.Where(m => m.transport_header.port_destination == 5001), m => Assert.Equal(("10.0.0.1", 5000, "10.0.0.2"),
+                    (m.ip_header.ip_address_source, (int)m.transport_header.port_source, m.ip_header.ip_address_destination)));
+                Assert.Empty(sent.Where(m => m.transport_header.port_destination != 5001 && m.transport_header.port_destination != 13800));
+            }
+        }
+
+        [Fact]
         public void SomeIpTpSegmentsReassembleWhenTheLastArrives()
         {
             var message = new MessageSomeIPImpl(true);

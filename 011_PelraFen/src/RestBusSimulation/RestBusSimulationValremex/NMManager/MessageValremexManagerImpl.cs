@@ -32,8 +32,8 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex.NMManager
 
                 // Distinct keeps each destination address and port pair once in the filter, even
                 // when several receivers share it.
-                string[] ips = ecu_node.ecu.received_messages.Select(m => "udp dst " + m.destination_ip_address + " and dst port " + m.destination_port_number.ToString() + "").Distinct().ToArray();
-                string filter = FilterBuilder.With("(").And(string.Join("or", ips)).ToString();
+                string[] ips = ecu_node.ecu.received_messages.Select(m => "udp and dst " + m.destination_ip_address + " and dst port " + m.destination_port_number.ToString() + "").Distinct().ToArray();
+                string filter = "(" + string.Join(") or (", ips) + ")";
                 msg.start_capture(new PcapFilter(filter));
             }
             catch (Exception ex)
