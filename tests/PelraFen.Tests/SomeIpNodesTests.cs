@@ -93,6 +93,7 @@ namespace PelraFen.Tests
             {
                 name = "SpeedOffer", service, instance_id = (ushort)1, ip = "10.0.0.1", port = 30509, protocol = "UDP", ttl = 3,
                 repetition_base = 0.01m, repetition_max = (ushort)2, cyclic_announce_delay = 0.1m,
+                application = FakeElement.Of<IApplicationEndpoint>(new { uuid = "app", name = "app", ip = "10.0.0.1", port = 30509, protocol = "UDP" }),
             });
             var provided = new[] { offer };
             db = FakeElement.Of<VelbeVik.DataBases.IFibexEthernet>(new { name = "Db", id = "Db", service_by_identifier = service, event_group_by_id = group });
@@ -114,7 +115,7 @@ namespace PelraFen.Tests
         }
 
         [Fact]
-        public void SomeIpEcuOffersAnswersFindAndSubscribeThenSendsEvents()
+        public void SomeIpEcuOffersAnswersFindSubscribeAndCallsThenSendsEvents()
         {
             var project = new TestProjectImpl { name = "Sd" };
             project.init();
@@ -152,18 +153,26 @@ namespace PelraFen.Tests
             WaitFor(() => count("10.0.0.2", EntryType.SubscribeEventGroupAck) > 0);
             node.trigger("0x1234.0x8001");
             WaitFor(() => { lock (sds) return others.Count > 0; });
+            var call = new MessageSomeIPImpl { SenderDevice = bus, ReceiverDevice = bus };
+            (call.ethernet_header.mac_address_source, call.ethernet_header.mac_address_destination) = ("02:00:00:00:00:02", mac);
+            (call.ip_header.ip_address_source, call.ip_header.ip_address_destination) = ("10.0.0.2", "10.0.0.1");
+            (call.transport_header.port_source, call.transport_header.port_destination) = (40000, 30509);
+            (call.someip_header.service_identifier, call.someip_header.method_identifier, call.someip_header.message_type) = (0x1234, 0x0001, MessageType.REQUEST);
+            call.send();
+            WaitFor(() => { lock (sds) return others.Count >= 3; });
             node.stop();
 
             lock (sds)
             {
-                // Offers (initial + 2 repetitions) before the find was answered; then the ack; then one event; a stop offer last.
+                // Offers (initial + 2 repetitions) before the find was answered, one unicast offer, the ack; a stop offer last.
                 var offer = sds.First().entries.Single();
                 Assert.Equal((EntryType.OfferService, 0x1234, 1, 3), (offer.type, (int)offer.service_id, (int)offer.instance_id, offer.ttl));
                 Assert.Equal(1, count("10.0.0.2", EntryType.OfferService));
                 var ack = sds.Single(s => s.entries.Any(e => e.type == EntryType.SubscribeEventGroupAck)).entries.Single();
                 Assert.Equal((0x1234, 1, 1), ((int)ack.service_id, (int)ack.instance_id, (int)ack.event_group_id));
-                var tick = Assert.Single(others);
-                Assert.Equal(("10.0.0.2", 40000, 0x8001, MessageType.NOTIFICATION), (tick.ip_header.ip_address_destination, tick.transport_header.port_destination, (int)tick.someip_header.method_identifier, tick.someip_header.message_type));
+                // The event, the tester's own request as it passed the bus, then the ECU's answer.
+                Assert.Equal(new[] { (0x8001, MessageType.NOTIFICATION, "10.0.0.2", 40000), (0x0001, MessageType.REQUEST, "10.0.0.1", 30509), (0x0001, MessageType.RESPONSE, "10.0.0.2", 40000) },
+                    others.Select(m => ((int)m.someip_header.method_identifier, m.someip_header.message_type, m.ip_header.ip_address_destination, (int)m.transport_header.port_destination)));
                 Assert.Equal(0, sds.Last().entries.Single().ttl);
             }
         }
