@@ -250,6 +250,35 @@ namespace PelraFen.Tests
             Assert.Equal(MessageType.NOTIFICATION, whole.someip_header.message_type);
         }
 
+        [Fact]
+        public void MtfNodeListsTheFunctionsOfItsRestService()
+        {
+            // The MTF service address is fixed in MtfApiClient (localhost:8090); this small server answers the sockets domain only.
+            using var server = new HttpListener();
+            server.Prefixes.Add("http://localhost:8090/");
+            server.Start();
+            var serving = System.Threading.Tasks.Task.Run(() =>
+            {
+                for (int i = 0; i < 4; i++) // one request per domain
+                {
+                    var context = server.GetContext();
+                    context.Response.StatusCode = context.Request.Url.AbsolutePath == "/sockets-domain" ? 200 : 404;
+                    byte[] body = System.Text.Encoding.UTF8.GetBytes("{\"open\": {\"name\": \"open\", \"args\": [{\"name\": \"port\", \"arg_type\": \"int\"}]}}");
+                    context.Response.OutputStream.Write(body);
+                    context.Response.Close();
+                }
+            });
+            var node = new MqttNodeImpl { name = "Mtf", IsMTFNode = true };
+
+            node.MtfFunctions.Refresh();
+            serving.Wait(5000);
+
+            var sockets = node.MtfFunctions.MtfDomains.Single(d => d.name == "Sockets");
+            var open = Assert.Single(sockets.MtfDomainFunctions);
+            Assert.Equal("Sockets: open", open.id);
+            Assert.Empty(node.MtfFunctions.MtfDomains.Where(d => d != sockets).SelectMany(d => d.MtfDomainFunctions));
+        }
+
         [MosquittoFact]
         public void MqttNodesExchangeValuesThroughTheBroker()
         {

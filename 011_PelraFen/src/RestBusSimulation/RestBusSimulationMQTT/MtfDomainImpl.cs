@@ -19,7 +19,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
         public IMtfFunctions MtfFunctions { get; set; }
 
         [Browsable(false)]
-        public List<IMtfFunction> MtfDomainFunctions { get; set; }
+        public List<IMtfFunction> MtfDomainFunctions { get; set; } = new List<IMtfFunction>();
 
         [Browsable(false)]
         public String name { get; set; }

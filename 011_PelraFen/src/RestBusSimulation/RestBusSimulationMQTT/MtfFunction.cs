@@ -106,9 +106,15 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
             LicenseManager.Validate(typeof(MtfFunctionsImpl));
         }
 
+        /// <summary>One domain per category the MTF service knows (MtfApiClient.Domains).</summary>
+        public MtfFunctionsImpl()
+        {
+            MtfDomains = new List<IMtfDomain>();
+            AddDomains();
+        }
+
         public void Refresh()
         {
-            // Throws if MtfDomains was never assigned; nothing here creates the list.
             foreach (var Domain in this.MtfDomains)
             {
                 Domain.Refresh();
