@@ -209,9 +209,15 @@ namespace PelraFen.Tests
             node.start();
             // Status every 20 ms; the EthNM message every 500 ms.
             WaitFor(() => count(13800) >= 1 && count(5001) >= 5);
+            // A disabled message leaves the schedule (at most one send was already under way).
+            node.transmitted_message_nodes.Single().enable = false;
+            int before = count(5001);
+            Thread.Sleep(200);
+            int after = count(5001);
             node.stop();
 
-            Assert.True(count(5001) >= 5, node.LocalOutput.Text);
+            Assert.True(before >= 5, node.LocalOutput.Text);
+            Assert.InRange(after, before, before + 1);
             Assert.True(count(13800) >= 1, node.LocalOutput.Text);
             lock (sent)
             {

@@ -155,6 +155,9 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
         public void StartSendCyclic()
         {
             scheduler = Schedulers.Create<uint, IMessageValreMex>(sendMessage);
+            // Enabling or disabling a message node later adds it to or removes it from the schedule.
+            foreach(var m in ecu_node.transmitted_message_nodes)
+                ((IMessageNode)m).on_message_changed_enable += MessageEnableChanged;
             // Messages sharing a cycle time are grouped so their start times can be spread across
             // that cycle.
             var msgs = ecu_node.transmitted_message_nodes.Where(m => m.enable).GroupBy(m => m.element.cycle_time);
