@@ -56,15 +56,15 @@ namespace PelraFen.RestBusSimulation.Nodes
                     // The name keeps everything before the last underscore of the service name,
                     // then appends hex service ID, hex instance ID and protocol, ending in a NUL
                     // character. A service named "Brake_1" becomes
-                    // "Brake_0x{service}_0x{instance}_{protocol}\0", so a repeated add replaces
+                    // "Brake_0x{service}_0x{instance}_{protocol}\0" (Hex gives the 0x), so a repeated add replaces
                     // the old suffix rather than stacking a second one.
-                    child.name = name.Substring(0, name.LastIndexOf("_")) + "_0x"+Hex((child as IProvidedServiceNode).element.service.service_id)+"_0x"+ Hex((child as IProvidedServiceNode).element.instance_id) + "_"+ (child as IProvidedServiceNode).element.protocol+"\0";
+                    child.name = name.Substring(0, name.LastIndexOf("_")) + "_"+Hex((child as IProvidedServiceNode).element.service.service_id)+"_"+ Hex((child as IProvidedServiceNode).element.instance_id) + "_"+ (child as IProvidedServiceNode).element.protocol+"\0";
                 }
                 else
                 {
                     // A service name without an underscore is kept whole and gets the same suffix
                     // and trailing NUL.
-                    child.name = name + "_0x" + Hex((child as IProvidedServiceNode).element.service.service_id) + "_0x" + Hex((child as IProvidedServiceNode).element.instance_id) + "_" + (child as IProvidedServiceNode).element.protocol + "\0";
+                    child.name = name + "_" + Hex((child as IProvidedServiceNode).element.service.service_id) + "_" + Hex((child as IProvidedServiceNode).element.instance_id) + "_" + (child as IProvidedServiceNode).element.protocol + "\0";
                 }
 
                 // CodeIndex only grows; removing a child never lowers it, so IDs handed out in one
