@@ -9,7 +9,6 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Reflection;
 using Dordalix.Databases.Ethernet;
-using Dordalix.Traces;
 using PelraFen.FibexModelImpl;
 using PelraFen.NetworksConfig;
 using PelraFen.Utils;
