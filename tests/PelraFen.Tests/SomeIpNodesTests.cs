@@ -222,7 +222,7 @@ namespace PelraFen.Tests
             {
                 Assert.All(sent.Where(m => m.transport_header.port_destination == 5001), m => Assert.Equal(("10.0.0.1", 5000, "10.0.0.2"),
                     (m.ip_header.ip_address_source, (int)m.transport_header.port_source, m.ip_header.ip_address_destination)));
-                Assert.Empty(sent.Where(m => m.transport_header.port_destination != 5001 && m.transport_header.port_destination != 13800));
+                Assert.DoesNotContain(sent, m => m.transport_header.port_destination != 5001 && m.transport_header.port_destination != 13800);
             }
         }
 
@@ -256,7 +256,7 @@ namespace PelraFen.Tests
         }
 
         [Fact]
-        public void MtfNodeListsTheFunctionsOfItsRestService()
+        public async System.Threading.Tasks.Task MtfNodeListsTheFunctionsOfItsRestService()
         {
             // The MTF service address is fixed in MtfApiClient (localhost:8090); this small server answers the sockets domain only.
             using var server = new HttpListener();
@@ -276,7 +276,7 @@ namespace PelraFen.Tests
             var node = new MqttNodeImpl { name = "Mtf", IsMTFNode = true };
 
             node.MtfFunctions.Refresh();
-            serving.Wait(5000);
+            await serving.WaitAsync(TimeSpan.FromSeconds(5));
 
             var sockets = node.MtfFunctions.MtfDomains.Single(d => d.name == "Sockets");
             var open = Assert.Single(sockets.MtfDomainFunctions);
