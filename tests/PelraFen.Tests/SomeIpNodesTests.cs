@@ -5,13 +5,20 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
+using System.Reflection;
+using Dordalix.Databases.Ethernet;
+using PelraFen.FibexModelImpl;
+using PelraFen.NetworksConfig;
+using PelraFen.Utils;
 using System.Threading;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.RestBusSimulation.RestBusSimulationMQTT;
 using PelraFen.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik;
 using VelbeVik.MessageManagment;
+using VelbeVik.NetWorksConfig;
 using Xunit;
 
 namespace PelraFen.Tests
@@ -24,6 +31,29 @@ namespace PelraFen.Tests
         public MosquittoFactAttribute()
         {
             if (Path == null) Skip = "mosquitto is not installed";
+        }
+    }
+
+    /// <summary>A database element: the named values it is given, else empty arrays/lists, zero or null.</summary>
+    public class FakeElement : DispatchProxy
+    {
+        private IDictionary<string, object> values;
+
+        public static T Of<T>(object values)
+        {
+            object proxy = Create<T, FakeElement>();
+            ((FakeElement)proxy).values = values.GetType().GetProperties().ToDictionary(p => p.Name, p => p.GetValue(values));
+            return (T)proxy;
+        }
+
+        protected override object Invoke(MethodInfo method, object[] args)
+        {
+            Type t = method.ReturnType;
+            if (values.TryGetValue(method.Name.StartsWith("get_") ? method.Name[4..] : method.Name, out var v)) return v;
+            if (t.IsArray) return Array.CreateInstance(t.GetElementType(), 0);
+            if (t.IsGenericType && t.IsAssignableFrom(typeof(List<>).MakeGenericType(t.GetGenericArguments()[0])))
+                return Activator.CreateInstance(typeof(List<>).MakeGenericType(t.GetGenericArguments()[0]));
+            return t.IsValueType && t != typeof(void) ? Activator.CreateInstance(t) : null;
         }
     }
 
@@ -46,6 +76,154 @@ namespace PelraFen.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+
+        /// <summary>Service 0x1234 instance 1 with event 0x8001 in event group 1 and method 0x0001, offered over UDP by 10.0.0.1.</summary>
+        private static IECUEthernet Ecu(out VelbeVik.DataBases.IFibexEthernet db)
+        {
+            var tick = FakeElement.Of<Event>(new { name = "Tick", identifier_integer = (ushort)0x8001, service_parent_identifier = (ushort)0x1234 });
+            var get = FakeElement.Of<Method>(new { name = "Get", identifier_integer = (ushort)0x0001, service_parent_identifier = (ushort)0x1234 });
+            var group = FakeElement.Of<IEventGroup>(new { name = "Ticks", identifier_integer = (ushort)1, service_parent_identifier = (ushort)0x1234, events = new List<Event> { tick } });
+            var service = FakeElement.Of<IServiceInterface>(new
+            {
+                name = "Speed", service_id = (ushort)0x1234, major_version = 1u, events = new[] { tick }, methods = new[] { get }, event_groups = new[] { group },
+            });
+            var offer = FakeElement.Of<IProvidedService>(new
+            {
+                name = "SpeedOffer", service, instance_id = (ushort)1, ip = "10.0.0.1", port = 30509, protocol = "UDP", ttl = 3,
+                repetition_base = 0.01m, repetition_max = (ushort)2, cyclic_announce_delay = 0.1m,
+                application = FakeElement.Of<IApplicationEndpoint>(new { uuid = "app", name = "app", ip = "10.0.0.1", port = 30509, protocol = "UDP" }),
+            });
+            var provided = new[] { offer };
+            db = FakeElement.Of<VelbeVik.DataBases.IFibexEthernet>(new { name = "Db", id = "Db", service_by_identifier = service, event_group_by_id = group });
+            return FakeElement.Of<IECUEthernet>(new
+            {
+                name = "Ecu", ecu_id = "Ecu", ecu_name = "Ecu", provided_services = provided, ips = (IReadOnlyList<string>)new[] { "10.0.0.1" },
+            });
+        }
+
+        /// <summary>An SD message from the tester at 10.0.0.2 to the ECU at 10.0.0.1, sent on the bus.</summary>
+        private static MessageSDImpl Tester(INetworkHardwareDevice bus, string ecuMac)
+        {
+            var sd = new MessageSDImpl { SenderDevice = bus, ReceiverDevice = bus };
+            (sd.ethernet_header.mac_address_source, sd.ethernet_header.mac_address_destination) = ("02:00:00:00:00:02", ecuMac);
+            (sd.ip_header.ip_address_source, sd.ip_header.ip_address_destination) = ("10.0.0.2", "10.0.0.1");
+            (sd.transport_header.port_source, sd.transport_header.port_destination) = (30490, 30490);
+            sd.unicast_flag = true;
+            return sd;
+        }
+
+        [Fact]
+        public void SomeIpEcuOffersAnswersFindSubscribeAndCallsThenSendsEvents()
+        {
+            var project = new TestProjectImpl { name = "Sd" };
+            project.init();
+            var bus = new MockNetworkHardwareDevice(System.IO.Path.Combine(dir, "eth"));
+            project.Adapters.addChild(new ChannelAdapterImpl { Channel = "ETH1", NetworkHardwareDevice = bus });
+            var sds = new List<IMessageSomeIPSD>();
+            var others = new List<IMessageSomeIP>();
+            bus.OnTraceRecord += r =>
+            {
+                var sd = new PelraFen.DecoderImpl.MessageSDDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data));
+                var m = new PelraFen.DecoderImpl.MessageSomeIPDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data));
+                lock (sds)
+                    if (m.someip_header.service_identifier == 0xFFFF) sds.Add(sd);
+                    else others.Add(m);
+            };
+            var node = new EcuNodeImpl { name = "Ecu" };
+            project.Ecus.addChild(node);
+            node.ecu = Ecu(out var db);
+            node.data_base = db;
+            node.initialize_data(true);
+            node.port_connection.SenderAdapter_id = node.port_connection.ReceiverAdapter_id = "ETH1";
+            node.port_connection.port = 30490;
+            string mac = node.get_mac("10.0.0.1");
+            Func<string, EntryType, int> count = (ip, type) => { lock (sds) return sds.Count(s => s.ip_header.ip_address_destination == ip && s.entries.Any(e => e.type == type)); };
+
+            node.start();
+            WaitFor(() => count("224.0.0.251", EntryType.OfferService) >= 3);
+            var find = Tester(bus, mac);
+            find.add_find_service_entry(0x1234, 1, 3, 1, 0);
+            find.send();
+            WaitFor(() => count("10.0.0.2", EntryType.OfferService) > 0);
+            var subscribe = Tester(bus, mac);
+            subscribe.add_ipv4_option(subscribe.add_subscribe_event_group_entry(0x1234, 1, 1, 3, 1), 40000, "10.0.0.2", true, false);
+            subscribe.send();
+            WaitFor(() => count("10.0.0.2", EntryType.SubscribeEventGroupAck) > 0);
+            node.trigger("0x1234.0x8001");
+            WaitFor(() => { lock (sds) return others.Count > 0; });
+            var call = new MessageSomeIPImpl { SenderDevice = bus, ReceiverDevice = bus };
+            (call.ethernet_header.mac_address_source, call.ethernet_header.mac_address_destination) = ("02:00:00:00:00:02", mac);
+            (call.ip_header.ip_address_source, call.ip_header.ip_address_destination) = ("10.0.0.2", "10.0.0.1");
+            (call.transport_header.port_source, call.transport_header.port_destination) = (40000, 30509);
+            (call.someip_header.service_identifier, call.someip_header.method_identifier, call.someip_header.message_type) = (0x1234, 0x0001, MessageType.REQUEST);
+            call.send();
+            WaitFor(() => { lock (sds) return others.Count >= 3; });
+            node.stop();
+
+            lock (sds)
+            {
+                // Offers (initial + 2 repetitions) before the find was answered, one unicast offer, the ack; a stop offer last.
+                var offer = sds.First().entries.Single();
+                Assert.Equal((EntryType.OfferService, 0x1234, 1, 3), (offer.type, (int)offer.service_id, (int)offer.instance_id, offer.ttl));
+                Assert.Equal(1, count("10.0.0.2", EntryType.OfferService));
+                var ack = sds.Single(s => s.entries.Any(e => e.type == EntryType.SubscribeEventGroupAck)).entries.Single();
+                Assert.Equal((0x1234, 1, 1), ((int)ack.service_id, (int)ack.instance_id, (int)ack.event_group_id));
+                // The event, the tester's own request as it passed the bus, then the ECU's answer.
+                Assert.Equal(new[] { (0x8001, MessageType.NOTIFICATION, "10.0.0.2", 40000), (0x0001, MessageType.REQUEST, "10.0.0.1", 30509), (0x0001, MessageType.RESPONSE, "10.0.0.2", 40000) },
+                    others.Select(m => ((int)m.someip_header.method_identifier, m.someip_header.message_type, m.ip_header.ip_address_destination, (int)m.transport_header.port_destination)));
+                Assert.Equal(0, sds.Last().entries.Single().ttl);
+            }
+        }
+
+        [Fact]
+        public void ValremexNodeSendsItsMessagesCyclically()
+        {
+            string xml = System.IO.Path.Combine(dir, "net.xml");
+            // The MESSAGE element's name is a hidden string in 019, so the reader's name (s438) is written.
+            string Message(int id, int sender, string name, int port) => $"<s438 id='{id}' sender_id='{sender}'><ID>{id}</ID><NAME>{name}</NAME>"
+                + $"<SOURCE_PORT_NUMBER>5000</SOURCE_PORT_NUMBER><DESTINATION_PORT_NUMBER>{port}</DESTINATION_PORT_NUMBER><DESTINATION_IP_ADDRESS>10.0.0.{port - 4999}</DESTINATION_IP_ADDRESS>"
+                + $"<DESTINATION_MAC_ADDRESS>02:00:00:00:00:0{port - 4999}</DESTINATION_MAC_ADDRESS><PRIORITY>0</PRIORITY><LENGTH>8</LENGTH><START_DELAY_TIME>0</START_DELAY_TIME><CYCLE_TIME>20</CYCLE_TIME></s438>";
+            File.WriteAllText(xml, "<VALREMEX><VERSION>1</VERSION><ECU_LIST>"
+                + "<ECU oid='20'><ID>1</ID><NAME>Gateway</NAME><SOURCE-IP-ADDRESS>10.0.0.1</SOURCE-IP-ADDRESS><SOURCE-MAC-ADDRESS>02:00:00:00:00:01</SOURCE-MAC-ADDRESS></ECU>"
+                + "<ECU oid='21'><ID>2</ID><NAME>Body</NAME><SOURCE-IP-ADDRESS>10.0.0.2</SOURCE-IP-ADDRESS><SOURCE-MAC-ADDRESS>02:00:00:00:00:02</SOURCE-MAC-ADDRESS></ECU></ECU_LIST>"
+                + "<MESSAGE_LIST>" + Message(100, 20, "Status", 5001) + Message(101, 21, "Request", 5000) + "</MESSAGE_LIST><SIGNAL_LIST>"
+                + "<SIGNAL oid='301' link_oid='101'><ID>6</ID><NAME>Mode</NAME><START_BIT>0</START_BIT><BIT_SIZE>8</BIT_SIZE><RECEIVER_LIST><RECEIVER link-oid='20'/></RECEIVER_LIST></SIGNAL>"
+                + "</SIGNAL_LIST></VALREMEX>");
+            var project = new TestProjectImpl { name = "Vx" };
+            project.init();
+            var db = (PelraFen.DataBases.ValremexDatabase)project.create_databases(xml, true).Single();
+            var bus = new MockNetworkHardwareDevice(System.IO.Path.Combine(dir, "vx")) { MacAddress = PhysicalAddress.Parse("02-00-00-00-00-09") };
+            project.Adapters.addChild(new ChannelAdapterImpl { Channel = "ETH1", NetworkHardwareDevice = bus });
+            var sent = new List<IMessageInternetApplication>();
+            bus.OnTraceRecord += r => { lock (sent) sent.Add(new PelraFen.DecoderImpl.MessageUDPDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data))); };
+            var node = new PelraFen.RestBusSimulation.RestBusSimulationValremex.EcuValremexNodeImpl { name = "Gateway" };
+            project.Ecus.addChild(node);
+            node.data_base = db;
+            node.ecu = db.get_all_ecus().First();
+            node.initialize_data(true);
+            node.port_connection.SenderAdapter_id = node.port_connection.ReceiverAdapter_id = "ETH1";
+            Func<int, int> count = port => { lock (sent) return sent.Count(m => m.transport_header.port_destination == port); };
+
+            node.start();
+            // Status every 20 ms; the EthNM message every 500 ms.
+            WaitFor(() => count(13800) >= 1 && count(5001) >= 5);
+            // A disabled message leaves the schedule (at most one send was already under way).
+            node.transmitted_message_nodes.Single().enable = false;
+            int before = count(5001);
+            Thread.Sleep(200);
+            int after = count(5001);
+            node.stop();
+
+            Assert.True(before >= 5, node.LocalOutput.Text);
+            Assert.InRange(after, before, before + 1);
+            Assert.True(count(13800) >= 1, node.LocalOutput.Text);
+            lock (sent)
+            {
+                Assert.All(sent.Where(m => m.transport_header.port_destination == 5001), m => Assert.Equal(("10.0.0.1", 5000, "10.0.0.2"),
+                    (m.ip_header.ip_address_source, (int)m.transport_header.port_source, m.ip_header.ip_address_destination)));
+                Assert.DoesNotContain(sent, m => m.transport_header.port_destination != 5001 && m.transport_header.port_destination != 13800);
+            }
         }
 
         [Fact]
@@ -75,6 +253,35 @@ namespace PelraFen.Tests
             var whole = Assert.Single(got);
             Assert.Equal(message.payload, whole.payload);
             Assert.Equal(MessageType.NOTIFICATION, whole.someip_header.message_type);
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task MtfNodeListsTheFunctionsOfItsRestService()
+        {
+            // The MTF service address is fixed in MtfApiClient (localhost:8090); this small server answers the sockets domain only.
+            using var server = new HttpListener();
+            server.Prefixes.Add("http://localhost:8090/");
+            server.Start();
+            var serving = System.Threading.Tasks.Task.Run(() =>
+            {
+                for (int i = 0; i < 4; i++) // one request per domain
+                {
+                    var context = server.GetContext();
+                    context.Response.StatusCode = context.Request.Url.AbsolutePath == "/sockets-domain" ? 200 : 404;
+                    byte[] body = System.Text.Encoding.UTF8.GetBytes("{\"open\": {\"name\": \"open\", \"args\": [{\"name\": \"port\", \"arg_type\": \"int\"}]}}");
+                    context.Response.OutputStream.Write(body);
+                    context.Response.Close();
+                }
+            });
+            var node = new MqttNodeImpl { name = "Mtf", IsMTFNode = true };
+
+            node.MtfFunctions.Refresh();
+            await serving.WaitAsync(TimeSpan.FromSeconds(5));
+
+            var sockets = node.MtfFunctions.MtfDomains.Single(d => d.name == "Sockets");
+            var open = Assert.Single(sockets.MtfDomainFunctions);
+            Assert.Equal("Sockets: open", open.id);
+            Assert.Empty(node.MtfFunctions.MtfDomains.Where(d => d != sockets).SelectMany(d => d.MtfDomainFunctions));
         }
 
         [MosquittoFact]
