@@ -158,7 +158,7 @@ public partial class VALREMEX : XTypedElement, IParser, global::Dordalix.Databas
             /// <summary>
             /// Underlying signal instance
             /// </summary>
-            public global::Dordalix.Databases.Can.ISignal signal => dp;
+            public global::Dordalix.Databases.Can.ISignal signal => this;
 
             /// <summary>
             /// Crc ID of Crc signal

@@ -189,6 +189,7 @@ namespace PelraFen.Tests
                 + "<ECU oid='21'><ID>2</ID><NAME>Body</NAME><SOURCE-IP-ADDRESS>10.0.0.2</SOURCE-IP-ADDRESS><SOURCE-MAC-ADDRESS>02:00:00:00:00:02</SOURCE-MAC-ADDRESS></ECU></ECU_LIST>"
                 + "<MESSAGE_LIST>" + Message(100, 20, "Status", 5001) + Message(101, 21, "Request", 5000) + "</MESSAGE_LIST><SIGNAL_LIST>"
                 + "<SIGNAL oid='301' link_oid='101'><ID>6</ID><NAME>Mode</NAME><START_BIT>0</START_BIT><BIT_SIZE>8</BIT_SIZE><RECEIVER_LIST><RECEIVER link-oid='20'/></RECEIVER_LIST></SIGNAL>"
+                + "<SIGNAL oid='302' link_oid='100'><ID>7</ID><NAME>Speed</NAME><START_BIT>0</START_BIT><BIT_SIZE>8</BIT_SIZE><RECEIVER_LIST><RECEIVER link-oid='21'/></RECEIVER_LIST></SIGNAL>"
                 + "</SIGNAL_LIST></VALREMEX>");
             var project = new TestProjectImpl { name = "Vx" };
             project.init();

@@ -48,7 +48,6 @@ namespace Dordalix.Databases.Valremex
                 private string di, dj, dl, dm;
                 private List<Common.ICompuMethod> dk;
                 private List<Common.ISignalActivation> dn;
-                private Can.ISignal dp;
                 private ulong dq;
                 private uint? dr;
             }
