@@ -45,14 +45,43 @@ namespace PelraFen.Tests
             return reference;
         }
 
-        /// <summary>ECU "name" with an Ethernet connector "Conn" holding one I-PDU port.</summary>
+        /// <summary>ECU "name" with an Ethernet connector "Conn" holding I-PDU ports "port"1 and "port"2.</summary>
         private static ECUINSTANCE Ecu(string name, string port, string direction)
         {
             var connector = new ETHERNETCOMMUNICATIONCONNECTOR { SHORTNAME = Name("Conn"), ECUCOMMPORTINSTANCES = new ETHERNETCOMMUNICATIONCONNECTOR.ECUCOMMPORTINSTANCESLocalType() };
-            connector.ECUCOMMPORTINSTANCES.IPDUPORT.Add(new IPDUPORT { SHORTNAME = Name(port), COMMUNICATIONDIRECTION = Text<COMMUNICATIONDIRECTIONTYPE>(direction) });
+            foreach (string n in new[] { "1", "2" })
+                connector.ECUCOMMPORTINSTANCES.IPDUPORT.Add(new IPDUPORT { SHORTNAME = Name(port + n), COMMUNICATIONDIRECTION = Text<COMMUNICATIONDIRECTIONTYPE>(direction) });
             var ecu = new ECUINSTANCE { SHORTNAME = Name(name), CONNECTORS = new ECUINSTANCE.CONNECTORSLocalType() };
             ecu.CONNECTORS.ETHERNETCOMMUNICATIONCONNECTOR.Add(connector);
             return ecu;
+        }
+
+        /// <summary>I-PDU "Pdu"n, 4 bytes, sent every period seconds, with signal "Speed"n in its first byte.</summary>
+        private static ISIGNALIPDU Pdu(string n, string period)
+        {
+            var cyclic = new CYCLICTIMING { TIMEPERIOD = new TIMERANGETYPE { VALUE = Text<TIMEVALUE>(period) } };
+            var timing = new IPDUTIMING { TRANSMISSIONMODEDECLARATION = new TRANSMISSIONMODEDECLARATION { TRANSMISSIONMODETRUETIMING = new TRANSMISSIONMODETIMING { CYCLICTIMING = cyclic } } };
+            var pdu = new ISIGNALIPDU
+            {
+                SHORTNAME = Name("Pdu" + n), LENGTH = Text<UNLIMITEDINTEGER>("4"), ISIGNALTOPDUMAPPINGS = new ISIGNALIPDU.ISIGNALTOPDUMAPPINGSLocalType(),
+                IPDUTIMINGSPECIFICATIONS = new ISIGNALIPDU.IPDUTIMINGSPECIFICATIONSLocalType(),
+            };
+            pdu.IPDUTIMINGSPECIFICATIONS.IPDUTIMING.Add(timing);
+            pdu.ISIGNALTOPDUMAPPINGS.ISIGNALTOIPDUMAPPING.Add(new ISIGNALTOIPDUMAPPING
+            {
+                SHORTNAME = Name("SM"), ISIGNALREF = Ref("I-SIGNAL", "/Net/Speed" + n), STARTPOSITION = Text<UNLIMITEDINTEGER>("0"),
+                PACKINGBYTEORDER = Text<BYTEORDERENUM>("MOST-SIGNIFICANT-BYTE-LAST"),
+            });
+            return pdu;
+        }
+
+        /// <summary>The triggering "PT"n of Pdu n from Ecu1's port Out n to Ecu2's port In n.</summary>
+        private static PDUTRIGGERING Triggering(string n)
+        {
+            var triggering = new PDUTRIGGERING { SHORTNAME = Name("PT" + n), IPDUREF = Ref("I-SIGNAL-I-PDU", "/Net/Pdu" + n), IPDUPORTREFS = new PDUTRIGGERING.IPDUPORTREFSLocalType() };
+            triggering.IPDUPORTREFS.IPDUPORTREF.Add(Ref("I-PDU-PORT", "/Net/Ecu1/Conn/Out" + n));
+            triggering.IPDUPORTREFS.IPDUPORTREF.Add(Ref("I-PDU-PORT", "/Net/Ecu2/Conn/In" + n));
+            return triggering;
         }
 
         /// <summary>A network endpoint with one IPv4 address.</summary>
@@ -75,15 +104,15 @@ namespace PelraFen.Tests
             return new SOCKETADDRESS { SHORTNAME = Name(name), APPLICATIONENDPOINT = app, CONNECTORREF = Ref("ETHERNET-COMMUNICATION-CONNECTOR", $"/Net/{ecu}/Conn") };
         }
 
-        /// <summary>Ecu1 sends I-PDU Pdu1 (header id 5, every 20 ms) from 127.0.0.1:30001 to Ecu2 at 127.0.0.2:30002.</summary>
+        /// <summary>
+        /// Ecu1 sends Pdu1 (header id 5, every 20 ms) and Pdu2 (id 6, every 100 ms) over one socket connection from
+        /// 127.0.0.1:30001 to Ecu2 at 127.0.0.2:30002.
+        /// </summary>
         private string WriteArxml()
         {
-            var triggering = new PDUTRIGGERING { SHORTNAME = Name("PT"), IPDUREF = Ref("I-SIGNAL-I-PDU", "/Net/Pdu1"), IPDUPORTREFS = new PDUTRIGGERING.IPDUPORTREFSLocalType() };
-            triggering.IPDUPORTREFS.IPDUPORTREF.Add(Ref("I-PDU-PORT", "/Net/Ecu1/Conn/Out"));
-            triggering.IPDUPORTREFS.IPDUPORTREF.Add(Ref("I-PDU-PORT", "/Net/Ecu2/Conn/In"));
-            var identifier = new SOCKETCONNECTIONIPDUIDENTIFIER { HEADERID = Text<POSITIVEINTEGER>("5"), PDUTRIGGERINGREF = Ref("PDU-TRIGGERING", "/Net/Eth/EthCh/PT") };
             var connection = new SOCKETCONNECTION { CLIENTPORTREF = Ref("SOCKET-ADDRESS", "/Net/Eth/EthCh/S1"), PDUS = new SOCKETCONNECTION.PDUSLocalType() };
-            connection.PDUS.SOCKETCONNECTIONIPDUIDENTIFIER.Add(identifier);
+            foreach (var (n, id) in new[] { ("1", "5"), ("2", "6") })
+                connection.PDUS.SOCKETCONNECTIONIPDUIDENTIFIER.Add(new SOCKETCONNECTIONIPDUIDENTIFIER { HEADERID = Text<POSITIVEINTEGER>(id), PDUTRIGGERINGREF = Ref("PDU-TRIGGERING", "/Net/Eth/EthCh/PT" + n) });
             var bundle = new SOCKETCONNECTIONBUNDLE
             {
                 SHORTNAME = Name("B"), SERVERPORTREF = Ref("SOCKET-ADDRESS", "/Net/Eth/EthCh/S2"),
@@ -99,7 +128,8 @@ namespace PelraFen.Tests
                 SHORTNAME = Name("EthCh"), PDUTRIGGERINGS = new ETHERNETPHYSICALCHANNEL.PDUTRIGGERINGSLocalType(),
                 NETWORKENDPOINTS = new ETHERNETPHYSICALCHANNEL.NETWORKENDPOINTSLocalType(), SOADCONFIG = soad,
             };
-            channel.PDUTRIGGERINGS.PDUTRIGGERING.Add(triggering);
+            channel.PDUTRIGGERINGS.PDUTRIGGERING.Add(Triggering("1"));
+            channel.PDUTRIGGERINGS.PDUTRIGGERING.Add(Triggering("2"));
             channel.NETWORKENDPOINTS.NETWORKENDPOINT.Add(Endpoint("Ep1", "127.0.0.1"));
             channel.NETWORKENDPOINTS.NETWORKENDPOINT.Add(Endpoint("Ep2", "127.0.0.2"));
             var conditional = new ETHERNETCLUSTERCONDITIONAL { PHYSICALCHANNELS = new ETHERNETCLUSTERCONDITIONAL.PHYSICALCHANNELSLocalType() };
@@ -107,26 +137,14 @@ namespace PelraFen.Tests
             var cluster = new ETHERNETCLUSTER { SHORTNAME = Name("Eth"), ETHERNETCLUSTERVARIANTS = new ETHERNETCLUSTER.ETHERNETCLUSTERVARIANTSLocalType() };
             cluster.ETHERNETCLUSTERVARIANTS.ETHERNETCLUSTERCONDITIONAL.Add(conditional);
 
-            var cyclic = new CYCLICTIMING { TIMEPERIOD = new TIMERANGETYPE { VALUE = Text<TIMEVALUE>("0.02") } };
-            var timing = new IPDUTIMING { TRANSMISSIONMODEDECLARATION = new TRANSMISSIONMODEDECLARATION { TRANSMISSIONMODETRUETIMING = new TRANSMISSIONMODETIMING { CYCLICTIMING = cyclic } } };
-            var pdu = new ISIGNALIPDU
-            {
-                SHORTNAME = Name("Pdu1"), LENGTH = Text<UNLIMITEDINTEGER>("4"), ISIGNALTOPDUMAPPINGS = new ISIGNALIPDU.ISIGNALTOPDUMAPPINGSLocalType(),
-                IPDUTIMINGSPECIFICATIONS = new ISIGNALIPDU.IPDUTIMINGSPECIFICATIONSLocalType(),
-            };
-            pdu.IPDUTIMINGSPECIFICATIONS.IPDUTIMING.Add(timing);
-            pdu.ISIGNALTOPDUMAPPINGS.ISIGNALTOIPDUMAPPING.Add(new ISIGNALTOIPDUMAPPING
-            {
-                SHORTNAME = Name("SM"), ISIGNALREF = Ref("I-SIGNAL", "/Net/Speed"), STARTPOSITION = Text<UNLIMITEDINTEGER>("0"),
-                PACKINGBYTEORDER = Text<BYTEORDERENUM>("MOST-SIGNIFICANT-BYTE-LAST"),
-            });
-
             var package = new ARPACKAGE { SHORTNAME = Name("Net"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
             package.ELEMENTS.ETHERNETCLUSTER.Add(cluster);
             package.ELEMENTS.ECUINSTANCE.Add(Ecu("Ecu1", "Out", "OUT"));
             package.ELEMENTS.ECUINSTANCE.Add(Ecu("Ecu2", "In", "IN"));
-            package.ELEMENTS.ISIGNALIPDU.Add(pdu);
-            package.ELEMENTS.ISIGNAL.Add(new ISIGNAL { SHORTNAME = Name("Speed"), LENGTH = Text<UNLIMITEDINTEGER>("8") });
+            package.ELEMENTS.ISIGNALIPDU.Add(Pdu("1", "0.02"));
+            package.ELEMENTS.ISIGNALIPDU.Add(Pdu("2", "0.1"));
+            package.ELEMENTS.ISIGNAL.Add(new ISIGNAL { SHORTNAME = Name("Speed1"), LENGTH = Text<UNLIMITEDINTEGER>("8") });
+            package.ELEMENTS.ISIGNAL.Add(new ISIGNAL { SHORTNAME = Name("Speed2"), LENGTH = Text<UNLIMITEDINTEGER>("8") });
             var root = new AUTOSAR { ARPACKAGES = new AUTOSARType.ARPACKAGESLocalType() };
             root.ARPACKAGES.ARPACKAGE.Add(package);
             string path = Path.Combine(dir, "pdu.arxml");
@@ -143,8 +161,16 @@ namespace PelraFen.Tests
             return node;
         }
 
+        /// <summary>The PDU header id of a UDP frame (big-endian, first payload bytes).</summary>
+        private static uint Id(ITraceRecord r) => (uint)(r.Data[42] << 24 | r.Data[43] << 16 | r.Data[44] << 8 | r.Data[45]);
+
+        private static void WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 200 && !done(); i++) Thread.Sleep(25);
+        }
+
         [Fact]
-        public void PduNodeSendsItsPduCyclicallyToTheOtherEcu()
+        public void PduNodesSendTheirPdusCyclicallyAndReceiveEachOthers()
         {
             var project = new TestProjectImpl { name = "Pdu" };
             project.init();
@@ -156,25 +182,30 @@ namespace PelraFen.Tests
             project.Adapters.AddAdapter(adapter);
             var db = Assert.IsType<PduDatabaseImpl>(project.create_databases(WriteArxml(), true).Single());
 
-            var frame = db.get_ecu("Ecu1").output_frames.Single();
-            Assert.Equal((5u, "127.0.0.1", 30001, "127.0.0.2", 30002), (frame.id.Value, frame.src.ip, frame.src.port, frame.dst.ip, frame.dst.port));
+            var frame = db.get_ecu("Ecu1").output_frames.Single(f => f.id == 5);
+            Assert.Equal(("127.0.0.1", 30001, "127.0.0.2", 30002), (frame.src.ip, frame.src.port, frame.dst.ip, frame.dst.port));
             EcuPduNodeImpl ecu1 = Node(project, db, "Ecu1"), ecu2 = Node(project, db, "Ecu2");
-            int received = 0;
-            ((ReceivedFrameNodeImpl)ecu2.received_frame_nodes.Single()).Changed += (o, e) => Interlocked.Increment(ref received);
+            var received = new List<uint>();
+            foreach (var f in ecu2.received_frame_nodes)
+                ((ReceivedFrameNodeImpl)f).Changed += (o, e) => { lock (received) received.Add(f.message_id); };
 
             ecu2.start();
             ecu1.start();
-            for (int i = 0; i < 200 && got.Count < 5; i++) Thread.Sleep(25);
+            WaitFor(() => { lock (got) return got.Count(r => Id(r) == 6) >= 3; });
             ecu1.stop();
             ecu2.stop();
 
-            byte[][] sent;
-            lock (got) sent = got.Select(r => r.Data).ToArray();
-            Assert.True(sent.Length >= 5, ecu1.LocalOutput.Text);
-            // IPv4/UDP from 127.0.0.1:30001 to 127.0.0.2:30002, payload: header id 5, length 4, the PDU.
-            Assert.All(sent, f => Assert.Equal("7F0000017F00000275317532", Convert.ToHexString(f, 26, 12)));
-            Assert.All(sent, f => Assert.Equal("0000000500000004", Convert.ToHexString(f, 42, 8)));
-            Assert.InRange(received, sent.Length - 1, sent.Length);
+            ITraceRecord[] sent;
+            lock (got) sent = got.ToArray();
+            int fast = sent.Count(r => Id(r) == 5), slow = sent.Count(r => Id(r) == 6);
+            Assert.True(slow >= 3, ecu1.LocalOutput.Text);
+            Assert.True(fast > 2 * slow, $"fast {fast} slow {slow}");
+            // IPv4/UDP from 127.0.0.1:30001 to 127.0.0.2:30002, payload: header id, length 4, the PDU.
+            Assert.All(sent, r => Assert.Equal("7F0000017F00000275317532", Convert.ToHexString(r.Data, 26, 12)));
+            Assert.All(sent, r => Assert.Equal("00000004", Convert.ToHexString(r.Data, 46, 4)));
+            // Ecu2 takes in each PDU as it was sent (the last ones may still be on their way when it stops).
+            lock (received) Assert.Equal(sent.Select(Id).Take(received.Count), received);
+            Assert.InRange(received.Count, sent.Length - 2, sent.Length);
         }
     }
 }
