@@ -69,7 +69,7 @@ namespace PelraFen.Tests
             pdu.IPDUTIMINGSPECIFICATIONS.IPDUTIMING.Add(timing);
             pdu.ISIGNALTOPDUMAPPINGS.ISIGNALTOIPDUMAPPING.Add(new ISIGNALTOIPDUMAPPING
             {
-                SHORTNAME = Name("SM"), ISIGNALREF = Ref("I-SIGNAL", "/Net/Speed" + n), STARTPOSITION = Text<UNLIMITEDINTEGER>("0"),
+                SHORTNAME = Name("Speed" + n), ISIGNALREF = Ref("I-SIGNAL", "/Net/Speed" + n), STARTPOSITION = Text<UNLIMITEDINTEGER>("0"),
                 PACKINGBYTEORDER = Text<BYTEORDERENUM>("MOST-SIGNIFICANT-BYTE-LAST"),
             });
             return pdu;
@@ -189,6 +189,7 @@ namespace PelraFen.Tests
             foreach (var f in ecu2.received_frame_nodes)
                 ((ReceivedFrameNodeImpl)f).Changed += (o, e) => { lock (received) received.Add(f.message_id); };
 
+            ecu1.set_value("Pdu1", "Speed1", 42);
             ecu2.start();
             ecu1.start();
             WaitFor(() => { lock (got) return got.Count(r => Id(r) == 6) >= 3; });
@@ -202,10 +203,11 @@ namespace PelraFen.Tests
             Assert.True(fast > 2 * slow, $"fast {fast} slow {slow}");
             // IPv4/UDP from 127.0.0.1:30001 to 127.0.0.2:30002, payload: header id, length 4, the PDU.
             Assert.All(sent, r => Assert.Equal("7F0000017F00000275317532", Convert.ToHexString(r.Data, 26, 12)));
-            Assert.All(sent, r => Assert.Equal("00000004", Convert.ToHexString(r.Data, 46, 4)));
+            Assert.All(sent, r => Assert.Equal(Id(r) == 5 ? "000000042A000000" : "0000000400000000", Convert.ToHexString(r.Data, 46, 8)));
             // Ecu2 takes in each PDU as it was sent (the last ones may still be on their way when it stops).
             lock (received) Assert.Equal(sent.Select(Id).Take(received.Count), received);
             Assert.InRange(received.Count, sent.Length - 2, sent.Length);
+            Assert.Equal("42", ecu2.get_value("Pdu1")["Speed1"].ToString());
         }
     }
 }
