@@ -45,11 +45,11 @@ namespace PelraFen.Tests
             return reference;
         }
 
-        /// <summary>ECU "name" with an Ethernet connector "Conn" holding I-PDU ports "port"1 and "port"2.</summary>
-        private static ECUINSTANCE Ecu(string name, string port, string direction)
+        /// <summary>ECU "name" with an Ethernet connector "Conn" holding I-PDU ports "port"n.</summary>
+        private static ECUINSTANCE Ecu(string name, string port, string direction, string[] ns)
         {
             var connector = new ETHERNETCOMMUNICATIONCONNECTOR { SHORTNAME = Name("Conn"), ECUCOMMPORTINSTANCES = new ETHERNETCOMMUNICATIONCONNECTOR.ECUCOMMPORTINSTANCESLocalType() };
-            foreach (string n in new[] { "1", "2" })
+            foreach (string n in ns)
                 connector.ECUCOMMPORTINSTANCES.IPDUPORT.Add(new IPDUPORT { SHORTNAME = Name(port + n), COMMUNICATIONDIRECTION = Text<COMMUNICATIONDIRECTIONTYPE>(direction) });
             var ecu = new ECUINSTANCE { SHORTNAME = Name(name), CONNECTORS = new ECUINSTANCE.CONNECTORSLocalType() };
             ecu.CONNECTORS.ETHERNETCOMMUNICATIONCONNECTOR.Add(connector);
@@ -76,9 +76,11 @@ namespace PelraFen.Tests
         }
 
         /// <summary>The triggering "PT"n of Pdu n from Ecu1's port Out n to Ecu2's port In n.</summary>
-        private static PDUTRIGGERING Triggering(string n)
+        private static PDUTRIGGERING Triggering(string n, string dest = "I-SIGNAL-I-PDU", bool ports = true)
         {
-            var triggering = new PDUTRIGGERING { SHORTNAME = Name("PT" + n), IPDUREF = Ref("I-SIGNAL-I-PDU", "/Net/Pdu" + n), IPDUPORTREFS = new PDUTRIGGERING.IPDUPORTREFSLocalType() };
+            var triggering = new PDUTRIGGERING { SHORTNAME = Name("PT" + n), IPDUREF = Ref(dest, "/Net/Pdu" + n), IPDUPORTREFS = new PDUTRIGGERING.IPDUPORTREFSLocalType() };
+            if (!ports)
+                return triggering;
             triggering.IPDUPORTREFS.IPDUPORTREF.Add(Ref("I-PDU-PORT", "/Net/Ecu1/Conn/Out" + n));
             triggering.IPDUPORTREFS.IPDUPORTREF.Add(Ref("I-PDU-PORT", "/Net/Ecu2/Conn/In" + n));
             return triggering;
@@ -108,10 +110,15 @@ namespace PelraFen.Tests
         /// Ecu1 sends Pdu1 (header id 5, every 20 ms) and Pdu2 (id 6, every 100 ms) over one socket connection from
         /// 127.0.0.1:30001 to Ecu2 at 127.0.0.2:30002.
         /// </summary>
-        private string WriteArxml()
+        /// <remarks>
+        /// With container, both go in container I-PDU PduC (header id 9, short headers 5 and 6) instead; HEADER-TYPE
+        /// is written as the loader compares it (it leaves AUTOSAR's "SHORT-HEADER" unmatched).
+        /// </remarks>
+        private string WriteArxml(bool container = false)
         {
+            string[] ports = container ? new[] { "C" } : new[] { "1", "2" };
             var connection = new SOCKETCONNECTION { CLIENTPORTREF = Ref("SOCKET-ADDRESS", "/Net/Eth/EthCh/S1"), PDUS = new SOCKETCONNECTION.PDUSLocalType() };
-            foreach (var (n, id) in new[] { ("1", "5"), ("2", "6") })
+            foreach (var (n, id) in container ? new[] { ("C", "9") } : new[] { ("1", "5"), ("2", "6") })
                 connection.PDUS.SOCKETCONNECTIONIPDUIDENTIFIER.Add(new SOCKETCONNECTIONIPDUIDENTIFIER { HEADERID = Text<POSITIVEINTEGER>(id), PDUTRIGGERINGREF = Ref("PDU-TRIGGERING", "/Net/Eth/EthCh/PT" + n) });
             var bundle = new SOCKETCONNECTIONBUNDLE
             {
@@ -128,8 +135,8 @@ namespace PelraFen.Tests
                 SHORTNAME = Name("EthCh"), PDUTRIGGERINGS = new ETHERNETPHYSICALCHANNEL.PDUTRIGGERINGSLocalType(),
                 NETWORKENDPOINTS = new ETHERNETPHYSICALCHANNEL.NETWORKENDPOINTSLocalType(), SOADCONFIG = soad,
             };
-            channel.PDUTRIGGERINGS.PDUTRIGGERING.Add(Triggering("1"));
-            channel.PDUTRIGGERINGS.PDUTRIGGERING.Add(Triggering("2"));
+            channel.PDUTRIGGERINGS.PDUTRIGGERING.Add(Triggering("1", ports: !container));
+            channel.PDUTRIGGERINGS.PDUTRIGGERING.Add(Triggering("2", ports: !container));
             channel.NETWORKENDPOINTS.NETWORKENDPOINT.Add(Endpoint("Ep1", "127.0.0.1"));
             channel.NETWORKENDPOINTS.NETWORKENDPOINT.Add(Endpoint("Ep2", "127.0.0.2"));
             var conditional = new ETHERNETCLUSTERCONDITIONAL { PHYSICALCHANNELS = new ETHERNETCLUSTERCONDITIONAL.PHYSICALCHANNELSLocalType() };
@@ -139,10 +146,25 @@ namespace PelraFen.Tests
 
             var package = new ARPACKAGE { SHORTNAME = Name("Net"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
             package.ELEMENTS.ETHERNETCLUSTER.Add(cluster);
-            package.ELEMENTS.ECUINSTANCE.Add(Ecu("Ecu1", "Out", "OUT"));
-            package.ELEMENTS.ECUINSTANCE.Add(Ecu("Ecu2", "In", "IN"));
+            package.ELEMENTS.ECUINSTANCE.Add(Ecu("Ecu1", "Out", "OUT", ports));
+            package.ELEMENTS.ECUINSTANCE.Add(Ecu("Ecu2", "In", "IN", ports));
             package.ELEMENTS.ISIGNALIPDU.Add(Pdu("1", "0.02"));
             package.ELEMENTS.ISIGNALIPDU.Add(Pdu("2", "0.1"));
+            if (container)
+            {
+                channel.PDUTRIGGERINGS.PDUTRIGGERING.Add(Triggering("C", "CONTAINER-I-PDU"));
+                var pduC = new CONTAINERIPDU
+                {
+                    SHORTNAME = Name("PduC"), LENGTH = Text<UNLIMITEDINTEGER>("64"), HEADERTYPE = Text<CONTAINERIPDUHEADERTYPEENUM>("SHORT_HEADER"),
+                    CONTAINEDPDUTRIGGERINGREFS = new CONTAINERIPDU.CONTAINEDPDUTRIGGERINGREFSLocalType(),
+                };
+                foreach (var (n, id) in new[] { ("1", "5"), ("2", "6") })
+                {
+                    pduC.CONTAINEDPDUTRIGGERINGREFS.CONTAINEDPDUTRIGGERINGREF.Add(Ref("PDU-TRIGGERING", "/Net/Eth/EthCh/PT" + n));
+                    package.ELEMENTS.ISIGNALIPDU[int.Parse(n) - 1].CONTAINEDIPDUPROPS = new CONTAINEDIPDUPROPS { HEADERIDSHORTHEADER = Text<POSITIVEINTEGER>(id) };
+                }
+                package.ELEMENTS.CONTAINERIPDU.Add(pduC);
+            }
             package.ELEMENTS.ISIGNAL.Add(new ISIGNAL { SHORTNAME = Name("Speed1"), LENGTH = Text<UNLIMITEDINTEGER>("8") });
             package.ELEMENTS.ISIGNAL.Add(new ISIGNAL { SHORTNAME = Name("Speed2"), LENGTH = Text<UNLIMITEDINTEGER>("8") });
             var root = new AUTOSAR { ARPACKAGES = new AUTOSARType.ARPACKAGESLocalType() };
@@ -208,6 +230,35 @@ namespace PelraFen.Tests
             lock (received) Assert.Equal(sent.Select(Id).Take(received.Count), received);
             Assert.InRange(received.Count, sent.Length - 2, sent.Length);
             Assert.Equal("42", ecu2.get_value("Pdu1")["Speed1"].ToString());
+        }
+
+        [Fact]
+        public void PduNodeInContainerModeSendsContainedPdusInTheirContainer()
+        {
+            var project = new TestProjectImpl { name = "Pdu" };
+            project.init();
+            var got = new List<ITraceRecord>();
+            var hw = new MockNetworkHardwareDevice(Path.Combine(dir, "bus")) { MacAddress = System.Net.NetworkInformation.PhysicalAddress.Parse("02-00-00-00-00-01") };
+            hw.OnTraceRecord += r => { lock (got) got.Add(r); };
+            var adapter = UtilsChannel.CreateChannel(hw);
+            adapter.Channel = "Bus1";
+            project.Adapters.AddAdapter(adapter);
+            var db = Assert.IsType<PduDatabaseImpl>(project.create_databases(WriteArxml(true), true).Single());
+            Assert.Equal(new uint?[] { 9, 5, 6 }, db.get_ecu("Ecu1").output_frames.Select(f => f.id));
+            EcuPduNodeImpl ecu1 = Node(project, db, "Ecu1");
+
+            const string Only5 = "000000090000000C" + "000000050000000400000000", Both = "0000000900000018" + "000000050000000400000000" + "000000060000000400000000";
+            string[] Payloads() { lock (got) return got.Select(r => Convert.ToHexString(r.Data, 42, r.Data.Length - 42)).ToArray(); }
+            ecu1.start_ecu_in_container_mode();
+            WaitFor(() => Payloads().Count(p => p == Both) >= 3);
+            ecu1.stop();
+
+            // Every 20 ms container 9 goes out with Pdu1 (header 5), and with Pdu2 (header 6) when its 100 ms are up.
+            string[] sent = Payloads();
+            Assert.All(sent, p => Assert.Contains(p, new[] { Only5, Both }));
+            Assert.Equal(Both, sent[0]);
+            Assert.True(sent.Count(p => p == Only5) > sent.Count(p => p == Both), string.Join(" ", sent.Select(p => p.Length)));
+            Assert.DoesNotContain(sent.Zip(sent.Skip(1)), pair => pair.First == Both && pair.Second == Both);
         }
     }
 }

@@ -105,11 +105,11 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationPdu
                             uint rr_id = fr.id ?? 0;
                             uint? mux_id = null;
                             var msg = InitializeCommonPduMessage(mux_id);
-                            // The message is keyed by the contained PDU's header id, not by the
-                            // frame id; the frame is attached through pdu.
+                            // The frame is attached through pdu first, because that setter takes the
+                            // frame id; the message is then keyed by the contained PDU's header id.
+                            msg.pdu = fr;
                             msg.message_id = id.Value;
                             msg.reset_signal_value();
-                            msg.pdu = fr;
                             if (PdusMap.ContainsKey(rr_id))
                                 PdusMap[rr_id].Add(msg);
                             else

@@ -101,6 +101,9 @@ public class MessageCyclicSenderImpl : IMessageCyclicSender, IDisposable
         {
             if (!nd.enable)
                 continue;
+            // In container mode only containers are scheduled; their contained PDUs go out inside them.
+            if (_containerMode && !_pdusMap.ContainsKey(nd.element.id ?? 0))
+                continue;
 
             IInterpretationSignals msg = ecu_node.CreateFrame(nd.element, _containerMode, _qinqVlan);
 
@@ -117,8 +120,7 @@ public class MessageCyclicSenderImpl : IMessageCyclicSender, IDisposable
 
                 // The container period is the shortest cycle among its sub-PDUs, converted from
                 // seconds to milliseconds. For example, sub-PDU cycles of 0.02 s and 0.05 s give
-                // 20. The element id must be a key of _pdusMap, which is set only when the node is
-                // an EcuPduNodeImpl.
+                // 20. _pdusMap is set only when the node is an EcuPduNodeImpl.
                 long containerInterval = (long)(mp[nd.element.id.Value].Min(f => f.pdu.timing.cycle.Value) * 1000);
                 // A frame without its own cycle (interval 0) takes the container period. Otherwise
                 // the shorter period wins, so a 100 ms frame with a 20 ms sub-PDU ticks every 20.
