@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using autosar.org.schema.r4.Item0;
-using Dordalix.Databases.Arxml.Autosar;
 using Dordalix.Traces;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.DataBases;
@@ -23,11 +22,7 @@ namespace PelraFen.Tests
     {
         private readonly string dir = Directory.CreateTempSubdirectory("pelrafen-pdu").FullName;
 
-        public void Dispose()
-        {
-            AUTOSARParser.ClearLinkers();
-            Directory.Delete(dir, true);
-        }
+        public void Dispose() => Directory.Delete(dir, true);
 
         private static T Text<T>(string value) where T : Xml.Schema.Linq.XTypedElement, new()
         {
@@ -174,6 +169,19 @@ namespace PelraFen.Tests
             return path;
         }
 
+        /// <summary>A project with adapter "Bus1" on a mock bus (what is sent on it lands in got) and the ARXML's PDU database.</summary>
+        private (TestProjectImpl, PduDatabaseImpl) Open(List<ITraceRecord> got, bool container)
+        {
+            var project = new TestProjectImpl { name = "Pdu" };
+            project.init();
+            var hw = new MockNetworkHardwareDevice(Path.Combine(dir, "bus")) { MacAddress = System.Net.NetworkInformation.PhysicalAddress.Parse("02-00-00-00-00-01") };
+            hw.OnTraceRecord += r => { lock (got) got.Add(r); };
+            var adapter = UtilsChannel.CreateChannel(hw);
+            adapter.Channel = "Bus1";
+            project.Adapters.AddAdapter(adapter);
+            return (project, Assert.IsType<PduDatabaseImpl>(project.create_databases(WriteArxml(container), true).Single()));
+        }
+
         private static EcuPduNodeImpl Node(TestProjectImpl project, PduDatabaseImpl db, string ecu)
         {
             var node = new EcuPduNodeImpl { name = ecu, TestProject = project, data_base = db };
@@ -194,15 +202,8 @@ namespace PelraFen.Tests
         [Fact]
         public void PduNodesSendTheirPdusCyclicallyAndReceiveEachOthers()
         {
-            var project = new TestProjectImpl { name = "Pdu" };
-            project.init();
             var got = new List<ITraceRecord>();
-            var hw = new MockNetworkHardwareDevice(Path.Combine(dir, "bus")) { MacAddress = System.Net.NetworkInformation.PhysicalAddress.Parse("02-00-00-00-00-01") };
-            hw.OnTraceRecord += r => { lock (got) got.Add(r); };
-            var adapter = UtilsChannel.CreateChannel(hw);
-            adapter.Channel = "Bus1";
-            project.Adapters.AddAdapter(adapter);
-            var db = Assert.IsType<PduDatabaseImpl>(project.create_databases(WriteArxml(), true).Single());
+            var (project, db) = Open(got, false);
 
             var frame = db.get_ecu("Ecu1").output_frames.Single(f => f.id == 5);
             Assert.Equal(("127.0.0.1", 30001, "127.0.0.2", 30002), (frame.src.ip, frame.src.port, frame.dst.ip, frame.dst.port));
@@ -235,15 +236,8 @@ namespace PelraFen.Tests
         [Fact]
         public void PduNodeInContainerModeSendsContainedPdusInTheirContainer()
         {
-            var project = new TestProjectImpl { name = "Pdu" };
-            project.init();
             var got = new List<ITraceRecord>();
-            var hw = new MockNetworkHardwareDevice(Path.Combine(dir, "bus")) { MacAddress = System.Net.NetworkInformation.PhysicalAddress.Parse("02-00-00-00-00-01") };
-            hw.OnTraceRecord += r => { lock (got) got.Add(r); };
-            var adapter = UtilsChannel.CreateChannel(hw);
-            adapter.Channel = "Bus1";
-            project.Adapters.AddAdapter(adapter);
-            var db = Assert.IsType<PduDatabaseImpl>(project.create_databases(WriteArxml(true), true).Single());
+            var (project, db) = Open(got, true);
             Assert.Equal(new uint?[] { 9, 5, 6 }, db.get_ecu("Ecu1").output_frames.Select(f => f.id));
             EcuPduNodeImpl ecu1 = Node(project, db, "Ecu1");
 
