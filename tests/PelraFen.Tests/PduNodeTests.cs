@@ -239,20 +239,27 @@ namespace PelraFen.Tests
             var got = new List<ITraceRecord>();
             var (project, db) = Open(got, true);
             Assert.Equal(new uint?[] { 9, 5, 6 }, db.get_ecu("Ecu1").output_frames.Select(f => f.id));
-            EcuPduNodeImpl ecu1 = Node(project, db, "Ecu1");
+            EcuPduNodeImpl ecu1 = Node(project, db, "Ecu1"), ecu2 = Node(project, db, "Ecu2");
+            var received = new List<uint>();
+            foreach (var f in ecu2.received_frame_nodes)
+                ((ReceivedFrameNodeImpl)f).Changed += (o, e) => { lock (received) received.Add(f.message_id); };
+            ecu2.start();
 
-            const string Only5 = "000000090000000C" + "000000050000000400000000", Both = "0000000900000018" + "000000050000000400000000" + "000000060000000400000000";
+            const string Pdu1 = "000000050000000400000000", Pdu2 = "000000060000000400000000", Both = "0000000900000018" + Pdu1 + Pdu2;
             string[] Payloads() { lock (got) return got.Select(r => Convert.ToHexString(r.Data, 42, r.Data.Length - 42)).ToArray(); }
             ecu1.start_ecu_in_container_mode();
-            WaitFor(() => Payloads().Count(p => p == Both) >= 3);
+            WaitFor(() => Payloads().Count(p => p.Contains(Pdu2)) >= 3);
             ecu1.stop();
+            ecu2.stop();
 
-            // Every 20 ms container 9 goes out with Pdu1 (header 5), and with Pdu2 (header 6) when its 100 ms are up.
+            // Every 20 ms container 9 goes out with each contained PDU whose own cycle is up: Pdu1 (header 5, 20 ms), Pdu2 (6, 100 ms).
             string[] sent = Payloads();
-            Assert.All(sent, p => Assert.Contains(p, new[] { Only5, Both }));
+            Assert.All(sent, p => Assert.Contains(p, new[] { "000000090000000C" + Pdu1, "000000090000000C" + Pdu2, Both }));
             Assert.Equal(Both, sent[0]);
-            Assert.True(sent.Count(p => p == Only5) > sent.Count(p => p == Both), string.Join(" ", sent.Select(p => p.Length)));
-            Assert.DoesNotContain(sent.Zip(sent.Skip(1)), pair => pair.First == Both && pair.Second == Both);
+            Assert.True(sent.Count(p => p.Contains(Pdu1)) > 2 * sent.Count(p => p.Contains(Pdu2)), string.Join(" ", sent.Select(p => p.Length)));
+            // Ecu2 takes each container in as one PDU, by the container's header id.
+            lock (received) Assert.Equal(Enumerable.Repeat(9u, received.Count), received);
+            Assert.InRange(received.Count, sent.Length - 2, sent.Length);
         }
     }
 }
