@@ -16,7 +16,7 @@ namespace PelraFen.Tests
 {
     /// <summary>
     /// PDU rest-bus nodes of an ARXML PDU database (written through the typed schema classes) run on a mock bus:
-    /// Ecu1 sends its I-PDU cyclically over UDP from its socket address to Ecu2's.
+    /// Ecu1 sends its I-PDUs cyclically over UDP from its socket address to Ecu2's, alone or inside a container I-PDU.
     /// </summary>
     public class PduNodeTests : IDisposable
     {
