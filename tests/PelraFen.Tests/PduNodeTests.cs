@@ -106,8 +106,7 @@ namespace PelraFen.Tests
         /// 127.0.0.1:30001 to Ecu2 at 127.0.0.2:30002.
         /// </summary>
         /// <remarks>
-        /// With container, both go in container I-PDU PduC (header id 9, short headers 5 and 6) instead; HEADER-TYPE
-        /// is written as the loader compares it (it leaves AUTOSAR's "SHORT-HEADER" unmatched).
+        /// With container, both go in container I-PDU PduC (header id 9, short headers 5 and 6) instead.
         /// </remarks>
         private string WriteArxml(bool container = false)
         {
@@ -150,7 +149,7 @@ namespace PelraFen.Tests
                 channel.PDUTRIGGERINGS.PDUTRIGGERING.Add(Triggering("C", "CONTAINER-I-PDU"));
                 var pduC = new CONTAINERIPDU
                 {
-                    SHORTNAME = Name("PduC"), LENGTH = Text<UNLIMITEDINTEGER>("64"), HEADERTYPE = Text<CONTAINERIPDUHEADERTYPEENUM>("SHORT_HEADER"),
+                    SHORTNAME = Name("PduC"), LENGTH = Text<UNLIMITEDINTEGER>("64"), HEADERTYPE = Text<CONTAINERIPDUHEADERTYPEENUM>("SHORT-HEADER"),
                     CONTAINEDPDUTRIGGERINGREFS = new CONTAINERIPDU.CONTAINEDPDUTRIGGERINGREFSLocalType(),
                 };
                 foreach (var (n, id) in new[] { ("1", "5"), ("2", "6") })

@@ -264,9 +264,9 @@ namespace Dordalix.Databases.Arxml.Utils
             // A missing length becomes 0 before the unsigned conversion.
             var byte_length = Utils.ReadInt32(pdu.LENGTH, 0);
             uint.TryParse(pdu.CONTAINEDIPDUPROPS?.OFFSET?.TypedValue, out var offset);
-            // The file's "HEADER-TYPE" prefix is rewritten to match the HeaderType enum names.
+            // The file's "SHORT-HEADER" style values are rewritten to the HeaderType enum names.
             // Values that still do not match become HeaderType.NO_HEADER.
-            var htype = pdu.HEADERTYPE?.TypedValue?.Replace("HEADER-TYPE", "Header_Type"); 
+            var htype = pdu.HEADERTYPE?.TypedValue?.Replace("-", "_"); 
             var hType = htype != null && Enum.IsDefined(typeof(HeaderType), htype)
                 ? (HeaderType)Enum.Parse(typeof(HeaderType), htype, true)
                 : HeaderType.NO_HEADER;
