@@ -19,6 +19,7 @@ using PelraFen.RestBusSimulation.RestBusSimulationSOMEIP;
 using VelbeVik;
 using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
+using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using Xunit;
 
 namespace PelraFen.Tests
@@ -69,6 +70,13 @@ namespace PelraFen.Tests
             for (int i = 0; i < 200 && !done(); i++) Thread.Sleep(25);
         }
 
+        private static void Ip(string args)
+        {
+            using var p = Process.Start(new ProcessStartInfo("ip", args) { RedirectStandardError = true });
+            p.WaitForExit();
+            Assert.True(p.ExitCode == 0, "ip " + args + ": " + p.StandardError.ReadToEnd());
+        }
+
         private static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -78,8 +86,8 @@ namespace PelraFen.Tests
             return port;
         }
 
-        /// <summary>Service 0x1234 instance 1 with event 0x8001 in event group 1 and method 0x0001, offered over UDP by 10.0.0.1.</summary>
-        private static IECUEthernet Ecu(out VelbeVik.DataBases.IFibexEthernet db)
+        /// <summary>Service 0x1234 instance 1 with event 0x8001 in event group 1 and method 0x0001, offered over UDP (or TCP) by 10.0.0.1 (or ip).</summary>
+        private static IECUEthernet Ecu(out VelbeVik.DataBases.IFibexEthernet db, string protocol = "UDP", string ip = "10.0.0.1")
         {
             var tick = FakeElement.Of<Event>(new { name = "Tick", identifier_integer = (ushort)0x8001, service_parent_identifier = (ushort)0x1234 });
             var get = FakeElement.Of<Method>(new { name = "Get", identifier_integer = (ushort)0x0001, service_parent_identifier = (ushort)0x1234 });
@@ -90,15 +98,15 @@ namespace PelraFen.Tests
             });
             var offer = FakeElement.Of<IProvidedService>(new
             {
-                name = "SpeedOffer", service, instance_id = (ushort)1, ip = "10.0.0.1", port = 30509, protocol = "UDP", ttl = 3,
+                name = "SpeedOffer", service, instance_id = (ushort)1, ip, port = 30509, protocol, ttl = 3,
                 repetition_base = 0.01m, repetition_max = (ushort)2, cyclic_announce_delay = 0.1m,
-                application = FakeElement.Of<IApplicationEndpoint>(new { uuid = "app", name = "app", ip = "10.0.0.1", port = 30509, protocol = "UDP" }),
+                application = FakeElement.Of<IApplicationEndpoint>(new { uuid = "app", name = "app", ip, port = 30509, protocol }),
             });
             var provided = new[] { offer };
-            db = FakeElement.Of<VelbeVik.DataBases.IFibexEthernet>(new { name = "Db", id = "Db", service_by_identifier = service, event_group_by_id = group });
+            db = FakeElement.Of<VelbeVik.DataBases.IFibexEthernet>(new { name = "Db", id = "Db", service_by_identifier = service, event_group_by_id = group, DataBaseState = VelbeVik.DataBases.DataBaseState.LOADED });
             return FakeElement.Of<IECUEthernet>(new
             {
-                name = "Ecu", ecu_id = "Ecu", ecu_name = "Ecu", provided_services = provided, ips = (IReadOnlyList<string>)new[] { "10.0.0.1" },
+                name = "Ecu", ecu_id = "Ecu", ecu_name = "Ecu", provided_services = provided, ips = (IReadOnlyList<string>)new[] { ip },
             });
         }
 
@@ -173,6 +181,78 @@ namespace PelraFen.Tests
                 Assert.Equal(new[] { (0x8001, MessageType.NOTIFICATION, "10.0.0.2", 40000), (0x0001, MessageType.REQUEST, "10.0.0.1", 30509), (0x0001, MessageType.RESPONSE, "10.0.0.2", 40000) },
                     others.Select(m => ((int)m.someip_header.method_identifier, m.someip_header.message_type, m.ip_header.ip_address_destination, (int)m.transport_header.port_destination)));
                 Assert.Equal(0, sds.Last().entries.Single().ttl);
+            }
+        }
+
+        [Theory]
+        [InlineData("UDP")]
+        [InlineData("TCP")]
+        public void SomeIpClientEcuSubscribesToAnOfferedServiceGetsItsEventAndCallsItsMethod(string protocol)
+        {
+            var project = new TestProjectImpl { name = "Cs" };
+            project.init();
+            var bus = new MockNetworkHardwareDevice(System.IO.Path.Combine(dir, "cs"));
+            project.Adapters.addChild(new ChannelAdapterImpl { Channel = "ETH1", NetworkHardwareDevice = bus });
+            var sds = new List<IMessageSomeIPSD>();
+            var others = new List<IMessageSomeIP>();
+            bus.OnTraceRecord += r =>
+            {
+                var m = new PelraFen.DecoderImpl.MessageSomeIPDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data));
+                lock (sds)
+                    if (m?.someip_header.service_identifier == 0xFFFF) sds.Add(new PelraFen.DecoderImpl.MessageSDDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data)));
+                    else if (m?.someip_header.service_identifier == 0x1234) others.Add(m);
+            };
+            var server = new EcuNodeImpl { name = "Server" };
+            var client = new EcuNodeImpl { name = "Client" };
+            project.Ecus.addChild(server);
+            project.Ecus.addChild(client);
+            server.ecu = Ecu(out var db, protocol, "10.0.9.1");
+            var service = server.ecu.provided_services.Single().service;
+            var application = FakeElement.Of<IApplicationEndpoint>(new { uuid = "client" + protocol, name = "client", ip = "10.0.9.2", port = 40000, protocol });
+            var used = FakeElement.Of<IConsumedService>(new
+            {
+                name = "SpeedUse", service, instance_id = (ushort)1, ip = "10.0.9.2", port = 40000, protocol, ttl = 3, application, repetition_base = 0.01m, repetition_max = (ushort)1,
+                consumed_event_groups = new[] { FakeElement.Of<IConsumedEventGroup>(new { service, eventgroup = service.event_groups.Single(), ip = "10.0.9.2", port = 40000, protocol, ttl = 3, application }) },
+            });
+            client.ecu = FakeElement.Of<IECUEthernet>(new { name = "Client", ecu_id = "Client", ecu_name = "Client", consumed_services = new[] { used }, ips = (IReadOnlyList<string>)new[] { "10.0.9.2" } });
+            foreach (var node in new[] { server, client })
+            {
+                node.data_base = db;
+                node.initialize_data(true);
+                node.port_connection.SenderAdapter_id = node.port_connection.ReceiverAdapter_id = "ETH1";
+                node.port_connection.port = 30490;
+            }
+            client.consumed_service_nodes.Single().subscribe_auto = true;
+            // The mock bus carries no ARP: the kernel's neighbour table (on a veth made here) gives each ECU the other's MAC.
+            string dev = "pfj" + Guid.NewGuid().ToString("N")[..8];
+            Ip($"link add {dev} type veth peer name {dev}p");
+            try
+            {
+                foreach (var (node, ip) in new[] { (server, "10.0.9.1"), (client, "10.0.9.2") })
+                    Ip($"neigh replace {ip} lladdr {node.get_mac(ip)} dev {dev} nud permanent");
+
+                server.start();
+                client.start();
+                WaitFor(() => client.subscribing_eventgroup_nodes.Any(s => s.state == ServiceState.SUBSCRIBED));
+                server.trigger("0x1234.0x8001");
+                WaitFor(() => { lock (sds) return others.Count > 0; });
+                client.call("0x1234.0x0001", null); // throws TimeoutException without the answer
+                client.stop();
+                server.stop();
+            }
+            finally
+            {
+                Ip($"link del {dev}");
+            }
+
+            lock (sds)
+            {
+                var subscribe = sds.First(s => s.entries.Any(e => e.type == EntryType.SubscribeEventGroup)).entries.Single();
+                Assert.Equal(("10.0.9.2", 40000, protocol == "TCP" ? 6 : 17), (subscribe.options.Single().ip_address, (int)subscribe.options.Single().option_port, (int)subscribe.options.Single().protocol));
+                // The event, the call and its answer, each over the service's own transport (TCP through the ECUs' TcpManager).
+                Assert.Equal(new[] { (0x8001, MessageType.NOTIFICATION, "10.0.9.2"), (0x0001, MessageType.REQUEST, "10.0.9.1"), (0x0001, MessageType.RESPONSE, "10.0.9.2") },
+                    others.Select(m => ((int)m.someip_header.method_identifier, m.someip_header.message_type, m.ip_header.ip_address_destination)));
+                Assert.All(others, m => Assert.Equal(protocol, m.transport_protocol.ToString()));
             }
         }
 

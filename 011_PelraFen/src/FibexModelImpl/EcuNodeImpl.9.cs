@@ -114,7 +114,7 @@ namespace PelraFen.FibexModelImpl
 		public IDictionary call(string selector, IDictionary input_parameters, string transport_protocol = null, double timeout = 1)
 		{
 			var possible_nodes = this.GetAllNodes(selector).OfType<IProcessNode>()
-				.Where(n => n.ProvidedServiceNode != null);
+				.Where(n => n.ConsumedServiceNode != null);
 
 			// This materialises the query once, so the protocol filter and the count check do not
 			// enumerate GetAllNodes again.

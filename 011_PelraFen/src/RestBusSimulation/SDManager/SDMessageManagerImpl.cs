@@ -186,16 +186,16 @@ namespace PelraFen.RestBusSimulation.SDManager
         /// <param name="responses">Output messages.<see cref="IMessageSomeIPSD"/></param>
         private void offer_handler(IEntry iEntry, IMessageSomeIPSD sd, IConsumedServiceNode find_serv, List<IMessageSomeIPSD> responses)
         {
-            // The option transport chosen here is the opposite of the consumed service's
-            // configured protocol; 6 and 17 are the IP protocol numbers for TCP and UDP.
+            // The option transport chosen here is the consumed service's configured protocol;
+            // 6 and 17 are the IP protocol numbers for TCP and UDP.
             int protocol;
             if (find_serv.protocol == "UDP")
             {
-                protocol = 6; //Found SomeIP Service will use TCP transmission for Event Subscription
+                protocol = 17; //Found SomeIP Service will use UDP transmission for Event Subscription
             }
             else
             {
-                protocol = 17; //Found SomeIP Service will use UDP transmission for Event Subscription
+                protocol = 6; //Found SomeIP Service will use TCP transmission for Event Subscription
             }
 
             // Nothing is subscribed unless the service is enabled and set to subscribe
@@ -276,6 +276,11 @@ namespace PelraFen.RestBusSimulation.SDManager
 
                 subscribing.initialize(resp, option);
                 IEntry subscribe_entry = subscribing.Subscribe(consumed_service.port);
+                // Null while this group is already subscribing or subscribed: nothing to send again.
+                if (subscribe_entry == null)
+                {
+                    continue;
+                }
 
                 // For each TCP option of the subscribe entry a connection is opened before the
                 // entry is queued; a failed connection is only logged and the entry is still sent.
