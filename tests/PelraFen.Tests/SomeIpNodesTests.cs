@@ -223,6 +223,8 @@ namespace PelraFen.Tests
                 node.port_connection.port = 30490;
             }
             client.consumed_service_nodes.Single().subscribe_auto = true;
+            int events = 0;
+            client.consumed_service_nodes.Single().ProcessNodes.OfType<PelraFen.RestBusSimulation.ConsumedEventNodeImpl>().Single().PayloadChanged += (_, _) => Interlocked.Increment(ref events);
             // The mock bus carries no ARP: the kernel's neighbour table (on a veth made here) gives each ECU the other's MAC.
             string dev = "pfj" + Guid.NewGuid().ToString("N")[..8];
             Ip($"link add {dev} type veth peer name {dev}p");
@@ -235,7 +237,7 @@ namespace PelraFen.Tests
                 client.start();
                 WaitFor(() => client.subscribing_eventgroup_nodes.Any(s => s.state == ServiceState.SUBSCRIBED));
                 server.trigger("0x1234.0x8001");
-                WaitFor(() => { lock (sds) return others.Count > 0; });
+                WaitFor(() => events > 0);
                 client.call("0x1234.0x0001", null); // throws TimeoutException without the answer
                 client.stop();
                 server.stop();
@@ -253,6 +255,7 @@ namespace PelraFen.Tests
                 Assert.Equal(new[] { (0x8001, MessageType.NOTIFICATION, "10.0.9.2"), (0x0001, MessageType.REQUEST, "10.0.9.1"), (0x0001, MessageType.RESPONSE, "10.0.9.2") },
                     others.Select(m => ((int)m.someip_header.method_identifier, m.someip_header.message_type, m.ip_header.ip_address_destination)));
                 Assert.All(others, m => Assert.Equal(protocol, m.transport_protocol.ToString()));
+                Assert.Equal(1, events);
             }
         }
 
