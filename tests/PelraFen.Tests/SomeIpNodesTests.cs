@@ -235,7 +235,8 @@ namespace PelraFen.Tests
 
                 server.start();
                 client.start();
-                WaitFor(() => client.subscribing_eventgroup_nodes.Any(s => s.state == ServiceState.SUBSCRIBED));
+                // Until an offer answers the client's own find, the service is not found and its events are dropped.
+                WaitFor(() => client.consumed_service_nodes.Single().is_found && client.subscribing_eventgroup_nodes.Any(s => s.state == ServiceState.SUBSCRIBED));
                 server.trigger("0x1234.0x8001");
                 WaitFor(() => events > 0);
                 client.call("0x1234.0x0001", null); // throws TimeoutException without the answer
