@@ -33,6 +33,8 @@ using Xunit;
 namespace PelraFen.Tests
 {
     /// <summary>Issue 10: network hardware configuration, traces, reports, chart series and signal generators.</summary>
+    /// <remarks>Shares the machine's pcap devices with RestBusTests (both make veth pairs): one collection, never at once.</remarks>
+    [Collection("Network")]
     public class HardwareTracesReportsTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "pelrafen-hw-" + Guid.NewGuid().ToString("N"));

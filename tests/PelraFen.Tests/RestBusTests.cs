@@ -17,6 +17,7 @@ using Xunit;
 namespace PelraFen.Tests
 {
     /// <summary>Rest-bus nodes run on a mock channel: what they send arrives at the channel's listeners.</summary>
+    [Collection("Network")]
     public class RestBusTests : IDisposable
     {
         private const string Dbc = @"VERSION """"
