@@ -16,6 +16,12 @@ using Xunit;
 
 namespace PelraFen.Tests
 {
+    /// <summary>A database load routes every trace of the process (nodes of other tests too) to Python: nothing runs beside it.</summary>
+    [CollectionDefinition("CPython", DisableParallelization = true)]
+    public class CPythonCollection
+    {
+    }
+
     /// <summary>
     /// FIBEX, ARXML and .ff files open through the project into their wrappers. Files are written
     /// in the element names the loaders use (many schema names are hidden strings).

@@ -59,6 +59,7 @@ namespace PelraFen.Tests
     }
 
     /// <summary>SOME/IP ECUs, SOME/IP-TP, Valremex/EthNM and MQTT nodes: they start, send and answer.</summary>
+    [Collection("Network")]
     public class SomeIpNodesTests : IDisposable
     {
         private readonly string dir = Directory.CreateTempSubdirectory("pelrafen-someip").FullName;
