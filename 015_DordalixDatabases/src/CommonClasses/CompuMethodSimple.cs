@@ -48,14 +48,14 @@ namespace Dordalix.Databases.CommonClasses
 			List<IRationalCoeff> mRationalCoeffs, Unit mUnit, string mName = null)
 		{
 			this.categorie = mCategorie;
-			// Each null argument is replaced with an empty default, so after construction none of
-			// the constraints, lists or the unit is null. The name is the exception: it is stored
-			// as given and may stay null.
-			this.internal_constr = (mInternalConstr == null) ? new SimpleConstraint() : mInternalConstr;
+			// Each null argument is replaced with an empty default (a default constraint has an empty
+			// scale constraint list), so after construction none of the constraints, lists or the
+			// unit is null. The name is the exception: it is stored as given and may stay null.
+			this.internal_constr = (mInternalConstr == null) ? new SimpleConstraint { scale_constrs = new List<IScaleConstraint>() } : mInternalConstr;
 			// A supplied list is stored by reference, not copied, so the caller and this instance
 			// share it. Any later change the caller makes to it shows up here too.
 			this.internal_to_phys = (mInternalToPhys == null) ? new List<ICompuScale>() : mInternalToPhys;
-			this.phys_constr = (mPhysConstrs == null) ? new SimpleConstraint() : mPhysConstrs;
+			this.phys_constr = (mPhysConstrs == null) ? new SimpleConstraint { scale_constrs = new List<IScaleConstraint>() } : mPhysConstrs;
 			this.rationalCoeffs = (mRationalCoeffs == null) ? new List<IRationalCoeff>() : mRationalCoeffs;
 			this.unit = (mUnit == null) ? new SimpleUnit() : mUnit;
 			this.name = mName;

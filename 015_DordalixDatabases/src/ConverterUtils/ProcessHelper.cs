@@ -17,7 +17,7 @@ namespace Dordalix.Databases.ConverterUtils {
                 UseShellExecute = false,                
                 RedirectStandardInput = stdin != null,                
                 RedirectStandardOutput = stdout != null,                
-                RedirectStandardError = false, 
+                RedirectStandardError = true, 
                 CreateNoWindow = true, 
                 ErrorDialog = false
             };            
@@ -25,14 +25,16 @@ namespace Dordalix.Databases.ConverterUtils {
                 StartInfo = info
             };            
             p.Start();            
-			// The wait runs as its own task so that it can be cancelled below. The copy loops also
-			// poll it and stop once the process has exited.
+			// Standard error is read while the program runs, so a full pipe never blocks it.
+			var error = p.StandardError.ReadToEndAsync();
+			// The wait runs as its own task so that it can be cancelled below.
 			var exit = Task.Run(p.WaitForExit);            
+			var copy = Task.CompletedTask;
 			if (stdin != null) {                
-				Task.Run(() => CopyTo(stdin, p.StandardInput.BaseStream, exit, cancellationToken));
+				Task.Run(() => CopyTo(stdin, p.StandardInput.BaseStream, cancellationToken));
 			}            
 			if (stdout != null) {                
-				Task.Run(() => CopyTo(p.StandardOutput.BaseStream, stdout, exit, cancellationToken));
+				copy = Task.Run(() => CopyTo(p.StandardOutput.BaseStream, stdout, cancellationToken));
 			}            
 			try {                
 				// On cancellation the process is killed, and Run returns without throwing or
@@ -50,15 +52,17 @@ namespace Dordalix.Databases.ConverterUtils {
 				p.WaitForExit();                
 				return;
 			}            
-			// A nonzero exit code becomes an InvalidOperationException.
+			// The output is copied to its end before Run returns.
+			copy.Wait();
+			// A nonzero exit code becomes an InvalidOperationException with the program's standard error.
 			if (p.ExitCode != 0) {                
-				throw new InvalidOperationException(p.StandardError.ReadToEnd());
+				throw new InvalidOperationException(error.Result);
 			}
 		}
 		
 		
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-         private static void CopyTo(Stream source, Stream destination, IAsyncResult task, CancellationToken cancellationToken) {            
+         private static void CopyTo(Stream source, Stream destination, CancellationToken cancellationToken) {            
 			// Each copy uses a 1 << 20 = 1,048,576 byte buffer.
 			var buf = new byte[1 << 20];            
 			int n;            
@@ -70,8 +74,6 @@ namespace Dordalix.Databases.ConverterUtils {
 					destination.Close();                    
 					return;
 				}                    
-				// Once the process has exited, copying stops and the destination is closed.
-				if (task.IsCompleted) {                    destination.Close();                     return; }                
 				destination.Write(buf, 0, n);
 			}
 		}

@@ -87,9 +87,10 @@ namespace Dordalix.Databases.Utils
             }
             // With no coefficients at all, the rounded physical value is the raw value.
             if (rational_coeff == null) return (ulong)(long)Math.Round(physical);
-           // Inverts numerator1 + numerator2 * raw; with numerator1 -40 and numerator2 0.5,
-           // physical 10 gives raw 100.
-           return (ulong)(long)Math.Round((physical - rational_coeff.numerator1) / rational_coeff.numerator2);
+           // Inverts (numerator1 + numerator2 * raw) / denominator (0 read as 1); with numerator1 1,
+           // numerator2 2 and denominator 4, physical 1.75 gives raw 3.
+           var divisor = rational_coeff.denominator != 0.0 ? rational_coeff.denominator : 1.0;
+           return (ulong)(long)Math.Round((physical * divisor - rational_coeff.numerator1) / rational_coeff.numerator2);
         }
 
         public static BigInteger ConvertSignedToUnSigned(ulong value, int bitLength)
