@@ -110,7 +110,7 @@ namespace Dordalix.Traces.Ascii
 
         private void WriteTimpestamp(ITraceRecord record)
         {
-            this.LogTimestamp = LogTimestamp ?? record.Timestamp;
+            this.LogTimestamp = LogTimestamp ?? Math.Floor(record.Timestamp);
             var timestamp = record.Timestamp - LogTimestamp.Value;
             string formatted_timestamp = timestamp.ToString("#0.000000", CultureInfo.InvariantCulture);
 
@@ -302,6 +302,10 @@ namespace Dordalix.Traces.Ascii
         {
             TempWriter.Write("      ");
             TempWriter.Write(id.ToString("x"));
+            if (record.Kind == RecordKind.CanFrame && (record.Data[0] & 0x80) > 0)
+            {
+                TempWriter.Write("x");
+            }
 
             if (lin_error)
             {
