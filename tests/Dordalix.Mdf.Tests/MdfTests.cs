@@ -64,7 +64,7 @@ namespace Dordalix.Mdf.Tests
             var plp = 40 + 14;
             Assert.Equal(7, bytes[plp + 15]); // bus channel
             Assert.Equal(new byte[] { 0x00, 0x02 }, bytes.Skip(plp + 6).Take(2)); // classic CAN
-            Assert.Equal(new byte[] { 0x00, 0x05 }, bytes.Skip(plp + 26).Take(2)); // extended data frame
+            Assert.Equal(new byte[] { 0x40, 0x05 }, bytes.Skip(plp + 26).Take(2)); // Tx, extended data frame
             Assert.Equal(new byte[] { 0x80, 0, 0x01, 0x23, 3, 0xAA, 0xBB, 0xCC }, bytes.Skip(plp + 28));
         }
 

@@ -28,7 +28,7 @@ namespace Dordalix.Mdf.Converters.Csv
 
       // UTF-8 without a byte order mark and "\n" line endings keep output identical across
       // platforms.
-      return new StreamWriter(File.OpenWrite(path), new UTF8Encoding(false))
+      return new StreamWriter(File.Create(path), new UTF8Encoding(false))
       {
         NewLine = "\n"
       };

@@ -137,12 +137,13 @@ namespace Dordalix.Mdf.Converters.Pcap
       NetConverter.GetBytes(id).CopyTo(message,0);
       message[4] = (byte)data.Length; // payload length
       data.CopyTo(message, 5);
-      return new PlpMessage(record, fields)
+      var plp = new PlpMessage(record, fields)
       {
         MsgType = (ushort)messageType,
-        Flags = flags, 
         Msg = message
       };
+      plp.Flags |= flags;
+      return plp;
     }
 
     #endregion CAN
@@ -239,12 +240,13 @@ namespace Dordalix.Mdf.Converters.Pcap
       NetConverter.GetBytes(frameId).CopyTo(message,1);
       message[3] = (byte)data.Length;
       data.CopyTo(message, 4);
-      return new PlpMessage(record, fields)
+      var plp = new PlpMessage(record, fields)
       {
         MsgType = 8,
-        Flags = flags,
         Msg = message
       };
+      plp.Flags |= flags;
+      return plp;
     }
 
     #endregion Flex Ray
@@ -299,7 +301,7 @@ namespace Dordalix.Mdf.Converters.Pcap
 
 
     public PcapSink(string file)
-      : this(File.OpenWrite(file))
+      : this(File.Create(file))
     { }
     public PcapSink(Stream output)
     {
@@ -463,12 +465,13 @@ namespace Dordalix.Mdf.Converters.Pcap
     {
       var length = Utils.GetValue<int>(fields, "DataLength");
       var data = Utils.GetValue<byte[]>(fields, "DataBytes", new byte[length]);
-      return new PlpMessage(record, fields)
+      var plp = new PlpMessage(record, fields)
       {
         MsgType = 0x10,
-        Flags = 0x06,
         Msg = data,
       };
+      plp.Flags |= 0x06;
+      return plp;
     }
     #endregion RS232
 
