@@ -82,11 +82,11 @@ namespace ParSir
                 } else if (block.BlockType == Pcapng.BlockTypeEnum.Idb) {
                     var idb = (InterfaceDescriptionBlock) block.Body;
                     linktype = idb.Linktype;
-                    // This requires the IDB to carry an options list that contains an if_tsresol
-                    // entry. With no options, Options is null; with no matching entry, indexing
-                    // the empty list throws. Option values are padded to 4 bytes, so ToUInt32 has
-                    // 4 bytes to read.
-                    tsresol = BitConverter.ToUInt32(idb.Options.Options.Where(x => ((OptionTtype.OptcodeTypeIdb) x.OptionType).Value == Pcapng.OptcodeEnumIdb.IfTsresol).ToList()[0].Option, 0);
+                    // An IDB without an if_tsresol entry (or without options) has the format's
+                    // default of microseconds (6). Option values are padded to 4 bytes, so
+                    // ToUInt32 has 4 bytes to read.
+                    var tsresolOption = idb.Options?.Options.FirstOrDefault(x => ((OptionTtype.OptcodeTypeIdb) x.OptionType).Value == Pcapng.OptcodeEnumIdb.IfTsresol);
+                    tsresol = tsresolOption == null ? 6 : BitConverter.ToUInt32(tsresolOption.Option, 0);
                     snapLen = idb.SnapLen;
                 } else if (block.BlockType == Pcapng.BlockTypeEnum.Epb) {
                     // Re-parses the raw placeholder bytes with the state gathered so far. A packet
