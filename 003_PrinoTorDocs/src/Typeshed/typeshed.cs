@@ -143,9 +143,9 @@ namespace PrinoTor.Docs.Typeshed
                 {
                     // Built once per name: holds how many overloads of that name are still to be
                     // written, so the final one of a group is emitted without the @overload
-                    // marker.
+                    // marker. Counted among the methods this type lists, inherited ones included.
                     overloadsCounter.Add(
-                        method.Name, Utils.GetOverloads(method).Count());
+                        method.Name, methods.Count(m => m.Name == method.Name));
                 }
 
                 // With three overloads of F, the counter reads 3, 2, 1 on the three passes, so the
