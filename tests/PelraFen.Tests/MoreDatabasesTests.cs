@@ -233,7 +233,7 @@ namespace PelraFen.Tests
         public void FfContainerLoadsUnderAPythonHost()
         {
             // The load logs go to the CPython host (pythonnet) that drives the project in use: Debian's libpython3.11,
-            // or PYTHONNET_PYDLL, with the host's PrimaPythonTestCaseLibrary module.
+            // or PYTHONNET_PYDLL, with the PrimaPythonTestCaseLibrary module 011 ships beside its assembly.
             if (!PythonEngine.IsInitialized)
             {
                 Python.Runtime.Runtime.PythonDLL ??= Directory.EnumerateFiles("/usr/lib", "libpython3*.so.1.0",
@@ -241,10 +241,8 @@ namespace PelraFen.Tests
                 PythonEngine.Initialize();
                 PythonEngine.BeginAllowThreads();
             }
-            File.WriteAllText(Path.Combine(dir, "PrimaPythonTestCaseLibrary.py"),
-                "class Inspect:\n    def log(self, m): pass\n    error = debug = warn = log\ndef get_python_inspect(): return Inspect()\n");
             using (Py.GIL())
-                Py.Import("sys").GetAttr("path").InvokeMethod("append", new PyString(dir));
+                Py.Import("sys").GetAttr("path").InvokeMethod("append", new PyString(Path.GetDirectoryName(typeof(Prinotor).Assembly.Location)));
             var project = NewProject();
             project.DirectoryFileName = Path.Combine(dir, "proj");
 

@@ -150,9 +150,11 @@ namespace PelraFen.Utils
                         return null;
                     }
 
-                    // Logs reach Python only after a successful load, and the listener is disposed
-                    // inside RouteLogs before it is removed from Trace.Listeners.
-                    RouteLogs(listener);
+                    // Logs reach Python only after a successful load and only where pythonnet's
+                    // engine runs (a CPython host); the listener is disposed inside RouteLogs
+                    // before it is removed from Trace.Listeners.
+                    if (Python.Runtime.PythonEngine.IsInitialized)
+                        RouteLogs(listener);
                     System.Diagnostics.Trace.Listeners.Remove(listener);
                     return db;
                 }
