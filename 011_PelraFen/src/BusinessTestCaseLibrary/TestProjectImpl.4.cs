@@ -92,13 +92,14 @@ namespace PelraFen.BusinessTestCaseLibrary
                 {
                     for (int i = 0; i < Ecus.nodes.Count; i++)
                     {
-                        // Each control unit is stopped in its own try, so one failure never skips
-                        // the rest.
-                        if (Ecus.nodes[i] != null && Ecus.nodes[i] is IEcuNodeBase)
+                        // Each control unit and script node is stopped in its own try, so one
+                        // failure never skips the rest.
+                        if (Ecus.nodes[i] is IEcuNodeBase || Ecus.nodes[i] is IScriptNode)
                         {
                             try
                             {
-                                ((IManager)(IEcuNodeBase)Ecus.nodes[i]).stop();
+                                if (Ecus.nodes[i] is IScriptNode script) script.stop();
+                                else ((IManager)(IEcuNodeBase)Ecus.nodes[i]).stop();
                             }
                             catch (Exception e)
                             {
@@ -171,6 +172,8 @@ namespace PelraFen.BusinessTestCaseLibrary
                     {
                         if (node is EcuNodeImpl)
                             ((EcuNodeImpl)node).stop();
+                        else if (node is IScriptNode)
+                            ((IScriptNode)node).stop();
                     }
 
                 }
