@@ -188,6 +188,13 @@ namespace PelraFen.BusinessTestCaseLibrary
 					child.Add(ScriptNodes);
 					((NamedElement)ScriptNodes).init();
 				}
+				else
+				{
+					ScriptNodes = new NodesImpl();
+					((ITestProjectProvider)ScriptNodes).TestProject = (TestProject)this;
+					child.Add(ScriptNodes);
+					((NamedElement)ScriptNodes).init();
+				}
 				// DataBases cannot be null at this point, because the else branch above creates
 				// it. The background load therefore starts on every init.
 				if (DataBases != null)
