@@ -42,7 +42,7 @@ namespace Prinotor.Tests
         /// Demo.xml with one test script, one rest-bus node and two variables, written in the element
         /// names the project reader takes.
         /// </summary>
-        private string WriteProject()
+        private string WriteProject(bool variables = true)
         {
             File.WriteAllText(Path.Combine(dir, "hello.py"), "print('hello from script')\nspeed.value = 42\n");
             File.WriteAllText(Path.Combine(dir, "ticker.py"), "while True:\n    ticks.value = ticks.value + 1\n    This.Sleep(20)\n");
@@ -55,7 +55,7 @@ namespace Prinotor.Tests
             File.WriteAllText(file, "<TestProjectImpl><name>Demo</name>"
                 + Item("ScriptNodes", "BusinessTestCaseLibrary.NodesImpl", "NodesImpl", "<Nodes>" + Script("ScriptNode", "hello") + "</Nodes>")
                 + Item("Ecus", "RestBusSimulation.EcusImpl", "EcusImpl", "<nodes>" + Script("Node", "ticker") + "</nodes>")
-                + Item("Attributes", "BusinessTestCaseLibrary.AttributesImpl", "AttributesImpl", "<Attributes>" + Variable("speed") + Variable("ticks") + "</Attributes>")
+                + Item("Attributes", "BusinessTestCaseLibrary.AttributesImpl", "AttributesImpl", "<Attributes>" + (variables ? Variable("speed") + Variable("ticks") : "") + "</Attributes>")
                 + Item("Panels", "BusinessTestCaseLibrary.PanelsImpl", "PanelsImpl", "<name>Panels</name>")
                 + Item("Messages", "BusinessTestCaseLibrary.MessagesImpl", "MessagesImpl", "<name>Messages</name>")
                 + "</TestProjectImpl>");
@@ -135,13 +135,63 @@ namespace Prinotor.Tests
             Assert.Equal("Prinotor remote control on 127.0.0.1:" + port, program.StandardOutput.ReadLine());
 
             var other = new Channel("127.0.0.1", port, ChannelCredentials.Insecure);
-            var call = new RPC.RPCClient(other).ListProjects(new Empty(), deadline: DateTime.UtcNow.AddSeconds(10));
+            var remoteClient = new RPC.RPCClient(other);
+            var call = remoteClient.ListProjects(new Empty(), deadline: DateTime.UtcNow.AddSeconds(10));
             Assert.False(await call.ResponseStream.MoveNext(CancellationToken.None));
+            // A script node (started again after a reset) still runs when the program is stopped.
+            remoteClient.OpenProject(new Project { Path = WriteProject() });
+            remoteClient.Reset(new Empty());
+            remoteClient.StartNode(new Node { Project = "Demo", Name = "ticker" });
+            WaitFor(() => remoteClient.GetVariable(new Variable { Project = "Demo", Name = "ticks" }).IntValue > 0);
             await other.ShutdownAsync();
-            Process.Start("kill", "-INT " + program.Id).WaitForExit();
+            Process.Start("kill", "-TERM " + program.Id).WaitForExit();
 
             Assert.True(program.WaitForExit(20000));
             Assert.Equal(0, program.ExitCode);
+        }
+
+        [Fact]
+        public void ScriptLoadsADatabase()
+        {
+            client.OpenProject(new Project { Path = WriteProject() });
+            string dbc = Path.Combine(dir, "body.dbc");
+            File.WriteAllText(dbc, "BU_: ECU1\n\nBO_ 100 Msg1: 8 ECU1\n SG_ Speed : 0|16@1+ (1,0) [0|1000] \"\" ECU1\n");
+            File.WriteAllText(Path.Combine(dir, "hello.py"), $"print(PrinotorTool.load_database(r'{dbc}').get_frame_by_id(100).name)\n");
+
+            var result = client.RunScript(new Script { Project = "Demo", Name = "hello" }, deadline: DateTime.UtcNow.AddSeconds(60));
+
+            Assert.Contains("Msg1", result.Output);
+            Assert.Equal("", result.Error);
+        }
+
+        [Fact]
+        public void ResetStopsARunningScriptNode()
+        {
+            client.OpenProject(new Project { Path = WriteProject() });
+            client.StartNode(new Node { Project = "Demo", Name = "ticker" });
+            WaitFor(() => Get("ticks") > 0);
+
+            client.Reset(new Empty());
+            Thread.Sleep(300);
+            long ticks = Get("ticks");
+            Thread.Sleep(300);
+
+            Assert.Equal(ticks, Get("ticks"));
+        }
+
+        [Fact]
+        public void ProjectSavedByTheProgramOpensAgain()
+        {
+            string file = WriteProject(variables: false);
+            client.OpenProject(new Project { Path = file });
+            File.WriteAllText(Path.Combine(dir, "hello.py"), "This.TestProject.save(True)\n");
+            Assert.Equal("", client.RunScript(new Script { Project = "Demo", Name = "hello" }, deadline: DateTime.UtcNow.AddSeconds(60)).Error);
+            client.CloseProject(new Project { Name = "Demo" });
+
+            client.OpenProject(new Project { Path = file });
+
+            Assert.Empty(List(client.ListScripts(new Query { Project = "Demo" })));
+            Assert.Empty(List(client.ListNodes(new Query { Project = "Demo" })));
         }
     }
 }
