@@ -203,7 +203,7 @@ namespace Xml.Schema.Linq
 
         internal static T ParseValue<T>(string text, XmlSchemaDatatype datatype, XElement scope)
         {
-            object value = datatype.ParseValue(text, null, scope == null ? null : new ElementNamespaces(scope));
+            object value = datatype.ParseValue(text, new NameTable(), scope == null ? null : new ElementNamespaces(scope));
             if (value is T typed) return typed;
             Type target = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
             return (T)datatype.ChangeType(value, target);
