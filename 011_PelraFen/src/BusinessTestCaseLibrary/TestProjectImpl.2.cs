@@ -230,7 +230,7 @@ public partial class TestProjectImpl : PrimaXmlSerializer, TestProject
     {
         // Returns null when no run is in progress or when the run writes no Excel report, because
         // the report is disposed and cleared when execution ends.
-        return this.currentExecutionReport.OfType<ExcelExecutionReport>().FirstOrDefault()?.GetWorkbook();
+        return this.currentExecutionReport?.OfType<ExcelExecutionReport>().FirstOrDefault()?.GetWorkbook();
     }
 
     /**

@@ -148,8 +148,9 @@ namespace MediaSwitchConfigurator.Webhttp
 
         /// <summary>
         /// Each value is cut from just after the last occurrence of its marker text up to the next
-        /// &lt;/tr&gt;. If a marker is missing, LastIndexOf returns -1, so the cut starts at the
-        /// marker length minus one: for example, -1 + 16 gives position 15.
+        /// &lt;/tr&gt; (the IP address up to the end of its cell, &lt;/td&gt;). If a marker is
+        /// missing, LastIndexOf returns -1, so the cut starts at the marker length minus one: for
+        /// example, -1 + 16 gives position 15.
         /// </summary>
         private void getSystemInformations()
         {
@@ -164,9 +165,7 @@ namespace MediaSwitchConfigurator.Webhttp
                 version = version.Substring(0, version.ToString().IndexOf("</tr>"));
                 var address = "Subnet Mask (255.255.255.0)</td><td>";
                 ipaddress = pageContent.Substring(pageContent.LastIndexOf(address) + address.Length);
-                // Takes exactly 12 characters, which throws if fewer than 12 remain after the
-                // offset.
-                ipaddress = ipaddress.ToString().Substring(0, 12);
+                ipaddress = ipaddress.ToString().Substring(0, ipaddress.ToString().IndexOf("</td>"));
             }
         }
 

@@ -54,6 +54,7 @@ namespace PelraFen.Utils.Series
                 {
 
                     data.Id = (ulong)can.can_header.message_id;
+                    data.Protocol = nameof(VelbeVik.PROTOCOL_TYPE.CAN);
                     // The FD and BRS flags let a bandwidth graph pick between the control and data
                     // bitrates for each frame.
                     data.CanFdFlags = (can.fd ? CanFd.FDF : CanFd.None)
@@ -66,6 +67,7 @@ namespace PelraFen.Utils.Series
                     if (lin is not null)
                     {
                         data.Id = (ulong)lin.lin_header.message_id;
+                        data.Protocol = nameof(VelbeVik.PROTOCOL_TYPE.LIN);
                     }
                 }
 
