@@ -143,5 +143,40 @@ namespace Prinotor.Tests
             Assert.True(program.WaitForExit(20000));
             Assert.Equal(0, program.ExitCode);
         }
+    
+
+        /// <summary>Opens Demo.xml with its script hello.py holding the given code and runs it.</summary>
+        private ScriptResult RunPython(string code)
+        {
+            string project = WriteProject();
+            File.WriteAllText(Path.Combine(dir, "hello.py"), "import clr\nclr.AddReference('PelraFen')\n" + code);
+            client.OpenProject(new Project { Path = project });
+            return client.RunScript(new Script { Project = "Demo", Name = "hello" }, deadline: DateTime.UtcNow.AddSeconds(60));
+        }
+
+        /// <summary>Issue 25 item 4: a script's create_signals_node on a mock bus sends its ECU's cyclic frame, with the value set_value gives.</summary>
+        [Fact]
+        public void ScriptSignalsNodeSendsItsCyclicFrames()
+        {
+            File.WriteAllText(Path.Combine(dir, "car.dbc"), "VERSION \"\"\n\nBU_: ECU1 ECU2\n\nBO_ 100 Fast: 2 ECU1\n SG_ A : 0|8@1+ (1,0) [0|255] \"\" ECU2\n\n"
+                + "BA_DEF_ BO_ \"GenMsgCycleTime\" INT 0 10000;\nBA_ \"GenMsgCycleTime\" BO_ 100 20;\nBA_DEF_ BO_ \"GenMsgSendType\" STRING ;\nBA_ \"GenMsgSendType\" BO_ 100 \"Zyklisch\";\n");
+            var result = RunPython($@"from PelraFen.Utils import MockNetworkHardwareDevice, UtilsChannel
+db = list(This.TestProject.create_databases(r'{dir}/car.dbc', True))[0]
+hw = MockNetworkHardwareDevice(r'{dir}/bus')
+sent = []
+hw.OnTraceRecord += lambda r: sent.append(bytes(r.Data).hex())
+adapter = UtilsChannel.CreateChannel(hw)
+adapter.Channel = 'Bus1'
+This.TestProject.Adapters.AddAdapter(adapter)
+node = PrinotorTool.create_signals_node(db, 'ECU1', 'Bus1')
+node.start()
+node.set_value('Fast', {{'A': 0x5A}})
+This.Sleep(300)
+node.stop()
+print('cyclic 0x64 with A:', sent.count('00000064020000005a00') >= 3)
+");
+            Assert.Equal("", result.Error);
+            Assert.Contains("cyclic 0x64 with A: True", result.Output);
+        }
     }
 }

@@ -253,6 +253,7 @@ namespace PelraFen.Utils
             node.TestProject = TestProject;
             node.data_base = database;
             node.ecu = database.get_ecu(ecu_name, null);
+            node.initialize_data(true);
             node.Script = string.Empty;
 
             var builder = new MessageBuilderImpl(TestProject);
