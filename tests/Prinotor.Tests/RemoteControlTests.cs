@@ -178,5 +178,27 @@ print('cyclic 0x64 with A:', sent.count('00000064020000005a00') >= 3)
             Assert.Equal("", result.Error);
             Assert.Contains("cyclic 0x64 with A: True", result.Output);
         }
+
+        /// <summary>Issue 25 item 5: a script E2E-protects a CAN message it built with the id of a DBC frame but no signals container
+        /// (frame not set), as a received one is (profile 1, data id 0x123: CRC-8 SAE J1850 over the data id then the data after the CRC byte).</summary>
+        [Fact]
+        public void ScriptProtectsABuiltCanMessage()
+        {
+            File.WriteAllText(Path.Combine(dir, "car.dbc"), "VERSION \"\"\n\nBU_: ECU1 ECU2\n\nBO_ 100 Safe: 2 ECU1\n SG_ Crc : 7|8@0+ (1,0) [0|255] \"\" ECU2\n SG_ Cnt : 8|4@1+ (1,0) [0|15] \"\" ECU2\n");
+            var result = RunPython($@"clr.AddReference('Dordalix.Databases')
+from System import Array, Byte
+from PelraFen.Utils import E2EUtils
+from Dordalix.Databases.Can import E2EInformationImpl
+frame = list(This.TestProject.create_databases(r'{dir}/car.dbc', True))[0].get_frame_by_id(100)
+crc, cnt = frame.signals
+m = MessageBuilder.create_can_message()
+m.can_header.message_id = frame.id
+m.payload = Array[Byte]([0, 0x05])
+print('protected', E2EUtils.Protect(m, E2EInformationImpl('1', 0x123, None, cnt, crc, None)), bytes(m.payload).hex())
+");
+            Assert.Equal("", result.Error);
+            byte crc = (byte)new Dordalix.WireBytes.CrcCalculator(8, 0x1D, 0, false, 0).Compute(new byte[] { 0x23, 0x01, 0x05 });
+            Assert.Contains($"protected True {crc:x2}05", result.Output);
+        }
     }
 }

@@ -277,7 +277,7 @@ namespace PelraFen.Utils
             // The frame triggering id is passed on as memory_id for the CRC calculation. It stays
             // null for SOME/IP or other messages that do not expose a signals container, or when
             // no frame triggering is set.
-            if (message is IInterpretationSignals) messageId = (message as IInterpretationSignals).GetSignalsContainer().frame_triggering?.id;
+            if (message is IInterpretationSignals) messageId = (message as IInterpretationSignals).GetSignalsContainer()?.frame_triggering?.id;
 
             var crc = E2eCalculator.Protect(e2e, ref payload, length, updatePayload, message_bytes, frameId: messageId);
             // The payload is always written back, even when updatePayload is false. The calculator
