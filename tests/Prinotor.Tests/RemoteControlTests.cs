@@ -193,5 +193,61 @@ namespace Prinotor.Tests
             Assert.Empty(List(client.ListScripts(new Query { Project = "Demo" })));
             Assert.Empty(List(client.ListNodes(new Query { Project = "Demo" })));
         }
+
+        /// <summary>Opens Demo.xml with its script hello.py holding the given code and runs it.</summary>
+        private ScriptResult RunPython(string code)
+        {
+            string project = WriteProject();
+            File.WriteAllText(Path.Combine(dir, "hello.py"), "import clr\nclr.AddReference('PelraFen')\n" + code);
+            client.OpenProject(new Project { Path = project });
+            return client.RunScript(new Script { Project = "Demo", Name = "hello" }, deadline: DateTime.UtcNow.AddSeconds(60));
+        }
+
+        /// <summary>Issue 25 item 4: a script's create_signals_node on a mock bus sends its ECU's cyclic frame, with the value set_value gives.</summary>
+        [Fact]
+        public void ScriptSignalsNodeSendsItsCyclicFrames()
+        {
+            File.WriteAllText(Path.Combine(dir, "car.dbc"), "VERSION \"\"\n\nBU_: ECU1 ECU2\n\nBO_ 100 Fast: 2 ECU1\n SG_ A : 0|8@1+ (1,0) [0|255] \"\" ECU2\n\n"
+                + "BA_DEF_ BO_ \"GenMsgCycleTime\" INT 0 10000;\nBA_ \"GenMsgCycleTime\" BO_ 100 20;\nBA_DEF_ BO_ \"GenMsgSendType\" STRING ;\nBA_ \"GenMsgSendType\" BO_ 100 \"Zyklisch\";\n");
+            var result = RunPython($@"from PelraFen.Utils import MockNetworkHardwareDevice, UtilsChannel
+db = list(This.TestProject.create_databases(r'{dir}/car.dbc', True))[0]
+hw = MockNetworkHardwareDevice(r'{dir}/bus')
+sent = []
+hw.OnTraceRecord += lambda r: sent.append(bytes(r.Data).hex())
+adapter = UtilsChannel.CreateChannel(hw)
+adapter.Channel = 'Bus1'
+This.TestProject.Adapters.AddAdapter(adapter)
+node = PrinotorTool.create_signals_node(db, 'ECU1', 'Bus1')
+node.start()
+node.set_value('Fast', {{'A': 0x5A}})
+This.Sleep(300)
+node.stop()
+print('cyclic 0x64 with A:', sent.count('00000064020000005a00') >= 3)
+");
+            Assert.Equal("", result.Error);
+            Assert.Contains("cyclic 0x64 with A: True", result.Output);
+        }
+
+        /// <summary>Issue 25 item 5: a script E2E-protects a CAN message it built with the id of a DBC frame but no signals container
+        /// (frame not set), as a received one is (profile 1, data id 0x123: CRC-8 SAE J1850 over the data id then the data after the CRC byte).</summary>
+        [Fact]
+        public void ScriptProtectsABuiltCanMessage()
+        {
+            File.WriteAllText(Path.Combine(dir, "car.dbc"), "VERSION \"\"\n\nBU_: ECU1 ECU2\n\nBO_ 100 Safe: 2 ECU1\n SG_ Crc : 7|8@0+ (1,0) [0|255] \"\" ECU2\n SG_ Cnt : 8|4@1+ (1,0) [0|15] \"\" ECU2\n");
+            var result = RunPython($@"clr.AddReference('Dordalix.Databases')
+from System import Array, Byte
+from PelraFen.Utils import E2EUtils
+from Dordalix.Databases.Can import E2EInformationImpl
+frame = list(This.TestProject.create_databases(r'{dir}/car.dbc', True))[0].get_frame_by_id(100)
+crc, cnt = frame.signals
+m = MessageBuilder.create_can_message()
+m.can_header.message_id = frame.id
+m.payload = Array[Byte]([0, 0x05])
+print('protected', E2EUtils.Protect(m, E2EInformationImpl('1', 0x123, None, cnt, crc, None)), bytes(m.payload).hex())
+");
+            Assert.Equal("", result.Error);
+            byte crc = (byte)new Dordalix.WireBytes.CrcCalculator(8, 0x1D, 0, false, 0).Compute(new byte[] { 0x23, 0x01, 0x05 });
+            Assert.Contains($"protected True {crc:x2}05", result.Output);
+        }
     }
 }
