@@ -242,22 +242,19 @@ namespace PelraFen.BusinessTestCaseLibrary
             List<byte> modifiedList = new List<byte>(inputBytes);
             // Profile 4 uses a 32-bit CRC field; otherwise it is 64-bit (profile 7).
             int crcsize = is_profile_4 ? 32 : 64;
-            IEnumerable<byte> constbytes = Enumerable.Repeat((byte)0x00, crcsize / 8);
-            int profile4HeaderSize = 16;
+            // Profile 4 is given the payload alone; profile 7 the whole SOME/IP message, whose
+            // 16-byte header comes before the payload.
+            int profile4HeaderSize = is_profile_4 ? 0 : 16;
             int profile7HeaderSize = 8;
 
-            // The CRC is taken to sit at crcSignalOffset plus 16 bytes. Buffers too short for that
-            // are returned unchanged.
+            // The CRC is taken to sit at crcSignalOffset plus that header. Buffers too short for
+            // that are returned unchanged.
             if (modifiedList.Count >= (crcSignalOffset + profile4HeaderSize + (crcsize / 8)))
             {
-                // Profile 4 hashes the CRC field as zeros. Profile 7 drops the CRC and also the
-                // first 8 bytes.
+                // Both profiles leave the CRC field out. Profile 7 also drops the first 8 bytes.
                 modifiedList.RemoveRange(crcSignalOffset + profile4HeaderSize, crcsize / 8);
 
-                if (is_profile_4)
-                    modifiedList.InsertRange(crcSignalOffset + profile4HeaderSize, constbytes);
-
-                else
+                if (!is_profile_4)
                     modifiedList.RemoveRange(0, profile7HeaderSize);
 
             }

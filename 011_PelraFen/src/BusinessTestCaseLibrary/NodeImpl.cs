@@ -87,7 +87,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             TestOK = false;
             is_timed_out = false;
             finished.Reset();
-            start_timestamp = DateTime.Now.Subtract(DateTime.Today).TotalSeconds;
+            start_timestamp = DateTime.Now.Subtract(DateTime.UnixEpoch).TotalMilliseconds;
             watch.Restart();
             node_state = NODESTATE.EXECUTING;
             IInterpreter.StartExecute(ProcessException, Finished, Debug);

@@ -118,11 +118,9 @@ public class JUnitExecutionReport : IExecutionReport
             name = "Script";
         }
 
-        // A suite is looked up by element name anywhere under the root; because created suites are
-        // named "testsuite", not after the suite, a match depends on the suite name itself being
-        // an element name.
+        // A suite is the "testsuite" element whose name attribute is the suite's name.
         XElement? testsuite =
-            document.Root?.XPathSelectElement($"//{name}");
+            document.Root?.Elements("testsuite").FirstOrDefault(s => (string)s.Attribute("name") == name);
 
         // Starts at zero; a newly created suite gets this as its initial time before the script's
         // own time is added below.

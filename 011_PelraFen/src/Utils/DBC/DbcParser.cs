@@ -99,9 +99,7 @@ namespace PelraFen.Utils.DBC
             String fileLine;
 
             fileLine = fileReader.ReadLine();
-            // EndOfStream is checked after the first line has been read, so the last line of the
-            // file is never examined in this pass.
-            while (fileReader.EndOfStream == false)
+            while (fileLine != null)
             {
                 // The NS_ block lists keywords up to the next blank line. They are kept so node
                 // parsing knows where a multi-line BU_ entry ends. This requires lineAttributes to
@@ -1143,7 +1141,7 @@ namespace PelraFen.Utils.DBC
             maxRange = Double.Parse(minMax[1], System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
             #endregion
 
-            unit = tokens[position + 3];
+            unit = tokens[position + 3].Trim('\x0022');
 
             recvNodes = new Dictionary<String, DBCNodeDescriptor>();
             nodesToCheck = new List<String>();
