@@ -362,7 +362,7 @@ Mappings:
         public void MediaSwitchWebConfiguratorReadsItsPageAndUploadsFirmware()
         {
             string page = "<table><tr><td>ethaddr</td><td>02:00:00:00:00:0A</tr><tr><td>CPU Part Number (ACU:aa-CCC)</td>BL-2.1</tr>" +
-                "<tr><td>Firmware Version (http://4.7.1</tr><tr><td>Subnet Mask (255.255.255.0)</td><td>192.168.0.10</td></tr></table>";
+                "<tr><td>Firmware Version (http://4.7.1</tr><tr><td>Subnet Mask (255.255.255.0)</td><td>10.20.30.40</td></tr></table>";
             var posts = new List<string>();
             int port = FreePort();
             using var listener = new HttpListener();
@@ -386,7 +386,7 @@ Mappings:
             string copy = web.get();
             Assert.Equal(page, File.ReadAllText(copy));
             File.Delete(copy);
-            Assert.Equal(new[] { "4.7.1", "BL-2.1", "02:00:00:00:00:0A", "192.168.0.10" }, web.getSystemInformation());
+            Assert.Equal(new[] { "4.7.1", "BL-2.1", "02:00:00:00:00:0A", "10.20.30.40" }, web.getSystemInformation());
 
             string firmware = Path.Combine(dir, "fw.bin");
             File.WriteAllText(firmware, "FIRMWARE-IMAGE");
