@@ -88,16 +88,16 @@ namespace PelraFen.Tests
         }
 
         // ARXML files are written through the typed schema classes (their element names are the build's).
-        private static T Text<T>(string value) where T : Xml.Schema.Linq.XTypedElement, new()
+        internal static T Text<T>(string value) where T : Xml.Schema.Linq.XTypedElement, new()
         {
             var element = new T();
             element.Untyped.Value = value;
             return element;
         }
 
-        private static IDENTIFIER Name(string n) => Text<IDENTIFIER>(n);
+        internal static IDENTIFIER Name(string n) => Text<IDENTIFIER>(n);
 
-        private static REF Ref(string dest, string path)
+        internal static REF Ref(string dest, string path)
         {
             var reference = Text<REF>(path);
             reference.DEST = dest;

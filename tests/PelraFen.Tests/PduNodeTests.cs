@@ -11,6 +11,8 @@ using PelraFen.RestBusSimulation.RestBusSimulationCAN;
 using PelraFen.RestBusSimulation.RestBusSimulationPdu;
 using PelraFen.Utils;
 using Xunit;
+using static PelraFen.Tests.RestBusTests;
+using static PelraFen.Tests.MoreDatabasesTests;
 
 namespace PelraFen.Tests
 {
@@ -23,22 +25,6 @@ namespace PelraFen.Tests
         private readonly string dir = Directory.CreateTempSubdirectory("pelrafen-pdu").FullName;
 
         public void Dispose() => Directory.Delete(dir, true);
-
-        private static T Text<T>(string value) where T : Xml.Schema.Linq.XTypedElement, new()
-        {
-            var element = new T();
-            element.Untyped.Value = value;
-            return element;
-        }
-
-        private static IDENTIFIER Name(string n) => Text<IDENTIFIER>(n);
-
-        private static REF Ref(string dest, string path)
-        {
-            var reference = Text<REF>(path);
-            reference.DEST = dest;
-            return reference;
-        }
 
         /// <summary>ECU "name" with an Ethernet connector "Conn" holding I-PDU ports "port"n.</summary>
         private static ECUINSTANCE Ecu(string name, string port, string direction, string[] ns)
@@ -192,11 +178,6 @@ namespace PelraFen.Tests
 
         /// <summary>The PDU header id of a UDP frame (big-endian, first payload bytes).</summary>
         private static uint Id(ITraceRecord r) => (uint)(r.Data[42] << 24 | r.Data[43] << 16 | r.Data[44] << 8 | r.Data[45]);
-
-        private static void WaitFor(Func<bool> done)
-        {
-            for (int i = 0; i < 200 && !done(); i++) Thread.Sleep(25);
-        }
 
         [Fact]
         public void PduNodesSendTheirPdusCyclicallyAndReceiveEachOthers()

@@ -70,7 +70,7 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
         /// <summary>The CAN id of a CAN trace record (big-endian in bytes 0-3).</summary>
         private static uint Id(ITraceRecord r) => (uint)(r.Data[0] << 24 | r.Data[1] << 16 | r.Data[2] << 8 | r.Data[3]);
 
-        private static void WaitFor(Func<bool> done)
+        internal static void WaitFor(Func<bool> done)
         {
             for (int i = 0; i < 200 && !done(); i++) Thread.Sleep(25);
         }

@@ -21,6 +21,7 @@ using VelbeVik.MessageManagment;
 using VelbeVik.NetWorksConfig;
 using VelbeVik.RestBusSimulation.RestBusSimulationSOMEIP;
 using Xunit;
+using static PelraFen.Tests.RestBusTests;
 
 namespace PelraFen.Tests
 {
@@ -65,11 +66,6 @@ namespace PelraFen.Tests
         private readonly string dir = Directory.CreateTempSubdirectory("pelrafen-someip").FullName;
 
         public void Dispose() => Directory.Delete(dir, true);
-
-        private static void WaitFor(Func<bool> done)
-        {
-            for (int i = 0; i < 200 && !done(); i++) Thread.Sleep(25);
-        }
 
         private static void Ip(string args)
         {
