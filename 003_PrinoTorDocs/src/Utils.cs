@@ -23,14 +23,6 @@ namespace PrinoTor.Docs
 			return types.SelectMany(t=>t.GetMembers(BindingFlags.Public|BindingFlags.Instance|BindingFlags.Static)).Where(IsUseful);
 		}
 
-		/// <summary>
-		/// The useful methods of the method's type that share its name, the method included.
-		/// </summary>
-		public static IEnumerable<MethodInfo> GetOverloads(MethodInfo method)
-		{
-			return GetUsefulMembers(method.ReflectedType).OfType<MethodInfo>().Where(m=>m.Name==method.Name);
-		}
-
 		private static bool IsUseful(MemberInfo member)
 		{
 			if(member.DeclaringType==typeof(object))

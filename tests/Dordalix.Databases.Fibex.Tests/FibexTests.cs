@@ -11,7 +11,8 @@ namespace Dordalix.Databases.Fibex.Tests
 {
     /// <summary>
     /// Small FIBEX files in the element names the classes use. Identifiers (the ID attribute) and
-    /// several other names are hidden strings, so references between elements do not resolve here.
+    /// several other names are hidden strings, so references between elements resolve only where
+    /// the ID is written under its placeholder name.
     /// </summary>
     public class FibexTests : IDisposable
     {
@@ -106,6 +107,20 @@ namespace Dordalix.Databases.Fibex.Tests
 
             Assert.Null(provider.ValidateLicense(typeof(FIBEX), null, false));
             Assert.Throws<LicenseException>(() => provider.ValidateLicense(typeof(FIBEX), null, true));
+        }
+
+        /// <summary>An ID attribute and the IDREF of a reference to it are read, so the reference finds its element.</summary>
+        [Fact]
+        public void ClusterChannelReferenceFindsTheChannelById()
+        {
+            string path = Path.Combine(dir, "db.xml");
+            // The channel's ID attribute sits under its placeholder name (a hidden string).
+            File.WriteAllText(path, "<fibex xmlns='urn:fibex-schema' xmlns:fx='http://www.asam.net/xml/fbx'><elements>"
+                + "<fx:CLUSTERS><fx:CLUSTER><fx:SHORT-NAME>CAN_Cluster</fx:SHORT-NAME><CHANNELREFS xmlns=''><CHANNELREF IDREF='ch1'/></CHANNELREFS></fx:CLUSTER></fx:CLUSTERS>"
+                + "<fx:CHANNELS><fx:CHANNEL s19810='ch1'><fx:SHORT-NAME>CAN1</fx:SHORT-NAME></fx:CHANNEL></fx:CHANNELS></elements></fibex>");
+            FIBEX fibex = FIBEX.Load(path);
+
+            Assert.Equal("CAN1", ((CLUSTERTYPE)fibex.clusters.Single()).channels.Single().name);
         }
     }
 }

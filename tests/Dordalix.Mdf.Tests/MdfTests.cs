@@ -75,5 +75,24 @@ namespace Dordalix.Mdf.Tests
             File.WriteAllText(path, new string('x', 100));
             Assert.Throws<InvalidDataException>(() => new MdfFile(path));
         }
+
+        [Fact]
+        public void CsvDumpedOverALongerFileKeepsNoOldTail()
+        {
+            var mdf = new MdfBuilder();
+            var hd = mdf.Header(0);
+            var cg = mdf.ChannelGroup(0, 0, 1, mdf.Channel("v", 0, 0, 0, 8));
+            mdf.DataGroup(hd, 0, mdf.Add("DT", 0, new byte[] { 7 }), cg);
+            mdf.Save(Path.Combine(Dir, "a.mf4"));
+            File.WriteAllText(Path.Combine(Dir, "out_0.csv"), new string('x', 100));
+
+            using (var file = new MdfFile(Path.Combine(Dir, "a.mf4")))
+            using (var sink = new CsvSink(Path.Combine(Dir, "out_{0}.csv")))
+            {
+                MdfDumper.Dump(file, sink, CancellationToken.None);
+            }
+
+            Assert.Equal("v\n7\n", File.ReadAllText(Path.Combine(Dir, "out_0.csv")));
+        }
     }
 }

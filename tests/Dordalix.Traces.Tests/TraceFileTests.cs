@@ -190,5 +190,22 @@ namespace Dordalix.Traces.Tests
             Assert.Null(TraceFactory.NewReader(PathOf("i.txt"), FileShare.Read));
             Assert.Equal(FileSupport.None, TraceFactory.GetFileSuppport("x.blf"));
         }
+
+        [Fact]
+        public void AscKeepsExtendedClassicIdsAndFractionalStartTimes()
+        {
+            var path = PathOf("x.asc");
+            var ext = TraceRecord.FromCanFrame(1700000000.25m, 0x80000456, new byte[] { 1, 2 });
+            var std = TraceRecord.FromCanFrame(1700000001.5m, 0x123, new byte[] { 3 });
+            using (var writer = TraceFactory.NewWriter(path))
+            {
+                writer.Write(ext);
+                writer.Write(std);
+            }
+
+            var records = ReadAll(path);
+            Assert.Equal(new[] { ext.Data, std.Data }, records.Select(r => r.Data));
+            Assert.Equal(new[] { 1700000000.25m, 1700000001.5m }, records.Select(r => r.Timestamp));
+        }
     }
 }

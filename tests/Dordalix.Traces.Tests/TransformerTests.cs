@@ -85,5 +85,21 @@ namespace Dordalix.Traces.Tests
             Assert.Equal(BE(20 + 8 + 17, 2), records[0].Data.Skip(16).Take(2));
             Assert.Equal(BE(8 + 18, 2), records[1].Data.Skip(38).Take(2));
         }
+
+        [Fact]
+        public void SplitsAPaddedTecmpLinFrameAtItsTime()
+        {
+            // Ethernet + TECMP header (LIN data), one LIN header without response (id, length 0),
+            // zero padding up to 60 bytes.
+            var frame = new byte[60];
+            new byte[] { 0x99, 0xFE, 0, 1, 0, 0, 3, 3, 0, 3 }.CopyTo(frame, 12);
+            new byte[] { 0, 0, 0, 1 }.Concat(System.BitConverter.GetBytes(1700000000_000500000UL).Reverse())
+                .Concat(new byte[] { 0, 2, 0, 0, 0x1A, 0 }).ToArray().CopyTo(frame, 26);
+
+            var record = Assert.Single(new DePacketizer().GetNextRecords(TraceFileTests.Eth(1700000000.0006m, frame)));
+
+            Assert.Equal(1700000000.0006m, record.Timestamp);
+            Assert.Equal(frame.Take(44), record.Data);
+        }
     }
 }

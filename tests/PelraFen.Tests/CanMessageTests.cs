@@ -9,7 +9,7 @@ using Xunit;
 
 namespace PelraFen.Tests
 {
-    /// <summary>Issue 8: a CAN / CAN FD message's bytes as its encoder lays them out for the sender device kind.</summary>
+    /// <summary>A CAN / CAN FD message's bytes as its encoder lays them out for the sender device kind.</summary>
     public class CanMessageTests
     {
         [Theory]

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.DataBases;
@@ -134,6 +135,21 @@ VAL_ 100 Gear 0 ""Neutral"" 1 ""First"" ;
             // create_databases has no branch for .prg files; an EDIABAS database's jobs go through api64.dll.
             Assert.Empty(NewProject().create_databases(Write("ecu.prg", ""), true));
             Assert.Throws<DllNotFoundException>(() => new EdiabasDatabase { FileUrl = "ecu.prg" }.initialize());
+        }
+
+        /// <summary>A DBC whose last line is its VAL_ table, and a quoted unit.</summary>
+        [Fact]
+        public void DbcReadsTheValueTableOnItsLastLineAndUnitsWithoutQuotes()
+        {
+            string file = Path.Combine(dir, "car.dbc");
+            File.WriteAllText(file, "VERSION \"1.0\"\n\nBU_: ECU1 ECU2\n\nBO_ 100 Msg1: 8 ECU1\n SG_ Temp : 0|8@1+ (1,-40) [-40|215] \"degC\" ECU2\n"
+                + " SG_ Gear : 8|4@1+ (1,0) [0|15] \"\" ECU2\n\nVAL_ 100 Gear 1 \"First\" 2 \"Second\" ;\n");
+            var project = new TestProjectImpl { name = "Db" };
+            project.init();
+            var db = (CanDatabase)project.create_databases(file, true).Single();
+
+            Assert.Equal("Second", db.get_signal_by_name("Gear").raw_to_interpretation(2));
+            Assert.Equal("degC", db.get_unit_by_signal(100, "Temp").display_name);
         }
     }
 }

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace PelraFen.Tests
 {
-    /// <summary>Issue 8: captured bytes (written here by hand) decode into message objects through 011's decoders.</summary>
+    /// <summary>Captured bytes (written here by hand) decode into message objects through 011's decoders.</summary>
     public class DecodeTests
     {
         private static string X(int v, int bytes) => v.ToString("X" + bytes * 2);

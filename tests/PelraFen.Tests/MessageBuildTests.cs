@@ -9,7 +9,7 @@ using Xunit;
 
 namespace PelraFen.Tests
 {
-    /// <summary>Issue 8 (build side): messages built as a script builds them give the protocol's bytes.</summary>
+    /// <summary>Messages built as a script builds them give the protocol's bytes.</summary>
     public class MessageBuildTests
     {
         private static byte[] Data => new byte[] { 1, 2, 3, 4, 5, 6 };

@@ -11,7 +11,7 @@ using Xunit.Abstractions;
 
 namespace PelraFen.Tests
 {
-    /// <summary>Issue 8: messages built by 011's Message*Impl classes give protocol-correct bytes and decode back.</summary>
+    /// <summary>Messages built by 011's Message*Impl classes give protocol-correct bytes and decode back.</summary>
     public class MessagesTests
     {
         private readonly ITestOutputHelper o;

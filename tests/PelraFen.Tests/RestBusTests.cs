@@ -110,7 +110,7 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
             Assert.Equal(0, p.ExitCode);
         }
 
-        /// <summary>Issue 8: a message's send() goes out through the pcap channel of a project adapter (one end of a veth pair), captured on the peer.</summary>
+        /// <summary>A message's send() goes out through the pcap channel of a project adapter (one end of a veth pair), captured on the peer.</summary>
         [Fact]
         public void MessageSendGoesOutThroughAPcapChannel()
         {

@@ -23,7 +23,7 @@ using Xunit;
 
 namespace PelraFen.Tests
 {
-    /// <summary>Issue 8: SOME/IP payload codec, SOME/IP-SD entries and options, E2E protection, TCP endpoint.</summary>
+    /// <summary>SOME/IP payload codec, SOME/IP-SD entries and options, E2E protection, TCP endpoint.</summary>
     [Collection("CPython")]
     public class SomeIpCodecTests
     {

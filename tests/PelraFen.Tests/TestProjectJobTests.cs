@@ -3,7 +3,9 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Xml.Linq;
 using PelraFen.BusinessTestCaseLibrary;
+using PelraFen.Reporting;
 using PelraFen.Scripting;
 using PelraFen.Utils;
 using VelbeVik;
@@ -93,6 +95,47 @@ namespace PelraFen.Tests
             Assert.Null(provider.ValidateLicense(null, typeof(NodeImpl), null, true, false, false, false, "", "", null, false, false, false));
             Assert.Equal(IntelliLock.Licensing.LicenseStatus.LicenseFileNotFound, IntelliLock.Licensing.EvaluationMonitor.CurrentLicense.LicenseStatus);
             Assert.Throws<LicenseException>(() => new tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD().ValidateLicense(typeof(NodeImpl), null, true));
+        }
+
+        /// <summary>Two scripts of one project: one suite holding both test cases, each stamped with its real start.</summary>
+        [Fact]
+        public void JUnitReportPutsTwoScriptsInOneSuiteWithTheirStartTimes()
+        {
+            string Script(string name)
+            {
+                File.WriteAllText(Path.Combine(dir, name + ".py"), "print('" + name + "')\n");
+                return $@"<ScriptNode type=""PelraFen.BusinessTestCaseLibrary.NodeImpl""><NodeImpl>
+      <FileUrl>{Path.Combine(dir, name + ".py")}</FileUrl><isActive>true</isActive><name>{name}</name><RunTimes>1</RunTimes>
+    </NodeImpl></ScriptNode>";
+            }
+            File.WriteAllText(Path.Combine(dir, "Demo.xml"), $@"<?xml version=""1.0"" encoding=""utf-8""?>
+<TestProjectImpl><name>Demo</name>
+  <Messages type=""PelraFen.BusinessTestCaseLibrary.MessagesImpl""><MessagesImpl><name>Messages</name></MessagesImpl></Messages>
+  <Panels type=""PelraFen.BusinessTestCaseLibrary.PanelsImpl""><PanelsImpl><name>Panels</name></PanelsImpl></Panels>
+  <Timers type=""PelraFen.BusinessTestCaseLibrary.TimersImpl""><TimersImpl><name>Timers</name></TimersImpl></Timers>
+  <ScriptNodes type=""PelraFen.BusinessTestCaseLibrary.NodesImpl""><NodesImpl><Nodes>{Script("one")}{Script("two")}</Nodes></NodesImpl></ScriptNodes>
+</TestProjectImpl>");
+            var project = (TestProject)TestProjectImpl.Deserialize(Path.Combine(dir, "Demo.xml"));
+            DateTime before = DateTime.Now.AddSeconds(-1);
+            using (var done = new ManualResetEventSlim())
+            {
+                project.OnSequenceExecuted += (s, e) => done.Set();
+                project.runSequence(null, null, null, false);
+                Assert.True(done.Wait(60000));
+            }
+
+            using (var report = new JUnitExecutionReport())
+            {
+                report.Create("Demo", Path.Combine(dir, "run"));
+                foreach (IScriptNode node in project.ScriptNodes.AllNodes.OfType<IScriptNode>())
+                    report.AppendScriptResult(node);
+            }
+
+            var suite = XDocument.Load(Path.Combine(dir, "run.xml")).Descendants("testsuite").Single();
+            Assert.Equal("2", (string)suite.Attribute("tests"));
+            var starts = suite.Elements("testcase").Select(t => DateTime.Parse((string)t.Attribute("timestamp"))).ToArray();
+            Assert.All(starts, t => Assert.InRange(t, before, DateTime.Now));
+            Assert.True(starts[1] > starts[0]);
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Dordalix.Core.Licensing;
+using PrinoTor.Docs.Typeshed;
 using VelbeVik.MessageManagment;
 using Xunit;
 
@@ -75,6 +76,21 @@ namespace PrinoTor.Docs.Tests
 
             Assert.Contains(typeof(IMessageCAN), roots);
             Assert.Equal(listed, roots.Contains(typeof(IMessageEthTP)));
+        }
+
+        [Fact]
+        public void Stubs_MarkOverloadsInheritedFromBaseInterfaces()
+        {
+            // The writer as Main runs it, into an absolute path.
+            var file = Path.Combine(dir, "_prinotor_docs.pyi");
+            new GeneratePythonStubs().GenerateModulesStub(SpecReferences.GetLicensedSpecReference(), file);
+
+            var stubs = File.ReadAllText(file);
+            var ecu = stubs.Substring(stubs.IndexOf("\nclass EcuNodeEthernet:\n  \"\"\""));
+            ecu = ecu.Substring(0, ecu.IndexOf("\nclass ", 1));
+            // IEcuNodeBase.reset() and IEcuNode.reset(service_id, instance_id): the first is the @overload, the last the implementation.
+            Assert.Contains("  @overload\n  def reset(self) -> c_bool:", ecu);
+            Assert.Contains("    pass\n  def reset(self, service_id", ecu);
         }
     }
 }

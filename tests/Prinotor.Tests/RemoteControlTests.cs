@@ -203,7 +203,7 @@ namespace Prinotor.Tests
             return client.RunScript(new Script { Project = "Demo", Name = "hello" }, deadline: DateTime.UtcNow.AddSeconds(60));
         }
 
-        /// <summary>Issue 25 item 4: a script's create_signals_node on a mock bus sends its ECU's cyclic frame, with the value set_value gives.</summary>
+        /// <summary>A script's create_signals_node on a mock bus sends its ECU's cyclic frame, with the value set_value gives.</summary>
         [Fact]
         public void ScriptSignalsNodeSendsItsCyclicFrames()
         {
@@ -228,7 +228,7 @@ print('cyclic 0x64 with A:', sent.count('00000064020000005a00') >= 3)
             Assert.Contains("cyclic 0x64 with A: True", result.Output);
         }
 
-        /// <summary>Issue 25 item 5: a script E2E-protects a CAN message it built with the id of a DBC frame but no signals container
+        /// <summary>A script E2E-protects a CAN message it built with the id of a DBC frame but no signals container
         /// (frame not set), as a received one is (profile 1, data id 0x123: CRC-8 SAE J1850 over the data id then the data after the CRC byte).</summary>
         [Fact]
         public void ScriptProtectsABuiltCanMessage()
