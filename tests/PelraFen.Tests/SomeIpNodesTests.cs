@@ -118,23 +118,30 @@ namespace PelraFen.Tests
             return sd;
         }
 
+        /// <summary>A project whose adapter ETH1 is a mock bus; what passes the bus is decoded into its SD messages and
+        /// the other SOME/IP messages of service 0x1234 (both lists locked through <paramref name="sds"/>).</summary>
+        private TestProjectImpl MockBusProject(string name, out MockNetworkHardwareDevice bus, out List<IMessageSomeIPSD> sds, out List<IMessageSomeIP> others)
+        {
+            var project = new TestProjectImpl { name = name };
+            project.init();
+            bus = new MockNetworkHardwareDevice(System.IO.Path.Combine(dir, name));
+            project.Adapters.addChild(new ChannelAdapterImpl { Channel = "ETH1", NetworkHardwareDevice = bus });
+            var sdList = sds = new List<IMessageSomeIPSD>();
+            var otherList = others = new List<IMessageSomeIP>();
+            bus.OnTraceRecord += r =>
+            {
+                var m = new PelraFen.DecoderImpl.MessageSomeIPDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data));
+                lock (sdList)
+                    if (m?.someip_header.service_identifier == 0xFFFF) sdList.Add(new PelraFen.DecoderImpl.MessageSDDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data)));
+                    else if (m?.someip_header.service_identifier == 0x1234) otherList.Add(m);
+            };
+            return project;
+        }
+
         [Fact]
         public void SomeIpEcuOffersAnswersFindSubscribeAndCallsThenSendsEvents()
         {
-            var project = new TestProjectImpl { name = "Sd" };
-            project.init();
-            var bus = new MockNetworkHardwareDevice(System.IO.Path.Combine(dir, "eth"));
-            project.Adapters.addChild(new ChannelAdapterImpl { Channel = "ETH1", NetworkHardwareDevice = bus });
-            var sds = new List<IMessageSomeIPSD>();
-            var others = new List<IMessageSomeIP>();
-            bus.OnTraceRecord += r =>
-            {
-                var sd = new PelraFen.DecoderImpl.MessageSDDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data));
-                var m = new PelraFen.DecoderImpl.MessageSomeIPDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data));
-                lock (sds)
-                    if (m.someip_header.service_identifier == 0xFFFF) sds.Add(sd);
-                    else others.Add(m);
-            };
+            var project = MockBusProject("Sd", out var bus, out var sds, out var others);
             var node = new EcuNodeImpl { name = "Ecu" };
             project.Ecus.addChild(node);
             node.ecu = Ecu(out var db);
@@ -186,19 +193,7 @@ namespace PelraFen.Tests
         [InlineData("TCP")]
         public void SomeIpClientEcuSubscribesToAnOfferedServiceGetsItsEventAndCallsItsMethod(string protocol)
         {
-            var project = new TestProjectImpl { name = "Cs" };
-            project.init();
-            var bus = new MockNetworkHardwareDevice(System.IO.Path.Combine(dir, "cs"));
-            project.Adapters.addChild(new ChannelAdapterImpl { Channel = "ETH1", NetworkHardwareDevice = bus });
-            var sds = new List<IMessageSomeIPSD>();
-            var others = new List<IMessageSomeIP>();
-            bus.OnTraceRecord += r =>
-            {
-                var m = new PelraFen.DecoderImpl.MessageSomeIPDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data));
-                lock (sds)
-                    if (m?.someip_header.service_identifier == 0xFFFF) sds.Add(new PelraFen.DecoderImpl.MessageSDDecoderImpl().DecodeMessage(new CaptureDataImpl(r.Data)));
-                    else if (m?.someip_header.service_identifier == 0x1234) others.Add(m);
-            };
+            var project = MockBusProject("Cs", out var bus, out var sds, out var others);
             var server = new EcuNodeImpl { name = "Server" };
             var client = new EcuNodeImpl { name = "Client" };
             project.Ecus.addChild(server);

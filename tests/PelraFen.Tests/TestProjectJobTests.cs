@@ -23,11 +23,24 @@ namespace PelraFen.Tests
 
         public void Dispose() => Directory.Delete(dir, true);
 
-        /// <summary>A project file with one active script (the element names the project reader reads).</summary>
-        private string WriteProject(string scriptText)
+        /// <summary>A project file with an active script of that text for each name ("hello" when none is given),
+        /// in the element names the project reader reads.</summary>
+        private string WriteProject(string scriptText, params string[] names)
         {
-            string script = Path.Combine(dir, "hello.py");
-            File.WriteAllText(script, scriptText);
+            string nodes = string.Concat(names.DefaultIfEmpty("hello").Select(name =>
+            {
+                string script = Path.Combine(dir, name + ".py");
+                File.WriteAllText(script, scriptText);
+                return $@"
+        <ScriptNode type=""PelraFen.BusinessTestCaseLibrary.NodeImpl"">
+          <NodeImpl>
+            <FileUrl>{script}</FileUrl>
+            <isActive>true</isActive>
+            <name>{name}</name>
+            <RunTimes>1</RunTimes>
+          </NodeImpl>
+        </ScriptNode>";
+            }));
             string file = Path.Combine(dir, "Demo.xml");
             File.WriteAllText(file, $@"<?xml version=""1.0"" encoding=""utf-8""?>
 <TestProjectImpl>
@@ -37,15 +50,7 @@ namespace PelraFen.Tests
   <Timers type=""PelraFen.BusinessTestCaseLibrary.TimersImpl""><TimersImpl><name>Timers</name></TimersImpl></Timers>
   <ScriptNodes type=""PelraFen.BusinessTestCaseLibrary.NodesImpl"">
     <NodesImpl>
-      <Nodes>
-        <ScriptNode type=""PelraFen.BusinessTestCaseLibrary.NodeImpl"">
-          <NodeImpl>
-            <FileUrl>{script}</FileUrl>
-            <isActive>true</isActive>
-            <name>hello</name>
-            <RunTimes>1</RunTimes>
-          </NodeImpl>
-        </ScriptNode>
+      <Nodes>{nodes}
       </Nodes>
     </NodesImpl>
   </ScriptNodes>
@@ -53,14 +58,14 @@ namespace PelraFen.Tests
             return file;
         }
 
-        /// <summary>Runs the project's sequence and waits for its end.</summary>
-        private static NodeImpl RunSequence(TestProject project)
+        /// <summary>Runs the project's sequence and waits for its end; gives its script nodes.</summary>
+        private static NodeImpl[] RunSequence(TestProject project)
         {
             using var done = new ManualResetEventSlim();
             project.OnSequenceExecuted += (s, e) => done.Set();
             project.runSequence(null, null, null, false);
             Assert.True(done.Wait(60000));
-            return project.ScriptNodes.AllNodes.OfType<NodeImpl>().Single();
+            return project.ScriptNodes.AllNodes.OfType<NodeImpl>().ToArray();
         }
 
         [Fact]
@@ -70,7 +75,7 @@ namespace PelraFen.Tests
 
             var loaded = (TestProject)TestProjectImpl.Deserialize(file);
             loaded.save(true);
-            NodeImpl node = RunSequence(loaded);
+            NodeImpl node = RunSequence(loaded).Single();
 
             Assert.Equal(file, loaded.FileName);
             Assert.True(File.Exists(Path.Combine(dir, "Demo", "DataBases", "Demo.cfg")));
@@ -82,7 +87,7 @@ namespace PelraFen.Tests
         [Fact]
         public void FailingScriptEndsInError()
         {
-            NodeImpl node = RunSequence((TestProject)TestProjectImpl.Deserialize(WriteProject("raise ValueError('boom')\n")));
+            NodeImpl node = RunSequence((TestProject)TestProjectImpl.Deserialize(WriteProject("raise ValueError('boom')\n"))).Single();
 
             Assert.NotEqual(NODESTATE.SUCCESS, node.node_state);
             Assert.Contains("boom", node.LocalOutput.Text);
@@ -101,33 +106,14 @@ namespace PelraFen.Tests
         [Fact]
         public void JUnitReportPutsTwoScriptsInOneSuiteWithTheirStartTimes()
         {
-            string Script(string name)
-            {
-                File.WriteAllText(Path.Combine(dir, name + ".py"), "print('" + name + "')\n");
-                return $@"<ScriptNode type=""PelraFen.BusinessTestCaseLibrary.NodeImpl""><NodeImpl>
-      <FileUrl>{Path.Combine(dir, name + ".py")}</FileUrl><isActive>true</isActive><name>{name}</name><RunTimes>1</RunTimes>
-    </NodeImpl></ScriptNode>";
-            }
-            File.WriteAllText(Path.Combine(dir, "Demo.xml"), $@"<?xml version=""1.0"" encoding=""utf-8""?>
-<TestProjectImpl><name>Demo</name>
-  <Messages type=""PelraFen.BusinessTestCaseLibrary.MessagesImpl""><MessagesImpl><name>Messages</name></MessagesImpl></Messages>
-  <Panels type=""PelraFen.BusinessTestCaseLibrary.PanelsImpl""><PanelsImpl><name>Panels</name></PanelsImpl></Panels>
-  <Timers type=""PelraFen.BusinessTestCaseLibrary.TimersImpl""><TimersImpl><name>Timers</name></TimersImpl></Timers>
-  <ScriptNodes type=""PelraFen.BusinessTestCaseLibrary.NodesImpl""><NodesImpl><Nodes>{Script("one")}{Script("two")}</Nodes></NodesImpl></ScriptNodes>
-</TestProjectImpl>");
-            var project = (TestProject)TestProjectImpl.Deserialize(Path.Combine(dir, "Demo.xml"));
+            var project = (TestProject)TestProjectImpl.Deserialize(WriteProject("print('script')\n", "one", "two"));
             DateTime before = DateTime.Now.AddSeconds(-1);
-            using (var done = new ManualResetEventSlim())
-            {
-                project.OnSequenceExecuted += (s, e) => done.Set();
-                project.runSequence(null, null, null, false);
-                Assert.True(done.Wait(60000));
-            }
+            NodeImpl[] nodes = RunSequence(project);
 
             using (var report = new JUnitExecutionReport())
             {
                 report.Create("Demo", Path.Combine(dir, "run"));
-                foreach (IScriptNode node in project.ScriptNodes.AllNodes.OfType<IScriptNode>())
+                foreach (IScriptNode node in nodes)
                     report.AppendScriptResult(node);
             }
 

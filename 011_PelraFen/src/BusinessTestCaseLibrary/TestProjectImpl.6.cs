@@ -182,15 +182,10 @@ namespace PelraFen.BusinessTestCaseLibrary
 					child.Add(Ecus);
 					((PesrsistObject)Ecus).endInit();
 				}
+				// A project saved without a script list gets an empty one.
+				ScriptNodes ??= new NodesImpl();
 				if (ScriptNodes != null)
 				{
-					((ITestProjectProvider)ScriptNodes).TestProject = (TestProject)this;
-					child.Add(ScriptNodes);
-					((NamedElement)ScriptNodes).init();
-				}
-				else
-				{
-					ScriptNodes = new NodesImpl();
 					((ITestProjectProvider)ScriptNodes).TestProject = (TestProject)this;
 					child.Add(ScriptNodes);
 					((NamedElement)ScriptNodes).init();
