@@ -33,9 +33,23 @@ namespace PrinoTor.Docs
 
 		public Type GetReflectedMemberType()
 		{
-			// Accepts either a Type or an instance; an instance contributes its runtime type. Null
-			// gives null.
-			return value!=null ? Normalize((value as Type)??value.GetType()) : null;
+			// Accepts either a Type or an instance; property, field and method metadata contribute
+			// their declared type, any other instance its runtime type. Null gives null.
+			return value!=null ? Normalize((value as Type)??DeclaredType(value)??value.GetType()) : null;
+		}
+
+		private static Type DeclaredType(object member)
+		{
+			PropertyInfo property=member as PropertyInfo;
+			if(property!=null)
+				return property.PropertyType;
+			FieldInfo field=member as FieldInfo;
+			if(field!=null)
+				return field.FieldType;
+			MethodInfo method=member as MethodInfo;
+			if(method!=null)
+				return method.ReturnType;
+			return null;
 		}
 
 		public MemberInfo GetReflectedMember()
