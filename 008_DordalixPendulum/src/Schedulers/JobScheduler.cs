@@ -126,6 +126,7 @@ namespace Dordalix.Pendulum.Schedulers
         private readonly IClock clock;
         private readonly long startInstant;
         private bool enabled;
+        private readonly object keysLock = new object();
 
         public TriggerConflictResolution OnTriggerConflict { get; set; } = TriggerConflictResolution.WaitForCycle;
 
@@ -213,7 +214,10 @@ namespace Dordalix.Pendulum.Schedulers
             {
                 // Cyclic task ready to run?
                 if (state.LastExecution + config.Debounce > now && OnTriggerConflict == TriggerConflictResolution.DropCycle)
+                {
+                    store.TryUpdate(key, item.NewState(state.Started, skipUntil + config.Cycle, state.LastExecution, state.ExecutionsCount), item);
                     return;  // drop this cycle
+                }
                 // Advances by exactly one cycle from the anchor, not from now, to avoid drift. If
                 // several cycles were missed, the job catches up on later ticks.
                 newCyclicExecution = skipUntil + config.Cycle;
@@ -271,7 +275,7 @@ namespace Dordalix.Pendulum.Schedulers
             // timing. A new key starts with null state.
             store.AddOrUpdate(key,
                 new JobSchedulerItem<TValue>(config, null),
-                (k, oldValue) => new JobSchedulerItem<TValue>(config, oldValue.State));
+                (k, oldValue) => new JobSchedulerItem<TValue>(config, oldValue.State) { TriggerPending = oldValue.TriggerPending });
             // The key arrays are rebuilt and swapped whole, so ticks iterating the old array are
             // not disturbed.
             UpdateKeys();
@@ -306,8 +310,10 @@ namespace Dordalix.Pendulum.Schedulers
             Dictionary<TKey, TValue> ids = new Dictionary<TKey, TValue>();
             foreach (var k in store.Keys)
             {
-                // The indexer throws if a key is removed between reading Keys and this lookup.
-                ids.Add(k, store[k].Config.Value);
+                // A key removed between reading Keys and this lookup is skipped.
+                JobSchedulerItem<TValue> item;
+                if (store.TryGetValue(k, out item))
+                    ids.Add(k, item.Config.Value);
             }
             return ids;
         }
@@ -325,17 +331,20 @@ namespace Dordalix.Pendulum.Schedulers
 
         private void UpdateKeys()
         {
-            keysHight = store
-                .Where(c => c.Value.Config.Cycle > 50L)
-                .OrderBy(GetPriority)
-                .Select(it => it.Key)
-                .ToArray();
+            lock (keysLock)
+            {
+                keysHight = store
+                    .Where(c => c.Value.Config.Cycle > 50L)
+                    .OrderBy(GetPriority)
+                    .Select(it => it.Key)
+                    .ToArray();
 
-            keysLow = store
-                .Where(c => c.Value.Config.Cycle <= 50L)
-                .OrderBy(GetPriority)
-                .Select(it => it.Key)
-                .ToArray();
+                keysLow = store
+                    .Where(c => c.Value.Config.Cycle <= 50L)
+                    .OrderBy(GetPriority)
+                    .Select(it => it.Key)
+                    .ToArray();
+            }
         }
 
         /// <summary>
