@@ -19,7 +19,7 @@ namespace Dordalix.Pendulum.Timers
         }
 
         /// <summary>
-        /// With no resolution given, uint.MaxValue is passed to timeSetEvent as the resolution.
+        /// With no resolution given, uint.MaxValue is stored and the resolution is clamped to the interval on start.
         /// </summary>
         public MultimediaTimer()
         {
@@ -31,11 +31,10 @@ namespace Dordalix.Pendulum.Timers
             // The cast truncates fractional milliseconds, so a cycle of 0.9 ms becomes an interval
             // of 0.
             var interval = (uint)cycle.TotalMilliseconds;
-            // The result of this call is discarded, so neither the interval nor the resolution
-            // changes.
-            Math.Min(interval, resolution);
+            // The resolution is clamped so it is never larger than the interval.
+            var effectiveResolution = Math.Min(interval, resolution);
 
-            return new MultimediaTicker(interval, resolution, TimerType.Periodic, action);
+            return new MultimediaTicker(interval, effectiveResolution, TimerType.Periodic, action);
         }
 
         private enum TimerType : uint
@@ -51,7 +50,7 @@ namespace Dordalix.Pendulum.Timers
 
             private delegate void MultimediaTimerCallback(uint id, uint msg, ref uint userCtx, uint rsv1, uint rsv2);
             private MultimediaTimerCallback Callback;
-            private readonly System.Runtime.InteropServices.GCHandle GCCallack;
+            private System.Runtime.InteropServices.GCHandle GCCallack;
 
             [DllImport("winmm.dll", EntryPoint = "timeSetEvent", SetLastError = true)]
             [SuppressUnmanagedCodeSecurity]
