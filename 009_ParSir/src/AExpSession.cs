@@ -62,9 +62,9 @@ namespace ParSir
         }
         protected virtual void c_MalformedPacketEvent2(object sender, KaitaiStream.EosReachedArgs e)
         {
-            // The index comes from packets already counted on source 2. For example, after 5
-            // counted packets the recorded index is 4.
-            var index = WitnessedPackets2 - 1;
+            // The index is that of the packet being read on source 2, not yet counted. For
+            // example, after 5 counted packets the recorded index is 5.
+            var index = WitnessedPackets2;
             e.Index = index;
             MalformedIndices2.Add(index);
         }
