@@ -76,11 +76,11 @@ Session started. Please wait for the analysis to complete.";
 
         /// <summary>
         /// Runs on KaitaiStream's static EosEvent and derives the index from packets counted so
-        /// far. For example, 3 counted packets give index 2.
+        /// far. For example, 3 counted packets give index 3, the packet being parsed.
         /// </summary>
         protected virtual void c_MalformedPacketEvent(object sender, KaitaiStream.EosReachedArgs e)
         {
-            var index = WitnessedPackets - 1;
+            var index = WitnessedPackets;
             e.Index = index;
             MalformedIndices.Add(index);
         }
