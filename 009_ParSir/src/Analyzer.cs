@@ -84,7 +84,7 @@ namespace ParSir
 
 
                         }
-                        catch (ArgumentNullException)
+                        catch (Exception e) when (e is ArgumentNullException || e is MemberAccessException)
                         {
                             // Ignore expectations which need special parameters and can't be created with Activator.CreateInstance
                             Serilog.Log.Debug("Analyzer {Expectation} could not be created or requires additional parameters to be provided.", analysisExpectation);
