@@ -739,9 +739,8 @@ namespace ParSir
             {
                 if (f_bitcount)
                     return _bitcount;
-                // Reads DurationIndex under HasDuration, the same token Duration returns, not
-                // BitcountIndex.
-                _bitcount = (string) ((HasDuration ? Tokens[DurationIndex].Tok : "This Event Has No BitCount"));
+                // Reads BitcountIndex under HasBitcount.
+                _bitcount = (string) ((HasBitcount ? Tokens[BitcountIndex].Tok : "This Event Has No BitCount"));
                 f_bitcount = true;
                 return _bitcount;
             }
