@@ -127,9 +127,10 @@ namespace ParSir
             {
                 if (f_spyIndex)
                     return _spyIndex;
-                // PDU and RMSG lines carry one trailing token after the spy flag, so the spy flag
-                // is second-to-last. On all other lines it is the last token.
-                _spyIndex = (int) ((EventType == "PDU" ? Tokens.Count - 2 : (EventType == "RMSG" ? Tokens.Count - 2 : Tokens.Count - 1)));
+                // RMSG lines carry one trailing token after the spy flag, so the spy flag is
+                // second-to-last. PDU lines carry two (frame NS and PDU offset), so it is
+                // third-to-last. On all other lines it is the last token.
+                _spyIndex = (int) ((EventType == "PDU" ? Tokens.Count - 3 : (EventType == "RMSG" ? Tokens.Count - 2 : Tokens.Count - 1)));
                 f_spyIndex = true;
                 return _spyIndex;
             }
@@ -532,9 +533,8 @@ namespace ParSir
             {
                 if (f_dir)
                     return _dir;
-                // Uses the slot check (PDU and RMSG) rather than HasDir, so SCE lines get the
-                // placeholder text even though DirIndex allows 8 for them.
-                _dir = (string) ((HasSlot ? Tokens[(int) (DirIndex)].Tok : "This Event Has No Direction"));
+                // Uses HasDir, so SCE lines read their direction from token 8 as DirIndex gives.
+                _dir = (string) ((HasDir ? Tokens[(int) (DirIndex)].Tok : "This Event Has No Direction"));
                 f_dir = true;
                 return _dir;
             }
@@ -833,8 +833,8 @@ namespace ParSir
             {
                 if (f_frameCrc)
                     return _frameCrc;
-                // Frame CRC is the token just before the spy flag. For PDU that is Count - 3, and
-                // for RMSG Count - 3 as well, because SpyIndex is Count - 2 for both.
+                // Frame CRC is the token just before the spy flag. For PDU that is Count - 4, and
+                // for RMSG Count - 3, because SpyIndex is Count - 3 and Count - 2 respectively.
                 _frameCrc = (string) ((HasPayload ? Tokens[SpyIndex - 1].Tok : "This Event Has Frame Crc"));
                 f_frameCrc = true;
                 return _frameCrc;
