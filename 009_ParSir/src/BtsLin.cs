@@ -123,11 +123,11 @@ namespace ParSir
                     }
                 }
             }
-            // With both flag bits set, every id except Disturbance is read as a transmit response,
-            // including ids above 5.
+            // With both flag bits set, every id except Disturbance and Sleep is read as a transmit
+            // response, including ids above 5.
             if (IsTx) {
                 if (IsResponse) {
-                    if (!(LinMsgId == LinMsgIds.Disturbance)) {
+                    if (!(LinMsgId == LinMsgIds.Disturbance) && !(LinMsgId == LinMsgIds.Sleep)) {
                         __raw_txResponse = m_io.ReadBytesFull();
                         var io___raw_txResponse = new KaitaiStream(__raw_txResponse);
                         _txResponse = new BtsLinTxResponse(io___raw_txResponse, this, m_root);
@@ -135,8 +135,7 @@ namespace ParSir
                 }
             }
             // Sleep is parsed for id 4 whenever at least one flag bit is set, for example 0x44,
-            // 0x84 or 0xC4. With 0xC4 the transmit response branch above has already taken the
-            // body.
+            // 0x84 or 0xC4. The transmit response branch above leaves id 4 to this branch.
             if (!(IsRx)) {
                 if (LinMsgId == LinMsgIds.Sleep) {
                     __raw_sleep = m_io.ReadBytesFull();
