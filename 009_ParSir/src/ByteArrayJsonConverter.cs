@@ -38,6 +38,8 @@ namespace ParSir
         public override byte[] ReadJson(JsonReader reader, Type objectType, byte[] existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
             var hex = (string)reader.Value;
+            if (hex == null)
+                return null;
             return StringToByteArray(hex);
         }
     }
