@@ -86,7 +86,7 @@ namespace ParSir
             }
 
             //After processing, check for full coverage
-            if (this.Buffer1.Count == 0 && this.Buffer2.Count == 0)
+            else if (this.Buffer1.Count == 0 && this.Buffer2.Count == 0)
             {
                 this._met = true;
             }
