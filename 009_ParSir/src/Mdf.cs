@@ -1100,7 +1100,7 @@ namespace ParSir
                     var io___raw_cnAtReference = new KaitaiStream(__raw_cnAtReference[__raw_cnAtReference.Count - 1]);
                     _cnAtReference.Add(new CnAtElementType(io___raw_cnAtReference, this, m_root));
                 }
-                if (M_Parent.DataSection.CnFlags == 12)
+                if ((M_Parent.DataSection.CnFlags & (1u << 12)) != 0)
                 {
                     __raw_cnDefaultX = m_io.ReadBytes(24);
                     var io___raw_cnDefaultX = new KaitaiStream(__raw_cnDefaultX);
@@ -2286,7 +2286,7 @@ namespace ParSir
                 _dzZipParameter = m_io.ReadU4le();
                 _dzOrgDataLength = m_io.ReadU8le();
                 _dzDataLength = m_io.ReadU8le();
-                _dzData = Kaitai.KaitaiStream.BytesTerminate(m_io.ReadBytes(DzDataLength), 0, false);
+                _dzData = m_io.ReadBytes(DzDataLength);
             }
             public string DzOrgBlockType { get { return _dzOrgBlockType; } }
             public byte DzZipType { get { return _dzZipType; } }
@@ -4511,7 +4511,7 @@ namespace ParSir
             }
             private void _read()
             {
-                _dtData = m_io.ReadBytesTerm(0, false, true, true);
+                _dtData = m_io.ReadBytesFull();
             }
             public byte[] DtData { get { return _dtData; } }
             public Mdf M_Root { get { return m_root; } }
