@@ -88,6 +88,7 @@ namespace ParSir
             else if (iTime > _timestamps[id] + 65000000000) // Timeout
             {
                 _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = $"StatusConfig interval greater 60s +/- 5s seconds";
+                _timestamps[id] = iTime;
                 return false;
             }
             else if (iTime < _timestamps[id] + 55000000000) // Hectic sending
@@ -97,7 +98,7 @@ namespace ParSir
             }
             else // good
             {
-                // Only an in-window message advances the baseline for this probe.
+                // An in-window or late message advances the baseline for this probe; an early one does not.
                 _timestamps[id] = iTime;
                 return true;
             }
