@@ -52,7 +52,7 @@ namespace ParSir
             // Non-rs232 entries report 0 symbols and so always pass.
             if (plp.Vdf.First().Type != "rs232") return 0;
 
-            return plp.Vdf.First().Rs232.Count;
+            return plp.Vdf.First().Rs232?.Count ?? 0;
         }
     }
 
@@ -74,7 +74,7 @@ namespace ParSir
             // Only the first VDF entry is counted.
             if (tecmp.Vdf.First().Type != "rs232") return 0;
 
-            return tecmp.Vdf.First().Rs232.Count;
+            return tecmp.Vdf.First().Rs232?.Count ?? 0;
         }
     }
 }
