@@ -66,7 +66,9 @@ namespace ParSir
             if (ptp.DelayResp.ReqPortIdentity == null) return true;
             // The comparison uses the response's UDP destination port, not ReqPortIdentity; the
             // report prints ReqPortIdentity as the packet value.
-            if (_prevReqPortId == Utilities.GetUdpPacket(p1).DstPort) return true;
+            var respUdp = Utilities.GetUdpPacket(p1);
+            if (respUdp == null) return true;
+            if (_prevReqPortId == respUdp.DstPort) return true;
             _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = $"Error on PortIdentity: Previous: {_prevReqPortId}, Packet value: {ptp.DelayResp.ReqPortIdentity}";
             return false;
         }
