@@ -66,9 +66,9 @@ namespace ParSir
             // A DelayReq seen before any master message cannot be judged and passes.
             if ((_srcMac == null || _srcMac.Length == 0) && _srcPort == 0) return true;
 
-            // It passes only when both the MAC and the source port differ; a match on either one
+            // It passes when either the MAC or the source port differs; a match on both
             // is reported.
-            if (!_srcMac.SequenceEqual(cP.Ether.Header.SrcMac) && _srcPort != ptp.Header.SrcPort) return true;
+            if (!_srcMac.SequenceEqual(cP.Ether.Header.SrcMac) || _srcPort != ptp.Header.SrcPort) return true;
             _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = $"DelayReq sender same as master: Master MAC: {_srcMac}, DelayReq MAC: {cP.Ether.Header.SrcMac}. Master srcPort: {_srcPort}, DelayReq srcPort: {ptp.Header.SrcPort}";
             return false;
         }
