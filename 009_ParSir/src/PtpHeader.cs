@@ -119,9 +119,9 @@ public class PtpHeader : KaitaiStruct
         // two-step, unicast, profile bits, security), the second carries 1 to 32 (leap, UTC,
         // timescale, traceability).
         _flags = m_io.ReadU2be();
-        // Read as a big-endian IEEE double; the eight bytes are not scaled, so the value is not a
-        // nanosecond count.
-        _correction = m_io.ReadF8be();
+        // Read as a big-endian signed 64-bit integer of scaled nanoseconds and held as a double;
+        // the value is not divided down to a plain nanosecond count.
+        _correction = m_io.ReadS8be();
         _reserved2 = m_io.ReadU4be();
         _clockIdentity = m_io.ReadBytes(8);
         // Together with the 8-byte clock identity just before it, this forms the 10-byte port
