@@ -85,6 +85,7 @@ namespace ParSir
     public class PtpHeaderCheck4 : AnalysisExpectation
     {
         private byte _subdomainNumber;
+        private bool _hasSubdomainNumber;
 
         public PtpHeaderCheck4() :
             base(new Filter(p1 => ((IPcapPacket)p1).Ether), "PtpHeaderCheck", "PtpHeaderCheck4", "All messages should have the same DomainNumber")
@@ -96,10 +97,10 @@ namespace ParSir
             Ptp ptp = Utilities.GetPtpPacket(p1);
             if (ptp == null) return true;
 
-            // Zero means no domain is stored yet, so domain 0 is never held as the reference; a
-            // later different nonzero domain becomes the reference in its place.
-            if (_subdomainNumber == 0)
+            // The first message's domain, including domain 0, becomes the reference.
+            if (!_hasSubdomainNumber)
             {
+                _hasSubdomainNumber = true;
                 _subdomainNumber = ptp.Header.SubdomainNumber;
                 return true;
             }
@@ -128,11 +129,10 @@ namespace ParSir
 
             IPcapPacket cP = (IPcapPacket)p1;
             byte[] multicastAddress = { 224, 0, 1, 129 };
-            // For the multicast destination the result is the Unicast flag itself, so a set flag
-            // passes and a clear flag fails, with no report entry.
-            if (cP.Ether.Ipv4.DstIp.SequenceEqual(multicastAddress)) return ptp.Header.Unicast;
-            // For any other destination, a clear flag passes and a set flag is reported.
-            if (!ptp.Header.Unicast) return true;
+            // For the multicast destination the Unicast flag must be clear.
+            bool isMulticast = cP.Ether.Ipv4.DstIp.SequenceEqual(multicastAddress);
+            // For any other destination the flag must be set; a mismatch is reported.
+            if (ptp.Header.Unicast != isMulticast) return true;
             string[] stringDstAddress = Array.ConvertAll<byte, string>(cP.Ether.Ipv4.DstIp, element => Convert.ToString(element, 10));
             _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = $"Unicast Flag Error: UnicastFlag: {ptp.Header.Unicast} , DestAddress: {string.Join(".", stringDstAddress)}";
             return false;
