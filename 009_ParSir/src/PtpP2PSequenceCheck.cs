@@ -89,10 +89,10 @@ namespace ParSir
                 // number.
                 int auxMessageId = (int)_detectedPdelayResp + 1;
                 _detectedPdelayResp = null;
-                // After a one-step PdelayResp, the next message fails only if it is another
-                // PdelayResp.
-                if (ptp.PdelayResp == null) return true;
-                _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = $"PdelayResp message by PdelayResp: PdelayResp Message ID: {auxMessageId}, Current Message ID: {p1.IndexOnSource + 1}, Current Message Type: {ptp.Header.MessageId}";
+                // After a one-step PdelayResp, the next message fails only if it is a
+                // PdelayRespFollowUp.
+                if (ptp.PdelayRespFollowUp == null) return true;
+                _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = $"PdelayResp message followed by PdelayRespFollowUp: PdelayResp Message ID: {auxMessageId}, Current Message ID: {p1.IndexOnSource + 1}, Current Message Type: {ptp.Header.MessageId}";
                 return false;
             }
 
