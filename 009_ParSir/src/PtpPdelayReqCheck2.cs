@@ -5,6 +5,7 @@ namespace ParSir
     public class PtpPdelayReqCheck2 : AnalysisExpectation
     {
         private ushort _previousSeqId;
+        private bool _hasPreviousSeqId;
 
         /// <summary>
         /// The filter only selects Ethernet packets; non-PTP frames are skipped inside Run.
@@ -28,12 +29,15 @@ namespace ParSir
             }
 
             // The previous value is taken before the field is overwritten, so a failing packet
-            // still becomes the baseline for the next one. The field starts at 0, so a first
-            // PdelayReq with SeqId 0 fails.
+            // still becomes the baseline for the next one. The first PdelayReq only sets the
+            // baseline, and the comparison allows the 16-bit counter to wrap around.
             var previous = _previousSeqId;
+            var hadPrevious = _hasPreviousSeqId;
             _previousSeqId = ptp.Header.SeqId;
+            _hasPreviousSeqId = true;
+            var delta = (ushort)(ptp.Header.SeqId - previous);
 
-            if (ptp.Header.SeqId <= previous)
+            if (hadPrevious && (delta == 0 || delta >= 0x8000))
             {
                 _report["Wireshark_ID: " + (p1.IndexOnSource + 1)] = $"SeqId not increased: Previous: {previous}, Current: {ptp.Header.SeqId}";
                 return false;
