@@ -54,7 +54,14 @@ namespace ParSir
 
             // The response's UDP destination port is compared, not the ReqPortIdentity field; that
             // field only has to be non-null and appears in the message text.
-            if (_prevReqPortId == Utilities.GetUdpPacket(p1).DstPort)
+            var respUdpPacket = Utilities.GetUdpPacket(p1);
+
+            if (respUdpPacket == null)
+            {
+                return true;
+            }
+
+            if (_prevReqPortId == respUdpPacket.DstPort)
             {
                 return true;
             }
