@@ -52,7 +52,9 @@ namespace ParSir
             }
 
             // The port is compared at the UDP layer; ReqPortIdentity is only reported.
-            if (_prevReqPortId == Utilities.GetUdpPacket(p1).DstPort)
+            var followUpUdp = Utilities.GetUdpPacket(p1);
+
+            if (followUpUdp == null || _prevReqPortId == followUpUdp.DstPort)
             {
                 return true;
             }
