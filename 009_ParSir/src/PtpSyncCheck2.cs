@@ -4,6 +4,7 @@ namespace ParSir
     public class PtpSyncCheck2 : AnalysisExpectation
     {
         private ushort _previousSeqId;
+        private bool _hasPreviousSeqId;
 
         public PtpSyncCheck2() : base(new Filter(p1 =>((IPcapPacket) p1).Ether), "PtpSyncCheck", "PtpSyncCheck2", "A new Sync message increases the sequenceID")
         {
@@ -23,12 +24,14 @@ namespace ParSir
                 return true;
             }
 
-            // The baseline moves even on failure. It starts at 0, so a first Sync with SeqId 0
-            // fails, and a wrap from 65535 to 0 also fails.
+            // The baseline moves even on failure. The first Sync only sets the baseline,
+            // and a wrap from 65535 to 0 counts as an increase.
             var previous = _previousSeqId;
+            var hasPrevious = _hasPreviousSeqId;
             _previousSeqId = ptp.Header.SeqId;
+            _hasPreviousSeqId = true;
 
-            if (ptp.Header.SeqId <= previous)
+            if (hasPrevious && ptp.Header.SeqId <= previous && !(previous == ushort.MaxValue && ptp.Header.SeqId == 0))
             {
                 _report["Wireshark_ID: " + (p1.IndexOnSource + 1)] = $"SeqId not increased: Previous: {previous}, Current: {ptp.Header.SeqId}";
                 return false;
