@@ -8,9 +8,14 @@ namespace ParSir
         /// The filter needs an IPv4/UDP packet, so only traffic carried over UDP is checked.
         /// </summary>
         public PtpDestPortNumber(string category, string name, PtpHeader.PtpMessageTypes ptpType) :
-            base(new Filter((p1) => ((IPcapPacket)p1).Ether.Ipv4.Udp), category, name, $"UDP header with the following destination port number: 319")
+            base(new Filter((p1) => ((IPcapPacket)p1).Ether.Ipv4.Udp), category, name, $"UDP header with the following destination port number: {ExpectedPort(ptpType)}")
         {
             _ptpType = ptpType;
+        }
+
+        private static int ExpectedPort(PtpHeader.PtpMessageTypes type)
+        {
+            return (type == PtpHeader.PtpMessageTypes.FollowUp || type == PtpHeader.PtpMessageTypes.DelayResp) ? 320 : 319;
         }
 
         public override bool Run(IPacket p1)
@@ -22,11 +27,12 @@ namespace ParSir
             if (ptp.Header.MessageId != (int)_ptpType) return true;
 
             IPcapPacket ipp = (IPcapPacket)p1;
-            // Every one of the message types given here is held to port 319, with no special case
-            // for the general messages.
-            if (ipp.Ether.Ipv4.Udp.DstPort == 319) return true;
+            // Event messages are held to port 319 and the general messages
+            // (Follow_Up, Delay_Resp) to port 320.
+            int port = ExpectedPort(_ptpType);
+            if (ipp.Ether.Ipv4.Udp.DstPort == port) return true;
 
-            _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = $"Destination port  != 319";
+            _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = $"Destination port  != {port}";
             return false;
         }
     }
