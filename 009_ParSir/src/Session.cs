@@ -89,9 +89,10 @@ namespace ParSir
                 if (filter.Display != null)
                 {
                     exists = true;
+                    break;
                 }
 
-                // But as soon as we see one that doesn't, we're screwed
+                // One without a display does not decide the outcome on its own
                 else
                 {
                     exists = false;
