@@ -21,9 +21,9 @@ namespace ParSir
             }
 
             // The counter has to rise by exactly one each packet; a gap fails.
-            if (_tecmpCounter+1 == packet.Ether.Tecmp.Counter)
+            if (((_tecmpCounter + 1) & 0xFFFF) == packet.Ether.Tecmp.Counter)
             {
-                _tecmpCounter++;
+                _tecmpCounter = packet.Ether.Tecmp.Counter;
                 return true;
             }
 
