@@ -25,8 +25,8 @@ namespace ParSir
             var cmId = GetId(plpPacket);
             var timestamps = GetTimeStamps(plpPacket);
             // On first sight of an ID, the first timestamp seeds the store, so that frame compares
-            // against itself. First() throws if there are no frames.
-            if (!_timestampStore.ContainsKey(cmId)) _timestampStore[cmId] = timestamps.First();
+            // against itself. A packet without frames does not seed the store.
+            if (!_timestampStore.ContainsKey(cmId) && timestamps.Any()) _timestampStore[cmId] = timestamps.First();
 
             foreach (var t in timestamps)
             {
