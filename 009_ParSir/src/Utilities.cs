@@ -84,8 +84,8 @@ namespace ParSir
             { "ether.bts.chan.compo", "Ether.Btsevo.Payload/BtsChan.Payload/Compo" },
             { "ether.bts.chan", "Ether.Btsevo.Payload/BtsChan" },
             { "ether.bts", "Ether.Btsevo" },
-            { "ether.plp.can", "Ether.Plp.Vdf.Can" },
             { "ether.plp.canfd", "Ether.Plp.Vdf.CanFd" },
+            { "ether.plp.can", "Ether.Plp.Vdf.Can" },
             { "ether.plp.lin", "Ether.Plp.Vdf.Lin" },
             { "ether.plp.flexray", "Ether.Plp.Vdf.Flexray" },
             { "ether.plp.eth", "Ether.Plp.Vdf.Ethernet" },
@@ -95,8 +95,8 @@ namespace ParSir
             { "ether.plp.user_event", "Ether.Plp.Vdf.UserEvent" },
             { "ether.plp", "Ether.Plp" },
             { "ether.ptp", "Ether.Ptp" },
-            { "ether.tecmp.can", "Ether.Tecmp.Vdf.Can" },
             { "ether.tecmp.canfd", "Ether.Tecmp.Vdf.CanFd" },
+            { "ether.tecmp.can", "Ether.Tecmp.Vdf.Can" },
             { "ether.tecmp.lin", "Ether.Tecmp.Vdf.Lin" },
             { "ether.tecmp.flexray", "Ether.Tecmp.Vdf.Flexray" },
             { "ether.tecmp.eth", "Ether.Tecmp.Vdf.Ethernet" },
@@ -129,10 +129,10 @@ namespace ParSir
         public static string GetTimestamp(uint sec, uint usec)
         {
             // Only the hour, minute and second of the day are shown; whole days are dropped, and
-            // usec is printed as-is after the comma.
+            // usec is printed as milliseconds after the comma.
             var tmp = (sec * 1000L);
             TimeSpan t = TimeSpan.FromMilliseconds(tmp);
-            string timestamp = string.Format("{0:D2}:{1:D2}:{2:D2},{3:D3}", t.Hours, t.Minutes, t.Seconds, usec);
+            string timestamp = string.Format("{0:D2}:{1:D2}:{2:D2},{3:D3}", t.Hours, t.Minutes, t.Seconds, usec / 1000);
 
             return timestamp;
         }
@@ -181,10 +181,10 @@ namespace ParSir
                 var epb = (Pcapng.EnhancedPacketBlock)packet;
 
                 // The pcapng timestamp is split into whole seconds and a fractional part, each
-                // scaled to microseconds; Convert.ToUInt64 rounds rather than truncates, so the
-                // fraction can go negative near half a second.
-                tmp = Convert.ToUInt64(epb.Timestamp) * 1000000;
-                tmp += Convert.ToUInt64(1000000 * (epb.Timestamp - Convert.ToUInt64(epb.Timestamp)));
+                // scaled to microseconds; the seconds are floored so the fraction stays
+                // non-negative.
+                tmp = Convert.ToUInt64(Math.Floor(epb.Timestamp ?? 0)) * 1000000;
+                tmp += Convert.ToUInt64(1000000 * (epb.Timestamp - Convert.ToUInt64(Math.Floor(epb.Timestamp ?? 0))));
                 
             }
             return tmp;
@@ -211,7 +211,7 @@ namespace ParSir
             {
                 var epb = (Pcapng.EnhancedPacketBlock)packet;
 
-                tmp = Convert.ToUInt32(epb.Timestamp);
+                tmp = Convert.ToUInt32(Math.Floor(epb.Timestamp ?? 0));
             }
             return tmp;
         }
