@@ -30,9 +30,9 @@ namespace VelbeVik.Utilities
             for (int i = 0; i < fileList.Length; i++)
             {
                 string fileName = (string)fileList.GetValue(i);
-                // With checkif true only files already present in the target are overwritten; with
+                // With checkif true every file is copied and existing ones are overwritten; with
                 // false only missing ones are copied.
-                if (File.Exists(fileName.Replace(dirFrom, dirTo)) == checkif)
+                if (checkif || !File.Exists(fileName.Replace(dirFrom, dirTo)))
                     File.Copy(fileName, fileName.Replace(dirFrom, dirTo), true);
             }
             // Recursion keeps the same checkif rule at every depth; Replace swaps every occurrence
