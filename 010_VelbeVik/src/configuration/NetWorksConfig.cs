@@ -14,14 +14,14 @@ namespace configuration
     public class GatewayConfiguration : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// Each backing field starts at the CLR zero value, not at the value named in the
-        /// DefaultValue attribute on its property.
+        /// Each backing field starts at the value named in the DefaultValue attribute on its
+        /// property.
         /// </summary>
         private uint _port;
-        private uint _targetIpAddress;
-        private bool _communicationMode;
+        private uint _targetIpAddress = 0xffffffff;
+        private bool _communicationMode = true;
         private ulong _targetMacAddress;
-        private uint _etherType;
+        private uint _etherType = 0xffffffff;
         private global::ProtoBuf.IExtension extensionObject;
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace configuration
 
         /// <summary>
         /// protobuf-net skips a member whose value equals its DefaultValue. So 0xffffffff is never
-        /// written, and a read leaves the field at its initial value of 0, not 0xffffffff.
+        /// written, and a read leaves the field at its initial value of 0xffffffff.
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute((int)2, IsRequired = false, Name = @"targetIpAddress", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(0xffffffff)]
@@ -59,7 +59,7 @@ namespace configuration
 
         /// <summary>
         /// True is the declared default, so only false is written. When the field is absent, a read
-        /// leaves it at false, the CLR default.
+        /// leaves it at true, its initial value.
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute((int)3, IsRequired = false, Name = @"communicationMode", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(true)]
@@ -101,7 +101,7 @@ namespace configuration
     [global::ProtoBuf.ProtoContractAttribute(Name = @"SyncCanFrame")]
     public class SyncCanFrame : global::ProtoBuf.IExtensible
     {
-        private uint _id;
+        private uint _id = 0xffffffff;
         private uint _cycleTimeMs;
         private uint _busNumber;
         private global::ProtoBuf.IExtension extensionObject;
@@ -117,7 +117,7 @@ namespace configuration
 
         /// <summary>
         /// With 0xffffffff as the declared default, that value is omitted on write. A missing id
-        /// reads back as 0.
+        /// reads back as 0xffffffff.
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute((int)1, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(0xffffffff)]
@@ -155,14 +155,14 @@ namespace configuration
     [global::ProtoBuf.ProtoContractAttribute(Name = @"EthCanFilter")]
     public class EthCanFilter : global::ProtoBuf.IExtensible
     {
-        private uint _sourceIpAddress;
-        private uint _targetIpAddress;
-        private uint _outerVlan;
-        private uint _serviceId;
-        private uint _eventId;
-        private uint _bitOffset;
-        private uint _bitLength;
-        private uint _canId;
+        private uint _sourceIpAddress = 0xffffffff;
+        private uint _targetIpAddress = 0xffffffff;
+        private uint _outerVlan = 0xffffffff;
+        private uint _serviceId = 0xffffffff;
+        private uint _eventId = 0xffffffff;
+        private uint _bitOffset = 0xffffffff;
+        private uint _bitLength = 0xffffffff;
+        private uint _canId = 0xffffffff;
         private global::ProtoBuf.IExtension extensionObject;
 
         /// <summary>
@@ -174,9 +174,9 @@ namespace configuration
         }
 
         /// <summary>
-        /// Every member here declares 0xffffffff as its default but starts at 0. A filter built in
-        /// code therefore writes all eight fields, while one read from data keeps 0 for any field
-        /// that was left out.
+        /// Every member here declares 0xffffffff as its default and starts at it. A filter built in
+        /// code writes only the fields set to other values, and one read from data keeps 0xffffffff
+        /// for any field that was left out.
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute((int)1, IsRequired = false, Name = @"sourceIpAddress", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(0xffffffff)]
@@ -301,7 +301,7 @@ namespace configuration
         private VlanTable _vlanTable;
         private string _description;
         private bool _camPower;
-        private bool _hostNotSleep;
+        private bool _hostNotSleep = true;
         private Logging _logging;
         private bool _ieee8021q;
         private bool _doubleTagging;
@@ -364,8 +364,8 @@ namespace configuration
         }
 
         /// <summary>
-        /// Declared default is true but the field starts false. A false value is always written,
-        /// and a missing field reads as false.
+        /// Declared default is true and the field starts true. A false value is always written,
+        /// and a missing field reads as true.
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute((int)6, IsRequired = false, Name = @"hostNotSleep", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(true)]
