@@ -42,10 +42,10 @@ namespace configurationMG412
       
       
 		/// <summary>
-		/// The field starts null while DefaultValue says "Default", so a fresh instance does not
-		/// match its declared default and a null description is simply not written.
+		/// The field starts as "Default", matching DefaultValue, so a fresh instance matches its
+		/// declared default and a null description is simply not written.
 		/// </summary>
-		private string _description;
+		private string _description = "Default";
 		[ProtoMember(3, IsRequired = false, Name=@"description", DataFormat = DataFormat.Default)]
 		[DefaultValue("Default")]
 		public string description
