@@ -818,6 +818,15 @@ namespace PelraFen.BusinessTestCaseLibrary
 
                     destPath = GetFilePath();
 
+                    if (string.IsNullOrEmpty(destPath))
+                    {
+                        if (TestProject == null || string.IsNullOrEmpty(TestProject.DirectoryName))
+                        {
+                            return false;
+                        }
+                        destPath = Path.Combine(TestProject.getDirectoryFilePath(), string.Format("{0}{1}", name, IInterpreter.FileExtention));
+                    }
+
                     if (File.Exists(srcPath))
                     {
                         // File.Copy throws if a script of that name already exists in the
