@@ -43,7 +43,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             {
                 // Bit 0x40 of the service byte marks a reply; a missing service byte reads as not
                 // a reply rather than null.
-                return !((service_id & 0x40) == 0x0);
+                return (service_id.GetValueOrDefault() & 0x40) != 0x0;
             }
             set
             {
