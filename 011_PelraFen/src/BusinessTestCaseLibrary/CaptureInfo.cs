@@ -119,7 +119,9 @@ namespace PelraFen.BusinessTestCaseLibrary
             // The VLAN header length shifts the start of the TECMP and ASAM-CMP headers.
             var vLanSize = DecodeVlan(new ArraySegment<byte>(capturedData.data)).HeaderLength;
 
-            var etherType = extract(data, 12, (ushort)0);
+            if (data.Length < 14 + vLanSize) return info;
+
+            var etherType = extract(data, 12 + vLanSize, (ushort)0);
 
             // Only EtherTypes listed in GatewayType are decoded as gateway frames. Any other
             // Ethernet frame keeps the capture's own direction and counter.
@@ -139,11 +141,11 @@ namespace PelraFen.BusinessTestCaseLibrary
             if (etherType == 0x2090 || etherType == 0x99FE)
             {
                 // Byte 14 is read to pick the format, so the frame must reach it.
-                if (data.Length < 15) return info;
+                if (data.Length < 15 + vLanSize) return info;
 
                 // Both EtherTypes share this path, and byte 14 decides the format: a nonzero byte
                 // goes to the ASAM-CMP decoder, zero goes to TECMP.
-                if (capturedData.data[14] != 0)
+                if (capturedData.data[14 + vLanSize] != 0)
                 {
                     return DecodeAsamCmp(data, info, vLanSize);
                 }
