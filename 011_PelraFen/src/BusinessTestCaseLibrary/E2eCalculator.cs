@@ -41,11 +41,11 @@ namespace PelraFen.BusinessTestCaseLibrary
             // inputBytes, when given, replaces payload as the hashed source, but any writes still
             // go to payload.
             Span<byte> data = inputBytes ?? payload;
-            int dataLength = e2e.data_length ?? data.Length;
+            int dataLength = e2e.data_length ?? data.Length - (int)(signalGroupPosition / 8);
             string profile = E2EUtils.GetProfile(e2e);
             // Returns null rather than throwing when the profile is unknown or the buffer is
             // shorter than the CRC, the counter or the declared data length.
-            if (!IsValidE2eInfo(crcSig, counterSig, data, dataLength, profile)) return null;
+            if (!IsValidE2eInfo(crcSig, counterSig, data, (int)(signalGroupPosition / 8) + dataLength, profile)) return null;
 
             // Will slice data to the correct offset and length
             data = data.Slice((int)(signalGroupPosition / 8), dataLength);
@@ -139,7 +139,8 @@ namespace PelraFen.BusinessTestCaseLibrary
                     break;
 
                 case '4':
-                    // Profile 4 falls back to payload, but profile 7 below gets no fallback.
+                    // Profile 4 falls back to payload; profile 7 below then hashes the payload
+                    // without its CRC field.
                     if (inputBytes == null)
                         inputBytes = payload;
                     crc = AutosarCrcs.Profile4(ExcludeCrcBytes(true, inputBytes, crcSignalOffset).ToArray());
@@ -156,7 +157,9 @@ namespace PelraFen.BusinessTestCaseLibrary
                     break;
 
                 case '7':
-                    crc = AutosarCrcs.Profile7(ExcludeCrcBytes(false, inputBytes, crcSignalOffset).ToArray());
+                    crc = AutosarCrcs.Profile7(inputBytes != null
+                        ? ExcludeCrcBytes(false, inputBytes, crcSignalOffset).ToArray()
+                        : payload.Take(crcSignalOffset).Concat(payload.Skip(crcSignalOffset + 8)).ToArray());
                     break;
 
                 default:
