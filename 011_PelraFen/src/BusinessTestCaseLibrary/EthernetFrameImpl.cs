@@ -220,8 +220,8 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             var net = (IEthernetFrame)this.clone_default();
             // The tag is cloned separately so the copy does not share the same tag object as this
-            // frame; this also requires vlan_tag to be non-null.
-            var vlan = (IVlan)this.vlan_tag.Clone();
+            // frame; a null tag stays null in the copy.
+            var vlan = (IVlan)this.vlan_tag?.Clone();
             
             net.vlan_tag = vlan;
             
@@ -244,9 +244,9 @@ namespace PelraFen.BusinessTestCaseLibrary
                     destination.GetAddressBytes(),
                     source.GetAddressBytes()
                 }.ToList());
-            // vlan_tag is dereferenced without a check here, so this requires a tag object to be
-            // set before bytes are built.
-            result.AddRange(vlan_tag.GetLayerBytes(senderDevice));
+            // Tag bytes are written only when a tag object is set; untagged frames omit them.
+            if (vlan_tag != null)
+                result.AddRange(vlan_tag.GetLayerBytes(senderDevice));
             // The type is written big-endian, high byte first; for example 0x86DD gives 0x86 then
             // 0xDD.
             result.Add(new byte[]{
