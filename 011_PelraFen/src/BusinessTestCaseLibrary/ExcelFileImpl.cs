@@ -68,12 +68,13 @@ namespace PelraFen.BusinessTestCaseLibrary
             try
             {
                 // Writes back to the file the workbook was loaded from. A failure is logged to
-                // Trace and not rethrown, so callers cannot tell whether the save succeeded.
+                // Trace and rethrown, so callers can tell whether the save succeeded.
                 workbook.Save();
             }
             catch (Exception e)
             {
                 Trace.TraceError(e.ToString());
+                throw;
             }
         }
 
@@ -956,9 +957,9 @@ namespace PelraFen.BusinessTestCaseLibrary
                 if (workbook != null)
                 {
                     worksheet = workbook.Worksheet(WorksheetName);
-                    // On an empty sheet LastRowUsed returns null. The resulting exception is
-                    // caught, and the method returns -1.
-                    firstFreeRow = worksheet.LastRowUsed().RowNumber() + 1;
+                    // On an empty sheet LastRowUsed returns null, and the first free row is 1.
+                    var lastRowUsed = worksheet.LastRowUsed();
+                    firstFreeRow = lastRowUsed == null ? 1 : lastRowUsed.RowNumber() + 1;
                 }
                 else
                 {
@@ -968,7 +969,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             catch (Exception e)
             {
                 Trace.TraceError(e.ToString());
-                // The value -1 signals any failure: no workbook, unknown sheet, or empty sheet.
+                // The value -1 signals any failure: no workbook or unknown sheet.
                 firstFreeRow = -1;
             }
             return firstFreeRow;
