@@ -93,9 +93,9 @@ public class FollowUpTlv : IFollowUpTlv
 			{
 				return null;
 			}
-			// Reads four bytes at 14..17 and shifts off the lowest byte, which belongs to the next
-			// field, leaving the three-byte value. This is why the length check is 17 and not 18.
-			return MessageEncoderUtilImpl.extract(message.payload, 14, 0u) >> 8;
+			// Reads the three bytes at 14..16: the high byte at 14 and the low 16 bits at 15..16,
+			// so no byte of the next field is read. This is why the length check is 17.
+			return ((uint)message.payload[14] << 16) | MessageEncoderUtilImpl.extract(message.payload, 15, (ushort)0);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
@@ -119,9 +119,9 @@ public class FollowUpTlv : IFollowUpTlv
 			{
 				return null;
 			}
-			// Same three-byte trick as organization_id: reads 17..20 and shifts off byte 20, which
+			// Same three-byte read as organization_id: reads 17..19 and leaves byte 20, which
 			// is the first byte of the rate offset.
-			return MessageEncoderUtilImpl.extract(message.payload, 17, 0u) >> 8;
+			return ((uint)message.payload[17] << 16) | MessageEncoderUtilImpl.extract(message.payload, 18, (ushort)0);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
