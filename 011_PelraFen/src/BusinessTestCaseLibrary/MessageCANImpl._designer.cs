@@ -248,12 +248,11 @@ namespace PelraFen.BusinessTestCaseLibrary
 			{
 				text += ProtectedStrings.Get(48622);
 				int i = 0;
-				// Bytes are listed up to the header length, not the payload length, so a header
-				// length above the payload size would index past its end.
-				while (i < (int)this.can_header.length)
+				// Bytes are listed up to the header length, but never past the end of the payload.
+				while (i < (int)this.can_header.length && i < this.payload.Length)
 				{
 					text = text + ProtectedStrings.Get(3288) + this.payload[i].ToString(ProtectedStrings.Get(3308));
-					if (i < (int)this.can_header.length - 1)
+					if (i < (int)this.can_header.length - 1 && i < this.payload.Length - 1)
 					{
 						text += ProtectedStrings.Get(526);
 					}
