@@ -330,7 +330,8 @@ namespace PelraFen.BusinessTestCaseLibrary
                     // first.
                     if (typeInfo.HasFlag(DltTypeInfos.FIXP))
                     {
-                        factor = BitConverter.ToSingle(payload, position);
+                        var factorBits = Parser.ToInt32(payload, position);
+                        factor = *(float*)&factorBits;
                         position += 4;
 
                         // The fixed-point offset is never narrower than 32 bits. A 16-bit value
@@ -351,10 +352,10 @@ namespace PelraFen.BusinessTestCaseLibrary
 
                     if (factor.HasValue && offset.HasValue)
                     {
-                        // The scaled value is (raw + offset) * factor. For example, raw 10, offset
-                        // -2 and factor 0.5 give 4. Decimal arithmetic keeps the factor from
+                        // The scaled value is raw * factor + offset. For example, raw 10, offset
+                        // -2 and factor 0.5 give 3. Decimal arithmetic keeps the factor from
                         // adding binary rounding noise to the printed text.
-                        argument.Append((decimal)(rawNumber + offset.Value) * (decimal)factor.Value);
+                        argument.Append((decimal)rawNumber * (decimal)factor.Value + (decimal)offset.Value);
                     }
                     else
                     {
