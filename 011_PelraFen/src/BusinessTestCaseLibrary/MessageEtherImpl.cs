@@ -146,9 +146,9 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             get
             {
-                // The getter never returns null, so the null checks in validate, validate_toSend
-                // and match_mac_destination that read this property never throw or return false.
-                return _macAddressDestination ?? "0.0.0.0";
+                // The getter returns null when no address is set, so the null checks in validate,
+                // validate_toSend and match_mac_destination detect a missing destination.
+                return _macAddressDestination;
             }
             set
             {
@@ -602,7 +602,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         /// The filter uses the source getter, so with no address set it filters on the sender
         /// device address.
         /// </summary>
-        protected override IFilter NewReceiveFilter() => new PcapFilter($"src host {mac_address_source}");
+        protected override IFilter NewReceiveFilter() => new PcapFilter($"ether src {mac_address_source}");
 
         public override List<byte[]> GetLayerBytes(INetworkHardwareDevice senderDevice)
         {
@@ -615,8 +615,8 @@ namespace PelraFen.BusinessTestCaseLibrary
             source = Tools.ParseMacAddress(this.mac_address_source)
                 ?? senderDevice?.MacAddress
                 ?? Tools.ParseMacAddress("00:00:00:00:00:00");
-            // The destination getter never returns null here, so this parse gets either the set
-            // address or the getter's fallback value.
+            // The destination getter returns null when no address is set; send validates this
+            // before building the frame.
             destination = Tools.ParseMacAddress(this.mac_address_destination);
             etherType = (ushort)this.ether_type;
 
