@@ -57,13 +57,6 @@ public partial class MessageHttpImpl : MessageInternetApplication<IMessageHttp>,
     [MethodImpl(NoInlining)]
     public override string ToString()
     {
-        // An "HTTP/1.1" protocol string short-circuits formatting, so the status line and request
-        // line are never shown for it.
-        if (http_protocol == "HTTP/1.1")
-        {
-            return http_protocol;
-        }
-
         int? num = status_code;
         // A set status code marks a response and gives the status-line form; otherwise the
         // request-line form "method uri protocol" is used.
