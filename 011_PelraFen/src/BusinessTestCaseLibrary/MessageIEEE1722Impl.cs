@@ -354,7 +354,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             // delta_time is in the units of msg.timestamp. For example, timestamps 1000 and 1350
             // give 350. This is compared with the value from set_acceptable_delta_time.
             delta_time = (double)(msg.timestamp - last_Delta_time);
-            if (delta_time > acceptable_delta_time || (timestamp - last_Delta_time) > 0)
+            if (delta_time > acceptable_delta_time)
             {
                 last_Delta_time = msg.timestamp;
                 return false;
@@ -392,7 +392,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                 frameNumberDict[msg.ethernet_header.mac_address_source] = (int)new_frame_counter;
                 return true;
             }
-            else if (new_frame_counter == last_frame_counter + 1)
+            else if (new_frame_counter == (last_frame_counter + 1) % 256)
             {
                 frameNumberDict[msg.ethernet_header.mac_address_source] = (int)new_frame_counter;
                 return true;
@@ -439,7 +439,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                 return true;
             }
 
-            if (message.seq_number > seqNumberDict[message.ethernet_header.mac_address_source])
+            if (message.seq_number >= seqNumberDict[message.ethernet_header.mac_address_source])
             {
                 // Without a wrap the gap is the plain difference. For example, stored 10 and
                 // received 14 give 4. A repeated number lands here with 0.
