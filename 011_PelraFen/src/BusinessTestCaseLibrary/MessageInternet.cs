@@ -96,9 +96,10 @@ public abstract class MessageInternetApplication<TMessage> : MessageInternet<TMe
                                            : new IPPacketImpl();
 
             // The new header takes over the old header's parent and payload so that it sits in the
-            // same place in the chain; no other field of the old header is assigned here.
-            new_header.ParentPacket = header.ParentPacket;
-            new_header.PayloadPacket = header.PayloadPacket;
+            // same place in the chain; no other field of the old header is assigned here. With no
+            // old header, the new one goes right above this message's transport layer.
+            new_header.ParentPacket = header != null ? header.ParentPacket : ParentPacket?.ParentPacket;
+            new_header.PayloadPacket = header != null ? header.PayloadPacket : ParentPacket;
 
             NotifyPropertyChanged(nameof(network_protocol));
             NotifyPropertyChanged(nameof(ip_header));
