@@ -146,7 +146,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             // Matches only packets whose destination is this message's source address.
             return new PcapFilter(FilterBuilder
-                .With("ip proto 0x86dd")
+                .With("ip6")
                 .AndDstNet(ip_header.ip_address_source)
                 .ToString());
         }
