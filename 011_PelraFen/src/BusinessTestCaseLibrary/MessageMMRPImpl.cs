@@ -96,7 +96,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             // The filter swaps addresses relative to this message: frames are accepted only if
             // their source is this message's destination and their destination is this message's
             // source, so replies to the sent frame are captured rather than the frame itself.
-            return new PcapFilter((FilterBuilder.With("ether proto 0x" + 35062.ToString()).AndSrcEther(this.ethernet_header.mac_address_destination).AndDstEther(this.ethernet_header.mac_address_source)).ToString());
+            return new PcapFilter((FilterBuilder.With("ether proto 0x" + 35062.ToString("X")).AndSrcEther(this.ethernet_header.mac_address_destination).AndDstEther(this.ethernet_header.mac_address_source)).ToString());
         }
     }
 
@@ -236,17 +236,17 @@ namespace PelraFen.BusinessTestCaseLibrary
         /// </summary>
         public const byte IGNORE = 0;
         /// <summary>
-        /// ASKING_FAILED(0)
+        /// ASKING_FAILED(1)
         /// </summary>
-        public const byte ASKING_FAILED = 0;
+        public const byte ASKING_FAILED = 1;
         /// <summary>
-        /// READY(0)
+        /// READY(2)
         /// </summary>
-        public const byte READY = 0;
+        public const byte READY = 2;
         /// <summary>
-        /// READY_FAILED(0)
+        /// READY_FAILED(3)
         /// </summary>
-        public const byte READY_FAILED = 0;
+        public const byte READY_FAILED = 3;
     }
 
     /// <summary>
