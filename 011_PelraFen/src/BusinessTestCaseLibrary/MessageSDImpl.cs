@@ -647,6 +647,8 @@ namespace PelraFen.BusinessTestCaseLibrary
 
 		private IEntry entry_evt_grp(ushort service_id, ushort instance_id, ushort event_group_id, int ttl, byte major_version, EntryType entry_type)
 		{
+			DecodeEntries();
+
 			IEntry entry;
 			if (data_base != null)
 				entry = new EntryImpl(data_base as VelbeVik.DataBases.IFibexEthernet);
@@ -1339,16 +1341,16 @@ namespace PelraFen.BusinessTestCaseLibrary
 			var new_entry = add_offer_service_entry(entry.service_id, entry.instance_id, entry.ttl,
 				entry.major_version, entry.minor_version);
 			// The run starts at the current end of the options list and counts the source entry's
-			// options. new_entry.options is always empty here, so no option is appended to match
-			// the run.
+			// options, which are appended to match the run.
 			new_entry.index_op_1 = (byte)_options.Count;
 			new_entry.index_op_2 = 0;
 			new_entry.flag_op_1 = (byte)entry.options.Count;
 			new_entry.flag_op_2 = 0;
 
-			foreach (var op in new_entry.options)
+			foreach (var op in entry.options)
 			{
 				_options.Add(op);
+				new_entry.options.Add(op);
 			}
 
 			return new_entry;
@@ -1534,7 +1536,12 @@ namespace PelraFen.BusinessTestCaseLibrary
 
 			try
 			{
-				if (options.ToString().Equals("System.Object[]"))
+				if (options is List<IOption>)
+				{
+					entry = add_stop_offer_service_entry(service_id, instance_id, major_version,
+						minor_version, (List<IOption>)options);
+				}
+				else if (options.ToString().Equals("System.Object[]"))
 				{
 					list = ((IList<object>)options).ToList().OfType<IOption>().ToList();
 					if (list.Count > 0)
