@@ -177,8 +177,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                 payloadTree.Parameters = output_params;
 
                 tree = new MessageSomeIpPayload();
-                // Encoding errors are only traced. The caller still gets whatever bytes were
-                // encoded before the failure.
+                // Encoding errors are traced and then passed on to the caller.
                 try
                 {
                     payloadTree.Encode(DefaultPayloadEncoder.Create(false), tree);
@@ -186,6 +185,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                 catch (Exception err)
                 {
                     System.Diagnostics.Trace.TraceError(err.ToString());
+                    throw;
                 }
                 finally
                 {
@@ -557,6 +557,9 @@ namespace PelraFen.BusinessTestCaseLibrary
             return result;
         }
 
+        [ThreadStatic]
+        static bool _searching_parts;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public object get_input_param(string path)
         {
@@ -575,16 +578,24 @@ namespace PelraFen.BusinessTestCaseLibrary
 
                 // In a multipart message, a path missing here is looked up in the other SOME/IP
                 // parts. This message is skipped so the search does not recurse into itself.
-                if (message_found == null && this.messages != null && this.messages.Count > 1)
+                if (message_found == null && !_searching_parts && this.messages != null && this.messages.Count > 1)
                 {
-                    foreach (IMessageSomeIP message in this.messages.OfType<IMessageSomeIP>())
+                    _searching_parts = true;
+                    try
                     {
-                        if (this.Equals(message))
-                            continue;
+                        foreach (IMessageSomeIP message in this.messages.OfType<IMessageSomeIP>())
+                        {
+                            if (this.Equals(message))
+                                continue;
 
-                        message_found = message.get_input_param(path);
-                        if (message_found != null)
-                            break;
+                            message_found = message.get_input_param(path);
+                            if (message_found != null)
+                                break;
+                        }
+                    }
+                    finally
+                    {
+                        _searching_parts = false;
                     }
                 }
 
