@@ -309,15 +309,15 @@ namespace PelraFen.BusinessTestCaseLibrary
             if (f == null) return;
             if (f.Length == 0) return;
             // A do-while is safe here because the empty and null cases returned above, so at least
-            // one block always goes out. A length that is an exact multiple of 512 ends on a full
-            // block and sends no trailing empty block; 1024 bytes go as blocks 1 and 2 only.
+            // one block always goes out. A length that is an exact multiple of 512 ends with a
+            // trailing empty block; 1024 bytes go as blocks 1, 2 and an empty block 3.
             do
             {
                 // The block number is a ushort and starts at 1, so past 65535 blocks (about 32 MB)
                 // it wraps to 0.
                 send_data(block++, f, ref offset);
             }
-            while (offset < f.Length);
+            while (file_data.Length == 512);
         }
 
         /// <summary>
