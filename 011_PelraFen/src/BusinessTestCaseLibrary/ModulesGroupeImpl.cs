@@ -178,10 +178,12 @@ namespace PelraFen.BusinessTestCaseLibrary
             if (TestProject == null)
                 return;
 
-            string FunctionFilePath = Path.Combine(TestProject.getDirectoryFilePath(), "FunctionFiles");
+            string FunctionFilePath = TestProject.getDirectoryFilePath();
 
             if (string.IsNullOrEmpty(FunctionFilePath))
                 return;
+
+            FunctionFilePath = Path.Combine(FunctionFilePath, "FunctionFiles");
 
             // If the group has no folder under the old name yet, only the name changes and nothing
             // on disk is touched.
@@ -226,7 +228,8 @@ namespace PelraFen.BusinessTestCaseLibrary
                 // the functions already in the list.
                 child.name = Tools.getDefaultName(ChildNamePrefix, Functions.ToArray());
 
-                ((IFunction)child).FileUrl = PelraFen.Utils.Tools.GetRelativePath(TestProject.getDirectoryFilePath(), ((IFunctionImpl)child).LoadfilePath);
+                if (TestProject != null)
+                    ((IFunction)child).FileUrl = PelraFen.Utils.Tools.GetRelativePath(TestProject.getDirectoryFilePath(), ((IFunctionImpl)child).LoadfilePath);
 
                 // The counter only goes up, so removing a child never frees its number for reuse.
                 CodeIndex++;
@@ -235,7 +238,8 @@ namespace PelraFen.BusinessTestCaseLibrary
 
                 ((IFunction)child).ParentNode = this;
 
-                ((IFunction)child).Functions = TestProject.Functions;
+                if (TestProject != null)
+                    ((IFunction)child).Functions = TestProject.Functions;
 
                 // The output viewer is only attached when the function has an interpreter.
                 if (TestProject != null && ((IFunction)child).IInterpreter != null)
@@ -270,7 +274,8 @@ namespace PelraFen.BusinessTestCaseLibrary
 
                 child.id = string.Format("{0}.{1}", id, CodeIndex.ToString());
 
-                ((IFunction)child).FileUrl = PelraFen.Utils.Tools.GetRelativePath(TestProject.getDirectoryFilePath(), ((IFunctionImpl)child).LoadfilePath);
+                if (TestProject != null)
+                    ((IFunction)child).FileUrl = PelraFen.Utils.Tools.GetRelativePath(TestProject.getDirectoryFilePath(), ((IFunctionImpl)child).LoadfilePath);
 
                 CodeIndex++;
 
@@ -278,7 +283,8 @@ namespace PelraFen.BusinessTestCaseLibrary
 
                 ((IFunction)child).ParentNode = this;
 
-                ((IFunction)child).Functions = TestProject.Functions;
+                if (TestProject != null)
+                    ((IFunction)child).Functions = TestProject.Functions;
 
                 if (TestProject != null && ((IFunction)child).IInterpreter != null)
                 {
