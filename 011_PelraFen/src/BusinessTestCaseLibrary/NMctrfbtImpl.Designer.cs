@@ -319,7 +319,9 @@ public void decode(uint p)
         [MethodImpl(MethodImplOptions.NoInlining)]
 public object Clone()
         {
-            return MemberwiseClone();
+            var clone = (NMctrfbtImpl)MemberwiseClone();
+            clone._ctrFktnValue = _ctrFktnValue != null ? new BitArray(_ctrFktnValue) : null;
+            return clone;
         }
 
         #region License Provider
