@@ -114,8 +114,6 @@ namespace PelraFen.BusinessTestCaseLibrary
 
                 _nameScript = value;
                 name = _nameScript;
-
-                rename(name);
             }
             get { return name; }
         }
