@@ -151,6 +151,9 @@ namespace PelraFen.BusinessTestCaseLibrary {
     private static void StartCapture(IMessageBase message, IFilter filter, INetworkDevice receiver,
       Action<IMessageBase> accept) {
       long frameNumber = 0L;
+      // One monitor per capture keeps earlier segments, so streams spanning several records are
+      // reassembled.
+      TcpMonitor monitor = new TcpMonitor();
       receiver.StartCapture(message, filter, record => {
         try {
           if (record == null) return;
@@ -161,16 +164,11 @@ namespace PelraFen.BusinessTestCaseLibrary {
           if (message is IMessageHttp) {
             DecodeResult<ITCPPacket> result = DecodeTools.GetTCPLayer(data);
             if (result.Packet != null) {
-              // A new monitor per record means only single-segment streams are reassembled; the
-              // loop after it flushes whatever that one segment produced.
-              TcpMonitor monitor = new TcpMonitor();
+              // The shared monitor buffers segments until a stream has data ready to deliver.
               IMessageInternetApplication receivedMessage = (IMessageInternetApplication)message;
               byte[] segment = result.ByteSegment.ToArray();
               monitor.AddThenGetStream(result.Packet, frameNumber, segment, message.decoder)
                 ?.Drain(receivedMessage, filter);
-
-              TcpStream[] streams = monitor.GetStreams();
-              for (var i = 0; i < streams.Length; i++) streams[i].Drain(receivedMessage, filter);
             }
           }
           // HTTP messages are also decoded and delivered whole here, in addition to any
@@ -193,6 +191,7 @@ namespace PelraFen.BusinessTestCaseLibrary {
         cancel?.Cancel();
         captureCancellation = new CancellationTokenSource();
         (Receiver as IDisposable)?.Dispose();
+        Receiver = null;
       } catch (Exception error) {
         Trace.TraceError(error.ToString());
       }
