@@ -513,15 +513,16 @@ namespace PelraFen.BusinessTestCaseLibrary
             get { return this._field_type; }
             set
             {
-                // Notification is raised before the new value is stored, so handlers still read
-                // the old field_type. It fires only for a non-local message and only when the
+                // Notification is raised after the new value is stored, so handlers read the new
+                // field_type. It fires only for a non-local message and only when the
                 // value actually changes.
-                if (this.Message != null && !this.Message.isLocal && (_field_type != value))
+                bool changed = _field_type != value;
+                this._field_type = value;
+
+                if (this.Message != null && !this.Message.isLocal && changed)
                 {
                     this.NotifyPropertyChanged(nameof(this.field_type));
                 }
-
-                this._field_type = value;
             }
         }
 
