@@ -73,13 +73,17 @@ namespace PelraFen.BusinessTestCaseLibrary
                         {
                             // Anything that is not a file is treated as a folder and deleted
                             // recursively. An access denial there throws
-                            // UnauthorizedAccessException, which these handlers do not catch.
+                            // UnauthorizedAccessException, which is skipped below.
                             Directory.Delete(child, true);
                         }
                     }
                     catch (IOException)
                     {
                         // Just skip files and folders that are inaccessible
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                        // Just skip files and folders that are read-only or access-denied
                     }
                 }
             }
