@@ -323,7 +323,8 @@ namespace PelraFen.BusinessTestCaseLibrary
                         // An existing absolute FileUrl is copied to the same relative spot under
                         // the new root. The target's parent folder must exist, and only the given
                         // folder is created here.
-                        File.Copy(func.FileUrl, func.FileUrl.Replace(OldAdress,newAdress), true);
+                        if (func.FileUrl.Replace(OldAdress, newAdress) != func.FileUrl)
+                            File.Copy(func.FileUrl, func.FileUrl.Replace(OldAdress,newAdress), true);
                     }
                     else if (func.FileUrl.Contains(Path.DirectorySeparatorChar))
                     {
