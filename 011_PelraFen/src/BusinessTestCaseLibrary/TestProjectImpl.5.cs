@@ -25,6 +25,8 @@ namespace PelraFen.BusinessTestCaseLibrary
 
 		#region Methods
 
+		private volatile bool saveFailed;
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void save(bool saveAll)
 		{
@@ -52,6 +54,9 @@ namespace PelraFen.BusinessTestCaseLibrary
 			// IsSaving every 50 ms. The modified flag and the completion event below therefore see
 			// a finished save.
 			waitSave();
+
+			if (saveFailed)
+				return;
 
 			_isModified = false;
 
@@ -102,11 +107,12 @@ namespace PelraFen.BusinessTestCaseLibrary
 		private void executeSave()
 		{
 
+			saveFailed = false;
 			isSaving = true;
 			try
 			{
 				// The file is reloaded before writing so the file name, project name and working
-				// folders are current. Any failure is traced and swallowed, and isSaving is
+				// folders are current. Any failure is traced and recorded, and isSaving is
 				// cleared in the finally block so waitSave always ends.
 				load(FileName, true);
 
@@ -122,6 +128,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 			}
 			catch (Exception ex)
 			{
+				saveFailed = true;
 				Trace.TraceError(ex.ToString());
 			}
 			finally
