@@ -49,9 +49,9 @@ namespace PelraFen.BusinessTestCaseLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         ~TestProjectImpl()
         {
-            // The finalizer runs the full Dispose path, including event-handler removal and
-            // output-viewer access, on the finalizer thread.
-            Dispose();
+            // The finalizer only takes the unmanaged Dispose path, which touches no managed
+            // members, event helpers or output viewer.
+            Dispose(false);
         }
 
         /// <summary>
@@ -121,14 +121,14 @@ namespace PelraFen.BusinessTestCaseLibrary
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                // The change event is raised before the field is assigned, so a handler that reads
-                // the property still sees the old value. The same order holds for every setter in
+                // The field is assigned before the change event is raised, so a handler that reads
+                // the property sees the new value. The same order holds for every setter in
                 // this region.
                 if (this._title != value)
                 {
+                    this._title = value;
                     NotifyPropertyChanged("title");
                 }
-                this._title = value;
             }
         }
 
@@ -149,9 +149,9 @@ namespace PelraFen.BusinessTestCaseLibrary
             {
                 if (this._description != value)
                 {
+                    this._description = value;
                     NotifyPropertyChanged("description");
                 }
-                this._description = value;
             }
         }
 
@@ -172,9 +172,9 @@ namespace PelraFen.BusinessTestCaseLibrary
             {
                 if (this._author != value)
                 {
+                    this._author = value;
                     NotifyPropertyChanged("author");
                 }
-                this._author = value;
             }
         }
 
@@ -195,9 +195,9 @@ namespace PelraFen.BusinessTestCaseLibrary
             {
                 if (this._company != value)
                 {
+                    this._company = value;
                     NotifyPropertyChanged("company");
                 }
-                this._company = value;
             }
         }
         
@@ -218,9 +218,9 @@ namespace PelraFen.BusinessTestCaseLibrary
             {
                 if (this._department != value)
                 {
+                    this._department = value;
                     NotifyPropertyChanged("department");
                 }
-                this._department = value;
             }
         }
        
@@ -241,9 +241,9 @@ namespace PelraFen.BusinessTestCaseLibrary
             {
                 if (this._address != value)
                 {
+                    this._address = value;
                     NotifyPropertyChanged("address");
                 }
-                this._address = value;
             }
         }
        
@@ -265,9 +265,9 @@ namespace PelraFen.BusinessTestCaseLibrary
             {
                 if (this._phone != value)
                 {
+                    this._phone = value;
                     NotifyPropertyChanged("phone");
                 }
-                this._phone = value;
             }
         }
         
@@ -289,9 +289,9 @@ namespace PelraFen.BusinessTestCaseLibrary
             {
                 if (this._email != value)
                 {
+                    this._email = value;
                     NotifyPropertyChanged("email");
                 }
-                this._email = value;
             }
         }
 
@@ -350,6 +350,9 @@ namespace PelraFen.BusinessTestCaseLibrary
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
+			if (!disposing)
+				return;
+
 			// Event handlers are detached first, so the clean-up below raises no notifications to
 			// subscribers.
 			cEventHelper.RemoveAllEventHandlers(this);
