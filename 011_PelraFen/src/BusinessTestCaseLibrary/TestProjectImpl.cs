@@ -318,12 +318,12 @@ namespace PelraFen.BusinessTestCaseLibrary
 			}
 			set
 			{
-				// The notification fires before the new name is stored, the same as for id.
+				// The notification fires after the new name is stored.
 				if (this._Name != value)
 				{
+					this._Name = value;
 					this.NotifyPropertyChanged(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(3700));
 				}
-				this._Name = value;
 			}
 		}
 
@@ -549,9 +549,8 @@ namespace PelraFen.BusinessTestCaseLibrary
 				}
 			}
 
-			// Any IFunction that owns the callback also counts as a zombie. Other element types
-			// never do.
-			return element is IFunction;
+			// A running node or function, and any other element type, is not a zombie.
+			return false;
 		}
 
 		/// <summary>
