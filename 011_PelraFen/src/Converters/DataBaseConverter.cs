@@ -109,7 +109,7 @@ namespace PelraFen.Converters
             }
             if (((VelbeVik.Utilities.ITestProjectProvider)context.Instance).TestProject.DataBases is null)
             {
-                return ((VelbeVik.Utilities.ITestProjectProvider)context.Instance).TestProject.DataBases.DataBases;
+                return null;
             }
             if (((VelbeVik.Utilities.ITestProjectProvider)context.Instance).TestProject.DataBases.DataBases is null)
             {
