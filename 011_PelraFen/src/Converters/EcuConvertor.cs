@@ -101,12 +101,29 @@ namespace PelraFen.Converters
 			string serviceIdentifier = String.Empty;
 
 			if (value is string)
-				serviceIdentifier = ((string)value).Substring(0, ((string)value).LastIndexOf(';')); //we have to cut the escape string out
+				serviceIdentifier = (string)value; //the display text is the plain ECU name
 
 			if (value is string && context.Instance != null && context.Instance is IEcuNode)
-				return (((IEcuNode)context.Instance).data_base as IFibexEthernet).get_service_by_identifier(Convert.ToUInt16(serviceIdentifier));
+				return FindEcuByName((((IEcuNode)context.Instance).data_base as IFibexEthernet).get_all_ecus(), serviceIdentifier);
+
+			if (value is string && context.Instance != null && context.Instance is IEcuSignalsNode)
+				return FindEcuByName((((IEcuSignalsNode)context.Instance).data_base as SignalDatabase).get_all_ecus(), serviceIdentifier);
+
+			if (value is string && context.Instance != null && context.Instance is IEcuValremexNode)
+				return FindEcuByName((((IEcuValremexNode)context.Instance).data_base as IValremexDatabase).get_all_ecus(), serviceIdentifier);
 
 			return base.ConvertFrom(context, culture, value);
+		}
+
+		private static Object FindEcuByName(System.Collections.IEnumerable ecus, string name)
+		{
+			foreach (Object ecu in ecus)
+			{
+				if (ecu != null && ((IEcu)ecu).name == name)
+					return ecu;
+			}
+
+			return null;
 		}
 	}
 }
