@@ -87,6 +87,10 @@ namespace PelraFen.Converters
 		{
 			string eventIdentifier = String.Empty;
 
+			// The empty choice is shown as empty text and stands for no event.
+			if (value is string && ((string)value).Length == 0)
+				return null;
+
 			// Text without a ';' makes LastIndexOf return -1, so Substring throws
 			// ArgumentOutOfRangeException.
 			if (value is string)
