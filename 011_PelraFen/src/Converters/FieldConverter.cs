@@ -66,10 +66,17 @@ namespace PelraFen.Converters
         {
             string id = string.Empty;
 
-            // The id is everything before the last ';' (e.g. "42;a;b" gives "42"). Text without a
-            // ';' makes LastIndexOf return -1, and Substring then throws.
+            // The empty entry of the drop-down comes back as empty text and stands for no field.
+            if (value is string && ((string)value).Length == 0)
+                return null;
+
+            // The id is everything before the first " : " (e.g. "42 : Status" gives "42"). Text
+            // without it is taken whole as the id.
             if (value is string)
-                id = ((string)value).Substring(0, ((string)value).LastIndexOf(';'));
+            {
+                int sep = ((string)value).IndexOf(" : ", StringComparison.Ordinal);
+                id = sep < 0 ? (string)value : ((string)value).Substring(0, sep);
+            }
 
             // GetDb returns null for field nodes and for databases that are not IFibexEthernet.
             // Only the message and header branches use it.
