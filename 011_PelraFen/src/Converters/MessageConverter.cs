@@ -39,7 +39,7 @@ namespace PelraFen.Converters
             string? valueStr = string.Empty;
             if (value is string)
             {
-                valueStr = ((string)value).Substring(0, ((string)value).LastIndexOf(';'));
+                valueStr = ((string)value).LastIndexOf(';') >= 0 ? ((string)value).Substring(0, ((string)value).LastIndexOf(';')) : (string)value;
             }
 
             return base.ConvertFrom(context, culture, value);
