@@ -96,7 +96,7 @@ namespace PelraFen.Converters
             //context.instance ist vom typ IMessageSomeIP
             if (context.Instance is IMessageSomeIP && ((IMessageSomeIP)context.Instance).someip_header.service_interface != null)
             {
-                mt_availables = new List<Dordalix.Databases.Ethernet.Method>((((IMessageSomeIP)context.Instance).data_base as IFibexEthernet).get_methods_by_service(Convert.ToUInt16(((IMessageSomeIP)context.Instance).someip_header.service_interface.service_id)).ToList());
+                mt_availables = new List<Dordalix.Databases.Ethernet.Method>(((((IMessageSomeIP)context.Instance).data_base as IFibexEthernet).get_methods_by_service(Convert.ToUInt16(((IMessageSomeIP)context.Instance).someip_header.service_interface.service_id)) ?? new Dordalix.Databases.Ethernet.Method[0]).ToList());
                 // Null is added once as the empty choice, so the selection can be cleared.
                 if (!mt_availables.Contains(null))
                 {
