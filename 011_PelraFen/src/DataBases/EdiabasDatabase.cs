@@ -333,7 +333,7 @@ namespace PelraFen.DataBases
             // next line throws.
             string dir = readText.FirstOrDefault(x => x.StartsWith(dirPath));
 
-            return dir.Substring(dir.IndexOf(searchPattern) + 1).Trim();
+            return dir.Substring(dir.IndexOf(searchPattern) + searchPattern.Length).Trim();
         }
         #endregion
     }
