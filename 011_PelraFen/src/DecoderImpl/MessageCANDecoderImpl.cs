@@ -366,18 +366,19 @@ namespace PelraFen.DecoderImpl
         {
             byte bus;
             int i;
-            bus = capturedData.data[15];
+            int vlanLength = DecodeTools.DecodeVlan(new ArraySegment<byte>(capturedData.data)).HeaderLength;
+            bus = capturedData.data[15 + vlanLength];
             // Bus numbers in this layout are one-based: adding them to '@' maps 1 to "CANA", 2 to
             // "CANB".
             msg.can_header.bus = "CAN" + (char)('@' + bus);
 
-            ((ICANLINHeader)msg.can_header).length = capturedData.data[22];
+            ((ICANLINHeader)msg.can_header).length = capturedData.data[22 + vlanLength];
             // Only classic CAN lengths up to 8 are accepted in this layout.
             if (((ICANLINHeader)msg.can_header).length > 8)
             {
                 return null;
             }
-            msg.can_header.message_id = NetConverter.ToUInt32(capturedData.data, 16);
+            msg.can_header.message_id = NetConverter.ToUInt32(capturedData.data, 16 + vlanLength);
 
             // Frames whose destination MAC matches one of the two prefixes are treated as
             // transmitted.
@@ -385,7 +386,7 @@ namespace PelraFen.DecoderImpl
             msg.payload = new byte[((ICANLINHeader)msg.can_header).length];
             for (i = 0; i < ((ICANLINHeader)msg.can_header).length; i++)
             {
-                msg.payload[i] = capturedData.data[23 + i];
+                msg.payload[i] = capturedData.data[23 + vlanLength + i];
             }
             return msg;
         }
@@ -428,11 +429,12 @@ namespace PelraFen.DecoderImpl
         private static IMessageBase DecodeBRSpy(ICapturedData capturedData, MessageCANImpl msg)
         {
             byte[] data = capturedData.data;
-            byte frameType = data[14];
+            int offset = 14 + DecodeTools.DecodeVlan(new ArraySegment<byte>(data)).HeaderLength;
+            byte frameType = data[offset];
             // Only frame types 0x01 and 0x11 are decoded; all others yield null.
             if (frameType == 0x01 || frameType == 0x11)
             {
-                return DecodeBRSpyRxOrEvent(data, 14, msg);
+                return DecodeBRSpyRxOrEvent(data, offset, msg);
             }
             return null;
         }
