@@ -48,9 +48,11 @@ namespace PelraFen.DecoderImpl
 
             if (message.payload.Length != 0)
             {
-                // The payload overwrites bytes 2 to 7, the two counter fields written just above,
-                // and needs at least six bytes or Array.Copy throws.
-                Array.Copy(message.payload, 0, trackedMsg, 2, 6);
+                // The payload overwrites the bytes from 2 on, the two counter fields written just
+                // above; a payload longer than six bytes makes the frame longer.
+                if (message.payload.Length > 6)
+                    Array.Resize(ref trackedMsg, 2 + message.payload.Length);
+                Array.Copy(message.payload, 0, trackedMsg, 2, message.payload.Length);
             }
 
             return trackedMsg;
