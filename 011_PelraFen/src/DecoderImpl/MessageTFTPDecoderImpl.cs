@@ -41,9 +41,15 @@ public class MessageTFTPDecoderImpl : BasicMessageDecoder<IMessageTFTP>
 				i += message.file_data.Length;
 			}
 		}
-		else if (message.op_codes == VelbeVik.Opcodes.ACK || message.op_codes == VelbeVik.Opcodes.OACK) {// To check ACK op_code
+		else if (message.op_codes == VelbeVik.Opcodes.ACK) {// To check ACK op_code
 			MessageEncoderUtilImpl.addUInt16(data, message.block, i);
 			i += 2;
+		}
+		else if (message.op_codes == VelbeVik.Opcodes.OACK) {// To check OACK op_code
+			if(message.payload != null) {
+				Array.Copy(message.payload, 0, data, i, message.payload.Length);
+				i += message.payload.Length;
+			}
 		}
 		else if (message.op_codes == VelbeVik.Opcodes.ERROR) {// To check ERROR op_code
 			MessageEncoderUtilImpl.addUInt16(data, (ushort) message.error_code.GetHashCode(), i);
@@ -193,8 +199,7 @@ public class MessageTFTPDecoderImpl : BasicMessageDecoder<IMessageTFTP>
 
 				case 6: {
 					message.op_codes = VelbeVik.Opcodes.OACK;
-					message.block = MessageEncoderUtilImpl.extract(buffer, offsetMut, op_code_numarical);
-					offsetMut += 2;
+					// OACK carries options only; they are kept in the payload below
 					break;
 				}
 			}
