@@ -79,7 +79,7 @@ public static class PlainHttpDecoder
     private static IDictionary<string, string> DecodeHeaders(byte[] data)
     {
         var headers = System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(data).Split("\r\n");
-        IDictionary<string, string> headers2 = new Dictionary<string, string>();
+        IDictionary<string, string> headers2 = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         var tmp = headers.Skip(1).ToArray();
 
@@ -202,7 +202,7 @@ public static class PlainHttpDecoder
                     if (chunk_size == 0)
                     {
                         reader.ReadLine();
-                        position = reader.BaseStream.Position;
+                        position = stream.Length - reader.ReadToEnd().Length;
                         return list.ToArray();
                     }
 
