@@ -185,9 +185,9 @@ namespace PelraFen.FibexModelImpl
             // queried lazily, so each enumeration re-reads the service children.
             nodes = merged_nodes.SelectMany(n => n.ProcessNodes ?? new List<IProcessNode>());
             nodes = nodes.Concat(merged_nodes.SelectMany(n => (n.event_group_nodes ?? new List<IEventGroupNode>()).OfType<IProcessNode>()));
-            // "*" as the element keeps every child. Without a dot, element stays null and is still
-            // passed to the filter.
-            if (element != "*") nodes = FilterProcessNodes(nodes, element);
+            // "*" as the element keeps every child. Without a dot, element stays null and every
+            // child is kept as well.
+            if (element != null && element != "*") nodes = FilterProcessNodes(nodes, element);
 
             if (!nodes.Any())
             {
