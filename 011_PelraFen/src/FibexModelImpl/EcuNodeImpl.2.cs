@@ -296,13 +296,13 @@ namespace PelraFen.FibexModelImpl
                     }
                     else if(isMulticast == true)
                     {
-                        // The multicast session is computed from the shared indexsessionID but not
-                        // stored back, so repeated multicast sends with no send_sd in between get
-                        // the same value.
-                        someip.someip_header.session_id = calculateSessionID(indexsessionID, someip);
+                        // The multicast session is computed from the shared indexsessionID and
+                        // stored back, so repeated multicast sends keep incrementing it.
+                        indexsessionID = calculateSessionID(indexsessionID, someip);
+                        someip.someip_header.session_id = indexsessionID;
                     }
                     else
-                        someip.someip_header.session_id = getSessionID(someip, ((IMessageEthernet)someip).ethernet_header.mac_address_destination);
+                        someip.someip_header.session_id = getSessionID(someip, ((IMessageInternet)someip).ip_header.ip_address_destination);
 
                     if (someip.messages is not null)
                     {
