@@ -48,7 +48,7 @@ namespace PelraFen.FibexModelImpl
                             {
                                 ecu = fibex.get_ecu_by_name(id_ecu);
                             }
-                            if (providedServices is not null && providedServices.providedServs != null)
+                            if (ecu is not null && providedServices is not null && providedServices.providedServs != null)
                             {
                                 foreach (var serv in providedServices.providedServs)
                                 {
@@ -236,7 +236,7 @@ namespace PelraFen.FibexModelImpl
                             // Consumed services are handled like provided services, except that
                             // they have no event group nodes. Only their process nodes are
                             // resolved here.
-                            if (consumedServices != null && consumedServices.consumedservices != null)
+                            if (ecu != null && consumedServices != null && consumedServices.consumedservices != null)
                             {
                                 foreach (var serv in consumedServices.consumedservices)
                                 {
