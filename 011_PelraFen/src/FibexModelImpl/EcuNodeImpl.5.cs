@@ -282,7 +282,14 @@ namespace PelraFen.FibexModelImpl
                 }
                 // The script stop hook is called before the scheduler is disposed, so messages it
                 // sends can still be scheduled.
-                this.IInterpreter.Invoke("GLOBALS.onstopEcu.Invoke", new object[0] { });
+                try
+                {
+                    this.IInterpreter.Invoke("GLOBALS.onstopEcu.Invoke", new object[0] { });
+                }
+                catch (Exception hookEx)
+                {
+                    this.ProcessException(hookEx);
+                }
                 this.scheduler?.Dispose();
                 this.scheduler = null;
                 base.stop();
