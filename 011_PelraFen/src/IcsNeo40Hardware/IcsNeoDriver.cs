@@ -98,8 +98,8 @@ namespace PelraFen.IcsNeo40Hardware
 			StringBuilder sErrorDescriptionLong = new StringBuilder(256);
 			// The same two builders and length values are reused for every error in the loop, so
 			// each description overwrites the previous one.
-			Int32 iMaxLengthShort = 1;
-			Int32 iMaxLengthLong = 1;
+			Int32 iMaxLengthShort = sErrorDescriptionShort.Capacity;
+			Int32 iMaxLengthLong = sErrorDescriptionLong.Capacity;
 
 			// Passing the first element by ref hands the native side a pointer to the whole array.
 			int result = icsneoGetErrorMessages(hObject, ref pErrorMsgs[0], ref errorCount);
