@@ -68,6 +68,7 @@ namespace PelraFen.IcsNeo40Hardware
                     iOutputViewer.log(sInfo, OutputStringType.PassStatus);
             }
 
+            throw new InvalidOperationException(sInfo);
         }
           
         public void StartCapture(IMessageBase message, IFilter filter, Action<ITraceRecord> action)
@@ -92,8 +93,8 @@ namespace PelraFen.IcsNeo40Hardware
             {
                 NeoLinHardwareDeviceImpl availableDevice = NetworkHardwareDevice as NeoLinHardwareDeviceImpl;
 
-                // Cancellation is checked only after icsneoGetMessages stops returning 1, so while
-                // the driver keeps returning 1 the thread stays in the inner loop.
+                // Cancellation is checked in both the outer loop and the inner loop, so the thread
+                // stops even while the driver keeps returning 1.
                 while (!token.IsCancellationRequested)
                 {
                     int msg_cnt = 0;
@@ -103,7 +104,7 @@ namespace PelraFen.IcsNeo40Hardware
                     // The driver fills the buffer from its first element and reports the count in
                     // msg_cnt; only that many entries are read.
                     int res = IcsNeo40Driver.icsneoGetMessages(availableDevice.HandleObject, ref messages[0], ref msg_cnt, ref err_cnt);
-                    while (res == 1)
+                    while (res == 1 && !token.IsCancellationRequested)
                     {
                         for (int msgIndex = 0; msgIndex < msg_cnt; msgIndex++)
                         {
