@@ -59,11 +59,11 @@ namespace PelraFen.Networking.SomeIp
             if (PayloadOffset + contentLength <= MaximumSize)
             {
                 int oldSize = payload.Length;
-                // Grows at least twofold, or by the full request if that is larger: with 2048
+                // Grows at least twofold, or to the offset plus the request if that is larger: with 2048
                 // bytes, offset 2040 and a request of 16, the buffer becomes 4096.
                 if (PayloadOffset + contentLength >= oldSize)
                 {
-                    int newSize = Math.Max(oldSize * 2, oldSize + contentLength);
+                    int newSize = Math.Max(oldSize * 2, PayloadOffset + contentLength);
                     Array.Resize(ref FullPayload, newSize);
                     payload = FullPayload;
                 }
