@@ -76,8 +76,8 @@ namespace PelraFen.Networking.SomeIp
                     {
                         throw new Exception(string.Format(juaom1NLwFfscHjYZI.Bb4G4RbaT(41198), num3));
                     }
-                    int num6 = 8 * (1 << num3);
-                    uint num7 = MessageSomeIpPayloadExtensions.ReadBits<uint>(message, num6, true);
+                    int num6 = 8 << num3 - 5;
+                    uint num7 = (uint)DecodeField(message, (uint)num6);
                     MessageSomeIpPayloadExtensions.SkipBits(message, 8 * num7);
                 }
                 num += message.payloadOffset - payloadOffset;
