@@ -114,8 +114,10 @@ namespace PelraFen.NetworksConfig
 				return;
 			// From here on, voltage and amperage reads come from the cached channel values filled
 			// below instead of per-call driver queries.
-			use_status = true;
+			use_status = false;
 			var result = GetDriver().baseBoardStatus(BoardIndex);
+			CheckResult(result.Item1);
+			use_status = true;
 			var (voltages, currents) = result.Item2;
 			var bool_enables = result.Item3;
 			for (int index = 0; index < voltages.Count; ++index)
@@ -156,8 +158,17 @@ namespace PelraFen.NetworksConfig
 			// The driver is created and connected lazily on first use and reused until Dispose.
 			if (Driver == null)
 			{
-				Driver = BTSDriver.createBTSDriver(GetDriverData());
-				Driver.openConnection();
+				var driver = BTSDriver.createBTSDriver(GetDriverData());
+				try
+				{
+					CheckResult(driver.openConnection());
+				}
+				catch
+				{
+					driver.Dispose();
+					throw;
+				}
+				Driver = driver;
 			}
 			return Driver;
 		}
