@@ -18,7 +18,7 @@ namespace PelraFen.NetworksConfig
 {
     [LicenseProvider(typeof(LicenseProtection.IntelliLockLicenseProvider))]
 
-    public class BTSLINHardwareDeviceImpl : BtsGatewayDeviceBase<IMessageLIN>, IBtsLinHardwareDevice
+    public partial class BTSLINHardwareDeviceImpl : BtsGatewayDeviceBase<IMessageLIN>, IBtsLinHardwareDevice
     {
         public BTSLINHardwareDeviceImpl(INetworkHardwareDevice bts, byte channelIndex) : base(bts, INTERFACE_TYPE.LIN, channelIndex)
         {
