@@ -36,6 +36,10 @@ public class CANChannelAdapterImpl : RecordableChannelAdapter, ICANChannelAdapte
         }
 
         IVXLCANHardwareDevice? vxlCanHardwareDevice = networkHardwareDevice as IVXLCANHardwareDevice;
+        if (vxlCanHardwareDevice == null)
+        {
+            throw new DeviceNotSupportedException(networkHardwareDevice);
+        }
         // if the message payload length is higher than 8 bytes we are dealing with FD messages thus FD support is required.
         if (messages.Cast<IMessageBase>().Any(msg => msg.payload.Length > 8))
         {
