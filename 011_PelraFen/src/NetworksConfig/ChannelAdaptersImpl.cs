@@ -53,9 +53,10 @@ namespace PelraFen.NetworksConfig
 			set
 			{
 				if (_ID != value)
+				{
+					_ID = value;
 					NotifyPropertyChanged(nameof(id));
-
-				_ID = value;
+				}
 			}
 		}
 
@@ -76,9 +77,10 @@ namespace PelraFen.NetworksConfig
 					throw new IdentifierNotValidException(value);
 
 				if (_Name != value)
+				{
+					_Name = value;
 					NotifyPropertyChanged(nameof(name));
-
-				_Name = value;
+				}
 			}
 		}
 
@@ -219,8 +221,8 @@ namespace PelraFen.NetworksConfig
 		private void Adapter_OnNetworkHardwareDeviceChanged(object sender, EventArgs e)
         {
 			// Re-indexes an adapter whose hardware device changed, so its bus key stays current.
-			// The removal uses the bus the adapter reports now, so if that differs from the bus it
-			// was filed under, the old bus list keeps it.
+			// The removal clears the adapter from every bus list, including the one it was filed
+			// under.
 			var channelAdapter = sender as IChannelAdapter;
 
 			RemoveAdapter(channelAdapter);
@@ -238,17 +240,16 @@ namespace PelraFen.NetworksConfig
 			_MappedAdapters[bus].Add(adapter);
 			_OrderedAdapters.Add(adapter);
 
-			// Each add subscribes once; RemoveAdapter unsubscribes only when a list exists for the
-			// adapter's current bus key.
+			// Each add subscribes once; RemoveAdapter always unsubscribes.
 			adapter.OnNetworkHardwareDeviceChanged += Adapter_OnNetworkHardwareDeviceChanged;
 			adapter.TestProject = TestProject;
 		}
 
 		public void RemoveAdapter(IChannelAdapter adapter)
 		{
-			if(_MappedAdapters.TryGetValue(adapter.NetworkHardwareDevice?.BusName ?? NoBus, out List<IChannelAdapter> channels))
+			adapter.OnNetworkHardwareDeviceChanged -= Adapter_OnNetworkHardwareDeviceChanged;
+			foreach (var channels in _MappedAdapters.Values)
             {
-				adapter.OnNetworkHardwareDeviceChanged -= Adapter_OnNetworkHardwareDeviceChanged;
 				channels.Remove(adapter);
             }
 
@@ -273,10 +274,13 @@ namespace PelraFen.NetworksConfig
 
 		public void SetAdapters(IEnumerable<IChannelAdapter> adapters)
         {
-			// Clears only the indexes; boundAdapters, which feeds the tree, still holds the
-			// previous entries and event subscriptions are kept.
+			// Clears the indexes and boundAdapters, which feeds the tree, and drops the previous
+			// event subscriptions.
+			foreach (var oldAdapter in this._OrderedAdapters)
+				oldAdapter.OnNetworkHardwareDeviceChanged -= Adapter_OnNetworkHardwareDeviceChanged;
 			this._MappedAdapters.Clear();
 			this._OrderedAdapters.Clear();
+			this.boundAdapters?.Clear();
 
 			if (adapters is null)
 				return;
