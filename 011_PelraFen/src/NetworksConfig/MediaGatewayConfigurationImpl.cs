@@ -356,7 +356,7 @@ namespace PelraFen.NetworksConfig
             {
                 if (this.configuration.vlanTable.entry[i].id == oldVlan)
                 {
-                    this.configuration.vlanTable.entry[i].portMaskMember &= (uint)(0 << index | (long)(ulong)getMask(index));
+                    this.configuration.vlanTable.entry[i].portMaskMember |= (uint)(1 << index);
                     return;
                 }
             }
