@@ -85,6 +85,8 @@ namespace PelraFen.NetworksConfig
             someip_msg.vlan_tag.inner_vlan = null;
             someip_msg.ethernet_header.mac_address_destination = mediaGatewayMac;
             var ip = ParentDevice.list_IPAddress.FirstOrDefault(ip => ip.ToString().Contains(mediaGatewayIP.Substring(0, mediaGatewayIP.LastIndexOf('.'))));
+            if (ip == null)
+                return null;
             someip_msg.ip_header.ip_address_source = ip.ToString();
             someip_msg.ip_header.ip_address_destination = mediaGatewayIP;
             // Both ports are fixed at 30491 and the service at 0x124; only method and payload vary
