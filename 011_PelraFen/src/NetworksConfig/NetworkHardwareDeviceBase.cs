@@ -90,6 +90,7 @@ namespace PelraFen.NetworksConfig
     public void CloseSenderDevice()
     {
       ((IDisposable)netWorkSender)?.Dispose();
+      netWorkSender = null;
     }
 
     /// <summary>
