@@ -165,9 +165,9 @@ namespace PelraFen.NetworksConfig
             INetworkHardwareDevice networkHardwareDevice = base.NetworkHardwareDevice;
 
             returnValue = new StringBuilder();
-            // The default array of two zeros stays in use when the device is not a new media
-            // gateway. In that case the result reads " - 0 |  - 0 | " and not the failure text.
-            gwValues = new byte[2];
+            // No values are read when the device is not a new media gateway. In that case the
+            // result is the failure text.
+            gwValues = null;
 
             if (networkHardwareDevice is INewMediaGatewayHardwareDevice)
             {
