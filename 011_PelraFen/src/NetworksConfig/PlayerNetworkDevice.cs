@@ -113,10 +113,11 @@ public class PlayerNetworkDevice
 		// Pre-set so the first full buffer Fill produces can be handed over without waiting for a
 		// transmit.
 		waithandleSend.Set();
-		if (waithandleFill != null)
+		if (waithandleFill == null)
 		{
-			waithandleFill.Reset();
+			waithandleFill = new AutoResetEvent(false);
 		}
+		waithandleFill.Reset();
 		cancellationTokenSource = new CancellationTokenSource();
 		threadFill = new Thread(delegate()
 		{
@@ -161,7 +162,7 @@ public class PlayerNetworkDevice
 	}
 
 	/// <summary>
-	/// Clearing waithandleFill leaves a later start_pcap_player calling Fill with a null handle.
+	/// Clears waithandleFill; a later start_pcap_player creates it again.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void stop_replay_cameras()
@@ -277,10 +278,10 @@ public class PlayerNetworkDevice
 		player_pcap_file = file_path;
 		nbfill = 1;
 		_isPlay = true;
+		cancellationTokenSource = new CancellationTokenSource();
 		threadFill = new Thread(delegate()
 		{
-			// cancellationTokenSource is only created by start_pcap_player, so this reads the
-			// token of the last player run.
+			// Reads the token of the cancellationTokenSource created above for this replay.
 			FillCameras(times, cancellationTokenSource.Token);
 		});
 		threadFill.Name = SltLibrary.Get_Resource(348, "AM5AB1");
