@@ -154,9 +154,8 @@ namespace PelraFen.NetworksConfig
 			decoratedData = MessageEncoderUtilImpl.addUInt32(decoratedData, this.BusSpecId, 12);
 			TimeStamp t = new TimeStamp(timestamp);
 			decoratedData = MessageEncoderUtilImpl.addInt64(decoratedData, (long)t.TotalNanoseconds, 16);
-			// The length is cut to a byte, so data longer than 255 bytes records length modulo 256
-			// while all bytes are still copied.
-			decoratedData = MessageEncoderUtilImpl.addUInt16(decoratedData, (byte)data.Length, 24);	// data length
+			// The length is written into a two-byte field, and all bytes are copied.
+			decoratedData = MessageEncoderUtilImpl.addUInt16(decoratedData, (ushort)data.Length, 24);	// data length
 			decoratedData = MessageEncoderUtilImpl.addUInt16(decoratedData, dataFlags, 26);	// data flag
 			System.Array.Copy((Array)data, 0, (Array)decoratedData, 28, data.Length);
 
