@@ -58,6 +58,7 @@ namespace PelraFen.NetworksConfig
             ITraceRecord record;
             while (true)
             {
+                bool wasClosed = Recorder.IsClosed;
                 record = Reader.GetNextRecord(out bookmark);
                 // A partially written record is not returned: the reader rewinds to its bookmark
                 // so the same record is read again once complete.
@@ -68,9 +69,9 @@ namespace PelraFen.NetworksConfig
                 }
                 if (record != null)
                     return record;
-                // Checked only after a read came back empty, so records written before closing are
-                // still delivered.
-                if (Recorder.IsClosed)
+                // Closed state is sampled before the read and acted on only after that read came back
+                // empty, so records written before closing are still delivered.
+                if (wasClosed)
                     return null;
                 // Polls every millisecond while the recording is still open and has no new data.
                 Thread.Sleep(1);
