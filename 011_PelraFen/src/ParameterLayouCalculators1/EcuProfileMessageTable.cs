@@ -105,9 +105,12 @@ namespace PelraFen.ParameterLayouCalculators1
                 if (param.manufacturer_extension != null)
                 {
                     if (param.manufacturer_extension.method == "ecu.alive_counter.PnxE2EProfile4_CAN_VTD_Alive_Msg1_8")
-                        isCrc = param;
+                        alive = param;
                     if (param.manufacturer_extension.method == "ecu.crc.PnxE2EProfile4_CAN_VTD_Crc_Msg1_8")
+                    {
+                        isCrc = param;
                         crcId = param.manufacturer_extension.crc_id;
+                    }
                     if (param.manufacturer_extension.type == DataTypeCategory.CALCULATED)
                         alive = param;
                 }
@@ -234,6 +237,7 @@ namespace PelraFen.ParameterLayouCalculators1
                         fieldParent.debounce_time_notifier, crc, alive)
                     {
                         PropertyDataID = (uint)crcId,
+                        PropertySourceIP = BitConverter.ToInt32(IPAddress.Parse(providedService.ip).GetAddressBytes(), 0),
                         PropertyMessageID = CreateMessageID(providedService.service.service_id,
                                     fieldParent.notifier_id)
                     };
