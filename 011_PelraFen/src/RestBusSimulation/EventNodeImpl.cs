@@ -145,6 +145,7 @@ namespace PelraFen.RestBusSimulation
 		/// </summary>
 		public IMessageSomeIP fire(ISubscribedEventGroupNode subscribedEventGroupNode)
 		{
+			IMessageSomeIP firedMessage = null;
 			try
 			{
                 if (ProvidedServiceNode?.providedServs?.EcuNode == null)
@@ -153,6 +154,7 @@ namespace PelraFen.RestBusSimulation
                 }
 
                 _fireMessageSomeIP = ProvidedServiceNode.create_Some_ip_message();
+                firedMessage = _fireMessageSomeIP;
 				// End-to-end auto-calculate flags are applied before the header and parameters are
 				// set.
 				PelraFen.Utils.E2EUtils.GetAutoCalculate(_fireMessageSomeIP, auto_calculate);
@@ -193,8 +195,11 @@ namespace PelraFen.RestBusSimulation
 				// On failure the node is marked as ERROR and the error is logged.
 				node_state = NODESTATE.ERROR;
 				IOutputViewer?.log($"Event '{name}' FAILED fire with: '{ex.Message}'");
-                var response = create_response(_fireMessageSomeIP);
-                response.someip_header.return_code = ReturnCode.E_NOT_OK;
+                if (firedMessage != null)
+                {
+                    var response = create_response(firedMessage);
+                    response.someip_header.return_code = ReturnCode.E_NOT_OK;
+                }
             }
 			return null;
 		}
