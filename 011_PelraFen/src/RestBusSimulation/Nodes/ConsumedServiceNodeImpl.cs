@@ -279,11 +279,11 @@ namespace PelraFen.RestBusSimulation.Nodes
 			// Process nodes are listed before event group nodes, and this fixes their order in the
 			// tree.
 			info.Children = new List<IProcessNode>();
-			foreach (IProcessNode processNode in ProcessNodes)
+			foreach (IProcessNode processNode in ProcessNodes ?? new List<IProcessNode>())
 			{
 				info.Children.Add(processNode);
 			}
-			foreach (IProcessNode item in event_group_nodes)
+			foreach (IProcessNode item in event_group_nodes ?? new List<IEventGroupNode>())
 			{
 				info.Children.Add(item);
 			}
@@ -559,7 +559,7 @@ namespace PelraFen.RestBusSimulation.Nodes
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return (element != null) ? element.service.service_id : _service_id;
+				return (element?.service != null) ? element.service.service_id : _service_id;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -957,7 +957,7 @@ namespace PelraFen.RestBusSimulation.Nodes
 		{
 			IConsumedEventGroup[] consumed_event_groups = element.consumed_event_groups;
 			int num = 0;
-			while (num < consumed_event_groups.Length)
+			while (consumed_event_groups != null && num < consumed_event_groups.Length)
 			{
 				if (((INetworkConfiguration)consumed_event_groups[num]).ip == ecu_node.ip_multicast_address)
 				{
