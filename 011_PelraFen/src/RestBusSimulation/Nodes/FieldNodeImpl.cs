@@ -647,7 +647,10 @@ namespace PelraFen.RestBusSimulation.Nodes
 
         private void OutputErrorToViewer(string error)
         {
-            IOutputViewer.log(Field.name + Messages.AdapterConnection_Start_Received + error, OutputStringType.Error);
+            if (IOutputViewer != null && Field != null)
+            {
+                IOutputViewer.log(Field.name + Messages.AdapterConnection_Start_Received + error, OutputStringType.Error);
+            }
         }
 
         /// <summary>
@@ -702,7 +705,7 @@ namespace PelraFen.RestBusSimulation.Nodes
                 Parameters = new Parameter[] { Field }
             };
 
-            message.SetParameter(this.name, value);
+            message.SetParameter(Field.name, value);
 
             var encoder = DefaultPayloadEncoder.Create(true);
             var encodedPayload = new MessageSomeIpPayload();
@@ -714,7 +717,7 @@ namespace PelraFen.RestBusSimulation.Nodes
             encodedPayload.payloadOffset = 0;
             encodedPayload.bit_offset = 0;
             message.Decode(decoder, encodedPayload);
-            return message.PayloadMap[this.name];
+            return message.PayloadMap[Field.name];
         }
 
         private void SetValues(object values)
