@@ -556,9 +556,9 @@ namespace PelraFen.RestBusSimulation.Nodes
 
             if (ProcessNodes != null)
             {
-                // Single throws when no node, or more than one node, has that name. It also
+                // This returns the first node with that name, or null when none has it. It also
                 // assumes every process node is a NamedElement with a non-null name.
-                return ProcessNodes.Single((P => ((NamedElement)P).name.Equals(member_name)));
+                return ProcessNodes.FirstOrDefault((P => ((NamedElement)P).name.Equals(member_name)));
             }
 
             return null;
