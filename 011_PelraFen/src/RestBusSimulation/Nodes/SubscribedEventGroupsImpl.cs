@@ -103,17 +103,18 @@ namespace PelraFen.RestBusSimulation.Nodes
         }
 
         /// <summary>
-        /// Unlike addChild, this neither raises OnSubscribeChanged nor changes CodeIndex, and it
-        /// clears triggerable on every process node, not only value handlers.
+        /// Unlike addChild, this neither raises OnSubscribeChanged nor changes CodeIndex; it clears
+        /// triggerable on the value handlers only when no other subscription uses the same service.
         /// </summary>
         public void removeChild(NamedElement child)
         {
             if (child is ISubscribedEventGroupNode)
             {
                 consumedEvtGrps.Remove((ISubscribedEventGroupNode)child);
-                var evt = ((ISubscribedEventGroupNode) child).provided_service.ProcessNodes;
-                foreach (var evtProcess in evt)
-                    evtProcess.triggerable = false;
+                var evt = ((ISubscribedEventGroupNode) child).provided_service?.ProcessNodes;
+                if (evt != null && !consumedEvtGrps.Any(_ => _.provided_service == ((ISubscribedEventGroupNode) child).provided_service))
+                    foreach (var evtProcess in evt.OfType<IValueProcessNode>())
+                        evtProcess.triggerable = false;
             }
         }
 
