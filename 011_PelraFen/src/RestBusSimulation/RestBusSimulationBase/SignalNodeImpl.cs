@@ -120,9 +120,8 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
         {
             get
             {
-                // Unlike the other signal properties, this has no null guard, so reading it while
-                // no signal is attached throws.
-                return ((ISignal)this.Signal).is_high_low_byte_order;
+                // Shows no value rather than throwing while no signal is attached.
+                return ((ISignal)this.Signal)?.is_high_low_byte_order;
             }
         }
         #endregion
