@@ -184,6 +184,9 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
                 // the flag.
                 if (disposing)
                 {
+                    isRunning = false;
+                    scheduler?.Dispose();
+                    scheduler = null;
                     if (msgCanList != null)
                     {
                         msgCanList.DisposeItems();
