@@ -163,6 +163,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
                 };
                 Client.SubscribeAsync(filterSubscriberOptions);
 
+                Client.ApplicationMessageReceivedAsync -= Client_ApplicationMessageReceivedAsync;
                 Client.ApplicationMessageReceivedAsync += Client_ApplicationMessageReceivedAsync;
             }
         }
@@ -209,7 +210,8 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationMQTT
 
         protected virtual void Dispose(bool disposing)
         {
-            Disconnect();
+            if (disposing)
+                Disconnect();
         }
 
         [Browsable(false), IntellisenseBrowsable(false)]
