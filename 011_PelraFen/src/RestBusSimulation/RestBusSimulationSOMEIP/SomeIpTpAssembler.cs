@@ -46,7 +46,11 @@ public class SomeIpTpAssembler {
             // message's timestamp.
             if(msg.tp_header.more_segments) { //not all segments received
                 DiscardOld(msg.timestamp);
-                return; //send only when all segments are in assembler queue
+                IMessageSomeIP last = Queue.TryGetValue(key, out List<IMessageSomeIP> queued) ? queued.FirstOrDefault(x => !x.tp_header.more_segments) : null;
+                if(last is null) {
+                    return; //send only when all segments are in assembler queue
+                }
+                msg = last;
             }
             // Segments are deduplicated by offset, keeping the first copy received, then ordered
             // by offset so a retransmitted or reordered piece still lands in its place.
