@@ -220,10 +220,10 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
 
                     foreach (ISignalNode ifrmSig in frm.SignalNodes)
                     {
-                        // The signal is looked up by name alone, not within its frame. If no
-                        // signal matches, the node's Signal is whatever get_signal returns for
-                        // that name.
-                        ifrmSig.Signal = database.get_signal(ifrmSig.name);
+                        // The signal is looked up by name within its frame first. If the frame
+                        // has no signal of that name, the node's Signal is whatever get_signal
+                        // returns for that name.
+                        ifrmSig.Signal = frm.element.signals?.FirstOrDefault(s => s.name == ifrmSig.name) ?? database.get_signal(ifrmSig.name);
                     }
                 }
                 else
@@ -623,6 +623,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationSignals
                 messageManager.ecu_node = this;
                 if (!messageManager.start_listen())
                 {
+                    ecu_state = EcuState.STOPPED;
                     return;
                 }
                 // A new cyclic sender is created on every start, using the container mode and VLAN
