@@ -308,6 +308,10 @@ public class MessageCyclicSenderImpl : IMessageCyclicSender, IDisposable
         {
             if (disposing)
             {
+                isRunning = false;
+                scheduler?.Dispose();
+                scheduler = null;
+
                 if (msgList != null)
                     msgList.DisposeItems();
 
