@@ -190,9 +190,9 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 		public int trigger_repetition {
 			get {
 				// Three repetitions when any signal has network_request set, otherwise one. This
-				// getter reads element without a null check and overwrites _trigger_repetition on
+				// getter overwrites _trigger_repetition on
 				// every read.
-				if (element.signals?.Any((ISignalValremex s) => s.network_request) == true)
+				if (element?.signals?.Any((ISignalValremex s) => s.network_request) == true)
 					_trigger_repetition = 3;
 				else
 					_trigger_repetition = 1;
