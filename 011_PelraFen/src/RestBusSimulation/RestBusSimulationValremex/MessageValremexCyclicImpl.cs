@@ -98,8 +98,8 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
         [MethodImpl(MethodImplOptions.NoInlining)]
         void sendMessage(IMessageValreMex msg, JobSchedulerItemState state)
         {
-            // The cast keeps only the low byte of the execution count, e.g. 300 becomes 44.
-            byte alive = (byte)state.ExecutionsCount;
+            // The full execution count is kept; the counter width is applied when it is written.
+            long alive = (long)state.ExecutionsCount;
             var msgNode = ecu_node.get_transmitted_message(msg.message_id) as ITransmittedMessageNode;
 
             if(msgNode != null)
