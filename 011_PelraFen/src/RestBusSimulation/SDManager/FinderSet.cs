@@ -77,8 +77,8 @@ namespace PelraFen.RestBusSimulation.SDManager
         /// </summary>
         public IConsumedServiceNode get_service(IConsumedService provided){
             foreach(IConsumedServiceNode serv in this.list){
-                // This compares by reference against the node itself, not against its element.
-                if(serv==provided){
+                // This compares by reference against the node's element.
+                if(serv!=null && serv.element==provided){
                     return serv;
                 }
             }

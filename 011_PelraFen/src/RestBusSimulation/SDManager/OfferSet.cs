@@ -76,8 +76,8 @@ namespace  PelraFen.RestBusSimulation.SDManager
                 {
                     continue;
                 }
-                // Matches by reference to the node's element, unlike FinderSet, which compares the
-                // node itself. The first enabled match is returned.
+                // Matches by reference to the node's element, as FinderSet does. The first enabled
+                // match is returned.
                 if(serv.element != provided)
                 {
                     continue;
