@@ -932,6 +932,7 @@ namespace PelraFen.RestBusSimulation.SDManager
         {
             // Only running send threads are suspended, and a stop announcement is sent for each
             // after suspending it.
+            if (packetized_list == null) return;
             foreach (IPacketizedElement packet in packetized_list)
             {
                 if (packet.thread_send.ThreadState == System.Threading.ThreadState.Running)
@@ -949,6 +950,7 @@ namespace PelraFen.RestBusSimulation.SDManager
         {
             // Only threads left suspended by sleep are resumed; the repetition phase is not
             // restarted.
+            if (packetized_list == null) return;
             foreach (IPacketizedElement packet in packetized_list)
             {
                 if (packet.thread_send.ThreadState == System.Threading.ThreadState.Suspended)
