@@ -158,7 +158,7 @@ namespace PelraFen.RestBusSimulation.SDManager
                         sd.clear_entries();
                     }
 
-                    if (cons.element != null)
+                    if (cons.element != null && cons.element.service != null)
                         sd.add_find_service_entry(cons.element.service.service_id,
                                               cons.element.instance_id,
                                               cons.element.ttl,
@@ -411,6 +411,8 @@ namespace PelraFen.RestBusSimulation.SDManager
 
             foreach (IProvidedServiceNode servprovided in deannounce_providers)
             {
+                if (servprovided.element.service == null)
+                    continue;
                 IEntry entry = msg.add_stop_offer_service_entry(
                                 servprovided.service_id,
                                 servprovided.instance_id,
