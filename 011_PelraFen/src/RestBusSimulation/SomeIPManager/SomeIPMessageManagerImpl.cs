@@ -734,13 +734,12 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
         {
             bool retVal = false;
 
-            param.ToString();
+            param?.ToString();
 
-            // When the ECU is stopped, a null param returns false here instead of throwing.
-            // Otherwise param.ToString() above has already been called on it.
-            if (!((IManager)ecu_node).is_started || !param.ToString().Equals("Null."))
+            // When the ECU is stopped or param is null, this returns false instead of throwing.
+            if (!((IManager)ecu_node).is_started || param is null || !param.ToString().Equals("Null."))
             {
-                if (param is null)
+                if (param is null || !((IManager)ecu_node).is_started)
                     return retVal;
             }
 
