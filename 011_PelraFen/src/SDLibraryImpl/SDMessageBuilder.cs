@@ -66,8 +66,9 @@ namespace PelraFen.SDLibraryImpl
 			payload.payloadOffset += 4;
 			if (op.is_ipv4() || op.is_ipv6())
 			{
-				// The IPv6 text takes precedence whenever it is set, even for an IPv4 option type.
-				string s = op.ipv6_address ?? op.ip_address;
+				// The IPv6 text takes precedence whenever it is set for an IPv6 option type; an IPv4
+				// option uses the IPv4 text only.
+				string s = op.is_ipv6() ? (op.ipv6_address ?? op.ip_address) : op.ip_address;
 				// An empty or malformed string makes Parse throw rather than return null.
 				IPAddress ip = IPAddress.Parse(s ?? "");
 				byte[] ipBytes = ((ip != null) ? ip.GetAddressBytes() : null);
