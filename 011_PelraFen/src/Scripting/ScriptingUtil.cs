@@ -182,6 +182,11 @@ namespace PelraFen.Scripting
                 ecu_node = transmitted.ecu_node;
             }
 
+            if (ecu_node != null)
+            {
+                yield return new KeyValuePair<string, object>("ecu_node", ecu_node);
+            }
+
             yield return new KeyValuePair<string, object>("IOutputViewer", node.IOutputViewer);
             yield return new KeyValuePair<string, object>("node", node);
         }
