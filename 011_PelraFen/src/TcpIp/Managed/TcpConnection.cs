@@ -222,13 +222,14 @@ namespace PelraFen.TcpIp.Managed
                 ack = true;
             }
 
-            // Every segment not yet acknowledged is sent again on each call. Segments at or before
-            // lastack are dropped from the buffer.
+            // Every segment not yet acknowledged is sent again on each call. Segments whose data
+            // ends at or before lastack are dropped from the buffer.
             TcpSegment[] segments = SendBuffer.ToArray();
             for (int i = 0; i < segments.Length; i++)
             {
                 TcpSegment segment = segments[i];
-                if (TcpUtils.SeqLeq(segment.SeqNumber, lastack))
+                uint end = (uint)(segment.SeqNumber + (segment.Data?.Length ?? 0));
+                if (TcpUtils.SeqLeq(end, lastack))
                 {
                     SendBuffer.Remove(segment);
                 }
