@@ -17,6 +17,7 @@ namespace PelraFen.TcpIp.Native
         private Socket server;
 
         private readonly ConcurrentDictionary<Tuple<IPEndPoint, IPEndPoint>, SocketConnection> Connections;
+        private readonly ConcurrentDictionary<SocketConnection, byte[]> pendingBytes = new ConcurrentDictionary<SocketConnection, byte[]>();
 
         private readonly IBufferDecoder Decoder;
         private readonly CancellationTokenSource cancellation;
@@ -156,8 +157,8 @@ namespace PelraFen.TcpIp.Native
             {
                 var socket = con.Socket;
                 socket.ReceiveBufferSize = 32768;
-                var buf = new byte[0];
-                var length = 0;
+                var buf = pendingBytes.TryGetValue(con, out var saved) ? saved : new byte[0];
+                var length = buf.Length;
                 long consumed = 0;
                 while (true)
                 {
@@ -183,7 +184,11 @@ namespace PelraFen.TcpIp.Native
                     // block. When nothing is queued, Drain returns and the loop moves on to the
                     // next connection.
                     var temp = new byte[socket.Available];
-                    if (temp.Length == 0) break;
+                    if (temp.Length == 0)
+                    {
+                        pendingBytes[con] = buf;
+                        break;
+                    }
                     socket.Receive(temp);
                     var newLength = temp.Length + length;
                     if (newLength > buf.Length)
@@ -245,6 +250,7 @@ namespace PelraFen.TcpIp.Native
             // The map is cleared before the sockets are closed, so new snapshots taken by Loop no
             // longer include them.
             Connections.Clear();
+            pendingBytes.Clear();
             for (int i = 0; i < connectionsToClean.Length; i++)
             {
                 var item = connectionsToClean[i];
@@ -274,6 +280,7 @@ namespace PelraFen.TcpIp.Native
                 {
                     con.Socket.Close((int)timeout.TotalMilliseconds);
                     Connections.TryRemove(key, out _);
+                    pendingBytes.TryRemove(con, out _);
                 }
             }
             catch (Exception ex)
