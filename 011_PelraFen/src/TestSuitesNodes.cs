@@ -169,7 +169,7 @@ namespace PelraFen
                 try
                 {
 
-                    // The folder is renamed before the field changes, because rename looks up the
+                    // The folder is renamed first, because rename looks up the
                     // directory by the old name.
                     rename(old_name, value);
 
@@ -266,6 +266,9 @@ namespace PelraFen
         public object Clone()
         {
             TestSuitesNodes cloneObj = (TestSuitesNodes)this.MemberwiseClone();
+            if (_ChildNodes != null)
+                cloneObj._ChildNodes = new List<IScriptNode>(_ChildNodes);
+            GC.SuppressFinalize(cloneObj);
             if (TestProject != null && TestProject.ScriptNodes != null && TestProject.ScriptNodes.List_TestSuitesNodes != null)
                 cloneObj.id = "TestSuitesNodes" + TestProject.ScriptNodes.List_TestSuitesNodes.Count;
             return cloneObj;
@@ -314,6 +317,7 @@ namespace PelraFen
                     {
                         System.IO.Directory.Move(System.IO.Path.Combine(TestSuit_Path, old_name), System.IO.Path.Combine(TestSuit_Path, new_name));
                         // The project file is written right after the folder moves.
+                        _Name = new_name;
                         TestProject.save(true);
                     }
                     else
