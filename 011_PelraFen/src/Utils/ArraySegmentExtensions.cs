@@ -12,11 +12,11 @@ namespace PelraFen.Utils
             // A skip past the end returns an empty segment placed at the end of the source segment
             // instead of throwing.
             if (skip > segment.Count)
-                return new ArraySegment<T>(segment.Array, (ushort) (segment.Offset + segment.Count), 0);
+                return new ArraySegment<T>(segment.Array, segment.Offset + segment.Count, 0);
             // Count is clamped to what remains; for example Count 10, skip 4, count 100 gives 6.
             count = Math.Min(count, segment.Count - skip);
-            // Offset and count are cut to ushort, so values above 65535 wrap.
-            return new ArraySegment<T>(segment.Array, (ushort) (segment.Offset + skip), (ushort) count);
+            // Offset and count keep their full int range.
+            return new ArraySegment<T>(segment.Array, segment.Offset + skip, count);
             
         }
 
