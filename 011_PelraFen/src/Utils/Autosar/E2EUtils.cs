@@ -26,7 +26,7 @@ namespace PelraFen.Utils.Autosar
             var ccount = data_ids != null ? data_ids.Count : 0;
             var data_id_list = new byte[ccount];
 
-            if (ccount > 1)
+            if (ccount > 0)
             {
                 var pos = 0;
                 foreach (var data_id in data_ids)
