@@ -73,7 +73,7 @@ namespace PelraFen.Utils
                 // cannot tell either case from a real -1.
                 return -1;
             }
-            if (double.TryParse(value, out double output))
+            if (double.TryParse(value, NumberStyles.Float, CultureInfo.CurrentCulture, out double output))
             {
                 return output;
             }
@@ -208,7 +208,7 @@ namespace PelraFen.Utils
                 _val = _val.Substring(_val.LastIndexOf("T", StringComparison.Ordinal) + 1);
             }
 
-            if (_val.LastIndexOf("m", StringComparison.Ordinal) != -1)
+            if (_val.LastIndexOf("m", StringComparison.Ordinal) != -1 && !_val.Substring(0, _val.LastIndexOf("m", StringComparison.Ordinal)).Any(char.IsDigit))
             {
                 _val = _val.Substring(_val.LastIndexOf("m", StringComparison.Ordinal) + 1);
             }
@@ -232,7 +232,7 @@ namespace PelraFen.Utils
             // only sees the text after it.
             if (_val.LastIndexOf(" ", StringComparison.Ordinal) != -1)
             {
-                _val = _val.Substring(_val.LastIndexOf(" ", StringComparison.Ordinal) + 1);
+                _val = _val.Replace(" ", string.Empty);
             }
 
             if (_val.LastIndexOf("h") != -1)
