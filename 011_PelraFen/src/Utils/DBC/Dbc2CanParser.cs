@@ -295,10 +295,10 @@ namespace PelraFen.Utils.DBC
 			int[] cycleValues = new int[msgTimingIndexList.Count];
 			int[] debouceValue = new int[msgTimingIndexList.Count];
 
-			// Every entry except the last starts as int.MaxValue, the "unset" marker.
+			// Every entry starts as int.MaxValue, the "unset" marker.
 			// AddCyclicTiming then overwrites entries in the order it meets send types. A slot
-			// that is never written keeps its start value, which is 0 for the last entry.
-			for (int x = 0; x < msgTimingIndexList.Count - 1; x++)
+			// that is never written keeps its start value.
+			for (int x = 0; x < msgTimingIndexList.Count; x++)
 			{
 				cycleValues[x] = int.MaxValue;
 				debouceValue[x] = int.MaxValue;
@@ -421,9 +421,8 @@ namespace PelraFen.Utils.DBC
 							}
 							break;
 					}
-					// The indexer needs a cycle definition for every index that has a send type.
-					// It throws KeyNotFoundException when the definition is missing.
-					double cycleTime = msgCycleDefs[cycleLen];
+					// An index that has a send type but no cycle definition gets a cycle of 0.
+					double cycleTime = (msgCycleDefs.ContainsKey(cycleLen) ? msgCycleDefs[cycleLen] : 0);
 					// The tolerance window is ±10% of the cycle. For example, a cycle of 100 gives
 					// min 90 and max 110.
 					double tvMin = cycleTime - cycleTime / 10;
