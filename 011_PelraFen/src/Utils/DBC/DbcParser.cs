@@ -180,9 +180,10 @@ namespace PelraFen.Utils.DBC
                 if (line.StartsWith("CM_") && line.Contains("GenSigSNA_Ucl1Ucmd4HmiDispData_0"))
                 {
                     nextline = line;
-                    // Lines are joined with spaces until a semicolon appears. The first condition
-                    // already covers the other three.
-                    while (nextline.Contains(@";") == false
+                    // Lines are joined with spaces until a semicolon appears or the stream ends.
+                    // The semicolon test already covers the other three.
+                    while (fileReader.EndOfStream == false
+                        && nextline.Contains(@";") == false
                         && nextline.Contains("\x0022;") == false
                         && nextline.Contains("\x0022 ;") == false
                         && nextline.Contains(@"; ") == false)
@@ -453,9 +454,9 @@ namespace PelraFen.Utils.DBC
         {
             Double value = 0;
 
-            // Any parse failure gives 0 without an error. The value is parsed in the current
+            // Any parse failure gives 0 without an error. The value is parsed in the invariant
             // culture.
-            Double.TryParse(TrimInput(attrInstanceTokens[4]), out value);
+            Double.TryParse(TrimInput(attrInstanceTokens[4]), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value);
             attrValue = new DBCAttrFloatValue(value);
 
             attrInst = new DBCMsgAttribute<DBCAttrFloatValue>(database.AttributeDefinitionById(attrName), (DBCAttrFloatValue)attrValue, database.MsgDefinitionById(msgId).MsgId.ToString());
@@ -583,7 +584,7 @@ namespace PelraFen.Utils.DBC
             String senderId = TrimInput(attrInstanceTokens[3]);
             String signalId = TrimInput(attrInstanceTokens[6]);
 
-            Double.TryParse(TrimInput(attrInstanceTokens[7]), out value);
+            Double.TryParse(TrimInput(attrInstanceTokens[7]), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value);
             attrValue = new DBCAttrFloatValue(value);
 
             attrInst = new DBCSigAttribute<DBCAttrFloatValue>(database.AttributeDefinitionById(attrName), (DBCAttrFloatValue)attrValue, signalId, database.MsgDefinitionById(msgId).MsgId.ToString(), senderId);
@@ -700,7 +701,7 @@ namespace PelraFen.Utils.DBC
         {
             Double value = 0;
 
-            Double.TryParse(TrimInput(attrInstanceTokens[5]), out value);
+            Double.TryParse(TrimInput(attrInstanceTokens[5]), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value);
             attrValue = new DBCAttrFloatValue(value);
 
             attrInst = new DBCSigAttribute<DBCAttrFloatValue>(database.AttributeDefinitionById(attrName), (DBCAttrFloatValue)attrValue, sigId, database.MsgDefinitionById(msgId).MsgId.ToString());
@@ -797,7 +798,7 @@ namespace PelraFen.Utils.DBC
                 case DBCAttributeDef.eValueType.FLOAT:
                     {
                         double value = 0;
-                        double.TryParse(TrimInput(attrInstanceTokens[4]), out value);
+                        double.TryParse(TrimInput(attrInstanceTokens[4]), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value);
                         attrValue = new DBCAttrFloatValue(value);
                         attrInst = new DBCNodeAttribute<DBCAttrFloatValue>(database.AttributeDefinitionById(attrName), (DBCAttrFloatValue)attrValue, nodeName);
                         break;
