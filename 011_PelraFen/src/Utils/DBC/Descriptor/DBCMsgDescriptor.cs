@@ -65,20 +65,23 @@ namespace PelraFen.Utils.DBC.Descriptor
         public void addSignal(DBCSignalDescriptor signalDescriptor)
         {
             // A signal name already present is kept once if its bit length and offset match; a
-            // different layout is stored under the name plus "_".
+            // different layout is stored under the name plus as many "_" as give a free key.
             if (Signals.ContainsKey(signalDescriptor.SignalName))
             {
                 DBCSignalDescriptor existing;
-                Signals.TryGetValue(signalDescriptor.SignalName, out existing);
-                // Same length and offset counts as a duplicate, so the call returns early and the
-                // signal's receivers are not merged.
-                if (existing.BitLength == signalDescriptor.BitLength &&
-                    existing.BitOffset == signalDescriptor.BitOffset)
-                    return;
+                string key = signalDescriptor.SignalName;
+                while (Signals.TryGetValue(key, out existing))
+                {
+                    // Same length and offset counts as a duplicate, so the call returns early and the
+                    // signal's receivers are not merged.
+                    if (existing.BitLength == signalDescriptor.BitLength &&
+                        existing.BitOffset == signalDescriptor.BitOffset)
+                        return;
+                    key += "_";
+                }
 
-                // Only one suffix is tried, so a third layout under the same name makes Add throw
-                // because the suffixed key already exists.
-                Signals.Add(signalDescriptor.SignalName + "_", signalDescriptor);
+                // Each further layout under the same name gets one more "_" than the last.
+                Signals.Add(key, signalDescriptor);
             }
             else
             {
