@@ -82,7 +82,7 @@ namespace PelraFen.Utils
                     // A group is capped by the bytes left, by 8, and by what is left of the row:
                     // with 20 per line the third group takes 20 - 16 = 4.
                     stopPos = Math.Min(stopPos, Math.Min(8, bytesPerLine - (byteTableIx * 8)));
-                    sb.Append(string.Join(" ", Tools.SubArray(payload, groupAdr, stopPos).Select(b => b.ToString("X4").PadLeft(2, '0'))));
+                    sb.Append(string.Join(" ", Tools.SubArray(payload, groupAdr, stopPos).Select(b => b.ToString("X2").PadLeft(2, '0'))));
                     sb.Append("  ");
                 }
 
