@@ -367,7 +367,7 @@ namespace PelraFen.Utils
                 for (int j = 0; j < param.members.Length; j++)
                 {
                     member = param.members[j];
-                    if (e2eSignal.uuid == member.uuid || e2eSignal.signal?.uuid == member.signal?.uuid)
+                    if (e2eSignal.uuid == member.uuid || (e2eSignal.signal?.uuid != null && e2eSignal.signal.uuid == member.signal?.uuid))
                     {
                         SetInputParameter(someipMessage, param.name + "." + e2eSignal.name, member, value);
                         return;
