@@ -163,14 +163,14 @@ public static class Signals
 			  if (staticPdus.Any())
 			  {
 
-				 var extended = staticPdus.SelectMany((sp) => sp.pdu?.signal_instances);
+				 var extended = staticPdus.Where((sp) => sp.pdu != null).SelectMany((sp) => sp.pdu.signal_instances);
 				  result.AddRange(extended);
 			  }
 			  if (dynamicPdus.Any())
 			  {
 				  foreach (var dynamicPdu in dynamicPdus)
 				  {
-					  if ((System.Numerics.BigInteger?)dynamicPdu.switch_code == selectorSignalValue)
+					  if ((System.Numerics.BigInteger?)dynamicPdu.switch_code == selectorSignalValue && dynamicPdu.pdu != null)
 					  {
 						 result.AddRange(dynamicPdu.pdu?.signal_instances);
 					  }
