@@ -76,7 +76,7 @@ namespace PelraFen.Utils
 
             // A NotSupportedException for an unknown type is raised after the output file has
             // already been created.
-            using (FileStream inputStream = new FileStream(inputFile, FileMode.Open))
+            using (FileStream inputStream = new FileStream(inputFile, FileMode.Open, FileAccess.Read))
             using (FileStream outputStream = new FileStream(outputFile, FileMode.Create))
             using (Stream decompressionStream = compressionType switch
             {
