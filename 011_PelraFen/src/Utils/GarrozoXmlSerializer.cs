@@ -105,8 +105,8 @@ namespace PelraFen.Utils
 							// nested child with that same name would end the skip early, so
 							// unknown elements must not contain one. Malformed input with no
 							// matching end element loops until the reader throws.
+							bool skipping = !reader.IsEmptyElement;
 							reader.Read();
-							bool skipping = true;
 							while (skipping)
 							{
 								if (reader.Name == skippedName && reader.NodeType == XmlNodeType.EndElement)
@@ -317,14 +317,15 @@ namespace PelraFen.Utils
 				{
 					List<ITimer> timers = new List<ITimer>();
 					string listName = reader.Name;
+					bool emptyList = reader.IsEmptyElement;
 					reader.Read();
-					// Unlike ReadTypedList, this checks for emptiness on the first child after the
-					// wrapper, not on the wrapper itself.
-					if (reader.IsEmptyElement)
+					// Unlike ReadTypedList, this also checks for emptiness on the first child after
+					// the wrapper, not only on the wrapper itself.
+					if (!emptyList && reader.IsEmptyElement)
 					{
 						reader.Read();
 					}
-					else
+					else if (!emptyList)
 					{
 						ReadTypedListItems(reader, listName, "Timer", typeName =>
 						{
