@@ -74,11 +74,12 @@ public partial class HardwareBuilder
     {
         if (dev_id.HasValue)
         {
-            dev_ip ??= "192.168.8.10" + dev_id;
+            dev_ip ??= "192.168.8." + (100 + dev_id.Value);
         }
         else if (dev_ip != null)
         {
-            dev_id = int.Parse(dev_ip.Split('.').Last());
+            int lastOctet = int.Parse(dev_ip.Split('.').Last());
+            dev_id = lastOctet >= 100 ? lastOctet - 100 : lastOctet;
         }
         else
         {
