@@ -41,7 +41,7 @@ namespace PelraFen.Utils
                 high = (short)(extract(b, offset, (byte)a, bitlength, ref nextoffset, ref bitlen, ishighlow) << 8);
                 shift = (byte)(bitlength - shift);
                 offset++;
-                a = (short)(high + extract(b, offset, (byte)a, shift, ref nextoffset, ref bitlen, ishighlow));
+                a = (short)(high + (shift == 0 ? 0 : extract(b, offset, (byte)a, shift, ref nextoffset, ref bitlen, ishighlow)));
                 return a;
             }
             // Low-high order: the first byte is the low half and the second byte is shifted into
@@ -49,7 +49,7 @@ namespace PelraFen.Utils
             a = extract(b, offset, (byte)a, shift, ref nextoffset, ref bitlen, ishighlow);
             shift = (byte)(bitlength - shift);
             offset++;
-            a += (short)(extract(b, offset, (byte)0, shift, ref nextoffset, ref bitlen, ishighlow) << 8);
+            a += (short)((shift == 0 ? 0 : extract(b, offset, (byte)0, shift, ref nextoffset, ref bitlen, ishighlow)) << 8);
             return a;
         }
         /// <summary>
@@ -151,13 +151,13 @@ namespace PelraFen.Utils
                 high = (ushort)(extract(b, offset, (byte)a, bitlength, ref nextoffset, ref bitlen, ishighlow) << 8);
                 shift = (byte)(bitlength - shift);
                 offset++;
-                a = (ushort)(high + extract(b, offset, (byte)a, shift, ref nextoffset, ref bitlen, ishighlow));
+                a = (ushort)(high + (shift == 0 ? 0 : extract(b, offset, (byte)a, shift, ref nextoffset, ref bitlen, ishighlow)));
                 return a;
             }
             a = extract(b, offset, (byte)a, shift, ref nextoffset, ref bitlen, ishighlow);
             shift = (byte)(bitlength - shift);
             offset++;
-            a += (ushort)(extract(b, offset, (byte)0, shift, ref nextoffset, ref bitlen, ishighlow) << 8);
+            a += (ushort)((shift == 0 ? 0 : extract(b, offset, (byte)0, shift, ref nextoffset, ref bitlen, ishighlow)) << 8);
             return a;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -219,15 +219,15 @@ namespace PelraFen.Utils
                 bitlength -= shamt;
                 shamt = bitlength >= 8 ? (byte)8 : bitlength;
                 offset++;
-                sum = sum + (extract(b, offset, (byte)a, shamt, ref nextoffset, ref bitlen, ishighlow) << 16);
+                sum = sum + ((shamt == 0 ? 0 : extract(b, offset, (byte)a, shamt, ref nextoffset, ref bitlen, ishighlow)) << 16);
                 bitlength -= shamt;
                 shamt = bitlength >= 8 ? (byte)8 : bitlength;
                 offset++;
-                sum = sum + (extract(b, offset, (byte)a, shamt, ref nextoffset, ref bitlen, ishighlow) << 8);
+                sum = sum + ((shamt == 0 ? 0 : extract(b, offset, (byte)a, shamt, ref nextoffset, ref bitlen, ishighlow)) << 8);
                 bitlength -= shamt;
                 shamt = bitlength >= 8 ? (byte)8 : bitlength;
                 offset++;
-                a = (uint)(sum + extract(b, offset, (byte)a, shamt, ref nextoffset, ref bitlen, ishighlow));
+                a = (uint)(sum + (shamt == 0 ? 0 : extract(b, offset, (byte)a, shamt, ref nextoffset, ref bitlen, ishighlow)));
             }
             else
             {
@@ -235,15 +235,15 @@ namespace PelraFen.Utils
                 bitlength -= shamt;
                 shamt = bitlength >= 8 ? (byte)8 : bitlength;
                 offset++;
-                sum = sum + (extract(b, offset, (byte)a, shamt, ref nextoffset, ref bitlen, ishighlow) << 8);
+                sum = sum + ((shamt == 0 ? 0 : extract(b, offset, (byte)a, shamt, ref nextoffset, ref bitlen, ishighlow)) << 8);
                 bitlength -= shamt;
                 shamt = bitlength >= 8 ? (byte)8 : bitlength;
                 offset++;
-                sum = sum + (extract(b, offset, (byte)a, shamt, ref nextoffset, ref bitlen, ishighlow) << 16);
+                sum = sum + ((shamt == 0 ? 0 : extract(b, offset, (byte)a, shamt, ref nextoffset, ref bitlen, ishighlow)) << 16);
                 bitlength -= shamt;
                 shamt = bitlength >= 8 ? (byte)8 : bitlength;
                 offset++;
-                a = (uint)sum + ((uint)extract(b, offset, (byte)a, shamt, ref nextoffset, ref bitlen, ishighlow) << 24);
+                a = (uint)sum + ((uint)(shamt == 0 ? 0 : extract(b, offset, (byte)a, shamt, ref nextoffset, ref bitlen, ishighlow)) << 24);
             }
             return a;
         }
