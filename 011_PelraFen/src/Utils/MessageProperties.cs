@@ -40,10 +40,12 @@ namespace PelraFen.Utils
                     return true;
                 }
 
-                // No return here, so a message that also implements IMessageInternet or
-                // IMessageARP gets the same value written there too.
+                // A message with an Ethernet header takes the value there and stops.
                 if (message is IMessageEthernet)
+                {
                     (message as IMessageEthernet).ethernet_header.mac_address_source = source_prop;
+                    return true;
+                }
 
                 if (message is IMessageInternet)
                 {
@@ -54,8 +56,8 @@ namespace PelraFen.Utils
                 if (message is IMessageARP)
                     (message as IMessageARP).sender_ip_address = source_prop;
 
-                // Reached for an Ethernet-only or ARP message: the value was written but false is
-                // returned.
+                // IMessageInternet and IMessageARP extend IMessageEthernet, so only a message
+                // without an Ethernet header gets here, and false is returned.
                 return false;
             }
 
@@ -316,7 +318,7 @@ namespace PelraFen.Utils
                 }
                 else if (message is IMessageSomeIPSD)
                 {
-                    (message as IMessageSomeIPSD).someip_header.message_id = 0xFFFF8000;
+                    (message as IMessageSomeIPSD).someip_header.message_id = id;
                     return true;
                 }
                 else if(message is IMessageEthNM)
