@@ -112,10 +112,10 @@ namespace PelraFen.Utils
                 // The timestamp is set after encoding, so the trace and the hardware device see
                 // the time of sending.
                 record.Timestamp = TimeStamp.Now.TotalSeconds;
-                LogFile.Write(record);
+                LogFile?.Write(record);
                 // Flushing after every record keeps the file complete if the process stops without
                 // Dispose.
-                LogFile.Flush();
+                LogFile?.Flush();
                 hardwareDevice.Send(record);
             }
         }
