@@ -26,8 +26,8 @@ public class MyTimeSpan : ITimeSpan
             // Null when the payload is too short to hold all six second bytes.
             if (message.payload.Length < 6)
                 return null;
-            // Reads eight bytes from offset 0 and keeps the top six, so bytes 6-7 are discarded.
-            return MessageEncoderUtilImpl.extract(message.payload, 0, 0UL) >> 16;
+            // Combines the top two bytes of bytes 0-3 with the four bytes at offset 2, so only bytes 0-5 are read.
+            return ((ulong)(MessageEncoderUtilImpl.extract(message.payload, 0, 0U) >> 16) << 32) | MessageEncoderUtilImpl.extract(message.payload, 2, 0U);
         }
         set
         {
