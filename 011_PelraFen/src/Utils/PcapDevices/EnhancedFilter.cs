@@ -43,22 +43,21 @@ namespace PelraFen.Utils.PcapDevices
         {
             ReadOnlySpan<byte> captureData = data;
             gateway = GetFilterStartOffsetAndPort(captureData);
-            // The port range is checked only when a packet filter is also given.
+            // The port range is checked whether or not a packet filter is given.
             if (filter is not null)
             {
 
                 if (!MatchFilter(filter, data, captureData, gateway))
                     return false;
+            }
+            if (BRPortFilter is not null)
+            {
 
-                if (BRPortFilter is not null)
-                {
-
-                    // A port range filter rejects frames whose wrapper gives no port.
-                    if (!gateway.Port.HasValue)
-                        return false;
-                    if (!BRPortFilter.IsInRange(gateway.Port!.Value))
-                        return false;
-                }
+                // A port range filter rejects frames whose wrapper gives no port.
+                if (!gateway.Port.HasValue)
+                    return false;
+                if (!BRPortFilter.IsInRange(gateway.Port!.Value))
+                    return false;
             }
             if (PlpFilter is not null)
             {
@@ -93,11 +92,11 @@ namespace PelraFen.Utils.PcapDevices
                 dataToBeReplaced = new byte[macSecLen];
                 Array.Copy( data, frameOffset, originalMacBytes, 0, originalMacBytes.Length );
                 Array.Copy( data, frameOffset + originalMacBytes.Length, dataToBeReplaced, 0, macSecLen );
-                // Copies the MAC addresses forward over the start of the MACsec header, so that
-                // the slice starting macSecLen bytes later begins with the addresses followed by
-                // the inner EtherType. The caller's buffer is changed in place until the restore
-                // below.
-                Array.Copy( originalMacBytes, 0, data, frameOffset + originalMacBytes.Length, Math.Min( macSecLen, originalMacBytes.Length ) );
+                // Copies the MAC addresses forward so that they end just before the inner
+                // EtherType, and the slice starting macSecLen bytes later begins with the
+                // addresses followed by the inner EtherType. The caller's buffer is changed in
+                // place until the restore below.
+                Array.Copy( originalMacBytes, 0, data, frameOffset + macSecLen, originalMacBytes.Length );
                 changed = true;
             }
 
@@ -107,9 +106,10 @@ namespace PelraFen.Utils.PcapDevices
             bool matches = filter.Program.Matches(captureData.Slice(gateway.Offset + macSecLen)) || filter.Program.Matches(captureData);
             if (changed)
             {
-                // Puts back the saved MACsec bytes so that data leaves this method with its
-                // original contents.
+                // Puts back the saved MACsec bytes and MAC addresses so that data leaves this
+                // method with its original contents.
                 Array.Copy(dataToBeReplaced, 0, data, frameOffset + originalMacBytes.Length, macSecLen);
+                Array.Copy(originalMacBytes, 0, data, frameOffset, originalMacBytes.Length);
             }
             return matches;
         }
