@@ -101,12 +101,12 @@ namespace PelraFen.Utils
                     // recognised inside this branch.
                     if (prop.PropertyType.IsValueType)
                     {
-                        // The Guid element is written here, but the code does not leave this
-                        // branch afterwards. Execution still reaches the enum test below, which is
-                        // false for a Guid, and then the else branch.
+                        // The Guid element is written here and the property is then done, so the
+                        // enum test and the else branch below are not reached for a Guid.
                         if (prop.PropertyType == typeof(Guid))
                         {
                             writer.WriteElementString(prop.Name, prop.GetValue(this, null).ToString());
+                            continue;
                         }
 
                         // For a Nullable<T> property this ends up holding the underlying T; for
@@ -142,12 +142,15 @@ namespace PelraFen.Utils
                         }
                         else
                         {
-                            // Every other value type is written with XmlWriter.WriteValue. This
-                            // includes a nullable non-enum property, whose null value is passed
-                            // straight into WriteValue.
-                            writer.WriteStartElement(prop.Name);
-                            writer.WriteValue(prop.GetValue(this, null));
-                            writer.WriteEndElement();
+                            // Every other value type is written with XmlWriter.WriteValue. A
+                            // nullable non-enum property whose value is null writes no element.
+                            object val = prop.GetValue(this, null);
+                            if (val != null)
+                            {
+                                writer.WriteStartElement(prop.Name);
+                                writer.WriteValue(val);
+                                writer.WriteEndElement();
+                            }
                         }
                     }
                     // serialize all interface properties
