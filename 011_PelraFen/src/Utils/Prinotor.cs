@@ -98,6 +98,8 @@ namespace PelraFen.Utils
                     if (!File.Exists(path))
                     {
                         TestProject.IOutputViewer.log($"File '{file_path}' does not exist.", OutputStringType.Error);
+                        System.Diagnostics.Trace.Listeners.Remove(listener);
+                        listener.Dispose();
                         return null;
                     }
                 }
@@ -143,8 +145,8 @@ namespace PelraFen.Utils
                     }
 
                     // Only a database in the Ok state is returned. On this path and the null and
-                    // exception paths the trace listener stays registered and its logs are not
-                    // routed.
+                    // exception paths the trace listener is removed and disposed without its logs
+                    // being routed.
                     if (db.DataBaseState != DataBaseState.Ok)
                     {
                         return null;
@@ -166,6 +168,14 @@ namespace PelraFen.Utils
             catch (Exception e)
             {
                 TestProject.IOutputViewer.log(e.Message, OutputStringType.Error);
+            }
+            finally
+            {
+                if (System.Diagnostics.Trace.Listeners.Contains(listener))
+                {
+                    System.Diagnostics.Trace.Listeners.Remove(listener);
+                    listener.Dispose();
+                }
             }
 
             return null;
