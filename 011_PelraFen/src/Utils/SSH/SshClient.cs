@@ -69,6 +69,7 @@ public class SshClient : IDisposable
         // Both calls are skipped when connect was never called.
         client?.Disconnect();
         client?.Dispose();
+        client = null;
     }
 
     ~SshClient()
