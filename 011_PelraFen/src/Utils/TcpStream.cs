@@ -122,10 +122,13 @@ namespace PelraFen.Utils
             if ((read < data.Length))
             {
                 // Example: 1500 joined bytes with read = 1200 leave 300 bytes, re-added as one
-                // segment under the last packet and drained again.
+                // segment under the last packet and drained again once they hold a whole message.
                 byte[] remain = Tools.SubArray(data, ((int)(read)), ((int)((data.Length - read))));
                 Add(decoded.ParentPacket as ITCPPacket, decoded.frame_number, remain);
-                Drain(message, filter);
+                if (CanDrain(decoder))
+                {
+                    Drain(message, filter);
+                }
             }
         }
         
