@@ -28,6 +28,7 @@ namespace vxlapi_NET
             public XL_HardwareType hwType;
             public byte hwIndex;
             public byte hwChannel;
+            public byte channelIndex;
             public ulong channelMask;
             public uint serialNumber;
             public XL_BusCapabilities channelBusCapabilities;

@@ -378,9 +378,12 @@ namespace PelraFen.VXLHardware
 				// Events queued before this start are discarded so they are not reported as
 				// captured traffic.
 				VXLDriver.XL_FlushReceiveQueue(portHandle);
+				cancellationTokenSource?.Cancel();
+				threadCapture?.Join();
 				cancellationTokenSource = new CancellationTokenSource();
+				var token = cancellationTokenSource.Token;
 
-				threadCapture = new Thread(() => { Receive(action, cancellationTokenSource.Token); });
+				threadCapture = new Thread(() => { Receive(action, token); });
 				threadCapture.IsBackground = true;
 				threadCapture.Start();
 			}
@@ -602,9 +605,9 @@ namespace PelraFen.VXLHardware
 			var configuration = new xl_driver_config();
 			VXLDriver.XL_GetDriverConfig(ref configuration);
 			// Reads a fresh driver config rather than the Refresh snapshot so the on-bus state is
-			// current. ChannelIndex is one-based.
+			// current. The channel is looked up by its global driver index.
 			return configuration
-				.channel[(NetworkHardwareDevice as IVXLCANHardwareDevice).ChannelIndex - 1].isOnBus == 1;
+				.channel[config.channelIndex].isOnBus == 1;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
