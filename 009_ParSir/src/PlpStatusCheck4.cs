@@ -47,7 +47,7 @@ namespace ParSir
 
         /// <summary>
         /// Same scheme as StatusCheck2 but for StatusBus and without duplicate suppression. Times
-        /// are in nanoseconds: the window is 0.5s to 1.5s after the last good message.
+        /// are in nanoseconds: the window is 0.5s to 1.5s after the last in-window or late message.
         /// </summary>
         public override bool Run(IPacket p1)
         {
@@ -65,6 +65,7 @@ namespace ParSir
             else if (time > _timestamps[id] + 1500000000) // Timeout
             {
                 _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = $"StatusBus interval error";
+                _timestamps[id] = time;
                 return false;
             }
             else if (time < _timestamps[id] + 500000000) // Hectic sending
@@ -74,8 +75,7 @@ namespace ParSir
             }
             else // good
             {
-                // A failing message leaves the baseline unchanged, so one late message is not used
-                // as the reference for the next.
+                // An in-window or late message advances the baseline for this probe; an early one does not.
                 _timestamps[id] = time;
                 return true;
             }
