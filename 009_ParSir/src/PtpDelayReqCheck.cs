@@ -4,9 +4,9 @@ namespace ParSir
     public class PtpDelayReqCheck2 : AnalysisExpectation
     {
         private ushort _previousSeqId;
+        private bool _hasPreviousSeqId;
         /// <summary>
-        /// Remembers the sequence id of the previous DelayReq; it starts at zero, so a first
-        /// DelayReq with sequence id zero is reported.
+        /// Remembers the sequence id of the previous DelayReq; the first DelayReq only sets it.
         /// </summary>
         public PtpDelayReqCheck2() : 
             base(new Filter(p1 => ((IPcapPacket)p1).Ether), "PtpDelayReqCheck", "PtpDelayReqCheck2", "A new DelayReq message increases the sequenceID")
@@ -20,12 +20,13 @@ namespace ParSir
             if (ptp.DelayReq == null) return true;
 
             ushort previous = _previousSeqId;
+            bool hasPrevious = _hasPreviousSeqId;
             // The stored id is updated before the comparison, so each packet is compared only with
             // its direct predecessor and one bad id produces one report, not a chain of them.
             _previousSeqId = ptp.Header.SeqId;
-            // Plain unsigned comparison, so the wrap from 65535 back to 0 is reported as a
-            // failure.
-            if (ptp.Header.SeqId > previous) return true;
+            _hasPreviousSeqId = true;
+            // A wrap from 65535 to 0 counts as an increase.
+            if (!hasPrevious || ptp.Header.SeqId > previous || (previous == ushort.MaxValue && ptp.Header.SeqId == 0)) return true;
             _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = $"SeqId not increased: Previous: {previous} , Current: {ptp.Header.SeqId}";
             return false;
         }
