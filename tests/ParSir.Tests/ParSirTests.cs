@@ -180,5 +180,52 @@ namespace ParSir.Tests
             Assert.Single(analyzer.Reporter.Successes);
             Assert.Equal(new double?[] { 0, 1 }, ((Pcapng)analyzer.Session.Source).Packets.Cast<Pcapng.EnhancedPacketBlock>().Select(p => p.Timestamp));
         }
+
+        [Fact]
+        public void Utilities_PcapngTimestampsPastHalfASecond_AreNotRoundedUp()
+        {
+            // Raw microsecond timestamps of the two packet blocks (low halves at bytes 76 and 168): 1.5 s and 2.75 s.
+            var bytes = Traces.Pcapng(new[] { Traces.PtpSync(1, 1, 1), Traces.PtpSync(2, 1, 1) });
+            BitConverter.GetBytes(1500000u).CopyTo(bytes, 76);
+            BitConverter.GetBytes(2750000u).CopyTo(bytes, 168);
+            var path = Traces.Write(".pcapng", _ => bytes);
+            var source = Utilities.parseData(path);
+            var packets = new[] { source.Next(), source.Next() };
+
+            Assert.Equal(new ulong[] { 1500000, 2750000 }, packets.Select(Utilities.GetTimestamp));
+            Assert.Equal(new uint[] { 1, 2 }, packets.Select(Utilities.GetSeconds));
+        }
+
+        [Fact]
+        public void Analyzer_PtpSyncSequence_StartingAtZeroAndWrapping_Passes()
+        {
+            var path = Traces.Write(".pcap", Traces.Pcap, Traces.PtpSync(0, 1, 1), Traces.PtpSync(1, 1, 1),
+                Traces.PtpSync(65535, 1, 1), Traces.PtpSync(0, 1, 1), Traces.PtpSync(0, 1, 1));
+            var analyzer = new Analyzer(path, "PtpSyncCheck2");
+            analyzer.Apply();
+
+            var report = JObject.Parse(analyzer.Reporter.Export());
+            Assert.Equal(new[] { "Wireshark_ID: 5" }, ((JObject)report["PtpSyncCheck"]["PtpSyncCheck2"]).Properties().Select(x => x.Name));
+        }
+
+        [Fact]
+        public void Analyzer_PtpDelayReqFromAnotherDeviceOnTheMastersPortNumber_Passes()
+        {
+            // A Sync from MAC 02:00:00:00:00:01, port 1, then a DelayReq on port 1 from the given MAC.
+            static byte[] DelayReq(byte macLast)
+            {
+                var frame = Traces.PtpSync(2, 1, 1);
+                frame[11] = macLast;
+                frame[14] = 0x11;
+                return frame;
+            }
+            var other = new Analyzer(Traces.Write(".pcap", Traces.Pcap, Traces.PtpSync(1, 1, 1), DelayReq(0x02)), "PtpGeneralCheck2");
+            other.Apply();
+            var same = new Analyzer(Traces.Write(".pcap", Traces.Pcap, Traces.PtpSync(1, 1, 1), DelayReq(0x01)), "PtpGeneralCheck2");
+            same.Apply();
+
+            Assert.IsType<PtpGeneralCheck2>(Assert.Single(other.Reporter.Successes));
+            Assert.IsType<PtpGeneralCheck2>(Assert.Single(same.Reporter.Failures));
+        }
     }
 }
