@@ -134,10 +134,10 @@ namespace PelraFen.RestBusSimulation.Nodes
         {
             info.Children = new List<IProcessNode>();
 
-            foreach (var processNode in ProcessNodes)
+            foreach (var processNode in ProcessNodes ?? new List<IProcessNode>())
                 info.Children.Add(processNode);
 
-            foreach (var eventGroupNode in event_group_nodes)
+            foreach (var eventGroupNode in event_group_nodes ?? new List<IEventGroupNode>())
                 info.Children.Add(eventGroupNode);
         }
 
