@@ -923,9 +923,9 @@ namespace PelraFen.RestBusSimulation.Nodes
 			{
 				if (ProcessNodes != null)
 				{
-					// Single throws when no process node, or more than one, has the given name.
-					// Null is returned only for an empty name or a missing list.
-					return ProcessNodes.Single((IProcessNode P) => P.name.Equals(member_name));
+					// This returns the first process node with the given name, or null when none
+					// has it.
+					return ProcessNodes.FirstOrDefault((IProcessNode P) => P.name.Equals(member_name));
 				}
 			}
 			return null;
