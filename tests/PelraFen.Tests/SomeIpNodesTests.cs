@@ -333,6 +333,29 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void SomeIpTpSegmentsReassembleWhenAMiddleSegmentArrivesAfterTheLast()
+        {
+            var message = new MessageSomeIPImpl(true);
+            message.someip_header.message_type = MessageType.NOTIFICATION;
+            (message.ip_header.ip_address_source, message.ip_header.ip_address_destination) = ("10.0.0.1", "10.0.0.2");
+            (message.ethernet_header.mac_address_source, message.ethernet_header.mac_address_destination) = ("02:00:00:00:00:01", "02:00:00:00:00:02");
+            message.payload = Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray();
+            var segments = SomeIpTpSegmenter.Segmentize(message, 1392);
+            var got = new List<IMessageSomeIP>();
+            var assembler = new SomeIpTpAssembler(1, false, got.Add);
+
+            foreach (var segment in new[] { segments[0], segments[2], segments[1] })
+            {
+                var decoded = new MessageSomeIPImpl(true);
+                Assert.True(decoded.set_all_bytes(segment.get_all_bytes()));
+                assembler.OnReceive(decoded);
+            }
+
+            var whole = Assert.Single(got);
+            Assert.Equal(message.payload, whole.payload);
+        }
+
+        [Fact]
         public async System.Threading.Tasks.Task MtfNodeListsTheFunctionsOfItsRestService()
         {
             // The MTF service address is fixed in MtfApiClient (localhost:8090); this small server answers the sockets domain only.
