@@ -102,6 +102,41 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
             Assert.Empty(ecu2.transmitted_frame_nodes);
         }
 
+        /// <summary>A start that fails because the node's adapter does not exist leaves the node stopped, so it starts once the adapter is set.</summary>
+        [Fact]
+        public void CanNodeStartsAgainAfterAFailedStart()
+        {
+            var got = new List<ITraceRecord>();
+            var project = Project(got);
+            File.WriteAllText(Path.Combine(dir, "car.dbc"), Dbc);
+            var db = (CanDatabase)project.create_databases(Path.Combine(dir, "car.dbc"), true).Single();
+            EcuCANNodeImpl ecu1 = CanNode(project, db, "ECU1");
+            ecu1.adapter_connection.SenderAdapter_id = ecu1.adapter_connection.ReceiverAdapter_id = "Missing";
+            try { ecu1.start(); } catch (Exception) { }
+            Assert.False(ecu1.is_started);
+
+            ecu1.adapter_connection.SenderAdapter_id = ecu1.adapter_connection.ReceiverAdapter_id = "Bus1";
+            ecu1.start();
+            bool started = ecu1.is_started;
+            ecu1.stop();
+
+            Assert.True(started, ecu1.LocalOutput.Text);
+        }
+
+        /// <summary>Signals of the same name in two frames stay bound to their own frame's signal after the node updates its data.</summary>
+        [Fact]
+        public void CanNodeSignalsOfTheSameNameKeepTheirOwnFrameLayout()
+        {
+            var project = Project(new List<ITraceRecord>());
+            File.WriteAllText(Path.Combine(dir, "car.dbc"), Dbc.Replace("SG_ B : 0|8", "SG_ A : 8|8"));
+            var db = (CanDatabase)project.create_databases(Path.Combine(dir, "car.dbc"), true).Single();
+            EcuCANNodeImpl ecu1 = CanNode(project, db, "ECU1");
+
+            ecu1.updateData();
+
+            Assert.Equal(new uint[] { 0, 8 }, new uint[] { 100, 200 }.Select(id => ecu1.transmitted_frame_nodes.Single(f => f.message_id == id).SignalNodes.Single().Signal.bit_position));
+        }
+
         /// <summary>Runs `ip` (the test runs as root).</summary>
         private static void Ip(string args)
         {
