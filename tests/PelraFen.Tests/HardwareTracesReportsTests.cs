@@ -119,6 +119,20 @@ Mappings:
             Assert.Null(reader.GetNextRecord());
         }
 
+        /// <summary>An adapter whose device moves to another bus is found under the new bus only.</summary>
+        [Fact]
+        public void AdapterMovedToAnotherBusIsFoundUnderTheNewBusOnly()
+        {
+            var adapters = new ChannelAdaptersImpl();
+            var adapter = UtilsChannel.CreateChannel(new MockNetworkHardwareDevice("bus1"));
+            adapters.addChild(adapter);
+
+            adapter.NetworkHardwareDevice = new MockNetworkHardwareDevice("bus2");
+
+            Assert.Null(adapters.GetAdapterByBus("bus1"));
+            Assert.Same(adapter, adapters.GetAdapterByBus("bus2"));
+        }
+
         [Fact]
         public void ConverterStripsTecmpToLinFrames()
         {

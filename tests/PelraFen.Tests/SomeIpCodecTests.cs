@@ -212,6 +212,34 @@ namespace PelraFen.Tests
             Assert.Equal(m.transport_header.port_destination, reply.transport_header.port_source);
         }
 
+        /// <summary>A message that reaches the socket in two parts, with a pause between them, is decoded whole.</summary>
+        [Fact]
+        public void SocketControllerJoinsAMessageThatArrivesInTwoParts()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var m = TcpSomeIp(0, (ushort)((IPEndPoint)listener.LocalEndpoint).Port);
+            var got = new BlockingCollection<IMessageSomeIP>();
+            m.on_message_received += got.Add;
+            using var c = new PelraFen.TcpIp.Native.SocketController(m, new SenderReceiver()) { Ttl = 64 };
+
+            c.Connect(m, TimeSpan.FromSeconds(5));
+            using var peer = listener.AcceptTcpClient();
+            listener.Stop();
+            peer.NoDelay = true;
+            c.Send(m);
+            byte[] sent = new byte[24];
+            peer.GetStream().ReadExactly(sent);
+            sent[14] = 0x80; // the response, written as 10 bytes and then the other 14
+            peer.GetStream().Write(sent, 0, 10);
+            Thread.Sleep(300);
+            peer.GetStream().Write(sent, 10, sent.Length - 10);
+
+            Assert.True(got.TryTake(out var reply, 5000));
+            Assert.Equal(VelbeVik.MessageType.Response, reply.someip_header.message_type);
+            Assert.Equal(m.payload, reply.payload);
+        }
+
         /// <summary>Segments are put in sequence order (also across the 32-bit wrap); a bare acknowledgement is skipped.</summary>
         [Theory]
         [InlineData(1000u)]
@@ -335,6 +363,20 @@ namespace PelraFen.Tests
             var back = new MessageSDImpl { payload = p }.options.Single();
             Assert.Equal((o.option_type, o.ip_address, o.ipv6_address, o.option_port, o.protocol, o.configuration),
                 (back.option_type, back.ip_address, back.ipv6_address, back.option_port, back.protocol, back.configuration));
+        }
+
+        /// <summary>An IPv4 option is written with its IPv4 address even when an IPv6 text is also set.</summary>
+        [Fact]
+        public void SdIpv4OptionIsWrittenWithItsIpv4AddressOnly()
+        {
+            var m = new MessageSDImpl();
+            var entry = m.add_offer_service_entry(0x1234, 1, 3, 1, 10);
+            IOption o = m.add_ipv4_option(entry, 30490, "239.0.0.1", true, true);
+            o.ipv6_address = "fe80::1";
+
+            byte[] p = m.payload;
+
+            Assert.Equal("0009140" + "0EF000001" + "0011771A", Convert.ToHexString(p, 28, p.Length - 28));
         }
 
         /// <summary>Profile 2's counter runs 0..15 and wraps.</summary>
