@@ -299,7 +299,7 @@ namespace configuration
         /// </summary>
         private readonly global::System.Collections.Generic.List<Port> _port = new global::System.Collections.Generic.List<Port>();
         private VlanTable _vlanTable;
-        private string _description;
+        private string _description = "Default";
         private bool _camPower;
         private bool _hostNotSleep = true;
         private Logging _logging;
@@ -340,8 +340,8 @@ namespace configuration
         }
 
         /// <summary>
-        /// The field starts as null, not "Default". Only the exact string "Default" is skipped on
-        /// write, while null is not written at all.
+        /// The field starts as "Default", matching DefaultValue. Only the exact string "Default" is
+        /// skipped on write, while null is not written at all.
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute((int)3, IsRequired = false, Name = @"description", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("Default")]
