@@ -98,6 +98,21 @@ namespace Dordalix.Pendulum.Tests
             Assert.Equal(new long[] { 30, 50 }, at);
         }
 
+        [Fact]
+        public void TriggerSurvivesConfigurationUpdate()
+        {
+            var t = new ManualClockTimer();
+            var runs = new List<string>();
+            using var scheduler = new JobScheduler<int, string>(t, t, (v, s) => runs.Add(v));
+            scheduler.AddOrUpdate(1, "old", 0, 0, 0, 0);
+            scheduler.Enabled = true;
+            t.TickAt(0);
+            scheduler.Trigger(1, 1);
+            scheduler.AddOrUpdate(1, "new", 0, 0, 0, 0);
+            for (long now = 1; now <= 10; now++) t.TickAt(now);
+            Assert.Equal(new[] { "new" }, runs);
+        }
+
         [Theory]
         [InlineData(TriggerConflictResolution.Skip, 1)]
         [InlineData(TriggerConflictResolution.Allow, 2)]
