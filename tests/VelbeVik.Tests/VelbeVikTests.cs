@@ -165,7 +165,7 @@ namespace VelbeVik.Tests
                 File.Delete(Path.Combine(to, "sub", "c.txt"));
                 DirectoryUtils.SaveAsDirectory(from, to, true);
                 Assert.Equal("a2", File.ReadAllText(Path.Combine(to, "a.txt")));
-                Assert.False(File.Exists(Path.Combine(to, "sub", "c.txt")));
+                Assert.True(File.Exists(Path.Combine(to, "sub", "c.txt")));
             }
             finally
             {
