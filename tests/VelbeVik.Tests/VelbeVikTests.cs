@@ -215,6 +215,36 @@ namespace VelbeVik.Tests
         }
 
         [Fact]
+        public void GatewayConfigurationRoundTripKeepsDeclaredDefaults()
+        {
+            var cfg = new configuration.Configuration
+            {
+                description = "Default",
+                hostNotSleep = true,
+                gatewayConfiguration = new configuration.GatewayConfiguration { communicationMode = true, targetIpAddress = 0xffffffff, etherType = 0xffffffff },
+                syncCanFrame = new configuration.SyncCanFrame { id = 0xffffffff },
+                ethCanFilter = new configuration.EthCanFilter { canId = 0xffffffff, serviceId = 0xffffffff }
+            };
+            var ms = new MemoryStream();
+            ProtoBuf.Serializer.Serialize(ms, cfg);
+            ms.Position = 0;
+            var back = ProtoBuf.Serializer.Deserialize<configuration.Configuration>(ms);
+            Assert.Equal("Default", back.description);
+            Assert.True(back.hostNotSleep);
+            Assert.True(back.gatewayConfiguration.communicationMode);
+            Assert.Equal(0xffffffffu, back.gatewayConfiguration.targetIpAddress);
+            Assert.Equal(0xffffffffu, back.gatewayConfiguration.etherType);
+            Assert.Equal(0xffffffffu, back.syncCanFrame.id);
+            Assert.Equal(0xffffffffu, back.ethCanFilter.canId);
+            Assert.Equal(0xffffffffu, back.ethCanFilter.serviceId);
+
+            var ms412 = new MemoryStream();
+            ProtoBuf.Serializer.Serialize(ms412, new configurationMG412.Configuration { description = "Default" });
+            ms412.Position = 0;
+            Assert.Equal("Default", ProtoBuf.Serializer.Deserialize<configurationMG412.Configuration>(ms412).description);
+        }
+
+        [Fact]
         public void LicenceCheckFindsNoLicence()
         {
             Assert.NotNull(new NullFilter());
