@@ -1367,9 +1367,10 @@ namespace PelraFen.BusinessTestCaseLibrary
 			new_entry.flag_op_1 = (byte)entry.options.Count;
 			new_entry.flag_op_2 = 0;
 
-			foreach (var op in new_entry.options)
+			foreach (var op in entry.options)
 			{
 				_options.Add(op);
+				new_entry.options.Add(op);
 			}
 
 			return new_entry;
@@ -1386,9 +1387,10 @@ namespace PelraFen.BusinessTestCaseLibrary
 			new_entry.index_op_2 = 0;
 			new_entry.flag_op_1 = (byte)entry.options.Count;
 			new_entry.flag_op_2 = 0;
-			foreach (var op in new_entry.options)
+			foreach (var op in entry.options)
 			{
 				_options.Add(op);
+				new_entry.options.Add(op);
 			}
 
 
@@ -1407,12 +1409,12 @@ namespace PelraFen.BusinessTestCaseLibrary
 			new_entry.flag_op_1 = (byte)entry.options.Count;
 			new_entry.flag_op_2 = 0;
 
-			foreach (var op in new_entry.options)
+			foreach (var op in entry.options)
 			{
-				// The indexes are renumbered while appending, but this loop runs over the new
-				// entry's own options list, which is empty.
+				// The indexes are renumbered while appending.
 				op.index = _options.Count;
 				_options.Add(op);
+				new_entry.options.Add(op);
 			}
 
 
@@ -1755,9 +1757,10 @@ namespace PelraFen.BusinessTestCaseLibrary
 			new_entry.flag_op_1 = (byte)entry.options.Count;
 			new_entry.flag_op_2 = 0;
 
-			foreach (var op in new_entry.options)
+			foreach (var op in entry.options)
 			{
 				_options.Add(op);
+				new_entry.options.Add(op);
 			}
 
 
@@ -1776,10 +1779,11 @@ namespace PelraFen.BusinessTestCaseLibrary
 			new_entry.flag_op_1 = (byte)entry.options.Count;
 			new_entry.flag_op_2 = 0;
 
-			foreach (var op in new_entry.options)
+			foreach (var op in entry.options)
 			{
 				op.index = _options.Count;
 				_options.Add(op);
+				new_entry.options.Add(op);
 			}
 
 
