@@ -294,13 +294,13 @@ namespace PelraFen.BusinessTestCaseLibrary
 			}
 			set
 			{
-				// The change notification is raised before the field is assigned, so handlers that
-				// read the property still see the old value.
+				// The change notification is raised after the field is assigned, so handlers that
+				// read the property see the new value.
 				if (this._ID != value)
 				{
+					this._ID = value;
 					this.NotifyPropertyChanged(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(13130));
 				}
-				this._ID = value;
 			}
 		}
 
