@@ -128,6 +128,26 @@ namespace PelraFen.Tests
             Assert.Equal(("10.0.0.1", (ushort)30509, VelbeVik.TransType.UDP), (o.ip_address, o.option_port, o.Type));
         }
 
+        /// <summary>An entry added to a received message comes after the entries it holds; an offer built from an
+        /// existing entry carries that entry's options.</summary>
+        [Fact]
+        public void SdEntriesAddedToAReceivedMessageKeepItsEntriesAndCopyOptions()
+        {
+            var m = new MessageSDImpl();
+            m.add_ipv4_option(m.add_offer_service_entry(0x1234, 1, 3, 1, 10), 30509, "10.0.0.1", true, false);
+            var received = new MessageSDImpl { payload = m.payload };
+
+            received.add_subscribe_event_group_entry(0x1234, 1, 5, 3, 1);
+
+            Assert.Equal(new[] { VelbeVik.EntryType.OfferService, VelbeVik.EntryType.SubscribeEventGroup }, received.entries.Select(e => e.type));
+
+            var copy = new MessageSDImpl();
+            copy.add_offer_service_entry(received.entries[0]);
+
+            var o = new MessageSDImpl { payload = copy.payload }.entries.Single().options.Single();
+            Assert.Equal(("10.0.0.1", (ushort)30509), (o.ip_address, o.option_port));
+        }
+
         private static SimpleSignal Sig(uint pos, int bits, bool bigEndian = true) => new SimpleSignal { bit_position = pos, bit_length = bits, is_high_low_byte_order = bigEndian };
 
         /// <summary>The AUTOSAR profile CRCs, each over the bytes its profile names: profile 1 CRC-8 SAE J1850 with start and
