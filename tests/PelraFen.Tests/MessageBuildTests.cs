@@ -226,6 +226,45 @@ namespace PelraFen.Tests
             Assert.Equal("boot.bin\0octet\0", System.Text.Encoding.ASCII.GetString(t, 2, t.Length - 2).ToLowerInvariant());
         }
 
+        /// <summary>Data of whole 512-byte blocks ends with an empty block, so the receiver sees the transfer end.</summary>
+        [Fact]
+        public void TftpDataOfWholeBlocksEndsWithAnEmptyBlock()
+        {
+            string bus = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tftp-" + Guid.NewGuid());
+            var device = new MockNetworkHardwareDevice(bus);
+            var m = Prepare(new MessageTFTPImpl());
+            m.SenderDevice = m.ReceiverDevice = device;
+            var blocks = new System.Collections.Generic.List<(int, int)>();
+            device.OnTraceRecord += r => blocks.Add((U16(r.Data, 44), U16(r.Data, 38) - 12)); // block number, data length
+
+            m.do_write_data(new byte[1024]);
+
+            Assert.Equal(new[] { (1, 512), (2, 512), (3, 0) }, blocks);
+            System.IO.File.Delete(bus + ".pcapng");
+        }
+
+        /// <summary>An MMRP message receives the peer's answer, which has source and destination swapped.</summary>
+        [Fact]
+        public void MmrpMessageReceivesThePeersAnswer()
+        {
+            string bus = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "mmrp-" + Guid.NewGuid());
+            var device = new MockNetworkHardwareDevice(bus);
+            var m = Prepare(new MessageMMRPImpl());
+            m.SenderDevice = m.ReceiverDevice = device;
+            var answer = Prepare(new MessageMMRPImpl());
+            answer.SenderDevice = answer.ReceiverDevice = device;
+            (answer.ethernet_header.mac_address_source, answer.ethernet_header.mac_address_destination) = ("02:00:00:00:00:02", "02:00:00:00:00:01");
+            answer.add_sub_message(MMRPAttributeType.MMRP_ATTRIBUTE_TYPE_MAC).add_vector_attribute(0, new byte[] { 1, 0, 0x5E, 0, 0, 1 }, new byte[] { 1 });
+
+            IMessageSRP got;
+            using (new System.Threading.Timer(_ => answer.send(), null, 200, 200))
+                got = m.receive(3000);
+
+            Assert.NotNull(got);
+            Assert.Equal("020000000002", got.ethernet_header.mac_address_source.Replace(":", ""));
+            System.IO.File.Delete(bus + ".pcapng");
+        }
+
         [Fact]
         public void TlsMessageIsOneRecordOverTcp()
         {
