@@ -38,6 +38,9 @@ namespace PelraFen.Converters
         public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
         {
             string ch = String.Empty;
+            // The empty choice is shown as empty text and stands for no method.
+            if (value is string && ((string)value).Length == 0)
+                return null;
             if (value is string)
             {
                 // The id is everything before the last ';', so "5;Get" gives "5". Text without a
