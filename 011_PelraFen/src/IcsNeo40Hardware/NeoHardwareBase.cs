@@ -25,6 +25,7 @@ namespace PelraFen.IcsNeo40Hardware
         private readonly object device;
         private readonly uint  knowndroppedPackets;
         private CancellationTokenSource _cancellationTokenSource;
+        private Thread _threadCapture;
         private  const int MessagesNumber = 1;
         private const int MaxDevices = 255;
 
@@ -81,10 +82,15 @@ namespace PelraFen.IcsNeo40Hardware
 
         public void StartCapture(IFilter filter, Action<ITraceRecord> action)
         {
+            // A capture already running is stopped first, so only one thread drains the device.
+            _cancellationTokenSource?.Cancel();
+            _threadCapture?.Join();
             _cancellationTokenSource = new CancellationTokenSource();
+            var token = _cancellationTokenSource.Token;
             // A background thread does not keep the process alive after the foreground threads
             // end.
-            new Thread(() =>Receive(action, _cancellationTokenSource.Token)) { IsBackground = true }.Start();
+            _threadCapture = new Thread(() =>Receive(action, token)) { IsBackground = true };
+            _threadCapture.Start();
         }
 
         private void Receive(Action<ITraceRecord> action, CancellationToken token)
