@@ -128,6 +128,18 @@ namespace PelraFen.Tests
             Assert.Equal("AABB", Convert.ToHexString(m.payload));
         }
 
+        /// <summary>CAN records of the gateway (0x1886) and bus-spy (0x2085) layouts behind a VLAN tag keep their
+        /// identifier, bus and payload.</summary>
+        [Theory]
+        [InlineData("0005 1886 00 01 00000123 0000 02 AABB", "can_header.message_id", "291")]
+        [InlineData("0005 2085 01 000000000000 01 000000 00 00000123 02 AABB", "can_header.bus", "CANA")]
+        public void VlanTaggedGatewayFrameYieldsItsCanMessage(string data, string field, string expected)
+        {
+            var m = new MessageCANDecoderImpl().DecodeMessage(new CaptureDataImpl(Frame("eth:8100", data)));
+            Assert.Equal(expected, Field(m, field));
+            Assert.Equal("AABB", Convert.ToHexString(m.payload));
+        }
+
         [Theory]
         [InlineData(LinkLayer.FlexRay, "01 00 20 10 04 00 05 AABBCCDD", "flexray_header.frame_id", "16")]
         [InlineData(LinkLayer.FlexRay, "01 00 20 10 04 00 05 AABBCCDD", "flexray_header.nfi", "True")]
