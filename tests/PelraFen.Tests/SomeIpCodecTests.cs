@@ -476,6 +476,27 @@ namespace PelraFen.Tests
             Assert.Equal(("4660", null, "3735928559"), (back["a"].ToString(), back["b"], back["c"].ToString()));
         }
 
+        /// <summary>A tagged member the decoder does not know is skipped by its length field: 8, 16 or 32 bits for
+        /// wire type 5, 6 or 7; the known members after it are still found.</summary>
+        [Theory]
+        [InlineData("5009" + "02" + "AABB")]
+        [InlineData("6009" + "0002" + "AABB")]
+        [InlineData("7009" + "00000002" + "AABB")]
+        public void UnknownTaggedMemberIsSkippedByItsLengthField(string unknown)
+        {
+            Dordalix.Core.AppSettings.SetValue("_legacyqnxmode_", "false");
+            Parameter[] ps =
+            {
+                new P { name = "a", base_type = "PRIM_UINT16", bit_length = 16, tag_id = 1, mandatory = true },
+                new P { name = "c", base_type = "PRIM_UINT32", bit_length = 32, tag_id = 3 },
+            };
+            var received = new MessageSomeIpPayload(Convert.FromHexString(unknown + "10011234" + "2003DEADBEEF"));
+
+            IDictionary back = DefaultPayloadDecoder.Create(null).DecodeParameters(received, ps);
+
+            Assert.Equal(("4660", "3735928559"), (back["a"].ToString(), back["c"].ToString()));
+        }
+
         /// <summary>Profile 7 over SOME/IP: CRC-64 over the message from its request id on, without the CRC field.</summary>
         [Fact]
         public void E2eProfile7CoversTheSomeIpMessageAfterItsLength()
