@@ -140,6 +140,20 @@ namespace PelraFen.Tests
             Assert.Equal("AABB", Convert.ToHexString(m.payload));
         }
 
+        /// <summary>A VLAN tag in front of the logger header (TECMP or ASAM CMP) changes nothing in the capture info.</summary>
+        [Theory]
+        [InlineData("0002", "00000123 02 AABB")]
+        [InlineData("cmp01", "0000 0000 048C0000 00000000 0000 02 02 AABB")]
+        public void VlanTaggedLoggerFrameGivesTheSameCaptureInfo(string carrier, string data)
+        {
+            byte[] plain = Carried(carrier, data);
+            byte[] tagged = [.. plain[..12], 0x81, 0x00, 0x00, 0x05, .. plain[12..]];
+
+            var info = CaptureInfo.Decode(new CaptureDataImpl(tagged));
+            Assert.Equal(GatewayType.TECMP, info.gateway_type);
+            Assert.Equal(CaptureInfo.Decode(new CaptureDataImpl(plain)).ToString(), info.ToString());
+        }
+
         [Theory]
         [InlineData(LinkLayer.FlexRay, "01 00 20 10 04 00 05 AABBCCDD", "flexray_header.frame_id", "16")]
         [InlineData(LinkLayer.FlexRay, "01 00 20 10 04 00 05 AABBCCDD", "flexray_header.nfi", "True")]

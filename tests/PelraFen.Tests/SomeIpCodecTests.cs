@@ -420,6 +420,31 @@ namespace PelraFen.Tests
             Assert.All(payload, b => Assert.Equal(0, b));
         }
 
+        /// <summary>A signal group that starts past the first byte, with no data length declared: the group runs to the end
+        /// of the payload and its CRC (profile 1, first byte of the group) is written there.</summary>
+        [Fact]
+        public void E2eProtectCoversASignalGroupThatStartsPastTheFirstByte()
+        {
+            byte[] payload = { 0xEE, 0xEE, 0, 0x03, 0x11, 0x22, 0x33, 0x44 };
+            var e2e = new E2EInformationImpl("1A", 0x0123, null, Sig(24, 8), Sig(16, 8), null);
+            ulong expected = new CrcCalculator(8, 0x1D, 0, false, 0).Compute(new byte[] { 0x23, 0x01 }.Concat(payload.Skip(3)).ToArray());
+
+            Assert.Equal(expected, E2eCalculator.Protect(e2e, ref payload, 8, signalGroupPosition: 16));
+            Assert.Equal(expected, payload[2]);
+        }
+
+        /// <summary>Profile 7 on a frame that is no SOME/IP message: CRC-64 over the payload without the CRC field.</summary>
+        [Fact]
+        public void E2eProfile7WithoutASomeIpMessageCoversThePayload()
+        {
+            byte[] payload = Enumerable.Range(1, 24).Select(i => (byte)i).ToArray();
+            var e2e = new E2EInformationImpl("7", 0, null, Sig(96, 32), Sig(0, 64), null);
+            ulong expected = new CrcCalculator(64, 0x42F0E1EBA9EA3693, ulong.MaxValue, true, ulong.MaxValue).Compute(payload.Skip(8).ToArray());
+
+            Assert.Equal(expected, E2eCalculator.Protect(e2e, ref payload, 24));
+            Assert.Equal(expected, BitConverter.ToUInt64(payload.Take(8).Reverse().ToArray()));
+        }
+
         [Fact]
         public void SocketListenerAcceptsAPeerAndSeesItLeave()
         {
