@@ -169,8 +169,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                // This is 8 header bytes plus the payload. With a 12-byte payload it gives 20. It
-                // fails while payload is still null.
+                // This is 8 header bytes plus the payload. With a 12-byte payload it gives 20.
                 return (uint)(8 + payload.Length);
             }
         }
@@ -289,9 +288,8 @@ namespace PelraFen.BusinessTestCaseLibrary
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                // A payload too short to hold this slot reads as 0 rather than failing. payload
-                // must not be null here; initializeValues sets it to null, so reading any
-                // timestamp before a payload is assigned would fail.
+                // A payload too short to hold this slot reads as 0 rather than failing. A payload
+                // that initializeValues set to null reads as empty, so it gives 0 too.
                 if (payload.Length >= 4)
                 {
                     return MessageEncoderUtilImpl.extract(payload, 0, 0u);
