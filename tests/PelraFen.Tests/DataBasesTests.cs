@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
 using PelraFen.BusinessTestCaseLibrary;
@@ -150,6 +151,30 @@ VAL_ 100 Gear 0 ""Neutral"" 1 ""First"" ;
 
             Assert.Equal("Second", db.get_signal_by_name("Gear").raw_to_interpretation(2));
             Assert.Equal("degC", db.get_unit_by_signal(100, "Temp").display_name);
+        }
+
+        /// <summary>A multiplexed message holding one signal name in three layouts.</summary>
+        [Fact]
+        public void DbcKeepsEveryLayoutOfARepeatedSignalName()
+        {
+            var db = (CanDatabase)NewProject().create_databases(Write("mux.dbc", "BU_: ECU1 ECU2\n\nBO_ 100 Msg1: 8 ECU1\n"
+                + " SG_ Mode M : 0|4@1+ (1,0) [0|15] \"\" ECU2\n SG_ Value m0 : 8|8@1+ (1,0) [0|255] \"\" ECU2\n"
+                + " SG_ Value m1 : 16|8@1+ (1,0) [0|255] \"\" ECU2\n SG_ Value m2 : 24|16@1+ (1,0) [0|65535] \"\" ECU2\n"), true).Single();
+
+            Assert.Equal(DataBaseState.LOADED, db.DataBaseState);
+            Assert.Equal(4, db.get_frame_by_id(100).signals.Count());
+        }
+
+        /// <summary>A DBC whose last line is a CRC comment without its closing semicolon.</summary>
+        [Fact]
+        public void DbcEndingInACommentWithoutSemicolonLoads()
+        {
+            string file = Write("crc.dbc", "BU_: ECU1 ECU2\n\nBO_ 100 Msg1: 8 ECU1\n SG_ Msg1_CRC : 0|8@1+ (1,0) [0|255] \"\" ECU2\n\n"
+                + "CM_ SG_ 100 Msg1_CRC \"GenSigSNA_Ucl1Ucmd4HmiDispData_0 = 12\n");
+            var load = Task.Run(() => (CanDatabase)NewProject().create_databases(file, true).Single());
+
+            Assert.True(load.Wait(TimeSpan.FromSeconds(30)));
+            Assert.Equal(DataBaseState.LOADED, load.Result.DataBaseState);
         }
     }
 }

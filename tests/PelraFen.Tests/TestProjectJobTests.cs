@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using PelraFen.BusinessTestCaseLibrary;
 using PelraFen.Reporting;
@@ -82,6 +83,21 @@ namespace PelraFen.Tests
 
             Assert.Contains("hello from script", node.LocalOutput.Text);
             Assert.Equal(42, (int)((IronPythonInterpreter)node.IInterpreter).CurrentScope.GetVariable("result"));
+        }
+
+        /// <summary>A project holding an empty element the reader does not know and an empty timer list.</summary>
+        [Fact]
+        public void EmptyElementsLeaveTheRestOfTheProjectLoaded()
+        {
+            string file = WriteProject("print('hello')\n");
+            File.WriteAllText(file, File.ReadAllText(file).Replace("<name>Demo</name>", "<name>Demo</name>\n  <Remark />")
+                .Replace("<name>Timers</name>", "<name>Timers</name><Timers />"));
+
+            var load = Task.Run(() => (TestProject)TestProjectImpl.Deserialize(file));
+
+            Assert.True(load.Wait(TimeSpan.FromSeconds(30)));
+            Assert.Equal("hello", load.Result.ScriptNodes.AllNodes.OfType<NodeImpl>().Single().name);
+            Assert.Empty(load.Result.Timers.Timers);
         }
 
         [Fact]
