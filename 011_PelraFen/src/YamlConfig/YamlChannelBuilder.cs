@@ -67,8 +67,9 @@ internal class YamlChannelBuilder
                             // First throws when the channel name is missing from the Channels
                             // section, and the catch then records the channel as null. Protocol
                             // takes precedence over Type.
-                            string? channelType = content.Channels.First(channel => channel.Key == channelName).Value?.Protocol ??
-                                                  content.Channels.First(channel => channel.Key == channelName).Value?.Type;
+                            var channelEntry = content.Channels.First(channel => channel.Key == channelName).Value;
+                            string? channelType = !string.IsNullOrEmpty(channelEntry?.Protocol) ? channelEntry?.Protocol :
+                                                  channelEntry?.Type;
 
                             // A null or unknown channel type makes this lookup throw, which also
                             // ends up in the catch.
