@@ -141,7 +141,7 @@ namespace Dordalix.Core
                 if (System.IO.File.Exists(default_settings))
                 {
                     Settings = JsonConvert.DeserializeObject<Dictionary<string, string>>(System.IO.File.ReadAllText(default_settings));
-                    foreach (KeyValuePair<string, string> keyValuePair in AppSettings.Settings)
+                    foreach (KeyValuePair<string, string> keyValuePair in AppSettings.Settings.ToList())
                     {
                         // The E2e default is kept only if its file exists on disk; otherwise the
                         // default becomes an empty string.
@@ -155,6 +155,7 @@ namespace Dordalix.Core
                             {
                                 AppSettings.DefaultSettings[keyValuePair.Key] = "";
                             }
+                            AppSettings.Settings[keyValuePair.Key] = AppSettings.DefaultSettings[keyValuePair.Key];
                         }
                         else
                         {
