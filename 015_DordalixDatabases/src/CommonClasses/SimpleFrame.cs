@@ -71,10 +71,14 @@ namespace Dordalix.Databases.CommonClasses
         public FrameType frame_type
         {
             // Type is derived from the name on each read, in this order: an "NM" prefix wins over
-            // "SVC", which wins over "Diag". The checks are case-sensitive and throw if name is
-            // null.
+            // "SVC", which wins over "Diag". The checks are case-sensitive; a null name gives the
+            // stored value.
             get
             {
+                if(name == null)
+                {
+                    return _frame_type;
+                }
                 if(name.StartsWith("NM"))
                 {
                     _frame_type = FrameType.NM;
