@@ -15,13 +15,13 @@ namespace Dordalix.Databases.Utils
             System.Collections.Generic.List<IEcuPort> outputEcuPorts = new System.Collections.Generic.List<IEcuPort>();
             System.Collections.Generic.List<IEcuPort> inputEcuPorts = new System.Collections.Generic.List<IEcuPort>();
             // Uuids of frame triggerings some controller already receives; a null controller or
-            // null input list is skipped by SelectMany only if it yields an empty sequence.
+            // null frame list counts as an empty one.
             System.Collections.Generic.HashSet<string> inputEcuPortOwnerUuid = new System.Collections.Generic.HashSet<string>(
-                from frame in System.Linq.Enumerable.SelectMany(database.ecus, (Func<ISignalEcu, System.Collections.Generic.IEnumerable<IFrameInstance>>)((ISignalEcu ecu) => ecu?.input_frames))
+                from frame in System.Linq.Enumerable.SelectMany(database.ecus, (Func<ISignalEcu, System.Collections.Generic.IEnumerable<IFrameInstance>>)((ISignalEcu ecu) => ecu?.input_frames ?? System.Linq.Enumerable.Empty<IFrameInstance>()))
                 select frame.frame_triggering.uuid
             );
             System.Collections.Generic.HashSet<string> outputEcuPortOwnerUuid = new System.Collections.Generic.HashSet<string>(
-                from frame in System.Linq.Enumerable.SelectMany(database.ecus, (Func<ISignalEcu, System.Collections.Generic.IEnumerable<IFrameInstance>>)((ISignalEcu ecu) => ecu?.output_frames))
+                from frame in System.Linq.Enumerable.SelectMany(database.ecus, (Func<ISignalEcu, System.Collections.Generic.IEnumerable<IFrameInstance>>)((ISignalEcu ecu) => ecu?.output_frames ?? System.Linq.Enumerable.Empty<IFrameInstance>()))
                 select frame.frame_triggering.uuid
             );
             // Each triggering nobody receives becomes a virtual output port, and each nobody sends
