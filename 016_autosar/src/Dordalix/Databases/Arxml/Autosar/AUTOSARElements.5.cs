@@ -69,10 +69,10 @@ namespace Dordalix.Databases.Arxml.Autosar {
                 a => a.LINCLUSTER,
                 a => a.FLEXRAYCLUSTER , xpath.GetElementFullname);
             // ToDictionary throws ArgumentException on a repeated key, so two items sharing the
-            // same Item2 key abort initialization.
+            // same Item1 key abort initialization.
             ARPHYSICALCHANNELS = (from oItem in elArpkgs
                                   let b = oItem
-                                  select new { Key = oItem.Item2, Cluster = b.Item2.ELEMENTS.Item }
+                                  select new { Key = oItem.Item1, Cluster = b.Item2.ELEMENTS.Item }
                                   ).ToDictionary(k => k.Key, v => v.Cluster);
             // Keyed by full name without removing duplicates, so a repeated full name throws here.
             // The table on the next line tolerates repeats instead.
@@ -119,8 +119,8 @@ namespace Dordalix.Databases.Arxml.Autosar {
             // that are absent contribute nothing. The key joins package, system, PDU and mapping
             // names with no separator. On a repeated key, the first mapping is kept.
             pnc_secocconfigs = arpkgs.SelectMany(p => (p.Item2.ELEMENTS?.SYSTEM).SelfOrEmpty()
-            .SelectMany(s => s.MAPPINGS?.PNCMAPPINGS?.PNCMAPPING.SelfOrEmpty()
-            .SelectMany(m => m.SECUREDCOMCONFIG?.SECUREDIPDU
+            .SelectMany(s => (s.MAPPINGS?.PNCMAPPINGS?.PNCMAPPING).SelfOrEmpty()
+            .SelectMany(m => (m.SECUREDCOMCONFIG?.SECUREDIPDU)
                 .SelfOrEmpty()?.SelectMany(d => d.CRYPTOSERVERACCESSES.SECOCCRYPTOSERVICEMAPPING.SelfOrEmpty()
                 .Select(c => Tuple.Create($"{p.Item1}{s.name}{d.name}{c.name}",c))))))
                 .GroupBy(t => t.Item1).ToDictionary(x => x.Key, x => x.First().Item2);
