@@ -57,10 +57,10 @@ namespace Dordalix.Databases.Arxml.Autosar
 		public IEnumerable<KeyValuePair<string, Tuple<string, SECUREDIPDU>>> SecuredIPDUs { get { return SecuredIPdu.GroupBy(t => t.Item1).ToDictionary(d => d.Key, d => d.Select(m => Tuple.Create(m.Item2, m.Item3)).FirstOrDefault()); } }
 
 		/// <summary>
-		/// Unlike Clusters and ECUs, ELEMENTS is dereferenced without a null check, so a package
-		/// with no ELEMENTS throws here.
+		/// As with Clusters and ECUs, a package with no ELEMENTS or no secured PDUs contributes
+		/// nothing here.
 		/// </summary>
-		private IEnumerable<Tuple<string, string, SECUREDIPDU>> SecuredIPdu { get { return Packages.SelectMany(p => p.Item2.ELEMENTS.SECUREDIPDU.Where(e => e.PAYLOADREF != null).Select(e => Tuple.Create(e.PAYLOADREF.TypedValue, e.SHORTNAME.TypedValue, e))); } }
+		private IEnumerable<Tuple<string, string, SECUREDIPDU>> SecuredIPdu { get { return Packages.SelectMany(p => (p.Item2.ELEMENTS?.SECUREDIPDU).SelfOrEmpty().Where(e => e.PAYLOADREF != null).Select(e => Tuple.Create(e.PAYLOADREF.TypedValue, e.SHORTNAME.TypedValue, e))); } }
 
 		/// <summary>
 		/// Only triggerings whose IPDUREF destination is exactly "I-PDU" are kept; triggerings with
