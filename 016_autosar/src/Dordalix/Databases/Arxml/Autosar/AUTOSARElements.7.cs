@@ -136,7 +136,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                     // by that reference rather than by package name.
                     this.p_Protections = this.packages
                         .Where(pkg => null != pkg.Item2.ELEMENTS)
-                        .SelectMany(s => s.Item2.ELEMENTS.ENDTOENDPROTECTIONSET?
+                        .SelectMany(s => s.Item2.ELEMENTS.ENDTOENDPROTECTIONSET.SelfOrEmpty()
                             .Where(e => e.ENDTOENDPROTECTIONS.ENDTOENDPROTECTION != null)
                             .SelectMany(e => e.ENDTOENDPROTECTIONS.ENDTOENDPROTECTION
                                 .Where(p => p.ENDTOENDPROTECTIONISIGNALIPDUS?.ENDTOENDPROTECTIONISIGNALIPDU != null)
@@ -175,7 +175,7 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             get
             {
-                return this.packages.SelectMany(e => e.Item2.ELEMENTS.DATATRANSFORMATIONSET?
+                return this.packages.SelectMany(e => e.Item2.ELEMENTS.DATATRANSFORMATIONSET.SelfOrEmpty()
                     .Where((DATATRANSFORMATIONSET t) => t.TRANSFORMATIONTECHNOLOGYS?.TRANSFORMATIONTECHNOLOGY != null)
                     .SelectMany(s => s.TRANSFORMATIONTECHNOLOGYS.TRANSFORMATIONTECHNOLOGY.Select(o => Tuple.Create(e.Item1, o))));
             }
