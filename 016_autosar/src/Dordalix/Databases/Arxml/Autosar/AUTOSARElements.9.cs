@@ -203,13 +203,13 @@ namespace Dordalix.Databases.Arxml.Autosar
         /// </summary>
         public IEnumerable<Tuple<string, autosar.org.schema.r4.Item0.LINPHYSICALCHANNEL>> GetLinChannels()
         {
-            // Unlike the other walks, the cluster variants and physical channel lists are read
-            // without null guards, so a LIN cluster missing either list makes enumeration throw.
+            // Like the other walks, a LIN cluster missing its variant list or a physical channel
+            // list yields nothing from that list instead of throwing.
             // Channels of every conditional variant are listed, keyed "/Pkg/Cluster/Channel".
             return AutosarDataTypes.Iterate(GetAutosarPackageIndexedByPath(),
                 p => AutosarDataTypes.Iterate(p.Item2.ELEMENTS.Any22<LINCLUSTER>(),
-                    e => e.LINCLUSTERVARIANTS.LINCLUSTERCONDITIONAL
-                        .SelectMany(c => from s in c.PHYSICALCHANNELS.LINPHYSICALCHANNEL
+                    e => (e.LINCLUSTERVARIANTS?.LINCLUSTERCONDITIONAL).SelfOrEmpty()
+                        .SelectMany(c => from s in (c.PHYSICALCHANNELS?.LINPHYSICALCHANNEL).SelfOrEmpty()
                             select Tuple.Create("/" + p.Item1 + "/" + e.SHORTNAME.TypedValue + "/" + s.SHORTNAME.TypedValue, s)))
             );
         }
