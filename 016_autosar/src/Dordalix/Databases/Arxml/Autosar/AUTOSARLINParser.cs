@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Xml.Schema;
@@ -237,18 +238,18 @@ namespace Dordalix.Databases.Arxml.Autosar
         private decimal GetProtocolVersion(autosar.org.schema.r4.Item0.IControllers commControllers)
         {
             // A missing or unparsable version leaves TryParse's default, so the result is 0;
-            // parsing uses the current culture, so "2.1" may fail where the decimal separator is a
-            // comma.
-            decimal.TryParse((commControllers?.LINSLAVE?.Count > 0 ? commControllers.LINSLAVE.FirstOrDefault()?.LINSLAVEVARIANTS?.LINSLAVECONDITIONAL.FirstOrDefault()?.PROTOCOLVERSION?.TypedValue : null), out decimal version);
+            // parsing uses the invariant culture, so "2.1" is read with a dot as the decimal
+            // separator.
+            decimal.TryParse((commControllers?.LINSLAVE?.Count > 0 ? commControllers.LINSLAVE.FirstOrDefault()?.LINSLAVEVARIANTS?.LINSLAVECONDITIONAL.FirstOrDefault()?.PROTOCOLVERSION?.TypedValue : null), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal version);
             return version;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private int GetConfiguredNad(autosar.org.schema.r4.Item0.IControllers commControllers)
         {
-            // A missing or non-numeric NAD yields 0; hexadecimal text such as "0x10" does not
-            // parse and also gives 0.
-            int.TryParse(commControllers?.LINSLAVE?.Count > 0 ? commControllers.LINSLAVE.FirstOrDefault()?.LINSLAVEVARIANTS?.LINSLAVECONDITIONAL.FirstOrDefault()?.CONFIGUREDNAD?.TypedValue : null, out int nad);
+            // A missing or non-numeric NAD yields 0; hexadecimal text such as "0x10" is also
+            // accepted.
+            int nad = (int)(ParseInRange(commControllers?.LINSLAVE?.Count > 0 ? commControllers.LINSLAVE.FirstOrDefault()?.LINSLAVEVARIANTS?.LINSLAVECONDITIONAL.FirstOrDefault()?.CONFIGUREDNAD?.TypedValue : null, int.MaxValue) ?? 0);
             return nad;
         }
 
@@ -260,10 +261,21 @@ namespace Dordalix.Databases.Arxml.Autosar
             var linSlaveConditional = commControllers.LINSLAVE.FirstOrDefault()?.LINSLAVEVARIANTS?.LINSLAVECONDITIONAL.FirstOrDefault();
             return new ProductID
             {
-                supplier_id = linSlaveConditional?.SUPPLIERID == null ? (ushort?)null : ushort.Parse(linSlaveConditional.SUPPLIERID.TypedValue),
-                function_id = linSlaveConditional?.FUNCTIONID == null ? (ushort?)null : ushort.Parse(linSlaveConditional.FUNCTIONID.TypedValue),
-                variant = linSlaveConditional?.VARIANTID== null ? (byte?)null : byte.Parse(linSlaveConditional.VARIANTID.TypedValue),
+                supplier_id = linSlaveConditional?.SUPPLIERID == null ? (ushort?)null : (ushort?)ParseInRange(linSlaveConditional.SUPPLIERID.TypedValue, ushort.MaxValue),
+                function_id = linSlaveConditional?.FUNCTIONID == null ? (ushort?)null : (ushort?)ParseInRange(linSlaveConditional.FUNCTIONID.TypedValue, ushort.MaxValue),
+                variant = linSlaveConditional?.VARIANTID== null ? (byte?)null : (byte?)ParseInRange(linSlaveConditional.VARIANTID.TypedValue, byte.MaxValue),
             };
+        }
+
+        private static long? ParseInRange(string text, long max)
+        {
+            text = text?.Trim();
+            bool hex = text != null && (text.StartsWith("0x") || text.StartsWith("0X"));
+            long value;
+            bool ok = hex
+                ? long.TryParse(text.Substring(2), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out value)
+                : long.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
+            return ok && value >= 0 && value <= max ? value : (long?)null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
