@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Dordalix.Databases.Arxml.Utils;
@@ -248,6 +249,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
             foreach (var connection in connections)
             {
+                connectionInfos.Clear();
                 var pduIdentifier = connection.Item1;
                 var id = getId(pduIdentifier);
 
@@ -516,9 +518,15 @@ namespace Dordalix.Databases.Arxml.Autosar
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static uint? getId(ISocketConnectionIPduIdentifier pduIdentifier)
         {
-            // uint.Parse throws on a header id that is not a plain unsigned decimal number.
+            // uint.Parse throws on a header id that is neither a plain unsigned decimal number
+            // nor a "0x"-prefixed hexadecimal number.
             if (pduIdentifier.HEADERID != null)
-                return uint.Parse(pduIdentifier.HEADERID.TypedValue);
+            {
+                var headerText = pduIdentifier.HEADERID.TypedValue;
+                return headerText.StartsWith("0x", StringComparison.OrdinalIgnoreCase)
+                    ? uint.Parse(headerText.Substring(2), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture)
+                    : uint.Parse(headerText);
+            }
 
             // A missing header id gives null here, which GetConnectionInfo turns into id 0.
             return null;
