@@ -82,7 +82,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
             if ( e2eCutomizedConfigs != null )
             {
-                e2eCutomizedConfigs.Where(conf => conf.protocol == "AUTOSAR").ToList();
+                e2eCutomizedConfigs = e2eCutomizedConfigs.Where(conf => conf.protocol == "AUTOSAR").ToList();
             }
 
             if (e2eCutomizedConfigs != null && e2eCutomizedConfigs.Any())
