@@ -48,12 +48,12 @@ namespace Dordalix.Databases.Arxml.Autosar
               name = name,
               network = application.network,
               application = application,
-              query_response_delay = (decimal?)c.REQUESTRESPONSEDELAY.MAXVALUE.TypedValue ?? DefaultSdTiming.query_response_delay,
-              cyclic_announce_delay = (decimal?)c.OFFERCYCLICDELAY.TypedValue ?? DefaultSdTiming.cyclic_announce_delay,
-              initial_delay_max = (decimal?)c.INITIALOFFERBEHAVIOR.INITIALDELAYMAXVALUE.TypedValue ?? DefaultSdTiming.initial_delay_max,
-              initial_delay_min = (decimal?)c.INITIALOFFERBEHAVIOR.INITIALDELAYMINVALUE.TypedValue ?? DefaultSdTiming.initial_delay_min,
-              repetition_base = (decimal?)(c.INITIALOFFERBEHAVIOR.INITIALREPETITIONSBASEDELAY.TypedValue) ?? DefaultSdTiming.repetition_base,
-              repetition_max = Utils.Utils.ReadUInt16(c.INITIALOFFERBEHAVIOR.INITIALREPETITIONSMAX, DefaultSdTiming.repetition_max),
+              query_response_delay = (decimal?)(c.REQUESTRESPONSEDELAY?.MAXVALUE?.TypedValue) ?? DefaultSdTiming.query_response_delay,
+              cyclic_announce_delay = (decimal?)(c.OFFERCYCLICDELAY?.TypedValue) ?? DefaultSdTiming.cyclic_announce_delay,
+              initial_delay_max = (decimal?)(c.INITIALOFFERBEHAVIOR?.INITIALDELAYMAXVALUE?.TypedValue) ?? DefaultSdTiming.initial_delay_max,
+              initial_delay_min = (decimal?)(c.INITIALOFFERBEHAVIOR?.INITIALDELAYMINVALUE?.TypedValue) ?? DefaultSdTiming.initial_delay_min,
+              repetition_base = (decimal?)(c.INITIALOFFERBEHAVIOR?.INITIALREPETITIONSBASEDELAY?.TypedValue) ?? DefaultSdTiming.repetition_base,
+              repetition_max = Utils.Utils.ReadUInt16(c.INITIALOFFERBEHAVIOR?.INITIALREPETITIONSMAX, DefaultSdTiming.repetition_max),
               ttl = Utils.Utils.ReadUInt16(c.SERVICEOFFERTIMETOLIVE, DefaultSdTiming.ttl)
             };
           }
@@ -69,7 +69,7 @@ namespace Dordalix.Databases.Arxml.Autosar
               uuid = id_string,
               network = application.network,
               application = application,
-              ttl = (int)Utils.Utils.ReadUInt32(psInstance.SDSERVERCONFIG?.TTL, 0u),
+              ttl = (int)Utils.Utils.ReadUInt32(psInstance.SDSERVERCONFIG?.TTL, DefaultSdTiming.ttl),
               query_response_delay = (decimal?)(psInstance.SDSERVERCONFIG?.REQUESTRESPONSEDELAY?.MAXVALUE?.TypedValue) ?? DefaultSdTiming.query_response_delay,
               repetition_max = Utils.Utils.ReadUInt16(initialOfferBehavior?.INITIALREPETITIONSMAX, DefaultSdTiming.repetition_max),
               repetition_base = (decimal?)(initialOfferBehavior?.INITIALREPETITIONSBASEDELAY?.TypedValue) ?? DefaultSdTiming.repetition_base,
