@@ -180,8 +180,8 @@ namespace Dordalix.Databases.Arxml.Autosar
 
 
         /// <summary>
-        /// Resolves string, boolean and complex-base application types; other categories give null.
-        /// For complex base, the fallbacks are tried in order: base type props, then type
+        /// Resolves string, boolean, value and complex-base application types; other categories give null.
+        /// For value and complex base, the fallbacks are tried in order: base type props, then type
         /// reference, then implementation type, then the signal's network representation.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -191,7 +191,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             var category = appType.CATEGORY?.TypedValue;
             if (category == "STRING") return GetStringParameter(appType, implType, someipProps);
             if (category == "BOOLEAN") return GetNumericParameter("boolean", appType.SWDATADEFPROPS, someipProps);
-            if (category != "COMPLEX_BASE" && category != null) return null;
+            if (category != "COMPLEX_BASE" && category != "VALUE" && category != null) return null;
 
             ParameterSimple prim = GetBaseTypeParameter(appType.SWDATADEFPROPS, someipProps);
             if (prim == null)
