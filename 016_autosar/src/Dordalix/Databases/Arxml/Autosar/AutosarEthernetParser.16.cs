@@ -109,11 +109,11 @@ namespace Dordalix.Databases.Arxml.Autosar {
             Tuple<IEnumerable<REF>, IEnumerable<REF>> ExtractMethodParameters
                 (ARGUMENTDATAPROTOTYPE[] prototypes)
             {
-                // "useArgumentDirection" counts as both directions, so such an argument appears in
-                // the client list and in the server list. Both sequences are lazy and read the
+                // "INOUT" and "useArgumentDirection" count as both directions, so such an argument
+                // appears in the client list and in the server list. Both sequences are lazy and read the
                 // prototypes only when enumerated.
-                var fromClient = prototypes.Where(s => s.DIRECTION.TypedValue == "IN" || s.DIRECTION.TypedValue == "useArgumentDirection").Select(argRef => argRef.TYPETREF);
-                var fromServer = prototypes.Where(s => s.DIRECTION.TypedValue == "OUT" || s.DIRECTION.TypedValue == "useArgumentDirection").Select(argRef => argRef.TYPETREF);
+                var fromClient = prototypes.Where(s => s.DIRECTION.TypedValue == "IN" || s.DIRECTION.TypedValue == "INOUT" || s.DIRECTION.TypedValue == "useArgumentDirection").Select(argRef => argRef.TYPETREF);
+                var fromServer = prototypes.Where(s => s.DIRECTION.TypedValue == "OUT" || s.DIRECTION.TypedValue == "INOUT" || s.DIRECTION.TypedValue == "useArgumentDirection").Select(argRef => argRef.TYPETREF);
 
                 return Tuple.Create(fromClient, fromServer);
             }
