@@ -41,9 +41,9 @@ namespace Dordalix.Databases.Arxml.Autosar
                     if (serviceInstance.INSTANCEIDENTIFIER?.TypedValue is null && !(serviceInstance.PROVIDEDSERVICEINSTANCEREF is null))
                     {
                         // If the referenced provided instance is absent, service1 stays null and
-                        // the next line reads through it.
+                        // the identifier defaults to 0x0.
                         Elements.ProvidedServices.TryGetValue(serviceInstance.PROVIDEDSERVICEINSTANCEREF.TypedValue, out var service1);
-                        instanceId = service1.INSTANCEIDENTIFIER.ReadUInt16(0x0);
+                        instanceId = (service1?.INSTANCEIDENTIFIER).ReadUInt16(0x0);
                     }
 
                     // Without a client timer config the interface takes the dictionary key as its
@@ -65,9 +65,9 @@ namespace Dordalix.Databases.Arxml.Autosar
                             name = name,
                             network = application.network,
                             application = application,
-                            initial_delay_max = (decimal?)(double?)clientConfig?.INITIALFINDBEHAVIOR.INITIALDELAYMAXVALUE.TypedValue ?? DefaultSdTiming.initial_delay_max,
-                            repetition_base = (decimal?)(double?)clientConfig?.INITIALFINDBEHAVIOR.INITIALREPETITIONSBASEDELAY.TypedValue ?? DefaultSdTiming.repetition_base,
-                            repetition_max = (clientConfig?.INITIALFINDBEHAVIOR.INITIALREPETITIONSMAX).ReadUInt16(DefaultSdTiming.repetition_max),
+                            initial_delay_max = (decimal?)(double?)clientConfig?.INITIALFINDBEHAVIOR?.INITIALDELAYMAXVALUE?.TypedValue ?? DefaultSdTiming.initial_delay_max,
+                            repetition_base = (decimal?)(double?)clientConfig?.INITIALFINDBEHAVIOR?.INITIALREPETITIONSBASEDELAY?.TypedValue ?? DefaultSdTiming.repetition_base,
+                            repetition_max = (clientConfig?.INITIALFINDBEHAVIOR?.INITIALREPETITIONSMAX).ReadUInt16(DefaultSdTiming.repetition_max),
                             ttl = (clientConfig?.SERVICEFINDTIMETOLIVE).ReadUInt16(DefaultSdTiming.ttl),
                         }
                         : new ConsumedServiceSimple
