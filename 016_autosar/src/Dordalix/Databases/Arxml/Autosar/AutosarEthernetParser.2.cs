@@ -35,12 +35,12 @@ namespace Dordalix.Databases.Arxml.Autosar
             }
 
             // The protection may be an event or a method protection; the cast to the other kind
-            // yields null, and the null-conditional then looks up a null key, so the event form is
+            // yields null, and the null-conditionals then look up an empty key, so the event form is
             // tried first and the method form only when no configuration was found.
-            Elements.E2EProfileConfig.TryGetValue((protect as END2ENDEVENTPROTECTIONPROPS).E2EPROFILECONFIGURATIONREF?.TypedValue, out E2EPROFILECONFIGURATION configuration);
+            Elements.E2EProfileConfig.TryGetValue((protect as END2ENDEVENTPROTECTIONPROPS)?.E2EPROFILECONFIGURATIONREF?.TypedValue ?? string.Empty, out E2EPROFILECONFIGURATION configuration);
             if (configuration == null)
             {
-                Elements.E2EProfileConfig.TryGetValue((protect as END2ENDMETHODPROTECTIONPROPS).E2EPROFILECONFIGURATIONREF?.TypedValue, out configuration);
+                Elements.E2EProfileConfig.TryGetValue((protect as END2ENDMETHODPROTECTIONPROPS)?.E2EPROFILECONFIGURATIONREF?.TypedValue ?? string.Empty, out configuration);
             }
 
             var profile = configuration?.PROFILENAME?.TypedValue;
