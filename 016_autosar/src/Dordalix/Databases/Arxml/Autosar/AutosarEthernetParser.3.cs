@@ -18,8 +18,8 @@ namespace Dordalix.Databases.Arxml.Autosar
         private IConnector[] GetConnectors(Dictionary<string, ETHERNETCOMMUNICATIONCONNECTOR> ethConnectors, Dictionary<string, IAutosarEthernetController> controllers, List<IChannel> channels)
         {
             List<IConnector> connectors = new List<IConnector>();
-            // The channel is created once, outside the loop, so a connector whose channel is not
-            // found reuses the channel of the previous connector, or this empty one for the first.
+            // Each connector starts with a new empty channel, which it keeps when its channel is
+            // not found.
             IChannel channel = new ChannelEthernetSimple();
             if (ethConnectors == null)
             {
@@ -27,6 +27,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             }
             foreach (KeyValuePair<string, ETHERNETCOMMUNICATIONCONNECTOR> ethConnector in ethConnectors)
             {
+                channel = new ChannelEthernetSimple();
                 IController controller = new ControllerTypeSimple();
                 if (ethConnector.Value.COMMCONTROLLERREF?.TypedValue != null)
                 {
@@ -121,8 +122,8 @@ namespace Dordalix.Databases.Arxml.Autosar
                 var uuid = MachineDesign.UUID ?? machineDesignByKvp.Key;
 
                 // Machine designs carry no communication controllers here, so an empty list is
-                // passed; unlike ECU instances, a design without COMMUNICATIONCONNECTORS throws.
-                var communicationConnectors = MachineDesign.COMMUNICATIONCONNECTORS.ETHERNETCOMMUNICATIONCONNECTOR;
+                // passed; as with ECU instances, a design without COMMUNICATIONCONNECTORS passes null.
+                var communicationConnectors = MachineDesign.COMMUNICATIONCONNECTORS?.ETHERNETCOMMUNICATIONCONNECTOR;
                 var communicationControllers = new List<ETHERNETCOMMUNICATIONCONTROLLER>();
 
                 var machine = CreateEthernetEcu(key, uuid, shortName, communicationConnectors, communicationControllers, MachineDesign.ADMINDATA, channels);
