@@ -142,9 +142,9 @@ public partial class AutosarEthernetParser : IDisposable {
 			}
 		}
 		else if(p.name.StartsWith("Get") || p.name.StartsWith("Set") || p.name.StartsWith("Notifier"))
-			return Tuple.Create(p.name.Substring(3).TrimStart('_') + e2e_profile, p.base_type, method.service_parent_identifier);
+			return Tuple.Create(p.name.Substring(p.name.StartsWith("Notifier") ? 8 : 3).TrimStart('_') + e2e_profile, p.base_type, method.service_parent_identifier);
 		else if(p.name.StartsWith("Put"))
-			return Tuple.Create(p.name.Substring(2).TrimStart('_') + e2e_profile, p.base_type, method.service_parent_identifier);
+			return Tuple.Create(p.name.Substring(3).TrimStart('_') + e2e_profile, p.base_type, method.service_parent_identifier);
 		return Tuple.Create(p.name + e2e_profile, p.base_type, method.service_parent_identifier);
 	}
 
