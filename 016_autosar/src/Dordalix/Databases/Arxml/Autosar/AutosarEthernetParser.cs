@@ -208,11 +208,12 @@ namespace Dordalix.Databases.Arxml.Autosar
                         };
                         if (event_group.EVENTREFS?.EVENTREF != null)
                         {
-                            // Event and field members are both matched against the group's
-                            // EVENTREF values. A group without refs gets neither list assigned.
-                            List<string> eventNames = event_group.EVENTREFS?.EVENTREF?.Select(r => r.TypedValue)?.ToList() ?? Enumerable.Empty<string>().ToList();
+                            // Event and field members are both matched against the last path
+                            // segment of the group's EVENTREF values. A group without refs gets
+                            // neither list assigned.
+                            List<string> eventNames = event_group.EVENTREFS?.EVENTREF?.Select(r => r.TypedValue?.Split('/')?.Last())?.ToList() ?? Enumerable.Empty<string>().ToList();
                             parent_event_group.events = events.Where(kv => eventNames.Contains(kv.Key)).Select(kv => kv.Value).ToList();
-                            List<string> fieldNames = event_group.EVENTREFS?.EVENTREF?.Select(r => r.TypedValue)?.ToList() ?? Enumerable.Empty<string>().ToList();
+                            List<string> fieldNames = event_group.EVENTREFS?.EVENTREF?.Select(r => r.TypedValue?.Split('/')?.Last())?.ToList() ?? Enumerable.Empty<string>().ToList();
                             parent_event_group.fields = fields.Where(kv => fieldNames.Contains(kv.Key)).Select(kv => kv.Value).ToList();
                         }
                         __eventGroups.Add(parent_event_group);
