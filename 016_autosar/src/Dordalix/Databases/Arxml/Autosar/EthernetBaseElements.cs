@@ -115,6 +115,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             return _elemPdus ?? (_elemPdus = this.GetPackageElements<SOCKETCONNECTIONIPDUIDENTIFIERSET>(e => e.SOCKETCONNECTIONIPDUIDENTIFIERSET).Values
                                                    .Where(conSet => conSet.IPDUIDENTIFIERS?.SOCONIPDUIDENTIFIER != null)
                                                    .SelectMany(conSet => conSet.IPDUIDENTIFIERS?.SOCONIPDUIDENTIFIER).AsEnumerable<ISocketConnectionIPduIdentifier>()
+                                                   .Where(id => id.PduTriggeringRef != null)
                                                    .Select(id => Tuple.Create(id.PduTriggeringRef.TypedValue, id, (SOCKETCONNECTION)null, (SOCKETCONNECTIONBUNDLE)null)));
 
         }
