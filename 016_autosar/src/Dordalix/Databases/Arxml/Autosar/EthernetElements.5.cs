@@ -58,7 +58,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                     packages,
                     e => e.SERVICEINSTANCECOLLECTIONSET)
                 .SelectMany(
-                    sc => sc.Value.SERVICEINSTANCES?.CONSUMEDSERVICEINSTANCE.SelfOrEmpty().Select(s => Tuple.Create(sc.Key, s))).ToArray();
+                    sc => (sc.Value.SERVICEINSTANCES?.CONSUMEDSERVICEINSTANCE).SelfOrEmpty().Select(s => Tuple.Create(sc.Key, s))).ToArray();
 
             var serviceInstancesFromSoc = FindEntities(
                     packages,
@@ -86,7 +86,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                     packages,
                     e => e.SERVICEINSTANCECOLLECTIONSET)
                 .SelectMany(
-                    sc => sc.Value.SERVICEINSTANCES?.PROVIDEDSERVICEINSTANCE.SelfOrEmpty().Select(s => Tuple.Create(sc.Key, s)))
+                    sc => (sc.Value.SERVICEINSTANCES?.PROVIDEDSERVICEINSTANCE).SelfOrEmpty().Select(s => Tuple.Create(sc.Key, s)))
                 .ToArray();
 
             var serviceInstancesFromSoc = FindEntities(
@@ -161,7 +161,7 @@ namespace Dordalix.Databases.Arxml.Autosar
         internal static bool SceHaveEntities(ARPACKAGE e)
         {
             return e.ELEMENTS != null && (e.ELEMENTS.ETHERNETCLUSTER != null && e.ELEMENTS.ETHERNETCLUSTER.Any(EthernetClusterHaveEntities)
-                || e.ELEMENTS.SERVICEINSTANCECOLLECTIONSET.Any(SceExists));
+                || e.ELEMENTS.SERVICEINSTANCECOLLECTIONSET != null && e.ELEMENTS.SERVICEINSTANCECOLLECTIONSET.Any(SceExists));
         }
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace Dordalix.Databases.Arxml.Autosar
         internal static bool SceExists(SERVICEINSTANCECOLLECTIONSET e)
         {
             return e.SERVICEINSTANCES != null
-                   && (e.SERVICEINSTANCES.PROVIDEDSERVICEINSTANCE.Any() || e.SERVICEINSTANCES.CONSUMEDSERVICEINSTANCE.Any());
+                   && (e.SERVICEINSTANCES.PROVIDEDSERVICEINSTANCE?.Any() == true || e.SERVICEINSTANCES.CONSUMEDSERVICEINSTANCE.Any());
         }
 
         /// <summary>
