@@ -13,7 +13,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             // package "P", cluster "C", channel "Ch" and triggering "T" give "/P/C/Ch/T".
             var pdutriggering = EthernetPhysicalChannels
                     .Where(ep => ep.phy.PDUTRIGGERINGS != null)
-                    .SelectMany(ep => ep.phy.PDUTRIGGERINGS.PDUTRIGGERING.Select(r => Tuple.Create($"/{ep.p.Item1}/{ep.e.SHORTNAME.TypedValue}/{ep.phy.SHORTNAME.TypedValue}/{r.SHORTNAME.TypedValue}", r)));
+                    .SelectMany(ep => ep.phy.PDUTRIGGERINGS.PDUTRIGGERING.Select(r => Tuple.Create($"/{ep.p.Item1}/{ep.e.SHORTNAME?.TypedValue}/{ep.phy.SHORTNAME?.TypedValue}/{r.SHORTNAME?.TypedValue}", r)));
 
             // pdutriggering is a deferred query, so each of these calls walks the channels again.
             PduTriggering = GetPduTriggering(pdutriggering);
@@ -30,7 +30,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             // reference gets one warning and is then left out of PduTriggeringByPduRef.
             foreach (var t in triggering.Where(t => t.Item2.IPDUREF == null).ToList())
             {
-                System.Diagnostics.Trace.TraceWarning("PDUTRIGGER '" + t.Item2.SHORTNAME.TypedValue + "' had no IPDU reference");
+                System.Diagnostics.Trace.TraceWarning("PDUTRIGGER '" + t.Item2.SHORTNAME?.TypedValue + "' had no IPDU reference");
             }
 
             // Triggerings are grouped by data unit reference, so several channels routing the same
