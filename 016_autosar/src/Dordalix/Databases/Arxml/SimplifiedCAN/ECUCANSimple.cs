@@ -22,7 +22,7 @@ namespace Dordalix.Databases.Arxml.SimplifiedCAN
             IEnumerable<IConnectorType> connectors,
             IEnumerable<IControllerType> controllers)
         {
-            this.uuid = mecu_id;
+            this.uuid = uuid;
             ecu_id = mecu_id;
             ecu_name = mecu_name;
             input_frames = minput_frames;
