@@ -213,7 +213,7 @@ namespace Dordalix.Databases.Arxml.Utils
                     name = "Dynamic_Part",
                     uuid = "multiplexed_part_Dynamic_" + pdu_uuid,
                     pdus = pdu_instances.ToArray(),
-                    segment_positions = part.SEGMENTPOSITIONS.SEGMENTPOSITION.SelfOrEmpty().Cast<ISegmentPosition>().ToArray()
+                    segment_positions = (part.SEGMENTPOSITIONS?.SEGMENTPOSITION).SelfOrEmpty().Cast<ISegmentPosition>().ToArray()
                 };
 
                 dynamic_parts.Add(dynamic_part);
@@ -308,16 +308,16 @@ namespace Dordalix.Databases.Arxml.Utils
 
                 List<Tuple<string, IPDUMAPPING>> thisPduMapping;
                 IEnumerable<GatewayPduMapping> pduMapping;
-                // When a gateway has no PDU mappings, TryGetValue leaves the list null, and it is
-                // passed on as null.
+                // When a gateway has no PDU mappings, TryGetValue leaves the list null, and an
+                // empty sequence is passed on instead.
                 elements.GatewayPduMappings.TryGetValue(gateway.Key, out thisPduMapping);
                 // The mapping methods are lazy iterators, so they do not run until the ToList
                 // calls below. Any failure therefore shows up when the gateway is built.
-                pduMapping = GetPduMapping(thisPduMapping, pduTriggerings);
+                pduMapping = GetPduMapping(thisPduMapping ?? Enumerable.Empty<Tuple<string, IPDUMAPPING>>(), pduTriggerings);
                 List<Tuple<string, ISIGNALMAPPING>> thisSignalMapping;
                 IEnumerable<GatewaySignalMapping> signalMapping;
                 elements.GatewaySignalMappings.TryGetValue(gateway.Key, out thisSignalMapping);
-                signalMapping = GetSignalMapping(thisSignalMapping, signalTriggerings);
+                signalMapping = GetSignalMapping(thisSignalMapping ?? Enumerable.Empty<Tuple<string, ISIGNALMAPPING>>(), signalTriggerings);
                 var sgateway = new SimpleGateway()
                 {
                     uuid       = gateway.Value.UUID ?? gateway.Key,
