@@ -162,11 +162,19 @@ namespace Dordalix.Databases.Arxml.Utils
 
             // Every channel in the returned set gets this cluster as a back reference. Triggerings
             // built earlier in GetChannels copied channel.cluster while it was still null, so
-            // their cluster field stays null.
+            // their cluster field is set here as well.
             HashSet<ChannelSimple> cluster_channels = GetClusterChannels(pair.Key, allChannels, props.SelectMany(c => c.Channels));
             foreach (ChannelSimple ch in cluster_channels)
             {
                 ch.cluster = cluster;   // Give cluster reference to channel.
+                foreach (SignalTriggering st in ch.signal_triggerings.OfType<SignalTriggering>())
+                {
+                    st.cluster = ch.cluster;
+                }
+                foreach (PduTriggering pt in ch.pdu_triggerings.OfType<PduTriggering>())
+                {
+                    pt.cluster = ch.cluster;
+                }
             }
 
             cluster.channels = cluster_channels;
@@ -208,8 +216,8 @@ namespace Dordalix.Databases.Arxml.Utils
                 physical_channel.id_string = chan.Key;
 
                 // Both triggering kinds read physical_channel.cluster at the moment they are
-                // built. That is before FillCluster runs, so the cluster they store is always null
-                // here.
+                // built. That is before FillCluster runs, so the cluster they store is null until
+                // FillCluster sets it.
                 List<IPduTriggering> pduTriggerings = new List<IPduTriggering>();
                 List<ISignalTriggering> signalTriggerings = new List<ISignalTriggering>();
 
@@ -374,9 +382,9 @@ namespace Dordalix.Databases.Arxml.Utils
         static byte? GetFlexrayClusterDriftDamping(AUTOSARElements elements)
         {
             // The drift damping comes from the first ECU that has any FlexRay controller, and is
-            // shared by every FlexRay cluster. An ECU whose COMMCONTROLLERS is null throws here.
+            // shared by every FlexRay cluster. An ECU whose COMMCONTROLLERS is null is skipped.
             var aflexraygroup = elements
-                .ECUInstances.Select(ecu => ecu.Value.COMMCONTROLLERS).Where(controller => controller.FLEXRAYCOMMUNICATIONCONTROLLER != null)?.FirstOrDefault()?
+                .ECUInstances.Select(ecu => ecu.Value.COMMCONTROLLERS).Where(controller => controller?.FLEXRAYCOMMUNICATIONCONTROLLER != null)?.FirstOrDefault()?
                 .FLEXRAYCOMMUNICATIONCONTROLLER.FirstOrDefault()?
                 .FLEXRAYCOMMUNICATIONCONTROLLERVARIANTS?.FLEXRAYCOMMUNICATIONCONTROLLERCONDITIONAL.FirstOrDefault();
 
