@@ -12,6 +12,7 @@ using autosar.org.schema;
 using System.Text;
 using System.Xml;
 using System.Runtime.CompilerServices;
+using System.Globalization;
 
 
 namespace Dordalix.Databases.Arxml.Utils
@@ -248,6 +249,7 @@ namespace Dordalix.Databases.Arxml.Utils
             switch (category)
             {
                 case "text_table":
+                case "texttable":
                     return new CompuMethodSimple(COMPU_METHOD_CATEGORY.TABNOINTP, internalconstr, compu_scales, physconstr, null, unit, name);
                 case "text_formula":
                     return new CompuMethodSimple(COMPU_METHOD_CATEGORY.TEXTFORMULA, internalconstr, compu_scales, physconstr, null, unit, name);
@@ -311,11 +313,11 @@ namespace Dordalix.Databases.Arxml.Utils
         private static void GetLimits(COMPUSCALE scale, out double lower_limit, out double upper_limit)
         {
             // A missing or unparseable limit leaves 0, because double.TryParse sets the out value
-            // to 0 on failure. TryParse uses the current culture, unlike ParseLimit.
+            // to 0 on failure. TryParse uses the invariant culture, like ParseLimit.
             string upper = scale.UPPERLIMIT?.Untyped?.Value ?? null;
             string lower = scale.LOWERLIMIT?.Untyped?.Value ?? null;
-            double.TryParse(upper, out upper_limit);
-            double.TryParse(lower, out lower_limit);
+            double.TryParse(upper, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out upper_limit);
+            double.TryParse(lower, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out lower_limit);
         }
         /// <summary>
         /// Converts a rational coefficient to @Dordalix.Databases.CommonClasses.SimpleRationalCoeff
