@@ -290,7 +290,7 @@ namespace Dordalix.Databases.Arxml.Utils
                 name = port.SHORTNAME.TypedValue,
                 coupling_port_details = CreateCouplingPortDetails(port, path + "/" + port.SHORTNAME.TypedValue),
                 vlan_memberships = CreateVlanMemberShips(channels.ToList(), (port.VLANMEMBERSHIPS?.VLANMEMBERSHIP).SelfOrEmpty()),
-                default_vlan = channels.ToList().Find(v=> v.id_string == port.DEFAULTVLANREF.TypedValue),
+                default_vlan = channels.ToList().Find(v=> v.id_string == port.DEFAULTVLANREF?.TypedValue),
             };
             return port_native;
         }
