@@ -62,8 +62,8 @@ namespace Dordalix.Databases.Arxml.Utils
                 return null;
             }
 
-            // The channel may come back null when channel_id_string has no match, and the refNodes
-            // access below dereferences it without a check.
+            // The channel may come back null when channel_id_string has no match, in which case no
+            // transmitter is resolved.
             var channel = channels.FirstOrDefault(phy => ((IDatabaseObject)phy).id_string == channel_id_string);
             IPduType pdu = null;
             FrameType frameType = null;
@@ -83,7 +83,7 @@ namespace Dordalix.Databases.Arxml.Utils
             Node transmitter = null;
             // A channel without referenced nodes leaves the transmitter null, and the stub is
             // still returned.
-            var contextNodes = channel.refNodes;
+            var contextNodes = channel?.refNodes;
             if (contextNodes != null)
             {
                 // Only the first node whose id_string equals the frame's transmitterNodeUuid is
@@ -134,11 +134,10 @@ namespace Dordalix.Databases.Arxml.Utils
                 // semantics type is bypassed.
                 if ((object)semantics != null)
                 {
-                    // Array.Copy writes into the frame's own semantics array, which is the same
-                    // array read as the source, so the copy has no effect unless semantics returns
-                    // a fresh array on each read. The length is taken from the source, so a
-                    // shorter destination makes the call throw.
-                    Array.Copy(semantics, f.frame.semantics, semantics.Length);
+                    // Array.Copy writes the frame's semantics into the stub's semantics array.
+                    // The length is taken from the source, so a shorter destination makes the
+                    // call throw.
+                    Array.Copy(semantics, f.semantics, semantics.Length);
                 }
                 f.attributes = @object.attributes;
                 f.innerAttributes = @object.innerAttributes;
