@@ -364,11 +364,11 @@ namespace Dordalix.Databases.Arxml.Utils
                 {
                     if (pdu_triggering.pdu?.payload_pdus?.Count > 0)
                     {
-                        foreach (var payload_pdu in pdu_triggering.pdu.payload_pdus)
+                        foreach (var payload_pdu in pdu_triggering.pdu.payload_pdus.Take(1))
                         {
                             // The container is located through the frame's first PDU instance, not
-                            // the payload PDU. Its contained triggerings are therefore added once
-                            // for each payload PDU.
+                            // the payload PDU. Its contained triggerings are therefore added only
+                            // once, however many payload PDUs there are.
                             if (frame_triggering.frame?.pdu_instances?.FirstOrDefault()?.uuid != null)
                             {
                                 elements.ContainerPdus.TryGetValue(frame_triggering.frame.pdu_instances.FirstOrDefault().uuid, out autosar.org.schema.r4.Item0.CONTAINERIPDU containerPdu);
