@@ -132,8 +132,8 @@ namespace Dordalix.Databases.Arxml.Utils
                 double debounceTime = pduTiming.MINIMUMDELAY?.TypedValue ?? 0;
 
                 var trueTiming = GetEventTiming(pduTiming?.TRANSMISSIONMODEDECLARATION?.TRANSMISSIONMODETRUETIMING, debounceTime);
-                if (trueTiming == null) continue;
-                yield return trueTiming;
+                if (trueTiming != null)
+                    yield return trueTiming;
 
                 var falseTiming = GetEventTiming(pduTiming?.TRANSMISSIONMODEDECLARATION?.TRANSMISSIONMODEFALSETIMING, debounceTime);
                 if (falseTiming == null) continue;
