@@ -111,13 +111,13 @@ namespace Dordalix.Databases.Arxml.Utils
                     // addresses, nodes, controls and pools of this config.
                     string tp_config_uuid = (cluster?.id_string != null ? cluster.id_string + '/' + entry.Key : entry.Key);
 
-                    IList<autosar.org.schema.r4.Item0.FLEXRAYTPCONNECTION> tp_connections = entry.Value.TPCONNECTIONS?.FLEXRAYTPCONNECTION;
+                    IList<autosar.org.schema.r4.Item0.FLEXRAYTPCONNECTION> tp_connections = entry.Value.TPCONNECTIONS?.FLEXRAYTPCONNECTION ?? new List<autosar.org.schema.r4.Item0.FLEXRAYTPCONNECTION>();
 
                     // This stays lazy. Nodes and connections enumerate it again, each time
                     // producing new address instances.
                     IEnumerable<Dordalix.Databases.Common.TpAddress> parsed_tp_addresses = GetFrTpAdresses(tp_config_uuid, entry.Value.TPADDRESSS?.TPADDRESS);
 
-                    var tes_tp_nodesp = entry.Value.TPNODES?.FLEXRAYTPNODE?.Cast<autosar.org.schema.r4.Item0.IAutosarTpNode>().ToList();
+                    var tes_tp_nodesp = entry.Value.TPNODES?.FLEXRAYTPNODE?.Cast<autosar.org.schema.r4.Item0.IAutosarTpNode>().ToList() ?? new List<autosar.org.schema.r4.Item0.IAutosarTpNode>();
 
                     List<Dordalix.Databases.Common.ITpNode> tp_nodes = GetTpNodes(connectors,
                                                             tes_tp_nodesp,
@@ -126,12 +126,12 @@ namespace Dordalix.Databases.Arxml.Utils
                                                             cluster);
 
                     Dictionary<string, autosar.org.schema.r4.Item0.FLEXRAYTPCONNECTIONCONTROL> tp_connection_controls
-                        = GetTpConnectionControls(entry.Value.TPCONNECTIONCONTROLS?.FLEXRAYTPCONNECTIONCONTROL, tp_config_uuid);
+                        = GetTpConnectionControls(entry.Value.TPCONNECTIONCONTROLS?.FLEXRAYTPCONNECTIONCONTROL ?? new List<autosar.org.schema.r4.Item0.FLEXRAYTPCONNECTIONCONTROL>(), tp_config_uuid);
 
                     // Pools are built before the connections because connections look their rx and
                     // tx pools up in this list.
                     List<Dordalix.Databases.Common.IPduPool> pdu_pools = GetPduPools(can_elements,
-                                                                                  entry.Value.PDUPOOLS?.FLEXRAYTPPDUPOOL,
+                                                                                  entry.Value.PDUPOOLS?.FLEXRAYTPPDUPOOL ?? new List<autosar.org.schema.r4.Item0.FLEXRAYTPPDUPOOL>(),
                                                                                   tp_config_uuid);
 
 
@@ -183,11 +183,11 @@ namespace Dordalix.Databases.Arxml.Utils
                     string tp_config_uuid = entry.Value.UUID ?? entry.Key;
                     string tp_config_name = cluster?.id_string != null ? cluster.id_string + '/' + entry.Key : entry.Key;
 
-                    IList<autosar.org.schema.r4.Item0.FLEXRAYARTPCHANNEL> tp_channels = entry.Value.TPCHANNELS?.FLEXRAYARTPCHANNEL;
+                    IList<autosar.org.schema.r4.Item0.FLEXRAYARTPCHANNEL> tp_channels = entry.Value.TPCHANNELS?.FLEXRAYARTPCHANNEL ?? new List<autosar.org.schema.r4.Item0.FLEXRAYARTPCHANNEL>();
 
                     IEnumerable<Dordalix.Databases.Common.TpAddress> parsed_tp_addresses = GetFrTpAdresses(tp_config_name, entry.Value.TPADDRESSS?.TPADDRESS);
 
-                    var tes_tp_nodesp = entry.Value.TPNODES?.FLEXRAYARTPNODE?.Cast<autosar.org.schema.r4.Item0.IAutosarTpNode>().ToList();
+                    var tes_tp_nodesp = entry.Value.TPNODES?.FLEXRAYARTPNODE?.Cast<autosar.org.schema.r4.Item0.IAutosarTpNode>().ToList() ?? new List<autosar.org.schema.r4.Item0.IAutosarTpNode>();
 
                     List<Dordalix.Databases.Common.ITpNode> tp_nodes = GetTpNodes(connectors,
                                                             tes_tp_nodesp,
@@ -616,9 +616,11 @@ namespace Dordalix.Databases.Arxml.Utils
                 string name = tp_connection.IDENT?.SHORTNAME?.TypedValue;
                 string uuid = tp_config_uuid + "/connection/" + name;
 
-                // A missing control reference produces a null key, which Dictionary.TryGetValue
-                // rejects with ArgumentNullException. An unknown key just leaves the control null.
-                tp_connection_controls.TryGetValue(tp_connection.TPCONNECTIONCONTROLREF?.TypedValue, out var tp_connection_control);
+                // A missing control reference leaves the control null. An unknown key just leaves
+                // the control null.
+                autosar.org.schema.r4.Item0.FLEXRAYTPCONNECTIONCONTROL tp_connection_control = null;
+                if (tp_connection.TPCONNECTIONCONTROLREF?.TypedValue != null)
+                    tp_connection_controls.TryGetValue(tp_connection.TPCONNECTIONCONTROLREF.TypedValue, out tp_connection_control);
 
                 output.Add(new Dordalix.Databases.Arxml.Autosar.FrTpConnectionImpl()
                 {
@@ -630,11 +632,11 @@ namespace Dordalix.Databases.Arxml.Utils
 
                     multicast_address = tp_addresses.ToList().Find(address => address.uuid == tp_connection.MULTICASTREF?.TypedValue),
 
-                    receivers = GetReceivers(tp_nodes, tp_connection.RECEIVERREFS.RECEIVERREF.SelfOrEmpty().ToList(), cluster),
+                    receivers = GetReceivers(tp_nodes, tp_connection.RECEIVERREFS?.RECEIVERREF.SelfOrEmpty().ToList(), cluster),
                     transmitter = GetTpNode(tp_nodes, tp_connection.TRANSMITTERREF, cluster),
 
-                    rx_pdu_pool = pdu_pools.ToList().Find(pdu_pool => pdu_pool.uuid == cluster.id_string + '/' + tp_connection.RXPDUPOOLREF?.TypedValue),
-                    tx_pdu_pool = pdu_pools.ToList().Find(pdu_pool => pdu_pool.uuid == cluster.id_string + '/' + tp_connection.TXPDUPOOLREF?.TypedValue),
+                    rx_pdu_pool = pdu_pools.ToList().Find(pdu_pool => pdu_pool.uuid == cluster?.id_string + '/' + tp_connection.RXPDUPOOLREF?.TypedValue),
+                    tx_pdu_pool = pdu_pools.ToList().Find(pdu_pool => pdu_pool.uuid == cluster?.id_string + '/' + tp_connection.TXPDUPOOLREF?.TypedValue),
                     protocol_variant = "FR"
                 });
             }
@@ -832,8 +834,8 @@ namespace Dordalix.Databases.Arxml.Utils
         public static IEnumerable<Dordalix.Databases.Common.TpAddress> GetFrTpAdresses(string tp_config_uuid, IList<autosar.org.schema.r4.Item0.TPADDRESS> tp_addresses)
         {
             // FlexRay and FlexRay AR share this reader. The element uuid wins over the path when
-            // present.
-            foreach (autosar.org.schema.r4.Item0.TPADDRESS tp_address in tp_addresses)
+            // present. A null list gives no addresses.
+            foreach (autosar.org.schema.r4.Item0.TPADDRESS tp_address in tp_addresses ?? Enumerable.Empty<autosar.org.schema.r4.Item0.TPADDRESS>())
             {
                 string name = tp_address.SHORTNAME?.TypedValue;
                 string path = tp_config_uuid + '/' + name;
