@@ -295,7 +295,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // This is the element name used when the class is bound to XML, and it is separate
                 // from the C# class name. Changing it breaks the mapping from files.
-                return XName.Get("SOMEIP-TRANSFORMATION-PROPS", "http://autosar.org/schema/r4.0");
+                return XName.Get("AP-SOMEIP-TRANSFORMATION-PROPS", "http://autosar.org/schema/r4.0");
             }
         }
 
