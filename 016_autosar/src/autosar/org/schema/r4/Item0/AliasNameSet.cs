@@ -302,7 +302,7 @@ namespace autosar.org.schema.r4.Item0
                     // The list is created on first read and then cached. A get on an empty element
                     // returns an empty list, never null.
                     if ((this.ALIASNAMEASSIGNMENTField == null)) {
-                        this.ALIASNAMEASSIGNMENTField = new global::Xml.Schema.Linq.XTypedList<ALIASNAMEASSIGNMENT>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ALIASNAMEASSIGNMENT", "http://autosar.org/schema/r4.0"));
+                        this.ALIASNAMEASSIGNMENTField = new global::Xml.Schema.Linq.XTypedList<ALIASNAMEASSIGNMENT>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("ALIAS-NAME-ASSIGNMENT", "http://autosar.org/schema/r4.0"));
                     }
                     return this.ALIASNAMEASSIGNMENTField;
                 }
@@ -316,7 +316,7 @@ namespace autosar.org.schema.r4.Item0
                         if ((this.ALIASNAMEASSIGNMENTField == null)) {
                             // The first non-null assignment builds the list from the supplied
                             // items.
-                            this.ALIASNAMEASSIGNMENTField = global::Xml.Schema.Linq.XTypedList<ALIASNAMEASSIGNMENT>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ALIASNAMEASSIGNMENT", "http://autosar.org/schema/r4.0"));
+                            this.ALIASNAMEASSIGNMENTField = global::Xml.Schema.Linq.XTypedList<ALIASNAMEASSIGNMENT>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("ALIAS-NAME-ASSIGNMENT", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             // Later assignments replace the contents of the existing list object,
@@ -363,7 +363,7 @@ namespace autosar.org.schema.r4.Item0
                 // The element name here must stay identical to the one used in the
                 // ALIASNAMEASSIGNMENT property, or that list's items will not get their typed
                 // wrapper.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ALIASNAMEASSIGNMENT", "http://autosar.org/schema/r4.0"), typeof(ALIASNAMEASSIGNMENT));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ALIAS-NAME-ASSIGNMENT", "http://autosar.org/schema/r4.0"), typeof(ALIASNAMEASSIGNMENT));
             }
             
             global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
