@@ -265,10 +265,10 @@ namespace autosar.org.schema.r4.Item0 {
 			SchemaOrigin IXMetaData.TypeOrigin {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
-					// Reports GlobalElement even though this type is nested inside
+					// Reports Fragment because this type is nested inside
 					// CLIENTSERVEROPERATIONMAPPING; the type manager receives this value as it
 					// stands.
-					return SchemaOrigin.GlobalElement;
+					return SchemaOrigin.Fragment;
 				}
 			}
 			
