@@ -177,10 +177,9 @@ namespace autosar.org.schema.r4.Item0
         XName IXMetaData.SchemaName {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // This is the schema name reported for the type, and it is spelled CANT-P-ADDRESS,
-                // which differs from the class name's word split; code that matches on this name
-                // must use it exactly as written here.
-                return XName.Get("CANT-P-ADDRESS", "http://autosar.org/schema/r4.0");
+                // This is the schema name reported for the type, spelled CAN-TP-ADDRESS; code that
+                // matches on this name must use it exactly as written here.
+                return XName.Get("CAN-TP-ADDRESS", "http://autosar.org/schema/r4.0");
             }
         }
         
