@@ -241,7 +241,7 @@ doKU7neSEUKkEWYqkb.GQSdXjuLFcKYIKw8UG.SLV0fFIsptsZtjvFft17();
 }
 			
 			/// <summary>
-			/// Each entry corresponds to a COMPONENT-I-S-INSTANCE-REF child element. The list is
+			/// Each entry corresponds to a CLUSTERED-COMPONENT-IREF child element. The list is
 			/// created lazily on first read, so an element with no such children gives an empty
 			/// list, not null.
 			/// </summary>
@@ -252,7 +252,7 @@ doKU7neSEUKkEWYqkb.GQSdXjuLFcKYIKw8UG.SLV0fFIsptsZtjvFft17();
 				{
 					if((CLUSTEREDCOMPONENTIREFField == null))
 					{
-						CLUSTEREDCOMPONENTIREFField = new XTypedList<COMPONENTINSYSTEMINSTANCEREF>(this, LinqToXsdTypeManager.Instance, XName.Get("COMPONENT-I-S-INSTANCE-REF", "http://autosar.org/schema/r4.0"));
+						CLUSTEREDCOMPONENTIREFField = new XTypedList<COMPONENTINSYSTEMINSTANCEREF>(this, LinqToXsdTypeManager.Instance, XName.Get("CLUSTERED-COMPONENT-IREF", "http://autosar.org/schema/r4.0"));
 					}
 					return CLUSTEREDCOMPONENTIREFField;
 				}
@@ -272,7 +272,7 @@ doKU7neSEUKkEWYqkb.GQSdXjuLFcKYIKw8UG.SLV0fFIsptsZtjvFft17();
 						{
 							// With no cached list yet, a new list is built from the assigned
 							// items.
-							CLUSTEREDCOMPONENTIREFField = XTypedList<COMPONENTINSYSTEMINSTANCEREF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("COMPONENT-I-S-INSTANCE-REF", "http://autosar.org/schema/r4.0"));
+							CLUSTEREDCOMPONENTIREFField = XTypedList<COMPONENTINSYSTEMINSTANCEREF>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("CLUSTERED-COMPONENT-IREF", "http://autosar.org/schema/r4.0"));
 						}
 						else
 						{
@@ -340,7 +340,7 @@ doKU7neSEUKkEWYqkb.GQSdXjuLFcKYIKw8UG.SLV0fFIsptsZtjvFft17();
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private static void BuildElementDictionary()
 			{
-				localElementDictionary.Add(XName.Get("COMPONENT-I-S-INSTANCE-REF", "http://autosar.org/schema/r4.0"), typeof(COMPONENTINSYSTEMINSTANCEREF));
+				localElementDictionary.Add(XName.Get("CLUSTERED-COMPONENT-IREF", "http://autosar.org/schema/r4.0"), typeof(COMPONENTINSYSTEMINSTANCEREF));
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
