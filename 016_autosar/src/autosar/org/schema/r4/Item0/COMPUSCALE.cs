@@ -301,8 +301,8 @@ namespace autosar.org.schema.r4.Item0
             get
             {
                 // This schema name must keep the same namespace as the child elements so that the
-                // type manager can match this class to COMPUSCALE elements.
-                return global::System.Xml.Linq.XName.Get("COMPUSCALE", "http://autosar.org/schema/r4.0");
+                // type manager can match this class to COMPU-SCALE elements.
+                return global::System.Xml.Linq.XName.Get("COMPU-SCALE", "http://autosar.org/schema/r4.0");
             }
         }
         
