@@ -183,7 +183,7 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// The schema name is a fixed value shared by every instance, not derived from the
 				// element being wrapped.
-				return XName.Get("SCHEMA-TYPE-NAME", "http://autosar.org/schema/r4.0");
+				return XName.Get("CONTAINED-I-PDU-PROPS", "http://autosar.org/schema/r4.0");
 			}
 		}
 
