@@ -226,7 +226,7 @@ namespace autosar.org.schema.r4.Item0
                 // This is the schema name of the element this type represents, and it differs from
                 // the class name. Lookups and new instances use this exact string, so it must not
                 // be changed to match the class name.
-                return System.Xml.Linq.XName.Get("COUPLING-PORT-F-I-F-O", "http://autosar.org/schema/r4.0");
+                return System.Xml.Linq.XName.Get("COUPLING-PORT-FIFO", "http://autosar.org/schema/r4.0");
             }
         }
         
