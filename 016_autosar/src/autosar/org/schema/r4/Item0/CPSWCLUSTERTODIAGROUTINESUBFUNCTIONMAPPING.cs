@@ -195,7 +195,7 @@ namespace autosar.org.schema.r4.Item0 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return System.Xml.Linq.XName.Get("CPS-W-C-LUSTER-TO-DIAG-ROUTINE-SUB-FUNCTION-MAPPING", "http://autosar.org/schema/r4.0"); }
+            get { return System.Xml.Linq.XName.Get("CP-SW-CLUSTER-TO-DIAG-ROUTINE-SUBFUNCTION-MAPPING", "http://autosar.org/schema/r4.0"); }
         }
 
     
