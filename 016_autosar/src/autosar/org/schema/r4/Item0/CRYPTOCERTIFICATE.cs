@@ -161,9 +161,9 @@ namespace autosar.org.schema.r4.Item0 {
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // Ties this type to the AUTOSAR 4.2.1 schema origin; the nested type below reports
-                // the same origin.
-                return global::Xml.Schema.Linq.SchemaOrigin.AutosarSchema421;
+                // Reports this type as a global schema element; the nested local type below
+                // reports a fragment origin.
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -276,7 +276,7 @@ namespace autosar.org.schema.r4.Item0 {
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.AutosarSchema421;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
