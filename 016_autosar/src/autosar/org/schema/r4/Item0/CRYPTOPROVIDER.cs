@@ -146,7 +146,7 @@ namespace autosar.org.schema.r4.Item0 {
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return System.Xml.Linq.XName.Get("CRYPTOKEYSLOT", "http://autosar.org/schema/r4.0");
+                return System.Xml.Linq.XName.Get("CRYPTO-PROVIDER", "http://autosar.org/schema/r4.0");
             }
         }
         
