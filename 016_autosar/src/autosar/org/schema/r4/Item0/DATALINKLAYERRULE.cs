@@ -152,9 +152,9 @@ namespace autosar.org.schema.r4.Item0 {
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // The type comes from a model group rather than a named complex type, which LINQ
-                // to XSD uses when validating and building content.
-                return Xml.Schema.Linq.SchemaOrigin.ModelGroup;
+                // The type comes from a named complex type, which LINQ to XSD uses when
+                // validating and building content.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
