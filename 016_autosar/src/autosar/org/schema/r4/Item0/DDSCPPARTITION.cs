@@ -180,7 +180,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // The schema element name contains hyphens, unlike the class name, and this is the
                 // name the type manager matches to build this type from XML.
-                return XName.Get("DDS-C-PPARTITION", "http://autosar.org/schema/r4.0");
+                return XName.Get("DDS-CP-PARTITION", "http://autosar.org/schema/r4.0");
             }
         }
         
