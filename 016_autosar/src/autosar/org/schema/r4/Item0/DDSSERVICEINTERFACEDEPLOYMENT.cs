@@ -296,13 +296,13 @@ namespace autosar.org.schema.r4.Item0
         }
         
         /// <summary>
-        /// The schema name reported here is the root document element, not this element's own tag.
+        /// The schema name reported here is this element's own tag.
         /// </summary>
         XName IXMetaData.SchemaName
         {
             get
             {
-                return XName.Get("AUTOSAR", "http://autosar.org/schema/r4.0");
+                return XName.Get("DDS-SERVICE-INTERFACE-DEPLOYMENT", "http://autosar.org/schema/r4.0");
             }
         }
         
