@@ -333,7 +333,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return global::System.Xml.Linq.XName.Get("DEADLINESUPERVISION", "http://autosar.org/schema/r4.0");
+                return global::System.Xml.Linq.XName.Get("DEADLINE-SUPERVISION", "http://autosar.org/schema/r4.0");
             }
         }
         
