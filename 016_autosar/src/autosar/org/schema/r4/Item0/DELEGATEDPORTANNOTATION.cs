@@ -106,7 +106,7 @@ namespace autosar.org.schema.r4.Item0 {
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return Xml.Schema.Linq.SchemaOrigin.ArxmlPublic;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
