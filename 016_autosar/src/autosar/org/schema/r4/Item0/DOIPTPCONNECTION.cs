@@ -127,7 +127,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // Reports the schema origin to the framework; the value is fixed for every
                 // instance.
-                return global::Xml.Schema.Linq.SchemaOrigin.Ecuc;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
