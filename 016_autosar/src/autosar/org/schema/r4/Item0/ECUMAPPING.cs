@@ -177,7 +177,7 @@ namespace autosar.org.schema.r4.Item0
             get {
                 // The schema name is fixed to the r4.0 namespace and must agree with the namespace
                 // of every child name above.
-                return System.Xml.Linq.XName.Get("ECUMAPPING", "http://autosar.org/schema/r4.0");
+                return System.Xml.Linq.XName.Get("ECU-MAPPING", "http://autosar.org/schema/r4.0");
             }
         }
         
