@@ -356,9 +356,9 @@ namespace autosar.org.schema.r4.Item0
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // Marks the type as coming from the AUTOSAR metamodel schema. The shared type
-                // manager groups types by this origin.
-                return Xml.Schema.Linq.SchemaOrigin.Autosarmetamodel;
+                // Marks the type as a named schema type, which the library calls a fragment. The
+                // shared type manager groups types by this origin.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
