@@ -32,7 +32,7 @@ namespace autosar.org.schema.r4.Item0
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((global::autosar.org.schema.r4.Item0.REF)(base.GetElement((global::System.Xml.Linq.XName)juaom1NLwFfscHjYZI.Bb4G4RbaT(20704))));
+                return ((global::autosar.org.schema.r4.Item0.REF)(base.GetElement(global::System.Xml.Linq.XName.Get(juaom1NLwFfscHjYZI.Bb4G4RbaT(20704), juaom1NLwFfscHjYZI.Bb4G4RbaT(6802)))));
             }
         }
         /// <summary>
