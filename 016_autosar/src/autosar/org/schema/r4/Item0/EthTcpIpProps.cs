@@ -10,7 +10,7 @@ namespace autosar.org.schema.r4.Item0
 
 
     /// <summary>
-    /// Typed wrapper for the ETHERNET-TCP-IP-PROPS element. Every property reads or writes the
+    /// Typed wrapper for the ETH-TCP-IP-PROPS element. Every property reads or writes the
     /// underlying XElement directly, so the wrapper keeps no state of its own besides that element.
     /// </summary>
     [System.ComponentModel.LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
@@ -184,7 +184,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // The schema name uses the hyphenated XML spelling, which is different from the
                 // class name. This is the name a new instance gets when it is written out.
-                return XName.Get("ETHERNET-TCP-IP-PROPS", "http://autosar.org/schema/r4.0");
+                return XName.Get("ETH-TCP-IP-PROPS", "http://autosar.org/schema/r4.0");
             }
         }
         
