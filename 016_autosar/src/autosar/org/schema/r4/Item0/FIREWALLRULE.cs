@@ -275,8 +275,8 @@ namespace autosar.org.schema.r4.Item0
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // Marks this type as coming from a locally declared element, not a global type.
-                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                // Marks this type as coming from a global complex type, not a local element.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
