@@ -236,7 +236,7 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return global::System.Xml.Linq.XName.Get("FLEXRAY-ARTP-CONFIG", "http://autosar.org/schema/r4.0");
+				return global::System.Xml.Linq.XName.Get("FLEXRAY-AR-TP-CONFIG", "http://autosar.org/schema/r4.0");
 			}
 		}
 		
