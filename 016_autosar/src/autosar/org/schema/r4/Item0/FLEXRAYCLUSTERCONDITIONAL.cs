@@ -785,7 +785,7 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return XName.Get("FLEXRAY-CLUSTER", "http://autosar.org/schema/r4.0");
+                return XName.Get("FLEXRAY-CLUSTER-CONDITIONAL", "http://autosar.org/schema/r4.0");
             }
         }
         
