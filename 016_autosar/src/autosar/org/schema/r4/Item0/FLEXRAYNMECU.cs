@@ -36,7 +36,7 @@ namespace autosar.org.schema.r4.Item0 {
             // property setters rely on it to place a new child among existing siblings.
             contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
                         new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("NM-HW-VOTE-ENABLED", "http://autosar.org/schema/r4.0")),
-                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("NM-MAIN-FUNCTION_A:ACROSS-FR-CYCLE", "http://autosar.org/schema/r4.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("NM-MAIN-FUNCTION-ACROSS-FR-CYCLE", "http://autosar.org/schema/r4.0")),
                         new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("NM-REPEAT-MESSAGE-BITENABLE", "http://autosar.org/schema/r4.0"))});
         }
 
@@ -68,11 +68,11 @@ namespace autosar.org.schema.r4.Item0 {
         public autosar.org.schema.r4.Item0.BOOLEAN NMMAINFUNCTIONACROSSFRCYCLE {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((autosar.org.schema.r4.Item0.BOOLEAN)(base.GetElement(System.Xml.Linq.XName.Get("NM-MAIN-FUNCTION_A:ACROSS-FR-CYCLE", "http://autosar.org/schema/r4.0"))));
+                return ((autosar.org.schema.r4.Item0.BOOLEAN)(base.GetElement(System.Xml.Linq.XName.Get("NM-MAIN-FUNCTION-ACROSS-FR-CYCLE", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(System.Xml.Linq.XName.Get("NM-MAIN-FUNCTION_A:ACROSS-FR-CYCLE", "http://autosar.org/schema/r4.0"), value);
+                base.SetElement(System.Xml.Linq.XName.Get("NM-MAIN-FUNCTION-ACROSS-FR-CYCLE", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -139,7 +139,7 @@ namespace autosar.org.schema.r4.Item0 {
             // throws on a duplicate name, which would fail the static constructor and make the
             // type unusable.
             localElementDictionary.Add(System.Xml.Linq.XName.Get("NM-HW-VOTE-ENABLED", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("NM-MAIN-FUNCTION_A:ACROSS-FR-CYCLE", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("NM-MAIN-FUNCTION-ACROSS-FR-CYCLE", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("NM-REPEAT-MESSAGE-BITENABLE", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
         }
         
