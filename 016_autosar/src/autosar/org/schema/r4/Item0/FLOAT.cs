@@ -73,8 +73,8 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				// The value is element text.
-				return SchemaOrigin.Text;
+				// This wrapper maps a global element.
+				return SchemaOrigin.Element;
 			}
 		}
 
