@@ -288,9 +288,9 @@ namespace autosar.org.schema.r4.Item0 {
         XName IXMetaData.SchemaName {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                // The schema element name keeps its hyphens, GLOBAL-TIMEFR-SLAVE, while the class
+                // The schema element name keeps its hyphens, GLOBAL-TIME-FR-SLAVE, while the class
                 // name drops them; lookups by name must use this form.
-                return XName.Get("GLOBAL-TIMEFR-SLAVE", "http://autosar.org/schema/r4.0");
+                return XName.Get("GLOBAL-TIME-FR-SLAVE", "http://autosar.org/schema/r4.0");
             }
         }
 
