@@ -146,9 +146,9 @@ namespace autosar.org.schema.r4.Item0 {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
       get {
-        // This schema name is shared by generated types and does not identify this element; the
-        // element names come from the content model and dictionary.
-        return System.Xml.Linq.XName.Get("SCHEMA-TYPE-NAME", "http://autosar.org/schema/r4.0");
+        // This schema name identifies this element; the child element names come from the content
+        // model and dictionary.
+        return System.Xml.Linq.XName.Get("IDSM-MODULE-INSTANTIATION", "http://autosar.org/schema/r4.0");
       }
     }
     
