@@ -267,11 +267,11 @@ namespace autosar.org.schema.r4.Item0
 		global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return localElementDictionary; } }
 		
 		/// <summary>
-		/// The schema name reported for this element is TP-ACF-BUS-TYPE, not the element's own tag;
+		/// The schema name reported for this element is its own tag, IEEE-1722-TP-ACF-LIN;
 		/// code that looks types up by schema name must use this value.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return global::System.Xml.Linq.XName.Get("TP-ACF-BUS-TYPE", ""); } }
+		global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return global::System.Xml.Linq.XName.Get("IEEE-1722-TP-ACF-LIN", "http://autosar.org/schema/r4.0"); } }
 		
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return global::Xml.Schema.Linq.SchemaOrigin.Fragment; } }
