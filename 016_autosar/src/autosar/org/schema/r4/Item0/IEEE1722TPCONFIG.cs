@@ -219,7 +219,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // This is the schema type name used for type lookup; it has to match the name the
                 // type manager registers for this class.
-                return XName.Get("IEEE1722TPCONFIG", "http://autosar.org/schema/r4.0");
+                return XName.Get("IEEE-1722-TP-CONFIG", "http://autosar.org/schema/r4.0");
             }
         }
         
