@@ -243,7 +243,7 @@ namespace autosar.org.schema.r4.Item0
 		XName IXMetaData.SchemaName
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get{ return XName.Get("IEEE-1722-TP-C-CONNECTION", "http://autosar.org/schema/r4.0"); }
+			get{ return XName.Get("IEEE-1722-TP-CRF-CONNECTION", "http://autosar.org/schema/r4.0"); }
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
