@@ -691,7 +691,7 @@ namespace autosar.org.schema.r4.Item0 {
                 // manager maps XML to this class, so it must equal the element name used in the
                 // files exactly, including its hyphen placement. A near-miss leaves such elements
                 // untyped instead of wrapped as this class.
-                return XName.Get("I-EEE1722-TP-I-IDC-CONNECTION", "http://autosar.org/schema/r4.0");
+                return XName.Get("IEEE-1722-TP-IIDC-CONNECTION", "http://autosar.org/schema/r4.0");
             }
         }
         
