@@ -158,7 +158,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Api;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
