@@ -55,7 +55,7 @@ namespace autosar.org.schema.r4.Item0
                 // Schema type name in the r4.0 namespace. The concatenation with an empty string
                 // is constant.
                 return global::System.Xml.Linq.XName.Get("" +
-                        "SCHEMA-TYPE", "http://autosar.org/schema/r4.0");
+                        "IPSEC-HEADER-TYPE-ENUM", "http://autosar.org/schema/r4.0");
             }
         }
         
