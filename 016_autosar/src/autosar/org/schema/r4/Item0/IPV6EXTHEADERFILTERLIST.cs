@@ -152,16 +152,16 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                // This looks up the wrapper child by the same name that the inner list uses for
-                // each of its entries.
-                return ((ALLOWEDIPV6EXTHEADERSLocalType)(base.GetElement(XName.Get("ALLOWED-IPV6-EXTHEADER", "http://autosar.org/schema/r4.0"))));
+                // This looks up the wrapper child by its plural name, which differs from the name
+                // the inner list uses for each of its entries.
+                return ((ALLOWEDIPV6EXTHEADERSLocalType)(base.GetElement(XName.Get("ALLOWED-IPV6-EXTHEADERS", "http://autosar.org/schema/r4.0"))));
             }
             // Passing null removes the filter, which means all headers are allowed. To allow none,
             // store an empty wrapper instead.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                base.SetElement(XName.Get("ALLOWED-IPV6-EXTHEADER", "http://autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("ALLOWED-IPV6-EXTHEADERS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         #endregion
@@ -252,7 +252,7 @@ namespace autosar.org.schema.r4.Item0
             localElementDictionary = new Dictionary<XName, Type>();
             BuildElementDictionary();
             // The sequence lists the children in schema order: SHORT-NAME, DESC, CATEGORY,
-            // ADMIN-DATA, ANNOTATIONS, then ALLOWED-IPV6-EXTHEADER. Keep it in step with the
+            // ADMIN-DATA, ANNOTATIONS, then ALLOWED-IPV6-EXTHEADERS. Keep it in step with the
             // property names above and with BuildElementDictionary.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
                     new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://autosar.org/schema/r4.0")),
@@ -260,7 +260,7 @@ namespace autosar.org.schema.r4.Item0
                     new NamedContentModelEntity(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0")),
                     new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")),
                     new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")),
-                    new NamedContentModelEntity(XName.Get("ALLOWED-IPV6-EXTHEADER", "http://autosar.org/schema/r4.0"))});
+                    new NamedContentModelEntity(XName.Get("ALLOWED-IPV6-EXTHEADERS", "http://autosar.org/schema/r4.0"))});
         }
 
         /// <summary>
@@ -275,7 +275,7 @@ namespace autosar.org.schema.r4.Item0
             localElementDictionary.Add(XName.Get("CATEGORY", "http://autosar.org/schema/r4.0"), typeof(CATEGORYSTRING));
             localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
             localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(IPV6EXTHEADERFILTERLIST.ANNOTATIONSLocalType));
-            localElementDictionary.Add(XName.Get("ALLOWED-IPV6-EXTHEADER", "http://autosar.org/schema/r4.0"), typeof(IPV6EXTHEADERFILTERLIST.ALLOWEDIPV6EXTHEADERSLocalType));
+            localElementDictionary.Add(XName.Get("ALLOWED-IPV6-EXTHEADERS", "http://autosar.org/schema/r4.0"), typeof(IPV6EXTHEADERFILTERLIST.ALLOWEDIPV6EXTHEADERSLocalType));
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -517,8 +517,8 @@ namespace autosar.org.schema.r4.Item0
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    // The wrapper binds to the same element name as each entry in its list.
-                    return XName.Get("ALLOWED-IPV6-EXTHEADER", "http://autosar.org/schema/r4.0");
+                    // The wrapper binds to the plural name; each entry in its list uses the singular one.
+                    return XName.Get("ALLOWED-IPV6-EXTHEADERS", "http://autosar.org/schema/r4.0");
                 }
             }
 
