@@ -63,7 +63,7 @@ namespace autosar.org.schema.r4.Item0 {
                                     "http://autosar.org/schema/r4.0")), 
                             new NamedContentModelEntity(
                                 XName.Get(
-                                    "DATA-TYPE-MAPPING-SETS", 
+                                    "DATA-TYPE-MAPPING-SET-REFS", 
                                     "http://autosar.org/schema/r4.0")), 
                             new NamedContentModelEntity(
                                 XName.Get(
@@ -149,18 +149,18 @@ namespace autosar.org.schema.r4.Item0 {
         }
         
         /// <summary>
-        /// Wraps the DATA-TYPE-MAPPING-SETS child, whose own children are DATA-TYPE-MAPPING-SET-REF
+        /// Wraps the DATA-TYPE-MAPPING-SET-REFS child, whose own children are DATA-TYPE-MAPPING-SET-REF
         /// elements. The reference list itself is reached through DATATYPEMAPPINGSETREF on the
         /// returned object.
         /// </summary>
         public PORTINTERFACETODATATYPEMAPPING.DATATYPEMAPPINGSETREFSLocalType DATATYPEMAPPINGSETREFS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((PORTINTERFACETODATATYPEMAPPING.DATATYPEMAPPINGSETREFSLocalType)(base.GetElement(XName.Get("DATA-TYPE-MAPPING-SETS", "http://autosar.org/schema/r4.0"))));
+                return ((PORTINTERFACETODATATYPEMAPPING.DATATYPEMAPPINGSETREFSLocalType)(base.GetElement(XName.Get("DATA-TYPE-MAPPING-SET-REFS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("DATA-TYPE-MAPPING-SETS", "http://autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("DATA-TYPE-MAPPING-SET-REFS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -242,10 +242,10 @@ namespace autosar.org.schema.r4.Item0 {
             localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
             localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(PORTINTERFACETODATATYPEMAPPING.ANNOTATIONSLocalType));
             localElementDictionary.Add(XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
-            // The element name is DATA-TYPE-MAPPING-SETS, while the property and the nested type
+            // The element name is DATA-TYPE-MAPPING-SET-REFS, while the property and the nested type
             // are named after the references it contains. Keep this key equal to the name used in
             // the DATATYPEMAPPINGSETREFS accessors and in the nested type's SchemaName.
-            localElementDictionary.Add(XName.Get("DATA-TYPE-MAPPING-SETS", "http://autosar.org/schema/r4.0"), typeof(PORTINTERFACETODATATYPEMAPPING.DATATYPEMAPPINGSETREFSLocalType));
+            localElementDictionary.Add(XName.Get("DATA-TYPE-MAPPING-SET-REFS", "http://autosar.org/schema/r4.0"), typeof(PORTINTERFACETODATATYPEMAPPING.DATATYPEMAPPINGSETREFSLocalType));
             localElementDictionary.Add(XName.Get("PORT-INTERFACE-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             return;
         }
@@ -436,9 +436,9 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    // Must equal the key used for DATA-TYPE-MAPPING-SETS in the outer dictionary
+                    // Must equal the key used for DATA-TYPE-MAPPING-SET-REFS in the outer dictionary
                     // and accessors.
-                    return XName.Get("DATA-TYPE-MAPPING-SETS", "http://autosar.org/schema/r4.0");
+                    return XName.Get("DATA-TYPE-MAPPING-SET-REFS", "http://autosar.org/schema/r4.0");
                 }
             }
             
