@@ -111,7 +111,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Name used when this type is matched against elements in the r4.0 namespace; it
                 // must stay equal to the tag the schema gives.
-                return XName.Get("FREEFORMAT", "http://autosar.org/schema/r4.0");
+                return XName.Get("FREE-FORMAT", "http://autosar.org/schema/r4.0");
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
