@@ -18,7 +18,7 @@ namespace autosar.org.schema.r4.Item0
 	/// Pseudo code follows.
 	/// <code>
 	/// XNamespace aNamespace = XNamespace.Get("http://autosar.org/schema/r4.0");
-	/// XName name = aNamespace.GetName("LINERRORRESPONSE");
+	/// XName name = aNamespace.GetName("LIN-ERROR-RESPONSE");
 	/// XElement elem = new XElement(name);
 	/// </code>
 	/// Once you create an instance of the type, you can cast your element to LINERRORRESPONSE.
@@ -148,7 +148,7 @@ namespace autosar.org.schema.r4.Item0
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
-			{return XName.Get("LINERRORRESPONSE", "http://autosar.org/schema/r4.0");}
+			{return XName.Get("LIN-ERROR-RESPONSE", "http://autosar.org/schema/r4.0");}
 		}
 		#endregion
 		#region TypeOrigin
