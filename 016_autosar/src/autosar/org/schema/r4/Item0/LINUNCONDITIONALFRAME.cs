@@ -231,7 +231,7 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// This XName is what the type manager uses to map elements to this class. It has
 				// to match the element name used in the files exactly, including its hyphenation.
-				return global::System.Xml.Linq.XName.Get("LIN-U-NCONDITIONAL-FRAME", "http://autosar.org/schema/r4.0");
+				return global::System.Xml.Linq.XName.Get("LIN-UNCONDITIONAL-FRAME", "http://autosar.org/schema/r4.0");
 			}
 		}
 		
