@@ -196,7 +196,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // This is the element's qualified name in the r4.0 namespace, used when the typed
                 // element is matched or serialized.
-                return XName.Get("LOGICADDRESS", "http://autosar.org/schema/r4.0");
+                return XName.Get("LOGIC-ADDRESS", "http://autosar.org/schema/r4.0");
             }
         }
 
