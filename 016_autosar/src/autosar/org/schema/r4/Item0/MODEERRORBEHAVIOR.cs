@@ -142,7 +142,7 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
