@@ -57,7 +57,7 @@ namespace autosar.org.schema.r4.Item0
             contentModel = new SequenceContentModelEntity(
                     new ContentModelEntity[]
                         {
-                            new NamedContentModelEntity(XName.Get("MSRQUERYPROPS", "http://autosar.org/schema/r4.0")), 
+                            new NamedContentModelEntity(XName.Get("MSR-QUERY-PROPS", "http://autosar.org/schema/r4.0")), 
                             new NamedContentModelEntity(XName.Get("MSR-QUERY-RESULT-TOPIC", "http://autosar.org/schema/r4.0"))
                         });
             BuildElementDictionary();
@@ -79,14 +79,14 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return ((MSRQUERYPROPS)(this.GetElement(XName.Get("MSRQUERYPROPS", "http://autosar.org/schema/r4.0"))));
+                return ((MSRQUERYPROPS)(this.GetElement(XName.Get("MSR-QUERY-PROPS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // Writes the properties child through the typed-element base class, which places
                 // it according to the content model above.
-                this.SetElement(XName.Get("MSRQUERYPROPS", "http://autosar.org/schema/r4.0"), value);
+                this.SetElement(XName.Get("MSR-QUERY-PROPS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -247,7 +247,7 @@ namespace autosar.org.schema.r4.Item0
             // Two distinct keys are added. Calling this a second time would throw on the duplicate
             // keys.
             localElementDictionary.Add(
-                    XName.Get("MSRQUERYPROPS", "http://autosar.org/schema/r4.0"), typeof(MSRQUERYPROPS));
+                    XName.Get("MSR-QUERY-PROPS", "http://autosar.org/schema/r4.0"), typeof(MSRQUERYPROPS));
             // The result child is typed as MSRQUERYRESULTTOPIC1, matching the type of the result
             // property.
             localElementDictionary.Add(
