@@ -190,7 +190,7 @@ namespace autosar.org.schema.r4.Item0
                 // This is the XML name the type manager associates with this class. The cast
                 // operator and Clone resolve the type through it, so it has to stay in line with
                 // the names that element documents actually use.
-                return XName.Get("NETWORK-INSTANTIATION", "http://autosar.org/schema/r4.0");
+                return XName.Get("NM-INSTANTIATION", "http://autosar.org/schema/r4.0");
             }
         }
 
