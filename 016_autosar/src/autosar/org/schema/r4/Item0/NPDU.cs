@@ -286,7 +286,7 @@ namespace autosar.org.schema.r4.Item0
 			{
 				// Schema name used to identify this type. It must match the element name in the
 				// r4.0 namespace for typed lookups to map back to NPDU.
-				return global::System.Xml.Linq.XName.Get("NPDU", "http://autosar.org/schema/r4.0");
+				return global::System.Xml.Linq.XName.Get("N-PDU", "http://autosar.org/schema/r4.0");
 			}
 		}
 
