@@ -156,7 +156,7 @@ namespace autosar.org.schema.r4.Item0
         SchemaOrigin IXMetaData.TypeOrigin {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return SchemaOrigin.XsElement;
+                return SchemaOrigin.Element;
             }
         }
         
