@@ -415,7 +415,7 @@ namespace autosar.org.schema.r4.Item0 {
         XName IXMetaData.SchemaName {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return XName.Get("ECUC-MODULE-INSTANTIATION", "http://autosar.org/schema/r4.0");
+                return XName.Get("OS-MODULE-INSTANTIATION", "http://autosar.org/schema/r4.0");
             }
         }
         
