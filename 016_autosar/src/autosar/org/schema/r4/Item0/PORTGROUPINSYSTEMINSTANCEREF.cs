@@ -143,9 +143,8 @@ namespace autosar.org.schema.r4.Item0
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				// Every element of this schema reports the same schema name, so it does not
-				// identify this particular element.
-				return XName.Get("DOCTYPE", "http://autosar.org/schema/r4.0");
+				// Reports the schema type name of this particular element.
+				return XName.Get("PORT-GROUP-IN-SYSTEM-INSTANCE-REF", "http://autosar.org/schema/r4.0");
 			}
 		}
 		
