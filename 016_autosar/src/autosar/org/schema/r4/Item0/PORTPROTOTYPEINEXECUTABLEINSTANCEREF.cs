@@ -45,7 +45,7 @@ namespace autosar.org.schema.r4.Item0 {
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
                         new NamedContentModelEntity(XName.Get("CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0")), 
                         new NamedContentModelEntity(XName.Get("CONTEXT-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0")), 
-                        new NamedContentModelEntity(XName.Get("TARGET-P-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"))});
+                        new NamedContentModelEntity(XName.Get("TARGET-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"))});
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -101,17 +101,17 @@ namespace autosar.org.schema.r4.Item0 {
         }
         
         /// <summary>
-        /// The property name drops the "P-" of the element name TARGET-P-PORT-PROTOTYPE-REF; the
+        /// The property name is the element name TARGET-PORT-PROTOTYPE-REF without hyphens; the
         /// XML name is what is read and written.
         /// </summary>
         public REF TARGETPORTPROTOTYPEREF {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((REF)(GetElement(XName.Get("TARGET-P-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"))));
+                return ((REF)(GetElement(XName.Get("TARGET-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("TARGET-P-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"), value);
+                SetElement(XName.Get("TARGET-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -158,7 +158,7 @@ namespace autosar.org.schema.r4.Item0 {
             // its position.
             localElementDictionary.Add(XName.Get("CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             localElementDictionary.Add(XName.Get("CONTEXT-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
-            localElementDictionary.Add(XName.Get("TARGET-P-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+            localElementDictionary.Add(XName.Get("TARGET-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
