@@ -96,7 +96,7 @@ namespace autosar.org.schema.r4.Item0 {
         SchemaOrigin IXMetaData.TypeOrigin {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return SchemaOrigin.LinqToXsd;
+                return SchemaOrigin.Fragment;
             }
         }
         
