@@ -285,7 +285,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // This name is what the typing services match against. Changing it changes which
                 // elements map to this class.
-                return XName.Get("PORT-PROTOTYPE", "http://autosar.org/schema/r4.0");
+                return XName.Get("PR-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0");
             }
         }
         
