@@ -92,7 +92,7 @@ namespace autosar.org.schema.r4.Item0 {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return global::Xml.Schema.Linq.SchemaOrigin.LinqToXsd; }
+            get { return global::Xml.Schema.Linq.SchemaOrigin.Fragment; }
         }
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
