@@ -242,7 +242,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // This name must match the schema type name that the type manager uses to map
                 // elements to this class.
-                return global::System.Xml.Linq.XName.Get("RESOURCEGROUP", "http://autosar.org/schema/r4.0");
+                return global::System.Xml.Linq.XName.Get("RESOURCE-GROUP", "http://autosar.org/schema/r4.0");
             }
         }
 
