@@ -118,7 +118,7 @@ namespace autosar.org.schema.r4.Item0 {
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             [System.Diagnostics.DebuggerStepThrough()]
             get {
-                return Xml.Schema.Linq.SchemaOrigin.XsdBuiltInTypes;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
