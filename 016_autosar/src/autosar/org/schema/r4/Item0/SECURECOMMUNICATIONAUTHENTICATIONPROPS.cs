@@ -16,7 +16,7 @@ namespace autosar.org.schema.r4.Item0 {
         /// Shared with the nested ANNOTATIONS type so both report the same origin to the typed-XML
         /// runtime.
         /// </summary>
-        private const SchemaOrigin ArxmlSchemaOrigin = (SchemaOrigin)3;
+        private const SchemaOrigin ArxmlSchemaOrigin = SchemaOrigin.Fragment;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, System.Type> localElementDictionary;
