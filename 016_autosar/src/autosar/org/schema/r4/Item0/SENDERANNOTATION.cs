@@ -41,7 +41,7 @@ namespace autosar.org.schema.r4.Item0
             // when adding or renaming an element.
             contentModel = new SequenceContentModelEntity
     (
-        new NamedContentModelEntity(System.Xml.Linq.XName.Get("ANNOTATIONORIGIN", "http://autosar.org/schema/r4.0"))
+        new NamedContentModelEntity(System.Xml.Linq.XName.Get("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0"))
         , new NamedContentModelEntity(System.Xml.Linq.XName.Get("COMPUTED", "http://autosar.org/schema/r4.0"))
         , new NamedContentModelEntity(System.Xml.Linq.XName.Get("DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0"))
         , new NamedContentModelEntity(System.Xml.Linq.XName.Get("LIMIT-KIND", "http://autosar.org/schema/r4.0"))
@@ -61,13 +61,13 @@ namespace autosar.org.schema.r4.Item0
             get {
                 // The cast assumes the child found under this name was mapped to STRING in
                 // localElementDictionary.
-                return (STRING)GetElement(XName.Get("ANNOTATIONORIGIN", "http://autosar.org/schema/r4.0"));
+                return (STRING)GetElement(XName.Get("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0"));
             }
             [DebuggerStepThrough()]
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 // Writes into the underlying XML, so the change shows up in the wrapped XElement.
-                SetElement(XName.Get("ANNOTATIONORIGIN", "http://autosar.org/schema/r4.0"), value);
+                SetElement(XName.Get("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0"), value);
             }
         }
 
@@ -189,7 +189,7 @@ namespace autosar.org.schema.r4.Item0
         {
             // Dictionary.Add throws on a repeated name, so each child name may appear only once. A
             // duplicate would make the static constructor fail and leave the type unusable.
-            localElementDictionary.Add(XName.Get("ANNOTATIONORIGIN", "http://autosar.org/schema/r4.0"), typeof(STRING));
+            localElementDictionary.Add(XName.Get("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0"), typeof(STRING));
             localElementDictionary.Add(XName.Get("COMPUTED", "http://autosar.org/schema/r4.0"), typeof(BOOLEAN));
             localElementDictionary.Add(XName.Get("DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             localElementDictionary.Add(XName.Get("LIMIT-KIND", "http://autosar.org/schema/r4.0"), typeof(DATALIMITKINDENUM));
