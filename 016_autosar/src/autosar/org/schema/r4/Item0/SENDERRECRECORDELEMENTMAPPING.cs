@@ -212,9 +212,9 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                // Marks the type as declared inside another element rather than as a global schema
-                // type.
-                return SchemaOrigin.LocalElement;
+                // Marks the type as a global schema type rather than one declared inside another
+                // element.
+                return SchemaOrigin.Fragment;
             }
         }
 
