@@ -14,7 +14,7 @@ namespace autosar.org.schema.r4.Item0
     
     
     /// <summary>
-    /// Typed wrapper over a SOADROUTING-GROUP element. Element properties read and write child
+    /// Typed wrapper over a SO-AD-ROUTING-GROUP element. Element properties read and write child
     /// elements in the r4.0 namespace. UUID reads and writes a plain attribute. The static tables
     /// below describe the children, and the library uses them to map XML names to wrapper types.
     /// </summary>
@@ -80,8 +80,8 @@ namespace autosar.org.schema.r4.Item0
             get
             {
                 // Name of the element this type binds to. It must match the schema spelling,
-                // hyphen included, or documents will not map to this class.
-                return XName.Get("SOADROUTING-GROUP", "http://autosar.org/schema/r4.0");
+                // hyphens included, or documents will not map to this class.
+                return XName.Get("SO-AD-ROUTING-GROUP", "http://autosar.org/schema/r4.0");
             }
         }
         
