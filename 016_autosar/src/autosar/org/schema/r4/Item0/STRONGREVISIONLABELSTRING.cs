@@ -73,7 +73,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // The hyphenated XML name differs from the class name. Mapping depends on this
                 // exact string in the r4.0 namespace.
-                return XName.Get("STRONG-REV-LABEL-STRING", "http://autosar.org/schema/r4.0");
+                return XName.Get("STRONG-REVISION-LABEL-STRING", "http://autosar.org/schema/r4.0");
             }
         }
 
