@@ -169,7 +169,7 @@ namespace autosar.org.schema.r4.Item0 {
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Autosar;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
