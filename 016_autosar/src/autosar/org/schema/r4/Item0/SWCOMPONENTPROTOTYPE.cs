@@ -150,7 +150,7 @@ namespace autosar.org.schema.r4.Item0
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return global::System.Xml.Linq.XName.Get("SWC-COMPONENT-PROTOTYPE", "http://autosar.org/schema/r4.0"); }
+            get { return global::System.Xml.Linq.XName.Get("SW-COMPONENT-PROTOTYPE", "http://autosar.org/schema/r4.0"); }
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
