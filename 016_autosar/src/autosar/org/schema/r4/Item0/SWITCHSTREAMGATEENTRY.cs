@@ -146,7 +146,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // Schema name used by the type manager to match this class to its XML type; it
                 // must agree with the name registered in LinqToXsdTypeManager.
-                return System.Xml.Linq.XName.Get("SWITCHSTREAMGATEENTRY", "http://autosar.org/schema/r4.0");
+                return System.Xml.Linq.XName.Get("SWITCH-STREAM-GATE-ENTRY", "http://autosar.org/schema/r4.0");
             }
         }
         
