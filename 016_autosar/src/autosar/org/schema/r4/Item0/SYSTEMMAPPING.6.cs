@@ -75,9 +75,9 @@ namespace autosar.org.schema.r4.Item0
                 get
                 {
                     // This is the element name for this anonymous local type. The schema element
-                    // is RTE-EVENTS-SEPARATIONS, while the child name uses the singular EVENT
+                    // is RTE-EVENT-SEPARATIONS, and the child name also uses the singular EVENT
                     // form.
-                    return XName.Get("RTE-EVENTS-SEPARATIONS", "http://autosar.org/schema/r4.0");
+                    return XName.Get("RTE-EVENT-SEPARATIONS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -174,10 +174,10 @@ namespace autosar.org.schema.r4.Item0
                 get
                 {
                     // Lazy creation as in the other list properties. A document without
-                    // RTE-EVENT-IN-SYSTEM-TO-OSTASK-PROXY-MAPPING children yields an empty list.
+                    // RTE-EVENT-IN-SYSTEM-TO-OS-TASK-PROXY-MAPPING children yields an empty list.
                     if ((object)this.RTEEVENTINSYSTEMTOOSTASKPROXYMAPPINGField == null)
                     {
-                        this.RTEEVENTINSYSTEMTOOSTASKPROXYMAPPINGField = new XTypedList<RTEEVENTINSYSTEMTOOSTASKPROXYMAPPING>(this, LinqToXsdTypeManager.Instance, XName.Get("RTE-EVENT-IN-SYSTEM-TO-OSTASK-PROXY-MAPPING", "http://autosar.org/schema/r4.0"));
+                        this.RTEEVENTINSYSTEMTOOSTASKPROXYMAPPINGField = new XTypedList<RTEEVENTINSYSTEMTOOSTASKPROXYMAPPING>(this, LinqToXsdTypeManager.Instance, XName.Get("RTE-EVENT-IN-SYSTEM-TO-OS-TASK-PROXY-MAPPING", "http://autosar.org/schema/r4.0"));
                     }
                     return this.RTEEVENTINSYSTEMTOOSTASKPROXYMAPPINGField;
                 }
@@ -192,7 +192,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     else if ((object)this.RTEEVENTINSYSTEMTOOSTASKPROXYMAPPINGField == null)
                     {
-                        this.RTEEVENTINSYSTEMTOOSTASKPROXYMAPPINGField = XTypedList<RTEEVENTINSYSTEMTOOSTASKPROXYMAPPING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("RTE-EVENT-IN-SYSTEM-TO-OSTASK-PROXY-MAPPING", "http://autosar.org/schema/r4.0"));
+                        this.RTEEVENTINSYSTEMTOOSTASKPROXYMAPPINGField = XTypedList<RTEEVENTINSYSTEMTOOSTASKPROXYMAPPING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("RTE-EVENT-IN-SYSTEM-TO-OS-TASK-PROXY-MAPPING", "http://autosar.org/schema/r4.0"));
                     }
                     else
                     {
@@ -217,10 +217,10 @@ namespace autosar.org.schema.r4.Item0
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    // The element name uses the plural EVENTS and PROXIES forms. The child
-                    // RTE-EVENT-IN-SYSTEM-TO-OSTASK-PROXY-MAPPING uses the singular forms, so the
+                    // The element name uses the singular EVENT and PROXY forms. The child
+                    // RTE-EVENT-IN-SYSTEM-TO-OS-TASK-PROXY-MAPPING also uses the singular forms, but the
                     // two names must not be derived from each other.
-                    return XName.Get("RTE-EVENTS-TO-OSTASK-PROXIES-MAPPINGS", "http://autosar.org/schema/r4.0");
+                    return XName.Get("RTE-EVENT-TO-OS-TASK-PROXY-MAPPINGS", "http://autosar.org/schema/r4.0");
                 }
             }
 
@@ -256,7 +256,7 @@ namespace autosar.org.schema.r4.Item0
                 // Dictionary.Add throws on a duplicate key, so each element name may appear only
                 // once. A repeated name would make the static constructor throw. The key must
                 // match the XName used by the list property exactly, namespace included.
-                localElementDictionary.Add(XName.Get("RTE-EVENT-IN-SYSTEM-TO-OSTASK-PROXY-MAPPING", "http://autosar.org/schema/r4.0"), typeof(RTEEVENTINSYSTEMTOOSTASKPROXYMAPPING));
+                localElementDictionary.Add(XName.Get("RTE-EVENT-IN-SYSTEM-TO-OS-TASK-PROXY-MAPPING", "http://autosar.org/schema/r4.0"), typeof(RTEEVENTINSYSTEMTOOSTASKPROXYMAPPING));
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
