@@ -148,7 +148,7 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return XName.Get("SENDER-RECEIVER-COMPOSITION-PROTOTYPE", "http://autosar.org/schema/r4.0");
+                return XName.Get("RUNNABLE-ENTITY-IN-COMPOSITION-INSTANCE-REF", "http://autosar.org/schema/r4.0");
             }
         }
 
