@@ -125,7 +125,7 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return SchemaOrigin.ARXML;
+                return SchemaOrigin.Fragment;
             }
         }
 
