@@ -208,7 +208,7 @@ namespace autosar.org.schema.r4.Item0 {
         System.Xml.Linq.XName IXMetaData.SchemaName {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return System.Xml.Linq.XName.Get("USERDEFINEDGLOBALTIMEMASTER", "http://autosar.org/schema/r4.0");
+                return System.Xml.Linq.XName.Get("USER-DEFINED-GLOBAL-TIME-MASTER", "http://autosar.org/schema/r4.0");
             }
         }
         
