@@ -302,7 +302,7 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return XName.Get("USER-DEFINED-GLOBAL-TIME-MASTER", "http://autosar.org/schema/r4.0");
+                return XName.Get("USER-DEFINED-GLOBAL-TIME-SLAVE", "http://autosar.org/schema/r4.0");
             }
         }
         
