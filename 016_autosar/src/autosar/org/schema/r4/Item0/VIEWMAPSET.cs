@@ -198,9 +198,9 @@ namespace autosar.org.schema.r4.Item0 {
         global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // The element is matched under this qualified name. The hyphen in VIEW-MAPSET must
+                // The element is matched under this qualified name. The hyphens in VIEW-MAP-SET must
                 // stay, because the XML name differs from the class name.
-                return global::System.Xml.Linq.XName.Get("VIEW-MAPSET", "http://autosar.org/schema/r4.0");
+                return global::System.Xml.Linq.XName.Get("VIEW-MAP-SET", "http://autosar.org/schema/r4.0");
             }
         }
         
