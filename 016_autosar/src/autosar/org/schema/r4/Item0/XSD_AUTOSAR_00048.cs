@@ -61,9 +61,9 @@ namespace autosar.org.schema.r4.Item0
 		{
 						[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get	{
-				// Marks the type as coming from the ARXML schema, which the type manager uses when
+				// Marks the type as a schema fragment, which the type manager uses when
 				// resolving it.
-				return SchemaOrigin.ArxmlSchema;
+				return SchemaOrigin.Fragment;
 			}
 		}
 		
