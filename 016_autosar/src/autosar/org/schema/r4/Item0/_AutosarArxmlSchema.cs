@@ -374,7 +374,7 @@ namespace autosar.org.schema.r4.Item0
         XName IXMetaData.SchemaName
         {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return XName.Get("AUTOSAR", "http://autosar.org/schema/r4.0"); }
+            get { return XName.Get("ASSIGN-NAD", "http://autosar.org/schema/r4.0"); }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
