@@ -270,7 +270,7 @@ namespace autosar.org.schema.r4.Item0
         {
             get
             {
-                return XName.Get("TIMING", "http://autosar.org/schema/r4.0");
+                return XName.Get("MACHINE-TIMING", "http://autosar.org/schema/r4.0");
             }
         }
 
