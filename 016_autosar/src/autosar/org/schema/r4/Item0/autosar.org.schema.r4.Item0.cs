@@ -734,7 +734,7 @@ namespace autosar.org.schema.r4.Item0
                         // This child name must match the one in Initialize and in
                         // BuildElementDictionary character for character, or reads and writes miss
                         // each other.
-                        this.SERVICEINTERFACEELEMENTSECURECOMCONFIGField = new Xml.Schema.Linq.XTypedList<SERVICEINTERFACEELEMENTSECURECOMCONFIG>(((Xml.Schema.Linq.XTypedElement)(this)), ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ELEMENT-S-E-C-U-R-E-COM-CONFIG", "http://autosar.org/schema/r4.0"));
+                        this.SERVICEINTERFACEELEMENTSECURECOMCONFIGField = new Xml.Schema.Linq.XTypedList<SERVICEINTERFACEELEMENTSECURECOMCONFIG>(((Xml.Schema.Linq.XTypedElement)(this)), ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG", "http://autosar.org/schema/r4.0"));
                     }
                     return this.SERVICEINTERFACEELEMENTSECURECOMCONFIGField;
                 }
@@ -749,7 +749,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     else if ((this.SERVICEINTERFACEELEMENTSECURECOMCONFIGField == null))
                     {
-                        this.SERVICEINTERFACEELEMENTSECURECOMCONFIGField = Xml.Schema.Linq.XTypedList<SERVICEINTERFACEELEMENTSECURECOMCONFIG>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ELEMENT-S-E-C-U-R-E-COM-CONFIG", "http://autosar.org/schema/r4.0"));
+                        this.SERVICEINTERFACEELEMENTSECURECOMCONFIGField = Xml.Schema.Linq.XTypedList<SERVICEINTERFACEELEMENTSECURECOMCONFIG>.Initialize(((Xml.Schema.Linq.XTypedElement)(this)), ((Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG", "http://autosar.org/schema/r4.0"));
                     }
                     else
                     {
@@ -772,7 +772,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0")]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ELEMENT-S-E-C-U-R-E-COM-CONFIG", "http://autosar.org/schema/r4.0"), typeof(SERVICEINTERFACEELEMENTSECURECOMCONFIG));
+                localElementDictionary.Add(System.Xml.Linq.XName.Get("SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG", "http://autosar.org/schema/r4.0"), typeof(SERVICEINTERFACEELEMENTSECURECOMCONFIG));
             }
 
             [System.Diagnostics.DebuggerNonUserCode()]
