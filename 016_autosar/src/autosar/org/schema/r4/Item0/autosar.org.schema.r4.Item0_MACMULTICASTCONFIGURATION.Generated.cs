@@ -90,7 +90,7 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Autosar;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
