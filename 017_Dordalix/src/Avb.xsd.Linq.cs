@@ -316,9 +316,8 @@ public class AVB : global::Xml.Schema.Linq.XTypedElement, global::Dordalix.Datab
             public ulong stream_id {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    // When the "oid" attribute is present, its value is what gets cached here. The
-                    // ID element is read only when that attribute is absent.
-                    _stream_id = _stream_id ?? (uint?)this.Untyped.Attribute("oid") ?? ID;
+                    // The value of the ID element is what gets cached here.
+                    _stream_id = _stream_id ?? ID;
                     return _stream_id.Value;
                 }
             }
