@@ -580,9 +580,9 @@ namespace Dordalix.Databases.Valremex {
                 public bool dynamic_length {
                     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        // Only the exact code 1 yields false. Any other code, and a missing
-                        // DYNAMIC_LENGTH element, yields true.
-                        return ((DYNAMIC_LENGTH?.TypedValue == 1) == false);
+                        // Only the exact code 1 yields true. Any other code, and a missing
+                        // DYNAMIC_LENGTH element, yields false.
+                        return (DYNAMIC_LENGTH?.TypedValue == 1);
                     }
                 }
             }
