@@ -129,7 +129,7 @@ namespace Dordalix.Databases.Valremex
                         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                         get
                         {
-                            return XName.Get("VALIDITY_TYPELocalType", "");
+                            return XName.Get("VALIDITY", "");
                         }
                     }
 
@@ -397,7 +397,7 @@ namespace Dordalix.Databases.Valremex
                         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                         get
                         {
-                            return XName.Get("RECEIVER_LISTLocalType", "");
+                            return XName.Get("RECEIVER_LIST", "");
                         }
                     }
 
