@@ -233,9 +233,9 @@ namespace Dordalix.Databases.Valremex
                     {
                         get
                         {
-                            // The schema name reported for this element is that of the list type,
-                            // not of the ECU type itself.
-                            return global::System.Xml.Linq.XName.Get("ECU_LIST.LocalType", "");
+                            // The schema name reported for this element is its own element name,
+                            // the one ECU_LIST lists its children under.
+                            return global::System.Xml.Linq.XName.Get("ECU", "");
                         }
                     }
                     
