@@ -756,8 +756,8 @@ namespace Dordalix.Databases.Ethtp
 
             get {
 
-                // ImportedType is reported as this type's schema origin through IXMetaData.
-                return Xml.Schema.Linq.SchemaOrigin.ImportedType;
+                // Element is reported as this type's schema origin through IXMetaData.
+                return Xml.Schema.Linq.SchemaOrigin.Element;
 
             }
 
