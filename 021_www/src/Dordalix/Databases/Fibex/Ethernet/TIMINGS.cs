@@ -48,7 +48,8 @@ namespace Dordalix.Databases.Fibex.Ethernet
         {
             get
             {
-                var node = element.Element(XName.Get("ActivationArea"))?.Element(XName.Get("Tcd"))?.Element(XName.Get("TcdMax"));
+                var node = element.Element(XName.Get("ActivationArea"))?.Element(XName.Get("DebounceTimes"))?.Element(XName.Get("TcdMax"))
+                    ?? element.Element(XName.Get("ActivationArea"))?.Element(XName.Get("Tcd"))?.Element(XName.Get("TcdMax"));
                 if (node == null)
                     return 0;
 
