@@ -71,7 +71,7 @@ namespace www.asam.net.xml
 		{
 			get
 			{
-				return SchemaOrigin.LocalSchemaSet;
+				return SchemaOrigin.Fragment;
 			}
 		}
 
