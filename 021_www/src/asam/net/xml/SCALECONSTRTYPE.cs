@@ -27,7 +27,7 @@ namespace www.asam.net.xml {
         public System.Nullable<double> lower_limit {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((System.Nullable<double>)(GetElement(XName.Get("lower_limit", ""))));
+                return ((System.Nullable<double>)(GetElement(XName.Get("LOWER-LIMIT", ""))));
             }
         }
         
@@ -35,7 +35,7 @@ namespace www.asam.net.xml {
         public System.Nullable<double> upper_limit {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((System.Nullable<double>)(GetElement(XName.Get("upper_limit", ""))));
+                return ((System.Nullable<double>)(GetElement(XName.Get("UPPER-LIMIT", ""))));
             }
         }
         
@@ -53,7 +53,7 @@ namespace www.asam.net.xml {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static explicit operator SCALECONSTRTYPE(XElement xe) {
             // Binds the given element to this type through the shared type manager, so the same
-            // manager must know SCALE-CONSTR-TYPE.DATATYPE.
+            // manager must know SCALE-CONSTR-TYPE.
             return XTypedServices.ToXTypedElement<SCALECONSTRTYPE>(xe, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance);
         }
         
@@ -150,7 +150,7 @@ namespace www.asam.net.xml {
             get {
                 // The schema name is the complex type's name, not the element name, because this
                 // class models a named type that several elements may use.
-                return XName.Get("SCALE-CONSTR-TYPE.DATATYPE", "");
+                return XName.Get("SCALE-CONSTR-TYPE", "http://www.asam.net/xml");
             }
         }
         
@@ -210,7 +210,7 @@ namespace www.asam.net.xml {
             public System.Nullable<double> lower_limit {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((System.Nullable<double>)(GetElement(XName.Get("lower_limit", ""))));
+                    return ((System.Nullable<double>)(GetElement(XName.Get("LOWER-LIMIT", ""))));
                 }
             }
             
@@ -218,7 +218,7 @@ namespace www.asam.net.xml {
             public System.Nullable<double> upper_limit {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((System.Nullable<double>)(GetElement(XName.Get("upper_limit", ""))));
+                    return ((System.Nullable<double>)(GetElement(XName.Get("UPPER-LIMIT", ""))));
                 }
             }
             
