@@ -157,6 +157,8 @@ namespace www.asam.net.xml.fbx{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		static private Dictionary<XName, Type> localElementDictionary;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		static private ContentModelEntity contentModel;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -218,7 +220,7 @@ namespace www.asam.net.xml.fbx{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		ContentModelEntity IXMetaData.GetContentModel()
 		{
-			return ContentModelEntity.Default;
+			return contentModel;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		static ABSOLUTELYSCHEDULEDTIMINGTYPE()
@@ -230,6 +232,7 @@ namespace www.asam.net.xml.fbx{
 			// calling it twice would throw on duplicate keys.
 			localElementDictionary = new Dictionary<XName, Type>();
 			BuildElementDictionary();
+			contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("DESC", "")), new NamedContentModelEntity(XName.Get("SLOT-ID", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("CYCLE-COUNTER", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("BASE-CYCLE", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("CYCLE-REPETITION", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx")));
 		}
 	}
 }
