@@ -115,9 +115,9 @@ namespace www.asam.net.xml.fbx
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				// The schema type name carries a ".TYPE" suffix, which differs from the element
+				// The schema type name carries a "-TYPE" suffix, which differs from the element
 				// name used for children.
-				return XName.Get("ACTIVE-CONDITION.TYPE", "http://www.asam.net/xml/fbx");
+				return XName.Get("ACTIVE-CONDITION-TYPE", "http://www.asam.net/xml/fbx");
 			}
 		}
 		
