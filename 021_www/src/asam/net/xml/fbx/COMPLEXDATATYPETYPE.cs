@@ -32,7 +32,7 @@ namespace www.asam.net.xml.fbx
                 // MEMBERS.MEMBER afterwards do not show up here. The cache is filled only when a
                 // MEMBER list exists. The COMPLEXDATATYPEMEMBERTYPE items are returned as
                 // Parameter through array covariance.
-                _members = _members ?? MEMBERS.MEMBER?.ToArray();
+                _members = _members ?? MEMBERS?.MEMBER?.ToArray();
                 // While no member list has been read, callers get a fresh empty array rather than
                 // null. Nothing is cached in that case, so a later call retries the lookup.
                 return _members ?? new Parameter[0];
@@ -109,7 +109,7 @@ namespace www.asam.net.xml.fbx
             get
             {
                 // Returns null when the MEMBERS element is absent. The members property above
-                // dereferences this result directly.
+                // checks this result for null.
                 return (MEMBERSLocalType)GetElement(XName.Get("MEMBERS", "http://www.asam.net/xml/fbx"));
             }
 
