@@ -172,9 +172,9 @@ namespace www.asam.net.xml.fbx {
             [DebuggerNonUserCode()]
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                // The schema element name is COMPOSITE, not the class name, so lookups by schema
+                // The schema type name is COMPOSITE-TYPE, not the class name, so lookups by schema
                 // name must use this value.
-                return XName.Get("COMPOSITE", "http://www.asam.net/xml/fbx");
+                return XName.Get("COMPOSITE-TYPE", "http://www.asam.net/xml/fbx");
             }
         }
         
