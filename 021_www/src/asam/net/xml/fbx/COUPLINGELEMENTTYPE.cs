@@ -43,7 +43,7 @@ namespace www.asam.net.xml.fbx {
         /// CouplingPort, or Cast throws when the list is built.
         /// </summary>
         public global::System.Collections.Generic.IReadOnlyCollection<global::Dordalix.Databases.Ethernet.CouplingPort> ports
-            { get { return _ports ?? (_ports = COUPLINGPORTS.COUPLINGPORT.SelfOrEmpty().Cast<global::Dordalix.Databases.Ethernet.CouplingPort>().ToList().AsReadOnly()); } }
+            { get { return _ports ?? (_ports = (COUPLINGPORTS?.COUPLINGPORT).SelfOrEmpty().Cast<global::Dordalix.Databases.Ethernet.CouplingPort>().ToList().AsReadOnly()); } }
         /// <summary>
         /// This is resolved on every call and not cached, so it follows edits to ECU-REF. It scans
         /// all ECUs in the document and returns the first whose ecu_id equals the referenced IDREF.
