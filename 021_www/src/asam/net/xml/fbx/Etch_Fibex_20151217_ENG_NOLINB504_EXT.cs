@@ -62,7 +62,7 @@ namespace www.asam.net.xml.fbx {
             System.Xml.Linq.XName IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("INTERFACE-REQUEST-ABSTRACT-EXTENSION", "http://www.asam.net/xml/fbx");
+                    return global::System.Xml.Linq.XName.Get("MANUFACTURER-ABSTRACT-EXTENSION", "http://www.asam.net/xml/fbx");
                 }
             }
             
@@ -218,7 +218,7 @@ validationStates = new FSM(1, new Set<int>(new int[] {
             System.Xml.Linq.XName IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("CHANNEL-EXTENSION", "http://www.asam.net/xml/fbx");
+                    return global::System.Xml.Linq.XName.Get("MANUFACTURER-CHANNEL-EXTENSION", "http://www.asam.net/xml/fbx");
                 }
             }
             
@@ -289,7 +289,7 @@ validationStates = new FSM(1, new Set<int>(new int[] {
             System.Xml.Linq.XName IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("CLUSTER-EXTENSION", "http://www.asam.net/xml/fbx");
+                    return global::System.Xml.Linq.XName.Get("MANUFACTURER-CLUSTER-EXTENSION", "http://www.asam.net/xml/fbx");
                 }
             }
             
@@ -360,7 +360,7 @@ validationStates = new FSM(1, new Set<int>(new int[] {
             System.Xml.Linq.XName IXMetaData.SchemaName {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("CODING-EXTENSION", "http://www.asam.net/xml/fbx");
+                    return global::System.Xml.Linq.XName.Get("MANUFACTURER-CODING-EXTENSION", "http://www.asam.net/xml/fbx");
                 }
             }
             
