@@ -55,7 +55,7 @@ namespace www.asam.net.xml.fbx
             // extension. Reordering these entries changes where a property setter places its
             // element among its siblings.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                        new NamedContentModelEntity(XName.Get("SHORT-NAME", "www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("LONG-NAME", "www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("DESC", "www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("INFO-COMPONENTS", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("AUDIENCE", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("INPUT-PORTS", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("OUTPUT-PORTS", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx"))});
+                        new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("LONG-NAME", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("DESC", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("INFO-COMPONENTS", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("AUDIENCE", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("INPUT-PORTS", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("OUTPUT-PORTS", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx"))});
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -169,9 +169,9 @@ namespace www.asam.net.xml.fbx
         {
             // Each entry maps a child element name to the class used to wrap it. The set of names
             // must match the content model built in the static constructor.
-            localElementDictionary.Add(XName.Get("SHORT-NAME", "www.asam.net/xml/fbx"), typeof(SHORTNAME));
-            localElementDictionary.Add(XName.Get("LONG-NAME", "www.asam.net/xml/fbx"), typeof(LONGNAME));
-            localElementDictionary.Add(XName.Get("DESC", "www.asam.net/xml/fbx"), typeof(DESC));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx"), typeof(SHORTNAME));
+            localElementDictionary.Add(XName.Get("LONG-NAME", "http://www.asam.net/xml/fbx"), typeof(LONGNAME));
+            localElementDictionary.Add(XName.Get("DESC", "http://www.asam.net/xml/fbx"), typeof(DESC));
             localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://www.asam.net/xml/fbx"), typeof(void));
             localElementDictionary.Add(XName.Get("INFO-COMPONENTS", "http://www.asam.net/xml/fbx"), typeof(void));
             localElementDictionary.Add(XName.Get("AUDIENCE", "http://www.asam.net/xml/fbx"), typeof(void));
