@@ -297,7 +297,7 @@ namespace www.asam.net.xml.fbx
             get
             {
                // This name must match the schema type name for lookups through the type manager.
-               return XName.Get("FUNCPORTTYPE", "http://www.zalvitia.com/xml/fbx/1.6.2/base");
+               return XName.Get("FUNC-PORT-TYPE", "http://www.zalvitia.com/xml/fbx/1.6.2/base");
             }
         }
 
