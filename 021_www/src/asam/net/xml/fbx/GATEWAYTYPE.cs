@@ -43,7 +43,7 @@ namespace www.asam.net.xml.fbx
             // ECU-REF, then the vendor extension. Setters insert new children according to this
             // order, so changing it moves where they land in the output.
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                        new NamedContentModelEntity(XName.Get("SHORT-NAME", "www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("LONG-NAME", "www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("DESC", "www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("INFO-COMPONENTS", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("AUDIENCE", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("ECU-REF", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx"))});
+                        new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("LONG-NAME", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("DESC", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("INFO-COMPONENTS", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("AUDIENCE", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("ECU-REF", "http://www.asam.net/xml/fbx")), new NamedContentModelEntity(XName.Get("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx"))});
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -140,9 +140,9 @@ namespace www.asam.net.xml.fbx
         {
             // The names registered here must match the content model entries, or child elements
             // will not be wrapped in the expected classes.
-            localElementDictionary.Add(XName.Get("SHORT-NAME", "www.asam.net/xml/fbx"), typeof(SHORTNAME));
-            localElementDictionary.Add(XName.Get("LONG-NAME", "www.asam.net/xml/fbx"), typeof(LONGNAME));
-            localElementDictionary.Add(XName.Get("DESC", "www.asam.net/xml/fbx"), typeof(DESC));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx"), typeof(SHORTNAME));
+            localElementDictionary.Add(XName.Get("LONG-NAME", "http://www.asam.net/xml/fbx"), typeof(LONGNAME));
+            localElementDictionary.Add(XName.Get("DESC", "http://www.asam.net/xml/fbx"), typeof(DESC));
             localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://www.asam.net/xml/fbx"), typeof(void));
             localElementDictionary.Add(XName.Get("INFO-COMPONENTS", "http://www.asam.net/xml/fbx"), typeof(void));
             localElementDictionary.Add(XName.Get("AUDIENCE", "http://www.asam.net/xml/fbx"), typeof(void));
