@@ -49,9 +49,9 @@ namespace www.asam.net.xml.fbx
         XName IXMetaData.SchemaName {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // The namespace ends in fbx.xsd, not the namespace this class is declared in; both
+                // The namespace is the one this class is declared in; both
                 // name parts must match the XML exactly.
-                return XName.Get("MANUFACTURER-GW-DIAGNOSISDATA-EXTENSION", "http://www.zalvitia.com/xml/fbx.xsd");
+                return XName.Get("MANUFACTURER-GW-DIAGNOSISDATA-EXTENSION", "http://www.asam.net/xml/fbx");
             }
         }
         
@@ -91,7 +91,7 @@ namespace www.asam.net.xml.fbx
             // Only namespaces other than this one and other than none are matched; any other child
             // fails validation.
             states.Add(1, new Transitions(new SingleTransition[]{
-            new SingleTransition(new WildCard("##other", "http://www.zalvitia.com/xml/fbx.xsd"), 1)}));
+            new SingleTransition(new WildCard("##other", "http://www.asam.net/xml/fbx"), 1)}));
             validationStates = new FSM(1, new Set<int>(new int[]{
             1}), states);
         }
