@@ -9,7 +9,7 @@ namespace www.asam.net.xml.fbx {
     using Xml.Schema.Linq;
 
     /// <summary>
-    /// Typed view over an NM-CONFIGURATION-TYPE element; the children it knows are the
+    /// Typed view over an NM-CONFIG-TYPE element; the children it knows are the
     /// revised-element header fields inherited from REVISEDELEMENTTYPE.
     /// </summary>
     public class NMCONFIGTYPE : REVISEDELEMENTTYPE, IXMetaData
@@ -57,8 +57,8 @@ namespace www.asam.net.xml.fbx {
         XName IXMetaData.SchemaName {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // Schema type name, in the same namespace as the child elements.
-                return XName.Get("NM-CONFIGURATION-TYPE", "http://www.asam.net/xml");
+                // Schema type name, in the namespace this class was generated from.
+                return XName.Get("NM-CONFIG-TYPE", "http://www.asam.net/xml/fbx");
             }
         }
 
