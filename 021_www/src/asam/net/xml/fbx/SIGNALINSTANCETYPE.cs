@@ -55,7 +55,11 @@ namespace www.asam.net.xml.fbx
             // The value is parsed with the XML Schema boolean type, so the XML may hold "true",
             // "false", "1" or "0". The property is a plain bool, so an absent element does not
             // come back as null and cannot be told apart from a stored value here.
-            get { return Xml.Schema.Linq.XTypedServices.ParseValue<bool>(GetElement(XName.Get("IS-HIGH-LOW-BYTE-ORDER", "http://www.asam.net/xml/fbx")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype); }
+            get
+            {
+                var e = GetElement(XName.Get("IS-HIGH-LOW-BYTE-ORDER", "http://www.asam.net/xml/fbx"));
+                return ((object)e == null) ? false : Xml.Schema.Linq.XTypedServices.ParseValue<bool>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
+            }
             // The value is written through the XML Schema boolean datatype so the element text
             // stays valid schema boolean text.
             set { SetElement(XName.Get("IS-HIGH-LOW-BYTE-ORDER", "http://www.asam.net/xml/fbx"), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype); }
