@@ -118,7 +118,7 @@ public IList<SIGNALINSTANCEREF> SIGNALINSTANCEREF {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-            get { return SchemaOrigin.LINQTOXSD; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
