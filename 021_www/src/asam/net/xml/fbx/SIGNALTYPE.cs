@@ -277,7 +277,7 @@ namespace www.asam.net.xml.fbx
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return coding?.compu_methods?.SelectMany(m => m.phys_constr.scale_constrs).Select(constraint => constraint.validity).FirstOrDefault().ToString();
+                return coding?.compu_methods?.Where(m => m.phys_constr?.scale_constrs != null).SelectMany(m => m.phys_constr.scale_constrs).Select(constraint => constraint.validity).FirstOrDefault().ToString();
             }
         }
 
