@@ -53,7 +53,7 @@ namespace www.asam.net.xml.fbx.ethernet
             // Requires exactly twelve hex digits with no separators; for example 001A2B3C4D5E
             // passes, 00:1A:2B:3C:4D:5E does not.
             TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new RestrictionFacets(
-                            RestrictionFlags.Pattern, null, 0, 0, null, null, 0, null, null, 0, new string[]{@"\p{Xdigit}{12}"}, 0, XmlSchemaWhiteSpace.Preserve));
+                            RestrictionFlags.Pattern, null, 0, 0, null, null, 0, null, null, 0, new string[]{@"[0-9A-Fa-f]{12}"}, 0, XmlSchemaWhiteSpace.Preserve));
         }
     }
 
