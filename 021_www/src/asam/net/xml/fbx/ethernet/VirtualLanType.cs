@@ -126,8 +126,8 @@ namespace www.asam.net.xml.fbx.ethernet
             localElementDictionary.Add(XName.Get("DESC", ""), typeof(DESC));
             // MAX-BANDWIDTH is mapped to void, so it has no typed class here.
             localElementDictionary.Add(XName.Get("MAX-BANDWIDTH", ""), typeof(void));
-            // VLAN-IDENTIFIER maps to decimal, the same CLR type the property uses.
-            localElementDictionary.Add(XName.Get("VLAN-IDENTIFIER", ""), typeof(decimal));
+            // VLAN-IDENTIFIER is simple-typed, so it is mapped to void like MAX-BANDWIDTH.
+            localElementDictionary.Add(XName.Get("VLAN-IDENTIFIER", ""), typeof(void));
         }
 
         #region IXMetaData Members
