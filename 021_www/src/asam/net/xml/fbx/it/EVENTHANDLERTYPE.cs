@@ -141,12 +141,12 @@ namespace www.asam.net.xml.fbx.it
                 if (x != null)
                 {
                     int r;
-                    // TryParse leaves r at 0 when the text is not an integer, so an unreadable
-                    // threshold reads as 0 rather than null.
-                    int.TryParse(x.Element(nameof(multicast_threshold)).Value, out r);
+                    // An unreadable or missing threshold is not cached, so it reads as null
+                    // rather than 0.
+                    if (int.TryParse(x.Element(nameof(multicast_threshold))?.Value, out r))
                     // Only the first parsed value is kept. Later reads parse again but return the
                     // cached number, while a missing extension leaves the result null.
-                    _multicast_threshold = _multicast_threshold ?? r;
+                        _multicast_threshold = _multicast_threshold ?? r;
                 }
                 
                 return _multicast_threshold;
