@@ -215,7 +215,7 @@ namespace www.asam.net.xml.fbx.it {
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return Xml.Schema.Linq.SchemaOrigin.BuiltIn;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
