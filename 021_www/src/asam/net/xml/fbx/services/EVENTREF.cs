@@ -183,9 +183,10 @@ namespace www.asam.net.xml.fbx.services
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-            // Prints the target event rather than the reference, so a reference and its event
-            // print the same text.
-            return this.events.ToString();
+            // Prints the target event rather than the reference, so a resolved reference and its
+            // event print the same text; an unresolved reference prints its own XML.
+            var target = this.events;
+            return target != null ? target.ToString() : base.ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
