@@ -141,8 +141,8 @@ namespace www.asam.net.xml.fbx.services {
         SchemaOrigin IXMetaData.TypeOrigin {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // Both classes here report the services schema as their origin.
-                return SchemaOrigin.ServicesSchema;
+                // Both classes here report a schema fragment as their origin.
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -291,7 +291,7 @@ namespace www.asam.net.xml.fbx.services {
         SchemaOrigin IXMetaData.TypeOrigin {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return SchemaOrigin.ServicesSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         
