@@ -308,7 +308,7 @@ namespace www.asam.net.xml.fbx {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get {
-                return global::System.Xml.Linq.XName.Get("MANUFACTURER-ITT-EXTENSION", "http://www.asam.net/xml/fbx");
+                return global::System.Xml.Linq.XName.Get("MANUFACTURER-ITTP-EXTENSION", "http://www.asam.net/xml/fbx");
             }
         }
 
