@@ -311,7 +311,7 @@ namespace www.asam.net.xml
         XName IXMetaData.SchemaName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return XName.Get("V", "www.asam.net/xml"); }
+            get { return XName.Get("VT", "http://www.asam.net/xml"); }
         }
 
 
