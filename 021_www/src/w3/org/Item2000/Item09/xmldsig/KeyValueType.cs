@@ -131,7 +131,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
             transitions.Add(1, new global::Xml.Schema.Linq.Transitions(new global::Xml.Schema.Linq.SingleTransition[] {
                             new global::Xml.Schema.Linq.SingleTransition(global::System.Xml.Linq.XName.Get("DSAKeyValue", "http://www.w3.org/2000/09/xmldsig#"), 2), 
                             new global::Xml.Schema.Linq.SingleTransition(global::System.Xml.Linq.XName.Get("RSAKeyValue", "http://www.w3.org/2000/09/xmldsig#"), 4), 
-                            new global::Xml.Schema.Linq.SingleTransition(new global::Xml.Schema.Linq.WildCard("**", "http://www.w3.org/2000/09/xmldsig#"), 6)}));
+                            new global::Xml.Schema.Linq.SingleTransition(new global::Xml.Schema.Linq.WildCard("##other", "http://www.w3.org/2000/09/xmldsig#"), 6)}));
             // States 2, 4 and 6 are accepting and 1 is not, so an empty KeyValue is rejected; for
             // example a lone RSAKeyValue moves 1 to 4 and ends in an accepting state.
             validationStates = new global::Xml.Schema.Linq.FSM(1, new global::Xml.Schema.Linq.Set<int>(new int[] {
