@@ -13,11 +13,11 @@ namespace Dordalix.Databases.Utils
     {
         public static Tuple<double, double> GetExtremes(Func<ulong, double> raw_to_physical, int bit_length)
         {
-            // Samples raw 2^n, 2^(n-1), 2^(n-1)-1 and 0 and takes min and max of their physical
-            // values; for bit_length 8 that is raw 256, 128, 127 and 0.
+            // Samples raw 2^n-1, 2^(n-1), 2^(n-1)-1 and 0 and takes min and max of their physical
+            // values; for bit_length 8 that is raw 255, 128, 127 and 0.
             var intersection_value = (ulong)Math.Pow(2, bit_length - 1);
             var limits = new double[] {
-                raw_to_physical(intersection_value * 2),
+                raw_to_physical(intersection_value + (intersection_value - 1)),
                 raw_to_physical(intersection_value), raw_to_physical(intersection_value - 1),
                 raw_to_physical(0)};
             return Tuple.Create(limits.Min(), limits.Max());
