@@ -127,6 +127,19 @@ namespace Dordalix.Databases.Tests
         }
 
         [Fact]
+        public void OpenTextRangeEndsAtTheSignalsLargestRaw()
+        {
+            var table = new CompuMethodSimple(COMPU_METHOD_CATEGORY.TEXTTABLE, null, new List<ICompuScale>
+            {
+                new CompuScaleSimple(null, null, VALIDITY.VALID, "Any", null, null)
+            }, null, null, null);
+            var unsigned = new PduSignal { bit_length = 8, compu_methods = new List<ICompuMethod> { table } };
+            var signed = new PduSignal { bit_length = 8, is_signed = true, compu_methods = new List<ICompuMethod> { table } };
+            Assert.Equal(Tuple.Create(0.0, 255.0), unsigned.get_interpretations()["Any"]);
+            Assert.Equal(Tuple.Create(-128.0, 127.0), signed.get_interpretations()["Any"]);
+        }
+
+        [Fact]
         public void LinearOrIdenticalMethodGivesItsInterpretation()
         {
             var linear = new PduSignal { bit_length = 8, compu_methods = new List<ICompuMethod> { CompuMethodSimple.CreateLinearMethod(0.5, 10) } };
