@@ -54,6 +54,13 @@ public class AvbTests
     }
 
     [Fact]
+    public void StreamIdIsTheIdElementNotTheOid()
+    {
+        var stream = AVB.Parse(Xml).streams.Single();
+        Assert.Equal((100u, 7ul), (stream.stream_oid, stream.stream_id));
+    }
+
+    [Fact]
     public void ParsedElementsAreTypedAndSettersKeepSchemaOrder()
     {
         AVB avb = AVB.Parse(Xml);
