@@ -51,6 +51,15 @@ public class ValremexTests
     }
 
     [Fact]
+    public void DynamicLengthIsTrueOnlyForCodeOne()
+    {
+        // The MESSAGE element's name is a hidden string, so the reader's name (s438) is written.
+        VALREMEX db = VALREMEX.Parse("<VALREMEX><VERSION>1</VERSION><MESSAGE_LIST><s438><DYNAMIC_LENGTH>1</DYNAMIC_LENGTH></s438>" +
+            "<s438><DYNAMIC_LENGTH>0</DYNAMIC_LENGTH></s438><s438/></MESSAGE_LIST></VALREMEX>");
+        Assert.Equal(new[] { true, false, false }, db.messages.Select(m => m.dynamic_length));
+    }
+
+    [Fact]
     public void MissingListsReadAsNullAndOtherKindsAreRefused()
     {
         VALREMEX db = VALREMEX.Parse("<VALREMEX><VERSION>1</VERSION></VALREMEX>");
