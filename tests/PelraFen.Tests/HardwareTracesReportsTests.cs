@@ -100,6 +100,39 @@ Mappings:
             Assert.Equal(nic, channels["Body_CAN"].ParentDevice.ParentDevice.AdapterName);
         }
 
+        /// <summary>A capture-module channel whose YAML entry gives only its Type is mapped by that type.</summary>
+        [Fact]
+        public void YamlBenchMapsCaptureModuleChannelsByTheirType()
+        {
+            string dev = "pfy" + Guid.NewGuid().ToString("N")[..8];
+            Run("ip", $"link add {dev} type veth peer name {dev}p");
+            try
+            {
+                Run("ip", $"link set {dev} up");
+                Run("ip", $"link set {dev}p up");
+                // The module's MAC comes from the kernel's neighbour table (module 57 answers at 192.168.8.157).
+                Run("ip", $"neigh replace 192.168.8.157 lladdr 02:00:00:00:00:57 dev {dev} nud permanent");
+                Hardwares.DetectHardwares();
+                string file = Path.Combine(dir, "cm.yaml");
+                File.WriteAllText(file, $@"Channels:
+  Body_CAN: {{Type: CAN}}
+Mappings:
+  CM:
+    EthernetConfiguration: {{CMAdapterFriendlyName: {dev}}}
+    Devices:
+      1: {{Id: 57, Buses: {{Body_CAN: {{HWChannel: 1}}}}}}
+");
+                Dictionary<string, INetworkHardwareDevice> channels = new YamlChannelBuilder().GetChannels(file);
+
+                Assert.NotNull(channels["Body_CAN"]);
+                Assert.Equal(dev, channels["Body_CAN"].ParentDevice.ParentDevice.AdapterName);
+            }
+            finally
+            {
+                Run("ip", $"link del {dev}");
+            }
+        }
+
         [Fact]
         public void MockChannelRecordsAndRecordedTraceReadsBack()
         {
