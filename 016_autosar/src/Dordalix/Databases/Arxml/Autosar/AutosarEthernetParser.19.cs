@@ -53,7 +53,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
                     // A client timer config takes precedence over the instance's own discovery
                     // settings. Missing timing values fall back to DefaultSdTiming, except that on
-                    // the second branch the ttl and repetition_max fall back to 0.
+                    // the second branch the repetition_max falls back to 0.
                     var consumedService =
                         clientConfig != null
                         ? new ConsumedServiceSimple
@@ -73,7 +73,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                         : new ConsumedServiceSimple
                         {
                             uuid = id_string,
-                            ttl = (int)(sdClientConfig?.TTL).ReadUInt32(0),
+                            ttl = (int)(sdClientConfig?.TTL).ReadUInt32(DefaultSdTiming.ttl),
                             name = name,
                             application = application,
                             network = application.network,
