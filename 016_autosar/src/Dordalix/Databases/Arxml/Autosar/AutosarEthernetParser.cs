@@ -253,12 +253,12 @@ namespace Dordalix.Databases.Arxml.Autosar
                             var firand = Utils.Utils.TryReadBool(single_operation.FIREANDFORGET) ?? default;
                             single_method.call_semantic = firand ? Ethernet.CALLSEMANTIC.FIRE_AND_FORGET : Ethernet.CALLSEMANTIC.REQUEST_RESPONSE;
                             // Arguments are split by direction: IN arguments become input
-                            // parameters and OUT arguments become return parameters.
+                            // parameters, OUT arguments return parameters, INOUT arguments both.
                             single_method.input_parameters = ExtractParameters(null, propMapping_single,
-                                args.Where(a => a.DIRECTION?.TypedValue == "IN"), method.METHODREF, method_ref, "IN")
+                                args.Where(a => a.DIRECTION?.TypedValue == "IN" || a.DIRECTION?.TypedValue == "INOUT"), method.METHODREF, method_ref, "IN")
                                 .ToArray();
                             single_method.return_parameters = ExtractParameters(null, propMapping_single,
-                                args.Where(a => a.DIRECTION?.TypedValue == "OUT"), method.METHODREF, method_ref, "OUT")
+                                args.Where(a => a.DIRECTION?.TypedValue == "OUT" || a.DIRECTION?.TypedValue == "INOUT"), method.METHODREF, method_ref, "OUT")
                                 .ToArray();
                             method_list.Add(single_method);
                         }
