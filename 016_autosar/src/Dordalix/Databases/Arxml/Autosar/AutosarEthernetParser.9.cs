@@ -126,8 +126,8 @@ namespace Dordalix.Databases.Arxml.Autosar {
             // resolved. When nameId is itself null, this line throws.
             var id = operation?.UUID ?? nameId.TypedValue;
             var arguments = (IEnumerable<autosar.org.schema.r4.Item0.ARGUMENTDATAPROTOTYPE>)operation?.ARGUMENTS?.ARGUMENTDATAPROTOTYPE ?? Enumerable.Empty<autosar.org.schema.r4.Item0.ARGUMENTDATAPROTOTYPE>();
-            var input_parameters = ExtractParameters(call, null, arguments.Where(arg => arg.DIRECTION?.TypedValue == "IN"), nameId, nameId?.TypedValue, Location.GetConstant(3006));
-            var return_parameters = ExtractParameters(@return, null, arguments.Where(arg => arg.DIRECTION?.TypedValue == "OUT"), nameId, nameId?.TypedValue, Location.GetConstant(3014));
+            var input_parameters = ExtractParameters(call, null, arguments.Where(arg => arg.DIRECTION?.TypedValue == "IN" || arg.DIRECTION?.TypedValue == "INOUT"), nameId, nameId?.TypedValue, Location.GetConstant(3006));
+            var return_parameters = ExtractParameters(@return, null, arguments.Where(arg => arg.DIRECTION?.TypedValue == "OUT" || arg.DIRECTION?.TypedValue == "INOUT"), nameId, nameId?.TypedValue, Location.GetConstant(3014));
             var pduIdentifier = call?.PduIdentifier ?? @return?.PduIdentifier;
             // A mapping with neither a call nor a return signal has no header identifier, so it is
             // skipped with a warning and a null result. Callers must drop the null.
