@@ -58,8 +58,8 @@ namespace Dordalix.Databases.Arxml.Autosar
 
         private static Dictionary<string, IEnumerable<IAutosarFrameTriggering>> GetLinFrameTriggeringsFromLinCluster 
             (IEnumerable<LINCLUSTER> linClusters)
-            => linClusters.SelectMany(c => c.LINCLUSTERVARIANTS.LINCLUSTERCONDITIONAL.SelectMany
-                (con => con.PHYSICALCHANNELS.LINPHYSICALCHANNEL.Where(ch => ch.FRAMETRIGGERINGS != null)
+            => linClusters.SelectMany(c => (c.LINCLUSTERVARIANTS?.LINCLUSTERCONDITIONAL).SelfOrEmpty().SelectMany
+                (con => (con.PHYSICALCHANNELS?.LINPHYSICALCHANNEL).SelfOrEmpty().Where(ch => ch.FRAMETRIGGERINGS != null)
                 .Select(chan => chan.FRAMETRIGGERINGS).Where(tri => tri.LINFRAMETRIGGERING != null)
                 .SelectMany(tri => tri.LINFRAMETRIGGERING.Where(trigger => trigger.FRAMEPORTREFS?.FRAMEPORTREF != null)
                 .SelectMany(trigger =>
@@ -73,8 +73,8 @@ namespace Dordalix.Databases.Arxml.Autosar
         private static Dictionary<string, IAutosarFrameTriggering[]> GetLinFrameTriggerings
                     (IEnumerable<Tuple<string, ARPACKAGE>> packages)
             => packages.SelectMany(p => p.Item2.ELEMENTS.LINCLUSTER.SelectMany
-                (c => c.LINCLUSTERVARIANTS.LINCLUSTERCONDITIONAL.SelectMany
-                (con => con.PHYSICALCHANNELS.LINPHYSICALCHANNEL.Where(ch => ch.FRAMETRIGGERINGS != null)
+                (c => (c.LINCLUSTERVARIANTS?.LINCLUSTERCONDITIONAL).SelfOrEmpty().SelectMany
+                (con => (con.PHYSICALCHANNELS?.LINPHYSICALCHANNEL).SelfOrEmpty().Where(ch => ch.FRAMETRIGGERINGS != null)
                 .SelectMany(channel => channel.FRAMETRIGGERINGS.LINFRAMETRIGGERING.Select(s => Tuple.Create(
                     '/' + p.Item1 + '/' + c.SHORTNAME.TypedValue + '/' + channel.SHORTNAME.TypedValue + '/' + s.SHORTNAME.TypedValue,
                     (IAutosarFrameTriggering)s))))))
