@@ -69,9 +69,9 @@ namespace Dordalix.Databases.Arxml.Utils
             
             foreach (var cluster_lin in elements.LinClusters)
             {
-                // Unlike the CAN path, a LIN or Ethernet cluster with no VARIANTS element throws a
-                // NullReferenceException here.
-                var LINCLUSTERCONDITIONAL = cluster_lin.Value.LINCLUSTERVARIANTS.LINCLUSTERCONDITIONAL;
+                // A LIN cluster with no VARIANTS element has no conditionals; an Ethernet cluster
+                // with none throws a NullReferenceException below.
+                var LINCLUSTERCONDITIONAL = (cluster_lin.Value.LINCLUSTERVARIANTS?.LINCLUSTERCONDITIONAL).SelfOrEmpty();
                 SimpleCluster lin = new SimpleCluster() { is_high_low_bit_order = true, bit_counting_policy = Dordalix.Databases.Ldf.BitCountingPolicy.MONOTONEMSBPERFRAME };
                 FillCluster(lin, cluster_lin, LINCLUSTERCONDITIONAL, "Lin", channelList);
                 clusters.Add(lin);
@@ -163,7 +163,7 @@ namespace Dordalix.Databases.Arxml.Utils
             // Every channel in the returned set gets this cluster as a back reference. Triggerings
             // built earlier in GetChannels copied channel.cluster while it was still null, so
             // their cluster field is set here as well.
-            HashSet<ChannelSimple> cluster_channels = GetClusterChannels(pair.Key, allChannels, props.SelectMany(c => c.Channels));
+            HashSet<ChannelSimple> cluster_channels = GetClusterChannels(pair.Key, allChannels, props.SelectMany(c => c.Channels.SelfOrEmpty()));
             foreach (ChannelSimple ch in cluster_channels)
             {
                 ch.cluster = cluster;   // Give cluster reference to channel.
