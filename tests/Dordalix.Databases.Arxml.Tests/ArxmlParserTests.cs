@@ -137,6 +137,28 @@ namespace Dordalix.Databases.Arxml.Tests
         }
 
         [Fact]
+        public void LinClusterWithoutVariantsDoesNotStopTheLoad()
+        {
+            var channel = new LINPHYSICALCHANNEL { SHORTNAME = Name("Ch"), SCHEDULETABLES = new LINPHYSICALCHANNEL.SCHEDULETABLESLocalType() };
+            channel.SCHEDULETABLES.LINSCHEDULETABLE.Add(new LINSCHEDULETABLE { SHORTNAME = Name("Main") });
+            var conditional = new LINCLUSTERCONDITIONAL { PHYSICALCHANNELS = new LINCLUSTERCONDITIONAL.PHYSICALCHANNELSLocalType() };
+            conditional.PHYSICALCHANNELS.LINPHYSICALCHANNEL.Add(channel);
+            var cluster = new LINCLUSTER { SHORTNAME = Name("LinBus"), LINCLUSTERVARIANTS = new LINCLUSTER.LINCLUSTERVARIANTSLocalType() };
+            cluster.LINCLUSTERVARIANTS.LINCLUSTERCONDITIONAL.Add(conditional);
+            var bare = new LINCLUSTER { SHORTNAME = Name("Bare"), LINCLUSTERVARIANTS = new LINCLUSTER.LINCLUSTERVARIANTSLocalType() };
+            bare.LINCLUSTERVARIANTS.LINCLUSTERCONDITIONAL.Add(new LINCLUSTERCONDITIONAL());
+            var package = new ARPACKAGE { SHORTNAME = Name("Lin"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
+            package.ELEMENTS.LINCLUSTER.Add(cluster);
+            package.ELEMENTS.LINCLUSTER.Add(bare);
+            package.ELEMENTS.LINCLUSTER.Add(new LINCLUSTER { SHORTNAME = Name("Empty") });
+
+            var db = (Dordalix.Databases.Lin.ldf.LdfModel)AUTOSARParser.ParseARXML(new[] { Save("lin.arxml", package) }, DATABASE_TYPE.LIN);
+
+            Assert.Equal(new[] { "Bare", "Empty", "LinBus" }, db.clusters.Select(c => c.name).OrderBy(n => n));
+            Assert.Equal("Main", Assert.Single(db.schedule_tables).name);
+        }
+
+        [Fact]
         public void EthernetFileLoadsClusterAndChannel()
         {
             var conditional = new ETHERNETCLUSTERCONDITIONAL { PHYSICALCHANNELS = new ETHERNETCLUSTERCONDITIONAL.PHYSICALCHANNELSLocalType() };
