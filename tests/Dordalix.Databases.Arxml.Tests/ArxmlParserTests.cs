@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -156,6 +157,42 @@ namespace Dordalix.Databases.Arxml.Tests
 
             Assert.Equal(new[] { "Bare", "Empty", "LinBus" }, db.clusters.Select(c => c.name).OrderBy(n => n));
             Assert.Equal("Main", Assert.Single(db.schedule_tables).name);
+        }
+
+        [Fact]
+        public void LinSlaveNumbersAreReadInHexAndWithADotWhateverTheCulture()
+        {
+            var conditional = new LINSLAVECONDITIONAL
+            {
+                PROTOCOLVERSION = Text<STRING>("2.1"), CONFIGUREDNAD = Text<INTEGER>("0x10"),
+                SUPPLIERID = Text<POSITIVEINTEGER>("0x1E"), FUNCTIONID = Text<POSITIVEINTEGER>("0x2"), VARIANTID = Text<POSITIVEINTEGER>("3"),
+            };
+            var slave = new LINSLAVE { SHORTNAME = Name("Slave"), LINSLAVEVARIANTS = new LINSLAVE.LINSLAVEVARIANTSLocalType() };
+            slave.LINSLAVEVARIANTS.LINSLAVECONDITIONAL.Add(conditional);
+            var ecu = new ECUINSTANCE { SHORTNAME = Name("Node"), COMMCONTROLLERS = new ECUINSTANCE.COMMCONTROLLERSLocalType(), CONNECTORS = new ECUINSTANCE.CONNECTORSLocalType() };
+            ecu.COMMCONTROLLERS.LINSLAVE.Add(slave);
+            ecu.CONNECTORS.LINCOMMUNICATIONCONNECTOR.Add(new LINCOMMUNICATIONCONNECTOR { SHORTNAME = Name("Conn") });
+            var package = new ARPACKAGE { SHORTNAME = Name("Lin"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
+            package.ELEMENTS.LINCLUSTER.Add(new LINCLUSTER { SHORTNAME = Name("LinBus"), LINCLUSTERVARIANTS = new LINCLUSTER.LINCLUSTERVARIANTSLocalType() });
+            package.ELEMENTS.ECUINSTANCE.Add(ecu);
+            var file = Save("slave.arxml", package);
+
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var node = (Dordalix.Databases.Lin.Ldf.SimpleLinEcu)Assert.Single(((Dordalix.Databases.Lin.ldf.LdfModel)AUTOSARParser.ParseARXML(new[] { file }, DATABASE_TYPE.LIN)).ecus);
+
+                Assert.Equal(2.1m, node.protocol_version);
+                Assert.Equal(0x10, node.configured_nad);
+                Assert.Equal((ushort?)0x1E, node.product.supplier_id);
+                Assert.Equal((ushort?)2, node.product.function_id);
+                Assert.Equal((byte?)3, node.product.variant);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
