@@ -213,6 +213,20 @@ namespace Dordalix.Databases.Arxml.Tests
             Assert.Empty(db.services);
         }
 
+        [Fact]
+        public void EthernetMachineDesignWithoutConnectorsBecomesAnEcu()
+        {
+            var package = new ARPACKAGE { SHORTNAME = Name("ara"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
+            package.ELEMENTS.ETHERNETCLUSTER.Add(new ETHERNETCLUSTER { SHORTNAME = Name("Eth"), ETHERNETCLUSTERVARIANTS = new ETHERNETCLUSTER.ETHERNETCLUSTERVARIANTSLocalType() });
+            package.ELEMENTS.Untyped.Add(new MACHINEDESIGN { SHORTNAME = Name("Machine") }.Untyped);
+
+            var db = (AutosarEthernetModel)AUTOSARParser.ParseARXML(new[] { Save("machine.arxml", package) }, DATABASE_TYPE.ETHERNET);
+
+            var ecu = Assert.Single(db.ecus);
+            Assert.Equal("Machine", ecu.ecu_name);
+            Assert.Empty(ecu.connectors);
+        }
+
         [Theory]
         [InlineData(DATABASE_TYPE.CAN)]
         [InlineData(DATABASE_TYPE.LIN)]
