@@ -118,6 +118,27 @@ namespace Dordalix.Databases.Arxml.Tests
         }
 
         [Fact]
+        public void CanPduTriggeringKnowsItsClusterAndFalseModeEventTiming()
+        {
+            var package = CanPackage();
+            var channel = package.ELEMENTS.CANCLUSTER[0].CANCLUSTERVARIANTS.CANCLUSTERCONDITIONAL[0].PHYSICALCHANNELS.CANPHYSICALCHANNEL[0];
+            channel.PDUTRIGGERINGS = new CANPHYSICALCHANNEL.PDUTRIGGERINGSLocalType();
+            channel.PDUTRIGGERINGS.PDUTRIGGERING.Add(new PDUTRIGGERING { SHORTNAME = Name("PT"), IPDUREF = Ref("I-SIGNAL-I-PDU", "/Net/Pdu1") });
+            // Only the false mode sends on events: the PDU has no true-mode timing.
+            var timing = new IPDUTIMING { TRANSMISSIONMODEDECLARATION = new TRANSMISSIONMODEDECLARATION() };
+            timing.TRANSMISSIONMODEDECLARATION.TRANSMISSIONMODEFALSETIMING = new TRANSMISSIONMODETIMING { EVENTCONTROLLEDTIMING = new EVENTCONTROLLEDTIMING { NUMBEROFREPETITIONS = Text<INTEGER>("2") } };
+            var pdu = package.ELEMENTS.ISIGNALIPDU[0];
+            pdu.IPDUTIMINGSPECIFICATIONS = new ISIGNALIPDU.IPDUTIMINGSPECIFICATIONSLocalType();
+            pdu.IPDUTIMINGSPECIFICATIONS.IPDUTIMING.Add(timing);
+
+            var db = (ISignalCatalog)AUTOSARParser.ParseARXML(new[] { Save("can.arxml", package) }, DATABASE_TYPE.CAN);
+
+            var triggering = Assert.Single(Assert.Single(db.channels).pdu_triggerings);
+            Assert.Same(Assert.Single(db.clusters), triggering.cluster);
+            Assert.Equal((ushort?)2, Assert.Single(triggering.timing.event_timings).final_repetitions);
+        }
+
+        [Fact]
         public void LinFileLoadsClusterAndScheduleTable()
         {
             var channel = new LINPHYSICALCHANNEL { SHORTNAME = Name("Ch"), SCHEDULETABLES = new LINPHYSICALCHANNEL.SCHEDULETABLESLocalType() };
