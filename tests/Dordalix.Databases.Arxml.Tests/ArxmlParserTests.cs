@@ -139,6 +139,23 @@ namespace Dordalix.Databases.Arxml.Tests
         }
 
         [Fact]
+        public void EmptyFlexRayTpConfigsLoadWithoutConnections()
+        {
+            var package = CanPackage();
+            package.ELEMENTS.FLEXRAYTPCONFIG.Add(new FLEXRAYTPCONFIG { SHORTNAME = Name("FrTp") });
+            package.ELEMENTS.FLEXRAYARTPCONFIG.Add(new FLEXRAYARTPCONFIG { SHORTNAME = Name("FrArTp") });
+
+            var db = (ISignalCatalog)AUTOSARParser.ParseARXML(new[] { Save("can.arxml", package) }, DATABASE_TYPE.CAN);
+
+            Assert.Equal(new[] { "FrTp", "FrArTp" }, db.tp_configs.Select(c => c.name));
+            Assert.All(db.tp_configs, c =>
+            {
+                Assert.Empty(c.fr_tp_connections);
+                Assert.Empty(c.tp_addresses);
+            });
+        }
+
+        [Fact]
         public void LinFileLoadsClusterAndScheduleTable()
         {
             var channel = new LINPHYSICALCHANNEL { SHORTNAME = Name("Ch"), SCHEDULETABLES = new LINPHYSICALCHANNEL.SCHEDULETABLESLocalType() };
