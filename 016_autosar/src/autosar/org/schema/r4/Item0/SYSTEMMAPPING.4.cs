@@ -179,7 +179,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     if ((ECUMAPPINGField == null)) {
-                        ECUMAPPINGField = new XTypedList<ECUMAPPING>(this, LinqToXsdTypeManager.Instance, XName.Get("ECUMAPPING", "http://autosar.org/schema/r4.0"));
+                        ECUMAPPINGField = new XTypedList<ECUMAPPING>(this, LinqToXsdTypeManager.Instance, XName.Get("ECU-MAPPING", "http://autosar.org/schema/r4.0"));
                     }
                     return ECUMAPPINGField;
                 }
@@ -190,7 +190,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((ECUMAPPINGField == null)) {
-                            ECUMAPPINGField = XTypedList<ECUMAPPING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ECUMAPPING", "http://autosar.org/schema/r4.0"));
+                            ECUMAPPINGField = XTypedList<ECUMAPPING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("ECU-MAPPING", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList<ECUMAPPING>(ECUMAPPINGField, value);
@@ -238,7 +238,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("ECUMAPPING", "http://autosar.org/schema/r4.0"), typeof(ECUMAPPING));
+                localElementDictionary.Add(XName.Get("ECU-MAPPING", "http://autosar.org/schema/r4.0"), typeof(ECUMAPPING));
             }
             #region IXMetaData implementation
             [MethodImpl(MethodImplOptions.NoInlining)]
