@@ -265,6 +265,32 @@ namespace Dordalix.Databases.Arxml.Tests
             Assert.Empty(ecu.connectors);
         }
 
+        [Fact]
+        public void EthernetEcuTakesTheAddressOfItsConnectorsUnicastEndpoint()
+        {
+            var endpoint = new NETWORKENDPOINT { SHORTNAME = Name("Ep1"), NETWORKENDPOINTADDRESSES = new NETWORKENDPOINT.NETWORKENDPOINTADDRESSESLocalType() };
+            endpoint.NETWORKENDPOINTADDRESSES.IPV4CONFIGURATION.Add(new IPV4CONFIGURATION { IPV4ADDRESS = Text<IP4ADDRESSSTRING>("10.0.0.7") });
+            var channel = new ETHERNETPHYSICALCHANNEL { SHORTNAME = Name("EthCh"), NETWORKENDPOINTS = new ETHERNETPHYSICALCHANNEL.NETWORKENDPOINTSLocalType() };
+            channel.NETWORKENDPOINTS.NETWORKENDPOINT.Add(endpoint);
+            var conditional = new ETHERNETCLUSTERCONDITIONAL { PHYSICALCHANNELS = new ETHERNETCLUSTERCONDITIONAL.PHYSICALCHANNELSLocalType() };
+            conditional.PHYSICALCHANNELS.ETHERNETPHYSICALCHANNEL.Add(channel);
+            var cluster = new ETHERNETCLUSTER { SHORTNAME = Name("Eth"), ETHERNETCLUSTERVARIANTS = new ETHERNETCLUSTER.ETHERNETCLUSTERVARIANTSLocalType() };
+            cluster.ETHERNETCLUSTERVARIANTS.ETHERNETCLUSTERCONDITIONAL.Add(conditional);
+            // UNICAST-NETWORK-ENDPOINT-REF has no setter; it is written under its placeholder name (hidden string 20704).
+            var connector = new ETHERNETCOMMUNICATIONCONNECTOR { SHORTNAME = Name("Conn") };
+            connector.Untyped.Add(new System.Xml.Linq.XElement(System.Xml.Linq.XName.Get("s20704", "s6802"), new System.Xml.Linq.XAttribute("DEST", "NETWORK-ENDPOINT"), "/ara/Eth/EthCh/Ep1"));
+            var ecu = new ECUINSTANCE { SHORTNAME = Name("Ecu1"), CONNECTORS = new ECUINSTANCE.CONNECTORSLocalType() };
+            ecu.CONNECTORS.ETHERNETCOMMUNICATIONCONNECTOR.Add(connector);
+            var package = new ARPACKAGE { SHORTNAME = Name("ara"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
+            package.ELEMENTS.ETHERNETCLUSTER.Add(cluster);
+            package.ELEMENTS.ECUINSTANCE.Add(ecu);
+
+            var db = (AutosarEthernetModel)AUTOSARParser.ParseARXML(new[] { Save("eth-ecu.arxml", package) }, DATABASE_TYPE.ETHERNET);
+
+            var loaded = db.ecus.Single(e => e.ecu_name == "Ecu1");
+            Assert.Equal("10.0.0.7", Assert.Single(loaded.fixed_ips));
+        }
+
         [Theory]
         [InlineData(DATABASE_TYPE.CAN)]
         [InlineData(DATABASE_TYPE.LIN)]
