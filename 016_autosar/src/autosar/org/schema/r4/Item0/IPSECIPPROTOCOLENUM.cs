@@ -55,7 +55,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Qualified schema type name in the r4.0 namespace.
                 return global::System.Xml.Linq.XName.Get("" +
-                        "SCHEMA-TYPE", "http://autosar.org/schema/r4.0");
+                        "IPSEC-IP-PROTOCOL-ENUM", "http://autosar.org/schema/r4.0");
             }
         }
         
