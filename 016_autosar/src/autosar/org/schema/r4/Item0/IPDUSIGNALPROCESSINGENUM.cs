@@ -59,7 +59,7 @@ namespace autosar.org.schema.r4.Item0
                 // Identifies the schema type, not the element name. The empty-string concatenation
                 // only joins constants.
                 return global::System.Xml.Linq.XName.Get("" +
-                        "SCHEMA-TYPE", "http://autosar.org/schema/r4.0");
+                        "I-PDU-SIGNAL-PROCESSING-ENUM", "http://autosar.org/schema/r4.0");
             }
         }
         
