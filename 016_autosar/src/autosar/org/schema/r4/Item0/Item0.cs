@@ -376,7 +376,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // This name is matched exactly, so any change here alters which elements map to
                 // this type.
-                return XName.Get("FUNCTION-GROUP-P-H-M-S-TATE-REFERENCE", "http://autosar.org/schema/r4.0");
+                return XName.Get("FUNCTION-GROUP-PHM-STATE-REFERENCE", "http://autosar.org/schema/r4.0");
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
