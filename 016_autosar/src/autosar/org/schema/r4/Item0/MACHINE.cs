@@ -978,9 +978,9 @@ namespace autosar.org.schema.r4.Item0
 					{
 						if ((this.NMINSTANTIATIONField == null))
 						{
-							// The element name is N-M-INSTANTIATION with a hyphen between the
-							// letters. It has to match the dictionary entry exactly.
-							this.NMINSTANTIATIONField = new global::Xml.Schema.Linq.XTypedList<NMINSTANTIATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("N-M-INSTANTIATION", "http://autosar.org/schema/r4.0"));
+							// The element name is NM-INSTANTIATION. It has to match the
+							// dictionary entry exactly.
+							this.NMINSTANTIATIONField = new global::Xml.Schema.Linq.XTypedList<NMINSTANTIATION>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("NM-INSTANTIATION", "http://autosar.org/schema/r4.0"));
 						}
 						return this.NMINSTANTIATIONField;
 					}
@@ -995,7 +995,7 @@ namespace autosar.org.schema.r4.Item0
 						{
 							if ((this.NMINSTANTIATIONField == null))
 							{
-								this.NMINSTANTIATIONField = global::Xml.Schema.Linq.XTypedList<NMINSTANTIATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("N-M-INSTANTIATION", "http://autosar.org/schema/r4.0"));
+								this.NMINSTANTIATIONField = global::Xml.Schema.Linq.XTypedList<NMINSTANTIATION>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("NM-INSTANTIATION", "http://autosar.org/schema/r4.0"));
 							}
 							else
 							{
@@ -1281,8 +1281,8 @@ namespace autosar.org.schema.r4.Item0
 					localElementDictionary.Add(global::System.Xml.Linq.XName.Get("IAM-MODULE-INSTANTIATION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.IAMMODULEINSTANTIATION));
 					localElementDictionary.Add(global::System.Xml.Linq.XName.Get("IDSM-MODULE-INSTANTIATION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.IDSMMODULEINSTANTIATION));
 					localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LOG-AND-TRACE-INSTANTIATION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.LOGANDTRACEINSTANTIATION));
-					// The key spelling N-M must match the property's element name.
-					localElementDictionary.Add(global::System.Xml.Linq.XName.Get("N-M-INSTANTIATION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.NMINSTANTIATION));
+					// The key spelling NM must match the property's element name.
+					localElementDictionary.Add(global::System.Xml.Linq.XName.Get("NM-INSTANTIATION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.NMINSTANTIATION));
 					localElementDictionary.Add(global::System.Xml.Linq.XName.Get("OS-MODULE-INSTANTIATION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.OSMODULEINSTANTIATION));
 					localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SOVD-GATEWAY-INSTANTIATION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.SOVDGATEWAYINSTANTIATION));
 					localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SOVD-SERVER-INSTANTIATION", "http://autosar.org/schema/r4.0"), typeof(global::autosar.org.schema.r4.Item0.SOVDSERVERINSTANTIATION));
