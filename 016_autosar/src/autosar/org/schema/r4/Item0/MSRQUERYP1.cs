@@ -48,7 +48,7 @@ namespace autosar.org.schema.r4.Item0
             // after its predecessors rather than at the end.
             contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(
                 new ContentModelEntity[] {
-                        new NamedContentModelEntity(XName.Get("MSRQUERYPROPS", "http://autosar.org/schema/r4.0")), 
+                        new NamedContentModelEntity(XName.Get("MSR-QUERY-PROPS", "http://autosar.org/schema/r4.0")), 
                         new NamedContentModelEntity(XName.Get("MSRQUERYRESULTP1", "http://autosar.org/schema/r4.0"))});
         }
         
@@ -64,14 +64,14 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Returns null when the child is absent; the cast assumes the child maps to
                 // MSRQUERYPROPS through the element dictionary.
-                return ((MSRQUERYPROPS)(this.GetElement(XName.Get("MSRQUERYPROPS", "http://autosar.org/schema/r4.0"))));
+                return ((MSRQUERYPROPS)(this.GetElement(XName.Get("MSR-QUERY-PROPS", "http://autosar.org/schema/r4.0"))));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // Setting null removes the child; setting a value replaces any present one, placed
                 // by the content model order.
-                this.SetElement(XName.Get("MSRQUERYPROPS", "http://autosar.org/schema/r4.0"), value);
+                this.SetElement(XName.Get("MSR-QUERY-PROPS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -215,7 +215,7 @@ namespace autosar.org.schema.r4.Item0
         {
             // Keys must match the names in the content model and the property getters exactly,
             // namespace included.
-            localElementDictionary.Add(XName.Get("MSRQUERYPROPS", "http://autosar.org/schema/r4.0"), typeof(MSRQUERYPROPS));
+            localElementDictionary.Add(XName.Get("MSR-QUERY-PROPS", "http://autosar.org/schema/r4.0"), typeof(MSRQUERYPROPS));
             localElementDictionary.Add(XName.Get("MSRQUERYRESULTP1", "http://autosar.org/schema/r4.0"), typeof(TOPICCONTENT));
         }
         
