@@ -142,7 +142,7 @@ namespace autosar.org.schema.r4.Item0
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return XName.Get("MSRQUERYPROPS", "http://autosar.org/schema/r4.0");
+                return XName.Get("MSR-QUERY-PROPS", "http://autosar.org/schema/r4.0");
             }
         }
         
