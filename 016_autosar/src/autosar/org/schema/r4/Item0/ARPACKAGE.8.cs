@@ -195,13 +195,13 @@ namespace autosar.org.schema.r4.Item0 {
 				}
 			}
 			
-			///<remarks>Storage of element IEEE1722-TP-CONFIG</remarks>
+			///<remarks>Storage of element IEEE-1722-TP-CONFIG</remarks>
 			public IList<IEEE1722TPCONFIG> IEEE1722TPCONFIG {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					// The list is created on first read, so it is never null.
 					if (((object)(this.IEEE1722TPCONFIGField)) == (null))
-						this.IEEE1722TPCONFIGField = new XTypedList<IEEE1722TPCONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("IEEE1722-TP-CONFIG", "http://autosar.org/schema/r4.0"));
+						this.IEEE1722TPCONFIGField = new XTypedList<IEEE1722TPCONFIG>(this, LinqToXsdTypeManager.Instance, XName.Get("IEEE-1722-TP-CONFIG", "http://autosar.org/schema/r4.0"));
 					return this.IEEE1722TPCONFIGField;
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -211,20 +211,20 @@ namespace autosar.org.schema.r4.Item0 {
 					if (value == null)
 						 this.IEEE1722TPCONFIGField = null;
 					else if (((object)(this.IEEE1722TPCONFIGField)) == (null))
-						 this.IEEE1722TPCONFIGField = XTypedList<IEEE1722TPCONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("IEEE1722-TP-CONFIG", "http://autosar.org/schema/r4.0"));
+						 this.IEEE1722TPCONFIGField = XTypedList<IEEE1722TPCONFIG>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("IEEE-1722-TP-CONFIG", "http://autosar.org/schema/r4.0"));
 					else
 						XTypedServices.SetList(this.IEEE1722TPCONFIGField, value);
 				}
 			}
 			
-			///<remarks>Storage of element IEEE1722-TP-CRF-CONNECTION</remarks>
+			///<remarks>Storage of element IEEE-1722-TP-CRF-CONNECTION</remarks>
 			public IList<IEEE1722TPCRFCONNECTION> IEEE1722TPCRFCONNECTION {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
-					// The list is lazily created and bound to "IEEE1722-TP-CRF-CONNECTION" in the
+					// The list is lazily created and bound to "IEEE-1722-TP-CRF-CONNECTION" in the
 					// r4.0 namespace.
 					if (((object)(this.IEEE1722TPCRFCONNECTIONField)) == (null))
-						this.IEEE1722TPCRFCONNECTIONField = new XTypedList<IEEE1722TPCRFCONNECTION>(this, LinqToXsdTypeManager.Instance, XName.Get("IEEE1722-TP-CRF-CONNECTION", "http://autosar.org/schema/r4.0"));
+						this.IEEE1722TPCRFCONNECTIONField = new XTypedList<IEEE1722TPCRFCONNECTION>(this, LinqToXsdTypeManager.Instance, XName.Get("IEEE-1722-TP-CRF-CONNECTION", "http://autosar.org/schema/r4.0"));
 					return this.IEEE1722TPCRFCONNECTIONField;
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -232,7 +232,7 @@ namespace autosar.org.schema.r4.Item0 {
 					if (value == null)
 						 this.IEEE1722TPCRFCONNECTIONField = null;
 					else if (((object)(this.IEEE1722TPCRFCONNECTIONField)) == (null))
-						 this.IEEE1722TPCRFCONNECTIONField = XTypedList<IEEE1722TPCRFCONNECTION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("IEEE1722-TP-CRF-CONNECTION", "http://autosar.org/schema/r4.0"));
+						 this.IEEE1722TPCRFCONNECTIONField = XTypedList<IEEE1722TPCRFCONNECTION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("IEEE-1722-TP-CRF-CONNECTION", "http://autosar.org/schema/r4.0"));
 					else
 						XTypedServices.SetList(this.IEEE1722TPCRFCONNECTIONField, value);
 				}
@@ -261,14 +261,14 @@ namespace autosar.org.schema.r4.Item0 {
 				}
 			}
 			
-			///<remarks>Storage of element IEEE1722-TP-IIDC-CONNECTION</remarks>
+			///<remarks>Storage of element IEEE-1722-TP-IIDC-CONNECTION</remarks>
 			public IList<IEEE1722TPIIDCCONNECTION> IEEE1722TPIIDCCONNECTION {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
-					// The list is lazily created and keyed on "IEEE1722-TP-IIDC-CONNECTION" in the
+					// The list is lazily created and keyed on "IEEE-1722-TP-IIDC-CONNECTION" in the
 					// r4.0 namespace.
 					if (((object)(this.IEEE1722TPIIDCCONNECTIONField)) == (null))
-						this.IEEE1722TPIIDCCONNECTIONField = new XTypedList<IEEE1722TPIIDCCONNECTION>(this, LinqToXsdTypeManager.Instance, XName.Get("IEEE1722-TP-IIDC-CONNECTION", "http://autosar.org/schema/r4.0"));
+						this.IEEE1722TPIIDCCONNECTIONField = new XTypedList<IEEE1722TPIIDCCONNECTION>(this, LinqToXsdTypeManager.Instance, XName.Get("IEEE-1722-TP-IIDC-CONNECTION", "http://autosar.org/schema/r4.0"));
 					return this.IEEE1722TPIIDCCONNECTIONField;
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -276,7 +276,7 @@ namespace autosar.org.schema.r4.Item0 {
 					if (value == null)
 						 this.IEEE1722TPIIDCCONNECTIONField = null;
 					else if (((object)(this.IEEE1722TPIIDCCONNECTIONField)) == (null))
-						 this.IEEE1722TPIIDCCONNECTIONField = XTypedList<IEEE1722TPIIDCCONNECTION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("IEEE1722-TP-IIDC-CONNECTION", "http://autosar.org/schema/r4.0"));
+						 this.IEEE1722TPIIDCCONNECTIONField = XTypedList<IEEE1722TPIIDCCONNECTION>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("IEEE-1722-TP-IIDC-CONNECTION", "http://autosar.org/schema/r4.0"));
 					else
 						XTypedServices.SetList(this.IEEE1722TPIIDCCONNECTIONField, value);
 				}
