@@ -153,10 +153,10 @@ namespace autosar.org.schema.r4.Item0
                 localElementDictionary.TryAdd(XName.Get("IDSM-TIMESTAMP-PROVIDER-MAPPING", "http://autosar.org/schema/r4.0"), typeof(IDSMTIMESTAMPPROVIDERMAPPING));
                 localElementDictionary.TryAdd(XName.Get("IEEE1722-TP-AAF-CONNECTION", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPAAFCONNECTION));
                 localElementDictionary.TryAdd(XName.Get("IEEE1722-TP-ACF-CONNECTION", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPACFCONNECTION));
-                localElementDictionary.TryAdd(XName.Get("IEEE1722-TP-CONFIG", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPCONFIG));
-                localElementDictionary.TryAdd(XName.Get("IEEE1722-TP-CRF-CONNECTION", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPCRFCONNECTION));
+                localElementDictionary.TryAdd(XName.Get("IEEE-1722-TP-CONFIG", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPCONFIG));
+                localElementDictionary.TryAdd(XName.Get("IEEE-1722-TP-CRF-CONNECTION", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPCRFCONNECTION));
                 localElementDictionary.TryAdd(XName.Get("IEEE1722-TP-ETHERNET-FRAME", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPETHERNETFRAME));
-                localElementDictionary.TryAdd(XName.Get("IEEE1722-TP-IIDC-CONNECTION", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPIIDCCONNECTION));
+                localElementDictionary.TryAdd(XName.Get("IEEE-1722-TP-IIDC-CONNECTION", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPIIDCCONNECTION));
                 localElementDictionary.TryAdd(XName.Get("IEEE1722-TP-RVF-CONNECTION", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPRVFCONNECTION));
                 localElementDictionary.TryAdd(XName.Get(@"NM-HANDLE-TO-FUNCTION-GROUP-STATE-MAPPING", @"http://autosar.org/schema/r4.0"), typeof(NMHANDLETOFUNCTIONGROUPSTATEMAPPING));
                 localElementDictionary.TryAdd(XName.Get(@"NM-INTERACTS-WITH-SM-MAPPING", @"http://autosar.org/schema/r4.0"), typeof(NMINTERACTSWITHSMMAPPING));
