@@ -647,7 +647,7 @@ namespace autosar.org.schema.r4.Item0 {
                     // Same lazy creation as the CAN list; the two lists are independent and bound
                     // to different element names.
                     if ((this.IEEE1722TPACFLINField == null)) {
-                        this.IEEE1722TPACFLINField = new XTypedList<IEEE1722TPACFLIN>(this, LinqToXsdTypeManager.Instance, XName.Get("IEEE1722-TP-ACF-LIN", "http://autosar.org/schema/r4.0"));
+                        this.IEEE1722TPACFLINField = new XTypedList<IEEE1722TPACFLIN>(this, LinqToXsdTypeManager.Instance, XName.Get("IEEE-1722-TP-ACF-LIN", "http://autosar.org/schema/r4.0"));
                     }
                     return this.IEEE1722TPACFLINField;
                 }
@@ -660,7 +660,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.IEEE1722TPACFLINField == null)) {
-                            this.IEEE1722TPACFLINField = XTypedList<IEEE1722TPACFLIN>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("IEEE1722-TP-ACF-LIN", "http://autosar.org/schema/r4.0"));
+                            this.IEEE1722TPACFLINField = XTypedList<IEEE1722TPACFLIN>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("IEEE-1722-TP-ACF-LIN", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             // Replaces the contents of the existing LIN list in place.
@@ -732,7 +732,7 @@ namespace autosar.org.schema.r4.Item0 {
                 // Both bus kinds must be registered so that either child element is returned as
                 // its typed class when read.
                 localElementDictionary.Add(XName.Get("IEEE1722-TP-ACF-CAN", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPACFCAN));
-                localElementDictionary.Add(XName.Get("IEEE1722-TP-ACF-LIN", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPACFLIN));
+                localElementDictionary.Add(XName.Get("IEEE-1722-TP-ACF-LIN", "http://autosar.org/schema/r4.0"), typeof(IEEE1722TPACFLIN));
             }
             
             /// <summary>
