@@ -177,14 +177,14 @@ namespace autosar.org.schema.r4.Item0 {
 			}
 			
 			/// <summary>
-			/// Lazy list for SOAD-ROUTING-GROUP children. A non-null set reuses the cached list
+			/// Lazy list for SO-AD-ROUTING-GROUP children. A non-null set reuses the cached list
 			/// when there is one and otherwise initializes a new one from the value.
 			/// </summary>
 			public System.Collections.Generic.IList<SOADROUTINGGROUP> SOADROUTINGGROUP {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get	{
 					if ((this.SOADROUTINGGROUPField == null)) {
-						this.SOADROUTINGGROUPField = new Xml.Schema.Linq.XTypedList<SOADROUTINGGROUP>(this, ((LinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("SOAD-ROUTING-GROUP", "http://autosar.org/schema/r4.0"));
+						this.SOADROUTINGGROUPField = new Xml.Schema.Linq.XTypedList<SOADROUTINGGROUP>(this, ((LinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), System.Xml.Linq.XName.Get("SO-AD-ROUTING-GROUP", "http://autosar.org/schema/r4.0"));
 					}
 					return this.SOADROUTINGGROUPField;
 				}
@@ -195,7 +195,7 @@ namespace autosar.org.schema.r4.Item0 {
 					}
 					else {
 						if ((this.SOADROUTINGGROUPField == null)) {
-							this.SOADROUTINGGROUPField = Xml.Schema.Linq.XTypedList<SOADROUTINGGROUP>.Initialize(this, ((LinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("SOAD-ROUTING-GROUP", "http://autosar.org/schema/r4.0"));
+							this.SOADROUTINGGROUPField = Xml.Schema.Linq.XTypedList<SOADROUTINGGROUP>.Initialize(this, ((LinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)), value, System.Xml.Linq.XName.Get("SO-AD-ROUTING-GROUP", "http://autosar.org/schema/r4.0"));
 						}
 						else {
 							Xml.Schema.Linq.XTypedServices.SetList<SOADROUTINGGROUP>(this.SOADROUTINGGROUPField, value);
