@@ -156,7 +156,7 @@ namespace autosar.org.schema.r4.Item0 {
         }
         
         /// <summary>
-        /// Wrapper for the RESOURCEGROUPS element. It holds zero or more RESOURCEGROUP children.
+        /// Wrapper for the RESOURCE-GROUPS element. It holds zero or more RESOURCE-GROUP children.
         /// </summary>
         [LicenseProvider(typeof(LicenseValidation.SecureLicenseProvider))]
         public class RESOURCEGROUPSLocalType : XTypedElement, IXMetaData {
@@ -198,7 +198,7 @@ namespace autosar.org.schema.r4.Item0 {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     if ((this.RESOURCEGROUPField == null)) {
-                        this.RESOURCEGROUPField = new XTypedList<RESOURCEGROUP>(this, LinqToXsdTypeManager.Instance, XName.Get("RESOURCEGROUP", "http://autosar.org/schema/r4.0"));
+                        this.RESOURCEGROUPField = new XTypedList<RESOURCEGROUP>(this, LinqToXsdTypeManager.Instance, XName.Get("RESOURCE-GROUP", "http://autosar.org/schema/r4.0"));
                     }
                     return this.RESOURCEGROUPField;
                 }
@@ -214,7 +214,7 @@ namespace autosar.org.schema.r4.Item0 {
                         // items. Otherwise the existing list object is kept and its contents are
                         // replaced in place.
                         if ((this.RESOURCEGROUPField == null)) {
-                            this.RESOURCEGROUPField = XTypedList<RESOURCEGROUP>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("RESOURCEGROUP", "http://autosar.org/schema/r4.0"));
+                            this.RESOURCEGROUPField = XTypedList<RESOURCEGROUP>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("RESOURCE-GROUP", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             XTypedServices.SetList(this.RESOURCEGROUPField, value);
@@ -235,7 +235,7 @@ namespace autosar.org.schema.r4.Item0 {
             XName IXMetaData.SchemaName {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
-                    return XName.Get("RESOURCEGROUPS", "http://autosar.org/schema/r4.0");
+                    return XName.Get("RESOURCE-GROUPS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -265,7 +265,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(XName.Get("RESOURCEGROUP", "http://autosar.org/schema/r4.0"), typeof(RESOURCEGROUP));
+                localElementDictionary.Add(XName.Get("RESOURCE-GROUP", "http://autosar.org/schema/r4.0"), typeof(RESOURCEGROUP));
             }
             
             /// <summary>
@@ -364,11 +364,11 @@ namespace autosar.org.schema.r4.Item0 {
         public RESOURCEGROUPSLocalType RESOURCEGROUPS {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((RESOURCEGROUPSLocalType)(base.GetElement(XName.Get("RESOURCEGROUPS", "http://autosar.org/schema/r4.0"))));
+                return ((RESOURCEGROUPSLocalType)(base.GetElement(XName.Get("RESOURCE-GROUPS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(XName.Get("RESOURCEGROUPS", "http://autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("RESOURCE-GROUPS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -457,7 +457,7 @@ namespace autosar.org.schema.r4.Item0 {
             localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0"), typeof(ADMINDATA));
             localElementDictionary.Add(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0"), typeof(ANNOTATIONSLocalType));
             localElementDictionary.Add(XName.Get("OS-ARTI-ADAPTER-LAUNCH-BEHAVIOR", "http://autosar.org/schema/r4.0"), typeof(OSARTIADAPTERLAUNCHBEHAVIORENUM));
-            localElementDictionary.Add(XName.Get("RESOURCEGROUPS", "http://autosar.org/schema/r4.0"), typeof(RESOURCEGROUPSLocalType));
+            localElementDictionary.Add(XName.Get("RESOURCE-GROUPS", "http://autosar.org/schema/r4.0"), typeof(RESOURCEGROUPSLocalType));
             localElementDictionary.Add(XName.Get("SUPPORTED-TIMER-GRANULARITY", "http://autosar.org/schema/r4.0"), typeof(TIMEVALUE));
         }
         
@@ -497,7 +497,7 @@ namespace autosar.org.schema.r4.Item0 {
                         new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://autosar.org/schema/r4.0")), 
                         new NamedContentModelEntity(XName.Get("ANNOTATIONS", "http://autosar.org/schema/r4.0")), 
                         new NamedContentModelEntity(XName.Get("OS-ARTI-ADAPTER-LAUNCH-BEHAVIOR", "http://autosar.org/schema/r4.0")), 
-                        new NamedContentModelEntity(XName.Get("RESOURCEGROUPS", "http://autosar.org/schema/r4.0")), 
+                        new NamedContentModelEntity(XName.Get("RESOURCE-GROUPS", "http://autosar.org/schema/r4.0")), 
                         new NamedContentModelEntity(XName.Get("SUPPORTED-TIMER-GRANULARITY", "http://autosar.org/schema/r4.0"))});
             BuildElementDictionary();
         }
