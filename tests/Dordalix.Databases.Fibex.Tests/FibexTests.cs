@@ -80,6 +80,32 @@ namespace Dordalix.Databases.Fibex.Tests
             Assert.Equal(0x8001, service.events.Single().identifier_integer);
         }
 
+        /// <summary>A method's event debounce time is read from ActivationArea/DebounceTimes, as the method value is from LoadConfigurationArea.</summary>
+        [Fact]
+        public void MethodTimings_EventDebounceTimeIsRead()
+        {
+            FIBEX fibex = Load("<elements><fx:SERVICE-INTERFACES><fx:SERVICE-INTERFACE><fx:SHORT-NAME>SpeedService</fx:SHORT-NAME>"
+                + "<fx:METHODS><fx:METHOD><fx:SHORT-NAME>Notify</fx:SHORT-NAME><fx:MANUFACTURER-METHOD-EXTENSION><TIMINGS xmlns=''>"
+                + "<ActivationArea><DebounceTimes><TcdMax>PT0.5S</TcdMax></DebounceTimes></ActivationArea></TIMINGS></fx:MANUFACTURER-METHOD-EXTENSION>"
+                + "</fx:METHOD></fx:METHODS></fx:SERVICE-INTERFACE></fx:SERVICE-INTERFACES></elements>");
+
+            Method method = ((IEthernetFibex)fibex).services.Single().methods.Single();
+
+            Assert.Equal(0.5m, method.manufacturer_extension.debounce_time);
+        }
+
+        /// <summary>Optional containers that are absent give empty lists: a coupling element without COUPLING-PORTS, a complex data type without MEMBERS.</summary>
+        [Fact]
+        public void AbsentContainers_GiveEmptyLists()
+        {
+            FIBEX fibex = Load("<elements>"
+                + "<fx:COUPLING-ELEMENTS><fx:COUPLING-ELEMENT><fx:SHORT-NAME>Switch</fx:SHORT-NAME></fx:COUPLING-ELEMENT></fx:COUPLING-ELEMENTS>"
+                + "<fx:DATA-TYPES><fx:DATA-TYPE xsi:type='fx:COMPLEX-DATA-TYPE-TYPE'><ho:SHORT-NAME>Point</ho:SHORT-NAME></fx:DATA-TYPE></fx:DATA-TYPES></elements>");
+
+            Assert.Empty(((IEthernetBaseParser)fibex).coupling_elements.Single().ports);
+            Assert.Empty(((COMPLEXDATATYPETYPE)fibex.data_types.Single()).members);
+        }
+
         [Theory]
         [InlineData("", DATABASE_TYPE.ETHERNET)]
         [InlineData("<elements><fx:FRAMES/></elements>", DATABASE_TYPE.ETHERNET)]
