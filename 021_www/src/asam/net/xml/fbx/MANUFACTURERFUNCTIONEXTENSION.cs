@@ -49,9 +49,9 @@ namespace www.asam.net.xml.fbx
         XName IXMetaData.SchemaName {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // The element name sits in the namespace ending in fbx.xsd, not the one this
-                // class's namespace suggests; a typed wrapper is matched by this exact pair.
-                return XName.Get("MANUFACTURER-FUNCTION-EXTENSION", "http://www.zalvitia.com/xml/fbx.xsd");
+                // The element name sits in the namespace this class is declared in; a typed
+                // wrapper is matched by this exact pair.
+                return XName.Get("MANUFACTURER-FUNCTION-EXTENSION", "http://www.asam.net/xml/fbx");
             }
         }
         
@@ -95,7 +95,7 @@ namespace www.asam.net.xml.fbx
             // this one nor absent; a child in this namespace has no transition and fails
             // validation.
             states.Add(1, new Transitions(new SingleTransition[]{
-            new SingleTransition(new WildCard("##other", "http://www.zalvitia.com/xml/fbx.xsd"), 1)}));
+            new SingleTransition(new WildCard("##other", "http://www.asam.net/xml/fbx"), 1)}));
             validationStates = new FSM(1, new Set<int>(new int[]{
             1}), states);
         }
