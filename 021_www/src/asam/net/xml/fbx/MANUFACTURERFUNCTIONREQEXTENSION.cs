@@ -51,8 +51,8 @@ namespace www.asam.net.xml.fbx
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // The name has to match the XML exactly, both the hyphenated local name and the
-                // namespace ending in fbx.xsd, or the element will not be bound to this class.
-                return XName.Get("MANUFACTURER-FUNCTION-REQ-EXTENSION", "http://www.zalvitia.com/xml/fbx.xsd");
+                // namespace this class is declared in, or the element will not be bound to this class.
+                return XName.Get("MANUFACTURER-FUNCTION-REQ-EXTENSION", "http://www.asam.net/xml/fbx");
             }
         }
         
@@ -94,7 +94,7 @@ namespace www.asam.net.xml.fbx
             // "##other" accepts only elements outside this namespace and outside no namespace;
             // children from this namespace have no transition and are rejected.
             states.Add(1, new Transitions(new SingleTransition[]{
-            new SingleTransition(new WildCard("##other", "http://www.zalvitia.com/xml/fbx.xsd"), 1)}));
+            new SingleTransition(new WildCard("##other", "http://www.asam.net/xml/fbx"), 1)}));
             validationStates = new FSM(1, new Set<int>(new int[]{
             1}), states);
         }
