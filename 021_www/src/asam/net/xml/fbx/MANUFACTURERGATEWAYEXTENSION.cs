@@ -49,8 +49,8 @@ namespace www.asam.net.xml.fbx
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // Local name and namespace must both match the XML exactly; the namespace is the
-                // one ending in fbx.xsd, not this class's namespace.
-                return XName.Get("MANUFACTURER-GATEWAY-EXTENSION", "http://www.zalvitia.com/xml/fbx.xsd");
+                // one this class is declared in.
+                return XName.Get("MANUFACTURER-GATEWAY-EXTENSION", "http://www.asam.net/xml/fbx");
             }
         }
         
@@ -90,7 +90,7 @@ namespace www.asam.net.xml.fbx
             // Children from this namespace, or from no namespace, match no transition and fail
             // validation.
             states.Add(1, new Transitions(new SingleTransition[]{
-            new SingleTransition(new WildCard("##other", "http://www.zalvitia.com/xml/fbx.xsd"), 1)}));
+            new SingleTransition(new WildCard("##other", "http://www.asam.net/xml/fbx"), 1)}));
             validationStates = new FSM(1, new Set<int>(new int[]{
             1}), states);
         }
