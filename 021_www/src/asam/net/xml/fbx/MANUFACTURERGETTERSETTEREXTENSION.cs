@@ -50,9 +50,9 @@ namespace www.asam.net.xml.fbx
         XName IXMetaData.SchemaName {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // The hyphenated local name and the namespace ending in fbx.xsd together identify
-                // the element; changing either stops the binding.
-                return XName.Get("MANUFACTURER-GETTERSETTER-EXTENSION", "http://www.zalvitia.com/xml/fbx.xsd");
+                // The hyphenated local name and the namespace this class is declared in together
+                // identify the element; changing either stops the binding.
+                return XName.Get("MANUFACTURER-GETTERSETTER-EXTENSION", "http://www.asam.net/xml/fbx");
             }
         }
         
@@ -92,7 +92,7 @@ namespace www.asam.net.xml.fbx
             // "##other" excludes this namespace and unqualified names, so those children are
             // rejected.
             states.Add(1, new Transitions(new SingleTransition[]{
-            new SingleTransition(new WildCard("##other", "http://www.zalvitia.com/xml/fbx.xsd"), 1)}));
+            new SingleTransition(new WildCard("##other", "http://www.asam.net/xml/fbx"), 1)}));
             validationStates = new FSM(1, new Set<int>(new int[]{
             1}), states);
         }
