@@ -29,7 +29,7 @@ namespace www.asam.net.xml.fbx
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName { 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return global::System.Xml.Linq.XName.Get("MANUFACTURER-METHOD-EXTENSION", "www.zalvitia.com/xml/fbx"); }
+			get { return global::System.Xml.Linq.XName.Get("MANUFACTURER-METHOD-EXTENSION", "http://www.asam.net/xml/fbx"); }
 		}
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin { 
@@ -57,7 +57,7 @@ namespace www.asam.net.xml.fbx
 			// State 1 loops to itself on any "##other" element, so zero, one or many foreign
 			// children are all accepted.
 			transitions.Add(1, new global::Xml.Schema.Linq.Transitions(new global::Xml.Schema.Linq.SingleTransition[] {
-									new global::Xml.Schema.Linq.SingleTransition(new global::Xml.Schema.Linq.WildCard("##other", "www.zalvitia.com/xml/fbx"), 1)}));
+									new global::Xml.Schema.Linq.SingleTransition(new global::Xml.Schema.Linq.WildCard("##other", "http://www.asam.net/xml/fbx"), 1)}));
 			// State 1 is both the start state and the only accepting state, so empty content is
 			// valid.
 			validationStates = new global::Xml.Schema.Linq.FSM(1, new global::Xml.Schema.Linq.Set<int>(1), transitions);
