@@ -29,7 +29,7 @@ namespace www.asam.net.xml.fbx
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName { 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return global::System.Xml.Linq.XName.Get("MANUFACTURER-MUXPART-EXTENSION", "www.zalvitia.com/xml/fbx"); }
+			get { return global::System.Xml.Linq.XName.Get("MANUFACTURER-MUXPART-EXTENSION", "http://www.asam.net/xml/fbx"); }
 		}
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin { 
@@ -57,7 +57,7 @@ namespace www.asam.net.xml.fbx
 			// A single self-loop on state 1 lets foreign-namespace children repeat any number of
 			// times, including none.
 			transitions.Add(1, new global::Xml.Schema.Linq.Transitions(new global::Xml.Schema.Linq.SingleTransition[] {
-									new global::Xml.Schema.Linq.SingleTransition(new global::Xml.Schema.Linq.WildCard("##other", "www.zalvitia.com/xml/fbx"), 1)}));
+									new global::Xml.Schema.Linq.SingleTransition(new global::Xml.Schema.Linq.WildCard("##other", "http://www.asam.net/xml/fbx"), 1)}));
 			// Start state 1 is also accepting, so an element with no children passes validation.
 			validationStates = new global::Xml.Schema.Linq.FSM(1, new global::Xml.Schema.Linq.Set<int>(1), transitions);
 		}
