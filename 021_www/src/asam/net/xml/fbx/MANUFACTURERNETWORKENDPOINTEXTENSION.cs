@@ -28,7 +28,7 @@ namespace www.asam.net.xml.fbx
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName { 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return global::System.Xml.Linq.XName.Get("MANUFACTURER-NETWORK-ENDPOINT-EXTENSION", "www.zalvitia.com/xml/fbx"); }
+			get { return global::System.Xml.Linq.XName.Get("MANUFACTURER-NETWORK-ENDPOINT-EXTENSION", "http://www.asam.net/xml/fbx"); }
 		}
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin { 
@@ -56,7 +56,7 @@ namespace www.asam.net.xml.fbx
 			// The only transition is from state 1 back to itself on an "##other" wildcard. Any
 			// count of foreign elements is valid, but none from the target namespace are.
 			transitions.Add(1, new global::Xml.Schema.Linq.Transitions(new global::Xml.Schema.Linq.SingleTransition[] {
-									new global::Xml.Schema.Linq.SingleTransition(new global::Xml.Schema.Linq.WildCard("##other", "www.zalvitia.com/xml/fbx"), 1)}));
+									new global::Xml.Schema.Linq.SingleTransition(new global::Xml.Schema.Linq.WildCard("##other", "http://www.asam.net/xml/fbx"), 1)}));
 			// Because state 1 is accepting as well as initial, empty content is valid.
 			validationStates = new global::Xml.Schema.Linq.FSM(1, new global::Xml.Schema.Linq.Set<int>(1), transitions);
 		}
