@@ -27,7 +27,7 @@ namespace www.asam.net.xml.fbx
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName { 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return global::System.Xml.Linq.XName.Get("MANUFACTURER-NOTIFIER-EXTENSION", "www.zalvitia.com/xml/fbx"); }
+			get { return global::System.Xml.Linq.XName.Get("MANUFACTURER-NOTIFIER-EXTENSION", "http://www.asam.net/xml/fbx"); }
 		}
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin { 
@@ -55,7 +55,7 @@ namespace www.asam.net.xml.fbx
 			// The self-loop on state 1 matches each foreign-namespace child in turn, so repetition
 			// and absence are both allowed.
 			transitions.Add(1, new global::Xml.Schema.Linq.Transitions(new global::Xml.Schema.Linq.SingleTransition[] {
-									new global::Xml.Schema.Linq.SingleTransition(new global::Xml.Schema.Linq.WildCard("##other", "www.zalvitia.com/xml/fbx"), 1)}));
+									new global::Xml.Schema.Linq.SingleTransition(new global::Xml.Schema.Linq.WildCard("##other", "http://www.asam.net/xml/fbx"), 1)}));
 			// State 1 is the start and sole accepting state, so no children is a valid content.
 			validationStates = new global::Xml.Schema.Linq.FSM(1, new global::Xml.Schema.Linq.Set<int>(1), transitions);
 		}
