@@ -28,7 +28,7 @@ namespace www.asam.net.xml.fbx
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName { 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return global::System.Xml.Linq.XName.Get("MANUFACTURER-OPTIMISED-MAPPING-EXTENSION", "www.zalvitia.com/xml/fbx"); }
+			get { return global::System.Xml.Linq.XName.Get("MANUFACTURER-OPTIMISED-MAPPING-EXTENSION", "http://www.asam.net/xml/fbx"); }
 		}
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin { 
@@ -56,7 +56,7 @@ namespace www.asam.net.xml.fbx
 			// Only "##other" elements move the automaton, looping on state 1, so any number of
 			// foreign children are accepted and target-namespace children are not.
 			transitions.Add(1, new global::Xml.Schema.Linq.Transitions(new global::Xml.Schema.Linq.SingleTransition[] {
-									new global::Xml.Schema.Linq.SingleTransition(new global::Xml.Schema.Linq.WildCard("##other", "www.zalvitia.com/xml/fbx"), 1)}));
+									new global::Xml.Schema.Linq.SingleTransition(new global::Xml.Schema.Linq.WildCard("##other", "http://www.asam.net/xml/fbx"), 1)}));
 			// Accepting start state 1 means an empty extension element validates.
 			validationStates = new global::Xml.Schema.Linq.FSM(1, new global::Xml.Schema.Linq.Set<int>(1), transitions);
 		}
