@@ -33,7 +33,7 @@ namespace www.asam.net.xml.fbx {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName IXMetaData.SchemaName {
             get {
-                return  System.Xml.Linq.XName.Get("MANUFACTURER-SERIALIZATION-TECHNOLOGY-EXTENSION", "www.asam.net/xml/fbx");
+                return  System.Xml.Linq.XName.Get("MANUFACTURER-SERIALIZATION-TECHNOLOGY-EXTENSION", "http://www.asam.net/xml/fbx");
             }
         }
         
@@ -64,7 +64,7 @@ namespace www.asam.net.xml.fbx {
         private static void InitFSM() {
             System.Collections.Generic.Dictionary<int, Transitions> transitions = new System.Collections.Generic.Dictionary<int, Transitions>();
             transitions.Add(1, new Transitions(new SingleTransition[] {
-                        new SingleTransition(new WildCard("##other", "www.asam.net/xml/fbx"), 1)}));
+                        new SingleTransition(new WildCard("##other", "http://www.asam.net/xml/fbx"), 1)}));
             validationStates = new FSM(1, new Set<int>(1), transitions);
         }
     }
