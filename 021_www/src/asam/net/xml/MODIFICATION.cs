@@ -100,7 +100,7 @@ namespace www.asam.net.xml
 		{
 			get
 			{
-				return SchemaOrigin.LocalSchemaSet;
+				return SchemaOrigin.Fragment;
 			}
 		}
 
