@@ -42,7 +42,7 @@ namespace www.asam.net.xml.fbx {
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return SchemaOrigin.API; }
+			get { return SchemaOrigin.Element; }
 		}
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		ILinqToXsdTypeManager IXMetaData.TypeManager {
