@@ -95,7 +95,7 @@ namespace www.asam.net.xml.fbx {
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
-				return Xml.Schema.Linq.SchemaOrigin.Text;
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		
