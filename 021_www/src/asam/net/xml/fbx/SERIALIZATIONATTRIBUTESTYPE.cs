@@ -149,10 +149,10 @@ namespace www.asam.net.xml.fbx
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // The schema type name contains a hyphen and a dot, unlike the class name, so
+                // The schema type name contains hyphens, unlike the class name, so
                 // lookups must use this exact XName rather than anything derived from the class
                 // name.
-                return System.Xml.Linq.XName.Get("SERIALIZATION-ATTRIBUTES.TYPE", "http://www.asam.net/xml/fbx");
+                return System.Xml.Linq.XName.Get("SERIALIZATION-ATTRIBUTES-TYPE", "http://www.asam.net/xml/fbx");
             }
         }
         
