@@ -204,7 +204,7 @@ namespace www.asam.net.xml.fbx
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         XName Xml.Schema.Linq.IXMetaData.SchemaName { get { return XName.Get("UNREADABLE-SCHEMA-NAME", "http://www.asam.net/xml/fbx"); } }
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin { get { return global::Xml.Schema.Linq.SchemaOrigin.FromClr; } }
+        global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin { get { return global::Xml.Schema.Linq.SchemaOrigin.Fragment; } }
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager { get { return global::www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance; } }
         public override Xml.Schema.Linq.XTypedElement Clone()
