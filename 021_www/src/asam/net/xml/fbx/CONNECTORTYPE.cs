@@ -108,7 +108,7 @@ namespace www.asam.net.xml.fbx {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.CurrentSchema;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
