@@ -444,9 +444,10 @@ namespace www.asam.net.xml.fbx.services
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-            // The text is the referenced field's text, so a reference and its target print the
-            // same. It throws when the reference does not resolve.
-            return @field.ToString();
+            // The text is the referenced field's text, so a resolved reference and its target
+            // print the same; an unresolved reference prints its own XML.
+            var target = @field;
+            return target != null ? target.ToString() : base.ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
