@@ -54,10 +54,10 @@ namespace www.asam.net.xml.fbx
         public bool ISHIGHLOWBYTEORDER {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // There is no null check before parsing, unlike the other optional getters; the
-                // result when IS-HIGHLOW-BYTE-ORDER is absent depends on ParseValue's handling of
-                // a null element.
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(base.GetElement(global::System.Xml.Linq.XName.Get("IS-HIGHLOW-BYTE-ORDER", "http://www.asam.net/xml/fbx")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
+                // As in the other optional getters, an absent IS-HIGHLOW-BYTE-ORDER is checked
+                // before parsing; it reads as false.
+                var e = base.GetElement(global::System.Xml.Linq.XName.Get("IS-HIGHLOW-BYTE-ORDER", "http://www.asam.net/xml/fbx"));
+                return ((object)e == null) ? false : global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
