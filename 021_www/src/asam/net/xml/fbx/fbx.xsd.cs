@@ -182,11 +182,10 @@ namespace www.asam.net.xml.fbx {
             public bool ISHIGHLOWBYTEORDER {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    // The element is read as xs:boolean with no null check first. Whether a
-                    // missing element throws or gives a default depends on
-                    // XTypedServices.ParseValue, and the plain bool return type cannot express its
-                    // absence.
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<bool>(base.GetElement(System.Xml.Linq.XName.Get("IS-HIGH-LOW-BYTE-ORDER", "")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
+                    // The element is read as xs:boolean; a missing element reads as false, since
+                    // the plain bool return type cannot express its absence.
+                    var e = base.GetElement(System.Xml.Linq.XName.Get("IS-HIGH-LOW-BYTE-ORDER", ""));
+                    return ((object)e == null) ? false : Xml.Schema.Linq.XTypedServices.ParseValue<bool>(e, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
                 }
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
