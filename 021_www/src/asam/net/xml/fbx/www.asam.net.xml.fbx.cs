@@ -255,7 +255,8 @@ namespace www.asam.net.xml.fbx
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				get
 				{
-					return Xml.Schema.Linq.XTypedServices.ParseValue<bool>(this.GetElement(System.Xml.Linq.XName.Get("ISHIGHLOWBYTEORDER", "http://www.asam.net/xml/fbx")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
+					var e = this.GetElement(System.Xml.Linq.XName.Get("ISHIGHLOWBYTEORDER", "http://www.asam.net/xml/fbx"));
+					return ((object)e == null) ? false : Xml.Schema.Linq.XTypedServices.ParseValue<bool>(e, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
 				}
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				set
