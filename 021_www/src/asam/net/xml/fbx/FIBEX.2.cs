@@ -185,7 +185,8 @@ namespace www.asam.net.xml.fbx
 		{
 			get
 			{
-				return XTypedServices.ParseValue<bool>(GetElement(xl.XName.Get("UNREADABLE-24250", "UNREADABLE-7916")), xs.XmlSchemaType.GetBuiltInSimpleType(xs.XmlTypeCode.Boolean).Datatype);
+				var e = GetElement(xl.XName.Get("UNREADABLE-24250", "UNREADABLE-7916"));
+				return ((object)e == null) ? false : XTypedServices.ParseValue<bool>(e, xs.XmlSchemaType.GetBuiltInSimpleType(xs.XmlTypeCode.Boolean).Datatype);
 			}
 			set
 			{
