@@ -126,6 +126,19 @@ namespace Dordalix.Databases.Fibex.Tests
             Assert.Single(((IEthernetFibex)fibex).ecus);
         }
 
+        /// <summary>A MAC address of twelve hex digits set on an ECU's Ethernet controller is what the ECU then lists.</summary>
+        [Fact]
+        public void EthernetController_TakesMacAddress()
+        {
+            FIBEX fibex = Load("<elements><fx:ECUS><fx:ECU><fx:SHORT-NAME>Gateway</fx:SHORT-NAME><fx:CONTROLLERS>"
+                + "<fx:CONTROLLER xsi:type='eth:CONTROLLER-TYPE'><fx:SHORT-NAME>Eth0</fx:SHORT-NAME></fx:CONTROLLER></fx:CONTROLLERS></fx:ECU></fx:ECUS></elements>");
+            var ecu = (ECUTYPE)fibex.ecus.Single();
+
+            ((www.asam.net.xml.fbx.ethernet.CONTROLLERTYPE)ecu.CONTROLLERS.CONTROLLER.Single()).MACUNICASTADDRESS = "001A2B3C4D5E";
+
+            Assert.Equal("001A2B3C4D5E", ecu.mac_unicast_addresses.Single());
+        }
+
         [Fact]
         public void LicenceCheck_FindsNoLicence()
         {
