@@ -139,6 +139,20 @@ namespace Dordalix.Databases.Fibex.Tests
             Assert.Equal("001A2B3C4D5E", ecu.mac_unicast_addresses.Single());
         }
 
+        /// <summary>An event group's event and field references whose targets are not found print their own XML.</summary>
+        [Fact]
+        public void UnresolvedEventGroupReferences_PrintTheirOwnXml()
+        {
+            FIBEX fibex = Load("<elements><fx:SERVICE-INTERFACES><fx:SERVICE-INTERFACE><fx:SHORT-NAME>SpeedService</fx:SHORT-NAME>"
+                + "<fx:EVENTGROUPS><fx:EVENTGROUP><fx:EVENT-REFS><fx:EVENT-REF ID-REF='ev1'/></fx:EVENT-REFS>"
+                + "<fx:FIELD-REFS><fx:FIELD-REF ID-REF='fi1'/></fx:FIELD-REFS></fx:EVENTGROUP></fx:EVENTGROUPS>"
+                + "</fx:SERVICE-INTERFACE></fx:SERVICE-INTERFACES></elements>");
+            IEventGroup group = ((IEthernetFibex)fibex).services.Single().event_groups.Single();
+
+            Assert.Contains("ev1", group.events.Single().ToString());
+            Assert.Contains("fi1", group.fields.Single().ToString());
+        }
+
         [Fact]
         public void LicenceCheck_FindsNoLicence()
         {
