@@ -267,16 +267,9 @@ namespace Dordalix.Databases.Arxml.Autosar
             };
         }
 
+        // Decimal or "0x" hexadecimal text within 0..max; anything else gives null.
         private static long? ParseInRange(string text, long max)
-        {
-            text = text?.Trim();
-            bool hex = text != null && (text.StartsWith("0x") || text.StartsWith("0X"));
-            long value;
-            bool ok = hex
-                ? long.TryParse(text.Substring(2), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out value)
-                : long.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
-            return ok && value >= 0 && value <= max ? value : (long?)null;
-        }
+            => Utils.Utils.TryReadUInt64(text) is ulong value && value <= (ulong)max ? (long)value : null;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private IFrameInstance GetLinFrame(IEcuPort port, decimal protocol_version)

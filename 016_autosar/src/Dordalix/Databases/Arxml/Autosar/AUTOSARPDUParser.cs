@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Dordalix.Databases.Arxml.Utils;
@@ -518,15 +517,9 @@ namespace Dordalix.Databases.Arxml.Autosar
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static uint? getId(ISocketConnectionIPduIdentifier pduIdentifier)
         {
-            // uint.Parse throws on a header id that is neither a plain unsigned decimal number
-            // nor a "0x"-prefixed hexadecimal number.
+            // A header id that is neither a decimal nor a "0x"-prefixed hexadecimal number throws.
             if (pduIdentifier.HEADERID != null)
-            {
-                var headerText = pduIdentifier.HEADERID.TypedValue;
-                return headerText.StartsWith("0x", StringComparison.OrdinalIgnoreCase)
-                    ? uint.Parse(headerText.Substring(2), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture)
-                    : uint.Parse(headerText);
-            }
+                return Dordalix.WireBytes.NumericParser.ParseUInt32(pduIdentifier.HEADERID.TypedValue);
 
             // A missing header id gives null here, which GetConnectionInfo turns into id 0.
             return null;
