@@ -108,7 +108,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         SchemaOrigin IXMetaData.TypeOrigin {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
             get {
-                return SchemaOrigin.XmlSchema;
+                return SchemaOrigin.Element;
             }
         }
         
