@@ -192,9 +192,15 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         ContentModelEntity IXMetaData.GetContentModel() {
-            // Unlike RSAKeyValueType, no sequence is built here, so the default content model
-            // imposes no child order on P, Q, G, Y, J, Seed and PgenCounter.
-            return ContentModelEntity.Default;
+            // A sequence fixes child order as P, Q, G, Y, J, Seed, then PgenCounter.
+            return new SequenceContentModelEntity(new ContentModelEntity[] {
+                        new NamedContentModelEntity(XName.Get("P", xmlns)),
+                        new NamedContentModelEntity(XName.Get("Q", xmlns)),
+                        new NamedContentModelEntity(XName.Get("G", xmlns)),
+                        new NamedContentModelEntity(XName.Get("Y", xmlns)),
+                        new NamedContentModelEntity(XName.Get("J", xmlns)),
+                        new NamedContentModelEntity(XName.Get("Seed", xmlns)),
+                        new NamedContentModelEntity(XName.Get("PgenCounter", xmlns))});
         }
     }
     
