@@ -148,8 +148,8 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         XName IXMetaData.SchemaName {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // The schema name reported here is DSIG, not the type's own name.
-                return XName.Get("DSIG", "http://www.w3.org/2000/09/xmldsig#");
+                // The schema name reported here is the type's own name.
+                return XName.Get("SignatureType", "http://www.w3.org/2000/09/xmldsig#");
             }
         }
         
