@@ -537,9 +537,9 @@ namespace www.zalvitia.com.xml.fbx
             elementDictionary.Add(XName.Get("MASK", "http://www.asam.net/xml"), typeof(www.asam.net.xml.MASK));
             elementDictionary.Add(XName.Get("REVISION-LABEL", "http://www.asam.net/xml"), typeof(www.asam.net.xml.REVISIONLABEL));
             elementDictionary.Add(XName.Get("SHORT-LABEL", "http://www.asam.net/xml"), typeof(www.asam.net.xml.SHORTLABEL));
-            elementDictionary.Add(XName.Get("SHORTNAME", "http://www.asam.net/xml"), typeof(www.asam.net.xml.SHORTNAME));
+            elementDictionary.Add(XName.Get("SHORT-NAME", "http://www.asam.net/xml"), typeof(www.asam.net.xml.SHORTNAME));
             elementDictionary.Add(XName.Get("STATE", "http://www.asam.net/xml"), typeof(www.asam.net.xml.STATE));
-            elementDictionary.Add(XName.Get("UPPERLIMIT", "http://www.asam.net/xml"), typeof(www.asam.net.xml.UPPERLIMIT));
+            elementDictionary.Add(XName.Get("UPPER-LIMIT", "http://www.asam.net/xml"), typeof(www.asam.net.xml.UPPERLIMIT));
             elementDictionary.Add(XName.Get("VT", "http://www.asam.net/xml"), typeof(www.asam.net.xml.VT));
             // Signature elements. The same local names appear in the type map above, where they
             // map to the ...Type classes. Here they map to the element classes that the wrapper
