@@ -101,7 +101,10 @@ namespace Dordalix.Databases.Lin.ldf
                 {
                     ecu.protocol_version = protocol_version;
                 }
-                ecu.connectors = GetConnectors(ecu);
+                foreach (FrameInstance frm in ecu.output_frames.OfType<FrameInstance>())
+                {
+                    frm.protocol_version = ecu.protocol_version;
+                }
             }
             // Representations fill Encodings. They must come before signal encodings, which are
             // skipped when no representation names them.
@@ -157,6 +160,7 @@ namespace Dordalix.Databases.Lin.ldf
             {
                 ecu.output_frames = ecu.output_frames.Distinct().OrderBy((IFrameInstance f) => f.uuid).ToList();
                 ecu.input_frames = ecu.input_frames.Distinct().OrderBy((IFrameInstance f) => f.uuid).ToList();
+                ecu.connectors = GetConnectors(ecu);
             }
             List<ISignal> signals = Signals.Values.ToList<ISignal>();
             IEnumerable<string> units = signals
@@ -209,9 +213,11 @@ namespace Dordalix.Databases.Lin.ldf
             string name = eFrm[StringTable.ResourceCrypto.Bb4G4RbaT(502)].ToString();
             string uuid = cluster_name + StringTable.ResourceCrypto.Bb4G4RbaT(514) + name;
             var foundEventFrame = _eventFrames.FirstOrDefault(ef => ef.Value.uuid == uuid);
-            // First throws when no schedule table has the given name, so every collision table
-            // referenced must be defined.
-            foundEventFrame.Value.collision_resolving_schedule_table = ScheduleTables.First(s => s.name == eFrm[StringTable.ResourceCrypto.Bb4G4RbaT(1236)].ToString());
+            JToken table = eFrm[StringTable.ResourceCrypto.Bb4G4RbaT(1236)];
+            // A frame without a collision table keeps none. First throws when no schedule table
+            // has the given name, so every collision table referenced must be defined.
+            if (table == null) { return; }
+            foundEventFrame.Value.collision_resolving_schedule_table = ScheduleTables.First(s => s.name == table.ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
