@@ -26,7 +26,7 @@ namespace Dordalix.J2534
 
         ~PassThruObject()
         {
-            Dispose(false);
+            TryDispose(false);
         }
 
         public void Dispose()
