@@ -264,7 +264,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     int tlen;
                     // A run of consecutive pad bytes is folded into one node, so the returned
                     // length covers the whole run, e.g. three zeros give 3.
-                    for (tlen = voff + 1; tlen <= eoff; tlen++)
+                    for (tlen = voff + 1; tlen < eoff; tlen++)
                     {
                         if (PacketDecodersUtils.getUInt8(buffer, tlen) != 0x0)
                         {
@@ -309,9 +309,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
 
                 default:
                 {
-                    // A code as the last byte has no length byte; the first pass just steps over
+                    // A code as the last byte has no length byte; both passes just step over
                     // it by 1.
-                    if (firstTime && voff + 1 > eoff)
+                    if (voff + 1 >= eoff)
                     {
                         return 1;
                     }
@@ -350,9 +350,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
 
                     var opt = dhcpGetOption(code);
 
-                    // Unknown option codes and an unwanted option node are skipped by length
-                    // alone, so later options still decode.
-                    if (opt == null || !tree.Required(DhcpOption))
+                    // Unknown option codes, an unwanted option node and options that would
+                    // overrun the end are skipped by length alone, so later options still decode.
+                    if (opt == null || !tree.Required(DhcpOption) || voff + rlen > eoff)
                     {
                         return rlen;
                     }
