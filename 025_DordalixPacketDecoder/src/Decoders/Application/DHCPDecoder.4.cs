@@ -48,7 +48,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
 
             ProtocolDecodersResolver.RegisterDecoder(
                 "dhcp.option",
-                34,
+                43,
                 _DhcpOptionSpecificInfo);
 
             ProtocolDecodersResolver.RegisterDecoder(
@@ -372,14 +372,13 @@ namespace Dordalix.PacketDecoder.Decoders.Application
             {
                 var max = Math.Min(offset + size, buffer.Length);
                 // Vendor-info decoders are tried in the order the resolver yields them; the first
-                // that does not throw wins, and a throwing decoder may already have added fields
-                // to the tree before the next one is tried.
+                // that does not throw wins, and only its fields are copied into the tree.
                 foreach (var decoder in ProtocolDecodersResolver.GetDecodersByFamily("dhcp.vendor_info").CastItems<IDecoder, AbstractDhcpOption>())
                 {
                     try
                     {
-                        var n_tree = new PacketTree();
-                        decoder.DecodeLayer(tree, buffer, offset, size, parent, data);
+                        var n_tree = new PacketTree { Configuration = tree.Configuration };
+                        decoder.DecodeLayer(n_tree, buffer, offset, size, parent, data);
                         n_tree.CopyTo(tree, null, parent);
                         return;
                     }
@@ -590,15 +589,15 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 // value is cleared afterwards so the same areas are not parsed a second time.
                 if (data.Overload >= 1 && data.Overload <= 3)
                 {
-                    // Bit 2 marks the server name area, at 44 bytes from offset and 64 bytes long;
+                    // Bit 2 marks the server name area, at 44 bytes from the packet start and 64 bytes long;
                     // options inside it go under the hostname node.
                     if ((option_ov & 2) != 0)    /* 2 = sname, 1 = file. bit field */
                     {
                         // /* get subtree for sname field */ 
-                        var server_host = DhcpServerHostname.GetValue(buffer, offset + 44, 64);
+                        var server_host = DhcpServerHostname.GetValue(buffer, data.OriginalOffset + 44, 64);
                         tree.Add(parent, server_host);
                         byte lastOption = 0;
-                        int q = offset + 44;
+                        int q = data.OriginalOffset + 44;
                         int max = q + 64;
                         bool end_tag = false;
                         // Each call returns the bytes consumed and sets end_tag on the end option,
@@ -613,10 +612,10 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     if ((option_ov & 1) != 0) /* 2 = sname, 1 = file. bit field */
                     {
                         // /* get subtree for file field */
-                        var filename = DhcpFileNameOption.GetValue(buffer, offset + FILE_NAME_OFFSET, FILE_NAME_LEN);
+                        var filename = DhcpFileNameOption.GetValue(buffer, data.OriginalOffset + FILE_NAME_OFFSET, FILE_NAME_LEN);
                         tree.Add(parent, filename);
                         byte lastOption = 0;
-                        int q = offset + FILE_NAME_OFFSET;
+                        int q = data.OriginalOffset + FILE_NAME_OFFSET;
                         int max = q + FILE_NAME_LEN;
                         bool end_tag = false;
                         while (q < max && !end_tag)
