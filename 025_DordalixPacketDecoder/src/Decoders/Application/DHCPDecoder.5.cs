@@ -320,7 +320,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 // decoding, yet still get a header node and are stepped over.
                 if (!option82Info.Equals(null) && !option82Info.Equals(null) && option82Info.id != 0)
                 {
-                    if (option82Info.info.FType == FieldType.none)
+                    if (option82Info.info.FType == FieldType.special)
                     {
                         switch (subopt)
                         {
@@ -485,6 +485,17 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 tree.Add(fieldValue, DHCPDecoder.DhcpOptionIsnsFunctionSecPolicyDistribution.GetValue(buffer, offset));
                 tree.Add(fieldValue, DHCPDecoder.DhcpOptionIsnsFunctionReserved.GetValue(buffer, offset));
                 offset += 2;
+                // The two-byte DD access field follows the function field.
+                FieldValue ddAccess = DHCPDecoder.DhcpOptionIsnsDiscoveryDomainAccess.GetValue(buffer, offset);
+                tree.Add(parent, ddAccess);
+                tree.Add(ddAccess, DHCPDecoder.DhcpOptionIsnsDiscoveryDomainAccessEnabled.GetValue(buffer, offset));
+                tree.Add(ddAccess, DHCPDecoder.DhcpOptionISnsDiscoveryDomainAccessControlNode.GetValue(buffer, offset));
+                tree.Add(ddAccess, DHCPDecoder.DhcpOptionIsnsDiscoveryDomainccessIscsiTarget.GetValue(buffer, offset));
+                tree.Add(ddAccess, DHCPDecoder.DhcpOptionIsnsDiscoveryDomainAccessIscsiInitiator.GetValue(buffer, offset));
+                tree.Add(ddAccess, DHCPDecoder.DhcpOptionIsnsDiscoveryDomainAccessIfcpTargetPort.GetValue(buffer, offset));
+                tree.Add(ddAccess, DHCPDecoder.DhcpOptionIsnsDiscoveryDomainAccessIfcpInitiatorPort.GetValue(buffer, offset));
+                tree.Add(ddAccess, DHCPDecoder.DhcpOptionIsnsDiscoveryDomainAccessReserved.GetValue(buffer, offset));
+                offset += 2;
                 ushort adminFlags = (ushort)PacketDecodersUtils.getUInt16(buffer, offset);
 
                 // With both the enabled bit 0x1 and the heartbeat bit 0x2 set, a heartbeat
@@ -613,9 +624,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     if (algorithm == 1)
                     {
                         // The secret ID and hash are broken out only when the message type is
-                        // unknown or DISCOVER and enough bytes remain. In any other case, protocol
+                        // not DISCOVER and enough bytes remain. In any other case, protocol
                         // 1 with algorithm 1 adds nothing after the replay field.
-                        if ((string.IsNullOrEmpty(data.DhcpType) || data.DhcpType.Equals(DHCPDecoder.OPT53_DISCOVER)) && end - offset >= DHCPDecoder.DOCSIS_CM_CAP_USFREQRNG_SUP)
+                        if ((string.IsNullOrEmpty(data.DhcpType) || !data.DhcpType.Equals(DHCPDecoder.OPT53_DISCOVER)) && end - offset >= DHCPDecoder.DOCSIS_CM_CAP_USFREQRNG_SUP)
                         {
                             tree.Add(parent, DHCPDecoder.DhcpOptionDhcpAuthenticationSecretId.GetValue(buffer, offset));
                             // A four-byte secret ID is followed by a sixteen-byte HMAC-MD5 hash.
