@@ -253,11 +253,12 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         break;
                     }
 
-                    // A width-0 route gets only the text "default". Its 4 router bytes are not
-                    // consumed here, and offset is not advanced past them.
+                    // A width-0 route gets only the text "default". Its 4 router bytes are
+                    // skipped, so offset moves on to the next route.
                     if (netmask_width == 0)
                     {
                         ti.appendDescription("default");
+                        offset += 4;
                     }
                     else
                     {
