@@ -63,7 +63,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
 
                     tree.Add(parent, DhcpPktMtaCapType.GetValue(buffer, pos));
 
-                    FieldValue mdcOption = DhcpPktMtaCapVals.GetValue(buffer, pos + 2, 4 + (length_value * 2), "0x" + type_value.ToString("x") + ": " + ((PktMdcTypeVals)type_value).ToDescriptionString(tree.Configuration) + " =");
+                    FieldValue mdcOption = DhcpPktMtaCapVals.GetValue(buffer, pos, 4 + (length_value * 2), "0x" + type_value.ToString("x") + ": " + ((PktMdcTypeVals)type_value).ToDescriptionString(tree.Configuration) + " =");
                     tree.Add(parent, mdcOption);
 
                     switch (type_value)
@@ -320,7 +320,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     int length = end - (offset + APPLE_BSDP_CLIENT.Length);
                     if (length > 0)
                     {
-                        tree.Add(parent, DhcpOptionVendorClassData.GetValue(buffer, offset, length));
+                        tree.Add(parent, DhcpOptionVendorClassData.GetValue(buffer, offset + APPLE_BSDP_CLIENT.Length, length));
                     }
                     return length;
                 }
@@ -416,6 +416,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 tree.Add(atalSuboption, DhcpOption43AlcatelSUboptionType.GetValue(buffer, offset));
 
                 tree.Add(atalSuboption, DhcpOption43AlcatelSuboptionLen.GetValue(buffer, new_offset));
+                new_offset++;
 
 
                 // A value that runs past the option end is reported only by its header, and the
