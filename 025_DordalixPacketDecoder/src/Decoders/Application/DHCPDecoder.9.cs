@@ -334,7 +334,8 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 // From here on, offend points at the first value byte.
                 offend++;
                 // Codes greater than 1 that fall inside the table take the table or switch path.
-                // All other codes go to the generic basic-type handler in the else branch.
+                // Codes past the table are shown as raw bytes, and code 1 goes to the generic
+                // basic-type handler in the else branch.
                 if (suboptionType > 1 && suboptionType < subtype2FieldMap.Length)
                 {
                     if (subtype2FieldMap[suboptionType].OptionField != null)
@@ -435,6 +436,10 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     };
 
                 }
+                else if (suboptionType >= subtype2FieldMap.Length)
+                {
+                    tree.Add(fieldValue, DhcpOption43Value.GetValue(buffer, offend, suboptionLength));
+                }
                 else
                 {
                     // This is the generic path. It is driven by the table entry's field type and
@@ -468,12 +473,12 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 // The end is clamped to the buffer length, so a declared size that runs past the
                 // captured bytes does not send the loop beyond the buffer.
                 int offend = Math.Min(buffer.Length, offset + size);
-                // Only these four vendor class identifiers are accepted. string.Equals with one
-                // argument is ordinal and case-sensitive, so a different case is rejected, and a
+                // Only identifiers starting with one of these four prefixes are accepted. The
+                // comparison is ordinal and case-sensitive, so a different case is rejected, and a
                 // null or empty identifier is rejected as well.
-                if (string.IsNullOrEmpty(data.VendorClassId) || !(data.VendorClassId.Equals("pktc")
-                    || data.VendorClassId.Equals("docsis") || data.VendorClassId.Equals("OpenCable2.0")
-                    || data.VendorClassId.Equals("CableHome")
+                if (string.IsNullOrEmpty(data.VendorClassId) || !(data.VendorClassId.StartsWith("pktc", StringComparison.Ordinal)
+                    || data.VendorClassId.StartsWith("docsis", StringComparison.Ordinal) || data.VendorClassId.StartsWith("OpenCable2.0", StringComparison.Ordinal)
+                    || data.VendorClassId.StartsWith("CableHome", StringComparison.Ordinal)
                     ))
                 {
                     throw new MalformedPacketException(Name, "Packet is not PXEClient");
