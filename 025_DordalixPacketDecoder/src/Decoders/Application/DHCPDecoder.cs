@@ -323,11 +323,11 @@ public partial class DHCPDecoder : IDecoder
     private static readonly BooleanBinaryField DhcpFqdnS
         = new BooleanBinaryField("DhcpFqdnS", "DhcpFqdnS", Field.FieldSignMode.None, 0, 8, TfsFqdnS);
     private static readonly BooleanBinaryField DhcpFqdnO
-        = new BooleanBinaryField("DhcpFqdnO", "DhcpFqdnOverride", Field.FieldSignMode.None, 0, 8, TfsFqdnO);
+        = new BooleanBinaryField("DhcpFqdnO", "DhcpFqdnOverride", Field.FieldSignMode.None, 1, 8, TfsFqdnO);
     private static readonly BooleanBinaryField DhcpFqdnE
-        = new BooleanBinaryField("DhcpFqdnE", "DhcpFqdnEncoding", Field.FieldSignMode.None, 0, 8, TfsFqdnE);
+        = new BooleanBinaryField("DhcpFqdnE", "DhcpFqdnEncoding", Field.FieldSignMode.None, 2, 8, TfsFqdnE);
     private static readonly BooleanBinaryField DhcpFqdnN
-        = new BooleanBinaryField("DhcpFqdnN", "DhcpFqdnNoUpDate", Field.FieldSignMode.None, 0, 8, TfsFqdnN);
+        = new BooleanBinaryField("DhcpFqdnN", "DhcpFqdnNoUpDate", Field.FieldSignMode.None, 3, 8, TfsFqdnN);
     private static readonly UInt8Field DhcpFqdnFlags
         = new UInt8Field("DhcpFqdnFlags", "DhcpFqdnFlags");
     /// <summary>
@@ -513,127 +513,127 @@ public partial class DHCPDecoder : IDecoder
         = new BooleanBinaryField("DhcpDocsisCmCapMplsStpid",
                                  "Service S_Tag TPID",
                                  Field.FieldSignMode.None,
-                                 0, 8, 31);
+                                 0, 32, 31);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsSvid
         = new BooleanBinaryField("DhcpDocsisCmCapMplsSvid",
                                  "Service S_Tag VID",
                                  Field.FieldSignMode.None,
-                                 0, 8, 30);
+                                 0, 32, 30);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsSpcp
         = new BooleanBinaryField("DhcpDocsisCmCapMplsSpcp",
                                  "Service S_Tag PCP",
                                  Field.FieldSignMode.None,
-                                 0, 8, 29);
+                                 0, 32, 29);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsSdei
         = new BooleanBinaryField("DhcpDocsisCmCapMplsSdei",
                                  "Service S_Tag DEI",
                                  Field.FieldSignMode.None,
-                                 0, 8, 28);
+                                 0, 32, 28);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsCtpid
         = new BooleanBinaryField("DhcpDocsisCmCapMplsCtpid",
                                  "Service C_Tag TPID",
                                  Field.FieldSignMode.None,
-                                 0, 8, 27);
+                                 0, 32, 27);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsCvid
         = new BooleanBinaryField("DhcpDocsisCmCapMplsCvid",
                                  "Service C_Tag VID",
                                  Field.FieldSignMode.None,
-                                 0, 8, 26);
+                                 0, 32, 26);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsCpcp
         = new BooleanBinaryField("DhcpDocsisCmCapMplsCpcp",
                                  "Service C_Tag PCP",
                                  Field.FieldSignMode.None,
-                                 0, 8, 25);
+                                 0, 32, 25);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsCcfi
         = new BooleanBinaryField("DhcpDocsisCmCapMplsCcfi",
                                  "Service C_Tag CFI",
                                  Field.FieldSignMode.None,
-                                 0, 8, 24);
+                                 0, 32, 24);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsStci
         = new BooleanBinaryField("DhcpDocsisCmCapMplsStci",
                                  "Service S_Tag TCI",
                                  Field.FieldSignMode.None,
-                                 0, 8, 23);
+                                 0, 32, 23);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsCtci
         = new BooleanBinaryField("DhcpDocsisCmCapMplsCtci",
                                  "Service C_Tag TCI",
                                  Field.FieldSignMode.None,
-                                 0, 8, 22);
+                                 0, 32, 22);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsItpid
         = new BooleanBinaryField("DhcpDocsisCmCapMplsItpid",
                                  "Backbone I_Tag TPID",
                                  Field.FieldSignMode.None,
-                                 0, 8, 21);
+                                 0, 32, 21);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsIsid
         = new BooleanBinaryField("DhcpDocsisCmCapMplsIsid",
                                  "Backbone I_Tag SID",
                                  Field.FieldSignMode.None,
-                                 0, 8, 20);
+                                 0, 32, 20);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsItci
         = new BooleanBinaryField("DhcpDocsisCmCapMplsItci",
                                  "Backbone I_Tag TCI",
                                  Field.FieldSignMode.None,
-                                 0, 8, 19);
+                                 0, 32, 19);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsIpcp
         = new BooleanBinaryField("DhcpDocsisCmCapMplsIpcp",
                                  "Backbone I_Tag PCP",
                                  Field.FieldSignMode.None,
-                                 0, 8, 18);
+                                 0, 32, 18);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsIdei
         = new BooleanBinaryField("DhcpDocsisCmCapMplsIdei",
                                  "Backbone I_Tag DEI",
                                  Field.FieldSignMode.None,
-                                 0, 8, 17);
+                                 0, 32, 17);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsIuca
         = new BooleanBinaryField("DhcpDocsisCmCapMplsIuca",
                                  "Backbone I_Tag UCA",
                                  Field.FieldSignMode.None,
-                                 0, 8, 16);
+                                 0, 32, 16);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsBtpid
         = new BooleanBinaryField("DhcpDocsisCmCapMplsBtpid",
                                  "Backbone B_Tag TPID",
                                  Field.FieldSignMode.None,
-                                 0, 8, 15);
+                                 0, 32, 15);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsBtci
         = new BooleanBinaryField("DhcpDocsisCmCapMplsBtci",
                                  "Backbone B_Tag TCI",
                                  Field.FieldSignMode.None,
-                                 0, 8, 14);
+                                 0, 32, 14);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsBpcp
         = new BooleanBinaryField("DhcpDocsisCmCapMplsBpcp",
                                  "Backbone B_Tag PCP",
                                  Field.FieldSignMode.None,
-                                 0, 8, 13);
+                                 0, 32, 13);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsBdei
         = new BooleanBinaryField("DhcpDocsisCmCapMplsBdei",
                                  "Backbone B_Tag DEI",
                                  Field.FieldSignMode.None,
-                                 0, 8, 12);
+                                 0, 32, 12);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsBvid
         = new BooleanBinaryField("DhcpDocsisCmCapMplsBvid",
                                  "Backbone B_Tag VID",
                                  Field.FieldSignMode.None,
-                                 0, 8, 11);
+                                 0, 32, 11);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsBda
         = new BooleanBinaryField("DhcpDocsisCmCapMplsBda",
                                  "Backbone Destination Address",
                                  Field.FieldSignMode.None,
-                                 0, 8, 10);
+                                 0, 32, 10);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsBsa
         = new BooleanBinaryField("DhcpDocsisCmCapMplsBsa",
                                  "Backbone Source Address",
                                  Field.FieldSignMode.None,
-                                 0, 8, 9);
+                                 0, 32, 9);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsTc
         = new BooleanBinaryField("DhcpDocsisCmCapMplsTc",
                                  "MPLS Traffic Class",
                                  Field.FieldSignMode.None,
-                                 0, 8, 8);
+                                 0, 32, 8);
     private static readonly BooleanBinaryField DhcpDocsisCmCapMplsLabel
         = new BooleanBinaryField("DhcpDocsisCmCapMplsLabel",
                                  "MPLS Label",
                                  Field.FieldSignMode.None,
-                                 0, 8, 7);
+                                 0, 32, 7);
     /// <summary>
     /// Symbol rate flags run from bit 7 (160 kSym/sec) down to bit 2 in a single byte, with each
     /// step doubling the lower rate of the range.
@@ -1662,37 +1662,43 @@ public partial class DHCPDecoder : IDecoder
     /// </summary>
     private static
         readonly BooleanBinaryField DhcpOptionIsnsFunctionEnabled
-            = new BooleanBinaryField("DhcpOption82IsnsFunctionEnabled", "Enabled functions", Field.FieldSignMode.None, 12, 16, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsFunctionEnabled", "Enabled functions", Field.FieldSignMode.None, 0, 16, 0);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsFunctionDdAuthorization
-            = new BooleanBinaryField("DhcpOption82IsnsFunctionDdAuthorization", "iSNS DD Authorization", Field.FieldSignMode.None, 12, 16, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsFunctionDdAuthorization", "iSNS DD Authorization", Field.FieldSignMode.None, 1, 16, TfsIsnsFunctionddBasedAuth);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsFunctionSecPolicyDistribution
-            = new BooleanBinaryField("DhcpOption82IsnsFunctionSecPolicyDistribution", "iSNS Security Policy Distribution", Field.FieldSignMode.None, 12, 16, TfsIsnsFunctionsecDistrib);
+            = new BooleanBinaryField("DhcpOption82IsnsFunctionSecPolicyDistribution", "iSNS Security Policy Distribution", Field.FieldSignMode.None, 2, 16, TfsIsnsFunctionsecDistrib);
     private static
         readonly BinaryMaskField DhcpOptionIsnsFunctionReserved
             = new BinaryMaskField("DhcpOption82IsnsFunctionReserved", "Reserved", 3, 0xFFF8);
     private static
         readonly UInt16Field DhcpOptionIsnsDiscoveryDomainAccess
             = new UInt16Field("DhcpOption82IsnsDiscoveryDomainAccess", "iSNS DD/DDS Rights");
+    /// <summary>
+    /// Only 0 and 1 are mapped here, so any other value has no boolean entry.
+    /// </summary>
+    private static
+        readonly IntBoolDictionary EnabledVals
+            = new IntBoolDictionary {{0x0000, false}, {0x0001, true}};
     private static
         readonly BooleanBinaryField DhcpOptionIsnsDiscoveryDomainAccessEnabled
-            = new BooleanBinaryField("DhcpOption82IsnsDiscoveryDomainAccessEnabled", "DD/DDS Discovery Domain Status", Field.FieldSignMode.None, 6, 16, EnabledVals);
+            = new BooleanBinaryField("DhcpOption82IsnsDiscoveryDomainAccessEnabled", "DD/DDS Discovery Domain Status", Field.FieldSignMode.None, 0, 16, EnabledVals);
     private static
         readonly BooleanBinaryField DhcpOptionISnsDiscoveryDomainAccessControlNode
-            = new BooleanBinaryField("DhcpOption82IsnsDiscoveryDomainAccessControlNode", "Enable registration from a Control Node", Field.FieldSignMode.None, 6, 16, EnabledVals);
+            = new BooleanBinaryField("DhcpOption82IsnsDiscoveryDomainAccessControlNode", "Enable registration from a Control Node", Field.FieldSignMode.None, 1, 16, EnabledVals);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsDiscoveryDomainccessIscsiTarget
-            = new BooleanBinaryField("DhcpOption82IsnsDiscoveryDomainAccessIscsiTarget", "Enable registration from iSCSI Tarets", Field.FieldSignMode.None, 6, 16, EnabledVals);
+            = new BooleanBinaryField("DhcpOption82IsnsDiscoveryDomainAccessIscsiTarget", "Enable registration from iSCSI Tarets", Field.FieldSignMode.None, 2, 16, EnabledVals);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsDiscoveryDomainAccessIscsiInitiator
-            = new BooleanBinaryField("DhcpOption82IsnsDiscoveryDomainAccessIscsiInitiator", "Enable registration from iSCSI Initiator", Field.FieldSignMode.None, 6, 16, EnabledVals);
+            = new BooleanBinaryField("DhcpOption82IsnsDiscoveryDomainAccessIscsiInitiator", "Enable registration from iSCSI Initiator", Field.FieldSignMode.None, 3, 16, EnabledVals);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsDiscoveryDomainAccessIfcpTargetPort
-            = new BooleanBinaryField("DhcpOption82IsnsDiscoveryDomainAccessIfcpTargetPort", "Enable registration from iFCP Target Ports", Field.FieldSignMode.None, 6, 16, EnabledVals);
+            = new BooleanBinaryField("DhcpOption82IsnsDiscoveryDomainAccessIfcpTargetPort", "Enable registration from iFCP Target Ports", Field.FieldSignMode.None, 4, 16, EnabledVals);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsDiscoveryDomainAccessIfcpInitiatorPort
-            = new BooleanBinaryField("DhcpOption82IsnsDiscoveryDomainAccessIfcpInitiatorPort", "Enable registration from iFCP Initiatror Ports", Field.FieldSignMode.None, 6, 16, EnabledVals);
+            = new BooleanBinaryField("DhcpOption82IsnsDiscoveryDomainAccessIfcpInitiatorPort", "Enable registration from iFCP Initiatror Ports", Field.FieldSignMode.None, 5, 16, EnabledVals);
     private static
         readonly BinaryMaskField DhcpOptionIsnsDiscoveryDomainAccessReserved
             = new BinaryMaskField("DhcpOption82IsnsDiscoveryDomainccessReserved", "Reserved", 6, 0xFFC0);
@@ -1701,16 +1707,16 @@ public partial class DHCPDecoder : IDecoder
             = new UInt16Field("DhcpOption82IsnsAdministrativeFlags", "iSNS Administrative Flags");
     private static
         readonly BooleanBinaryField DhcpOptionIsnsAdministrativeFlagsEnabled
-            = new BooleanBinaryField("DhcpOption82IsnsAdministrativeFlagsEnabled", "Administrative Status", Field.FieldSignMode.None, 12, 16, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsAdministrativeFlagsEnabled", "Administrative Status", Field.FieldSignMode.None, 0, 16, 0);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsAdministrativeFlagsHeartbeat
-            = new BooleanBinaryField("DhcpOption82IsnsAdministrativeFlagsHeartbeat", "Active Transport", Field.FieldSignMode.None, 12, 16, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsAdministrativeFlagsHeartbeat", "Active Transport", Field.FieldSignMode.None, 0, 16, 1);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsAdministrativeFlagsManagementScns
-            = new BooleanBinaryField("DhcpOption82IsnsAdministrativeFlagsManagementScns", "Management SCNs Support", Field.FieldSignMode.None, 12, 16, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsAdministrativeFlagsManagementScns", "Management SCNs Support", Field.FieldSignMode.None, 0, 16, 2);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsAdministrativeFlagsDefaultDd
-            = new BooleanBinaryField("DhcpOption82IsnsAdministrativeFlagsDefaultDd", "Auth member Creating the default DD/DDS", Field.FieldSignMode.None, 12, 16, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsAdministrativeFlagsDefaultDd", "Auth member Creating the default DD/DDS", Field.FieldSignMode.None, 0, 16, 3);
     private static
         readonly BinaryMaskField DhcpOptionIsnsAdministrativeFlagsReserved
             = new BinaryMaskField("DhcpOption82IsnsAdministrativeFlagsReserved", "Reserved", 4, 0xFFF0);
@@ -1719,25 +1725,25 @@ public partial class DHCPDecoder : IDecoder
             = new UInt32Field("DhcpOption82IsnsServerSecurityBitmap", "Server Security Bitmap");
     private static
         readonly BooleanBinaryField DhcpOptionIsnsServerSecurityBitmapEnabled
-            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapEnabled", "IKE/IPSec", Field.FieldSignMode.None, 22, 24, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapEnabled", "IKE/IPSec", Field.FieldSignMode.None, 0, 32, 0);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsServerSecurityBitmapIkeIpsecEnabled
-            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapIkeIpsecEnabled", "IKE/IPSec", Field.FieldSignMode.None, 22, 24, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapIkeIpsecEnabled", "IKE/IPSec", Field.FieldSignMode.None, 0, 32, 1);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsServerSecurityBitmapMainMode
-            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapMainMode", "Main Mode", Field.FieldSignMode.None, 22, 24, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapMainMode", "Main Mode", Field.FieldSignMode.None, 0, 32, 2);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsServerSecurityBitmapAggressiveMode
-            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapAggressiveMode", "Aggressive Mode", Field.FieldSignMode.None, 22, 24, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapAggressiveMode", "Aggressive Mode", Field.FieldSignMode.None, 0, 32, 3);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsServerSecurityBitmapPfs
-            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapPfs", "PFS", Field.FieldSignMode.None, 22, 24, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapPfs", "PFS", Field.FieldSignMode.None, 0, 32, 4);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsServerSecurityBitmapTransportMode
-            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapTransportMode", "Support Transport Mode", Field.FieldSignMode.None, 22, 24, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapTransportMode", "Support Transport Mode", Field.FieldSignMode.None, 0, 32, 5);
     private static
         readonly BooleanBinaryField DhcpOptionIsnsServerSecurityBitmapTunnelMode
-            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapTunnelMode", "Tunnel Mode", Field.FieldSignMode.None, 22, 24, TfsIsnsFunctionddBasedAuth);
+            = new BooleanBinaryField("DhcpOption82IsnsServerSecurityBitmapTunnelMode", "Tunnel Mode", Field.FieldSignMode.None, 0, 32, 6);
     private static
         readonly BinaryMaskField DhcpOptionIsnsServerSecurityBitmapReserved
             = new BinaryMaskField("DhcpOption82IsnsServerSecurityBitmapReserved", "Reserved", 8, 0xFFFFFF80);
@@ -2245,11 +2251,11 @@ public partial class DHCPDecoder : IDecoder
     private static
         readonly BooleanBinaryField DhcpCccIetfSecTktPcProvisionServer
             = new BooleanBinaryField("DhcpCccIetfSecTktPcProvisionServer", "P",
-                                     Field.FieldSignMode.None, 0, 16, TfsIsnsFunctionddBasedAuth);
+                                     Field.FieldSignMode.None, 0, 16, 0);
     private static
         readonly BooleanBinaryField DhcpCccIetfSecTktAllPcCallManagement
             = new BooleanBinaryField("DhcpCccIetfSecTktAllPcCallManagement", "A",
-                                     Field.FieldSignMode.None, 0, 16, TfsIsnsFunctionddBasedAuth);
+                                     Field.FieldSignMode.None, 0, 16, 1);
 
     /* Avaya IP Telephones Options */
     private static
@@ -2570,13 +2576,6 @@ public partial class DHCPDecoder : IDecoder
     private const int PKT_CCC_AS_KRB = 10;
     private const int PKT_CCC_AP_KRB = 11;
     private const int PKT_CCC_MTA_KRB_CLEAR = 12;
-
-    /// <summary>
-    /// Only 0 and 1 are mapped here, so any other value has no boolean entry.
-    /// </summary>
-    private static
-        readonly IntBoolDictionary EnabledVals
-            = new IntBoolDictionary {{0x0000, false}, {0x0001, true}};
 
     private static IDecoder _VendorIdPacketCableMta;
     private static IDecoder _VendorIdPacketCableCm;
