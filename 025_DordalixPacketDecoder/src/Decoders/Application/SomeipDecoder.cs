@@ -214,7 +214,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
             uint SomeipLength = (uint)length.Value;
 
             //check length
-            if (SomeipLength < 8 || (SomeipLength + 8) > size)
+            if (SomeipLength < 8 || ((long)SomeipLength + 8) > size)
             {
                 tree.MalformedPacket = true;
                 PacketDecoder.AddExceptionToTree(tree, buffer, offset, size, "Invalid Length value", "SOME/IP");
