@@ -113,6 +113,10 @@ namespace Dordalix.PacketDecoder.Decoders.Application
             tree.Add(parent, field);
 
             var sdDataLength = (int)(PacketDecodersUtils.getUInt32(buffer, offset + 4)) + 8;
+            if (sdDataLength <= 0)
+            {
+                throw new MalformedPacketException(Name, "Invalid data");
+            }
 
             // if multiple messages are not required, show payload and decode someip subpackages
             if (!tree.Required(SomeipSd))
