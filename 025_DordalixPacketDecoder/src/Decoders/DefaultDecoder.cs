@@ -105,9 +105,9 @@ namespace Dordalix.PacketDecoder.Decoders
         {
             if (!tree.Required(TLVNode))
             {
-                // Skipping the tree still returns the length byte at offset + 1, which excludes
-                // the two header bytes, unlike the full path that returns length + 2.
-                return buffer[offset + 1];
+                // Skipping the tree still returns the length byte at offset + 1 plus the two
+                // header bytes, matching the full path that returns length + 2.
+                return buffer[offset + 1] + 2;
             }
             var tvlNode = TLVNode.GetValue(buffer, offset, 0);
             tree.Add(parent, tvlNode);
