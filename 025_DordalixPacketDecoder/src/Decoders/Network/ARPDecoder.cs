@@ -461,7 +461,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
                     int dstProto = dstHw + hrLen;
 
                     bool isGratuitous = false, isProbe = false, isAnnouncement = false;
-                    if ((op == OpValues.Request || op == OpValues.Reply) && buffer.Slice(dstProto, prLen).SequenceEqual(new byte[prLen]))
+                    if ((op == OpValues.Request || op == OpValues.Reply) && buffer.Slice(dstProto, prLen).SequenceEqual(buffer.Slice(srcProto, prLen)))
                     {
                         isGratuitous = true;
                         if (op == OpValues.Request && buffer.Slice(dstHw, 6).SequenceEqual(new byte[6]))
@@ -502,7 +502,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
                                 PacketDecodersUtils.appendDescription(info, "Gratuitous ARP for " + this.ProtocolAddres(buffer, srcProto, prLen, protoType) + " (Reply)");
                             else
                                 PacketDecodersUtils.appendDescription(info, this.ProtocolAddres(buffer, srcProto, prLen, protoType) + " is at "
-                                                        + this.ProtocolAddres(buffer, dstProto, prLen, protoType));
+                                                        + this.HardwareAddress(buffer, srcHw, hrLen, hwType));
                             break;
                         case OpValues.RRequest:
                         case OpValues.DrarpRequest:
