@@ -37,7 +37,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
                 "Unknown");
             BtsLinPort = new UInt8Field("btsevo.lin_port", "LIN Port Id", FieldFormat.Hex | FieldFormat.Decimal);
             BtsLinDisturbanceRequest = new UInt8Field("btsevo.lin.disturbance_request", "Disturbance Request", FieldFormat.Hex);
-            BtsLinDisturbanceRequestShortToGndState = new BooleanBinaryField("btsevo.lin.lindisreq_short_to_gnd_state", "Short To GND", 0x80, 1, DefaultDecoder.DefaultSetNotSetInterpretation);
+            BtsLinDisturbanceRequestShortToGndState = new BooleanBinaryField("btsevo.lin.lindisreq_short_to_gnd_state", "Short To GND", 0x01, 1, DefaultDecoder.DefaultSetNotSetInterpretation);
             BtsLinDisturbanceRequestLoggingState = new BooleanBinaryField("btsevo.lin.linreq_logging_state", "Logging State", 0x80, 1, DefaultDecoder.DefaultSetNotSetInterpretation);
 
             BtsLinState = new UInt8Field("btsevo.lin_state", "LIN State", FieldFormat.Hex);
