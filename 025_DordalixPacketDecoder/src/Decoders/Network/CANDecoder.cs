@@ -58,9 +58,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             byte payloadLength = PacketDecodersUtils.getUInt8(buffer, offset + LengthOffset);
             // With a padding length of 3, the payload starts 8 bytes in.
             int totalLength = 4 + 1 + PaddingLength; //4 ID + 1 DLC + Padding
-            // The frame counts as flexible-data-rate if the byte after the length is nonzero or
-            // the frame size exceeds 16 bytes.
-            bool isFDFrame = PacketDecodersUtils.getUInt8(buffer, offset + PaddingOffset) != 0 || size > 16;
+            // The frame counts as flexible-data-rate if there is padding and the byte after the length
+            // is nonzero, or the frame size exceeds 16 bytes.
+            bool isFDFrame = (PaddingLength > 0 && PacketDecodersUtils.getUInt8(buffer, offset + PaddingOffset) != 0) || size > 16;
             treeInfo.Protocol = Config.SpecialFields.Protocol.GetValue(buffer, offset, 0, isFDFrame ? "CAN-FD" : "CAN");
             // The whole frame goes into the summary payload node, while the summary payload column
             // holds only the data bytes.
