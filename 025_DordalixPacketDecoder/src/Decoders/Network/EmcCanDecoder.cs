@@ -80,7 +80,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             info.Protocol = SpecialFields.Protocol.GetValue(offset, 0, isFD ? "CAN-FD" : "CAN");
             var id = buffer.getUInt32(offset + IdOffset);
             int length = CanUtils.GetLengthFromCode(buffer.getUInt8(offset + DLCOffset));
-            int packetLength = 9 + length;
+            int packetLength = PayloadOffset + length;
             byte channelId = buffer.getUInt8(offset + 1);
             var busValue = $"EMC_{deviceId}:CAN_{channelId}";
             // payload ok
