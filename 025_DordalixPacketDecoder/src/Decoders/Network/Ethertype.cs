@@ -72,7 +72,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         AARP = 0x80F3,
 
         [Description("Netware IPX/SPX")]
-        IPX = 0x1FC9,
+        IPX = 0x8137,
 
         [Description("Vines IP")]
         VINES_IP = 0x0BAD,
