@@ -32,7 +32,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             new Range(127, 127, "Experimental Format Stream"),
             new Range(128, 129, "Reserved For Future Protocols"),
             new Range(130, 130, "Non Time Synchronous Control Format"),
-            new Range(131, 237, "Reserved For Future Protocols"),
+            new Range(131, 235, "Reserved For Future Protocols"),
             new Range(236, 236, "ECC Signed Control Format"),
             new Range(237, 237, "ECC Encrypted Control Format"),
             new Range(238, 238, "AES Encrypted Format Discrete"),
@@ -528,7 +528,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             "ieee1722.iec61883.sy",
             "1394 App-specific Control",
             0xF, 1,
-            4,
+            0,
             FieldFormat.Hex
         );
         /// <summary>
