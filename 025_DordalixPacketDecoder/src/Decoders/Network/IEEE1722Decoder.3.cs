@@ -486,9 +486,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             tree.Add(tscf, TscfAvtpTimeStamp.GetValue(buffer, currentOffset));
             currentOffset += 8;
 
-            var tmsInfoLength = PacketDecodersUtils.getInt32(buffer, currentOffset);
+            var tmsInfoLength = (int)PacketDecodersUtils.getUInt16(buffer, currentOffset);
             tree.Add(tscf, TscfStreamDataLength.GetValue(buffer, currentOffset));
-            currentOffset += 8;
+            currentOffset += 4;
 
             tmsInfoLength = Math.Min(tmsInfoLength, finalOffset - currentOffset);
 
