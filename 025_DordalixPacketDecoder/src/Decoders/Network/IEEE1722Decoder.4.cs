@@ -15,10 +15,10 @@ namespace Dordalix.PacketDecoder.Decoders.Network
 			FieldValue avb
 		)
 		{
-			// When skipped, this returns size and not an offset, unlike the decoded path, which
+			// When skipped, this returns the offset after the subtype, like the decoded path, which
 			// returns the offset after the payload.
 			if (!tree.Required(Ntscf))
-				return size;
+				return currentOffset + size;
 
 			// Clamping to the buffer keeps the subtype field from spanning past the captured
 			// bytes.
@@ -189,10 +189,10 @@ namespace Dordalix.PacketDecoder.Decoders.Network
 			case TagValues.CIP:
 				tree.Add(currentRoot, qi1.GetValue(buffer, currentOffset));
 				tree.Add(currentRoot, sid.GetValue(buffer, currentOffset));
-				// Here a value of 63 in the low 6 bits selects the IEEE 1394 text.
+				// Here a value of 63 in the low 6 bits selects the AVTP network text.
 				string temp = (getUInt8(buffer, currentOffset) & 0b00111111) == 63
-					? "Originating Source ID from an IEEE 1394 serial bus"
-					: "Originating source is on AVTP network";
+					? "Originating source is on AVTP network"
+					: "Originating Source ID from an IEEE 1394 serial bus";
 				appendDescription(tcodeField, temp);
 
 				currentOffset += 1;
@@ -330,7 +330,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
 
 			tree.Add(subtype, CvfStreamDataLength.GetValue(buffer, currentOffset));
 			// The MJPEG payload ends at the stream data length, capped at the buffer end.
-			int end = Math.Min(getUInt16(buffer, currentOffset) + currentOffset, buffer.Length);
+			int end = Math.Min(getUInt16(buffer, currentOffset) + currentOffset + 4, buffer.Length);
 			currentOffset += 2;
 
 			tree.Add(subtype, CvfMarkerBit.GetValue(buffer, currentOffset));
