@@ -15,7 +15,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         {
             // Nothing is decoded or added when the tree does not ask for the AAF subtype.
             if (!tree.Required(Aaf))
-                return size;
+                return currentOffset + size;
 
             // Keeps the start of the AAF header so the stream data bounds check and the returned
             // end offset are measured from it, not from the advancing cursor.
@@ -129,6 +129,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
                                 // samples below advance the cursor, so chunk j+1 starts where
                                 // chunk j ended.
                                 var sample = AafDataSample.GetValue(buffer, currentOffset, sampleChunkLength, $"Sample Chunk {j + 1}");
+                                tree.Add(streamData, sample);
                                 for (var i = 0; i < channelPerFrame; i++)
                                 {
                                     // Each channel sample is added under its chunk field, one byte
@@ -202,6 +203,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
                         for (var f = 0; f < nbFrames; f++)
                         {
                             var frame = AafAesStreamFrame.GetValue(buffer, currentOffset, streamChunkLength, $"Frame Chunk {f + 1}");
+                            tree.Add(frameData, frame);
 
                             for (var s = 0; s < streamPerFrame; s++)
                             {
@@ -486,6 +488,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             if (!tree.Required(Crf))
                 return offset + size;
 
+            var packetOffset = currentOffset;
             var field = Crf.GetValue(buffer, currentOffset, size);
 
             tree.Add(avb, field);
@@ -519,7 +522,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             var dataLength = buffer.getUInt16(currentOffset);
             // The length is checked before the cursor moves past the length field and the
             // timestamp interval.
-            if (dataLength > size - currentOffset) {
+            if (dataLength > packetOffset + size - (currentOffset + 4)) {
                 throw new MalformedPacketException("IEEE 17222", "Data length exceed packet length");
             }
             currentOffset += 2;
