@@ -813,9 +813,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         /// </summary>
         private static readonly EnumerationMaskField<UInt8Field, RvfPixelDepthValues> RvfPixelDepth = new EnumerationMaskField<UInt8Field, RvfPixelDepthValues>(Rvf, "format_rvf_pixeldepth", "", 56, ValueMode.AsExternal, 2);
         /// <summary>
-        /// Mask 5 selects bits 2 and 0 only. Mask 7 for the color space selects bits 2..0.
+        /// Mask 7 selects bits 2..0. Mask 7 for the color space selects bits 2..0.
         /// </summary>
-        private static readonly EnumerationMaskField<UInt8Field, RvfPixelFormatValues> RvfPixelFormat = new EnumerationMaskField<UInt8Field, RvfPixelFormatValues>(Rvf, "format_rvf_pixelformat", "", 5, ValueMode.AsInternal, 1);
+        private static readonly EnumerationMaskField<UInt8Field, RvfPixelFormatValues> RvfPixelFormat = new EnumerationMaskField<UInt8Field, RvfPixelFormatValues>(Rvf, "format_rvf_pixelformat", "", 7, ValueMode.AsInternal, 1);
         private static readonly EnumerationField<UInt8Field, RvfFrameRateFieldValues> RvfFrameRate = new EnumerationField<UInt8Field, RvfFrameRateFieldValues>(Rvf, "format_rvf_framerate", "", ValueMode.AsInternal, 1);
         private static readonly EnumerationMaskField<UInt8Field, RvfColorSpaceFieldValues> RvfColorSpace = new EnumerationMaskField<UInt8Field, RvfColorSpaceFieldValues>(Rvf, "format_rvf_colorspace", "", 7, ValueMode.AsInternal, 1);
         private static readonly ValueBinaryField RvfNumLines = new ValueBinaryField(Rvf, "rvf_numlines", "Number of lines for which the linenumber corresponds", 255);
