@@ -509,7 +509,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
 
 
             AemStreamFormat = new ProtoField("ieee1722.ieee17221.stream_format", "Stream Format");
-            AemSfVersion = new ValueBinaryField("ieee1722.ieee17221.sf_version", "Version", 0b10000000, 7, 4);
+            AemSfVersion = new ValueBinaryField("ieee1722.ieee17221.sf_version", "Version", 0b10000000, 1, 7);
             // The subtype is the low seven bits of the byte whose top bit is the SF flag below.
             AemSfSubtype = new ValueBinaryField("ieee1722.ieee17221.sf_subtype", "Subtype", 0b01111111, 1, 0);
             AemSf = new BooleanBinaryField("ieee1722.ieee17221.sf", "SF", 0b10000000, 1, DefaultDecoder.DefaultTrueFalseInterpretation);
