@@ -140,9 +140,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
         }
 
         /// <summary>
-        /// Decodes the common AECP header of 22 bytes (1 + 1 + 2 + 8 + 8 + 2), then the body chosen
-        /// by the message type. The return value is the offset just past whatever body fields were
-        /// decoded.
+        /// Decodes the common AECP header of 21 bytes (1 + 2 + 8 + 8 + 2, the status sharing its word
+        /// with the control data length), then the body chosen by the message type. The return value
+        /// is the offset just past whatever body fields were decoded.
         /// </summary>
         private int decode17221Aecp(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, FieldValue parent) {
             int currentOffset = offset;
@@ -153,7 +153,6 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
 
             // status
             tree.Add(parent, AecpStatusCode.GetValue(buffer, currentOffset));
-            currentOffset += 1;
 
             // control_data_length
             tree.Add(parent, AecpCdLentgh.GetValue(buffer, currentOffset));
@@ -179,7 +178,6 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
             if (message_type == 0x00 || message_type == 0x01) {
                 // u_flag
                 tree.Add(parent, AecpUFlag.GetValue(buffer, currentOffset));
-                currentOffset += 1;
 
                 // command_type
                 tree.Add(parent, AecpCommandType.GetValue(buffer, currentOffset));
@@ -225,9 +223,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
 
                     // AECP AEM command read_descriptor
                     case 4:
-                        // configuration_index
+                        // configuration_index, then a reserved 16 bits
                         tree.Add(parent, AecpConfiguration.GetValue(buffer, currentOffset));
-                        currentOffset += 2;
+                        currentOffset += 4;
                         // A command carries the descriptor type and index to read, while the
                         // response carries the descriptor itself. The descriptor body is handed to
                         // decode17221Aem, and the offset is then advanced by a fixed 8 bytes
@@ -679,12 +677,11 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                         // descriptor_index
                         tree.Add(parent, AecpDescriptorInde.GetValue(buffer, currentOffset));
                         currentOffset += 2;
-                        // Only a response carries the 4-byte counters_flags word before the valid
-                        // bits.
+                        // Only a response carries the 4-byte counters_valid word; the valid bits
+                        // below read the same word.
                         if (message_type == 0x01) {
-                            // counters_flags
+                            // counters_valid
                             tree.Add(parent, AecpFlags32.GetValue(buffer, currentOffset));
-                            currentOffset += 4;
                         }
 
                         // Every valid flag in each group, and the eight entity-specific flags
@@ -848,6 +845,14 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                                 tree.Add(parent, AecpStreamInputStreamReset.GetValue(buffer, currentOffset));
                                 currentOffset += 4;
 
+                                // SEQ NUM MISMATCH
+                                tree.Add(parent, AecpStreamInputSeqNumMismatch.GetValue(buffer, currentOffset));
+                                currentOffset += 4;
+
+                                // MEDIA RESET
+                                tree.Add(parent, AecpStreamInputMediaReset.GetValue(buffer, currentOffset));
+                                currentOffset += 4;
+
                                 // TIMESTAMP UNCERTAIN
                                 tree.Add(parent, AecpStreamInputTimeStampUncertain.GetValue(buffer, currentOffset));
                                 currentOffset += 4;
@@ -883,32 +888,32 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                         }
 
                         // ENTITY SPECIFIC 1
-                        tree.Add(parent, AecpEntitySpecific1.GetValue(buffer, offset + 156));
+                        tree.Add(parent, AecpEntitySpecific1.GetValue(buffer, offset + 155));
 
                         // ENTITY SPECIFIC 2
-                        tree.Add(parent, AecpEntitySpecific2.GetValue(buffer, offset + 152));
+                        tree.Add(parent, AecpEntitySpecific2.GetValue(buffer, offset + 151));
 
                         // ENTITY SPECIFIC 3
-                        tree.Add(parent, AecpEntitySpecific3.GetValue(buffer, offset + 148));
+                        tree.Add(parent, AecpEntitySpecific3.GetValue(buffer, offset + 147));
 
                         // ENTITY SPECIFIC 4
-                        tree.Add(parent, AecpEntitySpecific4.GetValue(buffer, offset + 144));
+                        tree.Add(parent, AecpEntitySpecific4.GetValue(buffer, offset + 143));
 
                         // ENTITY SPECIFIC 5
-                        tree.Add(parent, AecpEntitySpecific5.GetValue(buffer, offset + 140));
+                        tree.Add(parent, AecpEntitySpecific5.GetValue(buffer, offset + 139));
 
                         // ENTITY SPECIFIC 6
-                        tree.Add(parent, AecpEntitySpecific6.GetValue(buffer, offset + 136));
+                        tree.Add(parent, AecpEntitySpecific6.GetValue(buffer, offset + 135));
 
                         // ENTITY SPECIFIC 7
-                        tree.Add(parent, AecpEntitySpecific7.GetValue(buffer, offset + 132));
+                        tree.Add(parent, AecpEntitySpecific7.GetValue(buffer, offset + 131));
 
                         // ENTITY SPECIFIC 8
-                        tree.Add(parent, AecpEntitySpecific8.GetValue(buffer, offset + 128));
+                        tree.Add(parent, AecpEntitySpecific8.GetValue(buffer, offset + 127));
 
-                        // The offset is set to the fixed end of the counter block, 160 bytes from
+                        // The offset is set to the fixed end of the counter block, 159 bytes from
                         // the start of the AECP header, whatever path was taken above.
-                        currentOffset = offset + 160;
+                        currentOffset = offset + 159;
                         break;
                     }
                     // AECP AEM command get_(audio|video|sensor)_map
