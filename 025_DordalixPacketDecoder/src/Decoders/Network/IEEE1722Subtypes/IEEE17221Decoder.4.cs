@@ -460,6 +460,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
 
                     var AemStreamFormatsVal = AemStreamFormats.GetValue(buffer, oldOffset + formatsOffset, numberOfFormats * 8);
                     tree.Add(parent, AemStreamFormatsVal);
+                    currentOffset = oldOffset + formatsOffset;
                     for (int i = 0; i < numberOfFormats; i++)
                     {
                         Decode17221StreamFormat(tree, buffer, currentOffset, AemStreamFormatsVal);
@@ -692,10 +693,10 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                     currentOffset += 2;
 
                     tree.Add(parent, AemPathLatency.GetValue(buffer, currentOffset));
-                    currentOffset += 2;
+                    currentOffset += 4;
 
                     tree.Add(parent, AemBlockLatency.GetValue(buffer, currentOffset));
-                    currentOffset += 2;
+                    currentOffset += 4;
 
                     tree.Add(parent, AemChannelCount.GetValue(buffer, currentOffset));
                     currentOffset += 2;
