@@ -2298,8 +2298,8 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
         static readonly ProtoField AecpAsPathSequences = new ProtoField("aecp.path_sequence", "Path Sequences");
         static readonly UInt64Field AecpGetAsInfoClockId = new UInt64Field("aecp.as_path_clock_id", "AS Path Clock ID");
         static readonly UInt16Field AecpKeyChainId = new UInt16Field("aecp.key_chain_id", "Key Chain ID");
-        static readonly EnumerationMaskField<UInt8Field, AecpKeychainIdTypeVals> AecpKeychainIdSmall = new EnumerationMaskField<UInt8Field, AecpKeychainIdTypeVals>("aecp.key_chain_id", "Key Chain ID",EnumerationMask.AecpKeychainIdTypeValsDict, 0b1111_1000);
-        static readonly EnumerationMaskField<UInt8Field, ACEPKeyTypeVals> AecpKeyType = new EnumerationMaskField<UInt8Field, ACEPKeyTypeVals>("aecp.key_type", "Key Type", EnumerationMask.ACEPKeyTypeValsDict, 0b0000_0111);
+        static readonly EnumerationMaskField<UInt8Field, AecpKeychainIdTypeVals> AecpKeychainIdSmall = new EnumerationMaskField<UInt8Field, AecpKeychainIdTypeVals>("aecp.key_chain_id", "Key Chain ID",EnumerationMask.AecpKeychainIdTypeValsDict, AECP_KEYCHAIN_ID_MASK);
+        static readonly EnumerationMaskField<UInt8Field, ACEPKeyTypeVals> AecpKeyType = new EnumerationMaskField<UInt8Field, ACEPKeyTypeVals>("aecp.key_type", "Key Type", EnumerationMask.ACEPKeyTypeValsDict, AECP_KEYTYPE_MASK);
         static readonly HexStringField AecpKeySignature = new HexStringField("aecp.key_signature", "Key Signature");
         static readonly ValueBinaryField AecpKeyLength = new ValueBinaryField("aecp.key_length", "Key Length", AECP_KEY_LENGTH_MASK);
         static readonly UInt16Field AecpKeychainListIndex = new UInt16Field("aecp.key_chain_list_index", "Key Chain List Index");
