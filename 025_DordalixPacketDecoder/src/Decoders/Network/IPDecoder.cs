@@ -425,7 +425,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
 
         private static readonly UInt16Field OptionRhc = new UInt16Field("ip.opt.rhc", "Return Hop Count");
 
-        private static readonly UInt16Field OptionOriginator = new UInt16Field("ip.opt.rhc", "Originator IP Address");
+        private static readonly IPv4Field OptionOriginator = new IPv4Field("ip.opt.originator", "Originator IP Address");
 
         public string Name => "IPv4";
 
@@ -729,9 +729,11 @@ namespace Dordalix.PacketDecoder.Decoders.Network
                             tree.Add(optionProtoField, OptionFlags.GetValue(buffer, valueOffset));
                             ushort flags = (ushort)(PacketDecodersUtils.getUInt8(buffer, valueOffset) & OptionFlags.Mask);
                             ++valueOffset;
-                            // For timestamp and address mode, each entry is 8 bytes: an address
-                            // followed by a 32-bit timestamp. Only complete entries are shown.
-                            if (flags == (ushort)IpoptTimestampFlagVals.TimeStampAddress)
+                            // For timestamp and address mode and prespecified addresses mode, each
+                            // entry is 8 bytes: an address followed by a 32-bit timestamp. Only
+                            // complete entries are shown.
+                            if (flags == (ushort)IpoptTimestampFlagVals.TimeStampAddress ||
+                                flags == (ushort)IpoptTimestampFlagVals.TimePrespecified)
                             {
                                 while ((valueOffset + 8) <= localLimit)
                                 {
@@ -776,9 +778,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network
                         tree.Add(optionProtoField, OptionSid.GetValue(buffer, valueOffset));
                         break;
                     case IPOptions.TR:
-                        // Traceroute needs 8 value bytes: ID number, outbound hop count, return
-                        // hop count and a 2-byte field at +6.
-                        if (valueOffset + 8 > localLimit)
+                        // Traceroute needs 10 value bytes: ID number, outbound hop count, return
+                        // hop count and a 4-byte originator address at +6.
+                        if (valueOffset + 10 > localLimit)
                             break;
                         tree.Add(optionProtoField, OptionIdNumber.GetValue(buffer, valueOffset));
                         tree.Add(optionProtoField, OptionOhc.GetValue(buffer, valueOffset + 2));
