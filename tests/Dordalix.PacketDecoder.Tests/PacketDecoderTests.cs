@@ -26,7 +26,7 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("icmpv6", "icmpv6.opt.dnssl", "Domain Names: a.bc")]
         [InlineData("hip", "hip.tlv.r1_counter", "R1 Counter: 00 00 00 00 00 00 00 2a")]
         [InlineData("ah", "udp.dstport", "Destination Port: 5001")]
-        [InlineData("shim6", "shim6.ct", "Context Tag: Receiver Context Tag: 0x00 0x00 0x00 0x00 0x2a")]
+        [InlineData("shim6", "shim6.ct", "Context Tag: Receiver Context Tag: 0x00 0x00 0x00 0x00 0x00 0x2a")]
         [InlineData("dhcp", "dhcp.option.hostname", "Host Name: abc")]
         [InlineData("someip", "someip.serviceid", "Service ID: 0x1234")]
         [InlineData("someip-sd", "someipsd.option.ipv4address", "IPv4 Address: 10.0.0.1")]

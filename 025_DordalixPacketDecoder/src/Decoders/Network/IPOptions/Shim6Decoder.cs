@@ -432,7 +432,8 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 
             if (isP != 0)
             {
-                tree.Add(root, Shim6Ct.GetValue(buffer, offset, 6, "Receiver Context Tag: 0x" + FormatterUtils.HexLower(PacketDecodersUtils.getUInt8(buffer, offset + 1))
+                tree.Add(root, Shim6Ct.GetValue(buffer, offset, 6, "Receiver Context Tag: 0x" + FormatterUtils.HexLower((byte) (PacketDecodersUtils.getUInt8(buffer, offset) & SHIM6_BITMASK_CT))
+                    + " 0x" + FormatterUtils.HexLower(PacketDecodersUtils.getUInt8(buffer, offset + 1))
                     + " 0x" + FormatterUtils.HexLower(PacketDecodersUtils.getUInt8(buffer, offset + 2))
                     + " 0x" + FormatterUtils.HexLower(PacketDecodersUtils.getUInt8(buffer, offset + 3))
                     + " 0x" + FormatterUtils.HexLower(PacketDecodersUtils.getUInt8(buffer, offset + 4))
@@ -503,7 +504,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
                 break;
                 case ShimOptVals.LOCPREF:
                     {
-                        offset = decodeShimOptLocPref(tree, buffer, offset, offset + optLen + 4, option);
+                        offset = decodeShimOptLocPref(tree, buffer, offset, offset + optLen, option);
                         if (padLen > 0)
                             tree.Add(option, Shim6Padding.GetValue(buffer, offset, padLen));
                     }
