@@ -192,7 +192,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             // The correction field is a 64-bit value in nanoseconds scaled by 2^16. For example,
             // 0x0000000000018000 gives 98304 / 65536 = 1.5 ns. The first 6 bytes are shown as the
             // whole nanoseconds and the last 2 bytes as the fraction.
-            double correctionValue = (PacketDecodersUtils.getUInt64(buffer, offset + 8) / 65536.0);
+            double correctionValue = (unchecked((long)PacketDecodersUtils.getUInt64(buffer, offset + 8)) / 65536.0);
             int v_offset_1 = offset + 8;
             var correctionNodes = PtpCorrection.GetValue(buffer, v_offset_1, 8, correctionValue, s => s.ToString() + " nanoseconds");
             tree.Add(ptpField, correctionNodes);
