@@ -781,7 +781,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
                         {
                             var extensionOffset = 8 + ((byte) numberAddress.Value) * 8;
                             int extensionOffsetAbs = offset + extensionOffset;
-                            additionalInfoSize += extensionOffsetAbs + DecodeMipExtensions(tree, buffer, extensionOffsetAbs, size - extensionOffset, subtype);
+                            additionalInfoSize = extensionOffset - MinimumHeaderLength + DecodeMipExtensions(tree, buffer, extensionOffsetAbs, size - extensionOffset, subtype);
                         }
                     }
                     break;
@@ -903,8 +903,8 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
             if (offset + 1 >= end) return 1;
             var length = MIPLength.GetValue(buffer, offset+1);
             tree.Add(mipExtension, length);
-            mipExtension.Length = (ushort)length.Value + 2;
-            var contentLength = Math.Min((ushort)length.Value, end - offset - 2);
+            mipExtension.Length = (byte)length.Value + 2;
+            var contentLength = Math.Min((byte)length.Value, end - offset - 2);
             switch (typeInt)
             {
                 case MIPExtensionsEnumeration.MobAgentDev:
@@ -916,7 +916,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
                     tree.AppendBooleanFlags(buffer, offset + 6, (ushort)flags.Value, flags, MIPR, MIPB, MIPH,
                         MIPF, MIPM, MIPG, MIPV, MIPRt, MIPU, MIPX);
                     tree.Add(flags, MIPReserved.GetValue(buffer, offset + 6));
-                    var numbAdd = ((ushort) length.Value + 6)/4;
+                    var numbAdd = ((byte) length.Value - 6)/4;
                     for (var i = 0; i < numbAdd && offset + 12 + 4 * i <= end; i++)
                     {
                         tree.Add(mipExtension, MIPCoa.GetValue(buffer, offset + 8 + 4 * i));
@@ -1001,7 +1001,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
                 }
                 else if (ipHeaderLength > 0 && size > (ipHeaderLength + 8) && ipv4Length > ipHeaderLength)
                 {
-                    addInfoSize = (buffer[offset + 8] & 0x0f) * 4 + ipHeaderLength;  
+                    addInfoSize = ipv4Length;
                 }
                 else addInfoSize = 128;
 
@@ -1011,7 +1011,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
             }
             if (size > 128 && addInfoSize <= 128) //May contain ICMP Extensions as specified in RFC4884
             {
-                return 8 + addInfoSize + DecodeIcmpExtensions(tree, buffer, offset + addInfoSize, size - addInfoSize, icmp);
+                return 8 + 128 + DecodeIcmpExtensions(tree, buffer, offset + 128, size - 128, icmp);
             }
             return 8 + addInfoSize;
         }
@@ -1038,7 +1038,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
             {
 
                 FieldValue icmpExtensionObjectLength = ExtensionLength.GetValue(buffer, offset + extensionHeaderSize);
-                var extensionObject = ExtensionObejct.GetValue(buffer, offset + extensionHeaderSize, Math.Min((ushort)icmpExtensionObjectLength.Value, (size - extensionHeaderSize - MinimumHeaderLength)));
+                var extensionObject = ExtensionObejct.GetValue(buffer, offset + extensionHeaderSize, Math.Min((ushort)icmpExtensionObjectLength.Value, (size - extensionHeaderSize)));
                 tree.Add(icmpExtension, extensionObject);
 
                 tree.Add(extensionObject, icmpExtensionObjectLength);
@@ -1046,7 +1046,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
                 tree.Add(extensionObject, extensionClass);
                 tree.Add(extensionObject, ExtensionCType.GetValue(buffer, offset + extensionHeaderSize + 3));
                 if (extensionObject.Length < 4) break;
-                switch((ExtensionClassEnumeration)extensionClass.Value)
+                switch((ExtensionClassEnumeration)(byte)extensionClass.Value)
                 {
                     case ExtensionClassEnumeration.ExtendedPayloadClass:
                         DecodePayloadClass(tree, buffer, offset + extensionHeaderSize, extensionObject);
@@ -1074,7 +1074,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
         private static void DecodePayloadClass(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, FieldValue extensionObject)
         {
             if (buffer[offset + 3] == 1) PacketDecodersUtils.appendDescription(extensionObject, "Extended Payload");
-            DecodeDefaultExtensionObjectPayload(tree, buffer, offset + 4, extensionObject);
+            DecodeDefaultExtensionObjectPayload(tree, buffer, offset, extensionObject);
         }
 
         private static void DecodeIdentificationObject(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, FieldValue extensionObject)
@@ -1095,7 +1095,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
                     tree.Add(extensionObject, IdentificationIndex.GetValue(buffer, offset + 4, 4));
                     if (extensionObject.Length > 8)
                     {
-                        DecodeDefaultExtensionObjectPayload(tree, buffer, offset + 8, extensionObject);
+                        tree.Add(extensionObject, ExtensionData.GetValue(buffer, offset + 8, extensionObject.Length - 8));
                     }
                     break;
                 case ExtensionIdentificationEnumeration.IdentificationAddress:
@@ -1103,19 +1103,19 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
                         tree.Add(extensionObject, afi);
                     var length = IdentificationLength.GetValue(buffer, offset + 6);
                         tree.Add(extensionObject, length);
-                        var limit = (byte) length.Value - 7;
+                        var limit = (byte) length.Value;
                     switch ((ushort)afi.Value)
                     {
                         case AddressFamilyIdentifiers.IPv4:
                             for (var i = 0; limit - i >= 4; i += 4)
                             {
-                                tree.Add(extensionObject, IdentificationIpv4.GetValue(buffer, offset + 7 + i));
+                                tree.Add(extensionObject, IdentificationIpv4.GetValue(buffer, offset + 8 + i));
                             }
                             break;
                         case AddressFamilyIdentifiers.IPv6:
                             for (var i = 0; limit - i >= 16; i += 16)
                             {
-                                tree.Add(extensionObject, IdentificationIpv6.GetValue(buffer, offset + 7 + i));
+                                tree.Add(extensionObject, IdentificationIpv6.GetValue(buffer, offset + 8 + i));
                             }
                             break;
                         default:
@@ -1124,7 +1124,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
                     }
                     break;
                 default:
-                    DecodeDefaultExtensionObjectPayload(tree, buffer, offset + 4, extensionObject);    
+                    DecodeDefaultExtensionObjectPayload(tree, buffer, offset, extensionObject);    
                     break;
             }
         }
@@ -1149,17 +1149,17 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
 
             if ((interfaceRole & 0x04) != 0)
             {
-                var afi = IntInfoAfi.GetValue(buffer, offset + 4);
+                var afi = IntInfoAfi.GetValue(buffer, offset + currShift + 4);
                 tree.Add(extensionObject, afi);
                 tree.Add(extensionObject, IntInfoReserved.GetValue(buffer, offset + currShift + 6));
                 switch ((ushort)afi.Value)
                 {
                     case AddressFamilyIdentifiers.IPv4:
-                        tree.Add(extensionObject, IntInfoIpv4.GetValue(buffer, offset + currShift + 4));
+                        tree.Add(extensionObject, IntInfoIpv4.GetValue(buffer, offset + currShift + 8));
                         currShift += 8;
                         break;
                     case AddressFamilyIdentifiers.IPv6:
-                        tree.Add(extensionObject, IntInfoIpv6.GetValue(buffer, offset + currShift + 4));
+                        tree.Add(extensionObject, IntInfoIpv6.GetValue(buffer, offset + currShift + 8));
                         currShift += 20;
                         break;
                     default:
@@ -1169,13 +1169,13 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
             }
             if ((interfaceRole & 0x02) != 0)
             {
-                var nameLength = IntInfoNameLength.GetValue(buffer, offset + currShift);
-                var name = IntInfoName.GetValue(buffer, offset + currShift, (byte) nameLength.Value - 4);
+                var nameLength = IntInfoNameLength.GetValue(buffer, offset + currShift + 4);
+                var name = IntInfoName.GetValue(buffer, offset + currShift + 4, (byte) nameLength.Value - 4);
                 tree.Add(extensionObject, name);
                 tree.Add(name, nameLength);
                 if ((byte) nameLength.Value > 0)
                 {
-                    tree.Add(name, IntInfoNameString.GetValue(buffer, offset + currShift + 1, (byte) nameLength.Value));
+                    tree.Add(name, IntInfoNameString.GetValue(buffer, offset + currShift + 5, (byte) nameLength.Value));
                 }
             }
         }
