@@ -152,7 +152,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
                 case ICMPv6TypesEnumeration.MembershipReport:
                 case ICMPv6TypesEnumeration.MembershipReduction:
                     //https://tools.ietf.org/html/rfc3810#section-5.1 
-                    if (size - (Current - offset) >= 28)
+                    if (size - (Current - offset) >= 24)
                     {
                         tree.Add(node, (MldMRc.GetValue(buffer, Current)));
                         Current += 2;
@@ -293,9 +293,9 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
                     Current += 2;
                     tree.Add(node, (Reserved.GetValue(buffer, Current, 2)));
                     Current += 2;
-                    // Each home agent address takes 16 bytes. Addresses are added until the
-                    // consumed length reaches the declared message size.
-                    while (size > Current - offset)
+                    // Each home agent address takes 16 bytes. Addresses are added while a whole
+                    // address still fits in the captured data.
+                    while (Current + 16 <= offset + dataSize)
                     {
                         tree.Add(node, (Mip6HomeAgentAddress.GetValue(buffer, Current)));
                         Current += 16;
@@ -331,6 +331,8 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
                     tree.Add(node, (SendIdentifier.GetValue(buffer, Current)));
                     Current += 2;
                     tree.Add(node, (SendAllComponents.GetValue(buffer, Current)));
+                    Current += 2;
+                    tree.Add(node, (SendComponent.GetValue(buffer, Current)));
                     Current += 2;
                     tree.Add(node, (Reserved.GetValue(buffer, Current, 2)));
                     Current += 2;
