@@ -1184,7 +1184,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
         );
         private static readonly UInt64Field NiNonce = new UInt64Field(
             $"Nonce", $"{nameof(NiNonce)}",
-            (data, index, bitLength) => BitHelper.Evaluate(data, index, 48, 112), defDisplayBase: FieldDisplayBase.BaseHex,
+            (data, index, bitLength) => BitHelper.Evaluate(data, index, 64, 128), defDisplayBase: FieldDisplayBase.BaseHex,
             parent: "icmpv6"
         );
         /// <summary>
@@ -1193,7 +1193,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
         /// </summary>
         private static readonly IPv6Field NiQuerySubjectIpv6 = new IPv6Field(
             $"Query Subject", $"{nameof(NiQuerySubjectIpv6)}",
-                        (data, index, bitLength) => BitHelper.Evaluate(data, index, 128, 320),
+                        (data, index, bitLength) => BitHelper.Evaluate(data, index, 128, 256),
             parent: "icmpv6"
         );
         private static readonly ProtoField NiSubjectFQDN = new ProtoField(
