@@ -253,6 +253,13 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
             var tcp = TCP.GetValue(buffer, offset, MinimumHeaderLength, null, str => "Transmission Control Protocol");
             treeInfo.Protocol = SpecialFields.Protocol.GetValue(buffer, offset, 0, "TCP");
 
+            // A capture cut inside the 20-byte fixed header is marked truncated; its fields are not read.
+            if (buffer.Length - offset < MinimumHeaderLength)
+            {
+                PacketDecoder.AddExceptionToTree(tree, buffer, offset, buffer.Length - offset, "Packet size limited during capture", "TCP");
+                return size;
+            }
+
             // The ports stay 0 only if neither branch reads them; both branches assign them, so
             // DecodeTCPData always sees the ports from the packet.
             ushort source = 0;
