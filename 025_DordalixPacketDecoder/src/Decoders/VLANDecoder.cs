@@ -312,9 +312,9 @@ namespace Dordalix.PacketDecoder.Decoders
                 int? ret = ProtocolDecodersResolver.GetDecoder("ether.proto", etype)
                             ?.DecodeLayer(tree, buffer, offset + PayloadOffset, newSize, parent);
 
-                // Because + binds tighter than ??, this yields PayloadOffset plus the consumed
-                // count when a decoder is found, and 0 when none is registered for the Ethertype.
-                return PayloadOffset + ret ?? default(int);
+                // This yields PayloadOffset plus the consumed count when a decoder is found, and
+                // PayloadOffset alone when none is registered for the Ethertype.
+                return PayloadOffset + (ret ?? default(int));
             }
             
             return PayloadOffset;
