@@ -36,9 +36,12 @@ namespace Dordalix.PacketDecoder.Decoders.ZalvirioProtocols
 
 			if (!tree.Required(EthNM))
 			{
-				// The identifier is the first byte, the ECU id. This read expects at least one
-				// byte in the buffer, because no size check precedes it.
-				info.Id = SpecialFields.Id.GetValue(offset, sizeof(byte), buffer[offset]);
+				// The identifier is the first byte, the ECU id. It is read only when at least one
+				// byte belongs to this layer.
+				if (size >= sizeof(byte))
+				{
+					info.Id = SpecialFields.Id.GetValue(offset, sizeof(byte), buffer[offset]);
+				}
 
 				// A payload exists only when more than the two header bytes are present. With size
 				// 5 the payload is 3 bytes starting at offset + 2.
@@ -52,13 +55,22 @@ namespace Dordalix.PacketDecoder.Decoders.ZalvirioProtocols
 				return size;
 			}
 
-			info.Id = SpecialFields.Id.GetValue(offset, sizeof(byte), buffer[offset]);
+			if (size >= sizeof(byte))
+			{
+				info.Id = SpecialFields.Id.GetValue(offset, sizeof(byte), buffer[offset]);
+			}
 			var layer = EthNM.GetValue(buffer, offset, size);
 			tree.Add(parent, layer);
 
-			tree.Add(layer, EcuId.GetValue(buffer, offset));
+			if (size >= sizeof(byte))
+			{
+				tree.Add(layer, EcuId.GetValue(buffer, offset));
+			}
 			// The control bit vector is read at offset + 1, which expects size >= 2.
-			tree.Add(layer, ControlBitVector.GetValue(buffer, offset + sizeof(byte)));
+			if (size >= sizeof(byte) + sizeof(byte))
+			{
+				tree.Add(layer, ControlBitVector.GetValue(buffer, offset + sizeof(byte)));
+			}
 
 			if (size > sizeof(byte) + sizeof(byte))
 			{
