@@ -67,6 +67,10 @@ namespace Dordalix.PacketDecoder.Decoders.ZalvirioProtocols
         {
             TreeInfo info = tree.Info;
             info.Protocol = Config.SpecialFields.Protocol.GetValue(buffer, offset, 0, "ValreMex");
+            if (size < MinimumHeaderLength)
+            {
+                return 0;
+            }
             info.Id = Config.SpecialFields.Id.GetValue(offset, LengthOffset, PacketDecodersUtils.getUInt32(buffer, offset));
 
             //ValreMex field
