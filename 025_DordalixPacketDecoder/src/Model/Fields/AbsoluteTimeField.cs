@@ -55,7 +55,7 @@ namespace Dordalix.PacketDecoder.Model.Fields
             {
                 seconds = Utils.PacketDecodersUtils.getUInt32(bytes, 0);
             }
-            DateTime epoch = new DateTime(1970, 1, 1);
+            DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
             // For seconds 60 and fraction 500000000 the result is 1970-01-01 0:01:00.500000 in the
             // printed form.
             epoch = epoch.AddSeconds(seconds + (fractionOfSecond * 0.000000001));
