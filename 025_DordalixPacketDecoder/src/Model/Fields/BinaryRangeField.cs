@@ -36,8 +36,8 @@ public class BinaryRangeField<T> : BinaryMaskField
 
     }
     /// <summary>
-    /// Shifts the masked bits down by the mask's leading-zero count. The result is right-aligned
-    /// only when that count matches the field's width.
+    /// Shifts the masked bits down by the mask's trailing-zero count (what CountLeadingZeros
+    /// returns), so the result is right-aligned.
     /// </summary>
     private BigInteger CalculateValues(object value, out BigInteger rangValue)
     {
@@ -64,8 +64,7 @@ public class BinaryRangeField<T> : BinaryMaskField
         return new FieldValue(this, value.Value, offset, value.Length);
     }
     /// <summary>
-    /// Uses GetBitShift, not the leading-zero shift used by CalculateValues, so the two can give
-    /// different values for the same mask.
+    /// Uses GetBitShift to right-align the masked bits.
     /// </summary>
     public override object GetMaskedValue(object value)
     {
