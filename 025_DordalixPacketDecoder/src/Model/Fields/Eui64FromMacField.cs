@@ -33,8 +33,8 @@ namespace Dordalix.PacketDecoder.Model.Fields
         {
             byte[] toInsert = new byte[] { 0xff, 0xfe };
             byte[] result = bytes.InsertArray<byte>(toInsert, 3);
-            // The flip targets result[1], the second byte, not the first.
-            result[1] ^= 0x80; //This performs a 7th - bit invert
+            // The flip targets result[0], the universal/local bit of the first byte.
+            result[0] ^= 0x02; //This performs a 7th - bit invert
             return FormatterUtils.ByteArrayToString(result, ":", "");
         }
     }
