@@ -69,7 +69,7 @@ public abstract class NumericField : Field, IGenericField
     private static String GetHexInter(BigInteger value, int byteLength)
     {
         int length = byteLength * 2;
-        string intValues = value.ToString("x").PadLeft(length, '0');
+        string intValues = value.ToString("x").PadLeft(length, value.Sign < 0 ? 'f' : '0');
         int offsetHex = intValues.Length - length;
         return intValues.Substring(offsetHex, length);
     }
