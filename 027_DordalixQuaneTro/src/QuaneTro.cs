@@ -13,7 +13,7 @@ namespace Dordalix.QuaneTro
     {
         public static BtsEvoAdapter[] GetBtsEvoList()
         {
-            // Throws if Discover returned non-JSON text, such as an exception message.
+            // Throws if Discover returned non-JSON text.
             var adapter = JsonConvert.DeserializeObject<AdaptersList>(Discover(args: "btsevo"))
                 .adapters.BtsEvoAdapter;
 
@@ -82,12 +82,11 @@ namespace Dordalix.QuaneTro
                 }
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
-                // The exception text is returned in place of JSON, so callers that deserialize it
-                // will fail to parse rather than see the original error.
-                return ex.Message;
+                // The original exception is passed on so callers see the real cause.
+                throw;
             }
 
         }
