@@ -45,6 +45,8 @@ namespace Dordalix.Traces
 
         private readonly object SyncRoot = new object();
 
+        private bool Disposed;
+
         public long BytesWritten => Writer.BytesWritten;
 
         public uint RecordsWritten { get; private set; }
@@ -73,6 +75,11 @@ namespace Dordalix.Traces
         {
             lock (SyncRoot)
             {
+                if (Disposed)
+                {
+                    return;
+                }
+
                 Dequeue(force: false);
                 Writer.Flush();
             }
@@ -133,8 +140,8 @@ namespace Dordalix.Traces
         }
 
         /// <summary>
-        /// The timer is stopped first so no callback can write after the final forced drain; the
-        /// wrapped writer is disposed last.
+        /// The timer is stopped first and a flag keeps a callback already queued from writing after
+        /// the final forced drain; the wrapped writer is disposed last.
         /// </summary>
         public void Dispose()
         {
@@ -142,6 +149,7 @@ namespace Dordalix.Traces
             lock (SyncRoot)
             {
                 Dequeue(force: true);
+                Disposed = true;
             }
             Writer.Dispose();
         }
