@@ -84,6 +84,12 @@ namespace Dordalix.Traces.Transformation
 
             ethernetOffset += dataSize; // Skip the IP header
 
+            if (record.Data.Length < ethernetOffset + 8)
+            {
+                yield return record;
+                yield break;
+            }
+
             //--------  UDP header --------
             var udpSize = NetConverter.ToUInt16(record.Data, ethernetOffset + /* udp.source */ 2 + /* udp.dest */ 2);
 
