@@ -95,7 +95,11 @@ namespace Dordalix.Traces.Transformation
         }
 
         public void Reset()
-            => Reader.Reset();
+        {
+            Reader.Reset();
+            CurrentRecords = null;
+            Iterator = 0;
+        }
 
         public long GetSize()
             => Reader.GetSize();
