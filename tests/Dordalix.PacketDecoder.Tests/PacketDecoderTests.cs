@@ -11,9 +11,10 @@ using static Dordalix.PacketDecoder.Tests.Frames;
 namespace Dordalix.PacketDecoder.Tests
 {
     /// <summary>
-    /// One class, so the tests that change the shared registry never run beside the others.
+    /// One class (partial, grouped by protocol in several files), so the tests that change the shared
+    /// registry never run beside the others.
     /// </summary>
-    public class PacketDecoderTests
+    public partial class PacketDecoderTests
     {
         [Theory]
         [InlineData("vlan", "vlan.id", "ID: .... 0000 0000 0101: 5")]
