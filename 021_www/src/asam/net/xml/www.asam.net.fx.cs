@@ -122,7 +122,7 @@ namespace www.asam.net.xml
         XName IXMetaData.SchemaName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return XName.Get("UPPER-LIMIT", "www.asam.net/xml"); }
+            get { return XName.Get("UPPER-LIMIT", "http://www.asam.net/xml"); }
         }
 
 
