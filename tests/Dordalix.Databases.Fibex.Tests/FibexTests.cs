@@ -2,9 +2,11 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using Dordalix.Databases.Common;
 using Dordalix.Databases.Ethernet;
 using www.asam.net.xml.fbx;
+using Xml.Schema.Linq;
 using Xunit;
 
 namespace Dordalix.Databases.Fibex.Tests
@@ -174,6 +176,32 @@ namespace Dordalix.Databases.Fibex.Tests
             FIBEX fibex = FIBEX.Load(path);
 
             Assert.Equal("CAN1", ((CLUSTERTYPE)fibex.clusters.Single()).channels.Single().name);
+        }
+
+        /// <summary>The hyphenated global elements of the asam namespace bind to their classes through the type manager.</summary>
+        [Theory]
+        [InlineData("SHORT-NAME", typeof(www.asam.net.xml.SHORTNAME))]
+        [InlineData("UPPER-LIMIT", typeof(www.asam.net.xml.UPPERLIMIT))]
+        public void HyphenatedGlobalElements_BindToTheirClasses(string name, Type expected)
+        {
+            XElement element = XDocument.Parse("<ho:" + name + " xmlns:ho='http://www.asam.net/xml'>5</ho:" + name + ">").Root;
+
+            Assert.IsType(expected, XTypedServices.ToXTypedElement(element, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance));
+        }
+
+        [Fact]
+        public void UpperLimit_ParsesItsElement()
+        {
+            Assert.Equal(5.0, www.asam.net.xml.UPPERLIMIT.Parse("<UPPER-LIMIT xmlns='http://www.asam.net/xml'>5</UPPER-LIMIT>").TypedValue);
+        }
+
+        /// <summary>DSA key values set out of order are written in the schema's order.</summary>
+        [Fact]
+        public void DsaKeyValue_WritesChildrenInSchemaOrder()
+        {
+            var key = new www.w3.org.Item2000.Item09.xmldsig.DSAKeyValueType { Y = new byte[] { 2 }, P = new byte[] { 1 } };
+
+            Assert.Equal(new[] { "P", "Y" }, key.Untyped.Elements().Select(e => e.Name.LocalName));
         }
     }
 }
