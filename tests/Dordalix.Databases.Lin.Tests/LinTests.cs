@@ -85,6 +85,54 @@ namespace Dordalix.Databases.Lin.Tests
         }
 
         [Fact]
+        public void EventFrameWithoutCollisionTableKeepsNone()
+        {
+            var p = new LdfParser();
+            typeof(LdfParser).GetField("cluster_name", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(p, "Bus");
+            Call(p, "CreateCluster", "Bus", 2.1m, 19200ul);
+            var evt = J(502, "Evt", 1002, 16, 218, new string[0]);
+            Call(p, "ParseEventFrames", evt);
+            Call(p, "ParseScheduleTables", J(502, "Coll", 1124, new JObject[0]));
+            Call(p, "ParseCollisionFrames", evt);
+
+            var events = (Dictionary<string, SimpleLinEventTriggeredFrame>)typeof(LdfParser).GetField("_eventFrames", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p);
+            Assert.Null(events.Values.Single().collision_resolving_schedule_table);
+        }
+
+        /// <summary>
+        /// Parse over a converter that hands the file on as it is: a frame carries its publisher's
+        /// own protocol version, and the publisher's port lists the frame once, however many
+        /// signals it carries.
+        /// </summary>
+        [Fact]
+        public void ParseGivesFramesTheirPublishersVersionAndPortsEachFrameOnce()
+        {
+            string converter = Path.Combine(Path.GetDirectoryName(typeof(LdfConverter).Assembly.Location), K(0));
+            string file = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(converter, "#!/bin/sh\ncp \"$1\" \"$2\"\n");
+                File.SetUnixFileMode(converter, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+                File.WriteAllText(file, J(122, 2.2m, 158, "Bus", 458, new JObject[0],
+                    200, new[] { J(502, "A", 1060, 8, 1074, 0, 1038, "Slave", 1098, new[] { "Master" }), J(502, "B", 1060, 8, 1074, 0, 1038, "Slave", 1098, new[] { "Master" }) },
+                    218, new[] { J(502, "Frm", 1002, 1, 1038, "Slave", 986, 2, 200, new[] { J(1022, "A", 650, 0), J(1022, "B", 650, 8) }) },
+                    234, J(918, J(502, "Master", 950, 0.1m, 966, 5m), 934, new[] { "Slave" }),
+                    248, new[] { J(502, "Slave", 122, 2.1m) }).ToString());
+
+                LdfModel model = new LdfParser().Parse(file);
+
+                Assert.Equal(2.1m, ((FrameInstance)model.frames.Single()).protocol_version);
+                var slave = (SimpleLinEcu)model.ecus.Single(e => e.name == "Slave");
+                Assert.Same(model.frames.Single(), Assert.Single(slave.connectors.Single().output_ports));
+            }
+            finally
+            {
+                File.Delete(converter);
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void ModelListsEveryUnitsFramesThenSporadicAndEventFrames()
         {
             var port = new EcuPort { uuid = "f", frame_triggering = new FrameTriggering { id = 1, frame = new Frame { name = "f" } } };
