@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using Dordalix.J2534;
 using Xunit;
 
@@ -13,6 +14,28 @@ public class PassThruObjectTests
             Calls++;
             if (Throw) { throw new ObjectDisposedException("channel"); }
         }
+    }
+
+    private class AbandonedChannel : PassThruObject
+    {
+        public static int Calls;
+        protected override void Dispose(bool disposing)
+        {
+            Calls++;
+            throw new ObjectDisposedException("channel");
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private static void Abandon() => new AbandonedChannel();
+
+    [Fact]
+    public void FinalizerSwallowsObjectDisposed()
+    {
+        Abandon();
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        Assert.Equal(1, AbandonedChannel.Calls);
     }
 
     [Theory]
