@@ -87,6 +87,20 @@ namespace Dordalix.Traces.Tests
         }
 
         [Fact]
+        public void PassesShortIpv6AndVlanFramesUnchanged()
+        {
+            // 43 bytes: past the first length check, but cut within the UDP header
+            var ipv6 = Bytes(Macs, 0x86, 0xDD, new byte[6], 0x11, new byte[22]);
+            var vlan = Bytes(Macs, 0x81, 0x00, 0, 1, 0x08, 0x00, 0x45, new byte[8], 0x11, new byte[15]);
+
+            foreach (var frame in new[] { ipv6, vlan })
+            {
+                var record = TraceFileTests.Eth(3, frame);
+                Assert.Same(record, Assert.Single(new PduSomeIPDepacketizer().GetNextRecords(record)));
+            }
+        }
+
+        [Fact]
         public void SplitsAPaddedTecmpLinFrameAtItsTime()
         {
             // Ethernet + TECMP header (LIN data), one LIN header without response (id, length 0),
