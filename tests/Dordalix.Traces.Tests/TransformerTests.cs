@@ -101,6 +101,30 @@ namespace Dordalix.Traces.Tests
         }
 
         [Fact]
+        public void ReadsAllSplitRecordsAgainAfterReset()
+        {
+            // Ethernet + CMP header, then two messages
+            var frame = Bytes(Macs, 0x99, 0xFE, 1, 0, 0, 1, 1, 0, 0, 0,
+                BE(5, 8), BE(1, 4), 0, 1, BE(2, 2), 0xAA, 0xBB,
+                BE(6, 8), BE(2, 4), 0, 1, BE(1, 2), 0xCC);
+            var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pcap");
+            using (var writer = TraceFactory.NewWriter(path))
+            {
+                writer.Write(TraceFileTests.Eth(7, frame));
+            }
+
+            using (var reader = new TransformerReader(TraceFactory.NewReader(path, FileShare.Read), new DePacketizer()))
+            {
+                var first = reader.GetNextRecord();
+                reader.Reset();
+                Assert.Equal(first.Data, reader.GetNextRecord().Data);
+                Assert.Equal(frame.Take(22).Concat(frame.Skip(40)), reader.GetNextRecord().Data);
+                Assert.Null(reader.GetNextRecord());
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
         public void SplitsAPaddedTecmpLinFrameAtItsTime()
         {
             // Ethernet + TECMP header (LIN data), one LIN header without response (id, length 0),
