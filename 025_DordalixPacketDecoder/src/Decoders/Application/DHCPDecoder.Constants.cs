@@ -31,7 +31,7 @@ public partial class DHCPDecoder
     private const int FILE_NAME_OFFSET = 108;
     private const int FILE_NAME_LEN = 128;
     private const int VENDOR_INFO_OFFSET = 236;
-    private const string DHCP_OPTION_BASICTYPE_RANGE = "1-20,22-32,35-42,44-51,54,56-59,64-76,86-87,91-92,100-101,112-113,116,118,137-138,142,150,153,156-157,161,209-210,252";
+    private const string DHCP_OPTION_BASICTYPE_RANGE = "1-20,22-32,34-42,44-51,54,56-59,64-76,86-87,91-92,100-101,112-113,116,118,137-138,142,150,153,156-157,161,209-210,252";
     private const int PKT_MDC_VENDOR_TLV = 0x3038;
     private const int PKT_MDC_PROV_FLOWS = 0x3132;
     private const int PKT_MDC_MIBS = 0x3137;

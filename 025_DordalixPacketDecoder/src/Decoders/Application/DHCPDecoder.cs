@@ -761,7 +761,7 @@ public partial class DHCPDecoder : IDecoder
     private const int VENDOR_INFO_OFFSET = 236;
 
     /* const value to check option length */
-    private const string DHCP_OPTION_BASICTYPE_RANGE = "1-20,22-32,35-42,44-51,54,56-59,64-76,86-87,91-92,100-101,112-113,116,118,137-138,142,150,153,156-157,161,209-210,252";
+    private const string DHCP_OPTION_BASICTYPE_RANGE = "1-20,22-32,34-42,44-51,54,56-59,64-76,86-87,91-92,100-101,112-113,116,118,137-138,142,150,153,156-157,161,209-210,252";
     /// <summary>
     /// Option codes are one byte, so there are 256 possible codes, 0 through 255.
     /// </summary>
