@@ -278,7 +278,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         var ti = DhcpOption.GetValue(buffer, voff, tlen, 0x0, str => "(0) Padding");
                         tree.Add(parent, ti);
                         tree.Add(ti, DhcpOptionType.GetValue(buffer, voff));
-                        tree.Add(ti, DhcpOptionPadding.GetValue(buffer, voff + 1, tlen));
+                        tree.Add(ti, DhcpOptionPadding.GetValue(buffer, voff + 1, tlen - 1));
                     }
                     rlen = tlen;
                     break;
