@@ -55,9 +55,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
 
         /// <summary>
         /// Decodes the fixed ACMP layout in wire order. Each field's width is hard-coded in the
-        /// increment after it, so the offsets are 0, 1, 2, 4, 12, 20, 28, 36, 38, 40, 46, 48, 50,
-        /// 52, and the method returns offset + 54. Reordering or resizing any field shifts every
-        /// field after it.
+        /// increment after it, so the offsets are 0, 1, 1, 3, 11, 19, 27, 35, 37, 39, 45, 47, 49,
+        /// 51, and the method returns offset + 53; the status shares its word with the control data
+        /// length. Reordering or resizing any field shifts every field after it.
         /// </summary>
         private int decode1221Acmp(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, FieldValue parent) {
             int currentOffset = offset;
@@ -68,7 +68,6 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
 
             // status
             tree.Add(parent,  AcmpStatusField.GetValue(buffer, currentOffset));
-            currentOffset += 1;
 
             // control_data_length
             tree.Add(parent, AcmpCdLength.GetValue(buffer, currentOffset));
