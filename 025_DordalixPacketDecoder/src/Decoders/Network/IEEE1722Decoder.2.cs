@@ -1623,10 +1623,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             "AVTP Timestamp",
             FieldFormat.Decimal
         );
-        /// <summary>
-        /// Unlike the other stream data lengths, this one is declared as a 32-bit field.
-        /// </summary>
-        public static readonly Fields.UInt32Field TscfStreamDataLength = new Fields.UInt32Field(
+        public static readonly Fields.UInt16Field TscfStreamDataLength = new Fields.UInt16Field(
             "ieee1722.tscf.stream_data_length",
             "Stream Data Length",
             FieldFormat.Decimal,
