@@ -550,7 +550,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                     currentOffset += 2;
 
                     tree.Add(parent, AemBlockLatency.GetValue(buffer, currentOffset));
-                    currentOffset += 2;
+                    currentOffset += 4;
 
                     tree.Add(parent, AemJackID.GetValue(buffer, currentOffset));
                     currentOffset += 2;
@@ -584,7 +584,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                     currentOffset += 2;
 
                     tree.Add(parent, AemBlockLatency.GetValue(buffer, currentOffset));
-                    currentOffset += 2;
+                    currentOffset += 4;
 
                     tree.Add(parent, AemJackID.GetValue(buffer, currentOffset));
                     currentOffset += 2;
