@@ -514,7 +514,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             while (currentOffset < streamEnd)
             {
                 var msgType =
-                    (int)(buffer[currentOffset] & AcfMessageType.Mask);
+                    (int)(buffer[currentOffset] & AcfMessageType.Mask) >> 1;
                 var msgLen =
                     (int)(PacketDecodersUtils.getUInt16(buffer, currentOffset) &
                           AcfMessageLength.Mask) *
