@@ -50,6 +50,7 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("iec61883", "ieee1722.iec61883.sy", "1394 App-specific Control: .... 0101: 0x05")]
         [InlineData("tscf", "ieee1722.tscf.stream_data_length", "Stream Data Length: 20 bytes ")]
         [InlineData("tscf", "ieee1722.acf.length", "Message Length: .... ...0 0000 0101: 5")]
+        [InlineData("tscf", "ieee1722.acf.can.id", "CAN Identifier: ...0 0000 0000 0000 0000 0001 0010 0011: 291")]
         [InlineData("mjpeg", "ieee1722.cvf.mjpeg_payload", "JPEG Payload: deadbeef")]
         [InlineData("aaf-pcm", "ieee1722.aaf.data.sample", "Sample Chunk: Sample Chunk 1")]
         [InlineData("aaf-aes3", "ieee1722.aaf.aes3.stream.frame", "AES3 Frame: Frame Chunk 1")]
