@@ -13,12 +13,11 @@ public class TimeStampField : Field, IGenericField
     public TimeStampField(string key, string name, bool showName = true) : base(key, name, showName) { }
 
     /// <summary>
-    /// Treats the value as whole seconds since 1970-01-01. The DateTime kind is unspecified, so the
-    /// zzz offset is the local zone's.
+    /// Treats the value as whole seconds since 1970-01-01 UTC, so the zzz offset is +00:00.
     /// </summary>
     public override string Format(object value)
     {
-        DateTime unixDate = new DateTime(1970, 1, 1);
+        DateTime unixDate = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
         // The unbox cast requires a boxed ulong; any other numeric type throws an
         // InvalidCastException.
         ulong value1 = (ulong)value;
