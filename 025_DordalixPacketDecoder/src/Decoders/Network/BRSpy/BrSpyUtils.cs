@@ -51,7 +51,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BRSpy
 
         public static string FromDateTime(TimeSpan span)
         {
-            DateTime dt = new DateTime(1970, 1, 1).AddTicks(span.Ticks);
+            DateTime dt = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddTicks(span.Ticks);
             if (span.Days < 1)
             {
                 return dt.ToString("H:mm:ss.ffffffzzz");
