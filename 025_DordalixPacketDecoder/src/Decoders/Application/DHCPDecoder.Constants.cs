@@ -3,7 +3,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application;
 public partial class DHCPDecoder
 {
     // Constants of DHCPDecoder.cs, which is left out of the build (its field table is the older
-    // copy of the one in DHCPDecoder.2.cs); the other pieces of the class use these.
+    // copy of the one in DHCPDecoder.FieldTable.cs); the other pieces of the class use these.
     public const string key = "dhcp";
     private const int RFC2937_LOCAL_NAMING_INFORMATION
         = 0;
