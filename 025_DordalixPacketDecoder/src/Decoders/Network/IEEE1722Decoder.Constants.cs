@@ -3,7 +3,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
     public partial class IEEE1722Decoder
     {
         // Constants of IEEE1722Decoder.cs, which is left out of the build (its field table is the older
-        // copy of the one in IEEE1722Decoder.2.cs); the other pieces of the class use these.
+        // copy of the one in IEEE1722Decoder.FieldTable.cs); the other pieces of the class use these.
         public const string key = "ieee1722";
         private const uint IEEE_1722_VER_MASK = 0b01110000;
         private const int IEEE_1722_61883_4_LEN_SOURCE_PACKET = 192;
