@@ -3,7 +3,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
     public partial class IEEE17221Decoder
     {
         // Constants of IEEE17221Decoder.cs, which is left out of the build (its field table is the older
-        // copy of the one in IEEE17221Decoder.2.cs); the other pieces of the class use these.
+        // copy of the one in IEEE17221Decoder.FieldTable.cs); the other pieces of the class use these.
         public const string key = "ieee1722.ieee17221";
         private const uint AECP_COMMAND_AUTH_ADD_KEY = 55;
         private const uint AECP_COMMAND_ENABLE_STREAM_ENCRYPTION = 69;

@@ -4,7 +4,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
 {
     public partial class IEEE17221Decoder
     {
-        // The fields that the static constructor in IEEE17221Decoder.2.cs builds. IEEE17221Decoder.cs declares
+        // The fields that the static constructor in IEEE17221Decoder.FieldTable.cs builds. IEEE17221Decoder.cs declares
         // the same fields with initializers written for another field model and is left out of the build.
         private static readonly ProtoField Subtype;
         private static readonly EnumerationMaskField<UInt8Field, adpMessageTypeVals> adpMessageType;
