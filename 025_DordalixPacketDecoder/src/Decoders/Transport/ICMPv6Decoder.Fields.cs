@@ -4,7 +4,7 @@ namespace Dordalix.PacketDecoder.Decoders.Transport
 {
     public partial class ICMPv6Decoder
     {
-        // The fields that the static constructor in ICMPv6Decoder.2.cs builds. ICMPv6Decoder.cs declares
+        // The fields that the static constructor in ICMPv6Decoder.FieldTable.cs builds. ICMPv6Decoder.cs declares
         // the same fields with initializers written for another field model and is left out of the build.
         private static readonly byte[] mplSeedIdCodeToLength;
         private static readonly ProtoField ICMPv6;
