@@ -119,11 +119,11 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     // This literal text is recognised without a length prefix and consumed as a
                     // fixed-width chunk. Every other entry is read as a length byte followed by
                     // that many data bytes.
-                    if (end - offset >= DHCPDecoder.DOCSIS_CM_CAP_LLCFILT_SUP && PacketDecodersUtils.getString(buffer, offset, DHCPDecoder.DOCSIS_CM_CAP_LLCFILT_SUP).Equals("RRAS.Microsoft"))
+                    if (end - offset >= 14 && PacketDecodersUtils.getString(buffer, offset, 14).Equals("RRAS.Microsoft"))
                     {
-                        tree.Add(fieldValue, DHCPDecoder.DhcpOption77UserClassText.GetValue(buffer, offset, DHCPDecoder.DOCSIS_CM_CAP_LLCFILT_SUP));
-                        offset += DHCPDecoder.DOCSIS_CM_CAP_LLCFILT_SUP;
-                        fieldValue.Length = DHCPDecoder.DOCSIS_CM_CAP_LLCFILT_SUP;
+                        tree.Add(fieldValue, DHCPDecoder.DhcpOption77UserClassText.GetValue(buffer, offset, 14));
+                        offset += 14;
+                        fieldValue.Length = 14;
                     }
                     else
                     {
@@ -474,7 +474,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 // The fixed header must fit before anything is added. The function and admin flag
                 // fields are two bytes each, followed by a four-byte security bitmap and a
                 // four-byte primary server.
-                if (available < DHCPDecoder.DOCSIS_CM_CAP_LLCFILT_SUP)
+                if (available < 14)
                 {
                     return;
                 }
@@ -503,7 +503,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 // applies.
                 if ((adminFlags & 1) != 0 && (adminFlags & 2) != 0)
                 {
-                    if (available < DHCPDecoder.DOCSIS_CM_CAP_L2VPN_HOST_SUP)
+                    if (available < 18)
                     {
                         return;
                     }
@@ -626,7 +626,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         // The secret ID and hash are broken out only when the message type is
                         // not DISCOVER and enough bytes remain. In any other case, protocol
                         // 1 with algorithm 1 adds nothing after the replay field.
-                        if ((string.IsNullOrEmpty(data.DhcpType) || !data.DhcpType.Equals(DHCPDecoder.OPT53_DISCOVER)) && end - offset >= DHCPDecoder.DOCSIS_CM_CAP_USFREQRNG_SUP)
+                        if ((string.IsNullOrEmpty(data.DhcpType) || !data.DhcpType.Equals(DHCPDecoder.OPT53_DISCOVER)) && end - offset >= 20)
                         {
                             tree.Add(parent, DHCPDecoder.DhcpOptionDhcpAuthenticationSecretId.GetValue(buffer, offset));
                             // A four-byte secret ID is followed by a sixteen-byte HMAC-MD5 hash.

@@ -437,18 +437,18 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 int lengthInt = Math.Min(buffer.Length, offset + size);
 
                 // fixed size of 22 bytes (ipv4 mask + prefix len + prefix ipv6 + border relay ipv4)
-                if (lengthInt - offset < DOCSIS_CM_CAP_SACM2_SUP)
+                if (lengthInt - offset < 22)
                     return;
 
                 tree.Add(parent, PresentationFields.DhcpOption6RDIpv4MaskLen.GetValue(buffer, offset));
                 tree.Add(parent, PresentationFields.DhcpOption6RDPrefixLen.GetValue(buffer, offset + 1));
                 tree.Add(parent, PresentationFields.DhcpOption6RDPrefix.GetValue(buffer, offset + 2));
-                tree.Add(parent, PresentationFields.DhcpOption6RDBorderRelayIp.GetValue(buffer, offset + DOCSIS_CM_CAP_L2VPN_HOST_SUP));
+                tree.Add(parent, PresentationFields.DhcpOption6RDBorderRelayIp.GetValue(buffer, offset + 18));
                 // Any bytes after the fixed part are read as additional border relay addresses, 4
                 // bytes each. A trailing fragment shorter than 4 bytes is ignored.
-                if (lengthInt - offset > DOCSIS_CM_CAP_SACM2_SUP)
+                if (lengthInt - offset > 22)
                 {
-                    offset = offset + DOCSIS_CM_CAP_SACM2_SUP;
+                    offset = offset + 22;
                     while(lengthInt - offset >= 4)
                     {
                         tree.Add(parent, PresentationFields.DhcpOption6RDBorderRelayIp.GetValue(buffer, offset));

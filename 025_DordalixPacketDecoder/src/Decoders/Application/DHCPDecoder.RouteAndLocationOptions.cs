@@ -440,9 +440,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
 
                         case (int)PktDraft5CCCOptVals.PROV_TIMER:
                             if (last_offset + 1 > lastOffset) return (lastOffset);
-                            // Version 2 caps the value at DOCSIS_CM_CAP_TOTALDSID_SUP. Other
+                            // Version 2 caps the value at 30. Other
                             // versions allow any byte up to 255, so they are never flagged.
-                            int intVal = (version == 2 ? DOCSIS_CM_CAP_TOTALDSID_SUP : 255);
+                            int intVal = (version == 2 ? 30 : 255);
                             var multDsid = buffer.getUInt8(last_offset);
                             ti_pktVal.appendDescription($"{multDsid}{(multDsid > intVal ? " [Invalid]" : "")} ({len} byte{ (len > 1 ? "s" : "") }{ (len != 1 ? " [Invalid]" : "") })");
                             last_offset = last_offset + len;
@@ -531,9 +531,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         case (int)PktI05CCCOptVals.PROV_TIMER:
                             if (last_offset + 1 > lastOffset) return (lastOffset);
                             var secs = buffer.getUInt8(last_offset);
-                            // The limit for this byte is DOCSIS_CM_CAP_TOTALDSID_SUP, and a larger
+                            // The limit for this byte is 30, and a larger
                             // value is marked "[Invalid]".
-                            ti_pktVal.appendDescription($"{secs}{(secs > DOCSIS_CM_CAP_TOTALDSID_SUP ? " [Invalid]" : "")} ({len} byte{ (len > 1 ? "s" : "") }{ (len != 1 ? " [Invalid]" : "") })");
+                            ti_pktVal.appendDescription($"{secs}{(secs > 30 ? " [Invalid]" : "")} ({len} byte{ (len > 1 ? "s" : "") }{ (len != 1 ? " [Invalid]" : "") })");
                             last_offset = last_offset + len;
                             break;
 
@@ -616,7 +616,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         tree.Add(parent, DhcpOptionRfc3825Altitude.GetValue(buffer, offset + 12, 4, $"{location.altitude:F10}"));
                         tree.Add(parent, DhcpOptionRfc3825AltitudeRes.GetValue(buffer, offset + 10, 2, $"{location.altitude_res:F10}"));
                         tree.Add(parent, DhcpOptionRfc3825AltitudeType.GetValue(buffer, offset + 10, 1, ((AltitudeTypeValues)location.altitude_type).ToDescriptionString(tree.Configuration, "Unknown") ?? ""));
-                        tree.Add(parent, DhcpOPtionRfc3825MapDatum.GetValue(buffer, offset + DOCSIS_CM_CAP_EXPUNI_SPACE, 1, ((MapDatumTypeValues)location.datum_type).ToDescriptionString(tree.Configuration, "Unknown") ?? ""));
+                        tree.Add(parent, DhcpOPtionRfc3825MapDatum.GetValue(buffer, offset + 15, 1, ((MapDatumTypeValues)location.datum_type).ToDescriptionString(tree.Configuration, "Unknown") ?? ""));
                     }
                 }
                 else if (last_offset < 69)
@@ -673,7 +673,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 {
                     return (1);
                 }
-                if (location_fp.latitude_res > DOCSIS_CM_CAP_FCTF_SUP)
+                if (location_fp.latitude_res > 34)
                 {
                     return (2);
                 }
@@ -694,7 +694,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 {
                     return (3);
                 }
-                if (location_fp.longitude_res > DOCSIS_CM_CAP_FCTF_SUP)
+                if (location_fp.longitude_res > 34)
                 {
                     return (4);
                 }
