@@ -463,9 +463,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     case 4:
                     case 5:
                     case 12:
-                    case 15:
+                    case DOCSIS_CM_CAP_EXPUNI_SPACE:
                     case 19:
-                    case 22:
+                    case DOCSIS_CM_CAP_SACM2_SUP:
                     case 23:
                     case 39:
                         PacketDecodersUtils.appendDescription(opti, ((DocsisCmCapSupportedVals)tlvUint8).ToDescriptionString(tree.Configuration, "Reserved") ?? "");
@@ -487,7 +487,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         PacketDecodersUtils.appendDescription(opti, ((DocsisCmCapL2VpnVals)tlvUint8).ToDescriptionString(tree.Configuration, "Reserved") ?? "");
                         break;
 
-                    case 18:
+                    case DOCSIS_CM_CAP_L2VPN_HOST_SUP:
                         if (tlvLen == 7)
                         {
                             PacketDecodersUtils.appendDescription(opti, $"eSAFE ifIndex {((DocsisCmCapMapl2vpnEsafeIndexSupportVals)parr[0]).ToDescriptionString(tree.Configuration, "Reserved")} ({parr[0]})" +
@@ -500,7 +500,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         }
                         break;
 
-                    case 20:
+                    case DOCSIS_CM_CAP_USFREQRNG_SUP:
                         PacketDecodersUtils.appendDescription(opti, ((DocsisCmCapUsFreqRngVals)tlvUint8).ToDescriptionString(tree.Configuration, "Reserved") ?? "");
                         break;
 
@@ -533,7 +533,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         displayValueWithRangeCheck(opti, (int)tlvUint8, tlvUint16, 2, 8);
                         break;
 
-                    case 30:
+                    case DOCSIS_CM_CAP_TOTALDSID_SUP:
                         displayValueWithRangeCheck(opti, (int)tlvUint8, tlvUint16, 32, 0xff);
                         break;
 
@@ -558,7 +558,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         displayValueWithRangeCheck(opti, (int)tlvUint8, tlvUint16, 0x40, 0xffff);
                         break;
 
-                    case 14:
+                    case DOCSIS_CM_CAP_LLCFILT_SUP:
                         displayValueWithRangeCheck(opti, (int)tlvUint8, tlvUint16, 10, 0xffff);
                         break;
 
@@ -602,7 +602,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         PacketDecodersUtils.appendDescription(opti, $"0x{FormatterUtils.HexLower(tlvUint8)}");
                         break;
 
-                    case 34:
+                    case DOCSIS_CM_CAP_FCTF_SUP:
                         PacketDecodersUtils.appendDescription(opti, ((DocsisCmCapMapFctfcSupportVals)tlvUint8).ToDescriptionString(tree.Configuration, "Reserved") ?? "");
                         break;
 
