@@ -1000,7 +1000,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                         currentOffset += 2;
                         break;
                     // AECP AEM command auth_(add|delete|get)_key
-                    case 55:
+                    case AECP_COMMAND_AUTH_ADD_KEY:
                     case 56:
                     case 58: {
                         // key_eui
@@ -1122,7 +1122,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                         break;
                     }
                     // AECP AEM command (enable|disable)_stream_encryption
-                    case 69:
+                    case AECP_COMMAND_ENABLE_STREAM_ENCRYPTION:
                     case 70: {
                         // descriptor_id
                         tree.Add(parent, AecpDescriptorType.GetValue(buffer, currentOffset));
