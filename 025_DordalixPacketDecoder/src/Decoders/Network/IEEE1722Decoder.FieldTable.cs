@@ -853,7 +853,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.BinaryRangeField<Fields.UInt8Field> AafNominalSampleRate = new Fields.BinaryRangeField<Fields.UInt8Field>(
             "ieee1722.aaf.nominal_sample_rate",
             "Nominal Sample Rate",
-            IEEE_1722_TCODE_MASK, 1,
+            0xf0, 1,
             AAFSNominalSampleRateRangeRvals,
             "Unknown",
             FieldFormat.Hex | FieldFormat.Decimal
@@ -923,7 +923,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.BinaryRangeField<Fields.UInt8Field> AafNominalFrameRate = new Fields.BinaryRangeField<Fields.UInt8Field>(
             "ieee1722.aaf.nominal_frame_rate",
             "Nominal Frame Rate",
-            IEEE_1722_TCODE_MASK, 1,
+            0xf0, 1,
             AAFSNominalSampleRateRangeRvals,
             "Unknown",
             FieldFormat.Decimal
@@ -934,7 +934,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.ValueBinaryField AafStreamsPerFrame = new Fields.ValueBinaryField(
             "ieee1722.aaf.streams_per_frame",
             "Streams Per Frame",
-            IEEE_1722_CHANNEL_PER_FRAME_MASK, 2,
+            0x3ff, 2,
             0,
             FieldFormat.Decimal
         );
@@ -1226,7 +1226,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.BooleanBinaryField CvfH264FuHeaderR = new Fields.BooleanBinaryField(
             "ieee1722.cvf.h264_fu_header.r",
             "Reserved Bit",
-            IEEE_1722_61883_4, 1,
+            0x20, 1,
             DefaultDecoder.DefaultTrueFalseInterpretation
         );
         public static readonly Fields.ValueBinaryField CvfH264FuType = new Fields.ValueBinaryField(
@@ -1327,7 +1327,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.ValueBinaryField CvfRestartCount = new Fields.ValueBinaryField(
             "ieee1722.cvf.mjpeg_restart_count",
             "Restart Count",
-            IEEE_1722_CHANNEL_PER_FRAME_MASK, 2,
+            0x3ff, 2,
             0,
             FieldFormat.Decimal
         );
@@ -1377,7 +1377,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.EnumerationMaskField<Fields.UInt8Field, CvfJPegMHF> CvfJpegMhfField = new Fields.EnumerationMaskField<Fields.UInt8Field, CvfJPegMHF>(
             "ieee1722.cvf.jpeg.mhf",
             "Main Header Flag",
-            IEEE_1722_CVF_H264_NRI_MASK, 1,
+            0x60, 1,
             "Unknown",
             FieldFormat.Decimal
         );
@@ -1647,7 +1647,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.BinaryRangeField<Fields.UInt8Field> AcfMessageType = new Fields.BinaryRangeField<Fields.UInt8Field>(
             "ieee1722.acf.type",
             "Message Type",
-            IEEE_1722_RESERVED_MASK, 1,
+            0xfe, 1,
             AcfMsgTypesVals,
             "Unknown",
             FieldFormat.Decimal
@@ -1683,7 +1683,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.BooleanBinaryField AcfFlexRayMtv = new Fields.BooleanBinaryField(
             "ieee1722.acf.flexray.mtv",
             "Message Timestamp Valid",
-            IEEE_1722_61883_4, 1,
+            0x20, 1,
             DefaultDecoder.DefaultValidInvalid
         );
         public static readonly Fields.ValueBinaryField AcfFlexRayFrBusId = new Fields.ValueBinaryField(
@@ -1776,7 +1776,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.BooleanBinaryField AcfCanMtv = new Fields.BooleanBinaryField(
             "ieee1722.acf.can.mtv",
             "Message Timestamp Valid",
-            IEEE_1722_61883_4, 1,
+            0x20, 1,
             DefaultDecoder.DefaultValidInvalid
         );
         /// <summary>
@@ -1831,7 +1831,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.ValueBinaryField AcfCanId = new Fields.ValueBinaryField(
             "ieee1722.acf.can.id",
             "CAN Identifier",
-            IEEE_1722_BASE_FREQUENCY_MASK, 4,
+            0x1fffffff, 4,
             0,
             FieldFormat.Decimal
         );
@@ -1852,7 +1852,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.BooleanBinaryField AcfLinMtv = new Fields.BooleanBinaryField(
             "ieee1722.acf.lin.mtv",
             "Message Timestamp Valid",
-            IEEE_1722_61883_4, 1,
+            0x20, 1,
             DefaultDecoder.DefaultTrueFalseInterpretation
         );
         public static readonly Fields.ValueBinaryField AcfLinBusId = new Fields.ValueBinaryField(
@@ -1889,7 +1889,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.BooleanBinaryField AcfMostMtv = new Fields.BooleanBinaryField(
             "ieee1722.acf.most.mtv",
             "Message Timestamp Valid",
-            IEEE_1722_61883_4, 1,
+            0x20, 1,
             DefaultDecoder.DefaultTrueFalseInterpretation
         );
         public static readonly Fields.ValueBinaryField AcfMostNetId = new Fields.ValueBinaryField(
@@ -1966,7 +1966,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.BooleanBinaryField AcfSerialDcd = new Fields.BooleanBinaryField(
             "ieee1722.acf.serial.dcd",
             "Data Carrier Detect",
-            IEEE_1722_61883_4, 1,
+            0x20, 1,
             DefaultDecoder.DefaultTrueFalseInterpretation
         );
         public static readonly Fields.BooleanBinaryField AcfSerialDtr = new Fields.BooleanBinaryField(
@@ -2207,7 +2207,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.BooleanBinaryField SvfSpField = new Fields.BooleanBinaryField(
             "ieee1722.svf.sp",
             "RP168 Switch",
-            IEEE_1722_61883_4, 1,
+            0x20, 1,
             DefaultDecoder.DefaultSetNotSetInterpretation
         );
         public static readonly Fields.BooleanBinaryField SvfEfField = new Fields.BooleanBinaryField(
@@ -2229,7 +2229,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.EnumerationMaskField<Fields.UInt8Field, SvfMapFieldValues> SvfMapField = new Fields.EnumerationMaskField<Fields.UInt8Field, SvfMapFieldValues>(
             "ieee1722.svf.map",
             "Map Value",
-            IEEE_1722_TCODE_MASK, 1,
+            0xf0, 1,
             "Reserved",
             FieldFormat.Decimal
         );
@@ -2346,7 +2346,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.BooleanBinaryField RvfFField = new Fields.BooleanBinaryField(
             "ieee1722.rvf.f",
             "Field",
-            IEEE_1722_61883_4, 1,
+            0x20, 1,
             new Fields.BooleanBinaryField.BinaryValuesInterpretations(
                 "Field 1",
                 "Field 2 (Or Interlaced Format)"
@@ -2383,7 +2383,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.EnumerationMaskField<Fields.UInt8Field, RvfPixelDepthValues> RvfPixelDepth = new Fields.EnumerationMaskField<Fields.UInt8Field, RvfPixelDepthValues>(
             "ieee1722.rvf.pixel_depth",
             "Pixel Depth",
-            IEEE_1722_TCODE_MASK, 1,
+            0xf0, 1,
             "Reserved",
             FieldFormat.Decimal
         );
@@ -2406,7 +2406,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         public static readonly Fields.EnumerationMaskField<Fields.UInt8Field, RvfColorSpaceFieldValues> RvfColorSpace = new Fields.EnumerationMaskField<Fields.UInt8Field, RvfColorSpaceFieldValues>(
             "ieee1722.rvf.color_space",
             "Color Space",
-            IEEE_1722_TCODE_MASK, 1,
+            0xf0, 1,
             "Reserved",
             FieldFormat.Decimal
         );

@@ -161,7 +161,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
 			ushort streamDataLength = getUInt16(buffer, currentOffset);
 			currentOffset += 2;
 
-			TagValues tag = (TagValues)(getUInt8(buffer, currentOffset) & IEEE_1722_61883_4_LEN_SOURCE_PACKET);
+			TagValues tag = (TagValues)(getUInt8(buffer, currentOffset) & 0xc0);
 			tree.Add(currentRoot, Tag.GetValue(buffer, currentOffset));
 			tree.Add(currentRoot, Channel.GetValue(buffer, currentOffset));
 
