@@ -197,7 +197,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
                         tree.Add(statusItem, BtsCanStatusEventAckDel.GetValue(buffer, offset + payload_offset));
                         tree.Add(statusItem, BtsCanStatusEventEof.GetValue(buffer, offset + payload_offset));
                     }
-                    else if (msg_id == FR_EVT_LOG)//rx event
+                    else if (msg_id == (byte)MsgIdCanEnum.CanRxEvent)//rx event
                     {
                         tree.Add(statusItem, BtsCanStatusStateAck.GetValue(buffer, offset + payload_offset));
                         tree.Add(statusItem, BtsCanStatusStateCrc.GetValue(buffer, offset + payload_offset));
@@ -271,7 +271,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
                     {
                         treeInfo.Direction = SpecialFields.Direction.GetValue(offset + 21, 0, "Tx");
                     }
-                    if (msg_id == FR_EVT_LOG)
+                    if (msg_id == (byte)MsgIdCanEnum.CanRxEvent)
                     {
                         treeInfo.Direction = SpecialFields.Direction.GetValue(offset + 21, 0, "Rx");
                     }
