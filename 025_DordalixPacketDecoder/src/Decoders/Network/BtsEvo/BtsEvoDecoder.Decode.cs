@@ -61,7 +61,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
             var info = tree.Info;
 
             BtsProtocolEnum u8Protocol = (BtsProtocolEnum)(buffer[offset]);
-            byte msg_id = buffer[offset + 9];
+            byte msg_id = buffer[offset + BTS_MESSAGE_ID_OFFSET];
 
             if (u8Protocol == BtsProtocolEnum.Can)
             {
@@ -81,12 +81,12 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
                 tree.Add(parent, BtsHeaderItem);
                 tree.Add(BtsHeaderItem,
                     BtsProtocol.GetValue(buffer, offset));
-                tree.Add(BtsHeaderItem, PacketCounter.GetValue(buffer, offset + 1));
-                tree.Add(BtsHeaderItem, ProtocolMajorVersion.GetValue(buffer, offset + 3));
-                tree.Add(BtsHeaderItem, ProtocolMinorVersion.GetValue(buffer, offset + 4));
-                tree.Add(BtsHeaderItem, MessagesNumber.GetValue(buffer, offset + 5));
-                tree.Add(BtsHeaderItem, PacketLength.GetValue(buffer, offset + 7));
-                var BtsMesageItem = BtsMessage.GetValue(buffer, offset + 9, size - (int)byteLayer);
+                tree.Add(BtsHeaderItem, PacketCounter.GetValue(buffer, offset + BTS_PACKET_COUNTER_OFFSET));
+                tree.Add(BtsHeaderItem, ProtocolMajorVersion.GetValue(buffer, offset + BTS_PROTO_MAJOR_VER_OFFSET));
+                tree.Add(BtsHeaderItem, ProtocolMinorVersion.GetValue(buffer, offset + BTS_PROTO_MINOR_VER_OFFSET));
+                tree.Add(BtsHeaderItem, MessagesNumber.GetValue(buffer, offset + BTS_MSG_NUMBER_OFFSET));
+                tree.Add(BtsHeaderItem, PacketLength.GetValue(buffer, offset + BTS_PACKET_LENGTH_OFFSET));
+                var BtsMesageItem = BtsMessage.GetValue(buffer, offset + BTS_MESSAGE_OFFSET, size - (int)byteLayer);
                 tree.Add(parent, BtsMesageItem);
 
                 tree.Add(BtsMesageItem, BtsMsgRequestId.GetValue(buffer, offset + BTS_REQUEST_ID_OFFSET));
@@ -107,18 +107,18 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
                 UInt16 u16PayloadLength = PacketDecodersUtils.getUInt16(buffer, offset + payload_offset);
                 payload_offset += 2;
 
-                var aux = BtsMessagePaylaod.GetValue(buffer, offset + payload_offset, u16PayloadLength);
-                tree.Add(BtsMesageItem, aux);
+                var messagePayload = BtsMessagePaylaod.GetValue(buffer, offset + payload_offset, u16PayloadLength);
+                tree.Add(BtsMesageItem, messagePayload);
                 switch (u8Protocol)
                 {
                     case BtsProtocolEnum.Can:
-                        payload_offset = DecodeCan(tree, buffer, offset, payload_offset, parent, BtsMesageItem, aux, msg_id);
+                        payload_offset = DecodeCan(tree, buffer, offset, payload_offset, parent, BtsMesageItem, messagePayload, msg_id);
                         break;
                     case BtsProtocolEnum.Lin:
-                        payload_offset = DecodeLin(tree, buffer, offset, payload_offset, parent, BtsMesageItem, aux, msg_id);
+                        payload_offset = DecodeLin(tree, buffer, offset, payload_offset, parent, BtsMesageItem, messagePayload, msg_id);
                         break;
                     default:
-                        tree.Add(aux, BtsDefaultPayload.GetValue(buffer, offset + payload_offset, u16PayloadLength));
+                        tree.Add(messagePayload, BtsDefaultPayload.GetValue(buffer, offset + payload_offset, u16PayloadLength));
                         payload_offset += u16PayloadLength;
                         break;
                 }
