@@ -362,9 +362,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     tree.Add(ti, DhcpOptionLength.GetValue(buffer, voff + 1));
 
                     // Options without a registered decoder show their data as raw bytes.
-                    var p = ProtocolDecodersResolver.GetDecoder("dhcp.option", code) as AbstractDhcpOption;
+                    var optionDecoder = ProtocolDecodersResolver.GetDecoder("dhcp.option", code) as AbstractDhcpOption;
 
-                    if (p == null)
+                    if (optionDecoder == null)
                     {
                         tree.Add(ti, DhcpOptionValue.GetValue(buffer, voff + 2, olen));
                     }
@@ -382,7 +382,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                             DhcpNode = parent
                         };
 
-                        p.DecodeLayer(tree, buffer, voff + 2, olen, ti, data);
+                        optionDecoder.DecodeLayer(tree, buffer, voff + 2, olen, ti, data);
                     }
                     break;
                 }

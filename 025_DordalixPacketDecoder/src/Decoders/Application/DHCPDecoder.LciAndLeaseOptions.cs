@@ -665,9 +665,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 if (lengthInt - offset < 8)
                     throw new MalformedPacketException(this.Name, "Length is invalid");
 
-                string tmp = PacketDecodersUtils.getString(buffer, offset, 8);
+                string capability = PacketDecodersUtils.getString(buffer, offset, 8);
 
-                if (tmp.Equals(PACKETCABLE_MTA_CAP10) || tmp.Equals(PACKETCABLE_MTA_CAP15) || tmp.Equals(PACKETCABLE_MTA_CAP20))
+                if (capability.Equals(PACKETCABLE_MTA_CAP10) || capability.Equals(PACKETCABLE_MTA_CAP15) || capability.Equals(PACKETCABLE_MTA_CAP20))
                 {
                     DecodePacketCableMtaCap(tree, buffer, offset, size, parent);
                     // When accepted, the whole size passed in is consumed, which ends the caller's

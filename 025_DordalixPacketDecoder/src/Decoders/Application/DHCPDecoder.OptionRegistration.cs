@@ -597,14 +597,14 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         var server_host = DhcpServerHostname.GetValue(buffer, data.OriginalOffset + 44, 64);
                         tree.Add(parent, server_host);
                         byte lastOption = 0;
-                        int q = data.OriginalOffset + 44;
-                        int max = q + 64;
+                        int optionOffset = data.OriginalOffset + 44;
+                        int max = optionOffset + 64;
                         bool end_tag = false;
                         // Each call returns the bytes consumed and sets end_tag on the end option,
                         // which stops the loop before the 64-byte limit.
-                        while (q < max && !end_tag)
+                        while (optionOffset < max && !end_tag)
                         {
-                            q += DhcpOptionDecode(buffer, tree, server_host, data.OriginalOffset, q, max, false, ref end_tag, ref data.DhcpType, ref data.VendorClassId, ref lastOption);
+                            optionOffset += DhcpOptionDecode(buffer, tree, server_host, data.OriginalOffset, optionOffset, max, false, ref end_tag, ref data.DhcpType, ref data.VendorClassId, ref lastOption);
                         }
                     }
                     // Bit 1 marks the file area; both bits may be set, and sname is always parsed
@@ -615,12 +615,12 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                         var filename = DhcpFileNameOption.GetValue(buffer, data.OriginalOffset + FILE_NAME_OFFSET, FILE_NAME_LEN);
                         tree.Add(parent, filename);
                         byte lastOption = 0;
-                        int q = data.OriginalOffset + FILE_NAME_OFFSET;
-                        int max = q + FILE_NAME_LEN;
+                        int optionOffset = data.OriginalOffset + FILE_NAME_OFFSET;
+                        int max = optionOffset + FILE_NAME_LEN;
                         bool end_tag = false;
-                        while (q < max && !end_tag)
+                        while (optionOffset < max && !end_tag)
                         {
-                            q += DhcpOptionDecode(buffer, tree, filename, data.OriginalOffset, q, max, false, ref end_tag, ref data.DhcpType, ref data.VendorClassId, ref lastOption);
+                            optionOffset += DhcpOptionDecode(buffer, tree, filename, data.OriginalOffset, optionOffset, max, false, ref end_tag, ref data.DhcpType, ref data.VendorClassId, ref lastOption);
                         }
                     }
                     data.Overload = 0;
