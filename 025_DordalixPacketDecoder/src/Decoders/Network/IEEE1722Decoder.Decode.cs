@@ -37,8 +37,8 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             tree.Add(avb, Cd.GetValue(buffer, initOffset));
 
             tree.Add(avb, Subtype.GetValue(buffer, initOffset));
-            var t = buffer[initOffset];
-            if (t == 111)
+            var subtype = buffer[initOffset];
+            if (subtype == 111)
             {
                 GetId(tree, buffer, parent, initOffset, 8, treeInfo);
             }
@@ -54,7 +54,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
             tree.Add(avb, VersionField.GetValue(buffer, initOffset));
 
             var newOffset = initOffset;
-            switch (t)
+            switch (subtype)
             {
                 case 4: // CRF
                     newOffset = DecodeCrfSubtype(tree, buffer, offset, size - 1, initOffset, avb);
@@ -97,7 +97,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network
                     newOffset = DecodeEECFSubtype(tree, buffer, initOffset, size - 1, avb);
                     break;
                 default:
-                    newOffset = initOffset + (ProtocolDecodersResolver.GetDecoder("ieee1722.subtype", t)?.DecodeLayer(tree, buffer, initOffset, size - 1, avb) ?? 1);
+                    newOffset = initOffset + (ProtocolDecodersResolver.GetDecoder("ieee1722.subtype", subtype)?.DecodeLayer(tree, buffer, initOffset, size - 1, avb) ?? 1);
                     break;
             }
             avb.Length = newOffset - offset;

@@ -190,10 +190,10 @@ namespace Dordalix.PacketDecoder.Decoders.Network
 				tree.Add(currentRoot, qi1.GetValue(buffer, currentOffset));
 				tree.Add(currentRoot, sid.GetValue(buffer, currentOffset));
 				// Here a value of 63 in the low 6 bits selects the AVTP network text.
-				string temp = (getUInt8(buffer, currentOffset) & 0b00111111) == 63
+				string sourceDescription = (getUInt8(buffer, currentOffset) & 0b00111111) == 63
 					? "Originating source is on AVTP network"
 					: "Originating Source ID from an IEEE 1394 serial bus";
-				appendDescription(tcodeField, temp);
+				appendDescription(tcodeField, sourceDescription);
 
 				currentOffset += 1;
 				tree.Add(currentRoot, dbs.GetValue(buffer, currentOffset));
