@@ -20,8 +20,8 @@ public class TimeStampField : Field, IGenericField
         DateTime unixDate = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
         // The unbox cast requires a boxed ulong; any other numeric type throws an
         // InvalidCastException.
-        ulong value1 = (ulong)value;
-        unixDate = unixDate.AddSeconds(value1);
+        ulong seconds = (ulong)value;
+        unixDate = unixDate.AddSeconds(seconds);
         return unixDate.ToString("yyyy-MM-dd H:mm:ss.ffffffzzz");
     }
 
