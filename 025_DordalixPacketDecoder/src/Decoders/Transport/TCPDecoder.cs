@@ -581,8 +581,7 @@ FlagsReset, FlagsSync, FlagsFin});
             if (handler == null && otherPort != 0)
                 handler = ProtocolDecodersResolver.GetDecoder("tcp.port", otherPort);
 
-            var nextPlotocolLength = handler?.DecodeLayer(tree, buffer, nextOffset, nextLen, parent) ?? 0;
-            return nextPlotocolLength;
+            return handler?.DecodeLayer(tree, buffer, nextOffset, nextLen, parent) ?? 0;
         }
 
         public static void AddDataFromDb(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, FieldValue parent)
