@@ -56,7 +56,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
 
         private int DecodeLin(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, int payload_offset, FieldValue parent, FieldValue msg, FieldValue payload, byte msg_id)
         {
-            tree.Add(msg, BtsLinMsgId.GetValue(buffer, offset + 9));
+            tree.Add(msg, BtsLinMsgId.GetValue(buffer, offset + BTS_MESSAGE_ID_OFFSET));
             tree.Add(payload, BtsLinPort.GetValue(buffer, offset + payload_offset));
             ++payload_offset;
 
@@ -94,7 +94,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
                     tree.Add(phy_response, BtsLinStateChecksumError.GetValue(buffer, phy_response.Offset));
                     tree.Add(phy_response, BtsLinStateTxCollisionError.GetValue(buffer, phy_response.Offset));
 
-                    tree.Add(payload, BtsLinCrc.GetValue(buffer, (int)(offset + payload_offset)));
+                    tree.Add(payload, BtsLinCrc.GetValue(buffer, offset + payload_offset));
                     ++payload_offset;
                 }
                 if ((msg_id == (byte)MsgIdLinEnum.LIN_RX_EVENT) || (msg_id == (byte)MsgIdLinEnum.LIN_RX_SLEEP))
@@ -104,7 +104,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
                     tree.Add(phy_response, BtsLinStateChecksumError.GetValue(buffer, phy_response.Offset));
                     tree.Add(phy_response, BtsLinStateRxCollisionError.GetValue(buffer, phy_response.Offset));
                     tree.Add(phy_response, BtsLinStateRxParityError.GetValue(buffer, phy_response.Offset));
-                    tree.Add(payload, BtsLinCrc.GetValue(buffer, (int)(offset + payload_offset)));
+                    tree.Add(payload, BtsLinCrc.GetValue(buffer, offset + payload_offset));
                     ++payload_offset;
                 }
             }
@@ -114,19 +114,19 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
 
         private static int AppendRegularLinNodes(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, int payload_offset, FieldValue payload, bool padded_payload, out FieldValue lin_state)
         {
-            int value_offset = (int)(offset + payload_offset);
+            int value_offset = offset + payload_offset;
             lin_state = BtsLinState.GetValue(buffer, value_offset);
             tree.Add(payload, lin_state);
             ++payload_offset;
 
-            tree.Add(payload, BtsLinId.GetValue(buffer, (int)(offset + payload_offset)));
+            tree.Add(payload, BtsLinId.GetValue(buffer, offset + payload_offset));
             ++payload_offset;
 
-            tree.Add(payload, BtsLinLength.GetValue(buffer, (int)(offset + payload_offset)));
-            var u8LinPayloadLen = buffer[(int)(offset + payload_offset)];
+            tree.Add(payload, BtsLinLength.GetValue(buffer, offset + payload_offset));
+            var u8LinPayloadLen = buffer[offset + payload_offset];
             ++payload_offset;
 
-            tree.Add(payload, BtsLinPayload.GetValue(buffer, (int)(offset + payload_offset), (int)u8LinPayloadLen));
+            tree.Add(payload, BtsLinPayload.GetValue(buffer, offset + payload_offset, (int)u8LinPayloadLen));
             payload_offset += padded_payload ? 8 : u8LinPayloadLen;
             return payload_offset;
         }
@@ -138,9 +138,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
             if ((msg_id < MSG_ID_EVENT) && (msg_id != (byte)MsgIdLinEnum.LIN_DISTURBANCE_REQUEST))
             {
 
-                var u32frameID = buffer[(int)(offset + 15)];
+                var u32frameID = buffer[offset + 15];
                 treeInfo.Id = SpecialFields.Id.GetValue(offset + 15, 1, u32frameID);
-                var u8linPayloadLen = buffer[(int)(offset + 16)];
+                var u8linPayloadLen = buffer[offset + 16];
                 treeInfo.Length = SpecialFields.Length.GetValue(offset + 16, 1, u8linPayloadLen);
                 treeInfo.Payload = ((ProtoField)SpecialFields.Payload).GetValue(buffer, offset + 17, (int)u8linPayloadLen);
                 if (u8linPayloadLen > 0)
@@ -154,9 +154,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
                     (msg_id == (byte)MsgIdLinEnum.LIN_RX_EVENT) ||
                     (msg_id == (byte)MsgIdLinEnum.LIN_RX_SLEEP))
                 {
-                    var u32frameID = buffer[(int)(offset + 22)];
+                    var u32frameID = buffer[offset + 22];
                     treeInfo.Id = SpecialFields.Id.GetValue(offset + 22, 1, u32frameID);
-                    var u8linPayloadLen = buffer[(int)(offset + 23)];
+                    var u8linPayloadLen = buffer[offset + 23];
                     treeInfo.Length = SpecialFields.Length.GetValue(offset + 23, 1, u8linPayloadLen);
                     treeInfo.Payload = ((ProtoField)SpecialFields.Payload).GetValue(buffer, offset + 24, (int)u8linPayloadLen);
                     if (u8linPayloadLen > 0)

@@ -141,7 +141,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.BtsEvo
         private int DecodeCan(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, int payload_offset, FieldValue parent, FieldValue msg, FieldValue payload, byte msg_id)
         {
 
-            tree.Add(msg, BtsCanMsgId.GetValue(buffer, offset + 9));
+            tree.Add(msg, BtsCanMsgId.GetValue(buffer, offset + BTS_MESSAGE_ID_OFFSET));
             tree.Add(payload, BtsCanPort.GetValue(buffer, offset + payload_offset));
             ++payload_offset;
 
