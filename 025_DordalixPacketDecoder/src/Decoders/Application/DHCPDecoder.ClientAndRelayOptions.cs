@@ -128,7 +128,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     else
                     {
                         tree.Add(fieldValue, DHCPDecoder.DhcpOption77UserClassLength.GetValue(buffer, offset));
-                        byte classLength = (byte)PacketDecodersUtils.getUInt8(buffer, offset);
+                        byte classLength = PacketDecodersUtils.getUInt8(buffer, offset);
                         // An entry whose length runs past the end stops the loop. Its node keeps
                         // the initial one-byte length, so only the length byte is highlighted.
                         if (offset + 1 + (int)classLength > end)
@@ -157,7 +157,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 }
                 tree.Add(parent, DHCPDecoder.DhcpOptionSlpDirectoryAgentValue.GetValue(buffer, offset));
 
-                byte mandatory = (byte)PacketDecodersUtils.getUInt8(buffer, offset);
+                byte mandatory = PacketDecodersUtils.getUInt8(buffer, offset);
                 offset++;
                 // When the first byte equals this value, one extra byte follows it and is skipped
                 // before the address list begins.
@@ -210,7 +210,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     return;
                 }
                 FieldValue fieldValue = DHCPDecoder.DhcpFqdnFlags.GetValue(buffer, offset);
-                byte flags = (byte)PacketDecodersUtils.getUInt8(buffer, offset);
+                byte flags = PacketDecodersUtils.getUInt8(buffer, offset);
                 tree.Add(parent, fieldValue);
                 tree.Add(fieldValue, DHCPDecoder.DhcpFqdnMbz.GetValue(buffer, offset));
                 tree.Add(fieldValue, DHCPDecoder.DhcpFqdnN.GetValue(buffer, offset));
@@ -291,7 +291,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     new DhcpOptRelayAgentInfo.Option82Info(152, new OptionInfo("Server ID Override (Cisco proprietary)", FieldType.ipv4, DHCPDecoder.DhcpOption82ServerIdOverrideCisco))
                 };
 
-                byte subopt = (byte)PacketDecodersUtils.getUInt8(buffer, offset);
+                byte subopt = PacketDecodersUtils.getUInt8(buffer, offset);
 
                 int sub_offset = offset + 1;
                 // A lone type byte at the end of the option has no length byte, so decoding stops
@@ -300,7 +300,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 {
                     return lastOffset;
                 }
-                byte length = (byte)PacketDecodersUtils.getUInt8(buffer, sub_offset);
+                byte length = PacketDecodersUtils.getUInt8(buffer, sub_offset);
                 string descriptionString = FormatterUtils.ToDescriptionString((Option82SuboptionVals)subopt, tree.Configuration, "Unknown");
                 FieldValue fieldValue = DHCPDecoder.DhcpOption82Suboption.GetValue(buffer, offset, (int)(length + 2), descriptionString, (object str) => string.Format("({0}) {1}", subopt, str));
                 tree.Add(parent, fieldValue);
@@ -334,11 +334,11 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                                     {
                                         break;
                                     }
-                                    uint enterprise = (uint)PacketDecodersUtils.getUInt32(buffer, sub_offset);
+                                    uint enterprise = PacketDecodersUtils.getUInt32(buffer, sub_offset);
                                     tree.Add(fieldValue, DHCPDecoder.DhcpOption82ViEnterprise.GetValue(buffer, sub_offset));
                                     sub_offset += 4;
                                     tree.Add(fieldValue, DHCPDecoder.DhcpOption82ViDataLength.GetValue(buffer, sub_offset));
-                                    byte dataLength = (byte)PacketDecodersUtils.getUInt8(buffer, sub_offset);
+                                    byte dataLength = PacketDecodersUtils.getUInt8(buffer, sub_offset);
                                     sub_offset++;
                                     // A declared data length that runs past the suboption ends the
                                     // vendor loop. The enterprise and length nodes already added
@@ -357,10 +357,10 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                                         {
                                             break;
                                         }
-                                        byte clOption = (byte)PacketDecodersUtils.getUInt8(buffer, sub_offset);
+                                        byte clOption = PacketDecodersUtils.getUInt8(buffer, sub_offset);
                                         tree.Add(fieldValue, DHCPDecoder.DhcpOption82ViClOption.GetValue(buffer, sub_offset));
                                         sub_offset++;
-                                        byte clLength = (byte)PacketDecodersUtils.getUInt8(buffer, sub_offset);
+                                        byte clLength = PacketDecodersUtils.getUInt8(buffer, sub_offset);
                                         tree.Add(fieldValue, DHCPDecoder.DhcpOption82ViClLength.GetValue(buffer, sub_offset));
                                         sub_offset++;
                                         if (sub_offset + (int)clLength > end)
@@ -372,9 +372,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                                         // a whole, using its own length.
                                         if (clOption == 1 && clLength == 4)
                                         {
-                                            byte tag = (byte)PacketDecodersUtils.getUInt8(buffer, sub_offset);
+                                            byte tag = PacketDecodersUtils.getUInt8(buffer, sub_offset);
                                             tree.Add(fieldValue, DHCPDecoder.DhcpOption82ViClTag.GetValue(buffer, sub_offset));
-                                            byte tagLength = (byte)PacketDecodersUtils.getUInt8(buffer, sub_offset + 1);
+                                            byte tagLength = PacketDecodersUtils.getUInt8(buffer, sub_offset + 1);
                                             tree.Add(fieldValue, DHCPDecoder.DhcpOption82ViClTagLength.GetValue(buffer, sub_offset));
                                             sub_offset += 2;
                                             // Tag 1 is shown as a two-byte major.minor pair, such
@@ -496,7 +496,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 tree.Add(ddAccess, DHCPDecoder.DhcpOptionIsnsDiscoveryDomainAccessIfcpInitiatorPort.GetValue(buffer, offset));
                 tree.Add(ddAccess, DHCPDecoder.DhcpOptionIsnsDiscoveryDomainAccessReserved.GetValue(buffer, offset));
                 offset += 2;
-                ushort adminFlags = (ushort)PacketDecodersUtils.getUInt16(buffer, offset);
+                ushort adminFlags = PacketDecodersUtils.getUInt16(buffer, offset);
 
                 // With both the enabled bit 0x1 and the heartbeat bit 0x2 set, a heartbeat
                 // originator address is present. This adds four bytes, so a larger minimum length
@@ -592,9 +592,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                     return;
                 }
                 tree.Add(parent, DHCPDecoder.DhcpOptionDhcpAuthenticationProtocol.GetValue(buffer, offset));
-                byte protocol = (byte)PacketDecodersUtils.getUInt8(buffer, offset);
+                byte protocol = PacketDecodersUtils.getUInt8(buffer, offset);
                 offset++;
-                byte algorithm = (byte)PacketDecodersUtils.getUInt8(buffer, offset);
+                byte algorithm = PacketDecodersUtils.getUInt8(buffer, offset);
                 if (protocol == 1)
                 {
                     tree.Add(parent, DHCPDecoder.DhcpOptionDhcpAuthenticationAlgDelay.GetValue(buffer, offset));
@@ -605,7 +605,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 }
                 offset++;
                 tree.Add(parent, DHCPDecoder.DhcpOptionDhcpAuthenticationRdm.GetValue(buffer, offset));
-                byte rdm = (byte)PacketDecodersUtils.getUInt8(buffer, offset);
+                byte rdm = PacketDecodersUtils.getUInt8(buffer, offset);
                 offset++;
                 // The eight bytes at this offset are labelled by RDM. A value of 0 shows them as a
                 // delay-detection value, and any other value shows them as a raw replay value.
@@ -670,7 +670,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
             /// </summary>
             public override void DecodeLayer(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, int size, FieldValue parent, optionData data)
             {
-                byte interfaceType = (byte)PacketDecodersUtils.getUInt8(buffer, offset);
+                byte interfaceType = PacketDecodersUtils.getUInt8(buffer, offset);
                 offset++;
                 if (interfaceType == 1)
                 {
