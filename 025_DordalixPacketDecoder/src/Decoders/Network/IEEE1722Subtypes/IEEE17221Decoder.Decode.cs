@@ -671,7 +671,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                         tree.Add(parent, AecpDescriptorType.GetValue(buffer, currentOffset));
                         // The descriptor type is kept because it chooses both which valid-flag
                         // bits and which counter fields are decoded below.
-                        UInt16 descriptor_type = (UInt16)PacketDecodersUtils.getUInt16(buffer, currentOffset);
+                        UInt16 descriptor_type = PacketDecodersUtils.getUInt16(buffer, currentOffset);
                         currentOffset += 2;
                         // descriptor_index
                         tree.Add(parent, AecpDescriptorInde.GetValue(buffer, currentOffset));
