@@ -701,17 +701,17 @@ namespace Dordalix.PacketDecoder.Decoders.Application
         /// </summary>
         private static void getOpt60tlv(ReadOnlySpan<byte> buffer, int off, out byte tlvType, out byte tlvLen, out byte[] val)
         {
-            string s = PacketDecodersUtils.getString(buffer, off, 2);
-            tlvType = byte.Parse(s, NumberStyles.HexNumber);
+            string hexText = PacketDecodersUtils.getString(buffer, off, 2);
+            tlvType = byte.Parse(hexText, NumberStyles.HexNumber);
 
-            s = PacketDecodersUtils.getString(buffer, off + 2, 2);
-            tlvLen = byte.Parse(s, NumberStyles.HexNumber);
+            hexText = PacketDecodersUtils.getString(buffer, off + 2, 2);
+            tlvLen = byte.Parse(hexText, NumberStyles.HexNumber);
 
             val = new byte[tlvLen];
             for (int i = 0; i < tlvLen; i++)
             {
-                s = PacketDecodersUtils.getString(buffer, off + 4 + (i * 2), 2);
-                val[i] = byte.Parse(s, NumberStyles.HexNumber);
+                hexText = PacketDecodersUtils.getString(buffer, off + 4 + (i * 2), 2);
+                val[i] = byte.Parse(hexText, NumberStyles.HexNumber);
             }
         }
 

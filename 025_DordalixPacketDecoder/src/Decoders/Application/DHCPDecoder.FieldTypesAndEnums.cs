@@ -911,9 +911,9 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 {
                     // A zero return means DhcpHandleBasicTypes added nothing for this kind, so the
                     // switch below must supply the value row.
-                    int n = DhcpHandleBasicTypes(buffer, tree, tr111_sub_tree, vendor_tr111_opt_vals[subopt].FType, optoff, suboptlen, vendor_tr111_opt_vals[subopt].OptionField, hfStore);
+                    int handled = DhcpHandleBasicTypes(buffer, tree, tr111_sub_tree, vendor_tr111_opt_vals[subopt].FType, optoff, suboptlen, vendor_tr111_opt_vals[subopt].OptionField, hfStore);
 
-                    if (n == 0)
+                    if (handled == 0)
                     {
                         switch (vendor_tr111_opt_vals[subopt].FType)
                         {
