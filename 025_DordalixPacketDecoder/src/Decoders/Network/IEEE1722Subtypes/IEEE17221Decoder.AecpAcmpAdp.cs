@@ -48,9 +48,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                         // The offset advances by the decoded field's own Length, so the element
                         // width comes from the field chosen for the type and is never hardcoded
                         // here.
-                        FieldValue v = ctrlField.GetValue(buffer, newOffset);
-                        tree.Add(ctrlVal, v);
-                        newOffset = newOffset + v.Length;
+                        FieldValue valueItem = ctrlField.GetValue(buffer, newOffset);
+                        tree.Add(ctrlVal, valueItem);
+                        newOffset = newOffset + valueItem.Length;
                     }
                     tree.Add(ctrlVal, AemUnit.GetValue(buffer, newOffset));
                     newOffset = newOffset + 2;
@@ -64,9 +64,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                 // whole block. With Int32 values and numCtrolVals = 4, that is 6*4+2 = 26 bytes.
                 for (int i = 0; i < numCtrolVals + 2; i++)
                 {
-                    FieldValue v = ctrlField.GetValue(buffer, newOffset);
-                    tree.Add(ctrlVal, v);
-                    newOffset = newOffset + v.Length;
+                    FieldValue valueItem = ctrlField.GetValue(buffer, newOffset);
+                    tree.Add(ctrlVal, valueItem);
+                    newOffset = newOffset + valueItem.Length;
                 }
                 tree.Add(ctrlVal, AemUnit.GetValue(buffer, newOffset));
                 newOffset = newOffset + 2;
