@@ -39,12 +39,11 @@ public class DatabaseExtractor
             Directory.CreateDirectory(destinationFolder);
             foreach (var db in databases)
             {
-                byte[] bytes = db.Content;
                 // Only the file name of the stored Path is kept, so every file lands directly in
                 // destinationFolder and rows sharing a file name overwrite each other.
                 var file = System.IO.Path.GetFileName(db.Path);
                 var targetFile = System.IO.Path.Combine(destinationFolder, file);
-                WriteFileContent(bytes, targetFile);
+                WriteFileContent(db.Content, targetFile);
                 result.Add(targetFile);
             }
         }
