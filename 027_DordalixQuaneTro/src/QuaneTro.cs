@@ -31,9 +31,7 @@ namespace Dordalix.QuaneTro
         /// </summary>
         public static Adapters DetectAdapters(string args = "all")
         {
-            var detected = JsonConvert.DeserializeObject<AdaptersList>(Discover(args: args)).adapters;
-
-            return detected;
+            return JsonConvert.DeserializeObject<AdaptersList>(Discover(args: args)).adapters;
         }
 
         /// <summary>
