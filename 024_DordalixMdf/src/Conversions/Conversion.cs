@@ -74,15 +74,15 @@ namespace Dordalix.Mdf.Conversions
     public override object ConvertValue(object value)
     {
       var dbl = Convert.ToDouble(value);
-      var vs = P[0] * Math.Pow(dbl, 2);
-      var vb = P[1] * dbl;
-      var v3 = P[2];
-      var v = P[3] * Math.Pow(dbl, 2);
-      var v1 = P[4] * dbl;
-      var v2 = P[5];
-      var am = vs + vb + v3;
-      var bm = v + v1 + v2;
-      return am / bm;
+      var numeratorSquare = P[0] * Math.Pow(dbl, 2);
+      var numeratorLinear = P[1] * dbl;
+      var numeratorConstant = P[2];
+      var denominatorSquare = P[3] * Math.Pow(dbl, 2);
+      var denominatorLinear = P[4] * dbl;
+      var denominatorConstant = P[5];
+      var numerator = numeratorSquare + numeratorLinear + numeratorConstant;
+      var denominator = denominatorSquare + denominatorLinear + denominatorConstant;
+      return numerator / denominator;
 
     }
   }
