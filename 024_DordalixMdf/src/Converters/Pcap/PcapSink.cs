@@ -139,7 +139,7 @@ namespace Dordalix.Mdf.Converters.Pcap
       data.CopyTo(message, 5);
       var plp = new PlpMessage(record, fields)
       {
-        MsgType = (ushort)messageType,
+        MsgType = messageType,
         Msg = message
       };
       plp.Flags |= flags;
@@ -425,7 +425,7 @@ namespace Dordalix.Mdf.Converters.Pcap
       ushort check0 = 0;
 
       NetConverter.GetBytes((ushort)flowId).CopyTo(fields, 0);
-      NetConverter.GetBytes((ushort)counter).CopyTo(fields, 2);
+      NetConverter.GetBytes(counter).CopyTo(fields, 2);
       fields[4] = version;
       fields[5] = protocol;
       NetConverter.GetBytes(message.MsgType).CopyTo(fields, 6);
