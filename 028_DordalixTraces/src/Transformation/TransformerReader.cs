@@ -56,8 +56,8 @@ namespace Dordalix.Traces.Transformation
                     return null;
                 }
 
-                IEnumerable<ITraceRecord> se = Transformer.GetNextRecords(record);
-                CurrentRecords = se.GetEnumerator();
+                IEnumerable<ITraceRecord> records = Transformer.GetNextRecords(record);
+                CurrentRecords = records.GetEnumerator();
                 CurrentBookmark = recordBookmark;
                 bookmark = new IteratorRecordBookmark(CurrentBookmark, Iterator);
             }
