@@ -38,9 +38,9 @@ namespace Dordalix.Traces.Transformation
                     int blocksize = NetConverter.ToUInt16(record.Data, offset + 4 + 8) + 16; // Len + header
                     // The top two bits are flags; the rest counts nanoseconds.
                     var timestamp = (NetConverter.ToUInt64(record.Data, offset + 4) & 0x3FFFFFFFFFFFFFFF) * 0.000000001M; // timestamp
-                    var identical = (decimal)NetConverter.ToUInt32(record.Data, offset); // identical
+                    var interfaceId = NetConverter.ToUInt32(record.Data, offset); // interface id
                     // A zero id with a zero timestamp marks padding after the last message.
-                    if (timestamp == 0 && identical == 0)
+                    if (timestamp == 0 && interfaceId == 0)
                         break;
                     last_timestamp = timestamp;
 
