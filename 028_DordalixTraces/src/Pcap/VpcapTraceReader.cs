@@ -54,20 +54,20 @@ namespace Dordalix.Traces.Pcap
                 if (messageClass == 1)
                 {
                     var isExtendedRecord = (data[headerLength + 1] & 1) == 1;
-                    int x = data[headerLength] & 31;
+                    int identifier = data[headerLength] & 31;
 
-                    x = (x << 6) + (data[headerLength + 1] >> 2);
-                    uint canId = (uint) x;
+                    identifier = (identifier << 6) + (data[headerLength + 1] >> 2);
+                    uint canId = (uint) identifier;
 
                     var canRecordPrefixIndex = standardCanRecordPrefixLength;
 
                     if (isExtendedRecord)
                     {
-                        x = (x << 3) + (data[headerLength + 2] & 0x7);
-                        x = (x << 8) + data[headerLength + 3];
-                        x = (x << 7) + (data[headerLength + 4] >> 1);
+                        identifier = (identifier << 3) + (data[headerLength + 2] & 0x7);
+                        identifier = (identifier << 8) + data[headerLength + 3];
+                        identifier = (identifier << 7) + (data[headerLength + 4] >> 1);
                         canRecordPrefixIndex = extendedCanRecordPrefixLength;
-                        canId = (uint)(x | 0x80000000);
+                        canId = (uint)(identifier | 0x80000000);
                     }
 
                     var dataLength = data[headerLength + canRecordPrefixIndex] & 0xF;
