@@ -23,8 +23,8 @@ namespace Dordalix.Traces.Ascii
         private decimal? LogTimestamp;
         public AscTraceWriter(Stream fileStream)
         {
-            int bufferMegabytes = 8 * 1024 * 1024; //8 MB
-            var tempAscFile = new FileStream(Path.GetTempFileName(), FileMode.Create, System.IO.FileAccess.ReadWrite, System.IO.FileShare.Read, bufferMegabytes);
+            int bufferSize = 8 * 1024 * 1024; //8 MB
+            var tempAscFile = new FileStream(Path.GetTempFileName(), FileMode.Create, System.IO.FileAccess.ReadWrite, System.IO.FileShare.Read, bufferSize);
 
             Writer = new StreamWriter(fileStream);
             TempWriter = new StreamWriter(tempAscFile);
