@@ -74,7 +74,7 @@ namespace Dordalix.Traces
             var result = new byte[size + 8];
 
             // 60 and 61 are diagnostic
-            var checksumType = (ChecksumType)((message_id == 0x3C || message_id == 0x3D) ? 1 : 2);
+            var checksumType = (message_id == 0x3C || message_id == 0x3D) ? ChecksumType.Classic : ChecksumType.Enhanced;
 
             result[0] = 1;
             // High nibble holds the length and the low two bits the checksum type; for example
