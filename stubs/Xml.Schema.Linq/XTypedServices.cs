@@ -60,22 +60,21 @@ namespace Xml.Schema.Linq
         /// <summary>The typed object bound to an element: the one already bound, else a new one (of the xsi:type when given).</summary>
         public static T ToXTypedElement<T>(XElement content, ILinqToXsdTypeManager manager) where T : XTypedElement
         {
-            XElement xe = content; ILinqToXsdTypeManager typeManager = manager;
-            if (xe == null) return null;
-            var bound = xe.Annotation<T>();
+            if (content == null) return null;
+            var bound = content.Annotation<T>();
             if (bound != null) return bound;
             Type type = typeof(T);
-            var xsiType = xe.Attribute(XsiType);
-            if (xsiType != null && typeManager?.GlobalTypeDictionary != null)
+            var xsiType = content.Attribute(XsiType);
+            if (xsiType != null && manager?.GlobalTypeDictionary != null)
             {
                 string[] parts = xsiType.Value.Trim().Split(':');
-                var ns = parts.Length == 2 ? xe.GetNamespaceOfPrefix(parts[0]) : xe.GetDefaultNamespace();
-                if (ns != null && typeManager.GlobalTypeDictionary.TryGetValue(ns + parts[parts.Length - 1], out var derived)
+                var ns = parts.Length == 2 ? content.GetNamespaceOfPrefix(parts[0]) : content.GetDefaultNamespace();
+                if (ns != null && manager.GlobalTypeDictionary.TryGetValue(ns + parts[parts.Length - 1], out var derived)
                     && type.IsAssignableFrom(derived))
                     type = derived;
             }
             var typed = (T)Activator.CreateInstance(type, true);
-            typed.Untyped = xe;
+            typed.Untyped = content;
             return typed;
         }
 
