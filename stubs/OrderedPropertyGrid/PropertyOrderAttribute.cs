@@ -1,4 +1,4 @@
-// Working replacement of the OrderedPropertyGrid library (outside code, not in the first commit):
+// Working replacement of the OrderedPropertyGrid library (outside code):
 // the position of a property among the properties PropertySorter hands out.
 using System;
 

@@ -1,4 +1,4 @@
-// Working replacement of the OrderedPropertyGrid library (outside code, not in the first commit):
+// Working replacement of the OrderedPropertyGrid library (outside code):
 // a type converter that returns the properties of an object ordered by PropertyOrderAttribute, then by name.
 using System;
 using System.ComponentModel;
