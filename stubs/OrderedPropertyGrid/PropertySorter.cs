@@ -16,13 +16,13 @@ namespace OrderedPropertyGrid
 
         public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, Attribute[] attributes)
         {
-            PropertyDescriptorCollection pdc = TypeDescriptor.GetProperties(value, attributes);
-            string[] names = pdc.Cast<PropertyDescriptor>()
+            PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(value, attributes);
+            string[] names = properties.Cast<PropertyDescriptor>()
                 .OrderBy(pd => (pd.Attributes[typeof(PropertyOrderAttribute)] as PropertyOrderAttribute)?.Order ?? 0)
                 .ThenBy(pd => pd.Name, StringComparer.Ordinal)
                 .Select(pd => pd.Name)
                 .ToArray();
-            return pdc.Sort(names);
+            return properties.Sort(names);
         }
     }
 }
