@@ -14,16 +14,16 @@ namespace Dordalix.QuaneTro
         public static BtsEvoAdapter[] GetBtsEvoList()
         {
             // Throws if Discover returned non-JSON text.
-            var adapter = JsonConvert.DeserializeObject<AdaptersList>(Discover(args: "btsevo"))
+            var adapters = JsonConvert.DeserializeObject<AdaptersList>(Discover(args: "btsevo"))
                 .adapters.BtsEvoAdapter;
 
             // A missing family in the scanner output deserializes to null.
-            if (adapter == null)
+            if (adapters == null)
             {
                 //returns empty array of null to avoid exception from NULL items reference
                 return new BtsEvoAdapter[0];    
             }
-            return adapter;
+            return adapters;
         }
         /// <summary>
         /// Deserializes the whole adapters object; unlike GetBtsEvoList, families absent from the
