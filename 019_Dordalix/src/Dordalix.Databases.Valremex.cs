@@ -137,23 +137,23 @@ public partial class VALREMEX : XTypedElement, IParser, global::Dordalix.Databas
                 }
             }
 
-            public global::Dordalix.Databases.Can.ISignalCoding coding => dh;
+            public global::Dordalix.Databases.Can.ISignalCoding coding => _coding;
 
             
             /// <summary>
             /// Signal Type
             /// </summary>
-            public string signal_type => di;
+            public string signal_type => _signal_type;
 
-            public string method => dj;
+            public string method => _method;
 
-            public System.Collections.Generic.List<global::Dordalix.Databases.Common.ICompuMethod> compu_methods => dk;
+            public System.Collections.Generic.List<global::Dordalix.Databases.Common.ICompuMethod> compu_methods => _compu_methods;
 
-            public string id_string => dl;
+            public string id_string => _id_string;
 
-            public string signal_type_attribute_name => dm;
+            public string signal_type_attribute_name => _signal_type_attribute_name;
 
-            public List<global::Dordalix.Databases.Common.ISignalActivation> signal_activation_configs => dn;
+            public List<global::Dordalix.Databases.Common.ISignalActivation> signal_activation_configs => _signal_activation_configs;
 
             /// <summary>
             /// Underlying signal instance
@@ -163,7 +163,7 @@ public partial class VALREMEX : XTypedElement, IParser, global::Dordalix.Databas
             /// <summary>
             /// Crc ID of Crc signal
             /// </summary>
-            public ulong crc_id => dq;
+            public ulong crc_id => _crc_id;
 
             /// <summary>
             /// Data type 
@@ -191,7 +191,7 @@ public partial class VALREMEX : XTypedElement, IParser, global::Dordalix.Databas
                 }
             }
 
-            public uint? update_indication_bit_position => dr;
+            public uint? update_indication_bit_position => _update_indication_bit_position;
 
             /// <summary>
             /// Only SIGNED counts as signed. FLOAT and DOUBLE are handled as unsigned integers by

@@ -189,14 +189,14 @@ namespace Dordalix.Databases.Valremex {
                 public Nullable<byte> base_cycle {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.az;
+                        return this._base_cycle;
                     }
                 }
                 
                 public Nullable<byte> cycle_repetition {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.ba;
+                        return this._cycle_repetition;
                     }
                 }
                 
@@ -226,35 +226,35 @@ namespace Dordalix.Databases.Valremex {
                 public Nullable<double> cycle {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bb;
+                        return this._cycle;
                     }
                 }
                 
                 public double debounce_time {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bc;
+                        return this._debounce_time;
                     }
                 }
                 
                 public System.Collections.Generic.IEnumerable<Dordalix.Databases.Can.IIncludedPduType> included_pdus {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bd;
+                        return this._included_pdus;
                     }
                 }
                 
                 public string can_frame_tx_behaviour {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.be;
+                        return this._can_frame_tx_behaviour;
                     }
                 }
                 
                 public string can_frame_rx_behaviour {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bf;
+                        return this._can_frame_rx_behaviour;
                     }
                 }
                 
@@ -268,35 +268,35 @@ namespace Dordalix.Databases.Valremex {
                 public Dordalix.Databases.Can.IChannel channel {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bg;
+                        return this._channel_value;
                     }
                 }
                 
                 public string id_string {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bh;
+                        return this._id_string;
                     }
                 }
                 
                 public Dordalix.Databases.Can.IPduInstance[] pdu_instances {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bi;
+                        return this._pdu_instances_value;
                     }
                 }
                 
                 public Dordalix.Databases.Can.FrameType frame_type {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bj;
+                        return this._frame_type_value;
                     }
                 }
                 
                 public System.Collections.Generic.List<Dordalix.Databases.Common.ISignalActivation> signal_activation_configs {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bk;
+                        return this._signal_activation_configs;
                     }
                 }
                 
@@ -321,42 +321,42 @@ namespace Dordalix.Databases.Valremex {
                 public Dordalix.Databases.Can.IPduTiming timing {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bl;
+                        return this._timing;
                     }
                 }
                 
                 public Nullable<decimal> protocol_version {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bm;
+                        return this._protocol_version;
                     }
                 }
                 
                 public Dordalix.Databases.Common.ICluster cluster {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bn;
+                        return this._cluster_value;
                     }
                 }
                 
                 public Dordalix.Databases.Ethernet.INetworkConfiguration src {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bo;
+                        return this._src;
                     }
                 }
                 
                 public Dordalix.Databases.Ethernet.INetworkConfiguration dst {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bp;
+                        return this._dst;
                     }
                 }
                 
                 public Dordalix.Databases.Can.IPduTriggering pdu_triggering {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bq;
+                        return this._pdu_triggering_value;
                     }
                 }
                 
@@ -373,22 +373,22 @@ namespace Dordalix.Databases.Valremex {
                 public Nullable<double> pdu_collection_pdu_timeout {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.br;
+                        return this._pdu_collection_pdu_timeout;
                     }
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     set {
-                        this.br = value;
+                        this._pdu_collection_pdu_timeout = value;
                     }
                 }
                 
                 public string pdu_collection_trigger {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        return this.bs;
+                        return this._pdu_collection_trigger;
                     }
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     set {
-                        this.bs = value;
+                        this._pdu_collection_trigger = value;
                     }
                 }
                 

@@ -93,19 +93,19 @@ namespace Dordalix.Databases.Valremex
                     /// Plain pass-through to a backing field; nothing is read from the XML element
                     /// here.
                     /// </summary>
-                    public IEnumerable<Can.IConnector> connectors { get { return x; } set { x = value; } }
+                    public IEnumerable<Can.IConnector> connectors { get { return _connectors_value; } set { _connectors_value = value; } }
 
-                    public IEnumerable<Ethernet.IController> controllers { get { return y; } set { y = value; } }
+                    public IEnumerable<Ethernet.IController> controllers { get { return _controllers_value; } set { _controllers_value = value; } }
 
                     /// <summary>
                     /// Set from outside the schema; no value is derived from the XML.
                     /// </summary>
-                    public Common.TpAddress response_address { get { return z; } set { z = value; } }
+                    public Common.TpAddress response_address { get { return _response_address; } set { _response_address = value; } }
 
                     /// <summary>
                     /// Stored as given; a null assignment is kept as null.
                     /// </summary>
-                    public IReadOnlyList<Common.TpAddress> diagnostic_addresses { get { return aa; } set { aa = value; } }
+                    public IReadOnlyList<Common.TpAddress> diagnostic_addresses { get { return _diagnostic_addresses; } set { _diagnostic_addresses = value; } }
 
                     /// <summary>
                     ///Support For explicit conversion from System.Xml.Linq.XElement to class ECULocalType
