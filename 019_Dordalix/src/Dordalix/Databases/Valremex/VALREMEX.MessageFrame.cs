@@ -87,10 +87,9 @@ namespace Dordalix.Databases.Valremex {
                 public System.Collections.Generic.ICollection<Dordalix.Databases.Valremex.ISignalValremex> signals {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        VALREMEX.MESSAGE_LISTLocalType.MESSAGELocalType temp = this;
                         // The array is built on the first read and cached in _signals. Later reads
                         // do not see signals added to the database after that.
-                        ISignalValremex[] result = temp._signals;
+                        ISignalValremex[] result = this._signals;
                         if ((null == result)) {
                             System.Collections.Generic.IEnumerable<ISignalValremex> matching = Enumerable.Where(this.Valremex_db.signals, (signal) => {
                                         return ((signal.sig_link_oid == this.msg_oid));
@@ -112,7 +111,7 @@ namespace Dordalix.Databases.Valremex {
                                 }
                             }
                         }
-                        temp._signals = result;
+                        this._signals = result;
                         // This returns the field just assigned, which is the same array as result.
                         return _signals;
                     }
@@ -207,8 +206,7 @@ namespace Dordalix.Databases.Valremex {
                 public Dordalix.Databases.Can.IE2EInformation e2e {
                     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     get {
-                        VALREMEX.MESSAGE_LISTLocalType.MESSAGELocalType temp = this;
-                        IE2EInformation result = temp._e2e;
+                        IE2EInformation result = this._e2e;
                         if ((null == result)) {
                             // The data ID is msg_id + 63488 (0xF800) as a uint; for example,
                             // msg_id 0x10 gives 0xF810. The addition wraps silently for msg_id
@@ -216,7 +214,7 @@ namespace Dordalix.Databases.Valremex {
                             // is passed as an int.
                             result = new E2EInformationImpl(this.get_profile(), (this.msg_id + 63488u), new byte[0], this.alive_counter_signal, this.crc_signal, null, null, null, new Nullable<int>(((int)(this.length))), 0ul, 0ul, default(Nullable<int>), default(Nullable<int>), default(Nullable<int>), default(Nullable<int>), false, default(Nullable<int>), null);
                         }
-                        temp._e2e = result;
+                        this._e2e = result;
                         // This returns the field just assigned, which is the same object as
                         // result.
                         return _e2e;
