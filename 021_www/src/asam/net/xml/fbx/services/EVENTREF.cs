@@ -53,7 +53,7 @@ namespace www.asam.net.xml.fbx.services
                 // equals event_ref, then cached. A null result is not cached, so a missing target
                 // is searched for again on each call, and every delegating property then
                 // dereferences null.
-                var me = this; return me._events ?? (me._events = Fibex.services.SelectMany(eve => eve.events).FirstOrDefault(eve => ((Dordalix.Databases.Ethernet.Method)eve).id_string == this.event_ref));
+                return this._events ?? (this._events = Fibex.services.SelectMany(eve => eve.events).FirstOrDefault(eve => ((Dordalix.Databases.Ethernet.Method)eve).id_string == this.event_ref));
             }
         }
         public decimal? application_cycle
