@@ -34,13 +34,13 @@ namespace Dordalix.Databases.Fibex.Ethernet
                 if (node == null)
                     return 0;
 
-                string im = node.Value;
-                if (im == null) return 0;
+                string durationText = node.Value;
+                if (durationText == null) return 0;
 
                 // Value is an xs:duration; for example PT0.5S gives 0.5 seconds and PT1M gives 60.
                 // Malformed text throws.
-                var val = System.Xml.XmlConvert.ToTimeSpan(im);
-                return (decimal)val.TotalSeconds;
+                var duration = System.Xml.XmlConvert.ToTimeSpan(durationText);
+                return (decimal)duration.TotalSeconds;
             }
         }
 
@@ -53,13 +53,13 @@ namespace Dordalix.Databases.Fibex.Ethernet
                 if (node == null)
                     return 0;
 
-                string im = node.Value;
-                if (im == null) return 0;
+                string durationText = node.Value;
+                if (durationText == null) return 0;
 
-                var val = System.Xml.XmlConvert.ToTimeSpan(im);
+                var duration = System.Xml.XmlConvert.ToTimeSpan(durationText);
                 // Same duration conversion as the method value, read from ActivationArea instead
                 // of LoadConfigurationArea.
-                return (decimal)val.TotalSeconds;
+                return (decimal)duration.TotalSeconds;
             }
         }
 
@@ -82,12 +82,12 @@ namespace Dordalix.Databases.Fibex.Ethernet
                 var area = element.Element(XName.Get("LoadConfigurationArea"));
                 // BufferRetentionTimes is tried first and TRET only when it gives no value; both
                 // missing reads as 0 seconds.
-                string im = area?.Element(XName.Get("BufferRetentionTimes"))?.Element(XName.Get("TcdMax"))?.Value
+                string durationText = area?.Element(XName.Get("BufferRetentionTimes"))?.Element(XName.Get("TcdMax"))?.Value
                     ?? area?.Element(XName.Get("TRET"))?.Element(XName.Get("TcdMax"))?.Value;
-                if (im == null) return 0;
+                if (durationText == null) return 0;
 
-                var val = System.Xml.XmlConvert.ToTimeSpan(im);
-                return (decimal)val.TotalSeconds;
+                var duration = System.Xml.XmlConvert.ToTimeSpan(durationText);
+                return (decimal)duration.TotalSeconds;
             }
         }
         public decimal buffer_retention_event
@@ -95,12 +95,12 @@ namespace Dordalix.Databases.Fibex.Ethernet
             get
             {
                 var area = element.Element(XName.Get("ActivationArea"));
-                string im = area?.Element(XName.Get("BufferRetentionTimes"))?.Element(XName.Get("TcdMax"))?.Value
+                string durationText = area?.Element(XName.Get("BufferRetentionTimes"))?.Element(XName.Get("TcdMax"))?.Value
                     ?? area?.Element(XName.Get("TRET"))?.Element(XName.Get("TcdMax"))?.Value;
-                if (im == null) return 0;
+                if (durationText == null) return 0;
 
-                var val = System.Xml.XmlConvert.ToTimeSpan(im);
-                return (decimal)val.TotalSeconds;
+                var duration = System.Xml.XmlConvert.ToTimeSpan(durationText);
+                return (decimal)duration.TotalSeconds;
             }
         }
     }

@@ -170,9 +170,9 @@ namespace www.asam.net.xml.fbx
             get
             {
                 // A missing PHYSICAL-TYPE gives null instead of a precision.
-                var t = PHYSICALTYPE;
-                if (t == null) return null;
-                return t.PRECISION;
+                var physicalType = PHYSICALTYPE;
+                if (physicalType == null) return null;
+                return physicalType.PRECISION;
             }
         }
         /// <summary>

@@ -30,12 +30,12 @@ namespace www.asam.net.xml.fbx {
         /// range or its tolerance is absent; a present tolerance gives its minimum in seconds, e.g.
         /// 5 ms becomes 0.005.
         /// </summary>
-        public decimal? min_value { get { var r = this.REPEATINGTIMERANGE; return r?.TOLERANCE == null ? (decimal?)null : (decimal)r.TOLERANCE.MINVALUE.TotalSeconds; } }
+        public decimal? min_value { get { var range = this.REPEATINGTIMERANGE; return range?.TOLERANCE == null ? (decimal?)null : (decimal)range.TOLERANCE.MINVALUE.TotalSeconds; } }
         /// <summary>
         /// Same rule as min_value but for the upper tolerance bound; the two bounds are read
         /// independently, so nothing here checks that min_value is not greater than max_value.
         /// </summary>
-        public decimal? max_value { get { var r = this.REPEATINGTIMERANGE; return r?.TOLERANCE == null ? (decimal?)null : (decimal)r.TOLERANCE.MAXVALUE.TotalSeconds; } }
+        public decimal? max_value { get { var range = this.REPEATINGTIMERANGE; return range?.TOLERANCE == null ? (decimal?)null : (decimal)range.TOLERANCE.MAXVALUE.TotalSeconds; } }
 
         [CompilerGenerated]
         [MethodImpl(MethodImplOptions.NoInlining)]

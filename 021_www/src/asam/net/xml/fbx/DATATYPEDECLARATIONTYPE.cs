@@ -887,8 +887,8 @@ namespace www.asam.net.xml.fbx
                 var arrays = this.arrays;
                 for (var i = 0; i < arrays.Length; i++)
                 {
-                    var asd = arrays[i];
-                    if (asd.is_dynamic)
+                    var array = arrays[i];
+                    if (array.is_dynamic)
                     {
                         sb += "*";
                     }
@@ -897,7 +897,7 @@ namespace www.asam.net.xml.fbx
                         sb += " fixed";
                     }
 
-                    sb = string.Format("{0} [{1}]", sb, asd.minimum_size);
+                    sb = string.Format("{0} [{1}]", sb, array.minimum_size);
                 }
             }
 

@@ -53,7 +53,7 @@ namespace www.asam.net.xml.fbx
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				uint w;
+				uint trailingNumber;
 				// Identifier precedence: IDENTIFIER-VALUE first, then SLOT-ID of the first
 				// absolutely scheduled timing, then the trailing number of ID.
 				if (!_id.HasValue)
@@ -62,8 +62,8 @@ namespace www.asam.net.xml.fbx
 				// Falls back to the text after the last underscore of ID, so an ID ending in "_42"
 				// gives 42; an ID with no underscore is parsed whole, and a non-numeric tail
 				// leaves the value unset.
-				if (!_id.HasValue && uint.TryParse(ID.Split('_').Last(), out w))
-					_id = w;
+				if (!_id.HasValue && uint.TryParse(ID.Split('_').Last(), out trailingNumber))
+					_id = trailingNumber;
 				// A failed lookup is stored as 0, so the getter never returns null, and the
 				// lookups and parse run only on the first call; later changes to IDENTIFIER,
 				// TIMINGS or ID are not seen.

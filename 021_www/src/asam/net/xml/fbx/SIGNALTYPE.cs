@@ -212,8 +212,8 @@ namespace www.asam.net.xml.fbx
                     return (int)_bit_length;
                 }
                 // A signal without a coding reports a length of 0 instead of failing.
-                var b = coding == null ? 0 : coding.bit_length;
-                _bit_length = b;
+                var bitLength = coding == null ? 0 : coding.bit_length;
+                _bit_length = bitLength;
                 return (int)_bit_length;
             }
         }

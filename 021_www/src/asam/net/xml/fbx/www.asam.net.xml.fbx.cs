@@ -181,14 +181,14 @@ namespace www.asam.net.xml.fbx
 				{
 					// Same rule as bit_length. An absent BITPOSITION element yields 0, which is
 					// also a valid position for the first bit.
-					var t = this.BITPOSITION;
-					if (t == null)
+					var bitPosition = this.BITPOSITION;
+					if (bitPosition == null)
 					{
 						return 0u;
 					}
 					else
 					{
-						return t.TypedValue;
+						return bitPosition.TypedValue;
 					}
 				}
 			}

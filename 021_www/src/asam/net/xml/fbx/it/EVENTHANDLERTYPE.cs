@@ -136,17 +136,17 @@ namespace www.asam.net.xml.fbx.it
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var x = MANUFACTUREREXTENSION?.Untyped;
+                var extension = MANUFACTUREREXTENSION?.Untyped;
 
-                if (x != null)
+                if (extension != null)
                 {
-                    int r;
+                    int threshold;
                     // An unreadable or missing threshold is not cached, so it reads as null
                     // rather than 0.
-                    if (int.TryParse(x.Element(nameof(multicast_threshold))?.Value, out r))
+                    if (int.TryParse(extension.Element(nameof(multicast_threshold))?.Value, out threshold))
                     // Only the first parsed value is kept. Later reads parse again but return the
                     // cached number, while a missing extension leaves the result null.
-                        _multicast_threshold = _multicast_threshold ?? r;
+                        _multicast_threshold = _multicast_threshold ?? threshold;
                 }
                 
                 return _multicast_threshold;

@@ -233,10 +233,10 @@ namespace www.asam.net.xml.fbx.services
                 // SomeIpTPSimple.
                 var simple = new global::Dordalix.Databases.CommonClasses.SomeIpTPSimple();
                 //Native transport protocol support
-                var x = this.SEGMENTATIONATTRIBUTES;
-                if (x != null)
-                    if (x.MAXIMUMSEGMENTLENGTH.HasValue)
-                        simple.max_segment_length = x.MAXIMUMSEGMENTLENGTH.Value;
+                var segmentation = this.SEGMENTATIONATTRIBUTES;
+                if (segmentation != null)
+                    if (segmentation.MAXIMUMSEGMENTLENGTH.HasValue)
+                        simple.max_segment_length = segmentation.MAXIMUMSEGMENTLENGTH.Value;
                 return simple;
             }
         }
