@@ -499,9 +499,9 @@ namespace www.asam.net.xml.fbx
                 // A missing length-field size means 0 (no length field) for statically sized
                 // types. For dynamic types it stays null, so callers can tell "not declared" apart
                 // from "none".
-                var v = UTILIZATION?.SERIALIZATIONATTRIBUTES?.LENGTHFIELDSIZE;
-                if (v == null && is_dynamic == false) return 0;
-                return v;
+                var lengthFieldSize = UTILIZATION?.SERIALIZATIONATTRIBUTES?.LENGTHFIELDSIZE;
+                if (lengthFieldSize == null && is_dynamic == false) return 0;
+                return lengthFieldSize;
             }
         }
 
@@ -686,20 +686,20 @@ namespace www.asam.net.xml.fbx
                     for (var i = 0; i < arrays.Length; i++)
                     {
                         var array = arrays[i];
-                        uint? fl;
+                        uint? lengthFieldSize;
                         // Fixed dimensions never carry a length field, so they are set to 0
                         // whatever is declared. Note that the dimension objects themselves are
                         // modified.
                         if (array.is_fixed)
                         {
-                            fl = 0;
+                            lengthFieldSize = 0;
                         }
                         else
                         {
-                            fl = fieldLength;
+                            lengthFieldSize = fieldLength;
                         }
 
-                        array.length_field_size = fl;
+                        array.length_field_size = lengthFieldSize;
                     }
 
                     _arrays = arrays;

@@ -109,12 +109,12 @@ namespace www.asam.net.xml.fbx.it
         {
             get
             {
-                ushort pou;
+                ushort parsedId;
                 // Only plain decimal text parses here. A text such as a hex form fails TryParse,
                 // and the last parsed value is returned instead (0 if none ever parsed). The
                 // element is parsed again on each read and is not cached.
-                if (ushort.TryParse(this.INSTANCEIDENTIFIER, out pou))
-                    _instance_id = pou;
+                if (ushort.TryParse(this.INSTANCEIDENTIFIER, out parsedId))
+                    _instance_id = parsedId;
                 return _instance_id;
             }
         }
