@@ -112,7 +112,7 @@ namespace Dordalix.Databases.Ethtp
 				// and "B" stay as two.
 				this._transmitted_messages = this._transmitted_messages 
 					?? this.Ethtp.messages
-						.Where(msg_id => msg_id.msg_link_oid == ecu_oid)
+						.Where(msg => msg.msg_link_oid == ecu_oid)
 						.GroupBy(msg => new System.Tuple<uint, string>(msg.msg_id, msg.name))
 						.Select(group => group.First())
 						.ToList();

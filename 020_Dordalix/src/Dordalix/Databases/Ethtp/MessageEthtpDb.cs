@@ -80,7 +80,7 @@ namespace Dordalix.Databases.Ethtp
         /// The id list is deferred and rescanned for each ECU. A missing RECEIVERS element makes
         /// the first enumeration throw.
         /// </summary>
-        public IEnumerable<IEcuEthtp> receivers { get { var ids = RECEIVERS.RECEIVER.Select(id => id.link_oid); return Ethtp_db.ecus.Where(ecu => ids.Contains(ecu.ecu_oid)); } }
+        public IEnumerable<IEcuEthtp> receivers { get { var ids = RECEIVERS.RECEIVER.Select(receiver => receiver.link_oid); return Ethtp_db.ecus.Where(ecu => ids.Contains(ecu.ecu_oid)); } }
 
         /// <summary>
         /// This is true only when the element exists and its value equals 1. Any other value, or no
@@ -97,7 +97,7 @@ namespace Dordalix.Databases.Ethtp
         /// A null result is not cached, so a message whose owner is missing repeats the search on
         /// every read.
         /// </summary>
-        public IEcuEthtp ecu { get { _ecu = _ecu ?? Ethtp_db.ecus.FirstOrDefault(ecu_id => ecu_id.ecu_oid == msg_link_oid); return _ecu; } }
+        public IEcuEthtp ecu { get { _ecu = _ecu ?? Ethtp_db.ecus.FirstOrDefault(candidate => candidate.ecu_oid == msg_link_oid); return _ecu; } }
 
 
         #endregion " Implementation of the IMessageEthtpDb Class "

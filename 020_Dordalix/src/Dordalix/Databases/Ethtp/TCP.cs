@@ -44,19 +44,19 @@ namespace Dordalix.Databases.Ethtp
 		{
 			// When MESSAGE_LIST or its MESSAGE children are absent, messages is null and this list
 			// stays null, so the next read filters again.
-			get => _messages_tp ?? (_messages_tp = messages?.Where(type => type.tcp_payload_type == TcpPayloadType.TP ).ToList());
+			get => _messages_tp ?? (_messages_tp = messages?.Where(message => message.tcp_payload_type == TcpPayloadType.TP ).ToList());
 		}
 		public IReadOnlyList<IMessageEthtpDb> messages_diag
 		{
-			get => _messages_diag ?? (_messages_diag = messages?.Where(type => type.tcp_payload_type == TcpPayloadType.DIAG).ToList());
+			get => _messages_diag ?? (_messages_diag = messages?.Where(message => message.tcp_payload_type == TcpPayloadType.DIAG).ToList());
 		}
 		public IReadOnlyList<IMessageEthtpDb> messages_reprog
 		{
-			get => _messages_reprog ?? (_messages_reprog = messages?.Where(type => type.tcp_payload_type == TcpPayloadType.REPROG).ToList());
+			get => _messages_reprog ?? (_messages_reprog = messages?.Where(message => message.tcp_payload_type == TcpPayloadType.REPROG).ToList());
 		}
 		public IReadOnlyList<IMessageEthtpDb> messages_tcp
 		{
-			get => _messages_tcp ?? (_messages_tcp = messages?.Where(type => type.tcp_payload_type == TcpPayloadType.TCP).ToList());
+			get => _messages_tcp ?? (_messages_tcp = messages?.Where(message => message.tcp_payload_type == TcpPayloadType.TCP).ToList());
 		}
 		/// <summary>
 		/// This database type has no clusters, so callers always get null here.
