@@ -526,7 +526,7 @@ public class AVB : global::Xml.Schema.Linq.XTypedElement, global::Dordalix.Datab
                     // The result follows ECU_LIST order, not destination order. A destination
                     // listed twice still yields its ECU once, and destinations with no matching
                     // ECU are dropped silently.
-                    _destination_ecus = _destination_ecus ?? (from d in avb_db.ecus where ids.Contains(d.ecu_oid) select d).ToList();
+                    _destination_ecus = _destination_ecus ?? (from ecu in avb_db.ecus where ids.Contains(ecu.ecu_oid) select ecu).ToList();
                     return _destination_ecus;
                 } 
             }
