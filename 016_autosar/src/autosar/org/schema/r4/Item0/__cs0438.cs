@@ -1,3 +1,0 @@
-namespace autosar.org.schema.r4.Item0
-{
-}
