@@ -130,8 +130,8 @@ namespace ParSir
         {
             // Only the hour, minute and second of the day are shown; whole days are dropped, and
             // usec is printed as milliseconds after the comma.
-            var tmp = (sec * 1000L);
-            TimeSpan t = TimeSpan.FromMilliseconds(tmp);
+            var milliseconds = (sec * 1000L);
+            TimeSpan t = TimeSpan.FromMilliseconds(milliseconds);
             string timestamp = string.Format("{0:D2}:{1:D2}:{2:D2},{3:D3}", t.Hours, t.Minutes, t.Seconds, usec / 1000);
 
             return timestamp;
@@ -165,7 +165,7 @@ namespace ParSir
         /// <returns>Microseconds</returns>
         public static ulong GetTimestamp(IPacket packet)
         {
-            ulong tmp = 0L;
+            ulong microseconds = 0L;
 
             if (packet is Pcap.Packet)
             {
@@ -173,8 +173,8 @@ namespace ParSir
 
                 // Seconds are scaled to microseconds before adding the microsecond part, e.g. 2 s
                 // and 5 us give 2000005.
-                tmp = pc.Header.TsSec * 1000000UL;
-                tmp += pc.Header.TsUsec;
+                microseconds = pc.Header.TsSec * 1000000UL;
+                microseconds += pc.Header.TsUsec;
             }
             else if (packet is Pcapng.EnhancedPacketBlock)
             {
@@ -183,11 +183,11 @@ namespace ParSir
                 // The pcapng timestamp is split into whole seconds and a fractional part, each
                 // scaled to microseconds; the seconds are floored so the fraction stays
                 // non-negative.
-                tmp = Convert.ToUInt64(Math.Floor(epb.Timestamp ?? 0)) * 1000000;
-                tmp += Convert.ToUInt64(1000000 * (epb.Timestamp - Convert.ToUInt64(Math.Floor(epb.Timestamp ?? 0))));
+                microseconds = Convert.ToUInt64(Math.Floor(epb.Timestamp ?? 0)) * 1000000;
+                microseconds += Convert.ToUInt64(1000000 * (epb.Timestamp - Convert.ToUInt64(Math.Floor(epb.Timestamp ?? 0))));
                 
             }
-            return tmp;
+            return microseconds;
         }
 
 
@@ -199,21 +199,21 @@ namespace ParSir
         public static uint GetSeconds(IPacket packet)
         {
             // Returns 0 for packet types other than the two handled ones.
-            uint tmp = 0;
+            uint seconds = 0;
 
             if (packet is Pcap.Packet)
             {
                 var pc = (Pcap.Packet)packet;
 
-                tmp = pc.Header.TsSec;
+                seconds = pc.Header.TsSec;
             }
             else if (packet is Pcapng.EnhancedPacketBlock)
             {
                 var epb = (Pcapng.EnhancedPacketBlock)packet;
 
-                tmp = Convert.ToUInt32(Math.Floor(epb.Timestamp ?? 0));
+                seconds = Convert.ToUInt32(Math.Floor(epb.Timestamp ?? 0));
             }
-            return tmp;
+            return seconds;
         }
 
         #region PTPv2
@@ -290,19 +290,19 @@ namespace ParSir
             {
                 return pc.Ether.Ptp;
             }
-            Udp tmp = GetUdpPacket(entry);
-            if (tmp != null)
+            Udp udp = GetUdpPacket(entry);
+            if (udp != null)
             {
                 try
                 {
                     // Requires more than 44 payload bytes before trying to parse PTP from UDP;
                     // shorter payloads are not PTP candidates.
-                    if (tmp.Payload.Length > 44)
+                    if (udp.Payload.Length > 44)
                     {
-                        Ptp tmp2 = new(new KaitaiStream(tmp.Payload, true));
+                        Ptp ptp = new(new KaitaiStream(udp.Payload, true));
                         // Accepts the parse only for PTP version 2 with the reserved field zero,
                         // to reject UDP payloads that parse by chance.
-                        return tmp2 != null ? tmp2.Header.Reserved2 == 0 && tmp2.Header.Version == 2 ? tmp2 : null : null;
+                        return ptp != null ? ptp.Header.Reserved2 == 0 && ptp.Header.Version == 2 ? ptp : null : null;
                     }
                     else return null;
                 }
@@ -427,17 +427,17 @@ namespace ParSir
             }
             else
             {
-                var tpm = path[pos].Split(mathFilter, StringSplitOptions.None);
-                part = tpm[0];
-                onlyNumbers = tpm[1];
+                var filterParts = path[pos].Split(mathFilter, StringSplitOptions.None);
+                part = filterParts[0];
+                onlyNumbers = filterParts[1];
             }
 
             // A "/Type" suffix restricts the match to a property whose runtime type name, or list
             // element type name, equals it.
             if (part.Contains("/")) {
-                var tmp2 = part.Split('/');
-                part = tmp2[0];
-                type = tmp2[1];
+                var typeParts = part.Split('/');
+                part = typeParts[0];
+                type = typeParts[1];
             }
 
             if ((item.GetType().GetProperty(part) != null) && item.GetType().GetProperty(part).GetValue(item) != null) {
