@@ -16,12 +16,12 @@ namespace ParSir
 
 		public override bool Run(IPacket p1)
 		{
-			IEnumerable<bool> enumerable = this.CheckIde((IPcapPacket)p1);
+			IEnumerable<bool> violations = this.CheckIde((IPcapPacket)p1);
 			// Enumeration is lazy, so the first true result stops reading further entries; at most
 			// one report line per packet.
-			foreach (bool flag in enumerable)
+			foreach (bool isViolation in violations)
 			{
-				if (flag)
+				if (isViolation)
 				{
 					// IndexOnSource is zero-based; adding 1 gives the packet number as Wireshark
 					// shows it, e.g. index 41 reports "Wireshark_ID: 42".

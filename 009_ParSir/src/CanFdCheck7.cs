@@ -14,10 +14,10 @@ namespace ParSir
 		{
 			// A packet with no entries, or whose first entry lacks CAN FD data, yields nothing and
 			// passes.
-			IEnumerable<bool> enumerable = this.CheckErr((IPcapPacket)p1);
-			foreach (bool flag in enumerable)
+			IEnumerable<bool> violations = this.CheckErr((IPcapPacket)p1);
+			foreach (bool isViolation in violations)
 			{
-				if (flag)
+				if (isViolation)
 				{
 					// The report key holds the packet number, so a later failure of the same
 					// packet would overwrite this entry.

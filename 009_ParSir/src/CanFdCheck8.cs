@@ -12,10 +12,10 @@ namespace ParSir
 
 		public override bool Run(IPacket p1)
 		{
-			IEnumerable<bool> enumerable = this.CheckErr((IPcapPacket)p1);
-			foreach (bool flag in enumerable)
+			IEnumerable<bool> violations = this.CheckErr((IPcapPacket)p1);
+			foreach (bool isViolation in violations)
 			{
-				if (flag)
+				if (isViolation)
 				{
 					this._report["Wireshark_ID: " + (p1.IndexOnSource + 1).ToString()] = "ERR flag used and length != 0";
 					return false;
