@@ -913,26 +913,26 @@ namespace ParSir
         /// </summary>
         public override int GetHashCode()
         {
-            var num = 0;
+            var hash = 0;
 
             if (HasId)
             {
                 var id = Convert.ToInt32(Id.Replace("x", ""), 16);
-                num += id.GetHashCode();
+                hash += id.GetHashCode();
             }
 
             if (HasLength)
             {
-                num += Length.GetHashCode();
+                hash += Length.GetHashCode();
             }
 
             if (HasPayload)
             {
                 var payload = BitConverter.ToString(Payload);
-                num += payload.GetHashCode();
+                hash += payload.GetHashCode();
             }
 
-            return num;
+            return hash;
         }
     }
 }

@@ -19,8 +19,8 @@ namespace ParSir
             {
                 // Cloned on every pass, so a record's tuple refers to its own copy and not to the
                 // shared source packet.
-                Plp tmp = plpPacket.Clone();
-                yield return (tmp, tmp.Vdf[i]);
+                Plp copy = plpPacket.Clone();
+                yield return (copy, copy.Vdf[i]);
             }            
         }
 
@@ -28,8 +28,8 @@ namespace ParSir
         {
             for (int i = 0; i < tecmpPacket.Vdf.Count; i++)
             {
-                Tecmp tmp = tecmpPacket.Clone();
-                yield return (tmp, tmp.Vdf[i]);
+                Tecmp copy = tecmpPacket.Clone();
+                yield return (copy, copy.Vdf[i]);
             }
         }
     }
