@@ -4,7 +4,6 @@ namespace ParSir
 {
     /// <summary>
     /// Plp implementation for a check if IDE is compliant with IDError
-    ///  #15 and #24
     /// </summary>
     [PlpCanCheck]
     public class PlpCanCheck1 : TecmpPlpCanCheck1

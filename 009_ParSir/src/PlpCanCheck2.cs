@@ -4,7 +4,6 @@ namespace ParSir
 {
     /// <summary>
     /// Plp implementation for a check, if Payloadlength is compliant with the message length
-    ///  #19
     /// </summary>
     [PlpCanCheck]
     public class PlpCanCheck2 : TecmpPlpCanCheck2

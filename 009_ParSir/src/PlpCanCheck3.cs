@@ -4,7 +4,6 @@ namespace ParSir
 {
     /// <summary>
     /// Plp implementation for a check, if data flag ACK is missing
-    ///  #27
     /// </summary>
     [PlpCanCheck]
     public class PlpCanCheck3 : TecmpPlpCanCheck3

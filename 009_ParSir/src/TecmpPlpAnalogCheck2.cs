@@ -3,7 +3,6 @@ namespace ParSir
     /// <summary>
     /// Check if Timestamp of both Message and AnalogData is the same
     /// Inherits no-Selection-class, so the packet filter is already set<br/>
-    /// Check for errors in #10
     /// </summary>
     public abstract class TecmpPlpAnalogCheck2 : AnalysisExpectation
     {

@@ -5,7 +5,6 @@ namespace ParSir
     /// <summary>
     /// Check if IDE and ID-Error is compliant
     /// Inherits no-Selection-class, so the packet filter is already set<br/>
-    /// Check for  #15 and #24
     /// </summary>
     public abstract class TecmpPlpCanCheck1 : AnalysisExpectation
     {

@@ -5,7 +5,6 @@ namespace ParSir
     /// <summary>
     /// Check if PayloadLength is compliant with the total can message length
     /// Inherits no-Selection-class, so the packet filter is already set<br/>
-    /// Check #19
     /// </summary>
     public abstract class TecmpPlpCanCheck2 : AnalysisExpectation
     {

@@ -5,7 +5,6 @@ namespace ParSir
     /// <summary>
     /// Check if DataFlags 'ACK' is missing
     /// Inherits no-Selection-class, so the packet filter is already set<br/>
-    /// Check for  #27
     /// </summary>
     public abstract class TecmpPlpCanCheck3 : AnalysisExpectation
     {
