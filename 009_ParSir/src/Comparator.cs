@@ -88,9 +88,7 @@ namespace ParSir
                 // A null type makes CreateInstance throw ArgumentNullException, caught below; a
                 // type that is not a ComparisonExpectation throws InvalidCastException, which
                 // escapes.
-                var exp = (ComparisonExpectation)Activator.CreateInstance(type);
-
-                return exp;
+                return (ComparisonExpectation)Activator.CreateInstance(type);
             }
             catch (ArgumentNullException)
             {

@@ -132,9 +132,7 @@ namespace ParSir
             // usec is printed as milliseconds after the comma.
             var milliseconds = (sec * 1000L);
             TimeSpan t = TimeSpan.FromMilliseconds(milliseconds);
-            string timestamp = string.Format("{0:D2}:{1:D2}:{2:D2},{3:D3}", t.Hours, t.Minutes, t.Seconds, usec / 1000);
-
-            return timestamp;
+            return string.Format("{0:D2}:{1:D2}:{2:D2},{3:D3}", t.Hours, t.Minutes, t.Seconds, usec / 1000);
         }
 
         public static string GetFormattedTimestamp(ulong timestamp, TimestampResolution resolution = TimestampResolution.NanoSec)
