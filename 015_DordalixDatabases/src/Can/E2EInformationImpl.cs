@@ -108,17 +108,17 @@ namespace Dordalix.Databases.Can
         /// </summary>
         private string GetDataIdList()
         {
-            StringBuilder lv = new StringBuilder( "" );
+            StringBuilder idList = new StringBuilder( "" );
             // Called only when the list has more than one entry, so the array is not null here.
-            byte[] arrayU8 = data_id_list;
+            byte[] dataIds = data_id_list;
 
-            for ( int i = 0; i < arrayU8.Length; i++ )
+            for ( int i = 0; i < dataIds.Length; i++ )
             {
-                byte value8 = arrayU8[i];
-                lv.Append( value8.ToString() + @", " );
+                byte dataId = dataIds[i];
+                idList.Append( dataId.ToString() + @", " );
             }
 
-            return lv.ToString();
+            return idList.ToString();
         }
 
         static E2EInformationImpl()
