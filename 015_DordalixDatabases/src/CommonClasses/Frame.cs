@@ -160,10 +160,10 @@ namespace Dordalix.Databases.CommonClasses
 				// bit position. For example, with the selector at 16 and the lowest signal at 4,
 				// the offset is 12. If the lowest signal already lies past the selector, the
 				// offset is 0.
-				uint id = (uint)(selector?.bit_position ?? 0);
-				var start = multiplexerPart.pdus.SelectMany(p => GetSignals(p.pdu, 0, dltMode));
-				var start2 = (uint)(start.Count() > 0 ? start.Min(s => s.bit_position) : 0);
-				var offset = (uint)((id > start2) ? id - start2 : 0);
+				uint selectorPosition = (uint)(selector?.bit_position ?? 0);
+				var partSignals = multiplexerPart.pdus.SelectMany(p => GetSignals(p.pdu, 0, dltMode));
+				var lowestPosition = (uint)(partSignals.Count() > 0 ? partSignals.Min(s => s.bit_position) : 0);
+				var offset = (uint)((selectorPosition > lowestPosition) ? selectorPosition - lowestPosition : 0);
 				for (int i = 0; i < multiplexerPart.pdus.Length; i++)
 				{
 					var signals = GetSignals(multiplexerPart.pdus[i].pdu, bit_offset + offset, dltMode);
