@@ -66,8 +66,7 @@ namespace Dordalix.Databases.CommonClasses
         /// </summary>
         public IReadOnlyList<string> get_ips(params Func<string, bool>[] filters)
         {
-            var ips = new List<string>();
-            return ips;
+            return new List<string>();
         }
         #endregion
         #endregion
