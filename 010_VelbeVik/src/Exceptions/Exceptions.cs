@@ -41,7 +41,7 @@ namespace VelbeVik.Exceptions
 
             // Prefers the adapter name and falls back to the description only when the name is
             // null; an empty name is kept as is.
-            string funcDevice = device.AdapterName ?? device.AdapterDesc;
+            string deviceName = device.AdapterName ?? device.AdapterDesc;
             // The channel suffix is appended only when a channel is known, e.g. "Device [eth0] is
             // Down [CH1]".
             string channelText = channelName != null ? " [" + channelName + "]" : "";
@@ -53,21 +53,21 @@ namespace VelbeVik.Exceptions
                 case OperationalStatus.Down:
                 case OperationalStatus.LowerLayerDown:
                     {
-                        return "Device [" + funcDevice + "] is Down" + channelText;
+                        return "Device [" + deviceName + "] is Down" + channelText;
                     }
 
                 // A device reported as not present is taken as possibly disabled rather than
                 // absent.
                 case OperationalStatus.NotPresent:
                     {
-                        return "Device [" + funcDevice + "] is not present, possibly because Device is Disabled" + channelText;
+                        return "Device [" + deviceName + "] is not present, possibly because Device is Disabled" + channelText;
                     }
 
                 // Up, Testing, Unknown and Dormant all fall here, since none of them is expected
                 // when a device is reported as not found.
                 default:
                     {
-                        return "Device [" + funcDevice + "] is in a state which is not expected by Testcase" + channelText;
+                        return "Device [" + deviceName + "] is in a state which is not expected by Testcase" + channelText;
                     }
             }
         }
@@ -91,8 +91,8 @@ namespace VelbeVik.Exceptions
         {
             if (device != null)
             {
-                string dNames = device.AdapterName ?? device.AdapterDesc;
-                return "Device with Name [" + dNames + "] is not supported by Testcase";
+                string deviceName = device.AdapterName ?? device.AdapterDesc;
+                return "Device with Name [" + deviceName + "] is not supported by Testcase";
             }
             else
             {
