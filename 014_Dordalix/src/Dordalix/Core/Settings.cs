@@ -45,8 +45,8 @@ namespace Dordalix.Core
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var v = Assembly.GetEntryAssembly()?.GetName().Version;
-                return v != null ? new System.Version(v.Major, v.Minor, v.Build).ToString() : "0";
+                var version = Assembly.GetEntryAssembly()?.GetName().Version;
+                return version != null ? new System.Version(version.Major, version.Minor, version.Build).ToString() : "0";
             }
         }
 
