@@ -58,9 +58,9 @@ namespace PrinoTor.Docs
 		{
 			for(int i=0;i<x.Length;i++)
 			{
-				int j=string.Compare(selector(x[i]),selector(y[i]));
-				if(j != 0)
-					return j;
+				int comparison=string.Compare(selector(x[i]),selector(y[i]));
+				if(comparison != 0)
+					return comparison;
 			}
 			return 0;
 		}

@@ -17,9 +17,9 @@ namespace PrinoTor.Docs
 
 			// The relative output path depends on whether the tool runs from a Debug or Release
 			// build folder.
-			string wd=AppDomain.CurrentDomain.BaseDirectory;
+			string baseDirectory=AppDomain.CurrentDomain.BaseDirectory;
 			string path="PrinoTor/lib/site-packages/prinotor";
-			if(wd.Contains("Debug") || wd.Contains("Release"))
+			if(baseDirectory.Contains("Debug") || baseDirectory.Contains("Release"))
 			{
 				path = "../"+path;
 			}
@@ -29,7 +29,7 @@ namespace PrinoTor.Docs
 			// An explicit --dir replaces the default path and also switches the stub file name to
 			// _prinotor_docs.pyi.
 			path = string.IsNullOrEmpty(dir)? path:dir;
-			Directory.SetCurrentDirectory(Path.Combine(wd,path));
+			Directory.SetCurrentDirectory(Path.Combine(baseDirectory,path));
 			var gen=new GeneratePythonStubs();
 			gen.GenerateModulesStub(app, string.IsNullOrWhiteSpace(dir) ? "modules.pyi" : "_prinotor_docs.pyi");
 			// With --build the module file is generated for AUTOSAR, whatever the licensed spec

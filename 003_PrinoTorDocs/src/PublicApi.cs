@@ -198,18 +198,18 @@ namespace PrinoTor.Docs
                     if(typeof(Delegate).IsAssignableFrom(type.BaseType))
                     {
                         // delegate
-                        var del=type.GetMethod("Invoke");
-                        return GetUsedTypes(del).SelectMany(Process);
+                        var invokeMethod=type.GetMethod("Invoke");
+                        return GetUsedTypes(invokeMethod).SelectMany(Process);
                     }
 
                     if(type.IsGenericType)
                     {
-                        var gen=type.GetGenericTypeDefinition();
-                        if(CollectionTypes.Contains(gen))
+                        var genericDefinition=type.GetGenericTypeDefinition();
+                        if(CollectionTypes.Contains(genericDefinition))
                         {
                             return type.GetGenericArguments().SelectMany(Process);
                         }
-                        else if(gen == typeof(Nullable<>))
+                        else if(genericDefinition == typeof(Nullable<>))
                             return type.GetGenericArguments().SelectMany(Process);
                     }
 
