@@ -15,10 +15,10 @@ namespace ParSir
         {
             // Each yielded true marks one offending CAN entry; the enumerator runs lazily and
             // stops at the first true, so later entries are never inspected.
-            var d = CheckRtr((IPcapPacket) p1);
-            foreach (var b in d)
+            var violations = CheckRtr((IPcapPacket) p1);
+            foreach (var isViolation in violations)
             {
-                if (!b) continue;
+                if (!isViolation) continue;
                 // IndexOnSource is zero-based while Wireshark numbers frames from one, so capture
                 // index 41 is reported as 42.
                 _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = "RTR flag used with Length != 0";

@@ -15,10 +15,10 @@ namespace ParSir
         {
             // Stops at the first entry flagged true, so a packet produces at most one report line
             // however many entries break the rule.
-            var d = CheckIde((IPcapPacket) p1);
-            foreach (var b in d)
+            var violations = CheckIde((IPcapPacket) p1);
+            foreach (var isViolation in violations)
             {
-                if (!b) continue;
+                if (!isViolation) continue;
                 // Report key adds one to the zero-based capture index to match Wireshark frame
                 // numbering, so index 0 becomes 1.
                 _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = "IDE flag used when Bit 31 != 1";

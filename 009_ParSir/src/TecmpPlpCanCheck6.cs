@@ -17,10 +17,10 @@ namespace ParSir
         /// </summary>
         public override bool Run(IPacket p1)
         {
-            var d = CheckErr((IPcapPacket)p1);
-            foreach (var b in d)
+            var violations = CheckErr((IPcapPacket)p1);
+            foreach (var isViolation in violations)
             {
-                if (!b) continue;
+                if (!isViolation) continue;
                 // Key uses Wireshark's one-based numbering: capture index 9 is written as 10.
                 _report[$"Wireshark_ID: {p1.IndexOnSource + 1}"] = "ERR flag used";
                 return false;
