@@ -107,10 +107,10 @@ namespace ParSir
             //Check for Filter2 operation
             if (this.Filter2 == null)
             {
-                var v = this.Filter1.Match(p);
+                var matched = this.Filter1.Match(p);
 
                 //Success?
-                if (v != null)
+                if (matched != null)
                 {
                     this.Buffer1.Add(p);
                     // A filter that listens too (one with a display) gets the packets it matched.

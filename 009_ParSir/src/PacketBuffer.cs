@@ -72,8 +72,8 @@ namespace ParSir
         private void _IterCompareWithLookahead(IBuffer other, IPacket packet2)
         {
 
-            var l1 = new List<IPacket>();
-            var l2 = new List<IPacket>();
+            var ownMatches = new List<IPacket>();
+            var otherMatches = new List<IPacket>();
 
             // Removal is deferred until after the scan because changing the list inside this
             // foreach would make the enumerator throw. The break means only the first matching
@@ -82,17 +82,17 @@ namespace ParSir
             {
                 if (Compare(p1, packet2))
                 {
-                    l1.Add(p1);
-                    l2.Add(packet2);
+                    ownMatches.Add(p1);
+                    otherMatches.Add(packet2);
                     break;
                 }
             }
 
-            foreach (var p in l1)
+            foreach (var p in ownMatches)
             {
                 _internalBuffer.Remove(p);
             }
-            foreach (var p in l2)
+            foreach (var p in otherMatches)
             {
                 other.Remove(p);
             }
