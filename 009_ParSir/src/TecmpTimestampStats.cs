@@ -65,11 +65,11 @@ namespace ParSir
 			var eth = packet.Ether;
 			var mac = eth.Header.SrcMac;
 			var type = eth.Tecmp?.MsgType ?? eth.Plp?.PlpType;
-			var id = eth.Tecmp?.DataType ?? eth.Plp?.MsgType;
-			var cm = eth.Tecmp?.CmId ?? eth.Plp?.ProbeId;
+			var dataType = eth.Tecmp?.DataType ?? eth.Plp?.MsgType;
+			var moduleId = eth.Tecmp?.CmId ?? eth.Plp?.ProbeId;
 			var flex = (eth.Tecmp?.Vdf.First()?.Flexray ?? eth.Plp?.Vdf.First()?.Flexray);
 			var etherLayer = (eth.Tecmp?.Vdf.First()?.Ethernet ?? eth.Plp?.Vdf.First()?.Ethernet);
-			var ts = eth.Tecmp?.Vdf.First().Header.Timestamp ?? eth.Plp?.Vdf.First().Header.Timestamp;
+			var timestamp = eth.Tecmp?.Vdf.First().Header.Timestamp ?? eth.Plp?.Vdf.First().Header.Timestamp;
 			// Timestamp-sync, status and sleep messages carry no frame to match, so they are
 			// skipped as passing.
 			if (type == 1 || type == 2 || type == 4) /* Timestamp-Sync | Status | Sleep */
@@ -78,29 +78,29 @@ namespace ParSir
 			}
 			// FlexRay frames need cycle, frame id, timestamp and module id before a match can be
 			// built.
-			if (id == 8 && flex != null && flex.Cycle != null && flex.FrameId != null && ts.HasValue && cm.HasValue)
+			if (dataType == 8 && flex != null && flex.Cycle != null && flex.FrameId != null && timestamp.HasValue && moduleId.HasValue)
 			{
-				match = new FlexrayTimestampDetails(ts.Value, flex.Cycle.Value, flex.FrameId.Value);
+				match = new FlexrayTimestampDetails(timestamp.Value, flex.Cycle.Value, flex.FrameId.Value);
 			}
-			else if (id == 128 && etherLayer != null && etherLayer.Ipv4 != null && etherLayer.Ipv4.Unhandled != null && etherLayer.Ipv4.Unhandled.Length > 70 && ts.HasValue)
+			else if (dataType == 128 && etherLayer != null && etherLayer.Ipv4 != null && etherLayer.Ipv4.Unhandled != null && etherLayer.Ipv4.Unhandled.Length > 70 && timestamp.HasValue)
 			{
 				// Uses the byte at offset 70 of the unhandled IPv4 payload, which the length check
 				// above guarantees exists.
-				match = new EtherTimestampDetails(ts.Value, etherLayer.Ipv4.Unhandled[70]);
+				match = new EtherTimestampDetails(timestamp.Value, etherLayer.Ipv4.Unhandled[70]);
 			}
 			else
 			{
 				return true;
 			}
 			// Modules outside the configured set are ignored.
-			if (CmIds.Contains(cm.Value))
+			if (CmIds.Contains(moduleId.Value))
 			{
-				MatchDict[cm.Value].Add(match);
+				MatchDict[moduleId.Value].Add(match);
 				// Only the first source MAC seen for each module is kept.
-				if (!Macs.ContainsKey(cm.Value))
+				if (!Macs.ContainsKey(moduleId.Value))
 				{
 					// Formats the MAC as colon-separated hex, for example "00:1A:2B:3C:4D:5E".
-					Macs.Add(cm.Value, BitConverter.ToString(mac).Replace("-", ":"));
+					Macs.Add(moduleId.Value, BitConverter.ToString(mac).Replace("-", ":"));
 				}
 			}
 			return true;
@@ -115,9 +115,9 @@ namespace ParSir
 				{
 					// Pairs by arrival position; Zip stops at the shorter list, so extra records
 					// from one module are dropped.
-					IEnumerable<Pair<TimestampDetails>> res = MatchDict[el.Item1].Zip(MatchDict[key], (x, y) => new Pair<TimestampDetails> { Item1 = x, Item2 = y });
+					IEnumerable<Pair<TimestampDetails>> pairs = MatchDict[el.Item1].Zip(MatchDict[key], (x, y) => new Pair<TimestampDetails> { Item1 = x, Item2 = y });
 					int i = 0;
-					foreach (var match in res)
+					foreach (var match in pairs)
 					{
 						// Keys are positions from 0 within the pair.
 						PairDict[(el.Item1, key)].Add(i, match);
