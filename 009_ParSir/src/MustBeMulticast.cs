@@ -15,15 +15,15 @@ namespace ParSir
 
         public override bool Run(IPacket p1)
         {
-            var p2 = (IPcapPacket)p1;
+            var packet = (IPcapPacket)p1;
             // Bytes 1, 0, 94, 0, 0, 0 written in hex are 01:00:5E:00:00:00.
             var mac = new byte[6] { 1, 0, 94, 0, 0, 0 };
             // The destination must match all six bytes exactly, so any other multicast address in
             // the same range also fails.
-            if (p2.Ether.Header.DstMac.SequenceEqual(mac) == false)
+            if (packet.Ether.Header.DstMac.SequenceEqual(mac) == false)
             {
                 _report["Wireshark_ID: " + (p1.IndexOnSource + 1)] =
-                        string.Format("DST MAC is: {0}", BitConverter.ToString(p2.Ether.Header.DstMac).Replace("-", ":"));
+                        string.Format("DST MAC is: {0}", BitConverter.ToString(packet.Ether.Header.DstMac).Replace("-", ":"));
                 return false;
             }
             return true;

@@ -22,9 +22,9 @@ namespace ParSir
 
         public override bool Run(IPacket p1)
         {
-            var p2 = (IPcapPacket)p1;
-            var id = this.GetId(p2);
-            var mac = p2.Ether.Header.SrcMac;
+            var packet = (IPcapPacket)p1;
+            var id = this.GetId(packet);
+            var mac = packet.Ether.Header.SrcMac;
             // The first packet for an id always passes and sets the reference MAC that later
             // packets are compared with.
             if (!_addrMap.ContainsKey(id)) _addrMap[id] = mac;
