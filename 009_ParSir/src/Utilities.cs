@@ -137,7 +137,7 @@ namespace ParSir
 
         public static string GetFormattedTimestamp(ulong timestamp, TimestampResolution resolution = TimestampResolution.NanoSec)
         {
-            string ts = timestamp.ToString();
+            string timestampText = timestamp.ToString();
             // Integer division drops the fractional part, which is taken from the decimal string
             // below instead.
             var sec = timestamp / (ulong)resolution;
@@ -145,13 +145,13 @@ namespace ParSir
             // Converts from Unix epoch to local time, so the output depends on the machine's time
             // zone.
             DateTime dt = new DateTime(1970, 1, 1, 0, 0, 0, 0).AddSeconds(sec).ToLocalTime() ;
-            var x = 1.0 / (int)resolution; //1.0e-09 -> e-09 -> e-9 -> -9
+            var secondsPerTick = 1.0 / (int)resolution; //1.0e-09 -> e-09 -> e-9 -> -9
             // Log10 of 1/resolution is minus the digit count, e.g. -9 for NanoSec, so the last 9
             // decimal digits become the fraction; 1500000000 gives ".500000000". Values with fewer
             // digits than the resolution make Substring throw.
-            var fmt = timestamp > 0 ? ts.Substring(ts.Length + (int)Math.Log10(x)) : "0";
+            var fraction = timestamp > 0 ? timestampText.Substring(timestampText.Length + (int)Math.Log10(secondsPerTick)) : "0";
 
-            return dt.ToString("yyyy-MM-ddTHH:mm:ss") + "." + fmt;
+            return dt.ToString("yyyy-MM-ddTHH:mm:ss") + "." + fraction;
  
         }
 
@@ -536,43 +536,43 @@ namespace ParSir
         /// <param name="data">Data stream</param>
         /// <returns>Supported source type</returns>
         public static ISource parseData(object data) {
-            ISource ret = null;
+            ISource source = null;
 
             if (data is Pcapng) {
-                ret = (Pcapng)data;
+                source = (Pcapng)data;
             } else if (data is Pcap) {
-                ret = (Pcap)data;
+                source = (Pcap)data;
             } else if (data is Asc) {
-                ret = (Asc)data;
+                source = (Asc)data;
             } else if (data is string) {
                 // Chosen by extension substring; ".pcapng" is tested before ".pcap", since the
                 // latter is contained in it.
                 if (((string)data).Contains(".pcapng") || ((string)data).Contains(".PCAPNG")) {
-                    ret = new Pcapng(new KaitaiStream((string)data));
+                    source = new Pcapng(new KaitaiStream((string)data));
                 } else if (((string)data).Contains(".pcap") || ((string)data).Contains(".PCAP")) {
                     try {
-                        ret = new Pcap(new KaitaiStream((string)data));
+                        source = new Pcap(new KaitaiStream((string)data));
                     }
                     catch (Kaitai.ValidationNotEqualError e) {
                         // A pcap magic mismatch naming the little-endian pcap magic retries the
                         // file as pcapng; other failures leave the result null.
                         if(e.Message.Contains("expected [D4 C3 B2 A1]"))
                         {
-                            ret = new Pcapng(new KaitaiStream((string)data));
+                            source = new Pcapng(new KaitaiStream((string)data));
                         }
                     }
                 } else if (((string)data).Contains(".asc") || ((string)data).Contains(".ASC")) {
-                    ret = new Asc(new KaitaiStream((string)data));
+                    source = new Asc(new KaitaiStream((string)data));
                 } else {
-                    ret = null;
+                    source = null;
                 }
             } else if (data is byte[]) {
                 // Raw bytes are always parsed as classic pcap.
-                ret = new Pcap(new KaitaiStream((byte[])data));
+                source = new Pcap(new KaitaiStream((byte[])data));
             } else {
-                ret = null;
+                source = null;
             }
-            return ret;
+            return source;
         }
 
         public static IEnumerable<TSource> TakeLast<TSource>(this IEnumerable<TSource> source, int count)
