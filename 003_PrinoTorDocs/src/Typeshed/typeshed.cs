@@ -58,11 +58,11 @@ namespace PrinoTor.Docs.Typeshed
             if (doc.Parameters.Count > 0)
             {
                 // A single parameter is written bare, several as a dash list.
-                string p = doc.Parameters.Count > 1 ? "- " : "";
+                string listPrefix = doc.Parameters.Count > 1 ? "- " : "";
 
                 foreach (var param in doc.Parameters)
                 {
-                    st.WriteLine("      " + p + "**" + param.Name + "** (" +
+                    st.WriteLine("      " + listPrefix + "**" + param.Name + "** (" +
                                  Sphinx.CreateLink(param.Type) + ") – " +
                                  param.Description);
                 }
