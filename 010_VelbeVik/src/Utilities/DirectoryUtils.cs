@@ -40,8 +40,8 @@ namespace VelbeVik.Utilities
             fileList = Directory.GetDirectories(dirFrom); // recall function for the sub directories
             for (int i = 0; i < fileList.Length; i++)
             {
-                string fileName = (string)fileList.GetValue(i);
-                SaveAsDirectory(fileName, fileName.Replace(dirFrom, dirTo), checkif);
+                string subDirectory = (string)fileList.GetValue(i);
+                SaveAsDirectory(subDirectory, subDirectory.Replace(dirFrom, dirTo), checkif);
             }
         }
     }
