@@ -100,7 +100,7 @@ namespace PelraFen.VXLHardware
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private XLDefine.XL_Status OpenVXLPort()
 		{
-			int num = -1;
+			int handle = -1;
 			permissionMask = config.channelMask;
 
 			var xl_InterfaceVersion = XL_InterfaceVersion.XL_INTERFACE_VERSION_V3;
@@ -110,7 +110,7 @@ namespace PelraFen.VXLHardware
 			if (ivxlcanhardwareDevice != null && ivxlcanhardwareDevice.IsCanFd)
 				xl_InterfaceVersion = XL_InterfaceVersion.XL_INTERFACE_VERSION_V4;
 
-			var xl_Status = VXLDriver.XL_OpenPort(ref num,
+			var xl_Status = VXLDriver.XL_OpenPort(ref handle,
 				HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(1466),
 				config.channelMask,
 				ref permissionMask,
@@ -118,7 +118,7 @@ namespace PelraFen.VXLHardware
 				xl_InterfaceVersion,
 				BusType);
 
-			portHandle = num;
+			portHandle = handle;
 			if (portHandle == -1)
 				xl_Status = XLDefine.XL_Status.XL_ERROR;
 
@@ -181,37 +181,37 @@ namespace PelraFen.VXLHardware
 		{
 			var ivxlcanhardwareDevice = NetworkHardwareDevice as IVXLCANHardwareDevice;
 			var xLcanFdConf = new XLcanFdConf();
-			foreach (uint num in CalculateCountTQ(ivxlcanhardwareDevice.Bitrate))
+			foreach (uint tqCount in CalculateCountTQ(ivxlcanhardwareDevice.Bitrate))
 			{
 				// The arbitration phase takes the first candidate, largest first, whose split
 				// passes the checks. tseg2 is the share after the sample point and tseg1 is what
 				// remains minus one. Example: 500000 bit/s at SamplePoint 80 tries 160 first,
 				// giving tseg2 = 32 and tseg1 = 127, which is accepted. SJW is set equal to tseg2.
-				var num2 = (uint)Math.Round(num * (1.0 - (double)ivxlcanhardwareDevice.SamplePoint / 100.0));
-				uint num3 = num - num2 - 1U;
-				if (num3 < byte.MaxValue && num2 > 1U && num3 > 1U && num2 <= 128U)
+				var tseg2 = (uint)Math.Round(tqCount * (1.0 - (double)ivxlcanhardwareDevice.SamplePoint / 100.0));
+				uint tseg1 = tqCount - tseg2 - 1U;
+				if (tseg1 < byte.MaxValue && tseg2 > 1U && tseg1 > 1U && tseg2 <= 128U)
 				{
 					xLcanFdConf.arbitrationBitRate = ivxlcanhardwareDevice.Bitrate;
-					xLcanFdConf.tseg1Abr = num3;
-					xLcanFdConf.tseg2Abr = num2;
-					xLcanFdConf.sjwAbr = num2;
+					xLcanFdConf.tseg1Abr = tseg1;
+					xLcanFdConf.tseg2Abr = tseg2;
+					xLcanFdConf.sjwAbr = tseg2;
 					break;
 				}
 			}
 
-			foreach (uint num4 in CalculateCountTQ(ivxlcanhardwareDevice.DataBitrate))
+			foreach (uint dataTqCount in CalculateCountTQ(ivxlcanhardwareDevice.DataBitrate))
 			{
 				// Same split for the data phase, with tseg2 capped at 64. Example: 2000000 bit/s
 				// at DataSamplePoint 80 tries 40 first, giving tseg2 = 8 and tseg1 = 31. If no
 				// candidate fits, the data fields keep their defaults and are still written.
-				var num5 = (uint)Math.Round(num4 * (1.0 - (double)ivxlcanhardwareDevice.DataSamplePoint / 100.0));
-				uint num6 = num4 - num5 - 1U;
-				if (num6 < byte.MaxValue && num5 > 1U && num6 > 1U && num5 <= 64U)
+				var dataTseg2 = (uint)Math.Round(dataTqCount * (1.0 - (double)ivxlcanhardwareDevice.DataSamplePoint / 100.0));
+				uint dataTseg1 = dataTqCount - dataTseg2 - 1U;
+				if (dataTseg1 < byte.MaxValue && dataTseg2 > 1U && dataTseg1 > 1U && dataTseg2 <= 64U)
 				{
 					xLcanFdConf.dataBitRate = ivxlcanhardwareDevice.DataBitrate;
-					xLcanFdConf.tseg1Dbr = num6;
-					xLcanFdConf.tseg2Dbr = num5;
-					xLcanFdConf.sjwDbr = num5;
+					xLcanFdConf.tseg1Dbr = dataTseg1;
+					xLcanFdConf.tseg2Dbr = dataTseg2;
+					xLcanFdConf.sjwDbr = dataTseg2;
 					break;
 				}
 			}
@@ -229,8 +229,8 @@ namespace PelraFen.VXLHardware
 			// The bitrate is cut to whole kbit/s before dividing. Example: 500000 gives 80000 /
 			// 500 = 160, whose divisors from 4 up are 4, 5, 8, 10, 16, 20, 32, 40, 80, 160.
 			// Reversing the list puts the largest count first.
-			for (uint num = FREQ / (bitrate / 1000U), i = 4; i <= num; i++)
-				if (num % i == 0)
+			for (uint totalTq = FREQ / (bitrate / 1000U), i = 4; i <= totalTq; i++)
+				if (totalTq % i == 0)
 					list.Add(i);
 			list.Reverse();
 			return list;
@@ -294,36 +294,36 @@ namespace PelraFen.VXLHardware
 				{
 					// Channels whose hwType suffix matches the fixed string are left out of the
 					// device tree.
-					string text = xlchannel.hwType.ToString().Split('_', StringSplitOptions.None).Last<string>();
-					if (!(text.ToUpper() != HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(63138)))
+					string deviceName = xlchannel.hwType.ToString().Split('_', StringSplitOptions.None).Last<string>();
+					if (!(deviceName.ToUpper() != HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(63138)))
 						continue;
 
 					var serialNumber = xlchannel.serialNumber;
-					text = text + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(122) + serialNumber + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(130);
-					networkHardwareDeviceImpl.interfaceName = text;
-					networkHardwareDeviceImpl.interfaceID = text;
-					networkHardwareDeviceImpl.AdapterDesc = text;
-					networkHardwareDeviceImpl.AdapterName = text;
-					networkHardwareDeviceImpl.interfaceDescription = text;
+					deviceName = deviceName + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(122) + serialNumber + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(130);
+					networkHardwareDeviceImpl.interfaceName = deviceName;
+					networkHardwareDeviceImpl.interfaceID = deviceName;
+					networkHardwareDeviceImpl.AdapterDesc = deviceName;
+					networkHardwareDeviceImpl.AdapterName = deviceName;
+					networkHardwareDeviceImpl.interfaceDescription = deviceName;
 					networkHardwareDeviceImpl.SerialNumber = serialNumber;
 					networkHardwareDeviceImpl.ChannelIndex = -1;
 
 					// Child indices are one-based; GetChannelConfig and IsOnBus subtract one
 					// again.
 					var channelIndex = xlchannel.hwChannel + 1;
-					text = text + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(63150) + channelIndex;
+					deviceName = deviceName + HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(63150) + channelIndex;
 
 					if ((xlchannel.channelBusCapabilities & XL_BusCapabilities.XL_BUS_ACTIVE_CAP_CAN) ==
 					    XL_BusCapabilities.XL_BUS_ACTIVE_CAP_CAN)
 					{
-						text += HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(63172);
+						deviceName += HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(63172);
 						var vxlcanHardwareDeviceImpl = new VXLCANHardwareDeviceImpl(
-							text,
+							deviceName,
 							serialNumber,
 							channelIndex);
 
-						vxlcanHardwareDeviceImpl.AdapterDesc = text;
-						vxlcanHardwareDeviceImpl.AdapterName = text;
+						vxlcanHardwareDeviceImpl.AdapterDesc = deviceName;
+						vxlcanHardwareDeviceImpl.AdapterName = deviceName;
 						vxlcanHardwareDeviceImpl.ParentDevice = networkHardwareDeviceImpl;
 						networkHardwareDeviceImpl.Children.Add(vxlcanHardwareDeviceImpl);
 					}
@@ -332,17 +332,17 @@ namespace PelraFen.VXLHardware
 					    XL_BusCapabilities.XL_BUS_ACTIVE_CAP_LIN)
 					{
 						// A channel capable of both CAN and LIN yields two children, and the LIN
-						// child's text keeps the CAN suffix appended before it.
-						text += HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(63188);
+						// child's deviceName keeps the CAN suffix appended before it.
+						deviceName += HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(63188);
 
 						var vxllinHardwareDeviceImpl =
 							new VXLLINHardwareDeviceImpl(
-								text,
+								deviceName,
 								serialNumber,
 								channelIndex);
 
-						vxllinHardwareDeviceImpl.AdapterDesc = text;
-						vxllinHardwareDeviceImpl.AdapterName = text;
+						vxllinHardwareDeviceImpl.AdapterDesc = deviceName;
+						vxllinHardwareDeviceImpl.AdapterName = deviceName;
 						vxllinHardwareDeviceImpl.ParentDevice = networkHardwareDeviceImpl;
 						networkHardwareDeviceImpl.Children.Add(vxllinHardwareDeviceImpl);
 					}
@@ -392,36 +392,36 @@ namespace PelraFen.VXLHardware
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static ITraceRecord GetTraceRecord(xl_event evt, decimal startTime)
 		{
-			decimal num3 = evt.timeStamp / 1000000000M + startTime;
+			decimal timeStamp = evt.timeStamp / 1000000000M + startTime;
 			TraceRecord traceRecord;
-			bool num4;
+			bool isTxCompleted;
 
 			switch (evt.tag)
 			{
 				case XL_EventTags.XL_RECEIVE_MSG:
 				{
 					var can_Msg = evt.tagData.can_Msg;
-					var num = can_Msg.id;
-					var array2 = new byte[can_Msg.dlc];
-					Buffer.BlockCopy(can_Msg.data, 0, array2, 0, can_Msg.dlc);
-					num4 = can_Msg.flags.HasFlag(XL_MessageFlags.XL_CAN_MSG_FLAG_TX_COMPLETED);
+					var canId = can_Msg.id;
+					var data = new byte[can_Msg.dlc];
+					Buffer.BlockCopy(can_Msg.data, 0, data, 0, can_Msg.dlc);
+					isTxCompleted = can_Msg.flags.HasFlag(XL_MessageFlags.XL_CAN_MSG_FLAG_TX_COMPLETED);
 
 					// Error frames set bit 29 of the recorded id and remote frames set bit 30.
-					if (can_Msg.flags.HasFlag(XL_MessageFlags.XL_CAN_MSG_FLAG_ERROR_FRAME)) num |= 536870912U;
+					if (can_Msg.flags.HasFlag(XL_MessageFlags.XL_CAN_MSG_FLAG_ERROR_FRAME)) canId |= 536870912U;
 
-					if (can_Msg.flags.HasFlag(XL_MessageFlags.XL_CAN_MSG_FLAG_REMOTE_FRAME)) num |= 1073741824U;
+					if (can_Msg.flags.HasFlag(XL_MessageFlags.XL_CAN_MSG_FLAG_REMOTE_FRAME)) canId |= 1073741824U;
 
-					traceRecord = TraceRecord.FromCanFrame(num3, num, array2, CanFd.None);
+					traceRecord = TraceRecord.FromCanFrame(timeStamp, canId, data, CanFd.None);
 					break;
 				}
 
 				case XL_EventTags.XL_LIN_MSG:
 				{
 					var linMsg = evt.tagData.linMsgApi.linMsg;
-					var array = new byte[linMsg.dlc];
-					Buffer.BlockCopy(linMsg.data, 0, array, 0, linMsg.dlc);
-					num4 = linMsg.flags.HasFlag(XL_MessageFlags.XL_CAN_MSG_FLAG_TX_COMPLETED);
-					traceRecord = TraceRecord.FromLinFrame(num3, linMsg.id, array, linMsg.crc);
+					var data = new byte[linMsg.dlc];
+					Buffer.BlockCopy(linMsg.data, 0, data, 0, linMsg.dlc);
+					isTxCompleted = linMsg.flags.HasFlag(XL_MessageFlags.XL_CAN_MSG_FLAG_TX_COMPLETED);
+					traceRecord = TraceRecord.FromLinFrame(timeStamp, linMsg.id, data, linMsg.crc);
 					break;
 				}
 
@@ -430,39 +430,39 @@ namespace PelraFen.VXLHardware
 			}
 
 			// A transmit-completed flag marks the frame as this channel's own send echoed back.
-			traceRecord.Direction = num4 ? RecordDirection.Output : RecordDirection.Input;
+			traceRecord.Direction = isTxCompleted ? RecordDirection.Output : RecordDirection.Input;
 			return traceRecord;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static ITraceRecord GetCanFdTraceRecord(XLcanRxEvent evt, decimal startTime)
 		{
-			decimal num2 = evt.timeStamp / 1000000000M + startTime;
+			decimal timeStamp = evt.timeStamp / 1000000000M + startTime;
 			TraceRecord traceRecord;
 
 			if ((int)evt.tag == 1024)
 			{
 				var canRxOkMsg = evt.tagData.canRxOkMsg;
-				var num = canRxOkMsg.canId;
-				var b = extractCanFdDataLength(canRxOkMsg.dlc);
+				var canId = canRxOkMsg.canId;
+				var dataLength = extractCanFdDataLength(canRxOkMsg.dlc);
 				var msgFlags = canRxOkMsg.msgFlags;
-				var flag = msgFlags.HasFlag(XL_CANFD_RX_MessageFlags.XL_CAN_RXMSG_FLAG_BRS);
-				var flag2 = msgFlags.HasFlag(XL_CANFD_RX_MessageFlags.XL_CAN_RXMSG_FLAG_ESI);
+				var isBrs = msgFlags.HasFlag(XL_CANFD_RX_MessageFlags.XL_CAN_RXMSG_FLAG_BRS);
+				var isEsi = msgFlags.HasFlag(XL_CANFD_RX_MessageFlags.XL_CAN_RXMSG_FLAG_ESI);
 				var canFd = (msgFlags.HasFlag(XL_CANFD_RX_MessageFlags.XL_CAN_RXMSG_FLAG_EDL) ? CanFd.FDF : CanFd.None)
-				            | (flag2 ? CanFd.ESI : CanFd.None)
-				            | (flag ? CanFd.BRS : CanFd.None);
+				            | (isEsi ? CanFd.ESI : CanFd.None)
+				            | (isBrs ? CanFd.BRS : CanFd.None);
 
-				var array = new byte[b];
-				Buffer.BlockCopy(canRxOkMsg.data, 0, array, 0, b);
+				var data = new byte[dataLength];
+				Buffer.BlockCopy(canRxOkMsg.data, 0, data, 0, dataLength);
 
-				traceRecord = TraceRecord.FromCanFrame(num2,
-					num,
-					array,
+				traceRecord = TraceRecord.FromCanFrame(timeStamp,
+					canId,
+					data,
 					canFd);
 			}
 			else if ((int)evt.tag == 1026)
 			{
-				traceRecord = TraceRecord.FromCanFrame(num2, 536870912U, new byte[8], CanFd.None);
+				traceRecord = TraceRecord.FromCanFrame(timeStamp, 536870912U, new byte[8], CanFd.None);
 			}
 			else
 				return null;
@@ -475,14 +475,14 @@ namespace PelraFen.VXLHardware
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static byte extractCanFdDataLength(XL_CANFD_DLC dlc)
 		{
-			byte b;
-			byte b2;
-			b = (byte)dlc;
+			byte dlcCode;
+			byte dataLength;
+			dlcCode = (byte)dlc;
 			// DLC codes up to 8 are byte counts. Codes 9 to 15 map to the CAN FD sizes 12 to 64,
 			// and anything above 15 is treated as 64.
-			if (b <= 8) b2 = b;
+			if (dlcCode <= 8) dataLength = dlcCode;
 			else
-				switch (b)
+				switch (dlcCode)
 				{
 					case 9:
 						return 12;
@@ -500,7 +500,7 @@ namespace PelraFen.VXLHardware
 						return 64;
 				}
 
-			return b2;
+			return dataLength;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -510,10 +510,10 @@ namespace PelraFen.VXLHardware
 		{
 			var evt = new xl_event();
 			var evt_Can = new XLcanRxEvent();
-			// Driver timestamps count nanoseconds from this clock reset, and num is the host time
-			// taken right after it. Example: timeStamp 1500000000 with num 100 gives 101.5 s.
+			// Driver timestamps count nanoseconds from this clock reset, and startTime is the host time
+			// taken right after it. Example: timeStamp 1500000000 with startTime 100 gives 101.5 s.
 			VXLDriver.XL_ResetClock(portHandle);
-			var num = Utils.TimeStamp.Now.TotalSeconds;
+			var startTime = Utils.TimeStamp.Now.TotalSeconds;
 			try
 			{
 				while (!cancelationToken.IsCancellationRequested)
@@ -532,9 +532,9 @@ namespace PelraFen.VXLHardware
 					{
 						ITraceRecord traceRecord;
 						if (evt.tag != default(XL_EventTags))
-							traceRecord = GetTraceRecord(evt, num);
+							traceRecord = GetTraceRecord(evt, startTime);
 						else
-							traceRecord = GetCanFdTraceRecord(evt_Can, num);
+							traceRecord = GetCanFdTraceRecord(evt_Can, startTime);
 
 						if (traceRecord != null)
 						{
@@ -613,7 +613,7 @@ namespace PelraFen.VXLHardware
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private XL_Status SendCan(IMessageBase message)
 		{
-			uint num = 0U;
+			uint sentCount = 0U;
 			IMessageCAN imessageCAN = CustomValidator.AssertMessageType<IMessageCAN>(message, NetworkHardwareDevice);
 			if (!(NetworkHardwareDevice as IVXLCANHardwareDevice).IsCanFd)
 			{
@@ -624,7 +624,7 @@ namespace PelraFen.VXLHardware
 			}
 
 			var packets = ToXlcanTxEvent(imessageCAN);
-			return VXLDriver.XL_CanTransmitEx(portHandle, config.channelMask, ref num, packets);
+			return VXLDriver.XL_CanTransmitEx(portHandle, config.channelMask, ref sentCount, packets);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -633,31 +633,31 @@ namespace PelraFen.VXLHardware
 			// Classic frames carry at most 8 bytes; a longer payload yields null.
 			if (msg.payload.Length > 8) return null;
 
-			var array = new xl_event();
-			var num = msg.can_header.message_id;
-			array.tagData.can_Msg.id = msg.can_header.extended
-				? num | 2147483648U
-				: num;
-			array.tagData.can_Msg.dlc = msg.can_header.length;
+			var xlEvent = new xl_event();
+			var messageId = msg.can_header.message_id;
+			xlEvent.tagData.can_Msg.id = msg.can_header.extended
+				? messageId | 2147483648U
+				: messageId;
+			xlEvent.tagData.can_Msg.dlc = msg.can_header.length;
 			Buffer.BlockCopy(msg.payload,
 				0,
-				array.tagData.can_Msg.data,
+				xlEvent.tagData.can_Msg.data,
 				0,
 				msg.payload.Length);
 
-			array.tag = XL_EventTags.XL_TRANSMIT_MSG;
-			return array;
+			xlEvent.tag = XL_EventTags.XL_TRANSMIT_MSG;
+			return xlEvent;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static XLcanTxEvent ToXlcanTxEvent(IMessageCAN msg)
 		{
 			var canTxEvent = new XLcanTxEvent();
-			var num = msg.can_header.message_id;
+			var messageId = msg.can_header.message_id;
 			// Bit 31 marks an extended identifier in the driver's id field.
-			canTxEvent.tagData.canId = msg.can_header.extended ? num | 2147483648U : num;
-			byte b = msg.can_header.length;
-			canTxEvent.tagData.dlc = calculateCanFdDlc(b);
+			canTxEvent.tagData.canId = msg.can_header.extended ? messageId | 2147483648U : messageId;
+			byte dlcLength = msg.can_header.length;
+			canTxEvent.tagData.dlc = calculateCanFdDlc(dlcLength);
 
 			if (msg.fd)
 			{
@@ -683,17 +683,15 @@ namespace PelraFen.VXLHardware
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static XL_CANFD_DLC calculateCanFdDlc(byte messageLength)
 		{
-			byte b = messageLength;
-
 			// Rounds a byte count up to the next valid CAN FD size. Example: 13 gives the 16-byte
 			// code, and anything over 48 gives 64.
-			return b > 8
-				? b > 12
-					? b > 16
-						? b > 20
-							? b > 24
-								? b > 32
-									? b > 48
+			return messageLength > 8
+				? messageLength > 12
+					? messageLength > 16
+						? messageLength > 20
+							? messageLength > 24
+								? messageLength > 32
+									? messageLength > 48
 										? XL_CANFD_DLC.DLC_CAN_CANFD_64_BYTES
 										: XL_CANFD_DLC.DLC_CAN_CANFD_48_BYTES
 									: XL_CANFD_DLC.DLC_CAN_CANFD_32_BYTES
@@ -845,15 +843,15 @@ namespace PelraFen.VXLHardware
 			// Example: "2.0" selects 2.0 and "2.1" selects 2.1. Anything below 2, including text
 			// that fails to parse and reads as 0, selects 1.3. Other values of 2 or more, such as
 			// "2.2", select 2.1.
-			decimal.TryParse(cluster.protocol_version, out var num2);
-			if (num2 == new decimal(20, 0, 0, false, 1))
+			decimal.TryParse(cluster.protocol_version, out var protocolVersion);
+			if (protocolVersion == new decimal(20, 0, 0, false, 1))
 				linStatPar.LINVersion = XL_LIN_Version.XL_LIN_VERSION_2_0;
 			else
 			{
-				if (num2 == new decimal(21, 0, 0, false, 1))
+				if (protocolVersion == new decimal(21, 0, 0, false, 1))
 					linStatPar.LINVersion = XL_LIN_Version.XL_LIN_VERSION_2_1;
 				else
-					linStatPar.LINVersion = num2 < 2M
+					linStatPar.LINVersion = protocolVersion < 2M
 						? XL_LIN_Version.XL_LIN_VERSION_1_3
 						: XL_LIN_Version.XL_LIN_VERSION_2_1;
 			}
@@ -864,29 +862,29 @@ namespace PelraFen.VXLHardware
 				AccessMask,
 				linStatPar));
 
-			byte[] pData = new byte[60];
-			byte[] pData2 = new byte[64];
+			byte[] dlcTable = new byte[60];
+			byte[] checksumTable = new byte[64];
 			// Ids without a database frame keep byte.MaxValue. Listed frames get 0 for classic or
 			// 1 for enhanced, matching GetCalcChecksum.
-			for (var i = 0; i < 60; i++) pData2[i] = byte.MaxValue;
+			for (var i = 0; i < 60; i++) checksumTable[i] = byte.MaxValue;
 
 			foreach (var ecu in linDatabase.get_all_ecus())
 			{
 				var isSimulated = simulatedNodes.Contains(ecu.name);
 				foreach (var instance in ecu.output_frames)
 				{
-					var dlcAndChecksumWrite = (byte)
+					var frameId = (byte)
 						instance.id
 							.Value;
 
-					var num3 = (byte)instance.length;
+					var frameLength = (byte)instance.length;
 					if (ecu.protocol_version < 2M ||
-					    dlcAndChecksumWrite > 60)
-						pData2[(int)dlcAndChecksumWrite] = 0;
+					    frameId > 60)
+						checksumTable[(int)frameId] = 0;
 					else
-						pData2[(int)dlcAndChecksumWrite] = 1;
+						checksumTable[(int)frameId] = 1;
 
-					pData[(int)dlcAndChecksumWrite] = num3;
+					dlcTable[(int)frameId] = frameLength;
 
 					// Only ECUs named in simulatedNodes get a response loaded, filled from signal
 					// initial values, and their slave switched on.
@@ -897,15 +895,15 @@ namespace PelraFen.VXLHardware
 						AssertNoError(VXLDriver.XL_LinSetSlave(
 							portHandle,
 							AccessMask,
-							dlcAndChecksumWrite,
+							frameId,
 							startPayload,
-							num3,
+							frameLength,
 							calcChecksum));
 
 						AssertNoError(VXLDriver.XL_LinSwitchSlave(
 							portHandle,
 							AccessMask,
-							dlcAndChecksumWrite,
+							frameId,
 							XL_LIN_SlaveMode.XL_LIN_SLAVE_ON));
 					}
 				}
@@ -913,16 +911,16 @@ namespace PelraFen.VXLHardware
 
 			// The checksum table is only written for clusters of version 2 or higher. The DLC
 			// table is always written.
-			if (num2 >= 2M)
+			if (protocolVersion >= 2M)
 				AssertNoError(VXLDriver.XL_LinSetChecksum(
 					portHandle,
 					AccessMask,
-					pData2));
+					checksumTable));
 
 			AssertNoError(VXLDriver.XL_LinSetDLC(
 				portHandle,
 				AccessMask,
-				pData));
+				dlcTable));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -943,19 +941,19 @@ namespace PelraFen.VXLHardware
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private byte[] GetStartPayload(IFrameInstance frame)
 		{
-			byte[] array = new byte[frame.length];
+			byte[] payload = new byte[frame.length];
 			foreach (var signal in (IEnumerable<ISignalInstance>)frame.signals)
 			{
 				// A signal without an initial value is written as 0.
 				ulong? initial_value = ((ISignal)signal).initial_value;
 				Signals.Write(
-					ref array,
+					ref payload,
 					signal,
 					(BigInteger)initial_value.GetValueOrDefault(),
 					frame.length);
 			}
 
-			return array;
+			return payload;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1048,8 +1046,8 @@ namespace PelraFen.VXLHardware
 			{
 				var collection = new xl_canfd_event_collection((uint)list.Count);
 				collection.xlCANFDEvent = list;
-				var num = 0U;
-				VXLDriver.XL_CanTransmitEx(portHandle, AccessMask, ref num, collection);
+				var sentCount = 0U;
+				VXLDriver.XL_CanTransmitEx(portHandle, AccessMask, ref sentCount, collection);
 			}
 		}
 
