@@ -24,16 +24,16 @@ namespace PelraFen.Networking.SomeIp
         public IDictionary DecodeParameters(IMessageSomeIpPayload message, IEnumerable<Parameter> parameters, int? parentLength = null)
         {
             IDictionary result;
-            int num = parentLength ?? (message.payload.Length - message.payloadOffset);
-            parentLength = num;
+            int length = parentLength ?? (message.payload.Length - message.payloadOffset);
+            parentLength = length;
             if (parameters.FirstOrDefault()?.tag_id.HasValue ?? false)
             {
                 return DecodeExtendedParameters(message, parameters, parentLength.Value);
             }
             result = Factory.NewDictionary(parameters, false);
-            foreach (Parameter item in parameters)
+            foreach (Parameter parameter in parameters)
             {
-                result[item.name] = DecodeParameter(message, item);
+                result[parameter.name] = DecodeParameter(message, parameter);
             }
             return result;
         }
@@ -42,45 +42,45 @@ namespace PelraFen.Networking.SomeIp
         private IDictionary DecodeExtendedParameters(IMessageSomeIpPayload message, IEnumerable<Parameter> parameters, int parentLength)
         {
             IDictionary result = Factory.NewDictionary(parameters, false);
-            int num = 0;
-            while (parentLength - num >= 2)
+            int consumedLength = 0;
+            while (parentLength - consumedLength >= 2)
             {
                 int payloadOffset = message.payloadOffset;
-                ushort num2 = MessageSomeIpPayloadExtensions.ReadBits<ushort>(message, 16, true);
-                int num3 = num2 >> 12;
-                int tag_id = num2 & 0xFFF;
+                ushort tagHeader = MessageSomeIpPayloadExtensions.ReadBits<ushort>(message, 16, true);
+                int wireType = tagHeader >> 12;
+                int tag_id = tagHeader & 0xFFF;
                 Parameter parameter = parameters.FirstOrDefault((Parameter p) => p.tag_id == tag_id);
                 if (parameter != null)
                 {
                     Parameter param = parameter;
-                    if (num3 > 4)
+                    if (wireType > 4)
                     {
-                        int num4 = 8 << num3 - 5;
-                        param = new TaggedParameter(parameter, num4);
+                        int lengthFieldSize = 8 << wireType - 5;
+                        param = new TaggedParameter(parameter, lengthFieldSize);
                     }
                     result[parameter.name] = DecodeParameter(message, param);
                 }
-                else if (num3 < 4)
+                else if (wireType < 4)
                 {
-                    MessageSomeIpPayloadExtensions.SkipBits(message, 8 * (1 << num3));
+                    MessageSomeIpPayloadExtensions.SkipBits(message, 8 * (1 << wireType));
                 }
-                else if (num3 == 4)
+                else if (wireType == 4)
                 {
                     int extendedLengthSize = ValviviaPayloadExtensions.GetExtendedLengthSize(parameters);
-                    uint num5 = MessageSomeIpPayloadExtensions.ReadBits<uint>(message, extendedLengthSize, true);
-                    MessageSomeIpPayloadExtensions.SkipBits(message, 8 * num5);
+                    uint extendedLength = MessageSomeIpPayloadExtensions.ReadBits<uint>(message, extendedLengthSize, true);
+                    MessageSomeIpPayloadExtensions.SkipBits(message, 8 * extendedLength);
                 }
                 else
                 {
-                    if (num3 >= 8)
+                    if (wireType >= 8)
                     {
-                        throw new Exception(string.Format(juaom1NLwFfscHjYZI.Bb4G4RbaT(41198), num3));
+                        throw new Exception(string.Format(juaom1NLwFfscHjYZI.Bb4G4RbaT(41198), wireType));
                     }
-                    int num6 = 8 << num3 - 5;
-                    uint num7 = (uint)DecodeField(message, (uint)num6);
-                    MessageSomeIpPayloadExtensions.SkipBits(message, 8 * num7);
+                    int lengthFieldSize = 8 << wireType - 5;
+                    uint fieldLength = (uint)DecodeField(message, (uint)lengthFieldSize);
+                    MessageSomeIpPayloadExtensions.SkipBits(message, 8 * fieldLength);
                 }
-                num += message.payloadOffset - payloadOffset;
+                consumedLength += message.payloadOffset - payloadOffset;
             }
             IEnumerator<Parameter> enumerator = parameters.GetEnumerator();
             while (enumerator.MoveNext())
@@ -145,17 +145,17 @@ namespace PelraFen.Networking.SomeIp
             }
             if (arrayDefinition.is_dynamic)
             {
-                int num3 = DecodeField(message, arrayDefinition.length_field_size ?? 32);
-                if (num3 < 0 || num3 > message.payload.Length - message.payloadOffset)
+                int arrayLength = DecodeField(message, arrayDefinition.length_field_size ?? 32);
+                if (arrayLength < 0 || arrayLength > message.payload.Length - message.payloadOffset)
                 {
                     throw new InvalidOperationException(juaom1NLwFfscHjYZI.Bb4G4RbaT(41310) + param.name);
                 }
-                int num4 = message.payloadOffset + num3;
-                while (message.payloadOffset < num4)
+                int endOffset = message.payloadOffset + arrayLength;
+                while (message.payloadOffset < endOffset)
                 {
-                    long num6 = (long)message.payloadOffset * 8 + message.bit_offset;
+                    long startBit = (long)message.payloadOffset * 8 + message.bit_offset;
                     action();
-                    if ((long)message.payloadOffset * 8 + message.bit_offset <= num6)
+                    if ((long)message.payloadOffset * 8 + message.bit_offset <= startBit)
                     {
                         throw new InvalidOperationException(juaom1NLwFfscHjYZI.Bb4G4RbaT(41310) + param.name);
                     }
@@ -163,11 +163,11 @@ namespace PelraFen.Networking.SomeIp
             }
             else
             {
-                int num5 = 0;
-                while (num5 < arrayDefinition.minimum_size)
+                int index = 0;
+                while (index < arrayDefinition.minimum_size)
                 {
                     action();
-                    num5++;
+                    index++;
                 }
             }
             return list;
@@ -200,30 +200,30 @@ namespace PelraFen.Networking.SomeIp
         [MethodImpl(MethodImplOptions.NoInlining)]
         private IDictionary DecodeComplex(IMessageSomeIpPayload message, Parameter param)
         {
-            uint? num = param.length_field_size;
-            if (!num.HasValue && param.base_type == juaom1NLwFfscHjYZI.Bb4G4RbaT(41360))
+            uint? lengthFieldSize = param.length_field_size;
+            if (!lengthFieldSize.HasValue && param.base_type == juaom1NLwFfscHjYZI.Bb4G4RbaT(41360))
             {
-                num = 32u;
+                lengthFieldSize = 32u;
             }
-            int num2 = 0;
-            if (num.HasValue && num.Value != 0)
+            int length = 0;
+            if (lengthFieldSize.HasValue && lengthFieldSize.Value != 0)
             {
-                num2 = DecodeField(message, num.Value);
+                length = DecodeField(message, lengthFieldSize.Value);
             }
             int payloadOffset = message.payloadOffset;
             IDictionary result;
             if (!(param.base_type == juaom1NLwFfscHjYZI.Bb4G4RbaT(41360)))
             {
-                result = DecodeParameters(message, param.members, num2);
+                result = DecodeParameters(message, param.members, length);
             }
             else
             {
-                num2 += (int)(param.type_field_size ?? 32) / 8;
+                length += (int)(param.type_field_size ?? 32) / 8;
                 result = DecodeUnion(message, param);
             }
-            if (num.HasValue && num.Value != 0)
+            if (lengthFieldSize.HasValue && lengthFieldSize.Value != 0)
             {
-                message.payloadOffset = payloadOffset + num2;
+                message.payloadOffset = payloadOffset + length;
             }
             return result;
         }
@@ -233,12 +233,12 @@ namespace PelraFen.Networking.SomeIp
         {
             if (param.is_enum)
             {
-                object obj = DecodeCommonValue(message, param);
-                if (param.enumeration_elements.ContainsKey(obj?.ToString()))
+                object value = DecodeCommonValue(message, param);
+                if (param.enumeration_elements.ContainsKey(value?.ToString()))
                 {
-                    return param.enumeration_elements[obj.ToString()];
+                    return param.enumeration_elements[value.ToString()];
                 }
-                return obj;
+                return value;
             }
             if (param.is_complex)
             {
@@ -304,40 +304,40 @@ namespace PelraFen.Networking.SomeIp
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string DecodeString(IMessageSomeIpPayload message, Parameter param)
         {
-            int num = param.bit_length / 8;
-            uint num2 = param.length_field_size ?? 32;
-            message.set_dynamic(message.has_dynamic_parameters() || num2 != 0);
-            if (num2 != 0)
+            int stringLength = param.bit_length / 8;
+            uint lengthFieldSize = param.length_field_size ?? 32;
+            message.set_dynamic(message.has_dynamic_parameters() || lengthFieldSize != 0);
+            if (lengthFieldSize != 0)
             {
-                num = DecodeField(message, num2);
+                stringLength = DecodeField(message, lengthFieldSize);
             }
             Encoding encoding = DecodeStringEncoding(message, param);
             int length = encoding.GetPreamble().Length;
-            if (num < length || num > message.payload.Length - message.payloadOffset)
+            if (stringLength < length || stringLength > message.payload.Length - message.payloadOffset)
             {
                 throw new InvalidOperationException(juaom1NLwFfscHjYZI.Bb4G4RbaT(41374) + param.name);
             }
-            string @string = encoding.GetString(message.payload, message.payloadOffset + length, num - length);
-            MessageSomeIpPayloadExtensions.SkipBits(message, num * 8);
+            string @string = encoding.GetString(message.payload, message.payloadOffset + length, stringLength - length);
+            MessageSomeIpPayloadExtensions.SkipBits(message, stringLength * 8);
             return @string.TrimEnd('\0');
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected Encoding DecodeStringEncoding(IMessageSomeIpPayload message, Parameter param)
         {
-            byte[] array = message.payload;
-            int num = message.payloadOffset;
-            if (array.Length > num + 2 && array[num] == 239 && array[num + 1] == 187 && array[num + 2] == 191)
+            byte[] payload = message.payload;
+            int offset = message.payloadOffset;
+            if (payload.Length > offset + 2 && payload[offset] == 239 && payload[offset + 1] == 187 && payload[offset + 2] == 191)
             {
                 return Encoding.UTF8;
             }
-            if (array.Length > num + 1)
+            if (payload.Length > offset + 1)
             {
-                if (array[num] == 255 && array[num + 1] == 254)
+                if (payload[offset] == 255 && payload[offset + 1] == 254)
                 {
                     return Encoding.Unicode;
                 }
-                if (array[num] == 254 && array[num + 1] == 255)
+                if (payload[offset] == 254 && payload[offset + 1] == 255)
                 {
                     return Encoding.BigEndianUnicode;
                 }
