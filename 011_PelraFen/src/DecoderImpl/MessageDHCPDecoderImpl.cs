@@ -23,11 +23,11 @@ namespace PelraFen.DecoderImpl
 			}
 			// A 4096-byte scratch buffer is used; the result is trimmed to payloadOffset, so
 			// options must fit within 4096 minus 240 bytes.
-			byte[] array = new byte[4096];
-			array = EncodeDHCP(message, array);
-			byte[] array2 = new byte[message.payloadOffset];
-			Array.Copy(array, array2, message.payloadOffset);
-			return array2;
+			byte[] buffer = new byte[4096];
+			buffer = EncodeDHCP(message, buffer);
+			byte[] result = new byte[message.payloadOffset];
+			Array.Copy(buffer, result, message.payloadOffset);
+			return result;
 		}
 		#endregion
 
@@ -58,33 +58,33 @@ namespace PelraFen.DecoderImpl
 			bytes = MessageEncoderUtilImpl.addInt32(bytes, IPAddress.HostToNetworkOrder((int)IPAddress.Parse(m.siaddr).Address), 20);
 			bytes = MessageEncoderUtilImpl.addInt32(bytes, IPAddress.HostToNetworkOrder((int)IPAddress.Parse(m.giaddr).Address), 24);
 			// A null client_mac_address falls back to a fixed default address.
-			byte[] array = Tools.ParseMacAddress(m.client_mac_address ?? "01020304A1A2").GetAddressBytes();
-			for (int i = 0; i < array.Length; i++)
+			byte[] macBytes = Tools.ParseMacAddress(m.client_mac_address ?? "01020304A1A2").GetAddressBytes();
+			for (int i = 0; i < macBytes.Length; i++)
 			{
-				bytes[28 + i] = array[i];
+				bytes[28 + i] = macBytes[i];
 			}
 			if (m.server_name != null)
 			{
-				int num2 = m.server_name.Length;
+				int serverNameLength = m.server_name.Length;
 				// Server name is capped at 64 bytes so it cannot overrun the file field at 108.
-				if (num2 > 64)
+				if (serverNameLength > 64)
 				{
-					num2 = 64;
+					serverNameLength = 64;
 				}
-				for (int j = 0; j < num2; j++)
+				for (int j = 0; j < serverNameLength; j++)
 				{
 					bytes[44 + j] = m.server_name[j];
 				}
 			}
 			if (m.@file != null)
 			{
-				int num4 = m.@file.Length;
+				int fileLength = m.@file.Length;
 				// File is capped at 128 bytes so it cannot overrun the magic cookie at 236.
-				if (num4 > 128)
+				if (fileLength > 128)
 				{
-					num4 = 128;
+					fileLength = 128;
 				}
-				for (int k = 0; k < num4; k++)
+				for (int k = 0; k < fileLength; k++)
 				{
 					bytes[108 + k] = m.@file[k];
 				}
@@ -92,21 +92,21 @@ namespace PelraFen.DecoderImpl
 			bytes = MessageEncoderUtilImpl.addInt32(bytes, 1669485411, 236);
 			// Without options the length stays 312, so the packet is 552 bytes with a zero-filled
 			// option area.
-			int num3 = 312;
+			int optionsLength = 312;
 			if (m.option_bytes != null)
 			{
 				// Any existing end option (255) is removed and one is appended, so the option list
 				// ends with exactly one end marker.
 				m.delete_option(byte.MaxValue);
 				m.add_option(byte.MaxValue, new byte[0]);
-				byte[] array2 = m.option_bytes;
-				num3 = array2.Length;
-				for (int l = 0; l < num3; l++)
+				byte[] options = m.option_bytes;
+				optionsLength = options.Length;
+				for (int l = 0; l < optionsLength; l++)
 				{
-					bytes[240 + l] = array2[l];
+					bytes[240 + l] = options[l];
 				}
 			}
-			m.payloadOffset = 240 + num3;
+			m.payloadOffset = 240 + optionsLength;
 			return bytes;
 		}
 
@@ -116,14 +116,14 @@ namespace PelraFen.DecoderImpl
 		/// </summary>
 		private void DecoderOption(IMessageDHCP m)
 		{
-			byte[] array = m.get_option(53);
-			if (array != null && array.Length >= 1)
+			byte[] messageType = m.get_option(53);
+			if (messageType != null && messageType.Length >= 1)
 			{
-				m.dhcpOption = (dhcpMessageType)array[0];
-				byte[] array2 = m.get_option(54);
-				if (array2 != null && array2.Length >= 4)
+				m.dhcpOption = (dhcpMessageType)messageType[0];
+				byte[] serverIdentifier = m.get_option(54);
+				if (serverIdentifier != null && serverIdentifier.Length >= 4)
 				{
-					m.siaddr = GetIPAddress(array2, 0);
+					m.siaddr = GetIPAddress(serverIdentifier, 0);
 				}
 			}
 		}
@@ -155,25 +155,24 @@ namespace PelraFen.DecoderImpl
 			message.siaddr = GetIPAddress(bytes, offset + 20);
 			message.hops = MessageEncoderUtilImpl.extract(bytes, offset + 3, (byte)0);
 			// The two elapsed-time bytes are swapped before extraction.
-			byte[] array2 = new byte[2];
-			array2[0] = bytes[offset + 9];
-			array2[1] = bytes[offset + 8];
-			byte[] rawData = array2;
+			byte[] rawData = new byte[2];
+			rawData[0] = bytes[offset + 9];
+			rawData[1] = bytes[offset + 8];
 			message.elapsed_time = MessageEncoderUtilImpl.extract(rawData, 0, (short)0);
-			byte[] array3 = Tools.SubArray(bytes, offset + 28, 6);
-			message.client_mac_address = Tools.ConvertPhysicalAddress(array3);
+			byte[] macBytes = Tools.SubArray(bytes, offset + 28, 6);
+			message.client_mac_address = Tools.ConvertPhysicalAddress(macBytes);
 			message.flags = MessageEncoderUtilImpl.extract(bytes, offset + 10, (ushort)0);
 			message.ciaddr = GetIPAddress(bytes, offset + 12);
 			message.assigned_ip_address = GetIPAddress(bytes, offset + 16);
 			message.xid = MessageEncoderUtilImpl.extract(bytes, offset + 4, (uint)0);
-			int num = bytes.Length - 240 - offset;
+			int optionsLength = bytes.Length - 240 - offset;
 			// Options are read only when the fixed 240-byte header is complete; everything after
 			// it to the end of the array is taken, and length is not used.
 			if (bytes.Length - offset >= 240)
 			{
-				byte[] array = new byte[num];
-				Array.Copy(bytes, offset + 240, array, 0, num);
-				message.option_bytes = array;
+				byte[] options = new byte[optionsLength];
+				Array.Copy(bytes, offset + 240, options, 0, optionsLength);
+				message.option_bytes = options;
 			}
 			DecoderOption(message);
 			return true;

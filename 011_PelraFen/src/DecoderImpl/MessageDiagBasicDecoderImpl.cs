@@ -21,26 +21,26 @@ namespace PelraFen.DecoderImpl
             }
             // The buffer is oversized and trimmed to the bytes written, so a 10-byte payload
             // yields 18 bytes.
-            byte[] array = new byte[64 + (message.payload?.Length ?? 0)];
-            int num = 0;
-            MessageEncoderUtilImpl.addUInt8(array, message.protocol_version, num);
-            num++;
-            MessageEncoderUtilImpl.addUInt8(array, message.inverse_protocol_version ?? 0, num);
-            num++;
-            MessageEncoderUtilImpl.addUInt16(array, message.payload_type, num);
-            num += 2;
+            byte[] buffer = new byte[64 + (message.payload?.Length ?? 0)];
+            int offset = 0;
+            MessageEncoderUtilImpl.addUInt8(buffer, message.protocol_version, offset);
+            offset++;
+            MessageEncoderUtilImpl.addUInt8(buffer, message.inverse_protocol_version ?? 0, offset);
+            offset++;
+            MessageEncoderUtilImpl.addUInt16(buffer, message.payload_type, offset);
+            offset += 2;
             // payload_length is written as given and is not checked against payload.Length; null
             // writes zero.
-            MessageEncoderUtilImpl.addUInt32(array, message.payload_length ?? 0, num);
-            num += 4;
+            MessageEncoderUtilImpl.addUInt32(buffer, message.payload_length ?? 0, offset);
+            offset += 4;
             if (message.payload != null)
             {
-                Buffer.BlockCopy(message.payload, 0, array, num, message.payload.Length);
-                num += message.payload.Length;
+                Buffer.BlockCopy(message.payload, 0, buffer, offset, message.payload.Length);
+                offset += message.payload.Length;
             }
-            byte[] array2 = new byte[num];
-            Array.Copy(array, array2, num);
-            return array2;
+            byte[] result = new byte[offset];
+            Array.Copy(buffer, result, offset);
+            return result;
         }
 		#endregion
 
@@ -50,25 +50,23 @@ namespace PelraFen.DecoderImpl
 		#region Public Methods
 		public override bool DecodeMessage(IMessageDiagBasic message, byte[] bytes, int offset, int length)
         {
-            byte[] array = Tools.SubArray(bytes, offset, length);
+            byte[] data = Tools.SubArray(bytes, offset, length);
             // At least 8 bytes are needed for the full header; a header with no payload gives an
             // empty payload.
-            if (array.Length <= 7)
+            if (data.Length <= 7)
             {
                 return false;
             }
-            int num = 0;
-            message.protocol_version = MessageEncoderUtilImpl.extract(array, num, (byte)0);
-            num++;
-            message.inverse_protocol_version = MessageEncoderUtilImpl.extract(array, num, (byte)0);
-            num++;
-            ushort num2 = 0;
-            message.payload_type = MessageEncoderUtilImpl.extract(array, num, num2);
-            num += 2;
-            uint num3 = 0u;
-            message.payload_length = MessageEncoderUtilImpl.extract(array, num, num3);
-            num += 4;
-            message.payload = Tools.SubArray(array, num);
+            int position = 0;
+            message.protocol_version = MessageEncoderUtilImpl.extract(data, position, (byte)0);
+            position++;
+            message.inverse_protocol_version = MessageEncoderUtilImpl.extract(data, position, (byte)0);
+            position++;
+            message.payload_type = MessageEncoderUtilImpl.extract(data, position, (ushort)0);
+            position += 2;
+            message.payload_length = MessageEncoderUtilImpl.extract(data, position, 0u);
+            position += 4;
+            message.payload = Tools.SubArray(data, position);
             return true;
 		}
 		#endregion
