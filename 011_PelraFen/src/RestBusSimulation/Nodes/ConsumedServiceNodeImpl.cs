@@ -94,19 +94,19 @@ namespace PelraFen.RestBusSimulation.Nodes
 		{
 			// Returns the first event group with the given identifier, or null when none matches.
 			IEventGroup[] event_groups = element.service.event_groups;
-			int num = 0;
+			int index = 0;
 			IEventGroup result;
 			while (true)
 			{
-				if (num < event_groups.Length)
+				if (index < event_groups.Length)
 				{
-					IEventGroup eventGroup = event_groups[num];
+					IEventGroup eventGroup = event_groups[index];
 					if (eventGroup.identifier_integer == p)
 					{
 						result = eventGroup;
 						break;
 					}
-					num++;
+					index++;
 					continue;
 				}
 				result = null;
@@ -124,14 +124,14 @@ namespace PelraFen.RestBusSimulation.Nodes
 				if (element.service != null)
 				{
 					Event[] events = element.service.events;
-					int num = 0;
-					while (num < events.Length)
+					int index = 0;
+					while (index < events.Length)
 					{
-						if (events[num].identifier_integer == p)
+						if (events[index].identifier_integer == p)
 						{
 							return true;
 						}
-						num++;
+						index++;
 					}
 				}
 			}
@@ -283,9 +283,9 @@ namespace PelraFen.RestBusSimulation.Nodes
 			{
 				info.Children.Add(processNode);
 			}
-			foreach (IProcessNode item in event_group_nodes ?? new List<IEventGroupNode>())
+			foreach (IProcessNode eventGroupNode in event_group_nodes ?? new List<IEventGroupNode>())
 			{
-				info.Children.Add(item);
+				info.Children.Add(eventGroupNode);
 			}
 		}
 
@@ -612,7 +612,7 @@ namespace PelraFen.RestBusSimulation.Nodes
 		{
 			try
 			{
-				int num = 0;
+				int round = 0;
 				int ttl = element.ttl;
 				// initial_delay_max is in seconds and is scaled to milliseconds, so a value of 0.5
 				// waits 500 ms before anything is sent.
@@ -623,20 +623,20 @@ namespace PelraFen.RestBusSimulation.Nodes
 				{
 					return;
 				}
-				num = 1;
+				round = 1;
 				// Cancellation is only checked between rounds, so a stop request takes effect
 				// after the current sleep and send.
-				while (!token.IsCancellationRequested && num <= element.repetition_max)
+				while (!token.IsCancellationRequested && round <= element.repetition_max)
 				{
-					// The wait grows with each round, num times repetition_base seconds. With
+					// The wait grows with each round, round number times repetition_base seconds. With
 					// repetition_base 0.1 the sends come after 100 ms, 200 ms, 300 ms and so on.
-					Thread.Sleep((int)((decimal)num * element.repetition_base * 1000m));
+					Thread.Sleep((int)((decimal)round * element.repetition_base * 1000m));
 					if (ecu_node != null)
 					{
 						ecu_node.send_sd(msd);
 					}
 					sent_time = DateTime.UtcNow;
-					num++;
+					round++;
 				}
 			}
 			catch (Exception ex)
@@ -956,14 +956,14 @@ namespace PelraFen.RestBusSimulation.Nodes
 		public bool has_multicast_evtgrp()
 		{
 			IConsumedEventGroup[] consumed_event_groups = element.consumed_event_groups;
-			int num = 0;
-			while (consumed_event_groups != null && num < consumed_event_groups.Length)
+			int index = 0;
+			while (consumed_event_groups != null && index < consumed_event_groups.Length)
 			{
-				if (((INetworkConfiguration)consumed_event_groups[num]).ip == ecu_node.ip_multicast_address)
+				if (((INetworkConfiguration)consumed_event_groups[index]).ip == ecu_node.ip_multicast_address)
 				{
 					return true;
 				}
-				num++;
+				index++;
 			}
 			return false;
 		}
