@@ -75,9 +75,9 @@ namespace PelraFen.BusinessTestCaseLibrary
             // Python function is dropped when its module is a node that is not running, or when
             // the module is a function element. A bound method is dropped when the node stored in
             // its globals is not running.
-            Delegate[] array;
+            Delegate[] invocationList;
             int i;
-            Delegate item;
+            Delegate handler;
 
             base.clearDelegates();
             // Clearing the dictionary makes each source be reseeded on its next message, so stale
@@ -86,11 +86,11 @@ namespace PelraFen.BusinessTestCaseLibrary
 
             if (on_delta_time_exceeded != null)
             {
-                array = on_delta_time_exceeded.GetInvocationList();
-                for (i = 0; i < array.Length; i++)
+                invocationList = on_delta_time_exceeded.GetInvocationList();
+                for (i = 0; i < invocationList.Length; i++)
                 {
-                    item = array[i];
-                    object[] target = item.Target as object[];
+                    handler = invocationList[i];
+                    object[] target = handler.Target as object[];
                     if (target != null && target.Length > 0 && target[0] is PythonFunction)
                     {
                         PythonFunction function = (PythonFunction)target[0];
@@ -99,7 +99,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                             object element = ((ITestProjectProvider)Messages).TestProject.getElementByName(function.__module__.ToString());
                             if ((element is Node && !((Node)element).is_running) || element is IFunction)
                             {
-                                on_delta_time_exceeded -= item as DeltaTimeExceededHandler;
+                                on_delta_time_exceeded -= handler as DeltaTimeExceededHandler;
                             }
                         }
                     }
@@ -113,7 +113,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                             object node = ((PythonDictionary)function.__globals__)[ScriptNodeGlobalName];
                             if (node is Node && !((Node)node).is_running)
                             {
-                                on_delta_time_exceeded -= item as DeltaTimeExceededHandler;
+                                on_delta_time_exceeded -= handler as DeltaTimeExceededHandler;
                             }
                         }
                     }
@@ -122,11 +122,11 @@ namespace PelraFen.BusinessTestCaseLibrary
 
             if (on_sequence_number_packet_loss != null)
             {
-                array = on_sequence_number_packet_loss.GetInvocationList();
-                for (i = 0; i < array.Length; i++)
+                invocationList = on_sequence_number_packet_loss.GetInvocationList();
+                for (i = 0; i < invocationList.Length; i++)
                 {
-                    item = array[i];
-                    object[] target = item.Target as object[];
+                    handler = invocationList[i];
+                    object[] target = handler.Target as object[];
                     if (target != null && target.Length > 0 && target[0] is PythonFunction)
                     {
                         PythonFunction function = (PythonFunction)target[0];
@@ -135,7 +135,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                             object element = ((ITestProjectProvider)Messages).TestProject.getElementByName(function.__module__.ToString());
                             if ((element is Node && !((Node)element).is_running) || element is IFunction)
                             {
-                                on_sequence_number_packet_loss -= item as SequenceNumberPacketLossHandler;
+                                on_sequence_number_packet_loss -= handler as SequenceNumberPacketLossHandler;
                             }
                         }
                     }
@@ -147,7 +147,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                             object node = ((PythonDictionary)function.__globals__)[ScriptNodeGlobalName];
                             if (node is Node && !((Node)node).is_running)
                             {
-                                on_sequence_number_packet_loss -= item as SequenceNumberPacketLossHandler;
+                                on_sequence_number_packet_loss -= handler as SequenceNumberPacketLossHandler;
                             }
                         }
                     }
@@ -156,11 +156,11 @@ namespace PelraFen.BusinessTestCaseLibrary
 
             if (on_frame_counter_packet_loss != null)
             {
-                array = on_frame_counter_packet_loss.GetInvocationList();
-                for (i = 0; i < array.Length; i++)
+                invocationList = on_frame_counter_packet_loss.GetInvocationList();
+                for (i = 0; i < invocationList.Length; i++)
                 {
-                    item = array[i];
-                    object[] target = item.Target as object[];
+                    handler = invocationList[i];
+                    object[] target = handler.Target as object[];
                     if (target != null && target.Length > 0 && target[0] is PythonFunction)
                     {
                         PythonFunction function = (PythonFunction)target[0];
@@ -169,7 +169,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                             object element = ((ITestProjectProvider)Messages).TestProject.getElementByName(function.__module__.ToString());
                             if ((element is Node && !((Node)element).is_running) || element is IFunction)
                             {
-                                on_frame_counter_packet_loss -= item as FrameCounterPacketLossHandler;
+                                on_frame_counter_packet_loss -= handler as FrameCounterPacketLossHandler;
                             }
                         }
                     }
@@ -181,7 +181,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                             object node = ((PythonDictionary)function.__globals__)[ScriptNodeGlobalName];
                             if (node is Node && !((Node)node).is_running)
                             {
-                                on_frame_counter_packet_loss -= item as FrameCounterPacketLossHandler;
+                                on_frame_counter_packet_loss -= handler as FrameCounterPacketLossHandler;
                             }
                         }
                     }
@@ -191,7 +191,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void internalAccept(IMessage m)
         {
-            int num = 0;
+            int previousValue = 0;
 
             System.Delegate[] invocationList;
             SequenceNumberPacketLossHandler handler = null;
@@ -200,12 +200,12 @@ namespace PelraFen.BusinessTestCaseLibrary
             receivedMessage = m;
             base.internalAccept(m);
 
-            // num is read before check_sep_number runs, because that call overwrites the stored
+            // previousValue is read before check_sep_number runs, because that call overwrites the stored
             // value. Handlers therefore receive the previous sequence number, the new one and the
             // gap.
             if (seqNumberDict != null && seqNumberDict.ContainsKey(((IMessageIEEE1722)m).ethernet_header.mac_address_source))
             {
-                num = seqNumberDict[((IMessageIEEE1722)m).ethernet_header.mac_address_source];
+                previousValue = seqNumberDict[((IMessageIEEE1722)m).ethernet_header.mac_address_source];
             }
             // Each loss check runs only while at least one script is subscribed to its event. With
             // no subscribers, the per-source state is neither created nor advanced.
@@ -219,7 +219,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                     try
                     {
                         handler = (SequenceNumberPacketLossHandler)(invocationList[i]);
-                        handler.Invoke(m, num, ((IMessageIEEE1722)m).seq_number, missing_packets);
+                        handler.Invoke(m, previousValue, ((IMessageIEEE1722)m).seq_number, missing_packets);
                     }
                     catch (Exception ex)
                     {
@@ -251,11 +251,11 @@ namespace PelraFen.BusinessTestCaseLibrary
                 }
             }
 
-            // num is read before check_frame_counter runs, for the same reason. If this source has
-            // no entry yet, num keeps the sequence value read above.
+            // previousValue is read before check_frame_counter runs, for the same reason. If this source has
+            // no entry yet, previousValue keeps the sequence value read above.
             if (frameNumberDict != null && frameNumberDict.ContainsKey(((IMessageIEEE1722)m).ethernet_header.mac_address_source))
             {
-                num = frameNumberDict[((IMessageIEEE1722)m).ethernet_header.mac_address_source];
+                previousValue = frameNumberDict[((IMessageIEEE1722)m).ethernet_header.mac_address_source];
             }
             if (on_frame_counter_packet_loss != null && !check_frame_counter((IMessageIEEE1722)m))
             {
@@ -269,7 +269,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                         // This handler receives the previous counter from the dictionary and
                         // last_frame_counter, which check_frame_counter has already set to the new
                         // counter.
-                        h.Invoke(m, num, last_frame_counter, missing_packets);
+                        h.Invoke(m, previousValue, last_frame_counter, missing_packets);
                     }
                     catch (Exception ex)
                     {
