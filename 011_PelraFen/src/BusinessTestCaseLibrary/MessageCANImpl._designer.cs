@@ -102,8 +102,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		{
 			get
 			{
-				bool flag = this._payload == null;
-				if (flag)
+				if (this._payload == null)
 				{
 					this._payload = new byte[0];
 				}
@@ -146,8 +145,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 			{
 				// FD cannot be turned off while the frame definition or payload length requires
 				// it; such a request is silently dropped.
-				bool flag = this.IsCanFdFrame();
-				if (flag)
+				if (this.IsCanFdFrame())
 				{
 					if (!value)
 					{
@@ -165,10 +163,10 @@ namespace PelraFen.BusinessTestCaseLibrary
 		private bool IsCanFdFrame()
 		{
 			IFrameInstance frameInstance = this.frame;
-			bool? flag = frameInstance != null && frameInstance.can_frame_tx_behaviour != null ? new bool?(frameInstance.can_frame_tx_behaviour.Contains(ProtectedStrings.Get(48436))) : null;
+			bool? isFdByFrame = frameInstance != null && frameInstance.can_frame_tx_behaviour != null ? new bool?(frameInstance.can_frame_tx_behaviour.Contains(ProtectedStrings.Get(48436))) : null;
 			// Without a frame definition or its transmit behaviour, FD is needed only when the
 			// payload exceeds 8 bytes, e.g. 12 bytes gives true and 8 gives false.
-			return flag ?? this.payload.Length > 8;
+			return isFdByFrame ?? this.payload.Length > 8;
 		}
 
 		[Category("Message")]
@@ -223,8 +221,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		public override void validate_toSend()
 		{
 			// 64 bytes is the largest payload accepted for sending; longer ones throw.
-			bool flag = this.payload.Length > 64;
-			if (flag)
+			if (this.payload.Length > 64)
 			{
 				throw new DataLengthExceedLimitException();
 			}
@@ -232,7 +229,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 
 		public override string ToString()
 		{
-			string text = string.Concat(new string[]
+			string description = string.Concat(new string[]
 			{
 				ProtectedStrings.Get(48538),
 				this.can_header.bus,
@@ -243,29 +240,28 @@ namespace PelraFen.BusinessTestCaseLibrary
 				ProtectedStrings.Get(48602),
 				this.can_header.length.ToString()
 			});
-			bool flag = this.can_header.length == 0;
-			if (!flag)
+			bool isEmpty = this.can_header.length == 0;
+			if (!isEmpty)
 			{
-				text += ProtectedStrings.Get(48622);
+				description += ProtectedStrings.Get(48622);
 				int i = 0;
 				// Bytes are listed up to the header length, but never past the end of the payload.
 				while (i < (int)this.can_header.length && i < this.payload.Length)
 				{
-					text = text + ProtectedStrings.Get(3288) + this.payload[i].ToString(ProtectedStrings.Get(3308));
+					description = description + ProtectedStrings.Get(3288) + this.payload[i].ToString(ProtectedStrings.Get(3308));
 					if (i < (int)this.can_header.length - 1 && i < this.payload.Length - 1)
 					{
-						text += ProtectedStrings.Get(526);
+						description += ProtectedStrings.Get(526);
 					}
 					i++;
 				}
-				text += ProtectedStrings.Get(44674);
+				description += ProtectedStrings.Get(44674);
 			}
-			bool flag2 = this.frame != null;
-			if (flag2)
+			if (this.frame != null)
 			{
-				text = text + ProtectedStrings.Get(48640) + this.frame.name;
+				description = description + ProtectedStrings.Get(48640) + this.frame.name;
 			}
-			return text;
+			return description;
 		}
 
 		[IntellisenseBrowsable(false)]
