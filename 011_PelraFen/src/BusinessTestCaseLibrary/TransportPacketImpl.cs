@@ -165,9 +165,9 @@ namespace PelraFen.BusinessTestCaseLibrary
             bool canTransport = false;
 
             byte[] someip_service_id_bytes = new byte[4];
-            byte optionsRequested = 0;
-            byte flags = 0;
-            byte type = 0;
+            byte messageType = 0;
+            byte returnCode = 0;
+            byte protocolVersion = 0;
 
             // A header needs 16 bytes from ParsedBytes, because bytes up to offset 15 are read;
             // shorter data returns false instead of throwing. A ParsedBytes beyond data.Length
@@ -183,16 +183,16 @@ namespace PelraFen.BusinessTestCaseLibrary
                 // ToInt32 is signed, so the constant below is cast with unchecked to compare the
                 // same 32-bit pattern.
                 int someip_service_id = BitConverter.ToInt32(someip_service_id_bytes, 0);
-                // The fields are checked at fixed offsets from ParsedBytes: type at 12, options at
-                // 14, flags at 15. The Protocol argument is not used here.
-                optionsRequested = data[ParsedBytes + 14];
-                flags = data[ParsedBytes + 15];
-                type = data[ParsedBytes + 12];
+                // The fields are checked at fixed offsets from ParsedBytes: protocol version at 12,
+                // message type at 14, return code at 15. The Protocol argument is not used here.
+                messageType = data[ParsedBytes + 14];
+                returnCode = data[ParsedBytes + 15];
+                protocolVersion = data[ParsedBytes + 12];
 
                 if ((someip_service_id == unchecked((int)0xFFFF8100))
-                    && (optionsRequested == 2)
-                    && (flags == 0)
-                    && (type == 1))
+                    && (messageType == 2)
+                    && (returnCode == 0)
+                    && (protocolVersion == 1))
                 {
                     canTransport = true;
                 }
@@ -231,7 +231,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             byte[] someip_length_bytes = new byte[4];
             uint someip_length;
-            byte optionsRequested;
+            byte protocolVersion;
 
             // Bytes up to offset 15 are checked, so fewer than 16 bytes means the data cannot be a
             // frame.
@@ -253,11 +253,11 @@ namespace PelraFen.BusinessTestCaseLibrary
                 || ((Protocol == PROTOCOL_TYPE.TCP) && ((someip_length < 8) || (someip_length > 0xFF7)))
             ) return false;
 
-            optionsRequested = data[ParsedBytes + 12];
+            protocolVersion = data[ParsedBytes + 12];
 
             // The byte at offset 12 must be in 1..10; after that, bytes 13, 14 and 15 must not
             // exceed 10, 193 and 9.
-            if ((optionsRequested != 0) && (optionsRequested <= 10))
+            if ((protocolVersion != 0) && (protocolVersion <= 10))
             {
                 if ((data[ParsedBytes + 13] <= 10)
                     && (data[ParsedBytes + 14] <= 193)
