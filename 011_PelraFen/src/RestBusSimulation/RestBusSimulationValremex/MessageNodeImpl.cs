@@ -149,8 +149,8 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 			// When element is still null after updateData, element?.signals gives null and the
 			// foreach throws on the first enumeration. Each enumeration yields new SignalNodeImpl
 			// objects, not the ones held in SignalNodes.
-			foreach (var item2 in element?.signals) {
-				yield return new SignalNodeImpl(item2);
+			foreach (var signal in element?.signals) {
+				yield return new SignalNodeImpl(signal);
 			}
 		}
 		

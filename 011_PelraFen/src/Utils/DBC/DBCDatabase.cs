@@ -249,30 +249,30 @@ namespace PelraFen.Utils.DBC
                         // not a key there still makes the indexer throw.
                         if (keyValuePair1.Value.SenderNode.IsDefined)
                         {
-                            SortedList<ulong, DBCMsgDescriptor> item = this.NodeTXTable[keyValuePair.Value.SenderNode.NodeId];
+                            SortedList<ulong, DBCMsgDescriptor> senderTable = this.NodeTXTable[keyValuePair.Value.SenderNode.NodeId];
                             KeyValuePair<ulong, DBCMsgDescriptor> keyValuePair2 = enumerator.Current;
-                            if (!item.ContainsKey(keyValuePair2.Value.MsgId))
+                            if (!senderTable.ContainsKey(keyValuePair2.Value.MsgId))
                             {
-                                SortedList<ulong, DBCMsgDescriptor> NodeTXTable = this.NodeTXTable[keyValuePair.Value.SenderNode.NodeId];
+                                SortedList<ulong, DBCMsgDescriptor> txTable = this.NodeTXTable[keyValuePair.Value.SenderNode.NodeId];
                                 KeyValuePair<ulong, DBCMsgDescriptor> keyValuePair3 = enumerator.Current;
                                 ulong msgId = keyValuePair3.Value.MsgId;
                                 keyValuePair3 = enumerator.Current;
                                 DBCMsgDescriptor msgDescriptor = keyValuePair3.Value;
-                                NodeTXTable.Add(msgId, msgDescriptor);
+                                txTable.Add(msgId, msgDescriptor);
                             }
                         }
                     }
-                    foreach (KeyValuePair<string, DBCNodeDescriptor> item1 in keyValuePair.Value.ReceiverNodes)
+                    foreach (KeyValuePair<string, DBCNodeDescriptor> receiver in keyValuePair.Value.ReceiverNodes)
                     {
                         // Receivers that are not defined are skipped for the same reason; the
                         // lists stay keyed and sorted by message id.
-                        if (item1.Value.IsDefined)
+                        if (receiver.Value.IsDefined)
                         {
-                            SortedList<ulong, DBCMsgDescriptor> item2 = this.NodeRxTable[item1.Value.NodeId];
+                            SortedList<ulong, DBCMsgDescriptor> rxTable = this.NodeRxTable[receiver.Value.NodeId];
                             KeyValuePair<ulong, DBCMsgDescriptor> keyValuePair4 = enumerator.Current;
-                            if (!item2.ContainsKey(keyValuePair4.Value.MsgId))
+                            if (!rxTable.ContainsKey(keyValuePair4.Value.MsgId))
                             {
-                                this.NodeRxTable[item1.Value.NodeId].Add(keyValuePair.Value.MsgId, keyValuePair.Value);
+                                this.NodeRxTable[receiver.Value.NodeId].Add(keyValuePair.Value.MsgId, keyValuePair.Value);
                             }
                         }
                     }
