@@ -66,9 +66,9 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
 
             // The incoming frame is treated as a multipart container, and only its SOME/IP parts
             // are dispatched. The cast throws if the message does not implement IMultipartMessage.
-            foreach (IMessageInternetApplication item in ((IMultipartMessage<IMessageInternetApplication>)sp).messages)
+            foreach (IMessageInternetApplication message in ((IMultipartMessage<IMessageInternetApplication>)sp).messages)
             {
-                if (item is IMessageSomeIP msg)
+                if (message is IMessageSomeIP msg)
                     accept_someip(msg);
             }
         }
@@ -375,11 +375,11 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
         /// <summary>
         /// A zero getter id means the field has no getter, so an id of 0 never matches.
         /// </summary>
-        private IFieldNode isGetter(List<IProcessNode> list, ushort p)
+        private IFieldNode isGetter(List<IProcessNode> list, ushort getterId)
         {
-            foreach (IProcessNode item in list)
+            foreach (IProcessNode processNode in list)
             {
-                if (item is IFieldNode field && field.Field?.getter_id != 0 && field.Field?.getter_id == p)
+                if (processNode is IFieldNode field && field.Field?.getter_id != 0 && field.Field?.getter_id == getterId)
                 {
                     return field;
                 }
@@ -389,33 +389,33 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
 
         private IMethodNode isMethod(List<IProcessNode> processNodes, ushort method_identifier)
         {
-            foreach (IProcessNode item in processNodes)
+            foreach (IProcessNode processNode in processNodes)
             {
-                if (item is IMethodNode method && method.Method?.identifier_integer == method_identifier)
+                if (processNode is IMethodNode method && method.Method?.identifier_integer == method_identifier)
                 {
                     return method;
                 }
             }
             return null;
         }
-        private IFieldNode isNotifier(List<IProcessNode> list, ushort p)
+        private IFieldNode isNotifier(List<IProcessNode> list, ushort notifierId)
         {
-            foreach (IProcessNode item in list)
+            foreach (IProcessNode processNode in list)
             {
                 // Unlike isGetter, this dereferences Field without a null check. A field node
                 // without a Field throws here, and the same applies in isSetter.
-                if (item is IFieldNode field && field.Field.notifier_id != 0 && field.Field.notifier_id == p)
+                if (processNode is IFieldNode field && field.Field.notifier_id != 0 && field.Field.notifier_id == notifierId)
                 {
                     return field;
                 }
             }
             return null;
         }
-        private IFieldNode isSetter(List<IProcessNode> list, ushort p)
+        private IFieldNode isSetter(List<IProcessNode> list, ushort setterId)
         {
-            foreach (IProcessNode item in list)
+            foreach (IProcessNode processNode in list)
             {
-                if (item is IFieldNode field && field.Field.setter_id != 0 && field.Field.setter_id == p)
+                if (processNode is IFieldNode field && field.Field.setter_id != 0 && field.Field.setter_id == setterId)
                 {
                     return field;
                 }
@@ -423,21 +423,21 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
             return null;
         }
 
-        private IConsumedServiceNode GetConsumedService(ushort p, IMessageSomeIP m)
+        private IConsumedServiceNode GetConsumedService(ushort serviceId, IMessageSomeIP m)
         {
-            foreach (IConsumedServiceNode item in this.ecu_node.consumedServices.consumedservices)
+            foreach (IConsumedServiceNode consumedService in this.ecu_node.consumedServices.consumedservices)
             {
-                if (item.service_id != p || !item.enable || item.protocol != m.transport_protocol.ToString())
+                if (consumedService.service_id != serviceId || !consumedService.enable || consumedService.protocol != m.transport_protocol.ToString())
                     continue;
 
                 // The configured IP address is compared as written and also in normalised form.
                 // IPAddress.Parse throws if the configured string is not a valid address.
-                if (item.element.ip == m.ip_header.ip_address_destination ||
-                    System.Net.IPAddress.Parse(item.element.ip).ToString() == m.ip_header.ip_address_destination)
-                    return item;
+                if (consumedService.element.ip == m.ip_header.ip_address_destination ||
+                    System.Net.IPAddress.Parse(consumedService.element.ip).ToString() == m.ip_header.ip_address_destination)
+                    return consumedService;
 
-                if (m.ip_header.ip_address_destination == this.ecu_node.ip_multicast_address && item.has_multicast_evtgrp())
-                    return item;
+                if (m.ip_header.ip_address_destination == this.ecu_node.ip_multicast_address && consumedService.has_multicast_evtgrp())
+                    return consumedService;
             }
             return null;
         }
@@ -448,28 +448,28 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
         /// Requires an enabled service with the same id, destination IP address, protocol and
         /// destination port. Instance id is not part of this match.
         /// </summary>
-        private IProvidedServiceNode GetProvidedService(ushort p, IMessageSomeIP m)
+        private IProvidedServiceNode GetProvidedService(ushort serviceId, IMessageSomeIP m)
         {
-            foreach (IProvidedServiceNode item in this.ecu_node.providedServices.providedServs)
+            foreach (IProvidedServiceNode providedService in this.ecu_node.providedServices.providedServs)
             {
-                if (item.service_id != p || !item.enable)
+                if (providedService.service_id != serviceId || !providedService.enable)
                     continue;
 
-                if (item.element.ip != m.ip_header.ip_address_destination || item.protocol != m.protocol.ToString())
+                if (providedService.element.ip != m.ip_header.ip_address_destination || providedService.protocol != m.protocol.ToString())
                     continue;
 
-                if (item.port == m.transport_header.port_destination && item.enable)
-                    return item;
+                if (providedService.port == m.transport_header.port_destination && providedService.enable)
+                    return providedService;
             }
             return null;
         }
 
-        private IProvidedServiceNode GetProvidedService(ushort p, ushort instanceId)
+        private IProvidedServiceNode GetProvidedService(ushort serviceId, ushort instanceId)
         {
-            foreach (IProvidedServiceNode item in this.ecu_node.providedServices.providedServs)
+            foreach (IProvidedServiceNode providedService in this.ecu_node.providedServices.providedServs)
             {
-                if (item.service_id == p && item.enable && item.instance_id == instanceId)
-                    return item;
+                if (providedService.service_id == serviceId && providedService.enable && providedService.instance_id == instanceId)
+                    return providedService;
             }
             return null;
         }
@@ -478,12 +478,12 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
         /// A null protocol matches any transport. The first enabled match in list order is
         /// returned.
         /// </summary>
-        private IProvidedServiceNode GetProvidedService(ushort p, ushort instanceId,string protocol)
+        private IProvidedServiceNode GetProvidedService(ushort serviceId, ushort instanceId,string protocol)
         {
-            foreach (IProvidedServiceNode item in this.ecu_node.providedServices.providedServs)
+            foreach (IProvidedServiceNode providedService in this.ecu_node.providedServices.providedServs)
             {
-                if (item.service_id == p && (protocol == null || item.protocol == protocol) && item.enable && item.instance_id == instanceId)
-                    return item;
+                if (providedService.service_id == serviceId && (protocol == null || providedService.protocol == protocol) && providedService.enable && providedService.instance_id == instanceId)
+                    return providedService;
             }
             return null;
         }
@@ -639,8 +639,8 @@ namespace PelraFen.RestBusSimulation.SomeIPManager
 
             static void InvokeAll(Dictionary<string, Action> isEvents)
             {
-                foreach (var item in isEvents.Values)
-                    item();
+                foreach (var raiseEvent in isEvents.Values)
+                    raiseEvent();
             }
         }
 
