@@ -34,25 +34,25 @@ public static class PayloadPatcher
         if (target == null)
             target = isIndex ? (object)new PythonList() : new PythonDictionary();
 
-        IDictionary   t0;
+        IDictionary   dictionary;
         if (target is IDictionary)
         {
-            t0 = (IDictionary)target;
+            dictionary = (IDictionary)target;
             // Dictionary keys stay strings even when numeric, so "0" on a dictionary is a string
             // key.
-            t0[name] = Patch(t0.Contains(name) ? t0[name] : null, tail, value);
+            dictionary[name] = Patch(dictionary.Contains(name) ? dictionary[name] : null, tail, value);
         }
 
         if (target is IList && isIndex)
         {
-            var t1 = (IList)target;
+            var list = (IList)target;
             // Short lists are padded with null up to the index, e.g. index 3 on an empty list adds
             // four slots.
-            while (index > t1.Count - 1)
+            while (index > list.Count - 1)
             {
-                t1.Add(null);
+                list.Add(null);
             }
-            t1[index] = Patch(t1[index], tail, value);
+            list[index] = Patch(list[index], tail, value);
         }
 
         // A target that is neither container, or a list given a non-numeric segment, is returned

@@ -24,27 +24,27 @@ public static class PayloadReader
         string name = names[0];
         string[] tail = names.Skip(1).ToArray();
 
-        IDictionary t0;
+        IDictionary dictionary;
         if (target is IDictionary)
         {
-            t0 = (IDictionary)target;
+            dictionary = (IDictionary)target;
 
             // A missing key, an out-of-range index or a scalar reached mid-path all yield null
             // rather than throwing.
-            if (!t0.Contains(name))
+            if (!dictionary.Contains(name))
                 return null;
 
-            return Read(t0[name], tail);
+            return Read(dictionary[name], tail);
         }
 
         if (target is IList && int.TryParse(name, out int index))
         {
-            var t1 = (IList)target;
+            var list = (IList)target;
 
-            if (index >= t1.Count)
+            if (index >= list.Count)
                 return null;
 
-            return Read(t1[index], tail);
+            return Read(list[index], tail);
         }
 
         return null;

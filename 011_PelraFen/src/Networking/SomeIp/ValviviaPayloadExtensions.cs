@@ -33,8 +33,8 @@ namespace PelraFen.Networking.SomeIp
             }
             // Arrays or complex types whose length field is not 8, 16 or 32 bits fall through to
             // the scalar mapping below.
-            string text = param.base_type;
-            switch (text)
+            string baseType = param.base_type;
+            switch (baseType)
             {
                 case "PRIM_INT8":
                 case "PRIM_UINT8":
