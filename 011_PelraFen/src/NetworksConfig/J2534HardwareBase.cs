@@ -347,11 +347,11 @@ namespace PelraFen.NetworksConfig
 
             // The flags are combined independently: 29-bit when extended, the FD bit when fd, and
             // BRS when brs. BRS is passed to the adapter as given, even without fd.
-            var flag = message_can.can_header.extended ? TxFlags.CAN_29BIT_ID : 0;
-            if (message_can.fd) flag |= CanFdFormatTxFlag;
-            if (message_can.can_header.brs) flag |= TxFlags.BRS;
+            var txFlags = message_can.can_header.extended ? TxFlags.CAN_29BIT_ID : 0;
+            if (message_can.fd) txFlags |= CanFdFormatTxFlag;
+            if (message_can.can_header.brs) txFlags |= TxFlags.BRS;
 
-            var msg = new Message(flag, canFrame);
+            var msg = new Message(txFlags, canFrame);
             Channel.SendMessage(msg);
         }
 
@@ -472,7 +472,7 @@ namespace PelraFen.NetworksConfig
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static Device GetJ2534Device(string key, string adapterName, string deviceName, string alignment)
         {
-            var deviceName2 = deviceName;
+            var driverDeviceName = deviceName;
 
             // The cache is static and keyed only by key. A later call with the same key returns
             // the first device, whatever adapter, name or alignment it passes.
@@ -494,10 +494,10 @@ namespace PelraFen.NetworksConfig
             // Names found in PeakSystemDevicesNames are replaced by their mapped value before the
             // lookup. Other names pass through unchanged.
             if (deviceName != null && PeakSystemDevicesNames.TryGetValue(deviceName, out var peakDeviceName))
-                deviceName2 = peakDeviceName;
+                driverDeviceName = peakDeviceName;
 
             // An empty device name is passed to GetDevice as null.
-            J2534Devices[key] = passThru.GetDevice(deviceName2 == "" ? null : deviceName2);
+            J2534Devices[key] = passThru.GetDevice(driverDeviceName == "" ? null : driverDeviceName);
 
             return J2534Devices[key];
         }

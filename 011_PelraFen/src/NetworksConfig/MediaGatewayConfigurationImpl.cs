@@ -506,19 +506,19 @@ namespace PelraFen.NetworksConfig
         }
 
         /// <summary>
-        /// Adds an entry for VLAN p only when neither loaded model has it yet. If one model already
+        /// Adds an entry for VLAN vlanId only when neither loaded model has it yet. If one model already
         /// has the id, the other model is not given an entry either. Id 65535 is never added.
         /// </summary>
-        private void TestExist(uint p)
+        private void TestExist(uint vlanId)
         {
-            bool flag = false;
+            bool exists = false;
             if (this.configuration != null)
             {
                 for (int i = 0; i < this.configuration.vlanTable.entry.Count; i++)
                 {
-                    if (this.configuration.vlanTable.entry[i].id == p)
+                    if (this.configuration.vlanTable.entry[i].id == vlanId)
                     {
-                        flag = true;
+                        exists = true;
                         break;
                     }
                 }
@@ -527,31 +527,31 @@ namespace PelraFen.NetworksConfig
             {
                 for (int j = 0; j < configuration412.vlanTable.entry.Count; j++)
                 {
-                    if (configuration412.vlanTable.entry[j].id == p)
+                    if (configuration412.vlanTable.entry[j].id == vlanId)
                     {
-                        flag = true;
+                        exists = true;
                         break;
                     }
                 }
             }
             // A single match in either model is enough to skip adding the entry to both models.
-            if (flag || p == 65535)
+            if (exists || vlanId == 65535)
             {
                 return;
             }
             if (this.configuration != null)
             {
-                configuration.VlanTable.VlanTableEntry val = new configuration.VlanTable.VlanTableEntry();
-                val.id = p;
-                val.portMaskMember = 0u;
-                this.configuration.vlanTable.entry.Add(val);
+                configuration.VlanTable.VlanTableEntry newEntry = new configuration.VlanTable.VlanTableEntry();
+                newEntry.id = vlanId;
+                newEntry.portMaskMember = 0u;
+                this.configuration.vlanTable.entry.Add(newEntry);
             }
             if (configuration412 != null)
             {
-                configurationMG412.VlanTable.VlanTableEntry val2 = new configurationMG412.VlanTable.VlanTableEntry();
-                val2.id = p;
-                val2.portMaskMember = 0u;
-                configuration412.vlanTable.entry.Add(val2);
+                configurationMG412.VlanTable.VlanTableEntry newEntry412 = new configurationMG412.VlanTable.VlanTableEntry();
+                newEntry412.id = vlanId;
+                newEntry412.portMaskMember = 0u;
+                configuration412.vlanTable.entry.Add(newEntry412);
             }
         }
 

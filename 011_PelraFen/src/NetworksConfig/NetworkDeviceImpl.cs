@@ -161,19 +161,19 @@ public class NetworkDeviceImpl : INetworkDevice
             // The difference is taken in long so a counter that drops back below the last known
             // value gives a non-positive delta instead of wrapping. For example, 5 known and 12
             // now gives 7.
-            long num = (long)droppedPackets - (long)KnownDroppedPackets;
+            long newlyDropped = (long)droppedPackets - (long)KnownDroppedPackets;
             KnownDroppedPackets = droppedPackets;
             // The known count is updated before this check, so drops seen while stopped are never
             // reported later.
-            if (!pcapDevice.Started || num <= 0)
+            if (!pcapDevice.Started || newlyDropped <= 0)
                 return;
 
-            string text = string.Format("Number of dropped packets: {0}, {1} The execution speed slows down, please decrease the sending speed.", droppedPackets,
+            string warning = string.Format("Number of dropped packets: {0}, {1} The execution speed slows down, please decrease the sending speed.", droppedPackets,
                 pcapDevice.Interface.Description);
             if (ScriptSessionImpl.getInstance().IOutputViewer != null)
-                ScriptSessionImpl.getInstance().IOutputViewer.log(text, OutputStringType.Warning);
+                ScriptSessionImpl.getInstance().IOutputViewer.log(warning, OutputStringType.Warning);
             else
-                Trace.TraceWarning(text);
+                Trace.TraceWarning(warning);
         }
         catch (Exception)
         {

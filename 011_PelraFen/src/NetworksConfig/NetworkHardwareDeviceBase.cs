@@ -72,9 +72,9 @@ namespace PelraFen.NetworksConfig
     /// </summary>
     public virtual INetworkDevice GetReceiverNetworkDevice()
     {
-      object obj = winpcapObjectLocker;
+      object lockObject = winpcapObjectLocker;
       INetworkDevice device;
-      lock (obj)
+      lock (lockObject)
       {
         PcapInterface pcapInterface = this.GetPcapInterface();
         device = pcapInterface != null ? new NetworkDeviceImpl(this, pcapInterface) : null;
@@ -108,10 +108,10 @@ namespace PelraFen.NetworksConfig
         PhysicalAddress physicalAddress = SystemAddressResolver.Resolve(ipAddress);
         if (physicalAddress != null)
         {
-          string text = Tools.ConvertPhysicalAddress(physicalAddress.GetAddressBytes());
+          string macText = Tools.ConvertPhysicalAddress(physicalAddress.GetAddressBytes());
           // MacAddress is overwritten before matching because Equals compares through HardwareId,
           // which subclasses may derive from the MAC.
-          MacAddress = PhysicalAddress.Parse(text);
+          MacAddress = PhysicalAddress.Parse(macText);
           networkHardwareDevice = ParentDevice.Children.FirstOrDefault(new Func<INetworkHardwareDevice, bool>(Equals));
           if (networkHardwareDevice == null)
           {

@@ -313,8 +313,8 @@ public class PlayerNetworkDevice
 			offlineDevice = new EnhancedFileReaderDevice(player_pcap_file);
 			RawCapture nextPacket;
 			AvbTunnel tunnel = new AvbTunnel();
-			int num = 0;
-			while (!token.IsCancellationRequested && isPlay && (num < nbfill || nbfill == -1))
+			int playCount = 0;
+			while (!token.IsCancellationRequested && isPlay && (playCount < nbfill || nbfill == -1))
 			{
 				while ((nextPacket = offlineDevice.GetNextPacket()) != null && nextPacket.Data != null)
 				{
@@ -354,7 +354,7 @@ public class PlayerNetworkDevice
 				// Reopening the reader rewinds to the start of the file for the next pass.
 				offlineDevice.Dispose();
 				offlineDevice = new EnhancedFileReaderDevice(player_pcap_file);
-				num++;
+				playCount++;
 			}
 			// Flushes the last partly filled buffer, then waits for its transmit to finish before
 			// exiting.
