@@ -465,9 +465,9 @@ namespace PelraFen.RestBusSimulation.Nodes
                 if (message.PayloadMap.Contains(Field.name))
                 {
                     object values = message.PayloadMap[Field.name];
-                    object values2 = get_values();
+                    object oldValues = get_values();
                     set_values(values);
-                    _ecu_node.raise_value_changed(this, values2, values);
+                    _ecu_node.raise_value_changed(this, oldValues, values);
                     this.PayloadChanged?.Invoke(this, message);
                 }
             }
@@ -524,11 +524,11 @@ namespace PelraFen.RestBusSimulation.Nodes
                 _fireMessageSomeIP.set_field_param(Field.name, new_values);
                 if (subscribedEventGroupNode != null)
                 {
-                    // flag is true only the first time this field is fired for the group. The
+                    // isFirstTrigger is true only the first time this field is fired for the group. The
                     // field is recorded as triggered only when ManageConnection also succeeds, so
                     // a failed first attempt is treated as first again next time.
-                    bool flag = !subscribedEventGroupNode.TriggeredFields.Contains(Field);
-                    if (subscribedEventGroupNode.ManageConnection(_fireMessageSomeIP, ProvidedServiceNode, flag) && flag)
+                    bool isFirstTrigger = !subscribedEventGroupNode.TriggeredFields.Contains(Field);
+                    if (subscribedEventGroupNode.ManageConnection(_fireMessageSomeIP, ProvidedServiceNode, isFirstTrigger) && isFirstTrigger)
                     {
                         subscribedEventGroupNode.TriggeredFields.Add(Field);
                     }

@@ -390,8 +390,8 @@ namespace PelraFen.RestBusSimulation.Nodes
                 {
                     if (service.element.service != null)
                     {
-                        List<IEntry> list = new List<IEntry>();
-                        List<IEntry> list2 = new List<IEntry>();
+                        List<IEntry> udpEntries = new List<IEntry>();
+                        List<IEntry> tcpEntries = new List<IEntry>();
                         IEntry iEntry = sd.add_offer_service_entry(
                             service.element.service.service_id, service.element.instance_id,
                             (int)tl, (byte)service.element.service.major_version,
@@ -399,11 +399,11 @@ namespace PelraFen.RestBusSimulation.Nodes
                         // A protocol string holding both "UDP" and "TCP" flags both transports.
                         // The lists only feed the Any() flags passed to add_option.
                         if (service.element.protocol.Contains("UDP"))
-                            list.Add(iEntry);
+                            udpEntries.Add(iEntry);
                         if (service.element.protocol.Contains("TCP"))
-                            list2.Add(iEntry);
+                            tcpEntries.Add(iEntry);
                         CreateOption.add_option(sd, ecu_node.ip_multicast_address,
-                            list.Any(), list2.Any(), service);
+                            udpEntries.Any(), tcpEntries.Any(), service);
                         // The entry takes the whole option list of the message, including the
                         // options add_option just appended.
                         iEntry.options = sd.options;

@@ -1097,9 +1097,9 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
                     {
                         // Rejects a name that another node under the same ecus already uses,
                         // before anything is changed.
-                        foreach (var item in this.ecus.nodes)
+                        foreach (var node in this.ecus.nodes)
                         {
-                            if (item.name == value)
+                            if (node.name == value)
                                 throw new VelbeVik.Exceptions.DuplicateNameException(value);
                         }
                     }

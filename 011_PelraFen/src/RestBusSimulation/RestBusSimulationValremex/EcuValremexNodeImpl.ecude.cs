@@ -723,9 +723,9 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 
         private void updateMessage(IMessageNode message)
         {
-            if (message is PesrsistObject obj)
+            if (message is PesrsistObject persistObject)
             {
-                obj.beginInit();
+                persistObject.beginInit();
             }
 
             // A message id not found in the database is logged and its signals are not rebound.
@@ -752,9 +752,9 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
                 }
             }
 
-            if (message is PesrsistObject obj2)
+            if (message is PesrsistObject updatedPersistObject)
             {
-                obj2.endInit();
+                updatedPersistObject.endInit();
             }
         }
 
@@ -794,9 +794,9 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 
             if (this.received_message_nodes is not null)
             {
-                foreach (var item in this.received_message_nodes)
+                foreach (var messageNode in this.received_message_nodes)
                 {
-                    item.Dispose();
+                    messageNode.Dispose();
                 }
 
                 this.received_message_nodes.Clear();
@@ -804,9 +804,9 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
 
             if (this.transmitted_message_nodes is not null)
             {
-                foreach (var item in this.transmitted_message_nodes)
+                foreach (var messageNode in this.transmitted_message_nodes)
                 {
-                    item.Dispose();
+                    messageNode.Dispose();
                 }
 
                 this.transmitted_message_nodes.Clear();

@@ -80,15 +80,15 @@ namespace PelraFen.RestBusSimulation.Utils
         internal static ISubscribedEventGroupNode acceptAck(
            List<ISubscribedEventGroupNode> list, IEntry iEntry, IMessageSomeIPSD sd)
         {
-            foreach (var item in list)
+            foreach (var subscription in list)
             {
                 // Subscriptions already available are skipped, so a repeated ack does not match
                 // again.
-                if ((item.state != ServiceState.STOPPED) && (item.service_id == iEntry.service_id) &&
-                    (item.instance_id == iEntry.instance_id) && (item.event_group_id == iEntry.event_group_id) &&
-                    (item.client_ip == sd.ip_header.ip_address_source))
+                if ((subscription.state != ServiceState.STOPPED) && (subscription.service_id == iEntry.service_id) &&
+                    (subscription.instance_id == iEntry.instance_id) && (subscription.event_group_id == iEntry.event_group_id) &&
+                    (subscription.client_ip == sd.ip_header.ip_address_source))
                 {
-                    return item;
+                    return subscription;
                 }
             }
             return null;
