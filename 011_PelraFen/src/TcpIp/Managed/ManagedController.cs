@@ -135,10 +135,10 @@ namespace PelraFen.TcpIp.Managed
 		{
 			// Snapshot first, so connections added or removed by timer work do not disturb the
 			// loop.
-			KeyValuePair<Tuple<IPEndPoint, IPEndPoint>, TcpConnection>[] array = Connections.ToArray();
-			for (int i = 0; i < array.Length; i++)
+			KeyValuePair<Tuple<IPEndPoint, IPEndPoint>, TcpConnection>[] connections = Connections.ToArray();
+			for (int i = 0; i < connections.Length; i++)
 			{
-				KeyValuePair<Tuple<IPEndPoint, IPEndPoint>, TcpConnection> keyValuePair = array[i];
+				KeyValuePair<Tuple<IPEndPoint, IPEndPoint>, TcpConnection> keyValuePair = connections[i];
 				TcpConnection value = keyValuePair.Value;
 				if (value.State != TcpState.Closed)
 				{
@@ -186,10 +186,10 @@ namespace PelraFen.TcpIp.Managed
 		{
 			// Snapshot so each Disconnect may change the dictionary safely; Clear then drops every
 			// entry, closed or not.
-			TcpConnection[] array = Connections.Values.ToArray();
-			for (int i = 0; i < array.Length; i++)
+			TcpConnection[] connections = Connections.Values.ToArray();
+			for (int i = 0; i < connections.Length; i++)
 			{
-				array[i].Disconnect(timeout);
+				connections[i].Disconnect(timeout);
 			}
 			Connections.Clear();
 		}
@@ -264,11 +264,11 @@ namespace PelraFen.TcpIp.Managed
 				OnCapture(capture);
 				// Copy then clear before delivery, so a message added while delivering waits for
 				// the next record instead of breaking the loop.
-				VelbeVik.MessageManagment.IMessageBase[] array = ReceivedMessages.ToArray();
+				VelbeVik.MessageManagment.IMessageBase[] messages = ReceivedMessages.ToArray();
 				ReceivedMessages.Clear();
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < messages.Length; i++)
 				{
-					message.Accept(array[i]);
+					message.Accept(messages[i]);
 				}
 			}
 			catch (Exception arg)

@@ -174,9 +174,9 @@ namespace PelraFen.TcpIp.Native
 
                         // Resize buffer and discard consumed
                         var rest = buf.Length - c;
-                        var temp2 = new byte[rest];
-                        Array.Copy(buf, c, temp2, 0, rest);
-                        buf = temp2;
+                        var remaining = new byte[rest];
+                        Array.Copy(buf, c, remaining, 0, rest);
+                        buf = remaining;
                         length = buf.Length;
                     }
 
