@@ -79,30 +79,29 @@ public class IsoTpSocket : IsoTpConnection
     /// </summary>
     private IMessageBase CreateMessage(bool listener, ReadOnlyMemory<byte> data)
     {
-        var data2 = data.ToArray();
+        var payloadBytes = data.ToArray();
         var project = GetProject();
         var messageBuilder = new MessageBuilderImpl(project);
         // tx.channel may be an adapter object or anything whose ToString equals an adapter name.
-        var obj = tx.channel as IChannelAdapter ?? project.Adapters!.Adapters!.FirstOrDefault(delegate(IChannelAdapter c)
+        var adapter = tx.channel as IChannelAdapter ?? project.Adapters!.Adapters!.FirstOrDefault(delegate(IChannelAdapter c)
         {
             return c.name == tx.channel?.ToString();
         });
-        if (obj == null)
+        if (adapter == null)
         {
             throw new DeviceNotFoundException(tx.channel?.ToString(), null);
         }
-        var interfaceType = obj.NetworkHardwareDevice?.interfaceType;
-        var interfaceType2 = interfaceType;
-        if (interfaceType2.HasValue)
+        var interfaceType = adapter.NetworkHardwareDevice?.interfaceType;
+        if (interfaceType.HasValue)
         {
-            switch (interfaceType2.GetValueOrDefault())
+            switch (interfaceType.GetValueOrDefault())
             {
                 case INTERFACE_TYPE.CAN:
                 {
                     var canMessage = messageBuilder.create_can_message(tx.channel, rx.channel);
                     canMessage.can_header!.message_id = tx.id;
                     canMessage.fd = fd;
-                    canMessage.payload = data2;
+                    canMessage.payload = payloadBytes;
                     if (listener)
                     {
                         canMessage.on_message_received += consume;
@@ -113,7 +112,7 @@ public class IsoTpSocket : IsoTpConnection
                 {
                     var linMessage = messageBuilder.create_lin_message(tx.channel, rx.channel);
                     linMessage.lin_header.message_id = tx.id;
-                    linMessage.payload = data2;
+                    linMessage.payload = payloadBytes;
                     if (listener)
                     {
                         linMessage.on_message_received += consume;
@@ -127,7 +126,7 @@ public class IsoTpSocket : IsoTpConnection
                     flexRayMessage.flexray_header!.frame_id = (ushort)tx.id;
                     flexRayMessage.flexray_header.cycle = tx.flexray_cycle;
                     flexRayMessage.flexray_header.repetition = tx.flexray_repetition;
-                    flexRayMessage.payload = data2;
+                    flexRayMessage.payload = payloadBytes;
                     if (listener)
                     {
                         flexRayMessage.on_message_received += consume;
@@ -147,23 +146,23 @@ public class IsoTpSocket : IsoTpConnection
     {
         switch (message)
         {
-            case IMessageCAN message2:
-                OnMessage(message2.can_header!.message_id, message2.payload!);
+            case IMessageCAN canMessage:
+                OnMessage(canMessage.can_header!.message_id, canMessage.payload!);
                 break;
-            case IMessageLIN message3:
-                OnMessage(message3.lin_header!.message_id, message3.payload!);
+            case IMessageLIN linMessage:
+                OnMessage(linMessage.lin_header!.message_id, linMessage.payload!);
                 break;
-            case IMessageFlexRay message4:
+            case IMessageFlexRay flexRayMessage:
             {
-                var flexray_header = message4.flexray_header;
+                var flexray_header = flexRayMessage.flexray_header;
                 // A frame is accepted when its cycle fits either the rx or the tx schedule, and
                 // only when nfi is set. For example, cycle 5 with repetition 4 and base cycle 1
                 // matches, since 5 % 4 = 1.
-                var flag = flexray_header!.cycle % rx.flexray_repetition == rx.flexray_cycle;
-                var flag2 = flexray_header.cycle % tx.flexray_repetition == tx.flexray_cycle;
-                if ((flag || flag2) && flexray_header.nfi)
+                var matchesRxCycle = flexray_header!.cycle % rx.flexray_repetition == rx.flexray_cycle;
+                var matchesTxCycle = flexray_header.cycle % tx.flexray_repetition == tx.flexray_cycle;
+                if ((matchesRxCycle || matchesTxCycle) && flexray_header.nfi)
                 {
-                    OnMessage(message4.flexray_header!.frame_id, message4.payload!);
+                    OnMessage(flexRayMessage.flexray_header!.frame_id, flexRayMessage.payload!);
                 }
 
                 break;
