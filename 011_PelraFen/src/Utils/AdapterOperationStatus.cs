@@ -53,31 +53,31 @@ namespace PelraFen.Utils
         {
             // Each adapter is reported at most once: status changes and new ids in this pass,
             // vanished ids only in the second pass.
-            foreach (var item in _status_list)
+            foreach (var entry in _status_list)
             {
-                if (lastStatus._status_list.ContainsKey(item.Key))
+                if (lastStatus._status_list.ContainsKey(entry.Key))
                 {
-                    if (lastStatus._status_list[item.Key].OperationalStatus != item.Value.OperationalStatus)
+                    if (lastStatus._status_list[entry.Key].OperationalStatus != entry.Value.OperationalStatus)
                     {
-                        yield return item.Value.Adapter;
+                        yield return entry.Value.Adapter;
                     }
                 }
                 else
                 {
                     // An id missing from the earlier snapshot counts as a change whatever its
                     // status.
-                    yield return item.Value.Adapter;
+                    yield return entry.Value.Adapter;
                 }
             }
 
             // The adapters yielded here come from the earlier snapshot, since they no longer exist
             // in this one.
-            foreach (var item in lastStatus._status_list)
+            foreach (var entry in lastStatus._status_list)
             {
-                if (!_status_list.ContainsKey(item.Key))
+                if (!_status_list.ContainsKey(entry.Key))
                 {
                     // 删除
-                    yield return item.Value.Adapter;
+                    yield return entry.Value.Adapter;
                 }
             }
         }
@@ -88,21 +88,21 @@ namespace PelraFen.Utils
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IEnumerable<NetworkInterface> Network_Adapter_Connected(AdapterOperationStatus lastStatus)
         {
-            foreach (var item in _status_list)
+            foreach (var entry in _status_list)
             {
-                if (lastStatus._status_list.ContainsKey(item.Key))
+                if (lastStatus._status_list.ContainsKey(entry.Key))
                 {
                     // Only a transition into Up counts; Up to Up, or any change between non-Up
                     // states, is not reported.
-                    if (lastStatus._status_list[item.Key].OperationalStatus != OperationalStatus.Up &&
-                        item.Value.OperationalStatus == OperationalStatus.Up)
+                    if (lastStatus._status_list[entry.Key].OperationalStatus != OperationalStatus.Up &&
+                        entry.Value.OperationalStatus == OperationalStatus.Up)
                     {
-                        yield return item.Value.Adapter;
+                        yield return entry.Value.Adapter;
                     }
                 }
-                else if (item.Value.OperationalStatus == OperationalStatus.Up)
+                else if (entry.Value.OperationalStatus == OperationalStatus.Up)
                 {
-                    yield return item.Value.Adapter;
+                    yield return entry.Value.Adapter;
                 }
             }
         }
@@ -113,26 +113,26 @@ namespace PelraFen.Utils
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IEnumerable<NetworkInterface> Network_Adapter_DisConnected(AdapterOperationStatus lastStatus)
         {
-            foreach (var item in _status_list)
+            foreach (var entry in _status_list)
             {
-                if (lastStatus._status_list.ContainsKey(item.Key))
+                if (lastStatus._status_list.ContainsKey(entry.Key))
                 {
                     // Down, Testing, Unknown and every other non-Up value all count as
                     // disconnected.
-                    if (lastStatus._status_list[item.Key].OperationalStatus == OperationalStatus.Up &&
-                        item.Value.OperationalStatus != OperationalStatus.Up)
+                    if (lastStatus._status_list[entry.Key].OperationalStatus == OperationalStatus.Up &&
+                        entry.Value.OperationalStatus != OperationalStatus.Up)
                     {
-                        yield return item.Value.Adapter;
+                        yield return entry.Value.Adapter;
                     }
                 }
             }
 
-            foreach (var item in lastStatus._status_list)
+            foreach (var entry in lastStatus._status_list)
             {
                 // A vanished adapter is reported only if it was Up in the earlier snapshot.
-                if (!_status_list.ContainsKey(item.Key) && item.Value.OperationalStatus == OperationalStatus.Up)
+                if (!_status_list.ContainsKey(entry.Key) && entry.Value.OperationalStatus == OperationalStatus.Up)
                 {
-                    yield return item.Value.Adapter;
+                    yield return entry.Value.Adapter;
                 }
             }
         }

@@ -516,11 +516,11 @@ namespace PelraFen.Utils
 
         [MethodImpl(MethodImplOptions.NoInlining)]
 
-        private static string ConvertNumericToHex(long num, int size)
+        private static string ConvertNumericToHex(long value, int size)
         {
             // size is the minimum number of digits, so longer values are not cut short. For
             // example 0x1A with size 4 gives 0x001A.
-            return "0x" + num.ToString("X" + size.ToString());
+            return "0x" + value.ToString("X" + size.ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -396,22 +396,22 @@ namespace PelraFen.Utils
         {
             VlanImpl vlan = new VlanImpl();
 
-            var array = segment.Array;
+            var bytes = segment.Array;
             int etherPosition = 12 + segment.Offset;
-            EtherType etherType = (EtherType)MessageEncoderUtilImpl.extract(array, etherPosition, (ushort)0);
+            EtherType etherType = (EtherType)MessageEncoderUtilImpl.extract(bytes, etherPosition, (ushort)0);
             if (etherType == EtherType.Ieee8021AD || etherType == EtherType.VLANDoubleTaggedFrame)
             {
-                var outerVLAN = MessageEncoderUtilImpl.extract(array, etherPosition + 2, (ushort)0);
+                var outerVLAN = MessageEncoderUtilImpl.extract(bytes, etherPosition + 2, (ushort)0);
                 vlan.outer_vlan = (uint)(outerVLAN & 0xFFF);
                 vlan.outer_cfi = ((outerVLAN & 0x1000) > 0);
                 vlan.outer_priority_tag = (byte)((outerVLAN & 0xE000) >> 13);
-                vlan.outer_vlan_ethertype = MessageEncoderUtilImpl.extract(array, etherPosition, (ushort)0);
+                vlan.outer_vlan_ethertype = MessageEncoderUtilImpl.extract(bytes, etherPosition, (ushort)0);
                 etherPosition += 4;
-                etherType = (EtherType)MessageEncoderUtilImpl.extract(array, etherPosition, (ushort)0);
+                etherType = (EtherType)MessageEncoderUtilImpl.extract(bytes, etherPosition, (ushort)0);
             }
             if (etherType == EtherType.VLANTaggedFrame)
             {
-                var innerVLAN = MessageEncoderUtilImpl.extract(array, etherPosition + 2, (ushort)0);
+                var innerVLAN = MessageEncoderUtilImpl.extract(bytes, etherPosition + 2, (ushort)0);
                 vlan.inner_vlan = (uint)(innerVLAN & 0xFFF);
                 vlan.inner_cfi = ((innerVLAN & 0x1000) > 0);
                 vlan.inner_priority_tag = (byte)((innerVLAN & 0xE000) >> 13);
@@ -481,9 +481,9 @@ namespace PelraFen.Utils
                 return DecodeResult<IIPPacketV6>.Empty();
             }
 
-            var segment2 = segment.SubSegment(IPlayer_offset, payloadLength);
+            var payloadSegment = segment.SubSegment(IPlayer_offset, payloadLength);
 
-            return new DecodeResult<IIPPacketV6>(ipv6, segment2);
+            return new DecodeResult<IIPPacketV6>(ipv6, payloadSegment);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

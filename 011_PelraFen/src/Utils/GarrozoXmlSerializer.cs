@@ -256,16 +256,16 @@ namespace PelraFen.Utils
 				else if (pitmp.PropertyType.Equals(typeof(string)))
 				{
 					//set the value of the property
-					string text = reader.ReadString();
+					string value = reader.ReadString();
 					reader.Read();
 					if (pitmp.CanWrite)
 					{
 						// An empty string is stored as null, so an empty element and a missing
 						// value become the same thing.
-						if (string.IsNullOrEmpty(text))
+						if (string.IsNullOrEmpty(value))
 							pitmp.SetValue(this, null, null);
 						else
-							pitmp.SetValue(this, text, null);
+							pitmp.SetValue(this, value, null);
 					}
 				}
 				else if (pitmp.PropertyType.Equals(typeof(string[])))
@@ -443,9 +443,9 @@ namespace PelraFen.Utils
 			List<T> items = new List<T>();
 			ReadTypedList(reader, itemName, typeName =>
 			{
-				T item = (T)DeserializeBySerializerName(reader, Type.GetType(typeName).Name);
-				if (item != null)
-					items.Add(item);
+				T element = (T)DeserializeBySerializerName(reader, Type.GetType(typeName).Name);
+				if (element != null)
+					items.Add(element);
 			});
 			return items;
 		}

@@ -92,10 +92,10 @@ public static class PlpHelperMethods
     public static bool IsInRegularRange(string ip, out byte probeId)
     {
         string[] strArray = ip.Split(new char[] { '.' });
-        bool flag = (strArray[0] == ProtectedStrings.Get(6816)) && (strArray[1] == ProtectedStrings.Get(6824)) && (strArray[2] == ProtectedStrings.Get(6834));
+        bool isInRange = (strArray[0] == ProtectedStrings.Get(6816)) && (strArray[1] == ProtectedStrings.Get(6824)) && (strArray[2] == ProtectedStrings.Get(6834));
         // byte.Parse throws when the last octet is not a number from 0 to 255.
-        probeId = flag ? byte.Parse(strArray[3]) : ((byte) 0);
-        return flag;
+        probeId = isInRange ? byte.Parse(strArray[3]) : ((byte) 0);
+        return isInRange;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

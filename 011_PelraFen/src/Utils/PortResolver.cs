@@ -25,9 +25,9 @@ internal static class PortResolver
             ApplicationPortsCache[application.uuid] = port;
             return port;
         }
-        if (ApplicationPortsCache.TryGetValue(application.uuid, out ushort num))
+        if (ApplicationPortsCache.TryGetValue(application.uuid, out ushort cachedPort))
         {
-            return num;
+            return cachedPort;
         }
         if (application.port == 0)
         {

@@ -794,8 +794,8 @@ namespace PelraFen.Utils
             {
                 // The reader gives little-endian values, so each word is swapped to network order
                 // before it is summed.
-                var num2 = (ushort)System.Net.IPAddress.NetworkToHostOrder(binaryReader.ReadInt16());
-                sum += num2;
+                var word = (ushort)System.Net.IPAddress.NetworkToHostOrder(binaryReader.ReadInt16());
+                sum += word;
             }
             // An odd trailing byte is taken as the high half of a word padded with a zero low
             // byte, e.g. a last byte 0xAB adds 0xAB00.

@@ -235,10 +235,10 @@ public static class Signals
 		        // A null value falls back to the signal's initial value, and then to 0.
 		        var proposedValue = value ?? signal_instance?.initial_value ?? 0;
 
-		        var array = message.payload;
-		        Write(ref array, signal_instance, proposedValue, (uint) expectedFrameLength);
+		        var payload = message.payload;
+		        Write(ref payload, signal_instance, proposedValue, (uint) expectedFrameLength);
 		        // Reassigned because Array.Resize may replace the array with a new one.
-		        message.payload = array;
+		        message.payload = payload;
 	        }
 
 		 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

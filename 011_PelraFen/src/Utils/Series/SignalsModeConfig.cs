@@ -123,12 +123,12 @@ public class SignalsModeConfig : BaseSignalConfig {
 		set {
 			// decimal.Parse uses the current culture and throws on null or non-numeric text, which
 			// leaves the old value in place.
-			var num = decimal.Parse(value);
+			var seconds = decimal.Parse(value);
 			// Zero and negative times are rejected because the bandwidth series divide by the
 			// sampling time.
-			if (num <= 0)
+			if (seconds <= 0)
 				throw new InvalidOperationException("请选择大于零秒的时间");
-			_SamplingTime = num;
+			_SamplingTime = seconds;
 		}
 	}
 
