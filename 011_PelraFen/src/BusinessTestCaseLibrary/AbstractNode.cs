@@ -240,11 +240,11 @@ namespace PelraFen.BusinessTestCaseLibrary
             try
             {
                 // Remembered before saving so the project XML is written after the script file.
-                bool flag = false;
+                bool hasTestProject = false;
 
                 if (this.TestProject != null)
                 {
-                    flag = true;
+                    hasTestProject = true;
                 }
 
                 if (this.hasFile())
@@ -280,7 +280,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                     }
                 }
 
-                if (flag)
+                if (hasTestProject)
                 {
                     // The whole project is serialized on every save, even when the script file
                     // itself was not written.
@@ -759,16 +759,16 @@ namespace PelraFen.BusinessTestCaseLibrary
             try
             {
                 this.name = name;
-                string str = GetFilePath();
+                string filePath = GetFilePath();
 
                 // Absolute FileUrl paths are left where they are; only files resolved relative to
                 // the project are moved.
-                if (!string.IsNullOrEmpty(str) && File.Exists(str) && !Path.IsPathRooted(FileUrl))
+                if (!string.IsNullOrEmpty(filePath) && File.Exists(filePath) && !Path.IsPathRooted(FileUrl))
                 {
                     // Replace swaps every occurrence of the file name in the full path, so a
                     // directory with the same text as the file name is rewritten too.
-                    string str2 = str.Replace(Path.GetFileName(str), string.Format("{0}{1}", name, IInterpreter.FileExtention));
-                    File.Move(str, str2);
+                    string newFilePath = filePath.Replace(Path.GetFileName(filePath), string.Format("{0}{1}", name, IInterpreter.FileExtention));
+                    File.Move(filePath, newFilePath);
 
                     FileUrl = string.Format("{0}{1}", name, IInterpreter.FileExtention);
 

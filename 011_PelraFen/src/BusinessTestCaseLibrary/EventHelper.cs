@@ -40,35 +40,35 @@ namespace PelraFen.BusinessTestCaseLibrary
 
             // The delegate's target is expected to be an object array whose first element holds
             // the script callable.
-            object[] array = d.Target as object[];
+            object[] target = d.Target as object[];
             PythonFunction pythonFunction;
             Method method;
-            bool flag;
-            if (array == null || array.Length == 0)
+            bool isNotCallable;
+            if (target == null || target.Length == 0)
             {
                 pythonFunction = null;
                 method = null;
-                flag = true;
+                isNotCallable = true;
             }
             else
             {
-                pythonFunction = (array[0] as PythonFunction);
+                pythonFunction = (target[0] as PythonFunction);
                 if (pythonFunction == null)
                 {
                     // A bound method is unwrapped to the function it wraps.
-                    method = (array[0] as Method);
-                    flag = (method == null);
+                    method = (target[0] as Method);
+                    isNotCallable = (method == null);
                 }
                 else
                 {
                     method = null;
-                    flag = false;
+                    isNotCallable = false;
                 }
             }
 
             // Null is returned when the target is not an array, is empty, or its first element is
             // neither a function nor a method.
-            if (flag)
+            if (isNotCallable)
             {
                 return null;
             }

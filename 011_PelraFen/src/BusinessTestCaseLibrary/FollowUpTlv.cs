@@ -52,12 +52,12 @@ public class FollowUpTlv : IFollowUpTlv
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			byte[] array = message.payload;
+			byte[] payload = message.payload;
 			// Setters only grow the payload to cover their own field and never shrink it. Any gap
 			// bytes before the field stay zero, so writing one late field alone yields zeros for
 			// the earlier ones.
-			Array.Resize(ref array, Math.Max(12, message.payload.Length));
-			message.payload = array;
+			Array.Resize(ref payload, Math.Max(12, message.payload.Length));
+			message.payload = payload;
 			// A null value writes zero and does not remove the field.
 			MessageEncoderUtilImpl.addUInt16(message.payload, value.GetValueOrDefault(), 10);
 		}
@@ -77,9 +77,9 @@ public class FollowUpTlv : IFollowUpTlv
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			byte[] array = message.payload;
-			Array.Resize(ref array, Math.Max(14, message.payload.Length));
-			message.payload = array;
+			byte[] payload = message.payload;
+			Array.Resize(ref payload, Math.Max(14, message.payload.Length));
+			message.payload = payload;
 			MessageEncoderUtilImpl.addUInt16(message.payload, value.GetValueOrDefault(), 12);
 		}
 	}
@@ -100,9 +100,9 @@ public class FollowUpTlv : IFollowUpTlv
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			byte[] array = message.payload;
-			Array.Resize(ref array, Math.Max(17, message.payload.Length));
-			message.payload = array;
+			byte[] payload = message.payload;
+			Array.Resize(ref payload, Math.Max(17, message.payload.Length));
+			message.payload = payload;
 			// Writes only the low 24 bits, high byte first: 0x00ABCDEF puts 0xAB at 14 and 0xCDEF
 			// at 15..16. Bits above 24 are dropped, and null writes zero.
 			MessageEncoderUtilImpl.addUInt8(message.payload, (byte)((value.GetValueOrDefault() >> 16) & 0xFF), 14);
@@ -126,9 +126,9 @@ public class FollowUpTlv : IFollowUpTlv
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			byte[] array = message.payload;
-			Array.Resize(ref array, Math.Max(20, message.payload.Length));
-			message.payload = array;
+			byte[] payload = message.payload;
+			Array.Resize(ref payload, Math.Max(20, message.payload.Length));
+			message.payload = payload;
 			MessageEncoderUtilImpl.addUInt8(message.payload, (byte)((value.GetValueOrDefault() >> 16) & 0xFF), 17);
 			MessageEncoderUtilImpl.addUInt16(message.payload, (ushort)(value.GetValueOrDefault() & 0xFFFF), 18);
 		}
@@ -148,9 +148,9 @@ public class FollowUpTlv : IFollowUpTlv
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			byte[] array = message.payload;
-			Array.Resize(ref array, Math.Max(24, message.payload.Length));
-			message.payload = array;
+			byte[] payload = message.payload;
+			Array.Resize(ref payload, Math.Max(24, message.payload.Length));
+			message.payload = payload;
 			MessageEncoderUtilImpl.addUInt32(message.payload, value.GetValueOrDefault(), 20);
 		}
 	}
@@ -169,9 +169,9 @@ public class FollowUpTlv : IFollowUpTlv
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			byte[] array = message.payload;
-			Array.Resize(ref array, Math.Max(26, message.payload.Length));
-			message.payload = array;
+			byte[] payload = message.payload;
+			Array.Resize(ref payload, Math.Max(26, message.payload.Length));
+			message.payload = payload;
 			MessageEncoderUtilImpl.addUInt16(message.payload, value.GetValueOrDefault(), 24);
 		}
 	}
@@ -192,9 +192,9 @@ public class FollowUpTlv : IFollowUpTlv
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			byte[] array = message.payload;
-			Array.Resize(ref array, Math.Max(38, message.payload.Length));
-			message.payload = array;
+			byte[] payload = message.payload;
+			Array.Resize(ref payload, Math.Max(38, message.payload.Length));
+			message.payload = payload;
 			// Copies exactly 12 bytes, so value must have at least 12 entries. Any extra entries
 			// are ignored.
 			Array.Copy(value, 0, message.payload, 26, 12);
@@ -215,9 +215,9 @@ public class FollowUpTlv : IFollowUpTlv
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			byte[] array = message.payload;
-			Array.Resize(ref array, Math.Max(42, message.payload.Length));
-			message.payload = array;
+			byte[] payload = message.payload;
+			Array.Resize(ref payload, Math.Max(42, message.payload.Length));
+			message.payload = payload;
 			MessageEncoderUtilImpl.addUInt32(message.payload, value.GetValueOrDefault(), 38);
 		}
 	}

@@ -24,14 +24,14 @@ namespace PelraFen.BusinessTestCaseLibrary
                 // Each outgoing frame is laid out as a 2-byte big-endian id followed by the frame
                 // data, in a fixed 10-byte buffer: id 0x07E0 becomes bytes 0x07, 0xE0 at offsets 0
                 // and 1.
-                var data2 = new byte[10];
-                data2[0] = (byte)(id >> 8);
-                data2[1] = (byte)(id >> 0);
-                data.ToArray().CopyTo(data2, 2);
+                var frameBytes = new byte[10];
+                frameBytes[0] = (byte)(id >> 8);
+                frameBytes[1] = (byte)(id >> 0);
+                data.ToArray().CopyTo(frameBytes, 2);
                 // The shared message carries one frame at a time, so its payload is swapped in for
                 // the send and put back afterwards.
                 var payload = Message.payload;
-                Message.payload = data2;
+                Message.payload = frameBytes;
 
                 Message.SenderReceiver.Send(Message);
 

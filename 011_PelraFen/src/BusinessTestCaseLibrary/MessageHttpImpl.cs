@@ -57,10 +57,10 @@ public partial class MessageHttpImpl : MessageInternetApplication<IMessageHttp>,
     [MethodImpl(NoInlining)]
     public override string ToString()
     {
-        int? num = status_code;
+        int? statusCode = status_code;
         // A set status code marks a response and gives the status-line form; otherwise the
         // request-line form "method uri protocol" is used.
-        if (num.HasValue)
+        if (statusCode.HasValue)
         {
             return $"{http_protocol} {status_code} {status_description}";
         }

@@ -99,9 +99,9 @@ namespace PelraFen.BusinessTestCaseLibrary
 		{
 			// Reserves 16 zero bytes for the SOME/IP header in front of the payload. EncodeHeader
 			// then fills them in.
-			byte[] array = Tools.Combine(new byte[16], payload);
-			someip_header.EncodeHeader(array);
-			return array;
+			byte[] bytes = Tools.Combine(new byte[16], payload);
+			someip_header.EncodeHeader(bytes);
+			return bytes;
 		}
 
 		[Browsable(false)]
@@ -887,28 +887,28 @@ namespace PelraFen.BusinessTestCaseLibrary
 
 			DecodeEntries();
 
-			bool flag = false;
+			bool isMerged = false;
 			int index;
 
 			if (_entries.Count > 0)
 			{
-				foreach (IEntry item in _entries)
+				foreach (IEntry existing in _entries)
 				{
 					// When an equal entry already exists, only its options are merged into it and
 					// e itself is not added.
-					if (Tools.compareEntries(item, e))
+					if (Tools.compareEntries(existing, e))
 					{
-						flag = true;
+						isMerged = true;
 						foreach (IOption option in e.options)
 						{
-							add_option(item, option);
+							add_option(existing, option);
 						}
 						break;
 					}
 				}
 			}
 
-			if (flag)
+			if (isMerged)
 				return true;
 
 			e.flag_op_1 = (byte)0;

@@ -96,15 +96,15 @@ public class ScriptSessionImpl : ProjectObjectAbstractClass, IScriptSession
     /// </summary>
     public void UpdateSettingsValues()
     {
-        var str = "TCP Port Filter";
+        var settingKey = "TCP Port Filter";
         // Only PDU databases feed the TCP filter; Fibex Ethernet databases feed the second key
         // below.
-        var obj = Project.DataBases.DataBases.OfType<PduDatabaseImpl>()
+        var pduFrames = Project.DataBases.DataBases.OfType<PduDatabaseImpl>()
             .SelectMany(d => d.get_all_frames());
         // Both destination and source ports count, port 0 is dropped, and the hash set removes
         // duplicates, so a frame from port 5000 to 5000 adds 5000 once.
-        var enumerable = obj.Select((f) => f.dst.port).Concat(obj.Select((f) => f.src.port)).Where(p => p != 0).ToHashSet();
-        AppendPortsFromDb(str, enumerable);
+        var framePorts = pduFrames.Select((f) => f.dst.port).Concat(pduFrames.Select((f) => f.src.port)).Where(p => p != 0).ToHashSet();
+        AppendPortsFromDb(settingKey, framePorts);
         var someIpPortRange = new HashSet<int>();
 
         foreach (var d in Project.DataBases.DataBases.OfType<IFibexEthernet>())

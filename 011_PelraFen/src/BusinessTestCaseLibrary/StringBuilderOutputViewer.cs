@@ -21,8 +21,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             get
             {
-                string text = cache.ToString();
-                return text;
+                return cache.ToString();
             }
         }
 
@@ -38,9 +37,9 @@ namespace PelraFen.BusinessTestCaseLibrary
                 return;
             }
 
-            string text = string.Format("{0:HH:mm:ss.fff} >> {1}", DateTime.Now, message.Trim());
+            string line = string.Format("{0:HH:mm:ss.fff} >> {1}", DateTime.Now, message.Trim());
 
-            cache.AppendLine(text);
+            cache.AppendLine(line);
         }
 
         public void log(string message, OutputStringType type)

@@ -101,11 +101,11 @@ namespace PelraFen.BusinessTestCaseLibrary
                             {
                                 if (this.Timers != null && this.Timers.TestProject != null)
                                 {
-                                    System.Object obj = this.Timers.TestProject.getElementByName(((PythonFunction)(d.Target as object[])[0]).__module__.ToString());
+                                    System.Object element = this.Timers.TestProject.getElementByName(((PythonFunction)(d.Target as object[])[0]).__module__.ToString());
                                     this.stop();
-                                    if (obj is IScriptNode)
+                                    if (element is IScriptNode)
                                     {
-                                        (obj as IScriptNode).stop(ex);
+                                        (element as IScriptNode).stop(ex);
                                     }
                                 }
                                 else
@@ -148,11 +148,11 @@ namespace PelraFen.BusinessTestCaseLibrary
                                     {
                                         if (this.Timers != null && this.Timers.TestProject != null)
                                         {
-                                            System.Object obj = this.Timers.TestProject.getElementByName(((PythonFunction)(d.Target as object[])[0]).__module__.ToString());
+                                            System.Object element = this.Timers.TestProject.getElementByName(((PythonFunction)(d.Target as object[])[0]).__module__.ToString());
                                             this.stop();
-                                            if (obj is IScriptNode)
+                                            if (element is IScriptNode)
                                             {
-                                                (obj as IScriptNode).stop(ex);
+                                                (element as IScriptNode).stop(ex);
                                             }
                                         }
                                         else
