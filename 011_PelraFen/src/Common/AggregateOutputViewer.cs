@@ -27,19 +27,19 @@ namespace PelraFen.Common
 		{
 			// Snapshot the viewers first so a viewer that adds or removes entries while logging
 			// does not break the loop.
-			IOutputViewer[] array = viewers.Values.ToArray();
-			for (int i = 0; i < array.Length; i++)
+			IOutputViewer[] snapshot = viewers.Values.ToArray();
+			for (int i = 0; i < snapshot.Length; i++)
 			{
-				array[i].log(message);
+				snapshot[i].log(message);
 			}
 		}
 
 		public void log(string message, OutputStringType type)
 		{
-			IOutputViewer[] array = viewers.Values.ToArray();
-			for (int i = 0; i < array.Length; i++)
+			IOutputViewer[] snapshot = viewers.Values.ToArray();
+			for (int i = 0; i < snapshot.Length; i++)
 			{
-				array[i].log(message, type);
+				snapshot[i].log(message, type);
 			}
 		}
 
@@ -64,12 +64,12 @@ namespace PelraFen.Common
 					// null.
 					return string.Empty;
 				}
-				string text = cachedOutputViewer.Text;
-				if (text == null)
+				string cachedText = cachedOutputViewer.Text;
+				if (cachedText == null)
 				{
 					return string.Empty;
 				}
-				return text;
+				return cachedText;
 			}
 		}
 	}

@@ -16,12 +16,12 @@ namespace PelraFen.Converters
 
         public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
         {
-            if (value is string text)
+            if (value is string hex)
             {
-                text = text.Replace(" ", "").Replace("-", "");
-                if (text.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
-                    text = text.Substring(2);
-                return Convert.FromHexString(text);
+                hex = hex.Replace(" ", "").Replace("-", "");
+                if (hex.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
+                    hex = hex.Substring(2);
+                return Convert.FromHexString(hex);
             }
             return base.ConvertFrom(context, culture, value);
         }

@@ -55,9 +55,9 @@ public static class ScriptScopeFactory
         // builtins or __main__ never overwrite the target scope's own.
         variables = variables.Where(item => !item.Key.StartsWith("_", StringComparison.OrdinalIgnoreCase));
 
-        foreach (var item in variables)
+        foreach (var variable in variables)
         {
-            scope.SetVariable(item.Key, item.Value);
+            scope.SetVariable(variable.Key, variable.Value);
         }
     }
 
@@ -306,9 +306,9 @@ public static class ScriptScopeFactory
         // alone.
         if (dispose.ToString().StartsWith(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Scripting"), StringComparison.OrdinalIgnoreCase)) return;
 
-        foreach (var item in module.Get__dict__().items())
+        foreach (var entry in module.Get__dict__().items())
         {
-            Clean(node, item);
+            Clean(node, entry);
         }
     }
 
