@@ -684,7 +684,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         [IntellisenseBrowsable(false)]
         public virtual void ProcessException(Exception ex)
         {
-            string str;
+            string formattedError;
 
             if (ex is ScriptException)
             {
@@ -710,9 +710,9 @@ namespace PelraFen.BusinessTestCaseLibrary
                 }
 
                 // If formatting fails, the catch below logs the raw exception text instead.
-                str = IInterpreter.Format(ex);
+                formattedError = IInterpreter.Format(ex);
 
-                IOutputViewer?.log(string.Format("Script [{0}] execution logType : {1}", name, str), OutputStringType.Fatal);
+                IOutputViewer?.log(string.Format("Script [{0}] execution logType : {1}", name, formattedError), OutputStringType.Fatal);
             }
             catch (KeyboardInterruptException)
             {

@@ -97,10 +97,10 @@ namespace PelraFen.Converters
                 {
                     if (!String.IsNullOrEmpty(value.ToString()))
                     {
-                        ushort temp = ((IServiceInterface)value).service_id;
+                        ushort serviceId = ((IServiceInterface)value).service_id;
                         // This "id; name" form is the text ConvertFrom parses back, e.g. 12 and
                         // "Foo" give "12; Foo".
-                        return temp.ToString() + "; " + ((IServiceInterface)value).name;
+                        return serviceId.ToString() + "; " + ((IServiceInterface)value).name;
                     }
                 }
             }

@@ -36,7 +36,7 @@ namespace MediaSwitchConfigurator.Webhttp
 
             try
             {
-                var str = 0;
+                var totalBytesRead = 0;
                 Stream stream = null;
                 request.Method = "GET";
                 if (request != null)
@@ -54,7 +54,7 @@ namespace MediaSwitchConfigurator.Webhttp
                         {
                             bytesRead = rStream.Read(buffer, 0, buffer.Length);
                             stream.Write(buffer, 0, bytesRead);
-                            str += bytesRead;
+                            totalBytesRead += bytesRead;
                         } while (bytesRead > 0);
                     }
 
@@ -80,7 +80,7 @@ namespace MediaSwitchConfigurator.Webhttp
                         // the result depends on the attribute order in the page.
                         var action = dochtml.GetElementbyId("upgrade_form").Attributes[3].Value;
                         WebRequest updateRequest = WebRequest.Create("http://" + promptValue + "/cgi-bin/update.sh" + action.Replace("UNREADABLE_1", "UNREADABLE_2") + "UNREADABLE_3");
-                        var str = 0;
+                        var totalBytesRead = 0;
                         Stream stream = null;
                         updateRequest.Method = "GET";
                         if (updateRequest == null)
@@ -97,7 +97,7 @@ namespace MediaSwitchConfigurator.Webhttp
                             {
                                 bytesRead = responseStream.Read(buffer, 0, buffer.Length);
                                 stream.Write(buffer, 0, bytesRead);
-                                str += bytesRead;
+                                totalBytesRead += bytesRead;
                             } while (bytesRead > 0);
                         }
 
