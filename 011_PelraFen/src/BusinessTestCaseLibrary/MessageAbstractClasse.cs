@@ -70,8 +70,8 @@ namespace PelraFen.BusinessTestCaseLibrary {
             return clone;
         }
 
-        private IsRequestHandler eib;
-		private MakeReplyHandler eic;
+        private IsRequestHandler isRequestHandlers;
+		private MakeReplyHandler makeReplyHandlers;
 
         [IntellisenseBrowsable(false)]
         public event VelbeVik.Events.IsRequestHandler is_request {
@@ -80,27 +80,27 @@ namespace PelraFen.BusinessTestCaseLibrary {
             {
                 // Lock-free add. The loop retries until CompareExchange finds the field unchanged
                 // since it was read, so concurrent subscribers are not lost.
-                IsRequestHandler value2 = eib;
-                IsRequestHandler isRequestHandler;
+                IsRequestHandler current = isRequestHandlers;
+                IsRequestHandler snapshot;
                 do
                 {
-                    isRequestHandler = value2;
-                    value2 = Interlocked.CompareExchange<IsRequestHandler>(ref eib, (IsRequestHandler)Delegate.Combine(isRequestHandler, value), isRequestHandler);
+                    snapshot = current;
+                    current = Interlocked.CompareExchange<IsRequestHandler>(ref isRequestHandlers, (IsRequestHandler)Delegate.Combine(snapshot, value), snapshot);
                 }
-                while ((object)value2 != (object)isRequestHandler);
+                while ((object)current != (object)snapshot);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
                 // Lock-free remove, using the same retry rule as add.
-                IsRequestHandler value2 = eib;
-                IsRequestHandler isRequestHandler;
+                IsRequestHandler current = isRequestHandlers;
+                IsRequestHandler snapshot;
                 do
                 {
-                    isRequestHandler = value2;
-                    value2 = Interlocked.CompareExchange<IsRequestHandler>(ref eib, (IsRequestHandler)Delegate.Remove(isRequestHandler, value), isRequestHandler);
+                    snapshot = current;
+                    current = Interlocked.CompareExchange<IsRequestHandler>(ref isRequestHandlers, (IsRequestHandler)Delegate.Remove(snapshot, value), snapshot);
                 }
-                while ((object)value2 != (object)isRequestHandler);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -110,26 +110,26 @@ namespace PelraFen.BusinessTestCaseLibrary {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
-                MakeReplyHandler value2 = this.eic;
-                MakeReplyHandler makeReplyHandler;
+                MakeReplyHandler current = this.makeReplyHandlers;
+                MakeReplyHandler snapshot;
                 do
                 {
-                    makeReplyHandler = value2;
-                    value2 = Interlocked.CompareExchange<MakeReplyHandler>(ref this.eic, (MakeReplyHandler)Delegate.Combine(makeReplyHandler, value), makeReplyHandler);
+                    snapshot = current;
+                    current = Interlocked.CompareExchange<MakeReplyHandler>(ref this.makeReplyHandlers, (MakeReplyHandler)Delegate.Combine(snapshot, value), snapshot);
                 }
-                while ((object)value2 != (object)makeReplyHandler);
+                while ((object)current != (object)snapshot);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
-                MakeReplyHandler value2 = this.eic;
-                MakeReplyHandler makeReplyHandler;
+                MakeReplyHandler current = this.makeReplyHandlers;
+                MakeReplyHandler snapshot;
                 do
                 {
-                    makeReplyHandler = value2;
-                    value2 = Interlocked.CompareExchange<MakeReplyHandler>(ref this.eic, (MakeReplyHandler)Delegate.Remove(makeReplyHandler, value), makeReplyHandler);
+                    snapshot = current;
+                    current = Interlocked.CompareExchange<MakeReplyHandler>(ref this.makeReplyHandlers, (MakeReplyHandler)Delegate.Remove(snapshot, value), snapshot);
                 }
-                while ((object)value2 != (object)makeReplyHandler);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -154,17 +154,17 @@ namespace PelraFen.BusinessTestCaseLibrary {
 
             // Only handlers that TestProject.IsZombie flags are removed. The invocation list is a
             // copy, so removing while enumerating it is allowed.
-            if (eib != null)
+            if (isRequestHandlers != null)
             {
-                foreach (Delegate deg in eib.GetInvocationList().Where(new Func<Delegate, bool>(TestProject.IsZombie)))
+                foreach (Delegate deg in isRequestHandlers.GetInvocationList().Where(new Func<Delegate, bool>(TestProject.IsZombie)))
                 {
                     is_request -= (deg as IsRequestHandler);
                 }
             }
 
-            if (eic != null)
+            if (makeReplyHandlers != null)
             {
-                foreach (Delegate deg in eic.GetInvocationList().Where(new Func<Delegate, bool>(TestProject.IsZombie)))
+                foreach (Delegate deg in makeReplyHandlers.GetInvocationList().Where(new Func<Delegate, bool>(TestProject.IsZombie)))
                 {
                     make_reply -= (deg as MakeReplyHandler);
                 }
@@ -260,20 +260,20 @@ namespace PelraFen.BusinessTestCaseLibrary {
                 return;
             }
 
-            if (this.eib != null) {
+            if (this.isRequestHandlers != null) {
                 // The invocation list is copied once here, so unsubscribing a failing handler
                 // inside the loop does not disturb the iteration.
-                Delegate[] subscribers = this.eib.GetInvocationList();
+                Delegate[] subscribers = this.isRequestHandlers.GetInvocationList();
                 VelbeVik.Events.IsRequestHandler doBiz = null;
                 for (int index = 0; index < subscribers.Count(); index++) {
                     try {
                         doBiz = (VelbeVik.Events.IsRequestHandler)subscribers[index];
                         if (doBiz(this, message) == true) {
-                            if (this.eic != null) {
+                            if (this.makeReplyHandlers != null) {
                                 // The reply list is read again for each matching request handler.
                                 // A reply handler dropped after throwing is therefore not called
                                 // for later matches of the same message.
-                                Delegate[] subscribersmk = this.eic.GetInvocationList();
+                                Delegate[] subscribersmk = this.makeReplyHandlers.GetInvocationList();
                                 VelbeVik.Events.MakeReplyHandler mkMsg = null;
                                 for (int indexMk = 0; indexMk < subscribersmk.Count(); indexMk++) {
                                     try {
