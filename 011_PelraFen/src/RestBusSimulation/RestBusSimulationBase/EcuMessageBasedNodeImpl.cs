@@ -45,30 +45,30 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
                 // Lock-free add: the combined delegate is published only if the field still holds
                 // the snapshot it was built from; otherwise the loop retries with the newer value
                 // so no concurrent subscription is lost.
-                EventHandler<ValueChangedArgsMsg> eventHandler = valueChangedHandlers;
-                EventHandler<ValueChangedArgsMsg> eventHandler2;
+                EventHandler<ValueChangedArgsMsg> current = valueChangedHandlers;
+                EventHandler<ValueChangedArgsMsg> snapshot;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler<ValueChangedArgsMsg> value2 = (EventHandler<ValueChangedArgsMsg>)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange(ref valueChangedHandlers, value2, eventHandler2);
+                    snapshot = current;
+                    EventHandler<ValueChangedArgsMsg> updated = (EventHandler<ValueChangedArgsMsg>)Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange(ref valueChangedHandlers, updated, snapshot);
                 }
-                while (eventHandler != eventHandler2);
+                while (current != snapshot);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
                 // Lock-free remove with the same retry rule as add, so a concurrent add or remove
                 // is never overwritten.
-                EventHandler<ValueChangedArgsMsg> eventHandler = valueChangedHandlers;
-                EventHandler<ValueChangedArgsMsg> eventHandler2;
+                EventHandler<ValueChangedArgsMsg> current = valueChangedHandlers;
+                EventHandler<ValueChangedArgsMsg> snapshot;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler<ValueChangedArgsMsg> value2 = (EventHandler<ValueChangedArgsMsg>)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange(ref valueChangedHandlers, value2, eventHandler2);
+                    snapshot = current;
+                    EventHandler<ValueChangedArgsMsg> updated = (EventHandler<ValueChangedArgsMsg>)Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange(ref valueChangedHandlers, updated, snapshot);
                 }
-                while (eventHandler != eventHandler2);
+                while (current != snapshot);
             }
         }
 

@@ -68,31 +68,31 @@ namespace PelraFen.TcpIp.Managed
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			add
 			{
-				EventHandler<ReceivingTcpEventArgs> eventHandler = onTcpReceive;
-				global::System.EventHandler<ReceivingTcpEventArgs> eventHandler2;
+				EventHandler<ReceivingTcpEventArgs> current = onTcpReceive;
+				global::System.EventHandler<ReceivingTcpEventArgs> snapshot;
 				// Lock-free subscribe: retry the combine until no other thread has swapped the
 				// delegate in between.
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<ReceivingTcpEventArgs> value2 = (EventHandler<ReceivingTcpEventArgs>)global::System.Delegate.Combine(eventHandler2, value);
-					eventHandler = global::System.Threading.Interlocked.CompareExchange(ref onTcpReceive, value2, eventHandler2);
+					snapshot = current;
+					EventHandler<ReceivingTcpEventArgs> updated = (EventHandler<ReceivingTcpEventArgs>)global::System.Delegate.Combine(snapshot, value);
+					current = global::System.Threading.Interlocked.CompareExchange(ref onTcpReceive, updated, snapshot);
 				}
-				while (eventHandler != eventHandler2);
+				while (current != snapshot);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			remove
 			{
-				EventHandler<ReceivingTcpEventArgs> eventHandler = onTcpReceive;
-				global::System.EventHandler<ReceivingTcpEventArgs> eventHandler2;
+				EventHandler<ReceivingTcpEventArgs> current = onTcpReceive;
+				global::System.EventHandler<ReceivingTcpEventArgs> snapshot;
 				// Same compare-and-swap retry as add, so concurrent unsubscribes are never lost.
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<ReceivingTcpEventArgs> value2 = (EventHandler<ReceivingTcpEventArgs>)global::System.Delegate.Remove(eventHandler2, value);
-					eventHandler = global::System.Threading.Interlocked.CompareExchange(ref onTcpReceive, value2, eventHandler2);
+					snapshot = current;
+					EventHandler<ReceivingTcpEventArgs> updated = (EventHandler<ReceivingTcpEventArgs>)global::System.Delegate.Remove(snapshot, value);
+					current = global::System.Threading.Interlocked.CompareExchange(ref onTcpReceive, updated, snapshot);
 				}
-				while (eventHandler != eventHandler2);
+				while (current != snapshot);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
