@@ -243,21 +243,17 @@ namespace PelraFen.Utils.DBC
                     KeyValuePair<ulong, DBCMsgDescriptor> keyValuePair = enumerator.Current;
                     if (keyValuePair.Value.SenderNode != null)
                     {
-                        KeyValuePair<ulong, DBCMsgDescriptor> keyValuePair1 = enumerator.Current;
                         // Only senders marked IsDefined are indexed, because the table holds keys
                         // only for entries of NodeDefinitions. A defined sender whose NodeId is
                         // not a key there still makes the indexer throw.
-                        if (keyValuePair1.Value.SenderNode.IsDefined)
+                        if (keyValuePair.Value.SenderNode.IsDefined)
                         {
                             SortedList<ulong, DBCMsgDescriptor> senderTable = this.NodeTXTable[keyValuePair.Value.SenderNode.NodeId];
-                            KeyValuePair<ulong, DBCMsgDescriptor> keyValuePair2 = enumerator.Current;
-                            if (!senderTable.ContainsKey(keyValuePair2.Value.MsgId))
+                            if (!senderTable.ContainsKey(keyValuePair.Value.MsgId))
                             {
                                 SortedList<ulong, DBCMsgDescriptor> txTable = this.NodeTXTable[keyValuePair.Value.SenderNode.NodeId];
-                                KeyValuePair<ulong, DBCMsgDescriptor> keyValuePair3 = enumerator.Current;
-                                ulong msgId = keyValuePair3.Value.MsgId;
-                                keyValuePair3 = enumerator.Current;
-                                DBCMsgDescriptor msgDescriptor = keyValuePair3.Value;
+                                ulong msgId = keyValuePair.Value.MsgId;
+                                DBCMsgDescriptor msgDescriptor = keyValuePair.Value;
                                 txTable.Add(msgId, msgDescriptor);
                             }
                         }
@@ -269,8 +265,7 @@ namespace PelraFen.Utils.DBC
                         if (receiver.Value.IsDefined)
                         {
                             SortedList<ulong, DBCMsgDescriptor> rxTable = this.NodeRxTable[receiver.Value.NodeId];
-                            KeyValuePair<ulong, DBCMsgDescriptor> keyValuePair4 = enumerator.Current;
-                            if (!rxTable.ContainsKey(keyValuePair4.Value.MsgId))
+                            if (!rxTable.ContainsKey(keyValuePair.Value.MsgId))
                             {
                                 this.NodeRxTable[receiver.Value.NodeId].Add(keyValuePair.Value.MsgId, keyValuePair.Value);
                             }
