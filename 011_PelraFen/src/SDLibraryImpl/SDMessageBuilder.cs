@@ -15,16 +15,16 @@ namespace PelraFen.SDLibraryImpl
 			int payloadOffsetEntryStart = payload.payloadOffset;
 			// The initial-data flag is shifted to the top bit of the counter byte, so it should be
 			// 0 or 1; 1 gives 0x80.
-			byte bits1 = (byte)(e.initial_data_req * 128);
+			byte initialDataBits = (byte)(e.initial_data_req * 128);
 			// The reserved bits are shifted up by four; with a counter of 3, flag 1 and reserved
 			// 0, the byte is 0x83.
-			byte bits2 = (byte)(e.reserved2 * 16);
+			byte reservedBits = (byte)(e.reserved2 * 16);
 			MessageEncoderUtilImpl.addUInt8(payLoadBytes, e.entry_type, payloadOffsetEntryStart);
 			MessageEncoderUtilImpl.addUInt8(payLoadBytes, e.index_op_1, payloadOffsetEntryStart + 1);
 			MessageEncoderUtilImpl.addUInt8(payLoadBytes, e.index_op_2, payloadOffsetEntryStart + 2);
 			// Option-count nibbles share one byte: the first count fills the high four bits and
 			// the second the low four, so 2 and 1 give 0x21.
-			MessageEncoderUtilImpl.addUInt8(payLoadBytes, (byte)((int)(e.flag_op_1 << 4) + e.flag_op_2), payloadOffsetEntryStart + 3);
+			MessageEncoderUtilImpl.addUInt8(payLoadBytes, (byte)((e.flag_op_1 << 4) + e.flag_op_2), payloadOffsetEntryStart + 3);
 			MessageEncoderUtilImpl.addUInt16(payLoadBytes, e.service_id, payloadOffsetEntryStart + 4);
 			MessageEncoderUtilImpl.addUInt16(payLoadBytes, e.instance_id, payloadOffsetEntryStart + 6);
 			MessageEncoderUtilImpl.addInt32(payLoadBytes, e.ttl, payloadOffsetEntryStart + 8);
@@ -40,7 +40,7 @@ namespace PelraFen.SDLibraryImpl
 				MessageEncoderUtilImpl.addUInt8(payLoadBytes, e.reserved, payloadOffsetEntryStart + 12);
 				// The sum only packs correctly if the three parts do not overlap, meaning the
 				// counter must stay below 16.
-				MessageEncoderUtilImpl.addUInt8(payLoadBytes, (byte)(bits1 + bits2 + e.counter), payloadOffsetEntryStart + 13);
+				MessageEncoderUtilImpl.addUInt8(payLoadBytes, (byte)(initialDataBits + reservedBits + e.counter), payloadOffsetEntryStart + 13);
 				MessageEncoderUtilImpl.addUInt16(payLoadBytes, e.event_group_id, payloadOffsetEntryStart + 14);
 			}
 			else
