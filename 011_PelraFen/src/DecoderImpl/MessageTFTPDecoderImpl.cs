@@ -24,9 +24,9 @@ public class MessageTFTPDecoderImpl : BasicMessageDecoder<IMessageTFTP>
 				var file_name_zero = ((char)0x0).ToString();
 				var file_name_mode = "";
 				file_name_mode += $"{message.file_name}{file_name_zero}{message.mode.ToString()}{file_name_zero}";
-				byte[] data1 = System.Text.Encoding.ASCII.GetBytes(file_name_mode);
-                Array.Copy(data1, 0, data, i, data1.Length);
-				i += data1.Length;
+				byte[] fileNameModeBytes = System.Text.Encoding.ASCII.GetBytes(file_name_mode);
+                Array.Copy(fileNameModeBytes, 0, data, i, fileNameModeBytes.Length);
+				i += fileNameModeBytes.Length;
 			}
 		}
 		else if (message.op_codes == VelbeVik.Opcodes.DATA) { // To check DATA op_code

@@ -103,10 +103,10 @@ public class NetworkDeviceImpl : INetworkDevice
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual void Send(IMessageBase message)
     {
-        IMessage message2 = CustomValidator.AssertMessageType<IMessage>(message, NetworkHardwareDevice);
+        IMessage validMessage = CustomValidator.AssertMessageType<IMessage>(message, NetworkHardwareDevice);
         // Sending opens the device with default buffers when it is not open yet.
         Open(isdefault: true, ScriptSessionImpl.FastReadTimeout);
-        byte[] packets = EncodeTools.ToEthernetPacket(message2);
+        byte[] packets = EncodeTools.ToEthernetPacket(validMessage);
         PcapDevice.SendPacket(packets);
     }
 

@@ -214,16 +214,16 @@ namespace PelraFen.Utils.DBC
 			// carries just the linear conversion.
 			if (dbcSigDef.Interpretation != null)
 			{
-				foreach (KeyValuePair<long, string> attribute2 in dbcSigDef.Interpretation.attributes)
+				foreach (KeyValuePair<long, string> valueDescription in dbcSigDef.Interpretation.attributes)
 				{
-					ICompuScale t2 = new CompuScaleSimple(attribute2.Key, attribute2.Key, VALIDITY.VALID, attribute2.Value, null, null, null);
+					ICompuScale compuScale = new CompuScaleSimple(valueDescription.Key, valueDescription.Key, VALIDITY.VALID, valueDescription.Value, null, null, null);
 					// When two raw values share one text, the interpretations map keeps only the
 					// first raw value. The scale list still keeps both.
-					if (!interpretationsList.ContainsKey(attribute2.Value))
+					if (!interpretationsList.ContainsKey(valueDescription.Value))
 					{
-						interpretationsList.Add(attribute2.Value, new Tuple<double, double>(attribute2.Key, attribute2.Key));
+						interpretationsList.Add(valueDescription.Value, new Tuple<double, double>(valueDescription.Key, valueDescription.Key));
 					}
-					compuScaly.Add(t2);
+					compuScaly.Add(compuScale);
 				}
 				compuMethods.Add(new CompuMethodSimple(COMPU_METHOD_CATEGORY.TEXTTABLE, null, compuScaly, null, null, null));
 			}
