@@ -14,7 +14,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         /// offset 5.
         /// </summary>
         private const int DATA_OFFSET = SERVICE_LENGTH + SERVICE_OFFSET;
-        private IMessageDiagBasic ebl = null;
+        private IMessageDiagBasic _message = null;
 
         public BasicUdsImpl()
         {
@@ -123,12 +123,12 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             get
             {
-                return ebl;
+                return _message;
             }
 
             set
             {
-                ebl = value;
+                _message = value;
             }
         }
     }

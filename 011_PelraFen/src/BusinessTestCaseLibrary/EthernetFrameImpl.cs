@@ -200,7 +200,7 @@ namespace PelraFen.BusinessTestCaseLibrary
                 _EtherType = value;
             }
         }
-        private IVlan efa = null;
+        private IVlan _vlan_tag = null;
 
         [IntellisenseBrowsable(false)]
         [Browsable(false)]
@@ -208,11 +208,11 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             get
             {
-                return efa;
+                return _vlan_tag;
             }
             set
             {
-                efa = value;
+                _vlan_tag = value;
             }
         }
 

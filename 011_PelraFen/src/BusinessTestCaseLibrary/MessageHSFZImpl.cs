@@ -28,7 +28,7 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
         }
 
-        private List<IMessageHSFZ> emo;
+        private List<IMessageHSFZ> _messages;
 
         /// <inheritdoc cref="IMessageHSFZ" />
         [Browsable(false), XmlIgnore]
@@ -37,12 +37,12 @@ namespace PelraFen.BusinessTestCaseLibrary
         {
             get
             {
-                return emo;
+                return _messages;
             }
 
             set
             {
-                emo = value;
+                _messages = value;
             }
         }
 

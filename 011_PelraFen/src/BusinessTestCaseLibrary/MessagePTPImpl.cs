@@ -46,14 +46,14 @@ public partial class MessagePTPImpl : MessageEthernetAbstractClass<IMessagePTP>,
     }
   }
 
-  private byte epr;
+  private byte _message_id;
   /// <summary>
   /// Gets or sets the message identifier
   /// </summary>
   [Browsable(false)]
   public byte message_id {
-    get => epr;
-    set => epr = value;
+    get => _message_id;
+    set => _message_id = value;
   }
   /// <summary>
   /// Gets the message ID
@@ -261,7 +261,7 @@ public partial class MessagePTPImpl : MessageEthernetAbstractClass<IMessagePTP>,
     }
   }
   
-  private ITimeSpan eps;
+  private ITimeSpan _origin_timestamp;
 
   /// <summary>
   /// IEEE 1588-2008 originTimeStamp
@@ -269,8 +269,8 @@ public partial class MessagePTPImpl : MessageEthernetAbstractClass<IMessagePTP>,
   [XmlIgnore]
   [Browsable(false)]
   public ITimeSpan origin_timestamp {
-    get => eps;
-    set => eps = value;
+    get => _origin_timestamp;
+    set => _origin_timestamp = value;
   }
 
   [XmlIgnore]
@@ -317,7 +317,7 @@ public partial class MessagePTPImpl : MessageEthernetAbstractClass<IMessagePTP>,
     }
   }
 
-  private IFollowUpTlv? ept;
+  private IFollowUpTlv? _followup_tlv;
   /// <summary>
   /// In IEEE 802.1AS Follow-up messages which MAY be enclosed in the Payload portion
   /// of a message that has the specific1 field of the flag field set to TRUE
@@ -325,8 +325,8 @@ public partial class MessagePTPImpl : MessageEthernetAbstractClass<IMessagePTP>,
   [Browsable(false)]
   [XmlIgnore]
   public IFollowUpTlv? followup_tlv {
-    get => ept;
-    set => ept = value;
+    get => _followup_tlv;
+    set => _followup_tlv = value;
   }
 
   /// <summary>
