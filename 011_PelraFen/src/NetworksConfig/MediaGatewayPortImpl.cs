@@ -16,7 +16,7 @@ namespace PelraFen.NetworksConfig
 		/// <summary>
 		/// This backs the index property; the byte type limits indexes to the range 0 to 255.
 		/// </summary>
-		private byte csy;
+		private byte portIndex;
 		/// <summary>
 		/// The addresses are stored as plain strings with no format check, so null or malformed
 		/// text is kept as given.
@@ -30,7 +30,7 @@ namespace PelraFen.NetworksConfig
 		/// <summary>
 		/// This field is the default enum value until set_mode is called.
 		/// </summary>
-		private VelbeVik.PORT_MODE mod;
+		private VelbeVik.PORT_MODE portMode;
 		private VelbeVik.OUTPUT_LEVEL outputLevel;
 		private string sourceIP;
 		/// <summary>
@@ -48,12 +48,12 @@ namespace PelraFen.NetworksConfig
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return csy;
+				return portIndex;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				csy = value;
+				portIndex = value;
 			}
 		}
 
@@ -63,7 +63,7 @@ namespace PelraFen.NetworksConfig
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public PORT_MODE get_mode()
 		{
-			return mod;
+			return portMode;
 		}
 
 		/// <summary>
@@ -73,7 +73,7 @@ namespace PelraFen.NetworksConfig
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void set_mode(PORT_MODE mode)
 		{
-			mod = mode;
+			portMode = mode;
 		}
 
 		/// <summary>

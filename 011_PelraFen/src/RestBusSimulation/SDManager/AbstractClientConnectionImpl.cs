@@ -16,7 +16,7 @@ namespace PelraFen.RestBusSimulation.SDManager
     {
         private string _client_ip;
         private ushort _client_port;
-        private bool bup;
+        private bool _is_broadcast;
         [DisplayName("Client IP")]
         [Category("Service Discovery")]
         public string client_ip
@@ -55,8 +55,8 @@ namespace PelraFen.RestBusSimulation.SDManager
         [Browsable(false)]
         public bool is_broadcast
         {
-            get => this.bup;
-            set => this.bup = value;
+            get => this._is_broadcast;
+            set => this._is_broadcast = value;
         }
     }
 }
