@@ -17,9 +17,9 @@ namespace PelraFen.NetworksConfig
             get
             {
                 // Read once into a local so the null check and Name use the same adapter.
-                var a = Adapter;
-                if (a is null) return base.AdapterName;
-                return a.Name;
+                var adapter = Adapter;
+                if (adapter is null) return base.AdapterName;
+                return adapter.Name;
             }
             set => base.AdapterName = value;
         }
@@ -30,11 +30,11 @@ namespace PelraFen.NetworksConfig
         {
             get
             {
-                var a = this.Adapter;
-                if (a is null) return base.AdapterDesc;
+                var adapter = this.Adapter;
+                if (adapter is null) return base.AdapterDesc;
                 // For example "Intel Wireless (Wi-Fi)": description followed by name in
                 // parentheses.
-                return $"{a.Description} ({a.Name})";
+                return $"{adapter.Description} ({adapter.Name})";
             }
             set => base.AdapterDesc = value;
         }
@@ -113,24 +113,21 @@ namespace PelraFen.NetworksConfig
         public override INetworkHardwareDevice AutoFix(INetworkHardwareDevice[] available)
         {
             var sameType = available.Where(hw => hw.interfaceType == this.interfaceType);
-            INetworkHardwareDevice x = null;
+            INetworkHardwareDevice match = null;
             if (!string.IsNullOrEmpty(this.interfaceID))
             {
-                var x2 = x ?? sameType.FirstOrDefault(c => c.interfaceID == this.interfaceID);
-                x = x2;
+                match = match ?? sameType.FirstOrDefault(c => c.interfaceID == this.interfaceID);
             }
             if (!string.IsNullOrEmpty(this.AdapterName))
             {
-                var x2 = x ?? sameType.FirstOrDefault(c => c.AdapterName == this.AdapterName);
-                x = x2;
+                match = match ?? sameType.FirstOrDefault(c => c.AdapterName == this.AdapterName);
             }
             if (this.IPAddress != null)
             {
                 // Assumes every candidate has a non-null list_IPAddress; a null list throws here.
-                var x2 = x ?? sameType.FirstOrDefault(c => c.list_IPAddress.Any(this.IPAddress.Equals));
-                x = x2;
+                match = match ?? sameType.FirstOrDefault(c => c.list_IPAddress.Any(this.IPAddress.Equals));
             }
-            return x ?? this;
+            return match ?? this;
         }
 
         public NetworkHardwareDeviceImpl()
