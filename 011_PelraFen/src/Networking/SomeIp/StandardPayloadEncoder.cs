@@ -251,19 +251,19 @@ public class StandardPayloadEncoder : IPayloadEncoder
             // always written, using default values if absent.
             if (par.mandatory || (map != null && map.Contains(par.name)))
             {
-                var u = ValviviaPayloadExtensions.GetWireType(par);
+                var wireType = ValviviaPayloadExtensions.GetWireType(par);
                 // In this mode, wire types above 4 are written into the header as 4.
-                if (bool.Parse(AppSettings.GetValue("_legacyqnxmode_")) && u > 4)
+                if (bool.Parse(AppSettings.GetValue("_legacyqnxmode_")) && wireType > 4)
                 {
-                    u = 4;
+                    wireType = 4;
                 }
                 // The 16-bit tag header holds the wire type in bits 12 and above and the tag id in
                 // the low bits. For example, wire type 2 with tag 5 gives 0x2005.
-                var v = u << 12;
-                var w = (int?)par.tag_id;
-                var y = v + w;
+                var wireTypeBits = wireType << 12;
+                var tagId = (int?)par.tag_id;
+                var tagHeader = wireTypeBits + tagId;
                 {
-                    MessageEncoderUtilImpl.addUInt16(message.payload, (ushort)y.Value, message.payloadOffset);
+                    MessageEncoderUtilImpl.addUInt16(message.payload, (ushort)tagHeader.Value, message.payloadOffset);
                     message.payloadOffset = message.payloadOffset + 2;
                     EncodeParamter(message, par, map);
                 }
