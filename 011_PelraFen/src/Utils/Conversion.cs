@@ -51,14 +51,14 @@ namespace PelraFen.Utils
         public static object[] GetArguments(Parameter[] parameters, IDictionary payloadMap)
         {
             var arguments = new object[parameters.Length];
-            int a = 0;
+            int index = 0;
             foreach (var parameter in parameters)
             {
                 // Parameters missing from the payload leave a null slot, so the array always has
                 // one entry per parameter in the same order.
                 if (payloadMap.Contains(parameter.name))
-                    arguments[a] = payloadMap[parameter.name];
-                a++;
+                    arguments[index] = payloadMap[parameter.name];
+                index++;
             }
             return arguments;
         }

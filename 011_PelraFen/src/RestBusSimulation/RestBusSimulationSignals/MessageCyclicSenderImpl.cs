@@ -283,9 +283,9 @@ public class MessageCyclicSenderImpl : IMessageCyclicSender, IDisposable
                 if (watch != null)
                     watch.Stop();
 
-                var s = scheduler;
-                if (s != null)
-                    s.Dispose();
+                var currentScheduler = scheduler;
+                if (currentScheduler != null)
+                    currentScheduler.Dispose();
 
                 scheduler = null;
 

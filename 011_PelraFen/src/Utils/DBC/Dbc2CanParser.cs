@@ -320,14 +320,14 @@ namespace PelraFen.Utils.DBC
 			 * it's minimum values (plus all other methods using the matching values will use those defaults as well).
 			 ***/
 			int cycleTime = cycleValues[0];
-			int n = 0;
+			int index = 0;
 			// The arrays are sorted ascending, so the first entry that is neither 0 nor the
 			// int.MaxValue "unset" marker is the smallest real cycle. For example, {0, 20,
 			// MaxValue} gives 20. If every entry is 0 or unset, the loop ends with one of those
 			// values.
-			while (((cycleTime == 0) || (cycleTime == int.MaxValue)) && (n < msgTimingIndexList.Count)) //! FD bus can have cycle times with 0 value
+			while (((cycleTime == 0) || (cycleTime == int.MaxValue)) && (index < msgTimingIndexList.Count)) //! FD bus can have cycle times with 0 value
 			{
-				cycleTime = cycleValues[n++];
+				cycleTime = cycleValues[index++];
 			}
 			// The send type is a flag set built with |=, so a message can be cyclic and on-demand
 			// at once. A cyclic message with no usable cycle time falls back to on-demand with a
@@ -340,8 +340,8 @@ namespace PelraFen.Utils.DBC
 					cycleTime = 0;
 				}
 			}
-			n = 0;
-			int debounceTime = GetDebounceTime(msgTimingIndexList, debouceValue, ref cycleTime, ref n);
+			index = 0;
+			int debounceTime = GetDebounceTime(msgTimingIndexList, debouceValue, ref cycleTime, ref index);
 
 			dbcMsgDef.setTimingParams(cycleTime, debounceTime, msgSendType);
 		}
