@@ -139,9 +139,9 @@ namespace PelraFen.BusinessTestCaseLibrary
                     return (ushort)checksumineger;
                 }
 
-                var n = parts[0].Concat(parts[1]).ToArray();
+                var checksummedBytes = parts[0].Concat(parts[1]).ToArray();
                 
-                return (ushort)Tools.OnesComplementSum(n, 0, n.Length);                
+                return (ushort)Tools.OnesComplementSum(checksummedBytes, 0, checksummedBytes.Length);                
             }
             set
             {
@@ -313,26 +313,26 @@ namespace PelraFen.BusinessTestCaseLibrary
         [IntellisenseBrowsable(false)]
         public override byte[] get_bytes()
         {
-            byte[][] p = GetPreparedBytes();
-            byte[] b = p[1];
-            ushort c;
+            byte[][] preparedBytes = GetPreparedBytes();
+            byte[] messageBytes = preparedBytes[1];
+            ushort checksumValue;
             // An explicitly set or decoded checksum wins over the computed one, which lets
             // received values be re-sent unchanged or a deliberately wrong value be sent.
             if (checksumineger != null)
-                c = (ushort)checksumineger;
+                checksumValue = (ushort)checksumineger;
             else
             {
                 // The sum runs over pseudo header then message, matching the order the checksum
                 // getter uses, so both give the same value.
-                var n = p[0].Concat(p[1]).ToArray();
-                c = (ushort)Tools.OnesComplementSum(n, 0, n.Length);
+                var checksummedBytes = preparedBytes[0].Concat(preparedBytes[1]).ToArray();
+                checksumValue = (ushort)Tools.OnesComplementSum(checksummedBytes, 0, checksummedBytes.Length);
             }
 
             // Written into the prepared buffer at offset 2, the slot cleared to zero before
             // summing.
-            MessageEncoderUtilImpl.addUInt16(b, c, 2);
+            MessageEncoderUtilImpl.addUInt16(messageBytes, checksumValue, 2);
 
-            return b;
+            return messageBytes;
         }
 
         /// <summary>
