@@ -50,10 +50,10 @@ namespace PelraFen.NetworksConfig
         {
             // The index is taken as int so that channel 0 gives -1 rather than wrapping.
             int ind = ChannelIndex - 1;
-            string f1 = FilterBuilder.With("mac.addr == " + ind.ToString()).And("mac.addr== 00:00:00:00:00:00").ToString();
-            string f2 = FilterBuilder.With("mac.addr == " + ind.ToString()).And("mac.addr== ff:ff:ff:ff:ff:ff").ToString();
-            string s = FilterBuilder.With(f1).Or(f2).ToString();
-            return FilterBuilder.With("eth.type == 0xbebe").And("eth.src == " + Bts.Bts_mac).And("eth.dst[0] == " + communication.ToString()).And("eth.dst[1] == 03").And(s).ToString();
+            string nullMacFilter = FilterBuilder.With("mac.addr == " + ind.ToString()).And("mac.addr== 00:00:00:00:00:00").ToString();
+            string broadcastFilter = FilterBuilder.With("mac.addr == " + ind.ToString()).And("mac.addr== ff:ff:ff:ff:ff:ff").ToString();
+            string macFilter = FilterBuilder.With(nullMacFilter).Or(broadcastFilter).ToString();
+            return FilterBuilder.With("eth.type == 0xbebe").And("eth.src == " + Bts.Bts_mac).And("eth.dst[0] == " + communication.ToString()).And("eth.dst[1] == 03").And(macFilter).ToString();
         }
 
         protected void EncodeEthernetHeader(byte[] request, ushort ethertype)
