@@ -90,7 +90,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
             ProvidedServices = GetElementsByName<PROVIDEDSERVICEINSTANCE>("PROVIDED-SERVICE-INSTANCE");
             ConsumedServices = GetElementsByName<CONSUMEDSERVICEINSTANCE>("CONSUMED-SERVICE-INSTANCE");
-            dhx = GetConsumedEventGroups(AllSocketAddresses);
+            consumedEventGroups = GetConsumedEventGroups(AllSocketAddresses);
             PduIdentifiers = GetElementsByName<SOCONIPDUIDENTIFIER>("SO-CON-I-PDU-IDENTIFIER").Values.Cast<ISocketConnectionIPduIdentifier>()
                 .Concat(GetElementsByName<SOCKETCONNECTIONIPDUIDENTIFIER>("SOCKET-CONNECTION-IPDU-IDENTIFIER").Values)
                 .ToArray();

@@ -17,63 +17,63 @@ namespace Dordalix.Databases.Arxml.Autosar
             LicenseManager.Validate(typeof(EthernetElements));
         }
 
-        private Dictionary<string, PROVIDEDSERVICEINSTANCE> dhv;
-        private Dictionary<string, CONSUMEDSERVICEINSTANCE> dhw;
-        private readonly Dictionary<string, CONSUMEDEVENTGROUP> dhx;
-        private ISocketConnectionIPduIdentifier[] dhy;
-        private Dictionary<string, PDUTRIGGERING> dhz;
-        private CLIENTSERVERTOSIGNALMAPPING[] dia;
-        private SENDERRECEIVERTOSIGNALMAPPING[] dib;
-        private SENDERRECEIVERTOSIGNALGROUPMAPPING[] dic;
-        private TRIGGERTOSIGNALMAPPING[] did;
-        private Dictionary<string, CLIENTSERVEROPERATION> die;
-        private Dictionary<string, SENDERRECEIVERINTERFACE> dif;
-        private Dictionary<string, IMPLEMENTATIONDATATYPE> dig;
-        private Dictionary<string, STDCPPIMPLEMENTATIONDATATYPE> dih;
-        private Dictionary<string, APPLICATIONPRIMITIVEDATATYPE> dii;
-        private Dictionary<string, APPLICATIONRECORDDATATYPE> dij;
-        private Dictionary<string, APPLICATIONARRAYDATATYPE> dik;
-        private Dictionary<string, Tuple<VARIABLEDATAPROTOTYPE, SENDERRECEIVERINTERFACE>> dil;
-        private Dictionary<string, TRIGGER> dim;
+        private Dictionary<string, PROVIDEDSERVICEINSTANCE> providedServices;
+        private Dictionary<string, CONSUMEDSERVICEINSTANCE> consumedServices;
+        private readonly Dictionary<string, CONSUMEDEVENTGROUP> consumedEventGroups;
+        private ISocketConnectionIPduIdentifier[] pduIdentifiers;
+        private Dictionary<string, PDUTRIGGERING> allPduTriggerings;
+        private CLIENTSERVERTOSIGNALMAPPING[] clientServerSignalMappings;
+        private SENDERRECEIVERTOSIGNALMAPPING[] senderReceiverSignalMappings;
+        private SENDERRECEIVERTOSIGNALGROUPMAPPING[] senderReceiverSignalGroupMappings;
+        private TRIGGERTOSIGNALMAPPING[] triggerSignalMappings;
+        private Dictionary<string, CLIENTSERVEROPERATION> clientServerOperationsByPath;
+        private Dictionary<string, SENDERRECEIVERINTERFACE> senderReceiverInterfaces;
+        private Dictionary<string, IMPLEMENTATIONDATATYPE> implementationDataTypes;
+        private Dictionary<string, STDCPPIMPLEMENTATIONDATATYPE> cppDataTypes;
+        private Dictionary<string, APPLICATIONPRIMITIVEDATATYPE> applicationPrimitiveDataTypes;
+        private Dictionary<string, APPLICATIONRECORDDATATYPE> applicationRecordDataTypes;
+        private Dictionary<string, APPLICATIONARRAYDATATYPE> applicationArrayDataTypes;
+        private Dictionary<string, Tuple<VARIABLEDATAPROTOTYPE, SENDERRECEIVERINTERFACE>> variableDataPrototypes;
+        private Dictionary<string, TRIGGER> triggersData;
 
-        public Dictionary<string, PROVIDEDSERVICEINSTANCE> ProvidedServices { get => dhv; set => dhv = value; }
+        public Dictionary<string, PROVIDEDSERVICEINSTANCE> ProvidedServices { get => providedServices; set => providedServices = value; }
 
-        public Dictionary<string, CONSUMEDSERVICEINSTANCE> ConsumedServices { get => dhw; set => dhw = value; }
+        public Dictionary<string, CONSUMEDSERVICEINSTANCE> ConsumedServices { get => consumedServices; set => consumedServices = value; }
 
         /// <summary>
         /// Read-only, so disposal can empty this dictionary but not drop the reference to it.
         /// </summary>
-        public Dictionary<string, CONSUMEDEVENTGROUP> ConsumedEventGroups => dhx;
+        public Dictionary<string, CONSUMEDEVENTGROUP> ConsumedEventGroups => consumedEventGroups;
 
-        public ISocketConnectionIPduIdentifier[] PduIdentifiers { get => dhy; set => dhy = value; }
+        public ISocketConnectionIPduIdentifier[] PduIdentifiers { get => pduIdentifiers; set => pduIdentifiers = value; }
 
-        public Dictionary<string, PDUTRIGGERING> PduTriggerings { get => dhz; set => dhz = value; }
+        public Dictionary<string, PDUTRIGGERING> PduTriggerings { get => allPduTriggerings; set => allPduTriggerings = value; }
 
-        public CLIENTSERVERTOSIGNALMAPPING[] ClientServerToSignalMappings { get => dia; set => dia = value; }
+        public CLIENTSERVERTOSIGNALMAPPING[] ClientServerToSignalMappings { get => clientServerSignalMappings; set => clientServerSignalMappings = value; }
 
-        public SENDERRECEIVERTOSIGNALMAPPING[] SenderReceiverToSignalMappings { get => dib; set => dib = value; }
+        public SENDERRECEIVERTOSIGNALMAPPING[] SenderReceiverToSignalMappings { get => senderReceiverSignalMappings; set => senderReceiverSignalMappings = value; }
 
-        public SENDERRECEIVERTOSIGNALGROUPMAPPING[] SenderReceiverToSignalGroupMappings { get => dic; set => dic = value; }
+        public SENDERRECEIVERTOSIGNALGROUPMAPPING[] SenderReceiverToSignalGroupMappings { get => senderReceiverSignalGroupMappings; set => senderReceiverSignalGroupMappings = value; }
 
-        public TRIGGERTOSIGNALMAPPING[] TriggerToSignalMappings { get => did; set => did = value; }
+        public TRIGGERTOSIGNALMAPPING[] TriggerToSignalMappings { get => triggerSignalMappings; set => triggerSignalMappings = value; }
 
-        public Dictionary<string, CLIENTSERVEROPERATION> ClientServerOperations { get => die; set => die = value; }
+        public Dictionary<string, CLIENTSERVEROPERATION> ClientServerOperations { get => clientServerOperationsByPath; set => clientServerOperationsByPath = value; }
 
-        public Dictionary<string, SENDERRECEIVERINTERFACE> SenderReceiverInterface { get => dif; set => dif = value; }
+        public Dictionary<string, SENDERRECEIVERINTERFACE> SenderReceiverInterface { get => senderReceiverInterfaces; set => senderReceiverInterfaces = value; }
 
-        public Dictionary<string, IMPLEMENTATIONDATATYPE> ImplementationDataTypes { get => dig; set => dig = value; }
+        public Dictionary<string, IMPLEMENTATIONDATATYPE> ImplementationDataTypes { get => implementationDataTypes; set => implementationDataTypes = value; }
 
-        public Dictionary<string, STDCPPIMPLEMENTATIONDATATYPE> CppDataTypes { get => dih; set => dih = value; }
+        public Dictionary<string, STDCPPIMPLEMENTATIONDATATYPE> CppDataTypes { get => cppDataTypes; set => cppDataTypes = value; }
 
-        public Dictionary<string, APPLICATIONPRIMITIVEDATATYPE> ApplicationPrimitiveDataTypes { get => dii; set => dii = value; }
+        public Dictionary<string, APPLICATIONPRIMITIVEDATATYPE> ApplicationPrimitiveDataTypes { get => applicationPrimitiveDataTypes; set => applicationPrimitiveDataTypes = value; }
 
-        public Dictionary<string, APPLICATIONRECORDDATATYPE> ApplicationRecordDataTypes { get => dij; set => dij = value; }
+        public Dictionary<string, APPLICATIONRECORDDATATYPE> ApplicationRecordDataTypes { get => applicationRecordDataTypes; set => applicationRecordDataTypes = value; }
 
-        public Dictionary<string, APPLICATIONARRAYDATATYPE> ApplicationArrayDataTypes { get => dik; set => dik = value; }
+        public Dictionary<string, APPLICATIONARRAYDATATYPE> ApplicationArrayDataTypes { get => applicationArrayDataTypes; set => applicationArrayDataTypes = value; }
 
-        public Dictionary<string, Tuple<VARIABLEDATAPROTOTYPE,SENDERRECEIVERINTERFACE>> VariableDataProtoType { get => dil; set => dil = value; }
+        public Dictionary<string, Tuple<VARIABLEDATAPROTOTYPE,SENDERRECEIVERINTERFACE>> VariableDataProtoType { get => variableDataPrototypes; set => variableDataPrototypes = value; }
 
-        public Dictionary<string, TRIGGER> TriggersData { get => dim; set => dim = value; }
+        public Dictionary<string, TRIGGER> TriggersData { get => triggersData; set => triggersData = value; }
 
         #region IDisposable Support
 
