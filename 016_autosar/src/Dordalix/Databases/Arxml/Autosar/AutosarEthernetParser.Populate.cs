@@ -177,16 +177,16 @@ namespace Dordalix.Databases.Arxml.Autosar
             Dictionary<global::System.Tuple<UInt16, uint, UInt16>, IConsumedEventGroup[]> lookup_consumed = output.ecus.SelectMany(ecu => ecu.consumed_services).SelectMany(service => service.consumed_event_groups).GroupBy(item => global::System.Tuple.Create<UInt16, uint, UInt16>(item.service.service_id, item.service.major_version, item.identifier)).ToDictionary(item => item.Key, item => item.ToArray());
 
             //Link provided event handlers to the matching consumed event groups
-            foreach (IProvidedService item in output.ecus.SelectMany(ecu => ecu.provided_services))
+            foreach (IProvidedService providedService in output.ecus.SelectMany(ecu => ecu.provided_services))
             {
-                foreach (EventHandlerSimple item3 in item.event_handlers.OfType<EventHandlerSimple>())
+                foreach (EventHandlerSimple eventHandler in providedService.event_handlers.OfType<EventHandlerSimple>())
                 {
-                    global::System.Tuple<UInt16, uint, UInt16> key = global::System.Tuple.Create<UInt16, uint, UInt16>(item.service.service_id, item.service.major_version, item3.event_group_identifier);
+                    global::System.Tuple<UInt16, uint, UInt16> key = global::System.Tuple.Create<UInt16, uint, UInt16>(providedService.service.service_id, providedService.service.major_version, eventHandler.event_group_identifier);
                     // A handler that already has consumed event groups keeps them; only empty
                     // handlers are filled from the lookup.
-                    if (item3.consumed_event_group.Length == 0 && lookup_consumed.TryGetValue(key, out IConsumedEventGroup[] map))
+                    if (eventHandler.consumed_event_group.Length == 0 && lookup_consumed.TryGetValue(key, out IConsumedEventGroup[] map))
                     {
-                        item3.consumed_event_group = map;
+                        eventHandler.consumed_event_group = map;
                     }
                 }
             }
