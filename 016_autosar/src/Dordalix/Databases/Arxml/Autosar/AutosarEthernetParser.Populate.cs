@@ -61,25 +61,25 @@ namespace Dordalix.Databases.Arxml.Autosar
             methods = new Dictionary<uint, MethodSimple>();
             events = new Dictionary<uint, EventSimple>();
 
-            CLIENTSERVERTOSIGNALMAPPING[] methods_temp = Elements.ClientServerToSignalMappings;
-            for (int i = 0; i < methods_temp.Length; i++)
+            CLIENTSERVERTOSIGNALMAPPING[] client_server_mappings = Elements.ClientServerToSignalMappings;
+            for (int i = 0; i < client_server_mappings.Length; i++)
             {
-                CLIENTSERVERTOSIGNALMAPPING temp = methods_temp[i];
-                if (temp.CLIENTSERVEROPERATIONIREF == null) continue;
-                MethodSimple temp2 = GetMethod(temp, signals);
-                if (temp2 == null) continue;
+                CLIENTSERVERTOSIGNALMAPPING mapping = client_server_mappings[i];
+                if (mapping.CLIENTSERVEROPERATIONIREF == null) continue;
+                MethodSimple method = GetMethod(mapping, signals);
+                if (method == null) continue;
                 // The key packs the 16-bit service id into the upper half and the method id into
                 // the lower half, so methods with equal ids in different services do not collide;
                 // e.g. service 0x1234 with method 0x0001 gives 0x12340001. A later mapping with
                 // the same key replaces the earlier one.
-                uint tag = ((uint)(temp2.service_parent_identifier) << 16) | temp2.identifier_integer;
-                methods[tag] = temp2;
+                uint tag = ((uint)(method.service_parent_identifier) << 16) | method.identifier_integer;
+                methods[tag] = method;
             }
 
-            SENDERRECEIVERTOSIGNALMAPPING[] t = Elements.SenderReceiverToSignalMappings;
-            for (int i = 0; i < t.Length; i++)
+            SENDERRECEIVERTOSIGNALMAPPING[] sender_receiver_mappings = Elements.SenderReceiverToSignalMappings;
+            for (int i = 0; i < sender_receiver_mappings.Length; i++)
             {
-                SENDERRECEIVERTOSIGNALMAPPING mapping = t[i];
+                SENDERRECEIVERTOSIGNALMAPPING mapping = sender_receiver_mappings[i];
                 // Events are resolved before trigger and group mappings so those later passes can
                 // see what this pass added to the shared methods and events dictionaries.
                 GetEventMethod(signals, methods, events, mapping.SYSTEMSIGNALREF, mapping.TARGETREF, false);
