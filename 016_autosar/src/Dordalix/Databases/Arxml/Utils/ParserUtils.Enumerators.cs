@@ -47,11 +47,11 @@ namespace Dordalix.Databases.Arxml.Utils
                     // position.
                     if (null != item.ISIGNALREF)
                     {
-                        ISignalInstance tmp = GetSignalInstance(elements, item, min_bit_position, pduRef);
-                        yield return tmp;
+                        ISignalInstance instance = GetSignalInstance(elements, item, min_bit_position, pduRef);
+                        yield return instance;
                         // The next instance starts no earlier than the end of this one; e.g. a
                         // signal at bit 8 with length 4 makes the next minimum 12.
-                        min_bit_position = (int)tmp.bit_position + tmp.bit_length;
+                        min_bit_position = (int)instance.bit_position + instance.bit_length;
                     }
                 }
             }
