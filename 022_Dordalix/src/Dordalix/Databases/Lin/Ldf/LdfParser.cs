@@ -558,9 +558,9 @@ namespace Dordalix.Databases.Lin.ldf
             // The width is rounded up to whole bytes, then to a power of two, then capped at 64
             // bits. For example, 12 bits gives 2 bytes and so 16, 20 bits gives 3, then 4 bytes,
             // and so 32, and 72 bits gives 9, then 16 bytes, capped to 64.
-            double tmp = Math.Ceiling(bit_length / 8.0);
-            tmp = Math.Pow(2, Math.Ceiling(Math.Log(tmp, 2)));
-            return (int)Math.Min(tmp * 8, 64);
+            double byte_count = Math.Ceiling(bit_length / 8.0);
+            byte_count = Math.Pow(2, Math.Ceiling(Math.Log(byte_count, 2)));
+            return (int)Math.Min(byte_count * 8, 64);
         }
 
 
