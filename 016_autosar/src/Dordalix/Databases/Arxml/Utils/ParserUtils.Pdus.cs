@@ -315,17 +315,16 @@ namespace Dordalix.Databases.Arxml.Utils
                             // A group without signal references gets an empty list, so member
                             // lookup still runs and yields no signals.
                             IList<autosar.org.schema.r4.Item0.REF> SignalRefs = signal_group?.ISIGNALREFS?.ISIGNALREF ?? new List<autosar.org.schema.r4.Item0.REF>();
-                            var x = new Dordalix.Databases.CommonClasses.SignalGroup()
+                            var signal_group_obj = new Dordalix.Databases.CommonClasses.SignalGroup()
                             {
                                 uuid = uuid,
                                 path = signalGroup.Key,
                             };
-                            x.name = signal_group?.SHORTNAME?.TypedValue;
-                            x.channel = null;
+                            signal_group_obj.name = signal_group?.SHORTNAME?.TypedValue;
+                            signal_group_obj.channel = null;
                             // Group members are matched against the signal instances already built
                             // for this PDU, so GetSignalInstances must run before this method.
-                            x.signals = GetSignalsFromGroup(SignalRefs, signalInstances.Select(si => (Dordalix.Databases.Can.ISignal)si).ToList());                       
-                            var signal_group_obj = x;
+                            signal_group_obj.signals = GetSignalsFromGroup(SignalRefs, signalInstances.Select(si => (Dordalix.Databases.Can.ISignal)si).ToList());                       
                             var is_high_low = GetHighLowOrder(signalGroupMapping?.PACKINGBYTEORDER?.TypedValue);
                             // A missing start position is taken as bit 0.
                             var start_bit_position = Utils.ReadInt32(signalGroupMapping.STARTPOSITION, 0);
