@@ -340,10 +340,10 @@ namespace Dordalix.Databases.Arxml.Utils
             var a_coeff = GetCoefficient(numerators.V, 0) ?? 0;
             var b_coeff = GetCoefficient(numerators.V, 1) ?? 1;
             var denominator = coeffs.COMPUDENOMINATOR;
-            var d = GetCoefficient(denominator?.V, 0) ?? 1;
+            var c_coeff = GetCoefficient(denominator?.V, 0) ?? 1;
             a = a_coeff;
             b = b_coeff;
-            var c = d;
+            var c = c_coeff;
             return new SimpleRationalCoeff(a, b, c);
         }
         /// <summary>

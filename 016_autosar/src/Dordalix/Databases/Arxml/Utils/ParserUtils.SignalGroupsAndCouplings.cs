@@ -20,7 +20,7 @@ namespace Dordalix.Databases.Arxml.Utils
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static List<Tuple<IChannel, ISignalGroup>> GetSignalGroupChannelDict(List<IChannel> channels)
         {
-            var dic = new List<Tuple<IChannel, ISignalGroup>>();
+            var channel_groups = new List<Tuple<IChannel, ISignalGroup>>();
             foreach (var channel in channels)
             {
                 // A triggering whose signal_group is null or not a signal group instance is
@@ -30,10 +30,10 @@ namespace Dordalix.Databases.Arxml.Utils
                 foreach (ISignalGroup sg in signal_groups)
                 {
                     if (sg != null)
-                        dic.Add(Tuple.Create(channel, sg));
+                        channel_groups.Add(Tuple.Create(channel, sg));
                 }
             }
-            return dic;
+            return channel_groups;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
