@@ -132,9 +132,9 @@ namespace Dordalix.Databases.Arxml.Autosar
             var ethernetConnectorsDict = ethernetConnectors.SelfOrEmpty()
                 .Select(e => Tuple.Create(ecu_path + "/" + e.SHORTNAME?.TypedValue, e)).ToAutosarDictionary();
             var networkRefs = Utils.NetworkUtils.GetNetworkRefs(Elements, ethernetConnectorsDict);
-            var networkRefs2 = networkRefs.Select(kv => kv.Item1).ToArray();
-            var ips = Utils.NetworkUtils.GetIps(Elements, networkRefs2).ToArray();
-            var networks = GetNeworks(networkRefs2);
+            var networkEndpointRefs = networkRefs.Select(kv => kv.Item1).ToArray();
+            var ips = Utils.NetworkUtils.GetIps(Elements, networkEndpointRefs).ToArray();
+            var networks = GetNeworks(networkEndpointRefs);
 
             // When there are no controllers at all, an empty dictionary is used so the lookups
             // below need no null checks.
@@ -216,9 +216,9 @@ namespace Dordalix.Databases.Arxml.Autosar
                 return null;
             }
 
-            var networkRefs2 = networkRefs.Select(kv => kv.Item1).ToArray();
-            var ips = Utils.NetworkUtils.GetIps(Elements, networkRefs2).ToArray();
-            var networks = GetNeworks(networkRefs2);
+            var networkEndpointRefs = networkRefs.Select(kv => kv.Item1).ToArray();
+            var ips = Utils.NetworkUtils.GetIps(Elements, networkEndpointRefs).ToArray();
+            var networks = GetNeworks(networkEndpointRefs);
             var provided_services = applications.SelectMany(e2 => e2.providedServices).ToArray();
             var consumed_services = applications.SelectMany(e2 => e2.consumedServices).ToArray();
             // Endpoints that neither offer nor use any service do not justify a placeholder unit
