@@ -17,13 +17,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				string text = this._name;
-				return text;
+				return this._name;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				string text = (this._name = value);
+				this._name = value;
 			}
 		}
 
@@ -32,13 +31,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				string text = this._uuid;
-				return text;
+				return this._uuid;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				string text = (this._uuid = value);
+				this._uuid = value;
 			}
 		}
 
@@ -47,13 +45,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				IPduType iPduType = this._dataPdu;
-				return iPduType;
+				return this._dataPdu;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				IPduType iPduType = (this._dataPdu = value);
+				this._dataPdu = value;
 			}
 		}
 
@@ -62,13 +59,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				IPduType iPduType = this._flowControlPdu;
-				return iPduType;
+				return this._flowControlPdu;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				IPduType iPduType = (this._flowControlPdu = value);
+				this._flowControlPdu = value;
 			}
 		}
 
@@ -77,13 +73,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				TpAddress tpAddress = this._multicastAddress;
-				return tpAddress;
+				return this._multicastAddress;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				TpAddress tpAddress = (this._multicastAddress = value);
+				this._multicastAddress = value;
 			}
 		}
 
@@ -96,13 +91,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				IEnumerable<ITpNode> enumerable = this._receivers;
-				return enumerable;
+				return this._receivers;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				IEnumerable<ITpNode> enumerable = (this._receivers = value);
+				this._receivers = value;
 			}
 		}
 
@@ -111,13 +105,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				IPduType iPduType = this._segmentedPdu;
-				return iPduType;
+				return this._segmentedPdu;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				IPduType iPduType = (this._segmentedPdu = value);
+				this._segmentedPdu = value;
 			}
 		}
 
@@ -126,13 +119,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				ITpNode tpNode = this._transmitter;
-				return tpNode;
+				return this._transmitter;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				ITpNode tpNode = (this._transmitter = value);
+				this._transmitter = value;
 			}
 		}
 
@@ -158,13 +150,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				double? num = this._timeoutAs;
-				return num;
+				return this._timeoutAs;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				double? num = (this._timeoutAs = value);
+				this._timeoutAs = value;
 			}
 		}
 
@@ -173,13 +164,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				double? num = this._timeoutRetry;
-				return num;
+				return this._timeoutRetry;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				double? num = (this._timeoutRetry = value);
+				this._timeoutRetry = value;
 			}
 		}
 
@@ -188,13 +178,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				double? num = this._timeoutCs;
-				return num;
+				return this._timeoutCs;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				double? num = (this._timeoutCs = value);
+				this._timeoutCs = value;
 			}
 		}
 

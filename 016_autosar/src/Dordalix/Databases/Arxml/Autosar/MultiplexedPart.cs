@@ -14,13 +14,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				string text = this._name;
-				return text;
+				return this._name;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				string text = (this._name = value);
+				this._name = value;
 			}
 		}
 
@@ -29,13 +28,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				string text = this._uuid;
-				return text;
+				return this._uuid;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				string text = (this._uuid = value);
+				this._uuid = value;
 			}
 		}
 
@@ -48,13 +46,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				ISwitchedPduInstance[] array = this._pdus;
-				return array;
+				return this._pdus;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				ISwitchedPduInstance[] array = (this._pdus = value);
+				this._pdus = value;
 			}
 		}
 
@@ -63,13 +60,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				ISegmentPosition[] array = this._segmentPositions;
-				return array;
+				return this._segmentPositions;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal set
 			{
-				ISegmentPosition[] array = (this._segmentPositions = value);
+				this._segmentPositions = value;
 			}
 		}
 

@@ -43,8 +43,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				string text = this._uuid;
-				return text;
+				return this._uuid;
 			}
 		}
 
@@ -53,8 +52,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				string text = this._ecuId;
-				return text;
+				return this._ecuId;
 			}
 		}
 
@@ -63,8 +61,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				string text = this._ecuName;
-				return text;
+				return this._ecuName;
 			}
 		}
 
@@ -76,8 +73,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				string text = this.ecu_name;
-				return text;
+				return this.ecu_name;
 			}
 		}
 
@@ -132,13 +128,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				TpAddress tpAddress = this._responseAddress;
-				return tpAddress;
+				return this._responseAddress;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				TpAddress tpAddress = (this._responseAddress = value);
+				this._responseAddress = value;
 			}
 		}
 
@@ -196,13 +191,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				decimal? num = this._jitter;
-				return num;
+				return this._jitter;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				decimal? num = (this._jitter = value);
+				this._jitter = value;
 			}
 		}
 
@@ -211,13 +205,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				decimal? num = this._timeBase;
-				return num;
+				return this._timeBase;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				decimal? num = (this._timeBase = value);
+				this._timeBase = value;
 			}
 		}
 
@@ -226,13 +219,12 @@ namespace Dordalix.Databases.Arxml.Autosar
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				IProduct product = this._product;
-				return product;
+				return this._product;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				IProduct product = (this._product = value);
+				this._product = value;
 			}
 		}
 
