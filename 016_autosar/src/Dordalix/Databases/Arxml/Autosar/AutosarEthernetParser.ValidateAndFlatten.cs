@@ -67,8 +67,8 @@ namespace Dordalix.Databases.Arxml.Autosar
         CheckMember(hasSetter, field, "Setter", field.setter_id, service);
         CheckMember(hasNotifier, field, "Notifier", field.notifier_id, service);
       }
-      IEnumerable<string> names = serviceFields.Select((Func<FIELD, string>)(_ => _.SHORTNAME.TypedValue)).Except((IEnumerable<string>)fieldsNames).ToList();
-      string idString = string.Format("[ID {0:X4}] ", (object)service.service_id);
+      IEnumerable<string> names = serviceFields.Select(_ => _.SHORTNAME.TypedValue).Except(fieldsNames).ToList();
+      string idString = string.Format("[ID {0:X4}] ", service.service_id);
       foreach (string fieldName in names)
         Trace.TraceWarning("Field: '" + fieldName + "' not Found in Service Interface: '" + service.name + "' fields " + idString + "in Autosar eth file");
     }
@@ -76,10 +76,10 @@ namespace Dordalix.Databases.Arxml.Autosar
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void CheckMember(bool hasType, Dordalix.Databases.Ethernet.Field field, string type, ushort typeId, ServiceInterfaceSimple service)
     {
-      string str = string.Format("[ID {0:X4}] ", (object)service.service_id);
+      string str = string.Format("[ID {0:X4}] ", service.service_id);
       // An ID of 0 means the member is absent. A warning is raised when that disagrees with the
       // interface flag, in either direction.
-      if ((int)typeId == 0)
+      if (typeId == 0)
       {
         if (hasType)
           Trace.TraceWarning("Missing " + type + " for field: '" + field.name + "' not Found in Service Interface: '" + service.name + "' fields " + str + "in Autosar eth file");
@@ -109,7 +109,7 @@ namespace Dordalix.Databases.Arxml.Autosar
       // A header ID whose low 16 bits are 0x8000 or above (top bit set) is treated as an event,
       // and anything lower as a method. A signal with no matching entry or no header ID reads as
       // 0, so it goes down the method path.
-      if ((ushort) Utils.Utils.ReadUInt32(Utils.Utils.TryGet<SomeipSignal>(someipSignals, system_signal_ref)?.PduIdentifier?.HEADERID, 0u) >= (ushort) 32768)
+      if ((ushort) Utils.Utils.ReadUInt32(Utils.Utils.TryGet<SomeipSignal>(someipSignals, system_signal_ref)?.PduIdentifier?.HEADERID, 0u) >= 32768)
       {
         EventSimple evt = GetEvent(system_signal_ref, target_ref, someipSignals);
         if (evt != null)
@@ -163,21 +163,21 @@ namespace Dordalix.Databases.Arxml.Autosar
     private void FillConnectedPorts(IEnumerable<CouplingElement> couplings, IEnumerable<ICluster> clusters, IEnumerable<IController> ethernetcontrollers)
     {
       // Switch ports and controller ports are pooled, so a cluster link can join either kind.
-      List<CouplingPort> all = couplings.SelectMany((Func<CouplingElement, IEnumerable<CouplingPort>>) (_ => (IEnumerable<CouplingPort>) _.ports)).ToList<CouplingPort>();
-      List<CouplingPort> list = ethernetcontrollers.SelectMany((Func<IController, IEnumerable<CouplingPort>>) (_ => (IEnumerable<CouplingPort>) _.ports)).ToList<CouplingPort>();
-      all.AddRange((IEnumerable<CouplingPort>) list);
-      foreach (CouplingPort connection in clusters.SelectMany((Func<ICluster, IEnumerable<CouplingPort>>) (_ => (IEnumerable<CouplingPort>) (_ as Dordalix.Databases.CommonClasses.SimpleCluster)?.ports ?? Enumerable.Empty<CouplingPort>())))
+      List<CouplingPort> all = couplings.SelectMany(_ => _.ports).ToList<CouplingPort>();
+      List<CouplingPort> list = ethernetcontrollers.SelectMany(_ => _.ports).ToList<CouplingPort>();
+      all.AddRange(list);
+      foreach (CouplingPort connection in clusters.SelectMany(_ => (_ as Dordalix.Databases.CommonClasses.SimpleCluster)?.ports ?? Enumerable.Empty<CouplingPort>()))
       {
         // Each cluster entry holds the first port's reference as id and the second port's as
         // connected_to.id; both ends are found by path and then pointed at each other.
-        CouplingPortSimple port1 = (CouplingPortSimple) all.ToList<CouplingPort>().Find((Predicate<CouplingPort>) (_ => _.id_string == connection.connected_to?.id));
-        CouplingPortSimple port2 = (CouplingPortSimple) all.ToList<CouplingPort>().Find((Predicate<CouplingPort>) (_ => _.id_string == connection.id));
+        CouplingPortSimple port1 = (CouplingPortSimple) all.ToList<CouplingPort>().Find(_ => _.id_string == connection.connected_to?.id);
+        CouplingPortSimple port2 = (CouplingPortSimple) all.ToList<CouplingPort>().Find(_ => _.id_string == connection.id);
         if (port1 == null || port2 == null)
           Trace.TraceWarning("Connected coupling port not found for port id: " + connection.id + " in Autosar eth file");
         else
         {
-          port1.connected_to = (CouplingPort) port2;
-          port2.connected_to = (CouplingPort) port1;
+          port1.connected_to = port2;
+          port2.connected_to = port1;
         }
       }
     }
@@ -214,7 +214,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                 {
                   ParameterSimple parameterSimple = (ParameterSimple) inputParameter.members[4].members[0];
                   parameterSimple.position = inputParameter.members[4].position;
-                  inputParameter.members[4] = (Dordalix.Databases.Ethernet.Parameter) parameterSimple;
+                  inputParameter.members[4] = parameterSimple;
                 }
                 else
                 {
