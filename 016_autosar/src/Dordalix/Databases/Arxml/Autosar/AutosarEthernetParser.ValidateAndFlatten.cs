@@ -76,19 +76,19 @@ namespace Dordalix.Databases.Arxml.Autosar
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void CheckMember(bool hasType, Dordalix.Databases.Ethernet.Field field, string type, ushort typeId, ServiceInterfaceSimple service)
     {
-      string str = string.Format("[ID {0:X4}] ", service.service_id);
+      string idString = string.Format("[ID {0:X4}] ", service.service_id);
       // An ID of 0 means the member is absent. A warning is raised when that disagrees with the
       // interface flag, in either direction.
       if (typeId == 0)
       {
         if (hasType)
-          Trace.TraceWarning("Missing " + type + " for field: '" + field.name + "' not Found in Service Interface: '" + service.name + "' fields " + str + "in Autosar eth file");
+          Trace.TraceWarning("Missing " + type + " for field: '" + field.name + "' not Found in Service Interface: '" + service.name + "' fields " + idString + "in Autosar eth file");
       }
       else
       {
         if (hasType)
           return;
-        Trace.TraceWarning("Unexpected " + type + " for field: '" + field.name + "' not Found in Service Interface: '" + service.name + "' fields " + str + "in Autosar eth file");
+        Trace.TraceWarning("Unexpected " + type + " for field: '" + field.name + "' not Found in Service Interface: '" + service.name + "' fields " + idString + "in Autosar eth file");
       }
     }
 
@@ -141,13 +141,13 @@ namespace Dordalix.Databases.Arxml.Autosar
           Dordalix.Databases.Ethernet.Parameter inputParameter = method.input_parameters[0];
           if (!inputParameter.is_array)
           {
-            uint? nullable = inputParameter.length_field_size;
+            uint? lengthFieldSize = inputParameter.length_field_size;
             // Flattening continues only when length_field_size is null or 0. Any non-zero length
             // field keeps the wrapper in place.
-            if (!(nullable.GetValueOrDefault() == 0U & nullable.HasValue))
+            if (!(lengthFieldSize.GetValueOrDefault() == 0U & lengthFieldSize.HasValue))
             {
-              nullable = inputParameter.length_field_size;
-              if (nullable.HasValue)
+              lengthFieldSize = inputParameter.length_field_size;
+              if (lengthFieldSize.HasValue)
                 continue;
             }
             // The single parameter is replaced by its members only when it is a struct that
@@ -164,8 +164,8 @@ namespace Dordalix.Databases.Arxml.Autosar
     {
       // Switch ports and controller ports are pooled, so a cluster link can join either kind.
       List<CouplingPort> all = couplings.SelectMany(_ => _.ports).ToList<CouplingPort>();
-      List<CouplingPort> list = ethernetcontrollers.SelectMany(_ => _.ports).ToList<CouplingPort>();
-      all.AddRange(list);
+      List<CouplingPort> controllerPorts = ethernetcontrollers.SelectMany(_ => _.ports).ToList<CouplingPort>();
+      all.AddRange(controllerPorts);
       foreach (CouplingPort connection in clusters.SelectMany(_ => (_ as Dordalix.Databases.CommonClasses.SimpleCluster)?.ports ?? Enumerable.Empty<CouplingPort>()))
       {
         // Each cluster entry holds the first port's reference as id and the second port's as
@@ -192,13 +192,13 @@ namespace Dordalix.Databases.Arxml.Autosar
           Dordalix.Databases.Ethernet.Parameter inputParameter = evt.input_parameters[0];
           if (!inputParameter.is_array)
           {
-            uint? nullable = inputParameter.length_field_size;
+            uint? lengthFieldSize = inputParameter.length_field_size;
             // Same rule as for methods: a parameter with a non-zero length field is never
             // unwrapped.
-            if (!(nullable.GetValueOrDefault() == 0U & nullable.HasValue))
+            if (!(lengthFieldSize.GetValueOrDefault() == 0U & lengthFieldSize.HasValue))
             {
-              nullable = inputParameter.length_field_size;
-              if (nullable.HasValue)
+              lengthFieldSize = inputParameter.length_field_size;
+              if (lengthFieldSize.HasValue)
                 continue;
             }
             // A "payload" struct is only unwrapped when it has exactly five members. A struct
