@@ -147,7 +147,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                         method.service_parent = service;
                         // Reliability is read per service, so every method of one interface gets
                         // the same value.
-                        method.reliable = GetReliable(output, (IServiceInterface)service);
+                        method.reliable = GetReliable(output, service);
                     }
                 }
             }
