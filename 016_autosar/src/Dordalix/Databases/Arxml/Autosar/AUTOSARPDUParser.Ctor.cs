@@ -61,7 +61,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             _frames = frame_list;
             _frame_triggerings = frame_list.OfType<IFrameTriggering>().ToList();
 
-            var pdu_list = _channels.SelectMany(c => ((IChannel)c).pdu_triggerings.SelfOrEmpty()).Select(t => t.pdu)
+            var pdu_list = _channels.SelectMany(c => c.pdu_triggerings.SelfOrEmpty()).Select(t => t.pdu)
                 .Where(p => p != null).GroupBy(p => p.id_string ?? p.uuid).Select(g => g.First()).ToList();
             _pdus = pdu_list;
             var signal_list = ParserUtils.GetSignals(elements, pdu_list).ToList();

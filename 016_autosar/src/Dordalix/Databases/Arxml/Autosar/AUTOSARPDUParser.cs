@@ -132,7 +132,7 @@ namespace Dordalix.Databases.Arxml.Autosar
             // its full path.
             var channelIdString = triggerRef?.Substring(0, triggerRef?.LastIndexOf("/") ?? 0);
             var phy = channels.ToList().Find(channel => channel.id_string == channelIdString);
-            var trigger = ((IChannel)phy).pdu_triggerings.ToList().Find(f => f.id_string == triggerRef);
+            var trigger = phy.pdu_triggerings.ToList().Find(f => f.id_string == triggerRef);
 
             elements.SocketConnections.TryGetValue(triggerRef, out var connections);
             // If the triggering has no socket connections, it is retried through the triggering
@@ -184,7 +184,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                 foreach (var payload_pdu in payloadPdus)
                 {
                     var id_header = payload_pdu.contained_props.id_header;
-                    var payloadTriggering = ((IChannel)phy).pdu_triggerings.ToList().Find(f => f.pdu.id_string == payload_pdu.id_string);
+                    var payloadTriggering = phy.pdu_triggerings.ToList().Find(f => f.pdu.id_string == payload_pdu.id_string);
                     elements.AllPduTriggering.TryGetValue(payload_pdu.id_string, out var payloadPduTriggering);
 
                     var payload_port = GetEcuPort(elements, null, payload_pdu.id_string, payload_pdu.uuid,

@@ -78,7 +78,7 @@ namespace Dordalix.Databases.Arxml.Utils
 
             var isHighLowByteOrder = GetHighLowOrder(sig.PACKINGBYTEORDER?.TypedValue);
             // When the mapping has no start position, the caller's running offset is used instead.
-            uint bitPosition = (uint?)GetBitPosition(sig.STARTPOSITION, isHighLowByteOrder) ?? (uint)signalOffset;
+            uint bitPosition = GetBitPosition(sig.STARTPOSITION, isHighLowByteOrder) ?? (uint)signalOffset;
 			// Without a uuid the id is built from the PDU reference and the mapping short name,
 			// and serves as both id and uuid.
 			var id_string = sig.UUID ?? pduRef + '_' + sig.SHORTNAME.TypedValue;

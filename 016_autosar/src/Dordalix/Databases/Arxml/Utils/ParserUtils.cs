@@ -347,7 +347,7 @@ namespace Dordalix.Databases.Arxml.Utils
                 id_string = portTuple.Item1,
                 uuid = frame_port.UUID ?? portTuple.Item1,
                 frame_triggering = frame_triggering,
-                name = ((IDatabaseObject)frame_triggering.frame).name
+                name = frame_triggering.frame.name
             };
 
             List<IIncludedPduType> included_pdus = new List<IIncludedPduType>();
