@@ -25,7 +25,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                 clusterScope.e = e;
                 // Flattens the channels of every conditional variant of the cluster into one
                 // sequence; a cluster with no conditionals yields an empty sequence.
-                return clusterScope.e.CANCLUSTERVARIANTS.CANCLUSTERCONDITIONAL.SelectMany((Func<autosar.org.schema.r4.Item0.CANCLUSTERCONDITIONAL, IEnumerable<Tuple<string, autosar.org.schema.r4.Item0.CANPHYSICALCHANNEL>>>)clusterScope.SelectChannels);
+                return clusterScope.e.CANCLUSTERVARIANTS.CANCLUSTERCONDITIONAL.SelectMany(clusterScope.SelectChannels);
             }
         }
 
@@ -76,7 +76,7 @@ namespace Dordalix.Databases.Arxml.Autosar
                 clusterScope.e = e;
                 // Yields the channels of all conditional variants of the cluster in document
                 // order.
-                return clusterScope.e.FLEXRAYCLUSTERVARIANTS.FLEXRAYCLUSTERCONDITIONAL.SelectMany((Func<autosar.org.schema.r4.Item0.FLEXRAYCLUSTERCONDITIONAL, IEnumerable<Tuple<string, autosar.org.schema.r4.Item0.FLEXRAYPHYSICALCHANNEL>>>)clusterScope.SelectChannels);
+                return clusterScope.e.FLEXRAYCLUSTERVARIANTS.FLEXRAYCLUSTERCONDITIONAL.SelectMany(clusterScope.SelectChannels);
             }
         }
 
