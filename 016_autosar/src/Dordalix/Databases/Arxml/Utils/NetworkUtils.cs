@@ -50,7 +50,7 @@ namespace Dordalix.Databases.Arxml.Utils
             // deduplication.
             list.RemoveAll((ne) => ne?.TypedValue is null);
             var socketsAddresses = GetSocketAddresses(elements, key);
-            // Socket-address references are added after the null filter, which is why line 57
+            // Socket-address references are added after the null filter, which is why the return below
             // filters nulls again.
             list.AddRange(socketsAddresses.Select((n) => n.APPLICATIONENDPOINT?.NETWORKENDPOINTREF));
 
@@ -65,7 +65,7 @@ namespace Dordalix.Databases.Arxml.Utils
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IEnumerable<SOCKETADDRESS> GetSocketAddresses(EthernetBaseElements elements, string ethernetConnectorRef)
         {
-            var nonSenses = new List<SOCKETADDRESS>();
+            var noAddresses = new List<SOCKETADDRESS>();
             if (ethernetConnectorRef is null)
             {
                 // A null connector key selects the socket addresses bound to no connector at all,
@@ -81,7 +81,7 @@ namespace Dordalix.Databases.Arxml.Utils
             }
             // An unknown connector key yields an empty list rather than null, so callers can
             // enumerate the result directly.
-            return nonSenses;
+            return noAddresses;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
