@@ -48,7 +48,7 @@ namespace Dordalix.Databases.Arxml.Autosar
     public abstract partial class EthernetBaseElements
     {
         /// <summary>Separator of the path keys of the Ethernet tables.</summary>
-        private const string DOT = "/";
+        private const string PathSeparator = "/";
 
         /// <summary>The Ethernet tables shared by the PDU and Ethernet parsers: socket connections, network endpoints, routing groups, time domains.</summary>
         protected EthernetBaseElements(IEnumerable<AUTOSAR> models) : base(models)

@@ -51,10 +51,10 @@ namespace Dordalix.Databases.Arxml.Autosar
         private static Dictionary<string, NETWORKENDPOINT> GetNetworkEndpoints(IEnumerable<EthernetClusterSchema> schema)
         {
             // Keys are built by joining the package name, element short name, physical channel
-            // short name and endpoint short name, each preceded by DOT. With DOT as ".", package
-            // "P", element "E", channel "C" and endpoint "N" give ".P.E.C.N". When two endpoints
+            // short name and endpoint short name, each preceded by PathSeparator. With "/", package
+            // "P", element "E", channel "C" and endpoint "N" give "/P/E/C/N". When two endpoints
             // produce the same path, only the first one is kept.
-            return schema.Where(ep => ep.phy.NETWORKENDPOINTS != null).SelectMany(ep => ep.phy.NETWORKENDPOINTS.NETWORKENDPOINT.Select(n => Tuple.Create(DOT + ep.p.Item1 + DOT + ep.e.SHORTNAME.TypedValue + DOT + ep.phy.SHORTNAME.TypedValue + DOT + n.SHORTNAME.TypedValue, n)))
+            return schema.Where(ep => ep.phy.NETWORKENDPOINTS != null).SelectMany(ep => ep.phy.NETWORKENDPOINTS.NETWORKENDPOINT.Select(n => Tuple.Create(PathSeparator + ep.p.Item1 + PathSeparator + ep.e.SHORTNAME.TypedValue + PathSeparator + ep.phy.SHORTNAME.TypedValue + PathSeparator + n.SHORTNAME.TypedValue, n)))
                 .GroupBy(t=>t.Item1).ToDictionary(d => d.Key, d => d.First().Item2);
         }
 
