@@ -383,7 +383,7 @@ namespace Dordalix.Databases.Arxml.Utils
                 REF secOcPddReference = null;
                 // Only I-SIGNAL-I-PDU references are looked up for a SecOC crypto mapping; other
                 // PDU kinds pass null.
-                if (map.PDUREF?.DEST == "I-SIGNAL-I-PDU")
+                if (map.PDUREF?.DEST == I_SIGNAL_I_PDU)
                 {
                     secOcPddReference = Utils.TryGet(elements.PduTriggeringBySecured, map.PDUREF)?.Item2?.SECOCCRYPTOMAPPINGREF;
                 }
@@ -421,7 +421,7 @@ namespace Dordalix.Databases.Arxml.Utils
                 return null;
             // Any value other than "MOST-SIGNIFICANT-BYTE-FIRST", including an empty one, means
             // false.
-            return value == "MOST-SIGNIFICANT-BYTE-FIRST";
+            return value == HighByteOrderToken;
         }
         /// <summary>
         /// Gets the pdu form the elements

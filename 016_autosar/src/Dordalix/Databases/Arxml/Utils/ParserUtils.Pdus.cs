@@ -114,9 +114,9 @@ namespace Dordalix.Databases.Arxml.Utils
             {
                 case "GENERAL-PURPOSE-PDU":
                     return GetBasicPdu(elements.GeneralPurposePdus, pduRef, frame_type);
-                case "GENERAL-PURPOSE-I-PDU":
+                case GENERAL_PURPOSE_I_PDU:
                     return GetBasicPdu(elements.GeneralPurposeIPdus, pduRef, frame_type);
-                case "USER-DEFINED-PDU":
+                case USER_DEFINED_PDU:
                     return GetBasicPdu(elements.UserPdus, pduRef, frame_type);
                 case "USER-DEFINED-I-PDU":
                     return GetBasicPdu(elements.UserIPdus, pduRef, frame_type);
@@ -145,7 +145,7 @@ namespace Dordalix.Databases.Arxml.Utils
             IAutosarPdu pdu;
             switch (destPdu)
             {
-                case "N-PDU":
+                case N_PDU:
                     var npdu = Utils.TryGet(elements.NPdus, pduRef);
                     if (npdu == null)
                     {
@@ -154,7 +154,7 @@ namespace Dordalix.Databases.Arxml.Utils
                     pdu = npdu;
                     signal_instances = GetSignalInstancesFromTpConnection(elements, pduRef.TypedValue).ToArray();
                     break;
-                case "I-SIGNAL-I-PDU":
+                case I_SIGNAL_I_PDU:
                     var isipdu = Utils.TryGet(elements.SignalsPdus, pduRef);
                     if (isipdu == null)
                     {
@@ -166,7 +166,7 @@ namespace Dordalix.Databases.Arxml.Utils
                     e2e = E2EUtils.GetE2EInfo(elements, null, pduRef, signal_instances, OemName, e2eCutomizedConfigs);
                     unused_bit_pattern = Utils.TryReadInt32(isipdu.UNUSEDBITPATTERN);
                     break;
-                case "NM-PDU":
+                case NM_PDU:
                     var nmpdu = Utils.TryGet(elements.NMPdus, pduRef);
                     if (nmpdu == null)
                     {
@@ -177,7 +177,7 @@ namespace Dordalix.Databases.Arxml.Utils
                     signal_instances = EnumerateSignalInstances(nmpdu.ISIGNALTOIPDUMAPPINGS?.ISIGNALTOIPDUMAPPING, elements, pduRef.TypedValue).ToArray();
                     pdu_type_out = FrameType.NM;
                     break;
-                case "MULTIPLEXED-I-PDU":
+                case MULTIPLEXED_PDU:
                     var mxpdu = Utils.TryGet(elements.MultiplexedPdus, pduRef);
                     if (mxpdu == null)
                     {
@@ -193,7 +193,7 @@ namespace Dordalix.Databases.Arxml.Utils
                     // signals live in the dynamic and static parts.
                     signal_instances = new[] { multiplexer_selector };
                     break;
-                case "SECURED-I-PDU":
+                case SECURED_I_PDU:
                     var sipdu = Utils.TryGet(elements.SecuredPdus, pduRef);
                     if (sipdu == null)
                     {
@@ -211,7 +211,7 @@ namespace Dordalix.Databases.Arxml.Utils
                     pdu = sipdu;
                     secoc = GetSecOCConfiguration(elements, sipdu, pduRef.TypedValue, secOcCryptoMappingRef);
                     break;
-                case "DCM-I-PDU":
+                case DCM_I_PDU:
                     var dcmpdu = Utils.TryGet(elements.DCMPdus, pduRef);
                     if (dcmpdu == null)
                     {
@@ -223,7 +223,7 @@ namespace Dordalix.Databases.Arxml.Utils
                     // value chosen above.
                     Enum.TryParse<FrameType>(dcmpdu.DIAGPDUTYPE?.TypedValue?.Replace('-', '_') ?? "", out pdu_type_out);
                     break;
-                case "CONTAINER-I-PDU":
+                case CONTAINER_I_PDU:
                     var conipdu = Utils.TryGet(elements.ContainerPdus, pduRef);
                     if (conipdu == null)
                     {
@@ -245,7 +245,7 @@ namespace Dordalix.Databases.Arxml.Utils
                     // int?, unlike the other PDU kinds, which read it as int.
                     unused_bit_pattern = (int?)Utils.TryReadUInt32(conipdu.UNUSEDBITPATTERN);
                     break;
-                case "XCP-PDU":
+                case XCP_PDU:
                     var xcpIpdu = Utils.TryGet(elements.XcpPdus, pduRef);
                     if (xcpIpdu == null)
                     {
