@@ -194,25 +194,25 @@ namespace Dordalix.Databases.Arxml.Autosar
         {
             // Seeds every key with its first config so single-entry keys need no further work. The
             // loop below only overwrites keys that hold more than one.
-            Dictionary<string, NMCONFIG> dictionary =
+            Dictionary<string, NMCONFIG> configsByKey =
                 allNmConfigs.ToDictionary(nmx => nmx.Key, nmx => nmx.Value.FirstOrDefault());
             using Dictionary<string, IEnumerable<NMCONFIG>>.Enumerator enumerator = allNmConfigs.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                KeyValuePair<string, IEnumerable<NMCONFIG>> keyValuePair = enumerator.Current;
+                KeyValuePair<string, IEnumerable<NMCONFIG>> entry = enumerator.Current;
 
                 // Count() walks the sequence. If a value is a deferred query, it is enumerated
                 // here and again inside MergeNmConfigs.
-                if (keyValuePair.Value.Count() > 1)
+                if (entry.Value.Count() > 1)
                 {
                     // Only sequences of two or more reach the merge, so MergeNmConfigs never sees
                     // an empty or single input from this method.
-                    NMCONFIG value = MergeUtils.MergeNmConfigs(keyValuePair.Value);
-                    dictionary[keyValuePair.Key] = value;
+                    NMCONFIG mergedConfig = MergeUtils.MergeNmConfigs(entry.Value);
+                    configsByKey[entry.Key] = mergedConfig;
                 }
             }
 
-            return dictionary;
+            return configsByKey;
         }
     }
 }
