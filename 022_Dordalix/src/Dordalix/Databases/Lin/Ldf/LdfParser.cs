@@ -226,40 +226,39 @@ namespace Dordalix.Databases.Lin.ldf
             string name = obj[StringTable.ResourceCrypto.Bb4G4RbaT(502)].ToString();
             if (!Encodings.TryGetValue(name, out PduSignal[] sigs)) { return; }
             CodingSimple encoding = new CodingSimple(null, 0, null, new List<ICompuMethod>(), "", "", name);
-            PduSignal[] arr = sigs;
-            for (int i = 0; i < arr.Length; i++)
+            for (int i = 0; i < sigs.Length; i++)
             {
-                var tmp_sig = arr[i];
+                var signal = sigs[i];
                 List<ICompuScale> compuscales = new List<ICompuScale>();
                 foreach (JObject encoding_obj in obj.Value<JArray>(StringTable.ResourceCrypto.Bb4G4RbaT(520)))
                 {
-                    string name2 = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(536)].ToString();
+                    string encoding_type = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(536)].ToString();
                     ICompuMethod method = null;
                     // A logical value becomes a scale whose lower and upper bounds are both that
                     // value, for example 3 to 3 with its text.
-                    if (name2 == StringTable.ResourceCrypto.Bb4G4RbaT(548))
+                    if (encoding_type == StringTable.ResourceCrypto.Bb4G4RbaT(548))
                     {
                         double value = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(610)].ToObject<double>();
                         string text = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(624)].ToString();
                         compuscales.Add(new CompuScaleSimple(value, value, VALIDITY.VALID, text, null, null, null));
                     }
-                    else if (name2 == StringTable.ResourceCrypto.Bb4G4RbaT(566))
+                    else if (encoding_type == StringTable.ResourceCrypto.Bb4G4RbaT(566))
                     {
                         double scaling = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(636)].ToObject<double>();
                         double offset = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(650)].ToObject<double>();
                         method = CompuMethodSimple.CreateLinearMethod(scaling, offset, 1);
-                        tmp_sig.compu_methods.Add(method);
-                        tmp_sig.lower_limit = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(666)].ToObject<double>();
-                        tmp_sig.upper_limit = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(676)].ToObject<double>();
-                        tmp_sig.unit = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(686)]?.ToString() ?? "";
+                        signal.compu_methods.Add(method);
+                        signal.lower_limit = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(666)].ToObject<double>();
+                        signal.upper_limit = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(676)].ToObject<double>();
+                        signal.unit = encoding_obj[StringTable.ResourceCrypto.Bb4G4RbaT(686)]?.ToString() ?? "";
                     }
                 }
                 // The text table is only added when the encoding had at least one logical value.
                 if (compuscales.Count > 0)
                 {
-                    tmp_sig.compu_methods.Add(new CompuMethodSimple(COMPU_METHOD_CATEGORY.TEXTTABLE, null, compuscales, null, null, null, null));
+                    signal.compu_methods.Add(new CompuMethodSimple(COMPU_METHOD_CATEGORY.TEXTTABLE, null, compuscales, null, null, null, null));
                 }
-                tmp_sig.coding = encoding;
+                signal.coding = encoding;
             }
         }
 
@@ -307,11 +306,11 @@ namespace Dordalix.Databases.Lin.ldf
             ecu.configurable_frames = new List<IFrame>();
             if (obj[StringTable.ResourceCrypto.Bb4G4RbaT(876)] != null)
             {
-                JToken[] arr = obj[StringTable.ResourceCrypto.Bb4G4RbaT(876)].ToArray();
-                for (int i = 0; i < arr.Length; i++)
+                JToken[] configurable_frames = obj[StringTable.ResourceCrypto.Bb4G4RbaT(876)].ToArray();
+                for (int i = 0; i < configurable_frames.Length; i++)
                 {
-                    JToken jtoken2 = arr[i];
-                    string frame_name = cluster_name + StringTable.ResourceCrypto.Bb4G4RbaT(514) + jtoken2.ToString();
+                    JToken frame_token = configurable_frames[i];
+                    string frame_name = cluster_name + StringTable.ResourceCrypto.Bb4G4RbaT(514) + frame_token.ToString();
                     // Configurable frame names that match no parsed frame are skipped without
                     // error.
                     if (Frames.ContainsKey(frame_name))
