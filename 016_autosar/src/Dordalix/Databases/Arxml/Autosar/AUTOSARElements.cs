@@ -123,7 +123,7 @@ namespace Dordalix.Databases.Arxml.Autosar
         [MethodImpl(MethodImplOptions.NoInlining)]
         private Dictionary<string, List<Tuple<string, IPDUMAPPING>>> GetGatewayPduMappings(Dictionary<string, GATEWAY> Gateways)
         {
-            Dictionary<string, List<Tuple<string, IPDUMAPPING>>> dictionary =
+            Dictionary<string, List<Tuple<string, IPDUMAPPING>>> mappingsByGateway =
                 new Dictionary<string, List<Tuple<string, IPDUMAPPING>>>();
             using Dictionary<string, GATEWAY>.Enumerator enumerator = Gateways.GetEnumerator();
 
@@ -136,13 +136,13 @@ namespace Dordalix.Databases.Arxml.Autosar
                 // Add throws on a duplicate key. Keys come from the source dictionary, so they are
                 // already unique. The label uses the runtime type name, so subclasses of
                 // IPDUMAPPING show their own type name.
-                dictionary.Add(gateway.Key, mappings.Select((IPDUMAPPING im, int index) =>
+                mappingsByGateway.Add(gateway.Key, mappings.Select((IPDUMAPPING im, int index) =>
                     new Tuple<string, IPDUMAPPING>(
                         string.Format("{0}/{1}/{2}", gateway.Value.SHORTNAME?.TypedValue, im.GetType().Name, index),
                         im)).ToList());
             }
 
-            return dictionary;
+            return mappingsByGateway;
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace Dordalix.Databases.Arxml.Autosar
         [MethodImpl(MethodImplOptions.NoInlining)]
         private Dictionary<string, List<Tuple<string, ISIGNALMAPPING>>> GetGatewaySignalMappings(Dictionary<string, GATEWAY> Gateways)
         {
-            Dictionary<string, List<Tuple<string, ISIGNALMAPPING>>> dictionary =
+            Dictionary<string, List<Tuple<string, ISIGNALMAPPING>>> mappingsByGateway =
                 new Dictionary<string, List<Tuple<string, ISIGNALMAPPING>>>();
             using Dictionary<string, GATEWAY>.Enumerator enumerator = Gateways.GetEnumerator();
 
@@ -162,13 +162,13 @@ namespace Dordalix.Databases.Arxml.Autosar
                 // A missing SIGNALMAPPINGS element gives an empty list rather than leaving the
                 // gateway out.
                 List<ISIGNALMAPPING> mappings = (gateway.Value.SIGNALMAPPINGS?.ISIGNALMAPPING).SelfOrEmpty().ToList();
-                dictionary.Add(gateway.Key, mappings.Select((ISIGNALMAPPING sm, int index) =>
+                mappingsByGateway.Add(gateway.Key, mappings.Select((ISIGNALMAPPING sm, int index) =>
                     new Tuple<string, ISIGNALMAPPING>(
                         string.Format("{0}/{1}/{2}", gateway.Value.SHORTNAME?.TypedValue, sm.GetType().Name, index),
                         sm)).ToList());
             }
 
-            return dictionary;
+            return mappingsByGateway;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
