@@ -16,13 +16,13 @@ namespace PelraFen.BusinessTestCaseLibrary
     {
         // Handlers of OnSequenceExecuted, OnBeginExecuteSequence, the save start and end events,
         // and PropertyChanged; backing fields of Messages and Attributes.
-        private EventHandler exq;
-        private EventHandler exr;
-        private EventHandler exs;
-        private EventHandler exu;
-        private IMessages exv;
-        private IAttributes exw;
-        private PropertyChangedEventHandler exx;
+        private EventHandler sequenceExecutedHandler;
+        private EventHandler beginExecuteSequenceHandler;
+        private EventHandler savingHandler;
+        private EventHandler savedHandler;
+        private IMessages _Messages;
+        private IAttributes _Attributes;
+        private PropertyChangedEventHandler propertyChangedHandler;
 
         // Arguments of the sequence run, copied for the run thread.
         private string log_path;

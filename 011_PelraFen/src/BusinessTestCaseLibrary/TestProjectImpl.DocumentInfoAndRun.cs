@@ -382,7 +382,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 
 			ids_set = null;
 
-			exx = null;
+			propertyChangedHandler = null;
 			ScriptSession = null;
 
 			if (ScriptNodes != null)
@@ -459,84 +459,84 @@ namespace PelraFen.BusinessTestCaseLibrary
                 // extension matches no branch and is skipped silently.
                 if (file.EndsWith(PrimaConsts.zdat_extension) || file.EndsWith(PrimaConsts.dbf_extension))
                 {
-                    var dbf = DataBases.Add_new_database(file);
+                    var database = DataBases.Add_new_database(file);
 
                     // A null from the add call means the database was not created. It is skipped
                     // and not yielded, and isLocal is never set on it.
-                    if (dbf == null) continue;
+                    if (database == null) continue;
 
                     // isLocal is only ever raised here, never cleared, so a database already
                     // marked local keeps that mark when isLocal is false.
                     if (isLocal == true)
-                        dbf.isLocal = true;
+                        database.isLocal = true;
 
-                    yield return dbf;
+                    yield return database;
                 }
                 else if (file.EndsWith(PrimaConsts.dbc_extension))
                 {
-                    var dbf = DataBases.Add_new_dbc_database(file);
+                    var database = DataBases.Add_new_dbc_database(file);
 
-                    if (dbf == null) continue;
+                    if (database == null) continue;
 
                     if (isLocal == true)
-                        dbf.isLocal = true;
+                        database.isLocal = true;
 
-                    yield return dbf;
+                    yield return database;
                 }
                 else if (file.EndsWith(PrimaConsts.xml_extension))
                 {
-                    var dbf = DataBases.Add_new_xml_database(file);
+                    var database = DataBases.Add_new_xml_database(file);
 
-                    if (dbf == null) continue;
+                    if (database == null) continue;
 
                     if (isLocal == true)
-                        dbf.isLocal = true;
+                        database.isLocal = true;
 
-                    yield return dbf;
+                    yield return database;
                 }
 				else if (file.EndsWith(PrimaConsts.odx_xml_extension))
 				{
-					var dbf = DataBases.Add_new_odx_database(file);
+					var database = DataBases.Add_new_odx_database(file);
 
-					if (dbf == null) continue;
+					if (database == null) continue;
 
 					if (isLocal == true)
-						dbf.isLocal = true;
+						database.isLocal = true;
 
-					yield return dbf;
+					yield return database;
 				}
 				else if (file.EndsWith(PrimaConsts.arxml_extension))
                 {
-                    var dbf = DataBases.Add_new_arxml_database(file);
+                    var database = DataBases.Add_new_arxml_database(file);
 
-                    if (dbf == null) continue;
+                    if (database == null) continue;
 
                     if (isLocal == true)
-                        dbf.isLocal = true;
+                        database.isLocal = true;
 
-                    yield return dbf;
+                    yield return database;
                 }
 				else if (file.EndsWith(PrimaConsts.lua_extension) || file.EndsWith(PrimaConsts.ses_extension) || file.EndsWith(PrimaConsts.ldf_extension))
 				{
-					var dbf = DataBases.Add_new_ldf_database(file);
+					var database = DataBases.Add_new_ldf_database(file);
 
-					if (dbf == null) continue;
+					if (database == null) continue;
 
 					if (isLocal == true)
-						dbf.isLocal = true;
+						database.isLocal = true;
 
-					yield return dbf;
+					yield return database;
 				}
 				else if (file.EndsWith(PrimaConsts.fibex_extension))
 				{
-					var dbf = DataBases.Add_new_fibex_database(file);
+					var database = DataBases.Add_new_fibex_database(file);
 
-					if (dbf == null) continue;
+					if (database == null) continue;
 
 					if (isLocal == true)
-						dbf.isLocal = true;
+						database.isLocal = true;
 
-					yield return dbf;
+					yield return database;
 				}
 			}
         }

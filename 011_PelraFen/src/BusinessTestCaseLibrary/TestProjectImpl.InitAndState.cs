@@ -31,33 +31,33 @@ namespace PelraFen.BusinessTestCaseLibrary
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add
 			{
-				EventHandler eventHandler = exs;
-				EventHandler eventHandler2;
+				EventHandler current = savingHandler;
+				EventHandler previous;
 				// This is a lock-free subscribe. If another thread swapped the delegate between
 				// the read and the CompareExchange, the loop retries with the newer value, so
 				// concurrent subscriptions are not lost.
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref exs, value2, eventHandler2);
+					previous = current;
+					EventHandler updated = (EventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref savingHandler, updated, previous);
 				}
-				while (eventHandler != eventHandler2);
+				while (current != previous);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
-				EventHandler eventHandler = exs;
-				EventHandler eventHandler2;
+				EventHandler current = savingHandler;
+				EventHandler previous;
 				// Same retry loop as the add accessor, so a concurrent add or remove is never
 				// overwritten.
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref exs, value2, eventHandler2);
+					previous = current;
+					EventHandler updated = (EventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref savingHandler, updated, previous);
 				}
-				while (eventHandler != eventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -66,28 +66,28 @@ namespace PelraFen.BusinessTestCaseLibrary
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add
 			{
-				EventHandler eventHandler = exu;
-				EventHandler eventHandler2;
+				EventHandler current = savedHandler;
+				EventHandler previous;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref exu, value2, eventHandler2);
+					previous = current;
+					EventHandler updated = (EventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref savedHandler, updated, previous);
 				}
-				while (eventHandler != eventHandler2);
+				while (current != previous);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
-				EventHandler eventHandler = exu;
-				EventHandler eventHandler2;
+				EventHandler current = savedHandler;
+				EventHandler previous;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref exu, value2, eventHandler2);
+					previous = current;
+					EventHandler updated = (EventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref savedHandler, updated, previous);
 				}
-				while (eventHandler != eventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -322,12 +322,12 @@ namespace PelraFen.BusinessTestCaseLibrary
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return exv;
+				return _Messages;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				exv = value;
+				_Messages = value;
 			}
 		}
 
@@ -337,12 +337,12 @@ namespace PelraFen.BusinessTestCaseLibrary
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return exw;
+				return _Attributes;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				exw = value;
+				_Attributes = value;
 			}
 		}
 
@@ -537,7 +537,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 			setModified(true);
 			// Copying the handler to a local avoids a null call if the last subscriber leaves
 			// between the check and the invoke.
-			PropertyChangedEventHandler propertyChanged = exx;
+			PropertyChangedEventHandler propertyChanged = propertyChangedHandler;
 			if (propertyChanged != null)
 			{
 				// The original sender and args are forwarded, so listeners see which child
@@ -551,28 +551,28 @@ namespace PelraFen.BusinessTestCaseLibrary
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add
 			{
-				PropertyChangedEventHandler propertyChangedEventHandler = exx;
-				PropertyChangedEventHandler propertyChangedEventHandler2;
+				PropertyChangedEventHandler current = propertyChangedHandler;
+				PropertyChangedEventHandler previous;
 				do
 				{
-					propertyChangedEventHandler2 = propertyChangedEventHandler;
-					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler2, value);
-					propertyChangedEventHandler = Interlocked.CompareExchange(ref exx, value2, propertyChangedEventHandler2);
+					previous = current;
+					PropertyChangedEventHandler updated = (PropertyChangedEventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref propertyChangedHandler, updated, previous);
 				}
-				while (propertyChangedEventHandler != propertyChangedEventHandler2);
+				while (current != previous);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
-				PropertyChangedEventHandler propertyChangedEventHandler = exx;
-				PropertyChangedEventHandler propertyChangedEventHandler2;
+				PropertyChangedEventHandler current = propertyChangedHandler;
+				PropertyChangedEventHandler previous;
 				do
 				{
-					propertyChangedEventHandler2 = propertyChangedEventHandler;
-					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler2, value);
-					propertyChangedEventHandler = Interlocked.CompareExchange(ref exx, value2, propertyChangedEventHandler2);
+					previous = current;
+					PropertyChangedEventHandler updated = (PropertyChangedEventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref propertyChangedHandler, updated, previous);
 				}
-				while (propertyChangedEventHandler != propertyChangedEventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -583,7 +583,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 			{
 				// An exception thrown by a listener is traced and swallowed. A failing subscriber
 				// never aborts the caller that changed the property.
-				exx?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+				propertyChangedHandler?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 			}
 			catch (Exception exception)
 			{

@@ -166,11 +166,11 @@ namespace PelraFen.BusinessTestCaseLibrary
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]private void saveScripts()
         {
-            var scriptNode = ScriptNodes.Nodes.GetEnumerator();
+            var scripts = ScriptNodes.Nodes.GetEnumerator();
 
-            while (scriptNode.MoveNext())
+            while (scripts.MoveNext())
             {
-                var node = (IScriptNode)scriptNode.Current;
+                var node = scripts.Current;
 
                 if (execSelected && node.isActive == false)
                     continue;
@@ -191,14 +191,14 @@ namespace PelraFen.BusinessTestCaseLibrary
             // Scripts in test suites follow the same filter as top-level scripts.
             if (ScriptNodes.List_TestSuitesNodes != null)
             {
-                var n2 = ScriptNodes.List_TestSuitesNodes.GetEnumerator();
-                while (n2.MoveNext())
+                var suites = ScriptNodes.List_TestSuitesNodes.GetEnumerator();
+                while (suites.MoveNext())
                 {
-                    var scriptNode2 = n2.Current.Nodes.GetEnumerator();
+                    var suiteScripts = suites.Current.Nodes.GetEnumerator();
 
-                    while (scriptNode2.MoveNext())
+                    while (suiteScripts.MoveNext())
                     {
-                        var node = (IScriptNode)scriptNode2.Current;
+                        var node = suiteScripts.Current;
 
                         if (execSelected && node.isActive == false)
                             continue;
@@ -352,11 +352,11 @@ namespace PelraFen.BusinessTestCaseLibrary
 
                 if (Functions.Functions != null)
                 {
-                    var func = Functions.Functions.GetEnumerator();
+                    var functions = Functions.Functions.GetEnumerator();
 
-                    while (func.MoveNext())
+                    while (functions.MoveNext())
                     {
-                        var node = func.Current;
+                        var node = functions.Current;
 
                         if (node.hasFile() && node.isLoaded)
                         {
@@ -376,19 +376,19 @@ namespace PelraFen.BusinessTestCaseLibrary
                 // whose Functions is null is skipped.
                 if (Functions.Groupes != null)
                 {
-                    var g = Functions.Groupes.GetEnumerator();
+                    var groups = Functions.Groupes.GetEnumerator();
 
 
-                    while (g.MoveNext())
+                    while (groups.MoveNext())
                     {
-                        var ga = g.Current;
+                        var group = groups.Current;
 
-                        if (ga.Functions != null)
+                        if (group.Functions != null)
                         {
-                        var f = ga.Functions.GetEnumerator();
-                            while (f.MoveNext())
+                        var groupFunctions = group.Functions.GetEnumerator();
+                            while (groupFunctions.MoveNext())
                             {
-                                var node = f.Current;
+                                var node = groupFunctions.Current;
 
                                 if (node.hasFile() && node.isLoaded)
                                 {

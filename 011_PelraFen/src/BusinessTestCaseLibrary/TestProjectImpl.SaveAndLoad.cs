@@ -37,8 +37,8 @@ namespace PelraFen.BusinessTestCaseLibrary
 			if (IsSaving())
 				return;
 
-			if (exs != null)
-				exs(this, EventArgs.Empty);
+			if (savingHandler != null)
+				savingHandler(this, EventArgs.Empty);
 
 			save_all = saveAll;
 			// A fresh token source is made for every save and registered with the script session
@@ -60,8 +60,8 @@ namespace PelraFen.BusinessTestCaseLibrary
 
 			_isModified = false;
 
-			if (exu != null)
-				exu(this, EventArgs.Empty);
+			if (savedHandler != null)
+				savedHandler(this, EventArgs.Empty);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -146,9 +146,9 @@ namespace PelraFen.BusinessTestCaseLibrary
 				PelraFen.Utils.Tools.SerializeAdaptersToXML(this, FileName);
 				// The CSV copy goes next to the adapter file, with ".CSV" appended to its full
 				// name.
-				string srf = string.Empty;
-				srf = getAdapterFile() + ".CSV";
-				PelraFen.Utils.Tools.SerializeAdaptersToCSV(this, srf);
+				string csvFile = string.Empty;
+				csvFile = getAdapterFile() + ".CSV";
+				PelraFen.Utils.Tools.SerializeAdaptersToCSV(this, csvFile);
 			}
 			catch (Exception ex)
 			{
@@ -296,7 +296,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 			{
 				if (fileName != null && !fileName.Equals(string.Empty))
 				{
-					var FileInformaion = new FileInfo(fileName);
+					var fileInformation = new FileInfo(fileName);
 					// Without override_name the path is only checked for being non-empty. The file
 					// name, project name and folders stay unchanged.
 					if (!override_name)
@@ -310,14 +310,14 @@ namespace PelraFen.BusinessTestCaseLibrary
 						name = Path.GetFileNameWithoutExtension(fileName);
 						_DirectoryFileName = name;
 					}
-					_DirectoryName = FileInformaion.DirectoryName;
+					_DirectoryName = fileInformation.DirectoryName;
 					DirectoryInfo directory=null;
 
 					if (string.IsNullOrEmpty(_DirectoryFileName))
 					{
 						// The last four characters are dropped from the file name, assuming a
 						// three-letter extension with its dot, so "Demo.xml" gives "Demo".
-						_DirectoryFileName = FileInformaion.Name.Substring(0,FileInformaion.Name.Length-4);
+						_DirectoryFileName = fileInformation.Name.Substring(0,fileInformation.Name.Length-4);
 						directory = new DirectoryInfo(Path.Combine(DirectoryName, _DirectoryFileName));
 					}
 					else if (Path.IsPathRooted(_DirectoryFileName))
@@ -365,29 +365,29 @@ namespace PelraFen.BusinessTestCaseLibrary
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add
 			{
-				EventHandler m_value2;
-				EventHandler _exq = exq;
+				EventHandler previous;
+				EventHandler current = sequenceExecutedHandler;
 				// This is a lock-free add: the combined delegate is published only if the field
 				// still holds the value it was built from, and otherwise the loop retries with the
 				// current value.
 				do
 				{
-					m_value2 = _exq;
-					var value2 = (EventHandler)System.Delegate.Combine(m_value2, value);
-					_exq = System.Threading.Interlocked.CompareExchange<EventHandler>(ref exq, value2, m_value2);
-				} while (m_value2 != _exq);
+					previous = current;
+					var updated = (EventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<EventHandler>(ref sequenceExecutedHandler, updated, previous);
+				} while (previous != current);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
-				EventHandler m_value2;
-				EventHandler _exq = exq;
+				EventHandler previous;
+				EventHandler current = sequenceExecutedHandler;
 				do
 				{
-					m_value2 = _exq;
-					var value2 = (EventHandler)System.Delegate.Remove(m_value2, value);
-					_exq = System.Threading.Interlocked.CompareExchange<EventHandler>(ref exq, value2, m_value2);
-				} while (m_value2 != _exq);
+					previous = current;
+					var updated = (EventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<EventHandler>(ref sequenceExecutedHandler, updated, previous);
+				} while (previous != current);
 			}
 		}
 
@@ -396,26 +396,26 @@ namespace PelraFen.BusinessTestCaseLibrary
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add
 			{
-				EventHandler m_value2;
-				EventHandler _exr = exr;
+				EventHandler previous;
+				EventHandler current = beginExecuteSequenceHandler;
 				do
 				{
-					m_value2 = _exr;
-					var value2 = (EventHandler)System.Delegate.Combine(m_value2, value);
-					_exr = System.Threading.Interlocked.CompareExchange<EventHandler>(ref exr, value2, m_value2);
-				} while (m_value2 != _exr);
+					previous = current;
+					var updated = (EventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<EventHandler>(ref beginExecuteSequenceHandler, updated, previous);
+				} while (previous != current);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
-				EventHandler m_value2;
-				EventHandler _exr = exr;
+				EventHandler previous;
+				EventHandler current = beginExecuteSequenceHandler;
 				do
 				{
-					m_value2 = _exr;
-					var value2 = (EventHandler)System.Delegate.Remove(m_value2, value);
-					_exr = System.Threading.Interlocked.CompareExchange<EventHandler>(ref exr, value2, m_value2);
-				} while (m_value2 != _exr);
+					previous = current;
+					var updated = (EventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<EventHandler>(ref beginExecuteSequenceHandler, updated, previous);
+				} while (previous != current);
 			}
 		}
 

@@ -358,9 +358,9 @@ public partial class TestProjectImpl : PrimaXmlSerializer, TestProject
                 if (item is ITestSuitesNodes && ((ITestSuitesNodes)item).Nodes.Count > 0)
                 {
                     writer.WriteStartElement(((NamedElement)(ITestSuitesNodes)item).name);
-                    foreach (var ite in ((ITestSuitesNodes)item).Nodes.FindAll(node => node.isActive == true))
+                    foreach (var member in ((ITestSuitesNodes)item).Nodes.FindAll(node => node.isActive == true))
                     {
-                        this.createScriptNode(((NamedElement)ite).name, ((Node)ite).FileUrl);
+                        this.createScriptNode(((NamedElement)member).name, ((Node)member).FileUrl);
                     }
 
                     writer.WriteEndElement();
@@ -492,15 +492,15 @@ public partial class TestProjectImpl : PrimaXmlSerializer, TestProject
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void ApplyConfigTests(string Path)
     {
-        var xele = default(XElement);
+        var root = default(XElement);
         // Nothing is read or changed unless this check passes.
         if (HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Q14oLDLvD(2492))
         {
             // XDocument.Load throws when the file is missing or not well formed, before any test
-            // state is changed. A missing root element gives a null xele and a
+            // state is changed. A missing root element gives a null root and a
             // NullReferenceException at the first lookup below.
             this.xmlDocument = XDocument.Load(Path);
-            xele = xmlDocument.Element(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(62182));
+            root = xmlDocument.Element(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(62182));
 
             if (this._ls_namedScripts != null)
             {
@@ -520,7 +520,7 @@ public partial class TestProjectImpl : PrimaXmlSerializer, TestProject
                     // A top level script is active exactly when an entry under the root has a name
                     // child equal to the script name; every other script is deactivated. An entry
                     // without that child throws at .Value.
-                    if (xele.Elements(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(7802)).Where(n => n.Element(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(62244)).Value == item.name).Count() > 0)
+                    if (root.Elements(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(7802)).Where(n => n.Element(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(62244)).Value == item.name).Count() > 0)
                     {
                         ((IScriptNode)item as IScriptNode).isActive = true;
                     }
@@ -535,11 +535,11 @@ public partial class TestProjectImpl : PrimaXmlSerializer, TestProject
                     // Suites are matched by an element named after the suite, so a suite name that
                     // is not a valid XML name makes this lookup throw. A suite absent from the
                     // file has all its members deactivated, and an empty suite is left unchanged.
-                    if (xele.Element(((NamedElement)(ITestSuitesNodes)item).name) != null)
+                    if (root.Element(((NamedElement)(ITestSuitesNodes)item).name) != null)
                     {
                         foreach (var node in ((ITestSuitesNodes)item).Nodes)
                         {
-                            if (xele.Element(((NamedElement)(ITestSuitesNodes)item).name).Elements(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(7802)).Where(n => n.Element(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(62244)).Value == ((NamedElement)node).name).Count() > 0)
+                            if (root.Element(((NamedElement)(ITestSuitesNodes)item).name).Elements(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(7802)).Where(n => n.Element(HjvBLbZ6V31OWBWLuH.juaom1NLwFfscHjYZI.Bb4G4RbaT(62244)).Value == ((NamedElement)node).name).Count() > 0)
                             {
                                 node.isActive = true;
                             }
@@ -551,9 +551,9 @@ public partial class TestProjectImpl : PrimaXmlSerializer, TestProject
                     }
                     else
                     {
-                        foreach (var itex in ((ITestSuitesNodes)item).Nodes)
+                        foreach (var member in ((ITestSuitesNodes)item).Nodes)
                         {
-                            itex.isActive = false;
+                            member.isActive = false;
                         }
                     }
                 }
@@ -601,7 +601,7 @@ public partial class TestProjectImpl : PrimaXmlSerializer, TestProject
                 this._started = true;
                 this._stopped = false;
 
-                this.exr?.Invoke(this, EventArgs.Empty);
+                this.beginExecuteSequenceHandler?.Invoke(this, EventArgs.Empty);
 
                 var ls_List_of_scripts_to_be_executed = new List<IScriptNode>();
                 var ls_List_of_scripts = this.ScriptNodes.AllNodes;
@@ -769,7 +769,7 @@ public partial class TestProjectImpl : PrimaXmlSerializer, TestProject
                 this.currentExecutionReport?.Dispose();
                 this.currentExecutionReport = null;
                 this._started = false;
-                this.exq?.Invoke(this, EventArgs.Empty);
+                this.sequenceExecutedHandler?.Invoke(this, EventArgs.Empty);
             }
         }
     }

@@ -193,7 +193,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             {
                 _started = false;
                 _stopped = true;
-                exq?.Invoke(this, EventArgs.Empty);
+                sequenceExecutedHandler?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -207,16 +207,16 @@ namespace PelraFen.BusinessTestCaseLibrary
             if (fileName == null)
                 return;
             if (fileName.Equals(string.Empty)) { return; }
-            exs?.Invoke(this, EventArgs.Empty);
+            savingHandler?.Invoke(this, EventArgs.Empty);
             string oldDirectoryCopyFrom = "";
             // The old location is captured before _FileName changes, because DirectoryName and
             // DirectoryFileName may be derived from it.
             oldDirectoryCopyFrom = Path.Combine(DirectoryName, DirectoryFileName);
             _FileName = fileName;
-            FileInfo fileI = new FileInfo(fileName);
+            FileInfo fileInfo = new FileInfo(fileName);
             // The new project folder is named after the file without its extension, placed beside
             // the file. For example, "C:\p\demo.xml" gives "C:\p\demo".
-            string directoryName = Path.Combine(fileI.Directory.FullName, Path.GetFileNameWithoutExtension(fileName));
+            string directoryName = Path.Combine(fileInfo.Directory.FullName, Path.GetFileNameWithoutExtension(fileName));
             cancellationTokenSource = new CancellationTokenSource();
             threadSave = new System.Threading.Thread(saveAsDirectory);
             threadSave.Name = "saveAsDirectory";
@@ -230,10 +230,10 @@ namespace PelraFen.BusinessTestCaseLibrary
 
             }
 
-            EventHandler fin = exu;
-            if (fin != null)
+            EventHandler handler = savedHandler;
+            if (handler != null)
             {
-                fin(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
             if (oldDirectoryCopyFrom == "")
                 return;
