@@ -164,8 +164,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 					}
 				}
 			}
-			Dictionary<string, IAttribute> d = this.dict;
-			return d;
+			return this.dict;
 		}
 
 		/// <summary>
@@ -175,8 +174,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		public IMessageBuilder getMessageBuilder()
 		{
 			// A new builder is created on every call, unlike the Excel creator, which is cached.
-			IMessageBuilder messageBuilder = new MessageBuilderImpl(this);
-			return messageBuilder;
+			return new MessageBuilderImpl(this);
 		}
 
 		/// <summary>
@@ -186,8 +184,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		public IPrinotor getPrinotorTool()
 		{
 			// A new instance is created on every call.
-			IPrinotor d = new Prinotor(this);
-			return d;
+			return new Prinotor(this);
 		}
 
 		/// <summary>
@@ -200,8 +197,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 			{
 				this._excelFileCreator = new ExcelFilesCreatorImpl(this);
 			}
-			IExcelFilesCreator d = this._excelFileCreator;
-			return d;
+			return this._excelFileCreator;
 		}
 
         /// <summary>
@@ -289,8 +285,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		{
 			get
 			{
-				string iD = this._ID;
-				return iD;
+				return this._ID;
 			}
 			set
 			{
@@ -313,8 +308,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		{
 			get
 			{
-				string name = this._Name;
-				return name;
+				return this._Name;
 			}
 			set
 			{
@@ -375,8 +369,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		{
 			get
 			{
-				INodes ex = this._ScriptNodes;
-				return ex;
+				return this._ScriptNodes;
 			}
 			set
 			{
@@ -392,8 +385,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		{
 			get
 			{
-				IDataBases dataBases = this._DataBases;
-				return dataBases;
+				return this._DataBases;
 			}
 			set
 			{
@@ -410,8 +402,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		{
 			get
 			{
-				IScriptSession scriptSession = this._ScriptSession;
-				return scriptSession;
+				return this._ScriptSession;
 			}
 			private set
 			{
@@ -428,8 +419,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		{
 			get
 			{
-				AggregateOutputViewer ioutputView = this._IOutputView;
-				return ioutputView;
+				return this._IOutputView;
 			}
 		}
 
@@ -451,8 +441,7 @@ namespace PelraFen.BusinessTestCaseLibrary
 		/// <returns></returns>
 		public override string ToString()
 		{
-			string name = this.name;
-			return name;
+			return this.name;
 		}
 
 		/// <summary>

@@ -69,8 +69,7 @@ namespace PelraFen.DataBases
                 if (!ecu.get_ips().Contains(ip))
                     continue;
 
-                var services = ecu.consumed_services.Where(x => x.ip == ip).ToArray();
-                return services;
+                return ecu.consumed_services.Where(x => x.ip == ip).ToArray();
             }
 
             // Thrown both when no unit has the name and when none of the named units carries the
@@ -110,8 +109,7 @@ namespace PelraFen.DataBases
                 if (ecu.ecu_name != ecu_name)
                     continue;
 
-                var services = ecu.provided_services.Where(x => x.ip == ip).ToArray();
-                return services;
+                return ecu.provided_services.Where(x => x.ip == ip).ToArray();
             }
 
             throw new ElementDoesNotExist("IP not found in Fibex DB!", ip);

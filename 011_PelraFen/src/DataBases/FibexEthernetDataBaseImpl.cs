@@ -119,8 +119,7 @@ namespace PelraFen.DataBases
             // Returns null when the parser offers no signal catalog; only the first signal with a
             // matching short name is returned.
             if (!(parser is ISignalCatalog catalog)) return null;
-            var rep = catalog.signals?.FirstOrDefault(sig => sig.name == name);
-            return rep;
+            return catalog.signals?.FirstOrDefault(sig => sig.name == name);
         }
 
         /// <inheritdoc />
