@@ -130,36 +130,36 @@ public partial class FibexEthernetDataBaseImpl : DataBaseImpl, IFibexEthernet
             List<IConsumedService> consumed_services = get_consumed_services(ecu_name, service_id);
             if (consumed_services != null && consumed_services.Count > 0)
             {
-                foreach (IConsumedService item2 in consumed_services)
+                foreach (IConsumedService consumedService in consumed_services)
                 {
                     // Consumed services produce FIND_SERVICE entries, but their address options
                     // follow the same rules as the offers above.
-                    IEntry entry2 = new EntryImpl(item2.service.service_id, item2.instance_id, EntryType.FIND_SERVICE, item2.ttl, item2.service.minor_version, item2.service.major_version);
-                    if (item2.protocol.Contains("UDP"))
+                    IEntry findEntry = new EntryImpl(consumedService.service.service_id, consumedService.instance_id, EntryType.FIND_SERVICE, consumedService.ttl, consumedService.service.minor_version, consumedService.service.major_version);
+                    if (consumedService.protocol.Contains("UDP"))
                     {
-                        if (!item2.ip.Equals("0.0.0.0"))
+                        if (!consumedService.ip.Equals("0.0.0.0"))
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, true);
+                            findEntry.add_ipv4_option((ushort)consumedService.port, consumedService.ip, true, true);
                         }
                         else
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, false);
+                            findEntry.add_ipv4_option((ushort)consumedService.port, consumedService.ip, true, false);
                         }
                     }
 
-                    if (item2.protocol.Contains("TCP"))
+                    if (consumedService.protocol.Contains("TCP"))
                     {
-                        if (!item2.ip.Equals("0.0.0.0"))
+                        if (!consumedService.ip.Equals("0.0.0.0"))
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, true);
+                            findEntry.add_ipv4_option((ushort)consumedService.port, consumedService.ip, false, true);
                         }
                         else
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, false);
+                            findEntry.add_ipv4_option((ushort)consumedService.port, consumedService.ip, false, false);
                         }
                     }
 
-                    list.Add(entry2);
+                    list.Add(findEntry);
                 }
             }
         }
@@ -212,34 +212,34 @@ public partial class FibexEthernetDataBaseImpl : DataBaseImpl, IFibexEthernet
             List<IConsumedService> consumed_services_by_ip = get_consumed_services_by_ip(ecu_name, ip, service_id);
             if (consumed_services_by_ip != null && consumed_services_by_ip.Count > 0)
             {
-                foreach (IConsumedService item2 in consumed_services_by_ip)
+                foreach (IConsumedService consumedService in consumed_services_by_ip)
                 {
-                    IEntry entry2 = new EntryImpl(item2.service.service_id, item2.instance_id, EntryType.FIND_SERVICE, item2.ttl, item2.service.minor_version, item2.service.major_version);
-                    if (item2.protocol.Contains("UDP"))
+                    IEntry findEntry = new EntryImpl(consumedService.service.service_id, consumedService.instance_id, EntryType.FIND_SERVICE, consumedService.ttl, consumedService.service.minor_version, consumedService.service.major_version);
+                    if (consumedService.protocol.Contains("UDP"))
                     {
-                        if (!item2.ip.Equals("0.0.0.0"))
+                        if (!consumedService.ip.Equals("0.0.0.0"))
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, true);
+                            findEntry.add_ipv4_option((ushort)consumedService.port, consumedService.ip, true, true);
                         }
                         else
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, false);
+                            findEntry.add_ipv4_option((ushort)consumedService.port, consumedService.ip, true, false);
                         }
                     }
 
-                    if (item2.protocol.Contains("TCP"))
+                    if (consumedService.protocol.Contains("TCP"))
                     {
-                        if (!item2.ip.Equals("0.0.0.0"))
+                        if (!consumedService.ip.Equals("0.0.0.0"))
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, true);
+                            findEntry.add_ipv4_option((ushort)consumedService.port, consumedService.ip, false, true);
                         }
                         else
                         {
-                            entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, false);
+                            findEntry.add_ipv4_option((ushort)consumedService.port, consumedService.ip, false, false);
                         }
                     }
 
-                    list.Add(entry2);
+                    list.Add(findEntry);
                 }
             }
         }

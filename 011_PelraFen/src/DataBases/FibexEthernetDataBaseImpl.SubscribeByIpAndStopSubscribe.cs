@@ -23,14 +23,14 @@ namespace PelraFen.DataBases
 		public IEntry[] get_subscribe_event_group_entries_by_ip(string ecu_name, string ip, ushort service_id, bool including_all_services)
 		{
 			List<IEntry> list = new List<IEntry>();
-			List<IConsumedEventGroup> list2 = get_consumed_event_groups_by_ip(service_id, ecu_name, ip);
+			List<IConsumedEventGroup> consumedEventGroups = get_consumed_event_groups_by_ip(service_id, ecu_name, ip);
 			// A null or empty lookup result adds nothing; the method still goes on to provided
 			// services.
-			if (list2 != null)
+			if (consumedEventGroups != null)
 			{
-				if (list2.Count > 0)
+				if (consumedEventGroups.Count > 0)
 				{
-					foreach (IConsumedEventGroup item in list2)
+					foreach (IConsumedEventGroup item in consumedEventGroups)
 					{
 						// The consumed event group's identifier is used as the instance id, and
 						// its TTL is carried over unchanged.
@@ -76,37 +76,37 @@ namespace PelraFen.DataBases
 			{
 				// Provided services are added under the same service and IP filter, using
 				// instance_id and the service's own TTL.
-				List<IProvidedService> list3 = get_provided_services_by_ip(ecu_name, ip, service_id);
-				if (list3 != null && list3.Count > 0)
+				List<IProvidedService> providedServices = get_provided_services_by_ip(ecu_name, ip, service_id);
+				if (providedServices != null && providedServices.Count > 0)
 				{
-					foreach (IProvidedService item2 in list3)
+					foreach (IProvidedService providedService in providedServices)
 					{
 						// Also built as eSubscribeEventGroup, even though the source is a provided
 						// service.
-						IEntry entry2 = new EntryImpl(item2.service.service_id, item2.instance_id, EntryType.eSubscribeEventGroup, item2.ttl, item2.service.minor_version, item2.service.major_version);
-						if (item2.protocol.Contains("UDP"))
+						IEntry providedEntry = new EntryImpl(providedService.service.service_id, providedService.instance_id, EntryType.eSubscribeEventGroup, providedService.ttl, providedService.service.minor_version, providedService.service.major_version);
+						if (providedService.protocol.Contains("UDP"))
 						{
-							if (item2.ip.Equals("0.0.0.0"))
+							if (providedService.ip.Equals("0.0.0.0"))
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, true);
+								providedEntry.add_ipv4_option((ushort)providedService.port, providedService.ip, true, true);
 							}
 							else
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, false);
+								providedEntry.add_ipv4_option((ushort)providedService.port, providedService.ip, true, false);
 							}
 						}
-						if (item2.protocol.Contains("TCP"))
+						if (providedService.protocol.Contains("TCP"))
 						{
-							if (item2.ip.Equals("0.0.0.0"))
+							if (providedService.ip.Equals("0.0.0.0"))
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, true);
+								providedEntry.add_ipv4_option((ushort)providedService.port, providedService.ip, false, true);
 							}
 							else
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, false);
+								providedEntry.add_ipv4_option((ushort)providedService.port, providedService.ip, false, false);
 							}
 						}
-						list.Add(entry2);
+						list.Add(providedEntry);
 					}
 				}
 			}
@@ -122,12 +122,12 @@ namespace PelraFen.DataBases
 		{
 			List<IEntry> list = new List<IEntry>();
 			// Unlike the _by_ip variants, this lookup is not narrowed to an address.
-			List<IConsumedEventGroup> list3 = get_consumed_event_groups(service_id, ecu_name);
-			if (list3 != null)
+			List<IConsumedEventGroup> consumedEventGroups = get_consumed_event_groups(service_id, ecu_name);
+			if (consumedEventGroups != null)
 			{
-				if (list3.Count > 0)
+				if (consumedEventGroups.Count > 0)
 				{
-					foreach (IConsumedEventGroup item in list3)
+					foreach (IConsumedEventGroup item in consumedEventGroups)
 					{
 						// TTL is passed as 0 rather than item.ttl; a subscribe entry with TTL 0 is
 						// what turns this into a stop-subscribe, so the entry type stays
@@ -162,36 +162,36 @@ namespace PelraFen.DataBases
 			}
 			if (including_all_services)
 			{
-				List<IProvidedService> list2 = get_provided_services(ecu_name, service_id);
-				if (list2 != null && list2.Count > 0)
+				List<IProvidedService> providedServices = get_provided_services(ecu_name, service_id);
+				if (providedServices != null && providedServices.Count > 0)
 				{
-					foreach (IProvidedService item2 in list2)
+					foreach (IProvidedService providedService in providedServices)
 					{
 						// TTL 0 here as well, so provided service entries are stop-subscribes too.
-						IEntry entry2 = new EntryImpl(item2.service.service_id, item2.instance_id, EntryType.eSubscribeEventGroup, 0, item2.service.minor_version, item2.service.major_version);
-						if (item2.protocol.Contains("UDP"))
+						IEntry providedEntry = new EntryImpl(providedService.service.service_id, providedService.instance_id, EntryType.eSubscribeEventGroup, 0, providedService.service.minor_version, providedService.service.major_version);
+						if (providedService.protocol.Contains("UDP"))
 						{
-							if (item2.ip.Equals("0.0.0.0"))
+							if (providedService.ip.Equals("0.0.0.0"))
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, true);
+								providedEntry.add_ipv4_option((ushort)providedService.port, providedService.ip, true, true);
 							}
 							else
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, false);
+								providedEntry.add_ipv4_option((ushort)providedService.port, providedService.ip, true, false);
 							}
 						}
-						if (item2.protocol.Contains("TCP"))
+						if (providedService.protocol.Contains("TCP"))
 						{
-							if (item2.ip.Equals("0.0.0.0"))
+							if (providedService.ip.Equals("0.0.0.0"))
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, true);
+								providedEntry.add_ipv4_option((ushort)providedService.port, providedService.ip, false, true);
 							}
 							else
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, false);
+								providedEntry.add_ipv4_option((ushort)providedService.port, providedService.ip, false, false);
 							}
 						}
-						list.Add(entry2);
+						list.Add(providedEntry);
 					}
 				}
 			}
@@ -206,12 +206,12 @@ namespace PelraFen.DataBases
 		public IEntry[] get_stop_subscribe_event_group_entries_by_ip(string ecu_name, string ip, ushort service_id, bool including_all_services)
 		{
 			List<IEntry> list = new List<IEntry>();
-			List<IConsumedEventGroup> list2 = get_consumed_event_groups_by_ip(service_id, ecu_name, ip);
-			if (list2 != null)
+			List<IConsumedEventGroup> consumedEventGroups = get_consumed_event_groups_by_ip(service_id, ecu_name, ip);
+			if (consumedEventGroups != null)
 			{
-				if (list2.Count > 0)
+				if (consumedEventGroups.Count > 0)
 				{
-					foreach (IConsumedEventGroup item in list2)
+					foreach (IConsumedEventGroup item in consumedEventGroups)
 					{
 						// TTL 0 marks this as a stop-subscribe.
 						IEntry entry = new EntryImpl(item.service.service_id, item.identifier, EntryType.eSubscribeEventGroup, 0, item.service.minor_version, item.service.major_version);
@@ -244,36 +244,36 @@ namespace PelraFen.DataBases
 			}
 			if (including_all_services)
 			{
-				List<IProvidedService> list3 = get_provided_services_by_ip(ecu_name, ip, service_id);
-				if (list3 != null && list3.Count > 0)
+				List<IProvidedService> providedServices = get_provided_services_by_ip(ecu_name, ip, service_id);
+				if (providedServices != null && providedServices.Count > 0)
 				{
-					foreach (IProvidedService item2 in list3)
+					foreach (IProvidedService providedService in providedServices)
 					{
 						// TTL 0 marks this as a stop-subscribe.
-						IEntry entry2 = new EntryImpl(item2.service.service_id, item2.instance_id, EntryType.eSubscribeEventGroup, 0, item2.service.minor_version, item2.service.major_version);
-						if (item2.protocol.Contains("UDP"))
+						IEntry providedEntry = new EntryImpl(providedService.service.service_id, providedService.instance_id, EntryType.eSubscribeEventGroup, 0, providedService.service.minor_version, providedService.service.major_version);
+						if (providedService.protocol.Contains("UDP"))
 						{
-							if (item2.ip.Equals("0.0.0.0"))
+							if (providedService.ip.Equals("0.0.0.0"))
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, true);
+								providedEntry.add_ipv4_option((ushort)providedService.port, providedService.ip, true, true);
 							}
 							else
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, true, false);
+								providedEntry.add_ipv4_option((ushort)providedService.port, providedService.ip, true, false);
 							}
 						}
-						if (item2.protocol.Contains("TCP"))
+						if (providedService.protocol.Contains("TCP"))
 						{
-							if (item2.ip.Equals("0.0.0.0"))
+							if (providedService.ip.Equals("0.0.0.0"))
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, true);
+								providedEntry.add_ipv4_option((ushort)providedService.port, providedService.ip, false, true);
 							}
 							else
 							{
-								entry2.add_ipv4_option((ushort)item2.port, item2.ip, false, false);
+								providedEntry.add_ipv4_option((ushort)providedService.port, providedService.ip, false, false);
 							}
 						}
-						list.Add(entry2);
+						list.Add(providedEntry);
 					}
 				}
 			}
