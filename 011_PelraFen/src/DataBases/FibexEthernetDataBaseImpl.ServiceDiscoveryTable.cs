@@ -101,9 +101,9 @@ namespace PelraFen.DataBases
 
             // Indexes events by service id directly, so an absent service id follows the indexer's
             // behaviour rather than returning null.
-            return events[service_id].ApplyFilter(lambda1).FirstOrDefault();
+            return events[service_id].ApplyFilter(hasMethodId).FirstOrDefault();
 
-            bool lambda1(Event x)
+            bool hasMethodId(Event x)
             {
                 // Each candidate test is traced through @return, which passes the bool on
                 // unchanged.
@@ -117,9 +117,9 @@ namespace PelraFen.DataBases
 
             @return("type (2)  Method");
 
-            return methods[service_id].ApplyFilter(lambda1).FirstOrDefault();
+            return methods[service_id].ApplyFilter(hasMethodId).FirstOrDefault();
 
-            bool lambda1(Method x)
+            bool hasMethodId(Method x)
             {
                 return @return(x.identifier_integer == method_id);
             }
@@ -144,9 +144,9 @@ namespace PelraFen.DataBases
             // The upper 16 bits are used as the event id; for 0x12340005 that is 0x1234.
             var event_id = (ushort)(property_id >> 16);
 
-            return @return(events[event_id].ApplyFilter(lambda1).FirstOrNull().Value(x => x as Event));
+            return @return(events[event_id].ApplyFilter(isOfServiceInterface).FirstOrNull().Value(x => x as Event));
 
-            bool lambda1(Event x)
+            bool isOfServiceInterface(Event x)
             {
                 // Matches on the owning service interface identifier, not on the event's own
                 // identifier.
@@ -176,9 +176,9 @@ namespace PelraFen.DataBases
             var service_id = (ushort)method_id;
             var format_method_id = (ushort)(method_id >> 16);
 
-            return @return(methods[service_id].ApplyFilter(lambda1).FirstOrNull().Value(x => x as Method));
+            return @return(methods[service_id].ApplyFilter(hasMethodId).FirstOrNull().Value(x => x as Method));
 
-            bool lambda1(Method x)
+            bool hasMethodId(Method x)
             {
                 return @return(x.identifier_integer == format_method_id);
             }

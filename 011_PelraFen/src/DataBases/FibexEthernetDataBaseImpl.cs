@@ -212,9 +212,9 @@ namespace PelraFen.DataBases
 
             if (parameter.is_complex)
             {
-                foreach (Parameter parameter1 in parameter.members)
+                foreach (Parameter member in parameter.members)
                 {
-                    list.AddRange(get_signals(parameter1));
+                    list.AddRange(get_signals(member));
                 }
             }
 

@@ -238,19 +238,19 @@ namespace PelraFen.FibexModelImpl
                                     }
 
                                 }
-                                foreach (var item2 in item?.service?.event_groups)
+                                foreach (var eventGroup in item?.service?.event_groups)
                                 {
                                     try
                                     {
                                         // Event groups use the same node type, EventGroupNodeImpl,
                                         // on both the consumed and provided side.
-                                        IProcessNode egNode = new EventGroupNodeImpl(item2);
+                                        IProcessNode egNode = new EventGroupNodeImpl(eventGroup);
                                         serviceNode.addChild(egNode);
                                     }
                                     catch (Exception e)
                                     {
-                                        Trace.TraceError($"an Error occured while loading the field {name}::{item.service.name}::{item2.name} :{{0}}", e);
-                                        IOutputViewer?.log($"an Error occured while loading the field {name}::{item.service.name}::{item2.name} :{e}", VelbeVik.OutputView.OutputStringType.Error);
+                                        Trace.TraceError($"an Error occured while loading the field {name}::{item.service.name}::{eventGroup.name} :{{0}}", e);
+                                        IOutputViewer?.log($"an Error occured while loading the field {name}::{item.service.name}::{eventGroup.name} :{e}", VelbeVik.OutputView.OutputStringType.Error);
                                     }
 
                                 }
