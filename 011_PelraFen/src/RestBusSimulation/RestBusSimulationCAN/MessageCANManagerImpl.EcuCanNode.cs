@@ -78,21 +78,21 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
             {
                 if (m is IMessageCAN)
                 {
-                    IMessageCAN tmpcan;
-                    tmpcan = (m as IMessageCAN);
-                    uint? frameid;
-                    frameid = (tmpcan.can_header as ICANLINHeader)?.message_id;
-                    IReceivedFrameNode frmnode;
+                    IMessageCAN canMessage;
+                    canMessage = (m as IMessageCAN);
+                    uint? frameId;
+                    frameId = (canMessage.can_header as ICANLINHeader)?.message_id;
+                    IReceivedFrameNode frameNode;
                     // Frames without an id are ignored.
-                    if (frameid != null)
-                        frmnode = GetReceivedFrame((uint)frameid);
+                    if (frameId != null)
+                        frameNode = GetReceivedFrame((uint)frameId);
                     else
-                        frmnode = null;
-                    if (frmnode != null)
+                        frameNode = null;
+                    if (frameNode != null)
                     {
-                        if (!frmnode.enable)
+                        if (!frameNode.enable)
                             return;
-                        frmnode.ReceiveFrame(tmpcan);
+                        frameNode.ReceiveFrame(canMessage);
                     }
                 }
             }
@@ -108,25 +108,25 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationCAN
         /// <returns>Received frame</returns>
         private IReceivedFrameNode GetReceivedFrame(uint id)
         {
-            IReceivedFrameNode _nodeMessage=null;
+            IReceivedFrameNode matchingFrame=null;
             // The first enabled node with a matching id wins. Disabled nodes sharing that id are
             // passed over. Returns null when none matches.
-            foreach (IReceivedFrameNode frm in this.ecu_node.receivedFrames.receivedframes)
+            foreach (IReceivedFrameNode frame in this.ecu_node.receivedFrames.receivedframes)
             {
-                if (frm.message_id != id)
+                if (frame.message_id != id)
                 {
                     continue;
                 }
                 
-                if (!frm.enable)
+                if (!frame.enable)
                 {
                     continue;
                 }
 
-                _nodeMessage = frm;
+                matchingFrame = frame;
                 break;
             }
-            return _nodeMessage;
+            return matchingFrame;
         }
 
         /// <summary>
