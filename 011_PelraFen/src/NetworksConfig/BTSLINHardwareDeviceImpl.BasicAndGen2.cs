@@ -33,10 +33,10 @@ namespace PelraFen.NetworksConfig
       {
          get
          {
-            string testString = (ParentDevice as global::VelbeVik.NetWorksConfig.IBTSHardwareDevice)?.Bts_mac.ToString().Split(':')[5];
+            string macLastOctet = (ParentDevice as global::VelbeVik.NetWorksConfig.IBTSHardwareDevice)?.Bts_mac.ToString().Split(':')[5];
             // Same MAC-group naming as the I/O channels, with a LIN suffix built from the
             // converted channel index.
-            return "BTS_" + testString + "_LIN" + ConvertChannelIndex();
+            return "BTS_" + macLastOctet + "_LIN" + ConvertChannelIndex();
          }
       }
       #endregion
@@ -58,8 +58,8 @@ namespace PelraFen.NetworksConfig
          {
             // Each variant uses its own filter value; the basic one matches the value written into
             // the frame header below.
-            case "BASIC": return GetBasicFilter(6532);
-            case "GEN2": return GetEvoFilter(48);
+            case HWVariants.BTSHWVariant: return GetBasicFilter(6532);
+            case HWVariants.BTSEvoHWVariant: return GetEvoFilter(48);
             default: throw new NotSupportedException();
          }
       }
@@ -68,8 +68,8 @@ namespace PelraFen.NetworksConfig
       {
          switch (Bts.Variant)
          {
-            case "BASIC": return EncodeBasic(message);
-            case "GEN2": return EncodeEvo(message, requestCounter);
+            case HWVariants.BTSHWVariant: return EncodeBasic(message);
+            case HWVariants.BTSEvoHWVariant: return EncodeEvo(message, requestCounter);
             default: throw new NotSupportedException();
          }
       }
@@ -91,7 +91,7 @@ namespace PelraFen.NetworksConfig
          arr[16] = (byte)status;
          arr[17] = 0;
          arr[18] = (byte)message.lin_header.message_id;
-         arr[19] = (byte)size;
+         arr[19] = size;
          message.payload.CopyTo(arr, 20);
          return arr;
       }
