@@ -232,15 +232,15 @@ namespace PelraFen.Utils
                                 // property name, so renaming the property does not change the XML.
                                 // Changing the wrapper name, however, does change the file layout.
                                 writer.WriteStartElement(StringProtection.Decrypt(8760));
-                                foreach (IChannelAdapter ia in val)
+                                foreach (IChannelAdapter adapter in val)
                                 {
-                                    String typeName = ia.GetType().FullName;
+                                    String typeName = adapter.GetType().FullName;
                                     writer.WriteStartElement(StringProtection.Decrypt(7700));
                                     writer.WriteAttributeString(StringProtection.Decrypt(3688), typeName);
                                     // Each item is serialized by its own runtime type name. Every
                                     // concrete type stored in a list therefore needs a serializer
                                     // registered under its short name.
-                                    ScriptSessionImpl.getInstance().getSerializerByName(ia.GetType().Name).Serialize(writer, ia, ns);
+                                    ScriptSessionImpl.getInstance().getSerializerByName(adapter.GetType().Name).Serialize(writer, adapter, ns);
 
                                     writer.WriteEndElement();
                                 }
@@ -334,10 +334,10 @@ namespace PelraFen.Utils
                                     // The existence check uses inherit true, but this lookup uses
                                     // inherit false. An attribute declared only on a base property
                                     // passes the check, yet index 0 of the empty result throws.
-                                    var o = prop.GetCustomAttributes(typeof(System.Xml.Serialization.XmlArrayAttribute), false)[0];
-                                    if (o != null && o is System.Xml.Serialization.XmlArrayAttribute)
+                                    var arrayAttribute = prop.GetCustomAttributes(typeof(System.Xml.Serialization.XmlArrayAttribute), false)[0];
+                                    if (arrayAttribute != null && arrayAttribute is System.Xml.Serialization.XmlArrayAttribute)
                                     {
-                                        xmlArrayAttributeName = (o as System.Xml.Serialization.XmlArrayAttribute).ElementName;
+                                        xmlArrayAttributeName = (arrayAttribute as System.Xml.Serialization.XmlArrayAttribute).ElementName;
                                     }
                                 }
                                 
@@ -364,10 +364,10 @@ namespace PelraFen.Utils
                                 String xmlArrayAttributeName = "Processes";
                                 if (prop.IsDefined(typeof(System.Xml.Serialization.XmlArrayAttribute), true))
                                 {
-                                    var o = prop.GetCustomAttributes(typeof(System.Xml.Serialization.XmlArrayAttribute), false)[0];
-                                    if (o != null && o is System.Xml.Serialization.XmlArrayAttribute)
+                                    var arrayAttribute = prop.GetCustomAttributes(typeof(System.Xml.Serialization.XmlArrayAttribute), false)[0];
+                                    if (arrayAttribute != null && arrayAttribute is System.Xml.Serialization.XmlArrayAttribute)
                                     {
-                                        xmlArrayAttributeName = (o as System.Xml.Serialization.XmlArrayAttribute).ElementName;
+                                        xmlArrayAttributeName = (arrayAttribute as System.Xml.Serialization.XmlArrayAttribute).ElementName;
                                     }
                                 }
 
@@ -521,13 +521,13 @@ namespace PelraFen.Utils
                             if (val != null && val.Count > 0)
                             {
                                 writer.WriteStartElement(StringProtection.Decrypt(7472));
-                                foreach (IFunction fkt in val)
+                                foreach (IFunction function in val)
                                 {
                                     writer.WriteStartElement(StringProtection.Decrypt(7832));
-                                    String typeName = fkt.GetType().FullName;
+                                    String typeName = function.GetType().FullName;
                                     writer.WriteAttributeString(StringProtection.Decrypt(3688), typeName);
-                                    ScriptSessionImpl.getInstance().getSerializerByName(fkt.GetType().Name)
-                                        .Serialize(writer, fkt, ns);
+                                    ScriptSessionImpl.getInstance().getSerializerByName(function.GetType().Name)
+                                        .Serialize(writer, function, ns);
                                     writer.WriteEndElement();
                                 }
                                 writer.WriteEndElement();
