@@ -35,8 +35,7 @@ namespace PelraFen.FibexModelImpl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void raise_value_changed(IValueProcessNode node, object old_value, object new_value)
 		{
-			// OFR 
-			// Z01-T04.8-S01 Subscribe to an event value changed 
+			// Subscribe to an event value changed
 			var service_id = node.ConsumedServiceNode.service_id;
 			var service_name = node.ConsumedServiceNode.service_name;
 			var value_name = node.name;
@@ -58,7 +57,7 @@ namespace PelraFen.FibexModelImpl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public IDictionary raise_method_called(IMethodNode node, IDictionary request)
 		{
-			// OFR: Z01-T04.8-S02 Receive a method call and send response for this method call
+			// Receive a method call and send response for this method call
 			var service_id = node.ProvidedServiceNode?.service_id ?? 0;
 			var service_name = node.ProvidedServiceNode?.service_name;
 			var value_name = node.name;
@@ -93,7 +92,7 @@ namespace PelraFen.FibexModelImpl
 				// starts with only the return-parameter layout.
 				setPayloadTreeParamters(payload_tree, node, args.response);
 
-				// OFR : Z01-T04.8-S03 Convert the response dictionary into a payload
+				// Convert the response dictionary into a payload
 				payload_tree.Encode(DefaultPayloadEncoder.Create(true), msg);
 
 				return args.response;
@@ -146,7 +145,7 @@ namespace PelraFen.FibexModelImpl
 
 			if (field_node != null)
 			{
-				// Z01-T04.8-S04 Get and set properties
+				// Get and set properties
 				if (field_node.Field.getter_id > 0 && input_parameters == null)
 				{
 					return this.send_someip_msg(field_node, field_node.Field.getter_id, input_parameters, timeout);
@@ -311,7 +310,6 @@ namespace PelraFen.FibexModelImpl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void set_value(string selector, object value)
 		{
-			// OFR: Z01-T04 RestBus Testing Toolkit
 			foreach (var node in this.GetValueProcessNodes(selector))
 			{
 				// The new value is merged into the node's current values with an empty path before
