@@ -31,17 +31,17 @@ namespace PelraFen.FibexModelImpl
         {
             get
             {
-                if (_request_service is null)
+                if (_request_message is null)
                 {
                     // Created on first read, so a completed get never returns null.
-                    _request_service = new MessageSomeIPImpl();
-                    (_request_service as IProjectObject).is_project_object = true;
+                    _request_message = new MessageSomeIPImpl();
+                    (_request_message as IProjectObject).is_project_object = true;
                 }
 
-                return _request_service;
+                return _request_message;
             }
             // Assigning null makes the next get build a fresh message.
-            set { _request_service = value; }
+            set { _request_message = value; }
         }
 
         /// <inheritdoc/>

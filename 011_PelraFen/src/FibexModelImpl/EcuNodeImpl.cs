@@ -126,7 +126,7 @@ namespace PelraFen.FibexModelImpl
             isUpdated = true;
         }
 
-        private IMessageSomeIP _request_service;
+        private IMessageSomeIP _request_message;
         private IMessageSomeIP _response_message;
         private ushort indexsessionID;
         private int _auto_fire_delay = 0;
