@@ -18,7 +18,7 @@ namespace PelraFen.DataBases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VelbeVik.IEntry[] get_stop_offer_entries(string ecu_name, ushort service_id, bool including_all_services)
         {
-            List<VelbeVik.IEntry> tmp = new List<VelbeVik.IEntry>();
+            List<VelbeVik.IEntry> entries = new List<VelbeVik.IEntry>();
             // A null or empty lookup result is treated as "nothing to add". The method then
             // returns an empty array, never null.
             List<Dordalix.Databases.Ethernet.IProvidedService> provided_services = get_provided_services(ecu_name, service_id);
@@ -32,7 +32,7 @@ namespace PelraFen.DataBases
                     {
                         // TTL 0 is what makes this entry a stop-offer rather than an offer, so
                         // keep it 0 here even though the source record may carry a TTL.
-                        VelbeVik.IEntry tmp_entry = new PelraFen.SDLibraryImpl.EntryImpl(service.service.service_id, service.instance_id, VelbeVik.EntryType.STOP_OFFER_SERVICE, 0, service.service.minor_version, service.service.major_version);
+                        VelbeVik.IEntry entry = new PelraFen.SDLibraryImpl.EntryImpl(service.service.service_id, service.instance_id, VelbeVik.EntryType.STOP_OFFER_SERVICE, 0, service.service.minor_version, service.service.major_version);
                         // The two protocol checks are independent. A protocol string that contains
                         // both markers gives two options: first the one with third argument true,
                         // then the one with false. A protocol string containing neither gives an
@@ -48,25 +48,25 @@ namespace PelraFen.DataBases
                                 // The cast to ushort keeps only the low 16 bits in the default
                                 // unchecked context. For example, a port of 70000 becomes 70000 -
                                 // 65536 = 4464 instead of failing.
-                                tmp_entry.add_ipv4_option((ushort)service.port, service.ip, true, true);
+                                entry.add_ipv4_option((ushort)service.port, service.ip, true, true);
                             }
                             else
                             {
-                                tmp_entry.add_ipv4_option((ushort)service.port, service.ip, true, false);
+                                entry.add_ipv4_option((ushort)service.port, service.ip, true, false);
                             }
                         }
                         if (service.protocol.Contains(ToTranslate.Translate_server_1))
                         {
                             if (service.ip.Equals("192.168.11.1"))
                             {
-                                tmp_entry.add_ipv4_option((ushort)service.port, service.ip, false, true);
+                                entry.add_ipv4_option((ushort)service.port, service.ip, false, true);
                             }
                             else
                             {
-                                tmp_entry.add_ipv4_option((ushort)service.port, service.ip, false, false);
+                                entry.add_ipv4_option((ushort)service.port, service.ip, false, false);
                             }
                         }
-                        tmp.Add(tmp_entry);
+                        entries.Add(entry);
                     }
                 }
             }
@@ -83,37 +83,37 @@ namespace PelraFen.DataBases
                         {
                             // A null protocol or ip on any record throws NullReferenceException
                             // below, and the entries built so far are lost.
-                            VelbeVik.IEntry tmp_entry = new PelraFen.SDLibraryImpl.EntryImpl(service.service.service_id, service.instance_id, VelbeVik.EntryType.STOP_OFFER_SERVICE, 0, service.service.minor_version, service.service.major_version);
+                            VelbeVik.IEntry entry = new PelraFen.SDLibraryImpl.EntryImpl(service.service.service_id, service.instance_id, VelbeVik.EntryType.STOP_OFFER_SERVICE, 0, service.service.minor_version, service.service.major_version);
                             if (service.protocol.Contains(ToTranslate.Translate_server))
                             {
                                 if (service.ip.Equals("192.168.11.1"))
                                 {
-                                    tmp_entry.add_ipv4_option((ushort)service.port, service.ip, true, true);
+                                    entry.add_ipv4_option((ushort)service.port, service.ip, true, true);
                                 }
                                 else
                                 {
-                                    tmp_entry.add_ipv4_option((ushort)service.port, service.ip, true, false);
+                                    entry.add_ipv4_option((ushort)service.port, service.ip, true, false);
                                 }
                             }
                             if (service.protocol.Contains(ToTranslate.Translate_server_1))
                             {
                                 if (service.ip.Equals("192.168.11.1"))
                                 {
-                                    tmp_entry.add_ipv4_option((ushort)service.port, service.ip, false, true);
+                                    entry.add_ipv4_option((ushort)service.port, service.ip, false, true);
                                 }
                                 else
                                 {
-                                    tmp_entry.add_ipv4_option((ushort)service.port, service.ip, false, false);
+                                    entry.add_ipv4_option((ushort)service.port, service.ip, false, false);
                                 }
                             }
-                            tmp.Add(tmp_entry);
+                            entries.Add(entry);
                         }
                     }
                 }
             }
-            // ToArray copies the list, so later changes to tmp could not affect the returned
+            // ToArray copies the list, so later changes to entries could not affect the returned
             // array. Order is provided entries, then consumed entries, each in lookup order.
-            return tmp.ToArray();
+            return entries.ToArray();
         }
         /// <summary>
         /// Same construction as get_stop_offer_entries, but both lookups are also filtered by ip.
@@ -122,7 +122,7 @@ namespace PelraFen.DataBases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VelbeVik.IEntry[] get_stop_offer_entries_by_ip(string ecu_name, string ip, ushort service_id, bool including_all_services)
         {
-            List<VelbeVik.IEntry> tmp = new List<VelbeVik.IEntry>();
+            List<VelbeVik.IEntry> entries = new List<VelbeVik.IEntry>();
             List<Dordalix.Databases.Ethernet.IProvidedService> provided_services = get_provided_services_by_ip(ecu_name,  ip, service_id);
             if (provided_services != null)
             {
@@ -130,30 +130,30 @@ namespace PelraFen.DataBases
                 {
                     foreach (Dordalix.Databases.Ethernet.IProvidedService service in provided_services)
                     {
-                        VelbeVik.IEntry tmp_entry = new PelraFen.SDLibraryImpl.EntryImpl(service.service.service_id, service.instance_id, VelbeVik.EntryType.STOP_OFFER_SERVICE, 0, service.service.minor_version, service.service.major_version);
+                        VelbeVik.IEntry entry = new PelraFen.SDLibraryImpl.EntryImpl(service.service.service_id, service.instance_id, VelbeVik.EntryType.STOP_OFFER_SERVICE, 0, service.service.minor_version, service.service.major_version);
                         if (service.protocol.Contains(ToTranslate.Translate_server))
                         {
                             if (service.ip.Equals("192.168.11.1"))
                             {
-                                tmp_entry.add_ipv4_option((ushort)service.port, service.ip, true, true);
+                                entry.add_ipv4_option((ushort)service.port, service.ip, true, true);
                             }
                             else
                             {
-                                tmp_entry.add_ipv4_option((ushort)service.port, service.ip, true, false);
+                                entry.add_ipv4_option((ushort)service.port, service.ip, true, false);
                             }
                         }
                         if (service.protocol.Contains(ToTranslate.Translate_server_1))
                         {
                             if (service.ip.Equals("192.168.11.1"))
                             {
-                                tmp_entry.add_ipv4_option((ushort)service.port, service.ip, false, true);
+                                entry.add_ipv4_option((ushort)service.port, service.ip, false, true);
                             }
                             else
                             {
-                                tmp_entry.add_ipv4_option((ushort)service.port, service.ip, false, false);
+                                entry.add_ipv4_option((ushort)service.port, service.ip, false, false);
                             }
                         }
-                        tmp.Add(tmp_entry);
+                        entries.Add(entry);
                     }
                 }
             }
@@ -168,40 +168,40 @@ namespace PelraFen.DataBases
                     {
                         foreach (Dordalix.Databases.Ethernet.IConsumedService service in consumed_services)
                         {
-                            VelbeVik.IEntry tmp_entry = new PelraFen.SDLibraryImpl.EntryImpl(service.service.service_id, service.instance_id, VelbeVik.EntryType.STOP_OFFER_SERVICE, 0, service.service.minor_version, service.service.major_version);
+                            VelbeVik.IEntry entry = new PelraFen.SDLibraryImpl.EntryImpl(service.service.service_id, service.instance_id, VelbeVik.EntryType.STOP_OFFER_SERVICE, 0, service.service.minor_version, service.service.major_version);
                             if (service.protocol.Contains(ToTranslate.Translate_server))
                             {
                                 if (service.ip.Equals("192.168.11.1"))
                                 {
-                                    tmp_entry.add_ipv4_option((ushort)service.port, service.ip, true, true);
+                                    entry.add_ipv4_option((ushort)service.port, service.ip, true, true);
                                 }
                                 else
                                 {
-                                    tmp_entry.add_ipv4_option((ushort)service.port, service.ip, true, false);
+                                    entry.add_ipv4_option((ushort)service.port, service.ip, true, false);
                                 }
                             }
                             if (service.protocol.Contains(ToTranslate.Translate_server_1))
                             {
                                 if (service.ip.Equals("192.168.11.1"))
                                 {
-                                    tmp_entry.add_ipv4_option((ushort)service.port, service.ip, false, true);
+                                    entry.add_ipv4_option((ushort)service.port, service.ip, false, true);
                                 }
                                 else
                                 {
-                                    tmp_entry.add_ipv4_option((ushort)service.port, service.ip, false, false);
+                                    entry.add_ipv4_option((ushort)service.port, service.ip, false, false);
                                 }
                             }
-                            tmp.Add(tmp_entry);
+                            entries.Add(entry);
                         }
                     }
                 }
             }
-            return tmp.ToArray();
+            return entries.ToArray();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VelbeVik.IEntry[] get_subscribe_event_group_entries(string ecu_name, ushort service_id, bool including_all_services)
         {
-            List<VelbeVik.IEntry> tmp = new List<VelbeVik.IEntry>();
+            List<VelbeVik.IEntry> entries = new List<VelbeVik.IEntry>();
             // The argument order here is service_id, then ecu_name, which is the reverse of the
             // service lookups. Swapping them still compiles only if the parameter types allow it,
             // so check the order when editing.
@@ -215,11 +215,11 @@ namespace PelraFen.DataBases
                         // Unlike the stop-offer entries, this entry carries the record's own ttl.
                         // The second constructor argument is the event group's identifier, where
                         // the service entries use instance_id.
-                        VelbeVik.IEntry tmp_entry = new PelraFen.SDLibraryImpl.EntryImpl(event_group.service.service_id, event_group.identifier, VelbeVik.EntryType.SUBSCRIBE_EVENT_GROUP, event_group.ttl, event_group.service.minor_version, event_group.service.major_version);
+                        VelbeVik.IEntry entry = new PelraFen.SDLibraryImpl.EntryImpl(event_group.service.service_id, event_group.identifier, VelbeVik.EntryType.SUBSCRIBE_EVENT_GROUP, event_group.ttl, event_group.service.minor_version, event_group.service.major_version);
                         // event_group_id is set after construction because the constructor has no
                         // parameter for it. The provided-service entries further down never set
                         // it.
-                        tmp_entry.event_group_id = event_group.eventgroup.identifier_integer;
+                        entry.event_group_id = event_group.eventgroup.identifier_integer;
                         // The option rules match the stop-offer methods: each matching marker adds
                         // one option, both markers add two, and the fourth argument is true only
                         // for the exact address string.
@@ -227,25 +227,25 @@ namespace PelraFen.DataBases
                         {
                             if (event_group.ip.Equals("192.168.11.1"))
                             {
-                                tmp_entry.add_ipv4_option((ushort)event_group.port, event_group.ip, true, true);
+                                entry.add_ipv4_option((ushort)event_group.port, event_group.ip, true, true);
                             }
                             else
                             {
-                                tmp_entry.add_ipv4_option((ushort)event_group.port, event_group.ip, true, false);
+                                entry.add_ipv4_option((ushort)event_group.port, event_group.ip, true, false);
                             }
                         }
                         if (event_group.protocol.Contains(ToTranslate.Translate_server_1))
                         {
                             if (event_group.ip.Equals("192.168.11.1"))
                             {
-                                tmp_entry.add_ipv4_option((ushort)event_group.port, event_group.ip, false, true);
+                                entry.add_ipv4_option((ushort)event_group.port, event_group.ip, false, true);
                             }
                             else
                             {
-                                tmp_entry.add_ipv4_option((ushort)event_group.port, event_group.ip, false, false);
+                                entry.add_ipv4_option((ushort)event_group.port, event_group.ip, false, false);
                             }
                         }
-                        tmp.Add(tmp_entry);
+                        entries.Add(entry);
                     }
                 }
             }
@@ -262,37 +262,37 @@ namespace PelraFen.DataBases
                         {
                             // No event_group_id is assigned on this path, so these entries keep
                             // whatever default EntryImpl gives.
-                            VelbeVik.IEntry tmp_entry = new PelraFen.SDLibraryImpl.EntryImpl(service.service.service_id, service.instance_id, VelbeVik.EntryType.SUBSCRIBE_EVENT_GROUP, service.ttl, service.service.minor_version, service.service.major_version);
+                            VelbeVik.IEntry entry = new PelraFen.SDLibraryImpl.EntryImpl(service.service.service_id, service.instance_id, VelbeVik.EntryType.SUBSCRIBE_EVENT_GROUP, service.ttl, service.service.minor_version, service.service.major_version);
                             if (service.protocol.Contains(ToTranslate.Translate_server))
                             {
                                 if (service.ip.Equals("192.168.11.1"))
                                 {
-                                    tmp_entry.add_ipv4_option((ushort)service.port, service.ip, true, true);
+                                    entry.add_ipv4_option((ushort)service.port, service.ip, true, true);
                                 }
                                 else
                                 {
-                                    tmp_entry.add_ipv4_option((ushort)service.port, service.ip, true, false);
+                                    entry.add_ipv4_option((ushort)service.port, service.ip, true, false);
                                 }
                             }
                             if (service.protocol.Contains(ToTranslate.Translate_server_1))
                             {
                                 if (service.ip.Equals("192.168.11.1"))
                                 {
-                                    tmp_entry.add_ipv4_option((ushort)service.port, service.ip, false, true);
+                                    entry.add_ipv4_option((ushort)service.port, service.ip, false, true);
                                 }
                                 else
                                 {
-                                    tmp_entry.add_ipv4_option((ushort)service.port, service.ip, false, false);
+                                    entry.add_ipv4_option((ushort)service.port, service.ip, false, false);
                                 }
                             }
-                            tmp.Add(tmp_entry);
+                            entries.Add(entry);
                         }
                     }
                 }
             }
             // Result order is consumed event groups first, then provided services. Empty lookups
             // contribute nothing, and the result is never null.
-            return tmp.ToArray();
+            return entries.ToArray();
         }
     }
 }
