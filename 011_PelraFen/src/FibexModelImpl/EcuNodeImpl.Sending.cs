@@ -164,14 +164,14 @@ namespace PelraFen.FibexModelImpl
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private ushort calculateSessionID(ushort p, IMessageEthernet m)
+        private ushort calculateSessionID(ushort sessionId, IMessageEthernet m)
         {
-            // The counter wraps from 65535 back to 1, never to 0. For example, p = 65535 returns 1
-            // and p = 41 returns 42. On wrap, a service-discovery message also has its reboot flag
+            // The counter wraps from 65535 back to 1, never to 0. For example, sessionId = 65535 returns 1
+            // and sessionId = 41 returns 42. On wrap, a service-discovery message also has its reboot flag
             // cleared.
-            if (p >= 65535)
+            if (sessionId >= 65535)
             {
-                p = 1;
+                sessionId = 1;
 
                 if (m is IMessageSomeIPSD)
                 {
@@ -179,9 +179,9 @@ namespace PelraFen.FibexModelImpl
                 }
             }
             else
-                p++;
+                sessionId++;
 
-            return p;
+            return sessionId;
         }
 
         public event EventHandler<SendingSomeIPEventArgs> on_sending_someip;
