@@ -27,9 +27,9 @@ namespace ParSir
                 return true;
             }
 
-            // The expected value still advances after a mismatch, so a single jump gives failures
-            // until the trace lines up again.
-            _tecmpCounter++;
+            // A mismatch fails this packet and takes its counter as the new baseline, so a single
+            // jump gives one failure.
+            _tecmpCounter = packet.Ether.Tecmp.Counter;
             return false;
         }
     }

@@ -79,6 +79,16 @@ namespace ParSir.Tests
         }
 
         [Fact]
+        public void TecmpCounterExpectation_AfterACounterJump_FailsOnlyTheJumpingPacket()
+        {
+            var source = Utilities.parseData(Traces.Write(".pcap", Traces.Pcap, Traces.TecmpCan(1, 0x123), Traces.TecmpCan(3, 0x123),
+                Traces.TecmpCan(4, 0x123), Traces.TecmpCan(5, 0x123)));
+            var check = new TecmpCounterExpectation(new Filter(p => ((IPcapPacket)p).Ether.Tecmp));
+
+            Assert.Equal(new[] { true, false, true, true }, Enumerable.Range(0, 4).Select(_ => check.Run(source.Next())).ToArray());
+        }
+
+        [Fact]
         public void Session_FilteredByDisplayString_ShowsSomeIpFramesOnly()
         {
             var path = Traces.Write(".pcapng", Traces.Pcapng, Traces.SomeIpUdp(30490, 0xFFFF, Traces.SdOffer(0x1234)),
