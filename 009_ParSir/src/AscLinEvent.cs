@@ -90,7 +90,7 @@ namespace ParSir
                 // Tokens is indexed directly here and in the other Is* properties, so a line with
                 // fewer tokens than the highest index used throws ArgumentOutOfRangeException on
                 // first access.
-                _isShortOrLowResponse = (bool)(Tokens[4].Tok == "ShortOrSlowResponse");
+                _isShortOrLowResponse = (bool)(Tokens[4].Tok == "ShortOrSlowResponse:");
                 f_isShortOrLowResponse = true;
                 return _isShortOrLowResponse;
             }
@@ -165,8 +165,8 @@ namespace ParSir
         /// This can be the case where the message is only partially received due to noise, or dependeding on implementation that the node does not recognise the signal sent.
         /// Filtering for this event might not capture all events of this type, because the token index is different for different implementations.
         /// Filtering based on token index is therefore done with respect to both of the following for a ReceiveErrorEvent
-        /// Tokens[2] == "RcvError"
-        /// Tokens[4] == "RcvError"
+        /// Tokens[2] == "RcvError:"
+        /// Tokens[4] == "RcvError:"
         /// </summary>
         public bool IsReceiveError
         {
@@ -176,7 +176,7 @@ namespace ParSir
                     return _isReceiveError;
                 // A receive error is matched at either position, because its keyword can appear at
                 // token 2 or at token 4 depending on how the line is laid out.
-                _isReceiveError = (bool)((Tokens[2].Tok == "RcvError") || (Tokens[4].Tok == "RcvError"));
+                _isReceiveError = (bool)((Tokens[2].Tok == "RcvError:") || (Tokens[4].Tok == "RcvError:"));
                 f_isReceiveError = true;
                 return _isReceiveError;
             }
@@ -612,7 +612,7 @@ namespace ParSir
                 // For receive errors, only the form with the keyword at token 4 has an id. The
                 // form with the keyword at token 2 is excluded, because that position is where
                 // IdStr reads the id.
-                _hasId = (bool)((((((((((IsMessageEvent || IsTransmissionError) || IsChecksumError) || IsDlcInfo) || IsChecksumInfo) || IsEventTriggeredFrameInfo) || IsShortOrLowResponse)) || ((IsReceiveError && Tokens[4].Tok == "RcvError")))));
+                _hasId = (bool)((((((((((IsMessageEvent || IsTransmissionError) || IsChecksumError) || IsDlcInfo) || IsChecksumInfo) || IsEventTriggeredFrameInfo) || IsShortOrLowResponse)) || ((IsReceiveError && Tokens[4].Tok == "RcvError:")))));
                 f_hasId = true;
                 return _hasId;
             }

@@ -139,6 +139,19 @@ namespace ParSir.Tests
         }
 
         [Fact]
+        public void Asc_LinReceiveErrorAndShortOrSlowResponse_AreNotReadAsMessages()
+        {
+            var source = CliBuilder.FileTypeSwitchByExtension(Traces.Asc(
+                "0.554673 Li 33 8 RcvError: timeout while waiting for checksum field StateReason = 0c ShortError = 0 DlcTimeout = 0 HasDatabytes = 1 05 00 00 00 00 ff ff ff SOF = 0.546052",
+                "1.298765 Li 1 8 ShortOrSlowResponse: NumRespBytes = 9 11 12 13 14 15 16 17 18 99 SlowResponse = 1"));
+
+            Assert.Equal("ERROR EVENT", ((AscEvent)source.Next()).Lin.EventType);
+            var response = ((AscEvent)source.Next()).Lin;
+            Assert.Equal("INFO EVENT", response.EventType);
+            Assert.Equal(new byte[] { 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17, 0x18 }, response.Payload);
+        }
+
+        [Fact]
         public void CliBuilder_BindsBothTracesToTheStaticMethod()
         {
             var command = new Command("compare").CreateParent<CliTarget>(nameof(CliTarget.Run));
