@@ -129,8 +129,9 @@ namespace ParSir
                     return _payloadIndex;
                 // The order of the checks sets the precedence. A message event takes index 5 even
                 // if another test would also match, then a checksum error takes 6, a short or slow
-                // response takes 8, and anything else falls back to 1.
-                _payloadIndex = (sbyte)((IsMessageEvent) ? (5) : ((IsChecksumError) ? (6) : ((IsShortOrLowResponse) ? (8) : (1))));
+                // response takes 8, a receive error the token after "HasDatabytes = 1" (its free-text
+                // description has no fixed length), and anything else falls back to 1.
+                _payloadIndex = (sbyte)((IsMessageEvent) ? (5) : ((IsChecksumError) ? (6) : ((IsShortOrLowResponse) ? (8) : ((IsReceiveError) ? (Tokens.FindIndex(t => t.Tok == "HasDatabytes") + 3) : (1)))));
                 f_payloadIndex = true;
                 return _payloadIndex;
             }

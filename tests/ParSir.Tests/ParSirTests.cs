@@ -152,6 +152,15 @@ namespace ParSir.Tests
         }
 
         [Fact]
+        public void Asc_LinReceiveError_PayloadIsItsDataBytes()
+        {
+            var source = CliBuilder.FileTypeSwitchByExtension(Traces.Asc(
+                "0.554673 Li 33 8 RcvError: timeout while waiting for checksum field StateReason = 0c ShortError = 0 DlcTimeout = 0 HasDatabytes = 1 05 00 00 00 00 ff ff ff SOF = 0.546052"));
+
+            Assert.Equal(new byte[] { 0x05, 0, 0, 0, 0, 0xFF, 0xFF, 0xFF }, ((AscEvent)source.Next()).Lin.Payload);
+        }
+
+        [Fact]
         public void CliBuilder_BindsBothTracesToTheStaticMethod()
         {
             var command = new Command("compare").CreateParent<CliTarget>(nameof(CliTarget.Run));
