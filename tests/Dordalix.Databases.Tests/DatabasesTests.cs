@@ -81,6 +81,21 @@ namespace Dordalix.Databases.Tests
             Assert.Equal(text, signal.raw_to_interpretation(raw));
         }
 
+        [Theory]
+        [InlineData(5ul, "Low<BR>High")]
+        [InlineData(9ul, "Error")]
+        public void BitfieldTableJoinsMaskedTextsAndKeepsRangeText(ulong raw, string text)
+        {
+            var table = new CompuMethodSimple(COMPU_METHOD_CATEGORY.BITFIELD_TEXTTABLE, null, new List<ICompuScale>
+            {
+                new CompuScaleSimple(1, 1, VALIDITY.VALID, "Low", null, null, "0001"),
+                new CompuScaleSimple(4, 4, VALIDITY.VALID, "High", null, null, "0100"),
+                new CompuScaleSimple(9, 9, VALIDITY.VALID, "Error", null, null)
+            }, null, null, null);
+            var signal = new PduSignal { bit_length = 4, compu_methods = new List<ICompuMethod> { table } };
+            Assert.Equal(text, signal.raw_to_interpretation(raw));
+        }
+
         [Fact]
         public void ParameterDefaultsFollowKind()
         {

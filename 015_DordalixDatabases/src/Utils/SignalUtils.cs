@@ -308,9 +308,9 @@ namespace Dordalix.Databases.Utils
                 // With no matching entry the decimal raw value is shown.
                 return iValue.ToString();
             }
-            else
+            else if (retValue.EndsWith("<BR>"))
             {
-                retValue = retValue.Remove(retValue.Length - 2);
+                retValue = retValue.Remove(retValue.Length - 4);
             }
             return retValue;
         }
