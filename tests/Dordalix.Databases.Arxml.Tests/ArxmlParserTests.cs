@@ -139,6 +139,25 @@ namespace Dordalix.Databases.Arxml.Tests
         }
 
         [Fact]
+        public void CanFrameTriggeringReadsItsAbsolutelyScheduledCycle()
+        {
+            var package = CanPackage();
+            var cycle = new FLEXRAYABSOLUTELYSCHEDULEDTIMING.COMMUNICATIONCYCLELocalType
+            {
+                CYCLEREPETITION = new CYCLEREPETITION { BASECYCLE = Text<INTEGER>("2"), CYCLEREPETITION1 = Text<CYCLEREPETITIONTYPE>("CYCLE-REPETITION-4") },
+            };
+            var timings = new CANFRAMETRIGGERING.ABSOLUTELYSCHEDULEDTIMINGSLocalType();
+            timings.FLEXRAYABSOLUTELYSCHEDULEDTIMING = new[] { new FLEXRAYABSOLUTELYSCHEDULEDTIMING { COMMUNICATIONCYCLE = cycle } };
+            package.ELEMENTS.CANCLUSTER[0].CANCLUSTERVARIANTS.CANCLUSTERCONDITIONAL[0].PHYSICALCHANNELS.CANPHYSICALCHANNEL[0]
+                .FRAMETRIGGERINGS.CANFRAMETRIGGERING[0].ABSOLUTELYSCHEDULEDTIMINGS = timings;
+
+            var db = (ISignalCatalog)AUTOSARParser.ParseARXML(new[] { Save("can.arxml", package) }, DATABASE_TYPE.CAN);
+
+            var triggering = Assert.Single(db.frame_triggerings);
+            Assert.Equal(((byte?)2, (byte?)4), (triggering.base_cycle, triggering.cycle_repetition));
+        }
+
+        [Fact]
         public void EmptyFlexRayTpConfigsLoadWithoutConnections()
         {
             var package = CanPackage();

@@ -380,20 +380,33 @@ namespace autosar.org.schema.r4.Item0 {
         [System.ComponentModel.LicenseProviderAttribute(typeof(tormeVik11ODC9ip7NOh9O.uAgYfZbbEvnYKCtrgD))]
         public class ABSOLUTELYSCHEDULEDTIMINGSLocalType : Xml.Schema.Linq.XTypedElement, IScheduledtiming, Xml.Schema.Linq.IXMetaData {
 
-            private System.Collections.Generic.IList<FLEXRAYABSOLUTELYSCHEDULEDTIMING> FLEXRAYABSOLUTELYSCHEDULEDTIMINGField;
+            private Xml.Schema.Linq.XTypedList<FLEXRAYABSOLUTELYSCHEDULEDTIMING> FLEXRAYABSOLUTELYSCHEDULEDTIMINGField;
 
             /// <summary>
-            /// This list is held only in memory. Setting it does not add or remove child elements,
-            /// unlike the XTypedList-backed lists in the sibling classes. Its value starts as null.
+            /// This list is created on first read and bound to the FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING
+            /// children, so reading and changing it reads and changes the XML.
             /// </summary>
             public System.Collections.Generic.IList<FLEXRAYABSOLUTELYSCHEDULEDTIMING> FLEXRAYABSOLUTELYSCHEDULEDTIMING {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
+                    if ((FLEXRAYABSOLUTELYSCHEDULEDTIMINGField == null)) {
+                        FLEXRAYABSOLUTELYSCHEDULEDTIMINGField = new Xml.Schema.Linq.XTypedList<FLEXRAYABSOLUTELYSCHEDULEDTIMING>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING", "http://autosar.org/schema/r4.0"));
+                    }
                     return FLEXRAYABSOLUTELYSCHEDULEDTIMINGField;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    FLEXRAYABSOLUTELYSCHEDULEDTIMINGField = value;
+                    if ((value == null)) {
+                        FLEXRAYABSOLUTELYSCHEDULEDTIMINGField = null;
+                    }
+                    else {
+                        if ((FLEXRAYABSOLUTELYSCHEDULEDTIMINGField == null)) {
+                            FLEXRAYABSOLUTELYSCHEDULEDTIMINGField = Xml.Schema.Linq.XTypedList<FLEXRAYABSOLUTELYSCHEDULEDTIMING>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING", "http://autosar.org/schema/r4.0"));
+                        }
+                        else {
+                            Xml.Schema.Linq.XTypedServices.SetList(FLEXRAYABSOLUTELYSCHEDULEDTIMINGField, value);
+                        }
+                    }
                 }
             }
 
