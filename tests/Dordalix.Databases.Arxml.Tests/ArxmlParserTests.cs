@@ -332,5 +332,14 @@ namespace Dordalix.Databases.Arxml.Tests
             AUTOSARParser.ClearLinkers();
             Assert.NotSame(first, AUTOSARParser.GetLinkers(new[] { file }));
         }
+
+        [Fact]
+        public void SignalIPduGroupReadsItsNmPduReferences()
+        {
+            var group = (ISIGNALIPDUGROUP)System.Xml.Linq.XElement.Parse(
+                "<I-SIGNAL-I-PDU-GROUP xmlns='http://autosar.org/schema/r4.0'><NM-PDUS><NM-PDU-REF-CONDITIONAL/></NM-PDUS></I-SIGNAL-I-PDU-GROUP>");
+
+            Assert.Single(group.NMPDUS.NMPDUREFCONDITIONAL);
+        }
     }
 }

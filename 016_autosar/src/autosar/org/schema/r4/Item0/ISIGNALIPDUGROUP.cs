@@ -46,7 +46,7 @@ namespace autosar.org.schema.r4.Item0 {
                             new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get(@"COMMUNICATION-MODE", @"http://autosar.org/schema/r4.0")),
                             new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get(@"CONTAINED-I-SIGNAL-I-PDU-GROUP-REFS", @"http://autosar.org/schema/r4.0")),
                             new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get(@"I-SIGNAL-I-PDUS", @"http://autosar.org/schema/r4.0")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get(@"N-PDUS", @"http://autosar.org/schema/r4.0"))});
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get(@"NM-PDUS", @"http://autosar.org/schema/r4.0"))});
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -170,11 +170,11 @@ namespace autosar.org.schema.r4.Item0 {
         public ISIGNALIPDUGROUP.NMPDUSLocalType NMPDUS {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((ISIGNALIPDUGROUP.NMPDUSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get(@"N-PDUS", @"http://autosar.org/schema/r4.0"))));
+                return ((ISIGNALIPDUGROUP.NMPDUSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get(@"NM-PDUS", @"http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get(@"N-PDUS", @"http://autosar.org/schema/r4.0"), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get(@"NM-PDUS", @"http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -249,7 +249,7 @@ namespace autosar.org.schema.r4.Item0 {
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get(@"COMMUNICATION-MODE", @"http://autosar.org/schema/r4.0"), typeof(STRING));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get(@"CONTAINED-I-SIGNAL-I-PDU-GROUP-REFS", @"http://autosar.org/schema/r4.0"), typeof(ISIGNALIPDUGROUP.CONTAINEDISIGNALIPDUGROUPREFSLocalType));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get(@"I-SIGNAL-I-PDUS", @"http://autosar.org/schema/r4.0"), typeof(ISIGNALIPDUGROUP.ISIGNALIPDUSLocalType));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(@"N-PDUS", @"http://autosar.org/schema/r4.0"), typeof(ISIGNALIPDUGROUP.NMPDUSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get(@"NM-PDUS", @"http://autosar.org/schema/r4.0"), typeof(ISIGNALIPDUGROUP.NMPDUSLocalType));
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -615,10 +615,10 @@ namespace autosar.org.schema.r4.Item0 {
             public global::System.Collections.Generic.IList<NMPDUREFCONDITIONAL> NMPDUREFCONDITIONAL {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    // Lazily created wrapper over N-PDU-REF-CONDITIONAL children, never null on
+                    // Lazily created wrapper over NM-PDU-REF-CONDITIONAL children, never null on
                     // read.
                     if ((this.NMPDUREFCONDITIONALField == null)) {
-                        this.NMPDUREFCONDITIONALField = new global::Xml.Schema.Linq.XTypedList<NMPDUREFCONDITIONAL>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(@"N-PDU-REF-CONDITIONAL", @"http://autosar.org/schema/r4.0"));
+                        this.NMPDUREFCONDITIONALField = new global::Xml.Schema.Linq.XTypedList<NMPDUREFCONDITIONAL>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get(@"NM-PDU-REF-CONDITIONAL", @"http://autosar.org/schema/r4.0"));
                     }
                     return this.NMPDUREFCONDITIONALField;
                 }
@@ -631,7 +631,7 @@ namespace autosar.org.schema.r4.Item0 {
                     }
                     else {
                         if ((this.NMPDUREFCONDITIONALField == null)) {
-                            this.NMPDUREFCONDITIONALField = global::Xml.Schema.Linq.XTypedList<NMPDUREFCONDITIONAL>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(@"N-PDU-REF-CONDITIONAL", @"http://autosar.org/schema/r4.0"));
+                            this.NMPDUREFCONDITIONALField = global::Xml.Schema.Linq.XTypedList<NMPDUREFCONDITIONAL>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get(@"NM-PDU-REF-CONDITIONAL", @"http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList<NMPDUREFCONDITIONAL>(this.NMPDUREFCONDITIONALField, value);
@@ -652,7 +652,7 @@ namespace autosar.org.schema.r4.Item0 {
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get(@"N-PDUS", @"http://autosar.org/schema/r4.0");
+                    return global::System.Xml.Linq.XName.Get(@"NM-PDUS", @"http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -679,7 +679,7 @@ namespace autosar.org.schema.r4.Item0 {
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get(@"N-PDU-REF-CONDITIONAL", @"http://autosar.org/schema/r4.0"), typeof(NMPDUREFCONDITIONAL));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get(@"NM-PDU-REF-CONDITIONAL", @"http://autosar.org/schema/r4.0"), typeof(NMPDUREFCONDITIONAL));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
