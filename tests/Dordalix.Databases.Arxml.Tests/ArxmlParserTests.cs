@@ -341,5 +341,14 @@ namespace Dordalix.Databases.Arxml.Tests
 
             Assert.Single(group.NMPDUS.NMPDUREFCONDITIONAL);
         }
+
+        [Fact]
+        public void PackageElementsReadPduRouterIPduGroups()
+        {
+            var elements = (ARPACKAGE.ELEMENTSLocalType)System.Xml.Linq.XElement.Parse(
+                "<ELEMENTS xmlns='http://autosar.org/schema/r4.0'><PDUR-I-PDU-GROUP/></ELEMENTS>");
+
+            Assert.Single(elements.PDURIPDUGROUP);
+        }
     }
 }

@@ -164,7 +164,7 @@ namespace autosar.org.schema.r4.Item0
                 localElementDictionary.TryAdd(XName.Get(@"OS-TASK-PROXY", @"http://autosar.org/schema/r4.0"), typeof(OSTASKPROXY));
                 localElementDictionary.TryAdd(XName.Get(@"PARAMETER-INTERFACE", @"http://autosar.org/schema/r4.0"), typeof(PARAMETERINTERFACE));
                 localElementDictionary.TryAdd(XName.Get(@"PARAMETER-SW-COMPONENT-TYPE", @"http://autosar.org/schema/r4.0"), typeof(PARAMETERSWCOMPONENTTYPE));
-                localElementDictionary.TryAdd(XName.Get(@"PDU-RIPDU-GROUP", @"http://autosar.org/schema/r4.0"), typeof(PDURIPDUGROUP));
+                localElementDictionary.TryAdd(XName.Get(@"PDUR-I-PDU-GROUP", @"http://autosar.org/schema/r4.0"), typeof(PDURIPDUGROUP));
                 localElementDictionary.TryAdd(XName.Get(@"PHM-CONTRIBUTION-TO-MACHINE-MAPPING", @"http://autosar.org/schema/r4.0"), typeof(PHMCONTRIBUTIONTOMACHINEMAPPING));
                 localElementDictionary.TryAdd(XName.Get(@"PHM-HEALTH-CHANNEL-INTERFACE", @"http://autosar.org/schema/r4.0"), typeof(PHMHEALTHCHANNELINTERFACE));
                 localElementDictionary.TryAdd(XName.Get(@"PHM-HEALTH-CHANNEL-RECOVERY-NOTIFICATION-INTERFACE", @"http://autosar.org/schema/r4.0"), typeof(PHMHEALTHCHANNELRECOVERYNOTIFICATIONINTERFACE));

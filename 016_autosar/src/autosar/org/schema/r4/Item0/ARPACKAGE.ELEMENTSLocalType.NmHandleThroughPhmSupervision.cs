@@ -186,9 +186,9 @@ namespace autosar.org.schema.r4.Item0 {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     if ((this.PDURIPDUGROUPField == null)) {
-                        // Keyed to PDU-RIPDU-GROUP, kept verbatim as the element name in the
+                        // Keyed to PDUR-I-PDU-GROUP, kept verbatim as the element name in the
                         // schema namespace.
-                        this.PDURIPDUGROUPField = new XTypedList<PDURIPDUGROUP>(this, LinqToXsdTypeManager.Instance, XName.Get(@"PDU-RIPDU-GROUP", @"http://autosar.org/schema/r4.0"));
+                        this.PDURIPDUGROUPField = new XTypedList<PDURIPDUGROUP>(this, LinqToXsdTypeManager.Instance, XName.Get(@"PDUR-I-PDU-GROUP", @"http://autosar.org/schema/r4.0"));
                     }
                     return this.PDURIPDUGROUPField;
                 }
@@ -199,7 +199,7 @@ namespace autosar.org.schema.r4.Item0 {
                         return;
                     }
                     if ((this.PDURIPDUGROUPField == null)) {
-                        this.PDURIPDUGROUPField = XTypedList<PDURIPDUGROUP>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get(@"PDU-RIPDU-GROUP", @"http://autosar.org/schema/r4.0"));
+                        this.PDURIPDUGROUPField = XTypedList<PDURIPDUGROUP>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get(@"PDUR-I-PDU-GROUP", @"http://autosar.org/schema/r4.0"));
                         return;
                     }
                     XTypedServices.SetList(this.PDURIPDUGROUPField, value);
