@@ -350,5 +350,11 @@ namespace Dordalix.Databases.Arxml.Tests
 
             Assert.Single(elements.PDURIPDUGROUP);
         }
+
+        [Fact]
+        public void NewIdsmContextProviderInterfaceIsNamedAsInTheSchema()
+        {
+            Assert.Equal("IDSM-CONTEXT-PROVIDER-INTERFACE", new IDSMCONTEXTPROVIDERINTERFACE().Untyped.Name.LocalName);
+        }
     }
 }

@@ -179,7 +179,7 @@ namespace autosar.org.schema.r4.Item0 {
             get {
                 // This is the name written for a new instance of this type. It must match the
                 // schema element name exactly, including the hyphens that the class name drops.
-                return global::System.Xml.Linq.XName.Get("IDS-M-CONTEXT-PROVIDER-INTERFACE", "http://autosar.org/schema/r4.0");
+                return global::System.Xml.Linq.XName.Get("IDSM-CONTEXT-PROVIDER-INTERFACE", "http://autosar.org/schema/r4.0");
             }
         }
         
