@@ -352,6 +352,12 @@ namespace Dordalix.Databases.Arxml.Tests
         }
 
         [Fact]
+        public void NewEndToEndSignalPropsConditionalIsNamedAsInTheSchema()
+        {
+            Assert.Equal("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS-CONDITIONAL", new ENDTOENDTRANSFORMATIONISIGNALPROPSCONDITIONAL().Untyped.Name.LocalName);
+        }
+
+        [Fact]
         public void NewIdsmContextProviderInterfaceIsNamedAsInTheSchema()
         {
             Assert.Equal("IDSM-CONTEXT-PROVIDER-INTERFACE", new IDSMCONTEXTPROVIDERINTERFACE().Untyped.Name.LocalName);

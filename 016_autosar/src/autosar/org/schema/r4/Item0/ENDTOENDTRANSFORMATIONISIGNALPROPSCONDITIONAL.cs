@@ -67,7 +67,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // This is the qualified name in the autosar r4.0 namespace. It must match the
                 // element name used in the files, or typed conversion will not pick this class.
-                return XName.Get("ENDTOENDTRANSFORMATIONISIGNALPROPSCONDITIONAL", "http://autosar.org/schema/r4.0");
+                return XName.Get("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS-CONDITIONAL", "http://autosar.org/schema/r4.0");
             }
         }
         
