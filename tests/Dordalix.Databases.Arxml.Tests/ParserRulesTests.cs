@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Globalization;
 using autosar.org.schema.r4.Item0;
+using Dordalix.Databases.Arxml.Autosar;
 using Dordalix.Databases.Arxml.Utils;
+using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
 using Xunit;
 
@@ -60,6 +62,27 @@ namespace Dordalix.Databases.Arxml.Tests
             {
                 CultureInfo.CurrentCulture = previous;
             }
+        }
+
+        [Fact]
+        public void MachineMappingOffersTheServiceOfItsInstancesDeployment()
+        {
+            var mapping = new SOMEIPSERVICEINSTANCETOMACHINEMAPPING { SHORTNAME = Text<IDENTIFIER>("Map"), COMMUNICATIONCONNECTORREF = Text<REF>("/ara/Machine/Conn"), SERVICEINSTANCEREFS = new SOMEIPSERVICEINSTANCETOMACHINEMAPPING.SERVICEINSTANCEREFSLocalType() };
+            mapping.SERVICEINSTANCEREFS.SERVICEINSTANCEREF.Add(Text<REF>("/ara/Offer"));
+            var package = new ARPACKAGE { SHORTNAME = Text<IDENTIFIER>("ara"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
+            package.ELEMENTS.SOMEIPSERVICEINSTANCETOMACHINEMAPPING.Add(mapping);
+            package.ELEMENTS.PROVIDEDSOMEIPSERVICEINSTANCE.Add(new PROVIDEDSOMEIPSERVICEINSTANCE { SHORTNAME = Text<IDENTIFIER>("Offer"), SERVICEINTERFACEDEPLOYMENTREF = Text<REF>("/ara/Deployment") });
+            package.ELEMENTS.SOMEIPSERVICEINTERFACEDEPLOYMENT.Add(new SOMEIPSERVICEINTERFACEDEPLOYMENT { SHORTNAME = Text<IDENTIFIER>("Deployment"), SERVICEINTERFACEID = Text<POSITIVEINTEGER>("5"), SERVICEINTERFACEREF = Text<REF>("/ara/Svc") });
+            package.ELEMENTS.SERVICEINTERFACE.Add(new SERVICEINTERFACE { SHORTNAME = Text<IDENTIFIER>("Svc") });
+            var root = new AUTOSAR { ARPACKAGES = new AUTOSARType.ARPACKAGESLocalType() };
+            root.ARPACKAGES.ARPACKAGE.Add(package);
+
+            using var parser = new AutosarEthernetParser(new[] { root });
+            var connectors = new Dictionary<string, ETHERNETCOMMUNICATIONCONNECTOR> { ["/ara/Machine/Conn"] = new ETHERNETCOMMUNICATIONCONNECTOR() };
+            var application = Assert.Single(parser.GetEthernetApplications(connectors, new IConnector[0]));
+
+            var offer = Assert.Single(application.providedServices);
+            Assert.Equal(("Offer", "Svc", (ushort)5), (offer.name, offer.service.name, offer.service.service_id));
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
                         // The service interface is taken from the provided instance when there is
                         // one, otherwise from the required instance.
-                        var serviceInterfaceReference = (providedServiceInstance?.Untyped ?? requiredServiceInstance?.Untyped).Element("SERVICE-INTERFACE-REF");
+                        var serviceInterfaceReference = (providedServiceInstance?.Untyped ?? requiredServiceInstance?.Untyped).Element(System.Xml.Linq.XName.Get("SERVICE-INTERFACE-DEPLOYMENT-REF", "http://autosar.org/schema/r4.0"));
 
                         var interfaceReft = (autosar.org.schema.r4.Item0.REF)serviceInterfaceReference;
 
