@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using autosar.org.schema.r4.Item0;
 using Dordalix.Databases.Arxml.Autosar;
+using Dordalix.Databases.Arxml.SimplifiedEthernet;
 using Dordalix.Databases.Arxml.Utils;
 using Dordalix.Databases.Can;
 using Dordalix.Databases.Common;
+using Dordalix.Databases.Ethernet;
 using Xunit;
 
 namespace Dordalix.Databases.Arxml.Tests
@@ -83,6 +86,19 @@ namespace Dordalix.Databases.Arxml.Tests
 
             var offer = Assert.Single(application.providedServices);
             Assert.Equal(("Offer", "Svc", (ushort)5), (offer.name, offer.service.name, offer.service.service_id));
+        }
+
+        [Fact]
+        public void VersionsOfOneServiceIdShareTheirCommonName()
+        {
+            var front = new ServiceInterfaceSimple { service_id = 5, major_version = 1, name = "Svc_A_Front" };
+            var rear = new ServiceInterfaceSimple { service_id = 5, major_version = 2, name = "Svc_A_Rear" };
+            using var parser = new AutosarEthernetParser(new AUTOSAR[0]);
+
+            typeof(AutosarEthernetParser).GetMethod("FillServiceNames", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(parser, new object[] { new[] { Tuple.Create<IServiceInterface, string>(front, "Front"), Tuple.Create<IServiceInterface, string>(rear, "Rear") } });
+
+            Assert.Equal(("Svc_A", "Svc_A"), (front.name, rear.name));
         }
     }
 }

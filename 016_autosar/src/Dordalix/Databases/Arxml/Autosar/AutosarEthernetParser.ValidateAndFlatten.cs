@@ -250,7 +250,7 @@ namespace Dordalix.Databases.Arxml.Autosar
         // Leading and trailing underscores left over from the shared substring are stripped, so
         // "Svc_A_" becomes "Svc_A".
         serviceName = Regex.Replace(serviceName, "^_+|_+$", "");
-        values.ForEach(_ => _.Item2 = serviceName);
+        values.ForEach(_ => ((ServiceInterfaceSimple)_.Item1).name = serviceName);
       }
     }
 
