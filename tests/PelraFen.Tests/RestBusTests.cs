@@ -123,6 +123,24 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
             Assert.True(started, ecu1.LocalOutput.Text);
         }
 
+        /// <summary>Stopping a node that was started on its background worker cancels that run.</summary>
+        [Fact]
+        public void CanNodeStartedInTheBackgroundHasItsRunCancelledByStop()
+        {
+            var project = Project(new List<ITraceRecord>());
+            File.WriteAllText(Path.Combine(dir, "car.dbc"), Dbc);
+            var db = (CanDatabase)project.create_databases(Path.Combine(dir, "car.dbc"), true).Single();
+            EcuCANNodeImpl ecu1 = CanNode(project, db, "ECU1");
+            ecu1.start_on_background();
+            WaitFor(() => ecu1.is_started);
+
+            ecu1.stop();
+
+            var run = (CancellationTokenSource)typeof(PelraFen.RestBusSimulation.RestBusSimulationBase.EcuNodeBaseImpl)
+                .GetField("cancellationTokenSource", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ecu1);
+            Assert.True(run.IsCancellationRequested, ecu1.LocalOutput.Text);
+        }
+
         /// <summary>Signals of the same name in two frames stay bound to their own frame's signal after the node updates its data.</summary>
         [Fact]
         public void CanNodeSignalsOfTheSameNameKeepTheirOwnFrameLayout()

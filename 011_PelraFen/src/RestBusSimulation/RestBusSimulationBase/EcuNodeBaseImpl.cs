@@ -897,7 +897,6 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
                     {
                         try
                         {
-                            ecu_state = EcuState.STOPPED;
                             if (ecu_state == EcuState.STARTED)
                             {
                                 ShutDown = true;
@@ -907,6 +906,7 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
                                     cancellationTokenSource.Cancel();
                                 }
                             }
+                            ecu_state = EcuState.STOPPED;
                             stopAllNodesInEcu();
                         }
                         catch (Exception e)

@@ -523,6 +523,10 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationValremex
                     return;
                 }
 
+                // A stop of the previous run leaves ShutDown set; only a stop during this start
+                // may cut it short.
+                ShutDown = false;
+
                 if (this.ecu is null) { return; }
 
                 this.port_connection.TestProject = this.TestProject;
