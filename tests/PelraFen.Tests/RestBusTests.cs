@@ -141,6 +141,29 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
             Assert.True(run.IsCancellationRequested, ecu1.LocalOutput.Text);
         }
 
+        /// <summary>Starts ECU1, runs its script (a module marked with __dispose__ keeps a frame the script built) and stops the
+        /// node, which tears the script down; gives the frame.</summary>
+        private IMessageBase StopAfterScript(out EcuCANNodeImpl ecu1)
+        {
+            var project = Project(new List<ITraceRecord>());
+            (project.Panels, project.Messages) = (new PanelsImpl(), new MessagesImpl());
+            File.WriteAllText(Path.Combine(dir, "car.dbc"), Dbc);
+            ecu1 = CanNode(project, (CanDatabase)project.create_databases(Path.Combine(dir, "car.dbc"), true).Single(), "ECU1");
+            ecu1.start();
+            ecu1.Script = "import sys\nlib = type(sys)('lib')\nlib.__dispose__ = 'lib.py'\nlib.frame = frame = MessageBuilder.create_ethernet_message()\nsys.modules['lib'] = lib";
+            Assert.True(ecu1.ExecuteScript(), ecu1.LocalOutput.Text);
+            var frame = ecu1.IInterpreter.CurrentScope.GetVariable<IMessageBase>("frame");
+            ecu1.stop();
+            return frame;
+        }
+
+        [Fact]
+        public void CanNodeStopsWithoutAScriptErrorAfterItsScriptRan()
+        {
+            StopAfterScript(out var ecu1);
+            Assert.DoesNotContain("Script [ECU1]", ecu1.LocalOutput.Text);
+        }
+
         /// <summary>Signals of the same name in two frames stay bound to their own frame's signal after the node updates its data.</summary>
         [Fact]
         public void CanNodeSignalsOfTheSameNameKeepTheirOwnFrameLayout()

@@ -238,7 +238,7 @@ public static class ScriptScopeFactory
 
             //desposing
             var engine = scope.Engine;
-            var dict = IronPython.Hosting.Python.GetSysModule(engine).GetVariable("__dict__") as PythonDictionary;
+            var dict = IronPython.Hosting.Python.GetSysModule(engine).GetVariable("modules") as PythonDictionary;
             if (dict != null)
             {
                 // Items are copied to a list first because the dictionary is cleared afterwards.
