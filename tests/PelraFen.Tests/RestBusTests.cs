@@ -164,6 +164,12 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
             Assert.DoesNotContain("Script [ECU1]", ecu1.LocalOutput.Text);
         }
 
+        [Fact]
+        public void CanNodeStopDisposesTheFramesOfItsScriptModules()
+        {
+            Assert.True(StopAfterScript(out _).is_Disposed);
+        }
+
         /// <summary>Signals of the same name in two frames stay bound to their own frame's signal after the node updates its data.</summary>
         [Fact]
         public void CanNodeSignalsOfTheSameNameKeepTheirOwnFrameLayout()

@@ -308,7 +308,7 @@ public static class ScriptScopeFactory
 
         foreach (var entry in module.Get__dict__().items())
         {
-            Clean(node, entry);
+            Clean(node, ((PythonTuple)entry)[1]);
         }
     }
 
