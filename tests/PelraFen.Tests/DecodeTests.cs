@@ -284,5 +284,14 @@ namespace PelraFen.Tests
 
             Assert.Equal("udp && (udp.DstPort == 30490) or (udp.DstPort == 30501) ", new ValreMexFilter(db).Filter);
         }
+
+        /// <summary>A UDP datagram's payload is what its length covers after the 8-byte header, not the bytes that follow it
+        /// (here padding).</summary>
+        [Fact]
+        public void UdpPayloadEndsWhereItsLengthSays()
+        {
+            var udp = PelraFen.Utils.DecodeTools.DecodeUDP(new ArraySegment<byte>(Convert.FromHexString("C350 0045 000A 0000 AABB 0000000000000000".Replace(" ", ""))));
+            Assert.Equal("AABB", Convert.ToHexString(udp.ByteSegment.ToArray()));
+        }
     }
 }

@@ -338,7 +338,7 @@ namespace PelraFen.Utils
                 (ushort)IPAddress.NetworkToHostOrder(reader.ReadInt16()),
                 (ushort)IPAddress.NetworkToHostOrder(reader.ReadInt16())
                 );
-            return new DecodeResult<IUDPPacket>(packet, segment.SubSegment(8, packet.length.GetValueOrDefault()));
+            return new DecodeResult<IUDPPacket>(packet, segment.SubSegment(8, Math.Max(packet.length.GetValueOrDefault() - 8, 0)));
         }
 
 
