@@ -365,6 +365,15 @@ namespace PelraFen.Tests
             Assert.Equal((e.entry_type, e.ttl, e.major_version, e.minor_version, e.event_group_id), (back.entry_type, back.ttl, back.major_version, back.minor_version, back.event_group_id));
         }
 
+        /// <summary>An entry's text shows the minor version of a service entry and the event group of an eventgroup entry.</summary>
+        [Fact]
+        public void SdEntryTextShowsTheMinorVersionOrTheEventGroupByType()
+        {
+            var m = new MessageSDImpl();
+            Assert.Contains(")_MinorVersion(", m.add_find_service_entry(0x1234, 1, 3, 1, 10).ToString());
+            Assert.Contains(")_EventGroupID(", m.add_subscribe_event_group_entry(0x1234, 1, 5, 3, 1).ToString());
+        }
+
         [Theory]
         [InlineData("ipv4-multicast", "0009140" + "0EF000001" + "0011771A")]
         [InlineData("ipv6", "0015260" + "0FE800000000000000000000000000001" + "0006771A")]

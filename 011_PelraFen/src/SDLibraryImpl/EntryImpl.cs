@@ -451,7 +451,7 @@ namespace PelraFen.SDLibraryImpl
             tp_name = tp_name + type_name + "_ServiceID(0x" + Conversion.Hex(this.service_id) + ")_InstanceId(0x" + Conversion.Hex(this.instance_id) + ")_MajorVersion(0x" + Conversion.Hex(this.major_version) + ")_TTL(0x" + this.ttl;
 
             // These types show the minor version. All other types show the event group id instead.
-            if (type == EntryType.SubscribeEventGroup || type == EntryType.SubscribeEventGroupAck || type == EntryType.OfferService || type == EntryType.StopOfferService)
+            if (type == EntryType.FindService || type == EntryType.OfferService || type == EntryType.StopOfferService)
             {
                 tp_name = tp_name + ")_MinorVersion(0x" + Conversion.Hex(this.minor_version);
             }
