@@ -110,6 +110,21 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void RemovedFunctionLeavesTheFunctionsTree()
+        {
+            var project = new TestProjectImpl { name = "Demo" };
+            project.init();
+            var functions = (FunctionsImpl)project.Functions;
+            functions.ChildNamePrefix = "Module";
+            var function = new IFunctionImpl();
+            functions.addChild(function);
+
+            functions.removeChild(function);
+
+            Assert.DoesNotContain(function, functions.AllNodes);
+        }
+
+        [Fact]
         public void LicenceChecksFindNoLicence()
         {
             var provider = new LicenseProtection.IntelliLockLicenseProvider();

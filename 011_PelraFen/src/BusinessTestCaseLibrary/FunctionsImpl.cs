@@ -127,7 +127,7 @@ namespace PelraFen.BusinessTestCaseLibrary
             }
         }
         /// <summary>
-        /// Removal touches only Functions or Groupes. The node stays in AllNodes, and the matching
+        /// Removal takes the node out of Functions or Groupes and out of AllNodes. The matching
         /// list must already exist.
         /// </summary>
         public void removeChild(NamedElement child)
@@ -137,11 +137,13 @@ namespace PelraFen.BusinessTestCaseLibrary
                 if (child is IFunction)
                 {
                     Functions.Remove((IFunction)child);
+                    _AllNodes.Remove(child);
                     NotifyPropertyChanged("Functions");
                 }
                 else if (child is IModulesGroupe)
                 {
                     Groupes.Remove((IModulesGroupe)child);
+                    _AllNodes.Remove(child);
                     NotifyPropertyChanged("Groupes");
                 }
             }
@@ -254,8 +256,8 @@ namespace PelraFen.BusinessTestCaseLibrary
             get
             {
                 // AllNodes fills itself lazily from Functions and then Groupes, only while it is
-                // empty. After that, only addChild keeps it in step. Both lists must be non-null
-                // here.
+                // empty. After that, only addChild and removeChild keep it in step. Both lists
+                // must be non-null here.
                 if (_AllNodes.Count == 0)
                 {
                     if (Functions.Count > 0 || Groupes.Count > 0)
