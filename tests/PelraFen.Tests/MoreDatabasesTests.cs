@@ -87,6 +87,17 @@ namespace PelraFen.Tests
             Assert.Equal("GetSpeed", db.get_methods_by_service(0).Single().name);
         }
 
+        [Fact]
+        public void EcuNodeSetsTheMacOfAListedIpThatHasNone()
+        {
+            var node = new PelraFen.FibexModelImpl.EcuNodeImpl();
+            node.ip_mac_map_prop.Add(new MapIPMacImpl(null, "10.0.0.1"));
+
+            node.set_mac("02:00:00:00:00:05", "10.0.0.1");
+
+            Assert.Equal("02:00:00:00:00:05", node.get_mac("10.0.0.1"));
+        }
+
         // ARXML files are written through the typed schema classes (their element names are the build's).
         internal static T Text<T>(string value) where T : Xml.Schema.Linq.XTypedElement, new()
         {

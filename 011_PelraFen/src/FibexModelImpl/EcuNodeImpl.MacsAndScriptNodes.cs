@@ -76,11 +76,9 @@ namespace PelraFen.FibexModelImpl
         {
             foreach (var item in ip_mac_map_prop)
             {
-                // Only an entry that already holds a non-empty MAC is overwritten. An entry with a
-                // null or empty MAC, or an IP absent from the list, leaves the map unchanged. IPs
-                // are compared here as exact strings, unlike get_mac, and only the first match is
-                // updated.
-                if (!string.IsNullOrEmpty(item.mac) && item.ip == p)
+                // An IP absent from the list leaves the map unchanged. IPs are compared here as
+                // exact strings, unlike get_mac, and only the first match is updated.
+                if (item.ip == p)
                 {
                     item.mac = mac;
                     break;
