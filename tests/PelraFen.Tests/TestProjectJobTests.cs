@@ -125,6 +125,18 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void FunctionIdChangeIsReportedWithTheNewId()
+        {
+            var function = new IFunctionImpl();
+            string seen = null;
+            function.PropertyChanged += (s, e) => seen = function.id;
+
+            function.id = "Module1";
+
+            Assert.Equal("Module1", seen);
+        }
+
+        [Fact]
         public void LicenceChecksFindNoLicence()
         {
             var provider = new LicenseProtection.IntelliLockLicenseProvider();

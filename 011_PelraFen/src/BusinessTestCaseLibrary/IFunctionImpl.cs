@@ -82,11 +82,11 @@ namespace PelraFen.BusinessTestCaseLibrary
                 if (_ID == value)
                     return;
 
-                // The notification fires before _ID changes. A handler that reads id during the
-                // notification still sees the old value.
-                NotifyPropertyChanged("id");
-
                 _ID = value;
+
+                // The notification fires after _ID changes, so a handler that reads id during the
+                // notification sees the new value.
+                NotifyPropertyChanged("id");
             }
         }
 
