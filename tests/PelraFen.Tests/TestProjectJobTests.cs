@@ -125,6 +125,24 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void SortedFunctionsAreWrittenBackInNameOrder()
+        {
+            var project = new TestProjectImpl { name = "Demo" };
+            project.init();
+            var functions = (FunctionsImpl)project.Functions;
+            functions.ChildNamePrefix = "Module";
+            IFunctionImpl first = new IFunctionImpl(), second = new IFunctionImpl();
+            functions.addChild(first);
+            functions.addChild(second);
+            second.name = "a";
+
+            functions.SortNodesByName();
+            functions.SetFunctionsFromAllNodes();
+
+            Assert.Equal(new[] { second, first }, functions.Functions.Cast<IFunctionImpl>());
+        }
+
+        [Fact]
         public void FunctionIdChangeIsReportedWithTheNewId()
         {
             var function = new IFunctionImpl();

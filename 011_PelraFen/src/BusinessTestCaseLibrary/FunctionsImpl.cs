@@ -227,11 +227,10 @@ namespace PelraFen.BusinessTestCaseLibrary
                 return x.name.CompareTo(y.name);
             });
         }
-        List<IFunction> _tmp_Funtions;
+        List<IFunction> _tmp_Funtions = new List<IFunction>();
         public void SetFunctionsFromAllNodes()
         {
-            // _tmp_Funtions is reused as scratch between calls and must already be assigned before
-            // this method runs.
+            // _tmp_Funtions is reused as scratch between calls.
             _tmp_Funtions.Clear();
             foreach (var nod in AllNodes)
             {
