@@ -69,6 +69,35 @@ namespace Dordalix.Mdf.Tests
         }
 
         [Fact]
+        public void DumpsAFlexRayNullFrameWithItsCycleAndTheNullFrameFlag()
+        {
+            var mdf = new MdfBuilder();
+            var hd = mdf.Header(0);
+            var cg = mdf.ChannelGroup(0, 0, 13,
+                mdf.Channel("t", 2, 4, 0, 64, sync: 1),
+                mdf.Channel("FLX_NullFrame", 0, 10, 8, 40, members: new[]
+                {
+                    mdf.Channel("FLX_NullFrame.ID", 0, 0, 8, 16),
+                    mdf.Channel("FLX_NullFrame.Cycle", 0, 0, 10, 8),
+                    mdf.Channel("FLX_NullFrame.FlxChannel", 0, 0, 11, 8),
+                    mdf.Channel("FLX_NullFrame.DataBytes", 0, 10, 12, 8),
+                }));
+            mdf.DataGroup(hd, 0, mdf.Add("DT", 0, MdfBuilder.Concat(BitConverter.GetBytes(0.5), new byte[] { 0x23, 0, 2, 1, 0 })), cg);
+            var mf4 = Path.Combine(Dir, "flx.mf4");
+            mdf.Save(mf4);
+            var pcap = Path.Combine(Dir, "flx.pcap");
+            using (var file = new MdfFile(mf4))
+            using (var sink = new PcapSink(pcap))
+            {
+                MdfDumper.Dump(file, sink, CancellationToken.None);
+            }
+
+            var plp = File.ReadAllBytes(pcap).Skip(40 + 14).ToArray();
+            Assert.Equal(1, plp[27] & 0x01); // null frame flag
+            Assert.Equal(new byte[] { 2, 0x00, 0x23, 1, 0 }, plp.Skip(28)); // cycle 2, frame ID 0x23, one data byte
+        }
+
+        [Fact]
         public void RefusesAFileThatIsNotMdf()
         {
             var path = Path.Combine(Dir, "trace.mf4");

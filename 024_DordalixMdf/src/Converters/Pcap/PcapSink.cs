@@ -205,8 +205,8 @@ namespace Dordalix.Mdf.Converters.Pcap
     {
       var header = ToDictionary(record);
       var message = FlexRayFrameToPlpMessage(record, header);
-      // Bit 0 of the first payload byte, the cycle, is set to mark the null frame.
-      message.Msg[0] |= 0x01;
+      // Flag bit 0, the null frame flag, is set to mark the null frame.
+      message.Flags |= 0x0001;
       WritePlpPacket(writer, message);
     }
     protected void WriteFlexRayFrame(BinaryWriter writer, SinkRecord record)
