@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Dordalix.Traces;
 using Xunit;
 
@@ -162,6 +163,17 @@ namespace Dordalix.Traces.Tests
             Assert.Equal(new[] { "body", "body", "seat" }, records.Select(r => r.Bus));
             Assert.Equal(RecordDirection.Output, records[1].Direction);
             Assert.Equal(RecordKind.LinFrame, records[2].Kind);
+        }
+
+        [Fact]
+        public void AscWriterDeletesItsTemporaryFileOnDispose()
+        {
+            var writer = new Ascii.AscTraceWriter(File.Create(PathOf("t.asc")));
+            var tempWriter = (StreamWriter)typeof(Ascii.AscTraceWriter).GetField("TempWriter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(writer);
+            var temp = ((FileStream)tempWriter.BaseStream).Name;
+            writer.Write(TraceRecord.FromCanFrame(1, 0x100, new byte[] { 1 }));
+            writer.Dispose();
+            Assert.False(File.Exists(temp));
         }
 
         [Fact]

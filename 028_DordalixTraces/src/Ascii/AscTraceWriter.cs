@@ -24,7 +24,7 @@ namespace Dordalix.Traces.Ascii
         public AscTraceWriter(Stream fileStream)
         {
             int bufferSize = 8 * 1024 * 1024; //8 MB
-            var tempAscFile = new FileStream(Path.GetTempFileName(), FileMode.Create, System.IO.FileAccess.ReadWrite, System.IO.FileShare.Read, bufferSize);
+            var tempAscFile = new FileStream(Path.GetTempFileName(), FileMode.Create, System.IO.FileAccess.ReadWrite, System.IO.FileShare.Read, bufferSize, FileOptions.DeleteOnClose);
 
             Writer = new StreamWriter(fileStream);
             TempWriter = new StreamWriter(tempAscFile);
