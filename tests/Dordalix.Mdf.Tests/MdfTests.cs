@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -41,6 +42,21 @@ namespace Dordalix.Mdf.Tests
                 MdfDumper.Dump(mdf, sink, CancellationToken.None);
             }
             Assert.Equal("timestamps,speed\n0.001,-2\n0.002,300\n", File.ReadAllText(Path.Combine(Dir, "out_0.csv")));
+        }
+
+        [Fact]
+        public void DumpsSignalsToCsvWithADecimalPointInAnyCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                DumpsSignalsToCsv();
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Text;
+using System.Globalization;
 namespace Dordalix.Mdf.Converters.Csv
 {
   /// <summary>
@@ -99,12 +100,12 @@ namespace Dordalix.Mdf.Converters.Csv
           {
             return "nan";
           }
-          else if (dbl.ToString("0.###").Equals("-0"))
+          else if (dbl.ToString("0.###", CultureInfo.InvariantCulture).Equals("-0"))
           {
             return "0";
           }
-          // At most three decimals, formatted with the current culture.
-          return dbl.ToString("0.###");
+          // At most three decimals, with a decimal point whatever the current culture.
+          return dbl.ToString("0.###", CultureInfo.InvariantCulture);
         case byte[] bytes:
           // Byte arrays become uppercase hex without separators, e.g. {0x0A, 0xFF} gives "0AFF".
           return string.Join("", bytes.Select(b => b.ToString("X2")));
