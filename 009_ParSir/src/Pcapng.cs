@@ -208,6 +208,9 @@ namespace ParSir
             {
                 _recordType = m_io.ReadU2le();
                 _recordLen = m_io.ReadU2le();
+                // RecordType and RecordLen are the first record's header; the records list
+                // starts with that same record, so the stream goes back to it.
+                m_io.Seek(m_io.Pos - 4);
                 _records = new RecordsType(EndiannessArg, m_io, this, m_root);
                 // The records are read before OptionsLength is first evaluated; reversing the
                 // order would count the records as option bytes.
@@ -221,6 +224,7 @@ namespace ParSir
             {
                 _recordType = m_io.ReadU2be();
                 _recordLen = m_io.ReadU2be();
+                m_io.Seek(m_io.Pos - 4);
                 _records = new RecordsType(EndiannessArg, m_io, this, m_root);
                 if (OptionsLength > 4) {
                     __raw_options = m_io.ReadBytes(OptionsLength);

@@ -188,6 +188,19 @@ namespace ParSir.Tests
         }
 
         [Fact]
+        public void Pcapng_NameResolutionRecords_AreReadFromTheBlockBodyStart()
+        {
+            // Traces.Pcapng with a name resolution block after its interface block (at byte 60): 10.0.0.1 is "hostname", then the end record.
+            var bytes = Traces.Pcapng(new[] { Traces.PtpSync(1, 1, 1) });
+            var nrb = new byte[] { 4, 0, 0, 0, 36, 0, 0, 0, 1, 0, 13, 0, 10, 0, 0, 1 }.Concat(System.Text.Encoding.ASCII.GetBytes("hostname")).Concat(new byte[] { 0, 0, 0, 0, 0, 0, 0, 0, 36, 0, 0, 0 });
+            var source = Pcapng.FromFile(Traces.Write(".pcapng", _ => bytes.Take(60).Concat(nrb).Concat(bytes.Skip(60)).ToArray()));
+            var block = source.Body.SelectMany(s => s.Body).Single(b => b.BlockType == Pcapng.BlockTypeEnum.Nrb);
+
+            Assert.Equal(new[] { 13, 0 }, ((Pcapng.NameResolutionBlock)block.Body).Records.Records.Select(r => (int)r.RecordLen));
+            Assert.Equal(1, source.Next().GetPtpPacket().Header.SeqId);
+        }
+
+        [Fact]
         public void TruncatedFrame_IsRecordedAsMalformed()
         {
             var frame = Traces.PtpSync(1, 1, 1);
