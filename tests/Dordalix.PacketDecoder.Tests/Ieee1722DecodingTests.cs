@@ -43,6 +43,8 @@ namespace Dordalix.PacketDecoder.Tests
                 Bytes(0x80, 0, 0, 0, 0, 0, 0, 0), U16(132), U16(1), new byte[40], U16(1), U32(0), Bytes(0, 0xA0, 2, 2, 0x40, 0, 2, 0))),
             ["audio-cluster"] = Ieee17221Aecp(1, 4, Cat(U16(0), U16(0), U16(0x14), U16(0), new byte[64], U16(0xFFFF), U16(0), U16(0), U16(0),
                 U32(100), U32(200), U16(8), Bytes(0x40))),
+            // MAAP probe: version 1 and data length 16 share bytes 2-3; padded to 60 bytes.
+            ["maap"] = Ieee1722Pdu(Cat(Bytes(0xFE, 0x01, 0x08, 0x10), U32(0x00112233), U32(0x44556677), Bytes(0x91, 0xE0, 0xF0, 0, 0, 0), U16(4), new byte[8], new byte[18])),
         };
 
         [Theory]
@@ -60,6 +62,9 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("stream-input", "ieee1722.ieee17221.sf_version", "Version: 1... ....: 1")]
         [InlineData("stream-input", "ieee1722.ieee17221.fmt", "FMT: ..10 0000: 0x20")]
         [InlineData("audio-cluster", "ieee1722.ieee17221.channel_count", "Channel Count: 8")]
+        [InlineData("maap", "ieee1722.maap.data_length", "Data Length: .... .000 0001 0000: 0x0010")]
+        [InlineData("maap", "ieee1722.maap.stream_id", "Stream ID: 0x0011223344556677")]
+        [InlineData("maap", "eth.padding", "Padding: [18 Bytes]")]
         public void Ieee1722FieldsDecodeAsOnTheWire(string frame, string key, string expected)
         {
             Assert.Equal(expected, Decode(Ieee1722Frames[frame]).Show(key));

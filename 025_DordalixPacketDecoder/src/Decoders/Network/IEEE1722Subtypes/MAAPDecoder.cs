@@ -111,20 +111,21 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
 
         public int DecodeLayer(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, int size, FieldValue parent)
 		{
-			// Even when this layer is not shown, it reports the full 28 bytes as consumed, so the
+			// Even when this layer is not shown, it reports its full 27 bytes as consumed, so the
 			// offsets of later layers do not depend on the display filter.
 			if (!tree.Required(maap))
-				return 0x1c;
+				return 0x1b;
 
             // offset is left unchanged and offset0 walks through the fields.
             int offset0 = offset;
 
             Byte oct0 = PacketDecodersUtils.getUInt8(buffer, offset);
 
-			// The header covers 0x1c bytes: 1 + 1 + 2 + 8 + 6 + 2 + 6 + 2 = 28. Each step below
-			// advances by exactly one of these widths, so changing a width means updating this
-			// length and the return values too.
-			FieldValue maapValue = maap.GetValue(buffer, offset0, 0x1c);
+			// offset is the byte after the subtype, so the 28-byte header leaves 0x1b bytes here:
+			// 1 + 2 + 8 + 6 + 2 + 6 + 2 = 27, the version sharing the data length's first byte.
+			// Each step below advances by exactly one of these widths, so changing a width means
+			// updating this length and the return values too.
+			FieldValue maapValue = maap.GetValue(buffer, offset0, 0x1b);
 
 			tree.Add(parent, maapValue);
 
@@ -134,8 +135,6 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
             offset0 += 0x01;
 
 			tree.Add(maapValue, MaapVersion.GetValue(buffer, offset0));
-
-            offset0 += 0x01;
 
             // Data length uses the low 11 bits of a two-byte value (mask 0x07FF), so at most 2047.
             tree.Add(maapValue, MaapDatalength.GetValue(buffer, offset0));
@@ -164,7 +163,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
 
             // The returned length is fixed. It does not follow the data length field or the size
             // argument.
-            return 0x1c;
+            return 0x1b;
         }
     }
 }
