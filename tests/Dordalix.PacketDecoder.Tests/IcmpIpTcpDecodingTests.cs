@@ -42,6 +42,8 @@ namespace Dordalix.PacketDecoder.Tests
             ["ptp-negative"] = Eth(0x88F7, Cat(Bytes(0x10, 2), U16(44), Bytes(0, 0), U16(0x0208), U32(0xFFFFFFFF), U32(0xFFFE8000), new byte[4], new byte[8], U16(1), U16(5), Bytes(0, 0xFD), new byte[10])),
             // An update request whose locator preferences option holds one 2-byte entry, then 5 bytes of padding.
             ["shim6-locpref"] = Eth(0x86DD, Ipv6(140, Cat(Bytes(17, 3, 64, 0), U16(0), Bytes(0, 0, 0, 0, 0, 0x2A), U32(9), U16(6), U16(7), U32(1), Bytes(2, 0, 5), new byte[5], Udp(5000, 5001)))),
+            // A hop-by-hop header: an option of unknown type with 2 data bytes, a router alert, then PadN.
+            ["ipv6-hop-unknown"] = Eth(0x86DD, Ipv6(0, Cat(Bytes(17, 1, 0x0A, 2, 0xAA, 0xBB, 5, 2, 0, 2, 1, 4, 0, 0, 0, 0), Udp(5000, 5001)))),
             // The capture ends 10 bytes into the TCP header.
             ["tcp-cut"] = Eth(0x0800, Cat(Bytes(0x45, 0), U16(40), U16(1), U16(0), Bytes(64, 6), U16(0), Bytes(192, 168, 0, 1, 192, 168, 0, 2), U16(1234), U16(80), U32(1), U16(0))),
         };
@@ -64,6 +66,7 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("ip-options", "ip.opt.timestamp.address", "Address: 10.0.0.2")]
         [InlineData("ptp-negative", "ptp.correction", "Correction: -1.5 nanoseconds")]
         [InlineData("shim6-locpref", "shim6.opt.loc", "Locator: Locator Preferences 1")]
+        [InlineData("ipv6-hop-unknown", "ipv6.option.rtlalert.value", "Value: 2")]
         [InlineData("tcp-cut", "expert_info", "[Issue Found: TCP: Packet size limited during capture]")]
         public void DecodesFieldsWhereTheirProtocolPutsThem(string message, string key, string expected)
         {

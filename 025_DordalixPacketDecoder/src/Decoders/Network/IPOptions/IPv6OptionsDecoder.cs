@@ -516,7 +516,6 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 						if ((byte)optionLen.Value > 0)
 						{
 							var payload = (isHop ? defaultHopOptionPayload : defaultDstOptionPayload).GetValue(buffer, pos, (byte)optionLen.Value);
-							tlvoption.Length = tlvoption.Length + payload.Length;
 							tree.Add(tlvoption, payload);
 						}
 						break;
