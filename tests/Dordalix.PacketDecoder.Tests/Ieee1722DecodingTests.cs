@@ -61,6 +61,7 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("get-counters", "ieee1722.ieee17221.timestamp_uncertain", "Timestamp Uncertain: 261")]
         [InlineData("stream-input", "ieee1722.ieee17221.sf_version", "Version: 1... ....: 1")]
         [InlineData("stream-input", "ieee1722.ieee17221.fmt", "FMT: ..10 0000: 0x20")]
+        [InlineData("stream-input", "ieee1722.ieee17221.label_mbla_cnt", "Label Multi-Bit Linear Audio Count: 2")]
         [InlineData("audio-cluster", "ieee1722.ieee17221.channel_count", "Channel Count: 8")]
         [InlineData("maap", "ieee1722.maap.data_length", "Data Length: .... .000 0001 0000: 0x0010")]
         [InlineData("maap", "ieee1722.maap.stream_id", "Stream ID: 0x0011223344556677")]

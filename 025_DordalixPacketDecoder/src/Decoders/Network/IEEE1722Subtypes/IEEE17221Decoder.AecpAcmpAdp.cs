@@ -306,9 +306,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                             else
                             {
                                 tree.Add(streamFormatSpec, AemFmt.GetValue(buffer, offset + 1));
-                                // The whole of byte 1 is compared as the format code, including
-                                // the bit tested above.
-                                byte format = PacketDecodersUtils.getUInt8(buffer, offset + 1);
+                                // The format code is the low six bits of byte 1, as AemFmt shows it,
+                                // without the bit tested above.
+                                byte format = (byte)(PacketDecodersUtils.getUInt8(buffer, offset + 1) & 0x3F);
                                 // 61883-6
                                 if (format == 0x20)
                                 {
