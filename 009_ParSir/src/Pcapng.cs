@@ -296,8 +296,8 @@ namespace ParSir
                 _timestampLow = m_io.ReadBytes(4);
                 _inclLen = m_io.ReadU4le();
                 _origLen = m_io.ReadU4le();
-                // Packet bytes are consumed only for Ethernet or Ppi link types. For other types
-                // the options are read from where the fixed header ended.
+                // Packet bytes are consumed only for Ethernet or Ppi link types. The options are
+                // read from the end of the body, past the packet bytes and their padding.
                 if (Pcapng.LinktypeEnum.Ethernet == Linktype) {
                     __raw_ether = m_io.ReadBytes(InclLen);
                     var io___raw_ether = new KaitaiStream(__raw_ether);
@@ -311,6 +311,7 @@ namespace ParSir
                 // Options are parsed only when more than 4 bytes remain. A region of 4 bytes or
                 // fewer is left unread.
                 if (OptionsLength > 4) {
+                    m_io.Seek(BodyLen - OptionsLength);
                     __raw_options = m_io.ReadBytes(OptionsLength);
                     var io___raw_options = new KaitaiStream(__raw_options);
                     _options = new OptionsType(EndiannessArg, "epb", io___raw_options, this, m_root);
@@ -334,6 +335,7 @@ namespace ParSir
                     _ppi = new PacketPpi(io___raw_ppi);
                 }
                 if (OptionsLength > 4) {
+                    m_io.Seek(BodyLen - OptionsLength);
                     __raw_options = m_io.ReadBytes(OptionsLength);
                     var io___raw_options = new KaitaiStream(__raw_options);
                     _options = new OptionsType(EndiannessArg, "epb", io___raw_options, this, m_root);
@@ -357,9 +359,9 @@ namespace ParSir
                     if (f_optionsLength)
                         return _optionsLength;
                     // The 20 bytes are interface id 4, two timestamp halves 4 + 4, captured length
-                    // 4 and original length 4. Example: BodyLen 84 and InclLen 60 give 4, so no
-                    // options are parsed.
-                    _optionsLength = (int) ((BodyLen - (InclLen + 20)));
+                    // 4 and original length 4; the packet bytes are padded to 4. Example: BodyLen 84
+                    // and InclLen 60 (or 58) give 4, so no options are parsed.
+                    _optionsLength = (int) ((BodyLen - ((InclLen + 3) / 4 * 4 + 20)));
                     f_optionsLength = true;
                     return _optionsLength;
                 }

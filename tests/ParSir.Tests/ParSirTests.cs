@@ -213,6 +213,20 @@ namespace ParSir.Tests
         }
 
         [Fact]
+        public void PacketWithACommentOption_IsNotRecordedAsMalformed()
+        {
+            // Traces.Pcapng's packet block (at byte 60, 92 long: the 58-byte frame padded to 60) given a comment option "hello" and the end of options.
+            var bytes = Traces.Pcapng(new[] { Traces.PtpSync(1, 1, 1) });
+            var block = bytes.Skip(60).Take(88).Concat(new byte[] { 1, 0, 5, 0, 104, 101, 108, 108, 111, 0, 0, 0, 0, 0, 0, 0, 108, 0, 0, 0 }).ToArray();
+            block[4] = 108;
+            var session = new Session(Utilities.parseData(Traces.Write(".pcapng", _ => bytes.Take(60).Concat(block).ToArray())), new ExpectationSet(), new AnalysisReporter());
+            session.Start();
+
+            Assert.Equal(1, session.WitnessedPackets);
+            Assert.Empty(session.MalformedIndices);
+        }
+
+        [Fact]
         public void Analyzer_ReadsPcapngWithoutTsresol_InMicroseconds()
         {
             // Traces.Pcapng with its interface block (at byte 28, 32 long) rewritten without options, so without if_tsresol.
