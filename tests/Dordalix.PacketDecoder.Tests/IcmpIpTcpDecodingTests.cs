@@ -44,6 +44,8 @@ namespace Dordalix.PacketDecoder.Tests
             ["shim6-locpref"] = Eth(0x86DD, Ipv6(140, Cat(Bytes(17, 3, 64, 0), U16(0), Bytes(0, 0, 0, 0, 0, 0x2A), U32(9), U16(6), U16(7), U32(1), Bytes(2, 0, 5), new byte[5], Udp(5000, 5001)))),
             // A hop-by-hop header: an option of unknown type with 2 data bytes, a router alert, then PadN.
             ["ipv6-hop-unknown"] = Eth(0x86DD, Ipv6(0, Cat(Bytes(17, 1, 0x0A, 2, 0xAA, 0xBB, 5, 2, 0, 2, 1, 4, 0, 0, 0, 0), Udp(5000, 5001)))),
+            // A hop-by-hop header (PadN only) whose next header is No Next Header, ending the packet.
+            ["ipv6-hop-last"] = Eth(0x86DD, Ipv6(0, Bytes(59, 0, 1, 4, 0, 0, 0, 0))),
             // The capture ends 10 bytes into the TCP header.
             ["tcp-cut"] = Eth(0x0800, Cat(Bytes(0x45, 0), U16(40), U16(1), U16(0), Bytes(64, 6), U16(0), Bytes(192, 168, 0, 1, 192, 168, 0, 2), U16(1234), U16(80), U32(1), U16(0))),
         };
@@ -67,6 +69,7 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("ptp-negative", "ptp.correction", "Correction: -1.5 nanoseconds")]
         [InlineData("shim6-locpref", "shim6.opt.loc", "Locator: Locator Preferences 1")]
         [InlineData("ipv6-hop-unknown", "ipv6.option.rtlalert.value", "Value: 2")]
+        [InlineData("ipv6-hop-last", "ipv6.option.hop.next", "Next Header: No Next Header For IPv6 (59)")]
         [InlineData("tcp-cut", "expert_info", "[Issue Found: TCP: Packet size limited during capture]")]
         public void DecodesFieldsWhereTheirProtocolPutsThem(string message, string key, string expected)
         {

@@ -289,6 +289,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 		public static byte DecodeIPv6Options(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, int size, byte proto, FieldValue ipv6)
 		{
 			var nextheader = (IPv6Decoder.NextHeaderEnumeration)proto;
+			// A header that ends the packet (No Next Header last) has no next header to read.
+			if (size <= 0)
+				return proto;
 			int hdrlen = (buffer[offset + 1] + 1) * 8;
 
 			switch (nextheader)
