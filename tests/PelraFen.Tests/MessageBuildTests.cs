@@ -84,6 +84,18 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void TcpChosenWithoutATransportHeaderGoesUnderTheIpHeader()
+        {
+            var ip = IPPacketImpl.getDefault();
+            var m = new MessageUDPImpl(false) { ParentPacket = ip };
+
+            m.transport_protocol = Dordalix.Databases.Ethernet.Protocols.TCP;
+
+            Assert.Equal(Dordalix.Databases.Ethernet.Protocols.TCP, m.transport_protocol);
+            Assert.Same(ip, m.transport_header.ParentPacket);
+        }
+
+        [Fact]
         public void IcmpEchoRequestHasAValidChecksum()
         {
             var m = Prepare(new MessageICMPImpl());

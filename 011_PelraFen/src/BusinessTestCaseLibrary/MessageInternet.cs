@@ -171,11 +171,12 @@ public abstract class MessageInternetApplication<TMessage> : MessageInternet<TMe
             }
 
             // Both ports are carried over so that switching between TCP and UDP keeps the
-            // addressing; other transport fields start from the new instance's defaults.
-            new_header.ParentPacket = header.ParentPacket;
-            new_header.PayloadPacket = header.PayloadPacket;
-            new_header.port_source = header.port_source;
-            new_header.port_destination = header.port_destination;
+            // addressing; other transport fields start from the new instance's defaults. With no
+            // old header, the new one goes right above this message with its default ports.
+            new_header.ParentPacket = header != null ? header.ParentPacket : ParentPacket;
+            new_header.PayloadPacket = header != null ? header.PayloadPacket : this;
+            new_header.port_source = header?.port_source ?? new_header.port_source;
+            new_header.port_destination = header?.port_destination ?? new_header.port_destination;
             NotifyPropertyChanged("transport_protocol");
         }
     }
