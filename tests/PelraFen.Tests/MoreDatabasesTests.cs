@@ -98,6 +98,15 @@ namespace PelraFen.Tests
             Assert.Equal("02:00:00:00:00:05", node.get_mac("10.0.0.1"));
         }
 
+        [Fact]
+        public void EcuNodeGivesNullForAServiceNameItDoesNotHave()
+        {
+            var node = new PelraFen.FibexModelImpl.EcuNodeImpl();
+
+            Assert.Null(node.get_provided_service("Speed"));
+            Assert.Null(node.get_consumed_service("Speed"));
+        }
+
         // ARXML files are written through the typed schema classes (their element names are the build's).
         internal static T Text<T>(string value) where T : Xml.Schema.Linq.XTypedElement, new()
         {

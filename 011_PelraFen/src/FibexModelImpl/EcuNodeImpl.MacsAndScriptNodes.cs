@@ -329,10 +329,9 @@ namespace PelraFen.FibexModelImpl
             }
             else
             {
-                // Single throws InvalidOperationException when the collection is empty, holds no
-                // service with this name, or holds more than one. Null comes back only when the
-                // collection itself is null.
-                return provided_service_nodes.Single(ps => ps.name == name);
+                // An empty collection or one without this name gives null; only a duplicate name
+                // throws InvalidOperationException.
+                return provided_service_nodes.SingleOrDefault(ps => ps.name == name);
             }
         }
 
@@ -349,9 +348,9 @@ namespace PelraFen.FibexModelImpl
             }
             else
             {
-                // Same rule as get_provided_service: an empty collection, no match or a duplicate
-                // name throws, and only a null collection yields null.
-                return consumed_service_nodes.Single(ps => ps.name == name);
+                // Same rule as get_provided_service: an empty collection or no match gives null,
+                // and only a duplicate name throws.
+                return consumed_service_nodes.SingleOrDefault(ps => ps.name == name);
             }
         }
 
