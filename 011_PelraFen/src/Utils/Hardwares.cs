@@ -129,6 +129,8 @@ namespace PelraFen.Utils
             catch (PcapException e)
             {
                 Trace.TraceError($"Unable to get network interfaces because {e.Message}");
+                // A failed first refresh leaves an empty list; a later failure keeps the last one.
+                networkInterfaces ??= Array.Empty<NetworkInterface>();
             }
         }
 
