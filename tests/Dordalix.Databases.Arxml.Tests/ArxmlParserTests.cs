@@ -352,6 +352,16 @@ namespace Dordalix.Databases.Arxml.Tests
         }
 
         [Fact]
+        public void StreamFilterRuleReadsItsDestinationAddresses()
+        {
+            var rule = (STREAMFILTERRULEIPTP)System.Xml.Linq.XElement.Parse(
+                "<STREAM-FILTER-RULE-IPTP xmlns='http://autosar.org/schema/r4.0'><DESTINATION-IP-V4-ADDRESS/><DESTINATION-IP-V6-ADDRESS/></STREAM-FILTER-RULE-IPTP>");
+
+            Assert.NotNull(rule.DESTINATIONIPV4ADDRESS);
+            Assert.NotNull(rule.DESTINATIONIPV6ADDRESS);
+        }
+
+        [Fact]
         public void NewEndToEndSignalPropsConditionalIsNamedAsInTheSchema()
         {
             Assert.Equal("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS-CONDITIONAL", new ENDTOENDTRANSFORMATIONISIGNALPROPSCONDITIONAL().Untyped.Name.LocalName);

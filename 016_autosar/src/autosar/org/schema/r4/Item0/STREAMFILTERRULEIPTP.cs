@@ -37,8 +37,8 @@ namespace autosar.org.schema.r4.Item0
                 // new children land in different positions and the output no longer follows the
                 // schema order.
                 contentModel =  new SequenceContentModelEntity(
-                                new NamedContentModelEntity(XName.Get("STREAM-FILTER-IP-V4-ADDRESS", "http://autosar.org/schema/r4.0")),
-                                new NamedContentModelEntity(XName.Get("STREAM-FILTER-IP-V6-ADDRESS", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("DESTINATION-IP-V4-ADDRESS", "http://autosar.org/schema/r4.0")),
+                                new NamedContentModelEntity(XName.Get("DESTINATION-IP-V6-ADDRESS", "http://autosar.org/schema/r4.0")),
                                 new NamedContentModelEntity(XName.Get("DESTINATION-PORTS", "http://autosar.org/schema/r4.0")),
                                 new NamedContentModelEntity(XName.Get("SOURCE-IP-V4-ADDRESS", "http://autosar.org/schema/r4.0")),
                                 new NamedContentModelEntity(XName.Get("SOURCE-IP-V6-ADDRESS", "http://autosar.org/schema/r4.0")),
@@ -59,18 +59,17 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                // This property reads the child named STREAM-FILTER-IP-V4-ADDRESS, not one named
-                // after the property. It returns null when that child is absent, so callers must
-                // check before use.
-                return ((STREAMFILTERIPV4ADDRESS)(base.GetElement(XName.Get("STREAM-FILTER-IP-V4-ADDRESS", "http://autosar.org/schema/r4.0"))));
+                // This property reads the child named DESTINATION-IP-V4-ADDRESS. It returns null
+                // when that child is absent, so callers must check before use.
+                return ((STREAMFILTERIPV4ADDRESS)(base.GetElement(XName.Get("DESTINATION-IP-V4-ADDRESS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                // The setter writes the child named STREAM-FILTER-IP-V4-ADDRESS, the same name the
+                // The setter writes the child named DESTINATION-IP-V4-ADDRESS, the same name the
                 // getter reads. Assigning null goes through SetElement, which in LINQ to XSD
                 // removes that child instead of leaving an empty element.
-                base.SetElement(XName.Get("STREAM-FILTER-IP-V4-ADDRESS", "http://autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("DESTINATION-IP-V4-ADDRESS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -79,16 +78,16 @@ namespace autosar.org.schema.r4.Item0
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                // This property reads the child named STREAM-FILTER-IP-V6-ADDRESS. It is null when
+                // This property reads the child named DESTINATION-IP-V6-ADDRESS. It is null when
                 // that child is absent.
-                return ((STREAMFILTERIPV6ADDRESS)(base.GetElement(XName.Get("STREAM-FILTER-IP-V6-ADDRESS", "http://autosar.org/schema/r4.0"))));
+                return ((STREAMFILTERIPV6ADDRESS)(base.GetElement(XName.Get("DESTINATION-IP-V6-ADDRESS", "http://autosar.org/schema/r4.0"))));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                // Writes STREAM-FILTER-IP-V6-ADDRESS. A rule may carry both an IPv4 and an IPv6
+                // Writes DESTINATION-IP-V6-ADDRESS. A rule may carry both an IPv4 and an IPv6
                 // destination child, because nothing here makes them exclusive.
-                base.SetElement(XName.Get("STREAM-FILTER-IP-V6-ADDRESS", "http://autosar.org/schema/r4.0"), value);
+                base.SetElement(XName.Get("DESTINATION-IP-V6-ADDRESS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -212,8 +211,8 @@ namespace autosar.org.schema.r4.Item0
             // Each key must match both the name the matching property reads and the name in the
             // content model. A name missing here is not mapped to its typed class when the
             // children are read.
-            localElementDictionary.Add(XName.Get("STREAM-FILTER-IP-V4-ADDRESS", "http://autosar.org/schema/r4.0"), typeof(STREAMFILTERIPV4ADDRESS));
-            localElementDictionary.Add(XName.Get("STREAM-FILTER-IP-V6-ADDRESS", "http://autosar.org/schema/r4.0"), typeof(STREAMFILTERIPV6ADDRESS));
+            localElementDictionary.Add(XName.Get("DESTINATION-IP-V4-ADDRESS", "http://autosar.org/schema/r4.0"), typeof(STREAMFILTERIPV4ADDRESS));
+            localElementDictionary.Add(XName.Get("DESTINATION-IP-V6-ADDRESS", "http://autosar.org/schema/r4.0"), typeof(STREAMFILTERIPV6ADDRESS));
             // Port ranges are a local nested type, so the name DESTINATION-PORTS resolves only
             // inside this rule and not through the global type manager.
             localElementDictionary.Add(XName.Get("DESTINATION-PORTS", "http://autosar.org/schema/r4.0"), typeof(STREAMFILTERRULEIPTP.DESTINATIONPORTSLocalType));
