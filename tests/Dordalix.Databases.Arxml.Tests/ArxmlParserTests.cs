@@ -352,6 +352,15 @@ namespace Dordalix.Databases.Arxml.Tests
         }
 
         [Fact]
+        public void PncMappingReadsItsVfcInstanceReferences()
+        {
+            var mapping = (PNCMAPPING)System.Xml.Linq.XElement.Parse(
+                "<PNC-MAPPING xmlns='http://autosar.org/schema/r4.0'><VFC-IREFS><VFC-IREF/></VFC-IREFS></PNC-MAPPING>");
+
+            Assert.Single(mapping.VFCIREFS.VFCIREF);
+        }
+
+        [Fact]
         public void StreamFilterRuleReadsItsDestinationAddresses()
         {
             var rule = (STREAMFILTERRULEIPTP)System.Xml.Linq.XElement.Parse(

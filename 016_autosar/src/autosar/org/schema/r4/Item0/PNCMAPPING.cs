@@ -69,7 +69,7 @@ namespace autosar.org.schema.r4.Item0
                             new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RELEVANT-FOR-DYNAMIC-PNC-MAPPING-REFS", "http://autosar.org/schema/r4.0")),
                             new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SERVICE-INSTANCE-REFS", "http://autosar.org/schema/r4.0")),
                             new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SHORT-LABEL", "http://autosar.org/schema/r4.0")),
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VFC-I-REFS", "http://autosar.org/schema/r4.0")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VFC-IREFS", "http://autosar.org/schema/r4.0")),
                             new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("WAKEUP-FRAME-REFS", "http://autosar.org/schema/r4.0")),
                             new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"))});
         }
@@ -273,18 +273,18 @@ namespace autosar.org.schema.r4.Item0
         }
         
         /// <summary>
-        /// The container is named VFC-I-REFS, but its children are
-        /// PORT-GROUP-IN-SYSTEM-INSTANCE-REF elements, not REF elements. See VFCIREFSLocalType.
+        /// The container is named VFC-IREFS; its VFC-IREF children are
+        /// PORT-GROUP-IN-SYSTEM-INSTANCE-REF values, not REF elements. See VFCIREFSLocalType.
         /// </summary>
         public VFCIREFSLocalType VFCIREFS
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return ((VFCIREFSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("VFC-I-REFS", "http://autosar.org/schema/r4.0"))));
+                return ((VFCIREFSLocalType)(base.GetElement(global::System.Xml.Linq.XName.Get("VFC-IREFS", "http://autosar.org/schema/r4.0"))));
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                base.SetElement(global::System.Xml.Linq.XName.Get("VFC-I-REFS", "http://autosar.org/schema/r4.0"), value);
+                base.SetElement(global::System.Xml.Linq.XName.Get("VFC-IREFS", "http://autosar.org/schema/r4.0"), value);
             }
         }
         
@@ -393,7 +393,7 @@ namespace autosar.org.schema.r4.Item0
             // SHORT-LABEL maps to IDENTIFIER. This type must match the cast in the SHORTLABEL
             // getter.
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("SHORT-LABEL", "http://autosar.org/schema/r4.0"), typeof(IDENTIFIER));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VFC-I-REFS", "http://autosar.org/schema/r4.0"), typeof(VFCIREFSLocalType));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VFC-IREFS", "http://autosar.org/schema/r4.0"), typeof(VFCIREFSLocalType));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("WAKEUP-FRAME-REFS", "http://autosar.org/schema/r4.0"), typeof(WAKEUPFRAMEREFSLocalType));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VARIATION-POINT", "http://autosar.org/schema/r4.0"), typeof(VARIATIONPOINT));
         }
@@ -1188,8 +1188,8 @@ namespace autosar.org.schema.r4.Item0
         }
         
         /// <summary>
-        /// A wrapper for the VFC-I-REFS container. Its child name does not follow the container
-        /// name: its items are PORT-GROUP-IN-SYSTEM-INSTANCE-REF elements.
+        /// A wrapper for the VFC-IREFS container. Its items are VFC-IREF elements typed as
+        /// PORT-GROUP-IN-SYSTEM-INSTANCE-REF.
         /// </summary>
         public class VFCIREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
@@ -1221,9 +1221,8 @@ namespace autosar.org.schema.r4.Item0
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     if ((this.VFCIREFField == null)) {
-                        // The list is bound to PORT-GROUP-IN-SYSTEM-INSTANCE-REF. A child written
-                        // as VFC-I-REF would not appear in it.
-                        this.VFCIREFField = new global::Xml.Schema.Linq.XTypedList<PORTGROUPINSYSTEMINSTANCEREF>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("PORT-GROUP-IN-SYSTEM-INSTANCE-REF", "http://autosar.org/schema/r4.0"));
+                        // The list is bound to the VFC-IREF children.
+                        this.VFCIREFField = new global::Xml.Schema.Linq.XTypedList<PORTGROUPINSYSTEMINSTANCEREF>(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("VFC-IREF", "http://autosar.org/schema/r4.0"));
                     }
                     return this.VFCIREFField;
                 }
@@ -1234,7 +1233,7 @@ namespace autosar.org.schema.r4.Item0
                     }
                     else {
                         if ((this.VFCIREFField == null)) {
-                            this.VFCIREFField = global::Xml.Schema.Linq.XTypedList<PORTGROUPINSYSTEMINSTANCEREF>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("PORT-GROUP-IN-SYSTEM-INSTANCE-REF", "http://autosar.org/schema/r4.0"));
+                            this.VFCIREFField = global::Xml.Schema.Linq.XTypedList<PORTGROUPINSYSTEMINSTANCEREF>.Initialize(this, global::autosar.org.schema.r4.Item0.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("VFC-IREF", "http://autosar.org/schema/r4.0"));
                         }
                         else {
                             global::Xml.Schema.Linq.XTypedServices.SetList<PORTGROUPINSYSTEMINSTANCEREF>(((global::System.Collections.Generic.IList<PORTGROUPINSYSTEMINSTANCEREF>)(this.VFCIREFField)), value);
@@ -1257,7 +1256,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return global::System.Xml.Linq.XName.Get("VFC-I-REFS", "http://autosar.org/schema/r4.0");
+                    return global::System.Xml.Linq.XName.Get("VFC-IREFS", "http://autosar.org/schema/r4.0");
                 }
             }
             
@@ -1287,8 +1286,8 @@ namespace autosar.org.schema.r4.Item0
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary() {
                 // The name and type registered here must match the list binding above. Both use
-                // PORT-GROUP-IN-SYSTEM-INSTANCE-REF.
-                PNCMAPPING.VFCIREFSLocalType.localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PORT-GROUP-IN-SYSTEM-INSTANCE-REF", "http://autosar.org/schema/r4.0"), typeof(PORTGROUPINSYSTEMINSTANCEREF));
+                // VFC-IREF.
+                PNCMAPPING.VFCIREFSLocalType.localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VFC-IREF", "http://autosar.org/schema/r4.0"), typeof(PORTGROUPINSYSTEMINSTANCEREF));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
