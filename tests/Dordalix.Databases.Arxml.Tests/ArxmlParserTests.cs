@@ -381,5 +381,11 @@ namespace Dordalix.Databases.Arxml.Tests
         {
             Assert.Equal("IDSM-CONTEXT-PROVIDER-INTERFACE", new IDSMCONTEXTPROVIDERINTERFACE().Untyped.Name.LocalName);
         }
+
+        [Fact]
+        public void NewSignalIPduReplicationIsNamedAsInTheSchema()
+        {
+            Assert.Equal("SIGNAL-I-PDU-REPLICATION", new SIGNALIPDUREPLICATION().Untyped.Name.LocalName);
+        }
     }
 }

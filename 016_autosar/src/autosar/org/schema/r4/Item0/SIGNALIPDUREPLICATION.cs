@@ -255,9 +255,9 @@ namespace autosar.org.schema.r4.Item0
         global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // Differs in form from the class name; the XML name keeps the hyphens between the
-                // letters of I-P-D-U.
-                return global::System.Xml.Linq.XName.Get("SIGNAL-I-P-D-U-REPLICATION", "http://autosar.org/schema/r4.0");
+                // Differs in form from the class name; the XML name is hyphenated as
+                // SIGNAL-I-PDU-REPLICATION.
+                return global::System.Xml.Linq.XName.Get("SIGNAL-I-PDU-REPLICATION", "http://autosar.org/schema/r4.0");
             }
         }
         
