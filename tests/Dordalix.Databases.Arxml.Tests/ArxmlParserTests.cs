@@ -387,5 +387,11 @@ namespace Dordalix.Databases.Arxml.Tests
         {
             Assert.Equal("SIGNAL-I-PDU-REPLICATION", new SIGNALIPDUREPLICATION().Untyped.Name.LocalName);
         }
+
+        [Fact]
+        public void NewStateManagementPhmErrorInterfaceIsNamedAsInTheSchema()
+        {
+            Assert.Equal("STATE-MANAGEMEN-PHM-ERROR-INTERFACE", new STATEMANAGEMENPHMERRORINTERFACE().Untyped.Name.LocalName);
+        }
     }
 }

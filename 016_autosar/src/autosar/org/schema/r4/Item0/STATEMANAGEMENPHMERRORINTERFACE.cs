@@ -254,7 +254,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Reports the schema name under which this element type was registered, in the
                 // same namespace as its children.
-                return XName.Get("STATEMANAGEMENPHMERRORINTERFACE", "http://autosar.org/schema/r4.0");
+                return XName.Get("STATE-MANAGEMEN-PHM-ERROR-INTERFACE", "http://autosar.org/schema/r4.0");
             }
         }
         
