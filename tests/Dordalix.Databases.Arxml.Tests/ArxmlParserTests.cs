@@ -393,5 +393,11 @@ namespace Dordalix.Databases.Arxml.Tests
         {
             Assert.Equal("STATE-MANAGEMEN-PHM-ERROR-INTERFACE", new STATEMANAGEMENPHMERRORINTERFACE().Untyped.Name.LocalName);
         }
+
+        [Fact]
+        public void NewIeee1722TpStreamFilterIsNamedAsInTheSchema()
+        {
+            Assert.Equal("STREAM-FILTER-IEEE-1722-TP", new STREAMFILTERIEEE1722TP().Untyped.Name.LocalName);
+        }
     }
 }

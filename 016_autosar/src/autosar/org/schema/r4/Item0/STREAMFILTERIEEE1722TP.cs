@@ -82,9 +82,9 @@ namespace autosar.org.schema.r4.Item0
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
             get
             {
-                // The XML element name contains "17.22", while the class name drops the dot.
+                // The XML element name is hyphenated as STREAM-FILTER-IEEE-1722-TP.
                 // Matching on load uses this string, so it must stay as written.
-                return XName.Get("STREAM-FILTER-IEEE-17.22-TP", "http://autosar.org/schema/r4.0");
+                return XName.Get("STREAM-FILTER-IEEE-1722-TP", "http://autosar.org/schema/r4.0");
             }
         }
         
