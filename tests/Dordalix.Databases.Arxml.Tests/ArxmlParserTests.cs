@@ -361,6 +361,12 @@ namespace Dordalix.Databases.Arxml.Tests
         }
 
         [Fact]
+        public void StrongRevisionLabelTakesAMajorMinorPatchVersion()
+        {
+            Assert.Equal("1.2.3", new STRONGREVISIONLABELSTRING { TypedValue = "1.2.3" }.TypedValue);
+        }
+
+        [Fact]
         public void StreamFilterRuleReadsItsDestinationAddresses()
         {
             var rule = (STREAMFILTERRULEIPTP)System.Xml.Linq.XElement.Parse(

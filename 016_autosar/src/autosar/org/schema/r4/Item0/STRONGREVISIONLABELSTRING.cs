@@ -161,13 +161,14 @@ namespace autosar.org.schema.r4.Item0
             // The licence is checked first. If it fails, the pattern validator below is never
             // created.
             global::System.ComponentModel.LicenseManager.Validate(typeof(STRONGREVISIONLABELSTRINGSIMPLE));
-            // XSD patterns match the whole value, implicitly anchored. The value must be one ASCII
-            // letter followed by 0 to 127 letters, digits or underscores, so 1 to 128 characters.
-            // "Rev_2" passes, while "2Rev", "Rev-2" and the empty string fail. Preserve means
-            // surrounding spaces are kept, so they make the value fail rather than being trimmed.
+            // XSD patterns match the whole value, implicitly anchored. The value must be three
+            // numbers without leading zeros joined by dots (major, minor, patch), optionally
+            // followed by a "-" pre-release and a "+" build label: "1.0.0", "1.0.0-alpha+001" pass,
+            // while "1.0", "01.0.0" and the empty string fail. Preserve means surrounding spaces
+            // are kept, so they make the value fail rather than being trimmed.
             TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Pattern, null, 0, 0, null, null, 0, null, null, 0, new string[]
 			{
-				"[a-zA-Z][a-zA-Z0-9_]{0,127}"
+				"(0|[1-9][0-9]*)\\.(0|[1-9][0-9]*)\\.(0|[1-9][0-9]*)(-((0|[1-9][0-9]*|[0-9]*[a-zA-Z-][0-9a-zA-Z-]*)(\\.(0|[1-9][0-9]*|[0-9]*[a-zA-Z-][0-9a-zA-Z-]*))*))?(\\+([0-9a-zA-Z-]+(\\.[0-9a-zA-Z-]+)*))?"
 			}, 0, XmlSchemaWhiteSpace.Preserve));
         }
     }
