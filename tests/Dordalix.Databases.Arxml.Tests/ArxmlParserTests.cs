@@ -367,6 +367,15 @@ namespace Dordalix.Databases.Arxml.Tests
         }
 
         [Fact]
+        public void UcmSubordinateModuleInstantiationReadsAllItsVersions()
+        {
+            var module = (UCMSUBORDINATEMODULEINSTANTIATION)System.Xml.Linq.XElement.Parse(
+                "<UCM-SUBORDINATE-MODULE-INSTANTIATION xmlns='http://autosar.org/schema/r4.0'><VERSION>1.0.0</VERSION><VERSION>2.0.0</VERSION></UCM-SUBORDINATE-MODULE-INSTANTIATION>");
+
+            Assert.Equal(new[] { "1.0.0", "2.0.0" }, module.VERSION.Select(v => v.TypedValue));
+        }
+
+        [Fact]
         public void StreamFilterRuleReadsItsDestinationAddresses()
         {
             var rule = (STREAMFILTERRULEIPTP)System.Xml.Linq.XElement.Parse(

@@ -159,18 +159,30 @@ namespace autosar.org.schema.r4.Item0 {
         }
 
         /// <summary>
-        /// VERSION may occur more than once in the schema, but this property maps it to a single
-        /// element, so only one VERSION is read or replaced through it.
+        /// VERSION may occur more than once in the schema; this list is a live view over all the
+        /// VERSION children, so each of them is read, added or removed through it.
         /// </summary>
-        public STRONGREVISIONLABELSTRING VERSION {
+        public System.Collections.Generic.IList<STRONGREVISIONLABELSTRING> VERSION {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((STRONGREVISIONLABELSTRING)(GetElement(XName.Get("VERSION", "http://autosar.org/schema/r4.0"))));
+                if ((this.VERSIONField == null)) {
+                    this.VERSIONField = new XTypedList<STRONGREVISIONLABELSTRING>(this, LinqToXsdTypeManager.Instance, XName.Get("VERSION", "http://autosar.org/schema/r4.0"));
+                }
+                return this.VERSIONField;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                SetElement(XName.Get("VERSION", "http://autosar.org/schema/r4.0"), value);
+                if ((value == null)) {
+                    this.VERSIONField = null;
+                }
+                else {
+                    if ((this.VERSIONField == null)) {
+                        this.VERSIONField = XTypedList<STRONGREVISIONLABELSTRING>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("VERSION", "http://autosar.org/schema/r4.0"));
+                        return;
+                    }
+                    XTypedServices.SetList(this.VERSIONField, value);
+                }
             }
         }
 
@@ -246,6 +258,9 @@ namespace autosar.org.schema.r4.Item0 {
         #endregion
 
         #region Fields
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private XTypedList<STRONGREVISIONLABELSTRING> VERSIONField;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<XName, Type> localElementDictionary;
 
