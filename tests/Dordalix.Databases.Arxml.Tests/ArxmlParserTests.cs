@@ -343,6 +343,15 @@ namespace Dordalix.Databases.Arxml.Tests
         }
 
         [Fact]
+        public void SignalIPduReplicationReadsItsReplicaPduReferences()
+        {
+            var replication = (SIGNALIPDUREPLICATION)System.Xml.Linq.XElement.Parse(
+                "<SIGNAL-I-PDU-REPLICATION xmlns='http://autosar.org/schema/r4.0'><REPLICA-PDUS-REFS><REPLICA-PDUS-REF/></REPLICA-PDUS-REFS></SIGNAL-I-PDU-REPLICATION>");
+
+            Assert.Single(replication.REPLICAPDUSREFS.REPLICAPDUSREF);
+        }
+
+        [Fact]
         public void PackageElementsReadPduRouterIPduGroups()
         {
             var elements = (ARPACKAGE.ELEMENTSLocalType)System.Xml.Linq.XElement.Parse(

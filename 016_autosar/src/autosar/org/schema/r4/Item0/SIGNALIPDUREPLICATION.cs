@@ -57,7 +57,7 @@ namespace autosar.org.schema.r4.Item0
         }
         
         /// <summary>
-        /// Container element holding the REPLICA-PDU-REF entries; null when the element has no such
+        /// Container element holding the REPLICA-PDUS-REF entries; null when the element has no such
         /// child.
         /// </summary>
         public SIGNALIPDUREPLICATION.REPLICAPDUSREFSLocalType REPLICAPDUSREFS {
@@ -87,7 +87,7 @@ namespace autosar.org.schema.r4.Item0
         
         /// <summary>
         /// Local type for the REPLICA-PDUS-REFS wrapper, whose only children are repeated
-        /// REPLICA-PDU-REF elements.
+        /// REPLICA-PDUS-REF elements.
         /// </summary>
         public class REPLICAPDUSREFSLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
@@ -115,7 +115,7 @@ namespace autosar.org.schema.r4.Item0
             }
             
             /// <summary>
-            /// Order in the list follows the order of the REPLICA-PDU-REF children in the document.
+            /// Order in the list follows the order of the REPLICA-PDUS-REF children in the document.
             /// </summary>
             public global::System.Collections.Generic.IList<REF> REPLICAPDUSREF {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -123,16 +123,16 @@ namespace autosar.org.schema.r4.Item0
                     if ((REPLICAPDUSREFField == null))
                     {
                         // Created on first read and bound to this element, so adding to the
-                        // returned list writes REPLICA-PDU-REF children into the XML rather than
+                        // returned list writes REPLICA-PDUS-REF children into the XML rather than
                         // into a detached copy.
-                        REPLICAPDUSREFField = new global::Xml.Schema.Linq.XTypedList<REF>(((global::Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("REPLICA-PDU-REF", "http://autosar.org/schema/r4.0"));
+                        REPLICAPDUSREFField = new global::Xml.Schema.Linq.XTypedList<REF>(((global::Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("REPLICA-PDUS-REF", "http://autosar.org/schema/r4.0"));
                     }
                     return REPLICAPDUSREFField;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
                     // Assigning null only drops the cached wrapper; the next read builds a fresh
-                    // list over whatever REPLICA-PDU-REF children the element still holds.
+                    // list over whatever REPLICA-PDUS-REF children the element still holds.
                     if ((value == null))
                     {
                         REPLICAPDUSREFField = null;
@@ -143,7 +143,7 @@ namespace autosar.org.schema.r4.Item0
                         {
                             // With no wrapper yet, Initialize builds one over this element and
                             // fills it from the given items.
-                            REPLICAPDUSREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(((global::Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("REPLICA-PDU-REF", "http://autosar.org/schema/r4.0"));
+                            REPLICAPDUSREFField = global::Xml.Schema.Linq.XTypedList<REF>.Initialize(((global::Xml.Schema.Linq.XTypedElement)(this)), LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("REPLICA-PDUS-REF", "http://autosar.org/schema/r4.0"));
                         }
                         else
                         {
@@ -202,7 +202,7 @@ namespace autosar.org.schema.r4.Item0
             {
                 // Must agree with the name used by the REPLICAPDUSREF list, or children of that
                 // name would not map to REF.
-                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("REPLICA-PDU-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
+                localElementDictionary.Add(global::System.Xml.Linq.XName.Get("REPLICA-PDUS-REF", "http://autosar.org/schema/r4.0"), typeof(REF));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
