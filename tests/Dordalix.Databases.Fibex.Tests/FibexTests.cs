@@ -108,6 +108,16 @@ namespace Dordalix.Databases.Fibex.Tests
             Assert.Empty(((COMPLEXDATATYPETYPE)fibex.data_types.Single()).members);
         }
 
+        /// <summary>An enumeration data type maps each element's value to its synonym.</summary>
+        [Fact]
+        public void EnumDataType_ReadsItsEnumerationElements()
+        {
+            FIBEX fibex = Load("<elements><fx:DATA-TYPES><fx:DATA-TYPE xsi:type='fx:ENUM-DATA-TYPE-TYPE'><fx:SHORT-NAME>Gear</fx:SHORT-NAME><fx:ENUMERATION-ELEMENTS>"
+                + "<fx:ENUM-ELEMENT><fx:VALUE>0</fx:VALUE><fx:SYNONYM>Park</fx:SYNONYM></fx:ENUM-ELEMENT></fx:ENUMERATION-ELEMENTS></fx:DATA-TYPE></fx:DATA-TYPES></elements>");
+
+            Assert.Equal("Park", ((ENUMDATATYPETYPE)fibex.data_types.Single()).enumeration_elements["0"]);
+        }
+
         [Theory]
         [InlineData("", DATABASE_TYPE.ETHERNET)]
         [InlineData("<elements><fx:FRAMES/></elements>", DATABASE_TYPE.ETHERNET)]

@@ -104,16 +104,16 @@ namespace www.asam.net.xml.fbx
             // where a new child element is inserted, so the entries must not be reordered.
             contentModel = new SequenceContentModelEntity(
                 new ContentModelEntity[] {
-                                new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://asam.net/xml/fbx")),
-                                new NamedContentModelEntity(XName.Get("LOGICAL-REF", "http://asam.net/xml/fbx")),
-                                new NamedContentModelEntity(XName.Get("DESC", "http://asam.net/xml/fbx")),
-                                new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://asam.net/xml/fbx")),
-                                new NamedContentModelEntity(XName.Get("UNRESOLVED-ELEMENT-1", "http://asam.net/xml/fbx")),
-                                new NamedContentModelEntity(XName.Get("UNRESOLVED-ELEMENT-2", "http://asam.net/xml/fbx")),
-                                new NamedContentModelEntity(XName.Get("PACKAGE-REF", "http://asam.net/xml/fbx")),
-                                new NamedContentModelEntity(XName.Get("MANUFACTURER-DATA-TYPE-EXTENSION", "http://asam.net/xml/fbx")),
-                                new NamedContentModelEntity(XName.Get("CODING-REF", "http://asam.net/xml/fbx")),
-                                new NamedContentModelEntity(XName.Get("ENUMERATION-ELEMENTS", "http://asam.net/xml/fbx"))
+                                new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx")),
+                                new NamedContentModelEntity(XName.Get("LOGICAL-REF", "http://www.asam.net/xml/fbx")),
+                                new NamedContentModelEntity(XName.Get("DESC", "http://www.asam.net/xml/fbx")),
+                                new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://www.asam.net/xml/fbx")),
+                                new NamedContentModelEntity(XName.Get("UNRESOLVED-ELEMENT-1", "http://www.asam.net/xml/fbx")),
+                                new NamedContentModelEntity(XName.Get("UNRESOLVED-ELEMENT-2", "http://www.asam.net/xml/fbx")),
+                                new NamedContentModelEntity(XName.Get("PACKAGE-REF", "http://www.asam.net/xml/fbx")),
+                                new NamedContentModelEntity(XName.Get("MANUFACTURER-DATA-TYPE-EXTENSION", "http://www.asam.net/xml/fbx")),
+                                new NamedContentModelEntity(XName.Get("CODING-REF", "http://www.asam.net/xml/fbx")),
+                                new NamedContentModelEntity(XName.Get("ENUMERATION-ELEMENTS", "http://www.asam.net/xml/fbx"))
             });
         }
 
@@ -124,7 +124,7 @@ namespace www.asam.net.xml.fbx
         }
 
         /// <summary>Gets or sets the XTypedElement value of the underlying XElement.
-        /// Untyped representation in XName: "{http://asam.net/xml/fbx}CODING-REF".</summary>
+        /// Untyped representation in XName: "{http://www.asam.net/xml/fbx}CODING-REF".</summary>
 
         public CODINGREF CODINGREF
         {
@@ -133,33 +133,33 @@ namespace www.asam.net.xml.fbx
             {
                 // This returns null when the document has no CODING-REF child, which the schema
                 // allows (minOccurs 0).
-                return (CODINGREF)GetElement(XName.Get("CODING-REF", "http://asam.net/xml/fbx"));
+                return (CODINGREF)GetElement(XName.Get("CODING-REF", "http://www.asam.net/xml/fbx"));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 // This writes the CODING-REF child element. The cached coding_ref and coding
                 // values are not updated by this setter.
-                SetElement(XName.Get("CODING-REF", "http://asam.net/xml/fbx"), value);
+                SetElement(XName.Get("CODING-REF", "http://www.asam.net/xml/fbx"), value);
             }
         }
 
         /// <summary>Gets or sets the XTypedElement value of the underlying XElement.
-        /// Untyped representation in XName: "{http://asam.net/xml/fbx}ENUMERATION-ELEMENTS".</summary>
+        /// Untyped representation in XName: "{http://www.asam.net/xml/fbx}ENUMERATION-ELEMENTS".</summary>
 
         public ENUMERATIONELEMENTSLocalType ENUMERATIONELEMENTS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return (ENUMERATIONELEMENTSLocalType)GetElement(XName.Get("ENUMERATION-ELEMENTS", "http://asam.net/xml/fbx"));
+                return (ENUMERATIONELEMENTSLocalType)GetElement(XName.Get("ENUMERATION-ELEMENTS", "http://www.asam.net/xml/fbx"));
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 // This writes the ENUMERATION-ELEMENTS child element. A dictionary already built
                 // by enumeration_elements keeps its old entries.
-                SetElement(XName.Get("ENUMERATION-ELEMENTS", "http://asam.net/xml/fbx"), value);
+                SetElement(XName.Get("ENUMERATION-ELEMENTS", "http://www.asam.net/xml/fbx"), value);
             }
         }
 
@@ -179,7 +179,7 @@ namespace www.asam.net.xml.fbx
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return XName.Get("ENUM-DATA-TYPE-TYPE", "http://asam.net/xml/fbx");
+                return XName.Get("ENUM-DATA-TYPE-TYPE", "http://www.asam.net/xml/fbx");
             }
         }
 
@@ -236,16 +236,16 @@ namespace www.asam.net.xml.fbx
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://asam.net/xml/fbx"), typeof(SHORTNAME));
-            localElementDictionary.Add(XName.Get("LOGICAL-REF", "http://asam.net/xml/fbx"), typeof(LONGNAME));
-            localElementDictionary.Add(XName.Get("DESC", "http://asam.net/xml/fbx"), typeof(DESC));
-            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://asam.net/xml/fbx"), typeof(void));
-            localElementDictionary.Add(XName.Get("UNRESOLVED-ELEMENT-1", "http://asam.net/xml/fbx"), typeof(void));
-            localElementDictionary.Add(XName.Get("UNRESOLVED-ELEMENT-2", "http://asam.net/xml/fbx"), typeof(void));
-            localElementDictionary.Add(XName.Get("PACKAGE-REF", "http://asam.net/xml/fbx"), typeof(PACKAGEREF));
-            localElementDictionary.Add(XName.Get("MANUFACTURER-DATA-TYPE-EXTENSION", "http://asam.net/xml/fbx"), typeof(MANUFACTURERDATATYPEEXTENSION));
-            localElementDictionary.Add(XName.Get("CODING-REF", "http://asam.net/xml/fbx"), typeof(CODINGREF));
-            localElementDictionary.Add(XName.Get("ENUMERATION-ELEMENTS", "http://asam.net/xml/fbx"), typeof(ENUMERATIONELEMENTSLocalType));
+            localElementDictionary.Add(XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx"), typeof(SHORTNAME));
+            localElementDictionary.Add(XName.Get("LOGICAL-REF", "http://www.asam.net/xml/fbx"), typeof(LONGNAME));
+            localElementDictionary.Add(XName.Get("DESC", "http://www.asam.net/xml/fbx"), typeof(DESC));
+            localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://www.asam.net/xml/fbx"), typeof(void));
+            localElementDictionary.Add(XName.Get("UNRESOLVED-ELEMENT-1", "http://www.asam.net/xml/fbx"), typeof(void));
+            localElementDictionary.Add(XName.Get("UNRESOLVED-ELEMENT-2", "http://www.asam.net/xml/fbx"), typeof(void));
+            localElementDictionary.Add(XName.Get("PACKAGE-REF", "http://www.asam.net/xml/fbx"), typeof(PACKAGEREF));
+            localElementDictionary.Add(XName.Get("MANUFACTURER-DATA-TYPE-EXTENSION", "http://www.asam.net/xml/fbx"), typeof(MANUFACTURERDATATYPEEXTENSION));
+            localElementDictionary.Add(XName.Get("CODING-REF", "http://www.asam.net/xml/fbx"), typeof(CODINGREF));
+            localElementDictionary.Add(XName.Get("ENUMERATION-ELEMENTS", "http://www.asam.net/xml/fbx"), typeof(ENUMERATIONELEMENTSLocalType));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -280,7 +280,7 @@ namespace www.asam.net.xml.fbx
                 // exposed through the ENUMELEMENT list.
                 contentModel = new SequenceContentModelEntity(
                     new ContentModelEntity[] {
-                                        new NamedContentModelEntity(XName.Get("ENUM-ELEMENT", "http://asam.net/xml/fbx"))
+                                        new NamedContentModelEntity(XName.Get("ENUM-ELEMENT", "http://www.asam.net/xml/fbx"))
                     });
             }
             
@@ -291,7 +291,7 @@ namespace www.asam.net.xml.fbx
             }
             
             /// <summary>Gets or sets the list of XTypedElement equivalents of the XML elements
-            /// that match the XName "{http://asam.net/xml/fbx}ENUM-ELEMENT".</summary>
+            /// that match the XName "{http://www.asam.net/xml/fbx}ENUM-ELEMENT".</summary>
             
             public IList<ENUMELEMENTTYPE> ENUMELEMENT
             {
@@ -303,7 +303,7 @@ namespace www.asam.net.xml.fbx
                     // holding a copy of them.
                     if ((object)(ENUMELEMENTField) == null)
                     {
-                        ENUMELEMENTField = new XTypedList<ENUMELEMENTTYPE>(this, ((ILinqToXsdTypeManager)(www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance)), XName.Get("ENUM-ELEMENT", "http://asam.net/xml/fbx"));
+                        ENUMELEMENTField = new XTypedList<ENUMELEMENTTYPE>(this, ((ILinqToXsdTypeManager)(www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance)), XName.Get("ENUM-ELEMENT", "http://www.asam.net/xml/fbx"));
                     }
                     return ENUMELEMENTField;
                 }
@@ -320,7 +320,7 @@ namespace www.asam.net.xml.fbx
                         {
                             // With no wrapper yet, Initialize creates one bound to this element
                             // and fills it from the given items.
-                            ENUMELEMENTField = XTypedList<ENUMELEMENTTYPE>.Initialize(this, ((ILinqToXsdTypeManager)(www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance)), value, XName.Get("ENUM-ELEMENT", "http://asam.net/xml/fbx"));
+                            ENUMELEMENTField = XTypedList<ENUMELEMENTTYPE>.Initialize(this, ((ILinqToXsdTypeManager)(www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance)), value, XName.Get("ENUM-ELEMENT", "http://www.asam.net/xml/fbx"));
                         }
                         else
                         {
@@ -349,7 +349,7 @@ namespace www.asam.net.xml.fbx
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return XName.Get("ENUMERATION-ELEMENTS", "http://asam.net/xml/fbx");
+                    return XName.Get("ENUMERATION-ELEMENTS", "http://www.asam.net/xml/fbx");
                 }
             }
             
@@ -397,7 +397,7 @@ namespace www.asam.net.xml.fbx
             [MethodImpl(MethodImplOptions.NoInlining)]
             private static void BuildElementDictionary()
             {
-                localElementDictionary.Add(XName.Get("ENUM-ELEMENT", "http://asam.net/xml/fbx"), typeof(ENUMELEMENTTYPE));
+                localElementDictionary.Add(XName.Get("ENUM-ELEMENT", "http://www.asam.net/xml/fbx"), typeof(ENUMELEMENTTYPE));
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
