@@ -118,6 +118,19 @@ namespace Dordalix.Databases.Fibex.Tests
             Assert.Equal("Park", ((ENUMDATATYPETYPE)fibex.data_types.Single()).enumeration_elements["0"]);
         }
 
+        /// <summary>A long name added to an enumeration data type goes after its short name, ahead of its enumeration elements.</summary>
+        [Fact]
+        public void EnumDataType_PutsAnAddedLongNameAfterTheShortName()
+        {
+            FIBEX fibex = Load("<elements><fx:DATA-TYPES><fx:DATA-TYPE xsi:type='fx:ENUM-DATA-TYPE-TYPE'><fx:SHORT-NAME>Gear</fx:SHORT-NAME>"
+                + "<fx:ENUMERATION-ELEMENTS/></fx:DATA-TYPE></fx:DATA-TYPES></elements>");
+            var type = (ENUMDATATYPETYPE)fibex.data_types.Single();
+
+            type.LONGNAME.Add(new www.asam.net.xml.LONGNAME());
+
+            Assert.Equal(new[] { "SHORT-NAME", "LONG-NAME", "ENUMERATION-ELEMENTS" }, type.Untyped.Elements().Select(e => e.Name.LocalName));
+        }
+
         [Theory]
         [InlineData("", DATABASE_TYPE.ETHERNET)]
         [InlineData("<elements><fx:FRAMES/></elements>", DATABASE_TYPE.ETHERNET)]

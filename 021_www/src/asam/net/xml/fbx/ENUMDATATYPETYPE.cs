@@ -105,7 +105,7 @@ namespace www.asam.net.xml.fbx
             contentModel = new SequenceContentModelEntity(
                 new ContentModelEntity[] {
                                 new NamedContentModelEntity(XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx")),
-                                new NamedContentModelEntity(XName.Get("LOGICAL-REF", "http://www.asam.net/xml/fbx")),
+                                new NamedContentModelEntity(XName.Get("LONG-NAME", "http://www.asam.net/xml/fbx")),
                                 new NamedContentModelEntity(XName.Get("DESC", "http://www.asam.net/xml/fbx")),
                                 new NamedContentModelEntity(XName.Get("ADMIN-DATA", "http://www.asam.net/xml/fbx")),
                                 new NamedContentModelEntity(XName.Get("UNRESOLVED-ELEMENT-1", "http://www.asam.net/xml/fbx")),
@@ -237,7 +237,7 @@ namespace www.asam.net.xml.fbx
         private static void BuildElementDictionary()
         {
             localElementDictionary.Add(XName.Get("SHORT-NAME", "http://www.asam.net/xml/fbx"), typeof(SHORTNAME));
-            localElementDictionary.Add(XName.Get("LOGICAL-REF", "http://www.asam.net/xml/fbx"), typeof(LONGNAME));
+            localElementDictionary.Add(XName.Get("LONG-NAME", "http://www.asam.net/xml/fbx"), typeof(LONGNAME));
             localElementDictionary.Add(XName.Get("DESC", "http://www.asam.net/xml/fbx"), typeof(DESC));
             localElementDictionary.Add(XName.Get("ADMIN-DATA", "http://www.asam.net/xml/fbx"), typeof(void));
             localElementDictionary.Add(XName.Get("UNRESOLVED-ELEMENT-1", "http://www.asam.net/xml/fbx"), typeof(void));
