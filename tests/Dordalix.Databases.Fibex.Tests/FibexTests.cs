@@ -212,6 +212,15 @@ namespace Dordalix.Databases.Fibex.Tests
             Assert.IsType(expected, XTypedServices.ToXTypedElement(element, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance));
         }
 
+        /// <summary>A channel reference made in code is named CHANNEL-REF, so the type manager binds it back on reload.</summary>
+        [Fact]
+        public void NewChannelReference_BindsBackOnReload()
+        {
+            XElement saved = XElement.Parse(new CHANNELREF { IDREF = "ch1" }.ToString());
+
+            Assert.Equal("ch1", Assert.IsType<CHANNELREF>(XTypedServices.ToXTypedElement(saved, www.zalvitia.com.xml.fbx.LinqToXsdTypeManager.Instance)).IDREF);
+        }
+
         [Fact]
         public void UpperLimit_ParsesItsElement()
         {

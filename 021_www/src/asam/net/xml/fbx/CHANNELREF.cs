@@ -7,7 +7,7 @@ using System.Xml.Schema;
 
 namespace www.asam.net.xml.fbx {
 	/// <summary>
-	/// Typed wrapper for the CHANNELREF element, which points to a channel by an IDREF attribute.
+	/// Typed wrapper for the CHANNEL-REF element, which points to a channel by an IDREF attribute.
 	/// </summary>
 	public class CHANNELREF : XTypedElement, IXMetaData {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -36,7 +36,7 @@ namespace www.asam.net.xml.fbx {
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		XName IXMetaData.SchemaName {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return XName.Get(@"CHANNELREF", @"http://www.asam.net/xml/fbx"); }
+			get { return XName.Get(@"CHANNEL-REF", @"http://www.asam.net/xml/fbx"); }
 		}
 	
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
