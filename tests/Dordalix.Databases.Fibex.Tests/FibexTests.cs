@@ -227,6 +227,15 @@ namespace Dordalix.Databases.Fibex.Tests
             Assert.Equal(5.0, www.asam.net.xml.UPPERLIMIT.Parse("<UPPER-LIMIT xmlns='http://www.asam.net/xml'>5</UPPER-LIMIT>").TypedValue);
         }
 
+        /// <summary>The PGP data type answers the complex type's name, under which the type manager lists it.</summary>
+        [Fact]
+        public void PgpDataType_SchemaNameFindsItInTheTypeManager()
+        {
+            IXMetaData pgp = new www.w3.org.Item2000.Item09.xmldsig.PGPDataType();
+
+            Assert.Equal(pgp.GetType(), pgp.TypeManager.GlobalTypeDictionary[XName.Get(pgp.SchemaName.LocalName, "http://www.w3.org/2000/09/xmldsig#")]);
+        }
+
         /// <summary>DSA key values set out of order are written in the schema's order.</summary>
         [Fact]
         public void DsaKeyValue_WritesChildrenInSchemaOrder()

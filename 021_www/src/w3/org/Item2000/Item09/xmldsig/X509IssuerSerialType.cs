@@ -394,7 +394,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig
             get
             {
                 // This is the schema type name for this class, in the shared namespace.
-                return global::System.Xml.Linq.XName.Get(@"PGPData", @"jA7tmnGqkApGtZpMgy71yVkUJ");
+                return global::System.Xml.Linq.XName.Get(@"PGPDataType", @"jA7tmnGqkApGtZpMgy71yVkUJ");
             }
         }
         
