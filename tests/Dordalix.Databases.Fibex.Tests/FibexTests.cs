@@ -236,6 +236,14 @@ namespace Dordalix.Databases.Fibex.Tests
             Assert.Equal(pgp.GetType(), pgp.TypeManager.GlobalTypeDictionary[XName.Get(pgp.SchemaName.LocalName, "http://www.w3.org/2000/09/xmldsig#")]);
         }
 
+        [Fact]
+        public void NetworkEndpointAddressType_SchemaNameFindsItInTheTypeManager()
+        {
+            IXMetaData address = new www.asam.net.xml.fbx.it.NETWORKENDPOINTADDRESSTYPE();
+
+            Assert.Equal(address.GetType(), address.TypeManager.GlobalTypeDictionary[address.SchemaName]);
+        }
+
         /// <summary>DSA key values set out of order are written in the schema's order.</summary>
         [Fact]
         public void DsaKeyValue_WritesChildrenInSchemaOrder()

@@ -182,7 +182,7 @@ namespace www.asam.net.xml.fbx.it {
             get {
                 // This schema type name has to match the type name in the schema for the type
                 // manager to map elements onto this class.
-                return XName.Get("NETWORKENDPOINTADDRESSTYPE", "http://www.asam.net/xml/fbx");
+                return XName.Get("NETWORK-ENDPOINT-ADDRESS-TYPE", "http://www.asam.net/xml/fbx/it");
             }
         }
 
