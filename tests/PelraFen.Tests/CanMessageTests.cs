@@ -42,5 +42,15 @@ namespace PelraFen.Tests
             Assert.Equal(expected, bytes);
             Assert.Equal(payload.Length > 16, m.fd);
         }
+
+        /// <summary>The Brspy gateway's CAN channel filter groups its two extended-flag conditions in a parenthesis it opens and closes.</summary>
+        [Fact]
+        public void BrspyCanChannelFilterGroupsTheExtendedFlagConditions()
+        {
+            var dev = new BrspyCANHardwareDeviceImpl { CANType = CAN_TYPE.CAN_B, ParentDevice = new BrspyHardwareDeviceImpl { Brspy_mac = "02:00:00:00:00:07" } };
+
+            Assert.Equal("Type.8325 && DestinationHardwareAddress.02:00:00:00:00:07  && (can_header.extended.2 == 0 OR can_header.extended.2 > 0) ",
+                dev.GetFilter());
+        }
     }
 }

@@ -46,7 +46,7 @@ namespace PelraFen.NetworksConfig
                 .With(nameof(EthernetPacket.Type) + "." + 8325.ToString())
                 .And(nameof(EthernetPacket.DestinationHardwareAddress) + "." + (ParentDevice as IBrspyHardwareDevice).Brspy_mac.ToString())
                 .And(
-                nameof(IMessageCAN.can_header) + "." +
+                "(" + nameof(IMessageCAN.can_header) + "." +
                 nameof(ICANHeader.extended) + "." + ((byte)CANType).ToString() + " == 0" +
                 " OR " +
                 nameof(IMessageCAN.can_header) + "." +
