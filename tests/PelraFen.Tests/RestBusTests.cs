@@ -170,6 +170,19 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
             Assert.True(StopAfterScript(out _).is_Disposed);
         }
 
+        /// <summary>The script a CAN node gets from its database (an empty on_start handler, then its imports and the node's
+        /// timer and shutdown calls) is valid Python.</summary>
+        [Fact]
+        public void CanNodeScriptMadeFromItsDatabaseIsValid()
+        {
+            var project = Project(new List<ITraceRecord>());
+            (project.Panels, project.Messages) = (new PanelsImpl(), new MessagesImpl());
+            File.WriteAllText(Path.Combine(dir, "car.dbc"), Dbc);
+            var ecu1 = CanNode(project, (CanDatabase)project.create_databases(Path.Combine(dir, "car.dbc"), true).Single(), "ECU1");
+
+            Assert.True(ecu1.IInterpreter.Validate(), ecu1.LocalOutput.Text);
+        }
+
         /// <summary>Signals of the same name in two frames stay bound to their own frame's signal after the node updates its data.</summary>
         [Fact]
         public void CanNodeSignalsOfTheSameNameKeepTheirOwnFrameLayout()

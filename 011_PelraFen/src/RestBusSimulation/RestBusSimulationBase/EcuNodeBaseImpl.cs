@@ -558,7 +558,10 @@ namespace PelraFen.RestBusSimulation.RestBusSimulationBase
                 if (has_self)
                     sb.AppendLine("self.reference_python_methods(self,globals())");
                 else
+                {
                     sb.AppendLine(@"def on_start():");
+                    sb.AppendLine("    pass");
+                }
                 sb.AppendLine("from System import Action");
                 sb.AppendLine("from VelbeVik.RestBusSimulation.RestBusSimulationMessages import *");
                 sb.AppendLine("from System import Action");
