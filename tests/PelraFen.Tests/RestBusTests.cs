@@ -170,6 +170,28 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
             Assert.True(StopAfterScript(out _).is_Disposed);
         }
 
+        /// <summary>Running a node's script again tears down the scope of its previous run, so the frames of that run's script
+        /// modules are disposed.</summary>
+        [Fact]
+        public void CanNodeScriptRunAgainDisposesTheFramesOfItsPreviousRun()
+        {
+            var project = Project(new List<ITraceRecord>());
+            (project.Panels, project.Messages) = (new PanelsImpl(), new MessagesImpl());
+            File.WriteAllText(Path.Combine(dir, "car.dbc"), Dbc);
+            var ecu1 = CanNode(project, (CanDatabase)project.create_databases(Path.Combine(dir, "car.dbc"), true).Single(), "ECU1");
+            ecu1.start();
+            ecu1.Script = "import sys\nlib = type(sys)('lib')\nlib.__dispose__ = 'lib.py'\nlib.frame = frame = MessageBuilder.create_ethernet_message()\nsys.modules['lib'] = lib";
+            Assert.True(ecu1.ExecuteScript(), ecu1.LocalOutput.Text);
+            var first = ecu1.IInterpreter.CurrentScope.GetVariable<IMessageBase>("frame");
+
+            Assert.True(ecu1.ExecuteScript(), ecu1.LocalOutput.Text);
+            bool disposed = first.is_Disposed, latest = ecu1.IInterpreter.CurrentScope.GetVariable<IMessageBase>("frame").is_Disposed;
+            ecu1.stop();
+
+            Assert.True(disposed);
+            Assert.False(latest);
+        }
+
         /// <summary>The script a CAN node gets from its database (an empty on_start handler, then its imports and the node's
         /// timer and shutdown calls) is valid Python.</summary>
         [Fact]

@@ -255,10 +255,10 @@ namespace PelraFen.Scripting
 
             try
             {
+                var oldScope = CurrentScope;
                 CurrentScope = scope;
                 code.Execute(scope);
 
-                var oldScope = CurrentScope;
                 // Operations is dropped so the next Invoke builds it from the current scope.
                 Operations = null;
                 if (oldScope?.Engine != CurrentScope?.Engine)
