@@ -205,6 +205,18 @@ BA_ ""GenMsgSendType"" BO_ 200 ""Zyklisch"";
             Assert.True(ecu1.IInterpreter.Validate(), ecu1.LocalOutput.Text);
         }
 
+        /// <summary>An engine of the scripting runtime setup looks for modules in the program's folder and its Scripting
+        /// folders.</summary>
+        [Fact]
+        public void ScriptRuntimeSetupSearchesTheProgramFolderForModules()
+        {
+            var engine = IronPython.Hosting.Python.GetEngine(new Microsoft.Scripting.Hosting.ScriptRuntime(PelraFen.Scripting.ScriptScopeFactory.NewScriptRuntimeSetup()));
+            string folder = Path.GetDirectoryName(typeof(PelraFen.Scripting.ScriptScopeFactory).Assembly.Location);
+
+            Assert.Contains(folder, engine.GetSearchPaths());
+            Assert.Contains(Path.Combine(folder, "Scripting", "Lib"), engine.GetSearchPaths());
+        }
+
         /// <summary>Signals of the same name in two frames stay bound to their own frame's signal after the node updates its data.</summary>
         [Fact]
         public void CanNodeSignalsOfTheSameNameKeepTheirOwnFrameLayout()

@@ -86,7 +86,7 @@ public static class ScriptScopeFactory
                 { "InterpretedMode", ScriptingRuntimeHelpers.True },
                 { "LightweightScopes", false },
                 { "Optimize", false },
-                { "Executable", GetSearchPaths() }
+                { "SearchPaths", GetSearchPaths() }
             });
 
             languageSetup.ExceptionDetail = true;
