@@ -365,6 +365,47 @@ Mappings:
             }
         }
 
+        /// <summary>A capture filter replaced again and again while frames arrive never lets through a frame that
+        /// both filters reject.</summary>
+        [Fact]
+        public void PcapDeviceFilterReplacedDuringCaptureLetsNoRejectedFrameThrough()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8), tx = "pst" + id, rx = "psr" + id;
+            Run("ip", $"link add {tx} type veth peer name {rx}");
+            PelraFen.Utils.PcapDevices.EnhancedWinPcapDevice capture = null;
+            try
+            {
+                Run("ip", $"link set {tx} up");
+                Run("ip", $"link set {rx} up");
+                var all = LibPcapLiveDeviceList.New();
+                capture = new PelraFen.Utils.PcapDevices.EnhancedWinPcapDevice(all.First(d => d.Name == rx).Interface);
+                capture.Open(new DeviceConfiguration { Mode = DeviceModes.Promiscuous, ReadTimeout = 10 });
+                capture.Filter = "ether proto 0x88b5";
+                int passed = 0;
+                capture.OnPacketArrival += (s, r) => { if (r.Data[13] == 0xB6) Interlocked.Increment(ref passed); };
+                capture.StartCapture();
+                var sender = all.First(d => d.Name == tx);
+                sender.Open();
+                var frame = new byte[60];
+                new byte[] { 2, 0, 0, 0, 0, 1, 2, 0, 0, 0, 0, 2, 0x88, 0xB6 }.CopyTo(frame, 0);
+                DateTime end = DateTime.UtcNow.AddSeconds(2);
+                var sending = Task.Run(() => { while (DateTime.UtcNow < end) sender.SendPacket(frame); });
+                for (int i = 0; DateTime.UtcNow < end; i++)
+                    capture.Filter = i % 2 == 0 ? "ether proto 0x88b4" : "ether proto 0x88b5";
+                sending.Wait();
+                sender.Close();
+                Thread.Sleep(200);
+
+                Assert.True(capture.Statistics.ReceivedPackets > 1000, capture.Statistics.ToString());
+                Assert.Equal(0, passed);
+            }
+            finally
+            {
+                capture?.Close();
+                Run("ip", $"link del {tx}");
+            }
+        }
+
         /// <summary>Skipped where openssh-server is not installed.</summary>
         public sealed class SshdFactAttribute : FactAttribute
         {

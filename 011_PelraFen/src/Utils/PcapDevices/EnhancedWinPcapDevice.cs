@@ -165,14 +165,19 @@ namespace PelraFen.Utils.PcapDevices
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                // The previous filter is disposed first, and the field is cleared before Create so
-                // a throwing Create leaves no disposed filter in place.
-                _Filter?.Dispose();
-                _Filter = null;
-                _Filter = EnhancedFilter.Create(Device, value);
+                // Taken like the capture callback, so the filter is not replaced while a record is
+                // matched against it.
+                lock (DeviceLock)
+                {
+                    // The previous filter is disposed first, and the field is cleared before Create so
+                    // a throwing Create leaves no disposed filter in place.
+                    _Filter?.Dispose();
+                    _Filter = null;
+                    _Filter = EnhancedFilter.Create(Device, value);
 
-                // The count restarts so it reflects only the new expression.
-                FilteredOutCount = 0;
+                    // The count restarts so it reflects only the new expression.
+                    FilteredOutCount = 0;
+                }
             }
         }
 
