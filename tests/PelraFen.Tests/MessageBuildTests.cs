@@ -44,6 +44,19 @@ namespace PelraFen.Tests
 
         private static int U16(byte[] b, int i) => b[i] << 8 | b[i + 1];
 
+        [Theory]
+        [InlineData(true, "12345678" + "FFFFFFFE")]
+        [InlineData(false, "78563412" + "FEFFFFFF")]
+        public void FourByteValuesAreWrittenInTheChosenByteOrder(bool highLow, string expected)
+        {
+            byte[] b = new byte[8];
+
+            MessageEncoderUtilImpl.addUInt32(b, 0x12345678u, 0, highLow);
+            MessageEncoderUtilImpl.addInt32(b, -2, 4, highLow);
+
+            Assert.Equal(expected, Convert.ToHexString(b));
+        }
+
         [Fact]
         public void RawEthernetFrameCarriesItsEtherTypeAndPayload()
         {

@@ -1138,10 +1138,10 @@ namespace PelraFen.Utils
                 b[offset + 3] = (byte)a;
                 return b;
             }
-            b[offset + 1] = (byte)(a >> 24);
-            b[offset] = (byte)(a >> 16);
-            b[offset + 3] = (byte)(a >> 8);
-            b[offset + 2] = (byte)a;
+            b[offset + 3] = (byte)(a >> 24);
+            b[offset + 2] = (byte)(a >> 16);
+            b[offset + 1] = (byte)(a >> 8);
+            b[offset] = (byte)a;
             return b;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
