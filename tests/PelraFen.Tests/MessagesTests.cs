@@ -95,6 +95,15 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void SomeIpHeaderWithoutMessageOrLengthHasNoLength()
+        {
+            var header = new SomeIPHeaderImpl();
+
+            Assert.Null(header.length);
+            Assert.Contains("length : \r\n", header.ToString());
+        }
+
+        [Fact]
         public void SocketCanCaptureDecodesIntoCanMessage()
         {
             // LINKTYPE_CAN_SOCKETCAN: id (big endian), length, FD flags, 2 reserved, data

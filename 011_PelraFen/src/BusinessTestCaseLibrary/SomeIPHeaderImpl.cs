@@ -134,9 +134,9 @@ namespace PelraFen.BusinessTestCaseLibrary
         public UInt32? length
         {
             // With no explicit length, the value is the payload size plus the 8 header bytes from
-            // request id to return code, e.g. a 20-byte payload gives 28. This reads
-            // Message.payload, so Message must be set when no explicit length is stored.
-            get { return this._length ?? (UInt32)(this.Message.payload.Length + 8); }
+            // request id to return code, e.g. a 20-byte payload gives 28. A header with no
+            // Message and no explicit length has no payload to measure, so its length is null.
+            get { return this._length ?? (UInt32?)(this.Message?.payload.Length + 8); }
             set
             {
                 this._length = value;
