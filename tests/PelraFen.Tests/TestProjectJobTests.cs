@@ -155,6 +155,15 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void GroupWithoutAProjectSavesNothing()
+        {
+            var group = new ModulesGroupeImpl { name = "Group" };
+
+            Assert.Null(Record.Exception(() => group.save()));
+            Assert.False(Directory.Exists(Path.Combine(Directory.GetCurrentDirectory(), "FunctionFiles", "Group")));
+        }
+
+        [Fact]
         public void LicenceChecksFindNoLicence()
         {
             var provider = new LicenseProtection.IntelliLockLicenseProvider();

@@ -322,6 +322,11 @@ namespace PelraFen.BusinessTestCaseLibrary
                     SerializeRequired = true;
                 }
 
+                // With no project there is no base folder for the group's files either, so there
+                // is nothing to write.
+                if (!SerializeRequired)
+                    return;
+
                 string DirectoryPath = Path.Combine(TestProject.getDirectoryFilePath(), ("FunctionFiles"));
                 DirectoryPath = Path.Combine(DirectoryPath, name);
 
