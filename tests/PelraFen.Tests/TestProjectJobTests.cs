@@ -155,6 +155,18 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void GroupChildPrefixChangeIsReportedWithTheNewPrefix()
+        {
+            var group = new ModulesGroupeImpl();
+            string seen = null;
+            group.PropertyChanged += (s, e) => seen = group.ChildNamePrefix;
+
+            group.ChildNamePrefix = "Module";
+
+            Assert.Equal("Module", seen);
+        }
+
+        [Fact]
         public void GroupWithoutAProjectSavesNothing()
         {
             var group = new ModulesGroupeImpl { name = "Group" };

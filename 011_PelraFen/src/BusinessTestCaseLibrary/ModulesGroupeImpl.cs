@@ -81,11 +81,11 @@ namespace PelraFen.BusinessTestCaseLibrary
 
                 if (_ChildNamePrefix != value)
                 {
-                    // The change notification fires before the new value is stored, and only when
+                    // The change notification fires after the new value is stored, and only when
                     // the value really changes.
+                    _ChildNamePrefix = value;
                     NotifyPropertyChanged("ChildNamePrefix");
                 }
-                _ChildNamePrefix = value;
             }
         }
 
