@@ -155,6 +155,18 @@ namespace PelraFen.Tests
         }
 
         [Fact]
+        public void ProjectIdChangeIsReportedWithTheNewId()
+        {
+            var project = new TestProjectImpl();
+            string seen = null;
+            project.PropertyChanged += (s, e) => seen = project.id;
+
+            project.id = "Project1";
+
+            Assert.Equal("Project1", seen);
+        }
+
+        [Fact]
         public void GroupChildPrefixChangeIsReportedWithTheNewPrefix()
         {
             var group = new ModulesGroupeImpl();
