@@ -381,12 +381,10 @@ namespace Dordalix.Databases.Arxml.Autosar
                             {
                                 new ParameterCompuScale
                                 {
-                                    // A limit of exactly zero is widened to the full double range,
-                                    // so a scale starting at 0 gets double.MinValue as its lower
-                                    // limit. Enumeration keys built from lower_limit therefore
-                                    // never read "0".
-                                    lower_limit = lower_limit == 0 ? double.MinValue : lower_limit,
-                                    upper_limit = upper_limit == 0 ? double.MaxValue : upper_limit,
+                                    // A limit of zero stays zero, so the enumeration key of a
+                                    // scale starting at 0 reads "0".
+                                    lower_limit = lower_limit,
+                                    upper_limit = upper_limit,
                                     compu_const = convert.VT?.TypedValue ?? convert.Untyped?.Value,
                                     category = method.CATEGORY?.TypedValue,
                                 },
