@@ -310,6 +310,25 @@ namespace Dordalix.Databases.Arxml.Tests
             Assert.Equal("10.0.0.7", Assert.Single(loaded.fixed_ips));
         }
 
+        [Fact]
+        public void EthernetEcuKeepsEachOfItsControllersUnderItsPath()
+        {
+            var ecu = new ECUINSTANCE { SHORTNAME = Name("Ecu1"), COMMCONTROLLERS = new ECUINSTANCE.COMMCONTROLLERSLocalType() };
+            ecu.COMMCONTROLLERS.ETHERNETCOMMUNICATIONCONTROLLER.Add(new ETHERNETCOMMUNICATIONCONTROLLER { SHORTNAME = Name("Ctrl1") });
+            ecu.COMMCONTROLLERS.ETHERNETCOMMUNICATIONCONTROLLER.Add(new ETHERNETCOMMUNICATIONCONTROLLER { SHORTNAME = Name("Ctrl2"), UUID = "uuid-ctrl2" });
+            ecu.CONNECTORS = new ECUINSTANCE.CONNECTORSLocalType();
+            ecu.CONNECTORS.ETHERNETCOMMUNICATIONCONNECTOR.Add(new ETHERNETCOMMUNICATIONCONNECTOR { SHORTNAME = Name("Conn"), COMMCONTROLLERREF = Text<REF>("/ara/Ecu1/Ctrl2") });
+            var package = new ARPACKAGE { SHORTNAME = Name("ara"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
+            package.ELEMENTS.ETHERNETCLUSTER.Add(new ETHERNETCLUSTER { SHORTNAME = Name("Eth"), ETHERNETCLUSTERVARIANTS = new ETHERNETCLUSTER.ETHERNETCLUSTERVARIANTSLocalType() });
+            package.ELEMENTS.ECUINSTANCE.Add(ecu);
+
+            var db = (AutosarEthernetModel)AUTOSARParser.ParseARXML(new[] { Save("eth-controllers.arxml", package) }, DATABASE_TYPE.ETHERNET);
+
+            var loaded = db.ecus.Single(e => e.ecu_name == "Ecu1");
+            Assert.Equal(new[] { ("/ara/Ecu1/Ctrl1", "Ctrl1"), ("/ara/Ecu1/Ctrl2", "Ctrl2") }, loaded.controllers.Select(c => (c.id_string, c.name)));
+            Assert.Equal("uuid-ctrl2", Assert.Single(loaded.connectors).controller.uuid);
+        }
+
         [Theory]
         [InlineData(DATABASE_TYPE.CAN)]
         [InlineData(DATABASE_TYPE.LIN)]

@@ -136,9 +136,10 @@ namespace Dordalix.Databases.Arxml.Autosar
             var ips = Utils.NetworkUtils.GetIps(Elements, networkEndpointRefs).ToArray();
             var networks = GetNeworks(networkEndpointRefs);
 
-            // When there are no controllers at all, an empty dictionary is used so the lookups
-            // below need no null checks.
-            var ethController2 = ethcontrollers?.Select(c => Tuple.Create(string.Empty, (IAutosarEthernetController)c)).ToAutosarDictionary()
+            // Controllers are keyed by their path (ECU path and controller name), the form a
+            // connector's controller reference takes. When there are no controllers at all, an
+            // empty dictionary is used so the lookups below need no null checks.
+            var ethController2 = ethcontrollers?.Select(c => Tuple.Create(ecu_path + "/" + c.SHORTNAME?.TypedValue, (IAutosarEthernetController)c)).ToAutosarDictionary()
                 ?? new Dictionary<string, IAutosarEthernetController>();
 
             var channelsx = channels.OfType<IChannelEthernet>().ToList();
