@@ -102,9 +102,10 @@ namespace Dordalix.Databases.Arxml.Autosar
             }
             else if (category == ProtectedStrings.Get(4748))
             {
-                // This cast to an element type yields null for a plain implementation data type,
-                // and then the size semantics check is skipped with length left at default.
-                var element = (object)implType as autosar.org.schema.r4.Item0.IMPLEMENTATIONDATATYPEELEMENT;
+                // The size semantics and the array size sit on the array's element, as in
+                // GetArrayParameter; without an element the size semantics check is skipped with
+                // length left at default.
+                var element = implType.Elements?.FirstOrDefault();
                 if (element?.ARRAYSIZESEMANTICS?.TypedValue == ProtectedStrings.Get(5288))
                 {
                     var child = GetParameter(implType, someipProps);
