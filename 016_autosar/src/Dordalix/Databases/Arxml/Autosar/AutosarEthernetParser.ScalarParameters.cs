@@ -298,9 +298,8 @@ namespace Dordalix.Databases.Arxml.Autosar
 
         /// <summary>
         /// Lazy iterator: nothing runs until enumerated. Every compu method in the file is scanned,
-        /// and only those whose unit ref matches this type's compu method pass, unless the type has
-        /// no unit ref, in which case all pass. One result is yielded per scale that has an inverse
-        /// value.
+        /// and only the one this type's props reference passes. One result is yielded per scale
+        /// that has an inverse value.
         /// </summary>
         private IEnumerable<Dordalix.Databases.Common.ICompuMethod> GetCompuMethodsFromDataType(autosar.org.schema.r4.Item0.SWDATADEFPROPS swDataDefProps)
         {
@@ -342,8 +341,7 @@ namespace Dordalix.Databases.Arxml.Autosar
 
             foreach (var compu in Elements.CompuMethods)
             {
-                if (compu.Value.UNITREF?.TypedValue != dataCompuMethod?.UNITREF?.TypedValue &&
-                    dataUnitRef != null)
+                if (compu.Value != dataCompuMethod)
                 {
                     continue;
                 }
