@@ -24,6 +24,8 @@ namespace Dordalix.PacketDecoder.Tests
             ["cablelabs"] = DhcpRequest([], Cat(Bytes(60, 10), Ascii("docsis3.0:"), Bytes(43, 6, 2, 4), Ascii("EMTA"), Bytes(255))),
             ["alcatel"] = DhcpRequest([], Bytes(43, 4, 58, 2, 0, 42, 255)),
             ["bsdp"] = DhcpRequest([], Cat(Bytes(60, 14), Ascii("AAPLBSDPC/i386"), Bytes(255))),
+            // Vendor option 43 of a BSDP server: the message type suboption (1), LIST.
+            ["bsdp-vendor"] = DhcpRequest([], Cat(Bytes(60, 9), Ascii("AAPLBSDPC"), Bytes(43, 3, 1, 1, 1, 255))),
             ["vrf"] = DhcpRequest([], Cat(Bytes(82, 5, 151, 3), Ascii("vrf"), Bytes(255))),
             ["isns"] = DhcpRequest([], Cat(Bytes(83, 14), U16(1), U16(3), U16(2), U32(1), Bytes(10, 0, 0, 1, 255))),
             ["auth"] = DhcpRequest([], Cat(Bytes(90, 31, 1, 1, 0), new byte[8], U32(0xAABBCCDD), new byte[16], Bytes(255))),
@@ -39,6 +41,7 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("cablelabs", "dhcp.option.vendor.cl.device_type", "Device Type: EMTA")]
         [InlineData("alcatel", "dhcp.option.vendor.alu.vid", "Voice VLAN ID: 42")]
         [InlineData("bsdp", "dhcp.option.vendor_class_data", "Vendor-Class-Data: i386")]
+        [InlineData("bsdp-vendor", "dhcp.option.vendor.bsdp.suboption.type", "Option 43 Suboption: Message Type (1)")]
         [InlineData("vrf", "dhcp.option.agent_information_option.vrf_name", "VRF Name: vrf")]
         [InlineData("isns", "dhcp.option.isns.administrative_flags", "Administrative Flags: 0x0002")]
         [InlineData("auth", "dhcp.option.dhcp_authentication.secret_id", "Secret ID: 0xaabbccdd")]

@@ -310,7 +310,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
         private static readonly StringField DHcpOPtion43ArubaiapAmpip;
         private static readonly StringField DhcpOption43ArubaiapPassword;
         private static readonly ProtoField DhcpOption43BsdpSubOption;
-        private static readonly EnumerationField<UInt8Field, Option43ClSuboptionVals> DhcpOption43BsdpSubOptionType;
+        private static readonly EnumerationField<UInt8Field, Option43BsdpSubOptionVals> DhcpOption43BsdpSubOptionType;
         private static readonly EnumerationField<UInt8Field, o43BsdpMessageTypeVals> DhcpOption43BsdpMessageType;
         private static readonly UInt16Field DhcpOption43BsdpVersion;
         private static readonly IPv4Field DhcpOption43BsdpServerIdentifier;
@@ -1076,9 +1076,7 @@ namespace Dordalix.PacketDecoder.Decoders.Application
                 DHcpOPtion43ArubaiapAmpip = new StringField("dhcp.option.vendor.arubaiap.amp_ip", "AMP IP Address");
                 DhcpOption43ArubaiapPassword = new StringField("dhcp.option.vendor.arubaiap.password", "Password");
                 DhcpOption43BsdpSubOption = new ProtoField("dhcp.option.vendor.bsdp.suboption", "Option 43 Suboption");
-                // The BSDP suboption type is named with the CableLabs option 43 table
-                // (Option43ClSuboptionVals), so BSDP codes are shown with CableLabs names.
-                DhcpOption43BsdpSubOptionType = new EnumerationField<UInt8Field, Option43ClSuboptionVals>("dhcp.option.vendor.bsdp.suboption.type", "Option 43 Suboption");
+                DhcpOption43BsdpSubOptionType = new EnumerationField<UInt8Field, Option43BsdpSubOptionVals>("dhcp.option.vendor.bsdp.suboption.type", "Option 43 Suboption");
                 DhcpOption43BsdpMessageType = new EnumerationField<UInt8Field, o43BsdpMessageTypeVals>("dhcp.option.vendor.bsdp.message_type", "Message Type");
                 DhcpOption43BsdpVersion = new UInt16Field("dhcp.option.vendor.bsdp.version", "Version", customColumnFormat: Field.ColumnFormat.OnlyDec);
                 DhcpOption43BsdpServerIdentifier = new IPv4Field("dhcp.option.vendor.bsdp.server_identifier", "Server Identifier");

@@ -1258,13 +1258,10 @@ public partial class DHCPDecoder : IDecoder
     private static
         readonly ProtoField DhcpOption43BsdpSubOption
             = new ProtoField("DhcpOption43BsdpSubOption", "DhcpOption43BsdpSubOption");
-    /// <summary>
-    /// BSDP suboptions reuse the Option43ClSuboptionVals enumeration for their type field.
-    /// </summary>
     private static
-        readonly EnumerationField<UInt8Field, Option43ClSuboptionVals>
+        readonly EnumerationField<UInt8Field, Option43BsdpSubOptionVals>
         DhcpOption43BsdpSubOptionType
-            = new EnumerationField<UInt8Field, Option43ClSuboptionVals>("DhcpOption43BsdpSubOptionType",
+            = new EnumerationField<UInt8Field, Option43BsdpSubOptionVals>("DhcpOption43BsdpSubOptionType",
                                                                         "Bsdp Suboption");
     private static
         readonly EnumerationField<UInt8Field, o43BsdpMessageTypeVals>
