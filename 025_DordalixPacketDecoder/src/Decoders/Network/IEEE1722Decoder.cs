@@ -192,8 +192,8 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         // ACF CONSTANTS START
         private const byte ACF_FLEXRAY = 0;
         /// <summary>
-        /// ACF message type codes. They are compared against the 5-bit value that AcfMessageType
-        /// masks out of the top of the first byte (0xf8).
+        /// ACF message type codes. They are compared against the 7-bit value that AcfMessageType
+        /// masks out of the top of the first byte (0xfe).
         /// </summary>
         private const byte ACF_CAN = 1;
         private const byte ACF_CAN_BRIEF = 2;
@@ -577,14 +577,15 @@ namespace Dordalix.PacketDecoder.Decoders.Network
         
         private static readonly ProtoField AcfRequiredNode = new ProtoField(nameof(AcfRequiredNode));
         /// <summary>
-        /// ACF message type is the top 5 bits of the first byte (0xf8). Message length follows in
-        /// the remaining bits and the next byte.
+        /// ACF message type is the top 7 bits of the first byte (0xfe). Message length follows in
+        /// the remaining bit and the next byte.
         /// </summary>
-        private static readonly BinaryRangeField<UInt8Field> AcfMessageType = new BinaryRangeField<UInt8Field>(AcfRequiredNode, "acf_message_type", "ACF message type", 0xf8, 1);
+        private static readonly BinaryRangeField<UInt8Field> AcfMessageType = new BinaryRangeField<UInt8Field>(AcfRequiredNode, "acf_message_type", "ACF message type", 0xfe, 1);
         /// <summary>
-        /// Mask 0x4 is passed for the message length together with ValueMode.AsExternal.
+        /// The message length is 9 bits (0x1FF) of the 2-byte header word, passed together with
+        /// ValueMode.AsExternal.
         /// </summary>
-        private static readonly ValueBinaryField AcfMessageLength = new ValueBinaryField(AcfRequiredNode, "acf_msg_length", "Msg Length", 0x4, ValueMode.AsExternal, 1);
+        private static readonly ValueBinaryField AcfMessageLength = new ValueBinaryField(AcfRequiredNode, "acf_msg_length", "Msg Length", 0x1FF, ValueMode.AsExternal, 1);
         private static readonly HexStringField AcfMessagePayload = new HexStringField(AcfRequiredNode, "acf_msg_payload", "ACF Msg Payload");
         ////////////////////////////////////////////////////////////////////////////
         // FLEXRAY
