@@ -13,6 +13,14 @@ namespace Dordalix.PacketDecoder.Tests
             Ieee1722Pdu(Cat(Bytes(0xFB, messageType), U16(20 + body.Length), U32(0x00112233), U32(0x44556677), U32(0x8899AABB), U32(0xCCDDEEFF), U16(5), U16(commandType), body));
 
         /// <summary>
+        /// read_descriptor response holding a CONTROL descriptor whose values start at values_offset
+        /// 104, right after its fixed part.
+        /// </summary>
+        private static byte[] Ieee17221Control(int valueType, int numberOfValues, params byte[] values) =>
+            Ieee17221Aecp(1, 4, Cat(U16(0), U16(0), U16(26), U16(0), new byte[64], U16(0xFFFF), U32(0), U32(0), U16(0), U16(valueType), new byte[8],
+                U32(0), U16(104), U16(numberOfValues), U16(0), U16(0), U16(0), values));
+
+        /// <summary>
         /// AVTP and AVDECC frames laid out as on the wire.
         /// </summary>
         private static readonly Dictionary<string, byte[]> Ieee1722Frames = new()
@@ -43,6 +51,10 @@ namespace Dordalix.PacketDecoder.Tests
                 Bytes(0x80, 0, 0, 0, 0, 0, 0, 0), U16(132), U16(1), new byte[40], U16(1), U32(0), Bytes(0, 0xA0, 2, 2, 0x40, 0, 2, 0))),
             ["audio-cluster"] = Ieee17221Aecp(1, 4, Cat(U16(0), U16(0), U16(0x14), U16(0), new byte[64], U16(0xFFFF), U16(0), U16(0), U16(0),
                 U32(100), U32(200), U16(8), Bytes(0x40))),
+            // Bode plot: 12 floats and 3 per value, the first 1.0.
+            ["control-bode-plot"] = Ieee17221Control(32, 0, Cat(U32(0x3F800000), new byte[44])),
+            // Array of INT8: no layout is decoded, so its bytes are not read as bode plot floats.
+            ["control-array-int8"] = Ieee17221Control(21, 1, new byte[60]),
             // MAAP probe: version 1 and data length 16 share bytes 2-3; padded to 60 bytes.
             ["maap"] = Ieee1722Pdu(Cat(Bytes(0xFE, 0x01, 0x08, 0x10), U32(0x00112233), U32(0x44556677), Bytes(0x91, 0xE0, 0xF0, 0, 0, 0), U16(4), new byte[8], new byte[18])),
         };
@@ -63,6 +75,8 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("stream-input", "ieee1722.ieee17221.fmt", "FMT: ..10 0000: 0x20")]
         [InlineData("stream-input", "ieee1722.ieee17221.label_mbla_cnt", "Label Multi-Bit Linear Audio Count: 2")]
         [InlineData("audio-cluster", "ieee1722.ieee17221.channel_count", "Channel Count: 8")]
+        [InlineData("control-bode-plot", "ieee1722.ieee17221.ctrl_float", "Control FLOAT: 1.0000")]
+        [InlineData("control-array-int8", "ieee1722.ieee17221.ctrl_float", null)]
         [InlineData("maap", "ieee1722.maap.data_length", "Data Length: .... .000 0001 0000: 0x0010")]
         [InlineData("maap", "ieee1722.maap.stream_id", "Stream ID: 0x0011223344556677")]
         [InlineData("maap", "eth.padding", "Padding: [18 Bytes]")]

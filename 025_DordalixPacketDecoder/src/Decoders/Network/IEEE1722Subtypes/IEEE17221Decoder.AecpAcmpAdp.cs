@@ -17,7 +17,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
         /// <summary>
         /// Decodes one control-value block starting at offset under parent and returns the offset
         /// just past it. The number and kind of entries read depend on ctrlValType: one range for
-        /// types below 10, another for 10 to 19, and separate layouts for 21 and 0xFFFE. Each entry
+        /// types below 10, another for 10 to 19, and separate layouts for 32 and 0xFFFE. Each entry
         /// is read at the running offset, so the block must be contiguous in the buffer.
         /// </summary>
         private int decode17221ctrlVal(IPacketTree tree, ReadOnlySpan<byte> buffer, ushort numCtrolVals,
@@ -80,7 +80,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                     newOffset = newOffset + strSize;
                 }
             }
-            else if (ctrlValType == 21)
+            else if (ctrlValType == 32)
             {
 
                 // This range reads a fixed 12 floats plus 3 per value, at 4 bytes each. These are
