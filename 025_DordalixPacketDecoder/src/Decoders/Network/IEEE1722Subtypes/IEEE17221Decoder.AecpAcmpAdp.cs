@@ -31,10 +31,10 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
             tree.Add(parent, ctrlVal);
 
             IGenericField ctrlField = GetCtrlFieldFromValue(ctrlValType);
-            // When no element field matches the type, the method returns here. The container stays
-            // in the tree with length 0 and offset is returned unchanged, so the caller does not
-            // advance.
-            if (ctrlField == null) return newOffset;
+            // When no element field matches the type, the method returns here, except for the
+            // vendor type, whose layout needs none. The container stays in the tree with length 0
+            // and offset is returned unchanged, so the caller does not advance.
+            if (ctrlField == null && ctrlValType != 0xFFFE) return newOffset;
 
             if (ctrlValType < 10)
             {
