@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using Dordalix.PacketDecoder.Decoders;
+using Dordalix.PacketDecoder.Resolvers;
 using Xunit;
 using static Dordalix.PacketDecoder.Tests.Frames;
 
@@ -74,6 +76,29 @@ namespace Dordalix.PacketDecoder.Tests
         public void DecodesFieldsWhereTheirProtocolPutsThem(string message, string key, string expected)
         {
             Assert.Equal(expected, Decode(Messages[message]).GetLastFieldByKey(key)?.Display());
+        }
+
+        /// <summary>
+        /// The built-in ESP decoder stops at its sequence number (not supported); a decoder that
+        /// reads the whole ESP payload stands in, so the IPv6 chain goes on past it.
+        /// </summary>
+        [Fact]
+        public void EspEndsTheIpv6HeaderChain()
+        {
+            // SPI 0x11223344: its first byte is the UDP protocol number.
+            var frame = Eth(0x86DD, Ipv6(50, Cat(U32(0x11223344), U32(1), Bytes(1, 2, 3, 4, 5, 6, 7, 8))));
+            var esp = ProtocolDecodersResolver.GetDecoder("ip.proto", 50);
+            ProtocolDecodersResolver.RegisterDecoder("ip.proto", 50, new DefaultDecoder(), true);
+            try
+            {
+                var tree = Decode(frame);
+                Assert.Equal("Data: [16 Bytes]", tree.Show("data"));
+                Assert.Null(tree.Show("udp"));
+            }
+            finally
+            {
+                ProtocolDecodersResolver.RegisterDecoder("ip.proto", 50, esp, true);
+            }
         }
     }
 }

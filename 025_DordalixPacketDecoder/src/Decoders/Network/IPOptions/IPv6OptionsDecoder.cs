@@ -326,7 +326,8 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 					{
 						ipv6.Length += hdrlen;
 					}
-					return DecodeIPv6Options(tree, buffer, offset + hdrlen, size - hdrlen, buffer[offset], ipv6);
+					// ESP starts with its SPI, not a next header, and takes the rest of the packet, so nothing follows it.
+					return DecodeIPv6Options(tree, buffer, offset + hdrlen, size - hdrlen, nextheader == IPv6Decoder.NextHeaderEnumeration.ESP ? (byte)IPProtocolNumbers.IPv6_NoNxt : buffer[offset], ipv6);
 			}
 		}
 
