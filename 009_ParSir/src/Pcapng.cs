@@ -448,14 +448,14 @@ namespace ParSir
             {
                 _origLen = m_io.ReadU4le();
                 if (Pcapng.LinktypeEnum.Ethernet == Linktype) {
-                    // The simple block has no captured-length field, so exactly SnapLen bytes from
-                    // the current IDB are read as packet data.
-                    __raw_ether = m_io.ReadBytes(SnapLen);
+                    // The simple block has no captured-length field: the packet data is the original
+                    // length cut to the current IDB's SnapLen (0 means no limit).
+                    __raw_ether = m_io.ReadBytes(SnapLen == 0 || OrigLen < SnapLen ? OrigLen : SnapLen);
                     var io___raw_ether = new KaitaiStream(__raw_ether);
                     _ether = new EthernetFrame(io___raw_ether);
                 }
                 if (Pcapng.LinktypeEnum.Ppi == Linktype) {
-                    __raw_ppi = m_io.ReadBytes(SnapLen);
+                    __raw_ppi = m_io.ReadBytes(SnapLen == 0 || OrigLen < SnapLen ? OrigLen : SnapLen);
                     var io___raw_ppi = new KaitaiStream(__raw_ppi);
                     _ppi = new PacketPpi(io___raw_ppi);
                 }
@@ -464,12 +464,12 @@ namespace ParSir
             {
                 _origLen = m_io.ReadU4be();
                 if (Pcapng.LinktypeEnum.Ethernet == Linktype) {
-                    __raw_ether = m_io.ReadBytes(SnapLen);
+                    __raw_ether = m_io.ReadBytes(SnapLen == 0 || OrigLen < SnapLen ? OrigLen : SnapLen);
                     var io___raw_ether = new KaitaiStream(__raw_ether);
                     _ether = new EthernetFrame(io___raw_ether);
                 }
                 if (Pcapng.LinktypeEnum.Ppi == Linktype) {
-                    __raw_ppi = m_io.ReadBytes(SnapLen);
+                    __raw_ppi = m_io.ReadBytes(SnapLen == 0 || OrigLen < SnapLen ? OrigLen : SnapLen);
                     var io___raw_ppi = new KaitaiStream(__raw_ppi);
                     _ppi = new PacketPpi(io___raw_ppi);
                 }

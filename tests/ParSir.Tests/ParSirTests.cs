@@ -201,6 +201,19 @@ namespace ParSir.Tests
         }
 
         [Fact]
+        public void Pcapng_SimplePacketShorterThanTheSnapLength_IsReadToItsOriginalLength()
+        {
+            // Traces.Pcapng's sections and interface (snap length 65535) followed by a simple packet block: the 58-byte frame padded to 60.
+            var frame = Traces.PtpSync(1, 1, 1);
+            var spb = new byte[] { 3, 0, 0, 0, 76, 0, 0, 0, 58, 0, 0, 0 }.Concat(frame).Concat(new byte[] { 0, 0, 76, 0, 0, 0 });
+            var source = Pcapng.FromFile(Traces.Write(".pcapng", _ => Traces.Pcapng(new byte[0][]).Concat(spb).ToArray()));
+
+            var packet = Assert.IsType<Pcapng.SimplePacketBlock>(source.Next());
+            Assert.Equal(frame, packet.M_RawEther);
+            Assert.Equal(1, packet.GetPtpPacket().Header.SeqId);
+        }
+
+        [Fact]
         public void TruncatedFrame_IsRecordedAsMalformed()
         {
             var frame = Traces.PtpSync(1, 1, 1);
