@@ -139,5 +139,21 @@ namespace Dordalix.Mdf.Tests
 
             Assert.Equal("v\n7\n", File.ReadAllText(Path.Combine(Dir, "out_0.csv")));
         }
+
+        [Fact]
+        public void PcapDumpedOverALongerFileKeepsNoOldTail()
+        {
+            var mf4 = Path.Combine(Dir, "can.mf4");
+            MdfBuilder.CanFile(mf4);
+            var pcap = Path.Combine(Dir, "can.pcap");
+            File.WriteAllBytes(pcap, new byte[1000]);
+            using (var mdf = new MdfFile(mf4))
+            using (var sink = new PcapSink(pcap))
+            {
+                MdfDumper.Dump(mdf, sink, CancellationToken.None);
+            }
+
+            Assert.Equal(24 + 16 + 50, new FileInfo(pcap).Length); // global header and the one record only
+        }
     }
 }
