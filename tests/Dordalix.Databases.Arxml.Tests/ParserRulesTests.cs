@@ -69,14 +69,17 @@ namespace Dordalix.Databases.Arxml.Tests
         }
 
         [Fact]
-        public void EnumerationScaleOfValueZeroKeepsZeroAsItsKey()
+        public void EnumerationKeysComeFromItsOwnCompuMethodWithZeroKeptAsZero()
         {
-            // The enumeration category is a hidden string; the build's placeholder for it is s4412.
-            var method = new COMPUMETHOD { SHORTNAME = Text<IDENTIFIER>("Mode"), CATEGORY = Text<CATEGORYSTRING>("s4412"), COMPUINTERNALTOPHYS = new COMPU { COMPUSCALES = new COMPU.COMPUSCALESLocalType() } };
-            method.COMPUINTERNALTOPHYS.COMPUSCALES.COMPUSCALE.Add(new COMPUSCALE { LOWERLIMIT = Text<LIMIT>("0"), UPPERLIMIT = Text<LIMIT>("0"), COMPUINVERSEVALUE = new COMPUCONST { VT = Text<STRING>("Off") } });
-            method.COMPUINTERNALTOPHYS.COMPUSCALES.COMPUSCALE.Add(new COMPUSCALE { LOWERLIMIT = Text<LIMIT>("1"), UPPERLIMIT = Text<LIMIT>("1"), COMPUINVERSEVALUE = new COMPUCONST { VT = Text<STRING>("On") } });
             var package = new ARPACKAGE { SHORTNAME = Text<IDENTIFIER>("ara"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
-            package.ELEMENTS.COMPUMETHOD.Add(method);
+            foreach (var (name, scales) in new[] { ("Mode", new[] { ("0", "Off"), ("1", "On") }), ("Gear", new[] { ("1", "Park") }) })
+            {
+                // The enumeration category is a hidden string; the build's placeholder for it is s4412.
+                var method = new COMPUMETHOD { SHORTNAME = Text<IDENTIFIER>(name), CATEGORY = Text<CATEGORYSTRING>("s4412"), COMPUINTERNALTOPHYS = new COMPU { COMPUSCALES = new COMPU.COMPUSCALESLocalType() } };
+                foreach (var (value, text) in scales)
+                    method.COMPUINTERNALTOPHYS.COMPUSCALES.COMPUSCALE.Add(new COMPUSCALE { LOWERLIMIT = Text<LIMIT>(value), UPPERLIMIT = Text<LIMIT>(value), COMPUINVERSEVALUE = new COMPUCONST { VT = Text<STRING>(text) } });
+                package.ELEMENTS.COMPUMETHOD.Add(method);
+            }
             var root = new AUTOSAR { ARPACKAGES = new AUTOSARType.ARPACKAGESLocalType() };
             root.ARPACKAGES.ARPACKAGE.Add(package);
             var props = new SWDATADEFPROPS { SWDATADEFPROPSVARIANTS = new SWDATADEFPROPS.SWDATADEFPROPSVARIANTSLocalType() };
@@ -90,30 +93,6 @@ namespace Dordalix.Databases.Arxml.Tests
             Assert.Equal(new Dictionary<string, string> { ["0"] = "Off", ["1"] = "On" }, elements);
             var zero = methods[0].internal_to_phys[0];
             Assert.Equal((0.0, 0.0), (zero.lower_limit, zero.upper_limit));
-        }
-
-        [Fact]
-        public void EnumerationTakesOnlyTheScalesOfItsOwnCompuMethod()
-        {
-            var package = new ARPACKAGE { SHORTNAME = Text<IDENTIFIER>("ara"), ELEMENTS = new ARPACKAGE.ELEMENTSLocalType() };
-            foreach (var (name, text) in new[] { ("Mode", "Off"), ("Gear", "Park") })
-            {
-                // The enumeration category is a hidden string; the build's placeholder for it is s4412.
-                var method = new COMPUMETHOD { SHORTNAME = Text<IDENTIFIER>(name), CATEGORY = Text<CATEGORYSTRING>("s4412"), COMPUINTERNALTOPHYS = new COMPU { COMPUSCALES = new COMPU.COMPUSCALESLocalType() } };
-                method.COMPUINTERNALTOPHYS.COMPUSCALES.COMPUSCALE.Add(new COMPUSCALE { LOWERLIMIT = Text<LIMIT>("1"), UPPERLIMIT = Text<LIMIT>("1"), COMPUINVERSEVALUE = new COMPUCONST { VT = Text<STRING>(text) } });
-                package.ELEMENTS.COMPUMETHOD.Add(method);
-            }
-            var root = new AUTOSAR { ARPACKAGES = new AUTOSARType.ARPACKAGESLocalType() };
-            root.ARPACKAGES.ARPACKAGE.Add(package);
-            var props = new SWDATADEFPROPS { SWDATADEFPROPSVARIANTS = new SWDATADEFPROPS.SWDATADEFPROPSVARIANTSLocalType() };
-            props.SWDATADEFPROPSVARIANTS.SWDATADEFPROPSCONDITIONAL.Add(new SWDATADEFPROPSCONDITIONAL { COMPUMETHODREF = Text<REF>("/ara/Mode") });
-            using var parser = new AutosarEthernetParser(new[] { root });
-            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-
-            var methods = ((IEnumerable<ICompuMethod>)typeof(AutosarEthernetParser).GetMethod("GetCompuMethodsFromDataType", flags).Invoke(parser, new object[] { props })).ToList();
-            var elements = (Dictionary<string, string>)typeof(AutosarEthernetParser).GetMethod("GetEnumerationElements", flags).Invoke(parser, new object[] { methods });
-
-            Assert.Equal(new Dictionary<string, string> { ["1"] = "Off" }, elements);
         }
 
         [Fact]
