@@ -143,39 +143,21 @@ namespace PelraFen.Tests
         }
 
         [Fact]
-        public void FunctionIdChangeIsReportedWithTheNewId()
+        public void IdAndPrefixChangesAreReportedWithTheNewValue()
         {
             var function = new IFunctionImpl();
-            string seen = null;
-            function.PropertyChanged += (s, e) => seen = function.id;
+            var project = new TestProjectImpl();
+            var group = new ModulesGroupeImpl();
+            var seen = new System.Collections.Generic.List<string>();
+            function.PropertyChanged += (s, e) => seen.Add(function.id);
+            project.PropertyChanged += (s, e) => seen.Add(project.id);
+            group.PropertyChanged += (s, e) => seen.Add(group.ChildNamePrefix);
 
             function.id = "Module1";
-
-            Assert.Equal("Module1", seen);
-        }
-
-        [Fact]
-        public void ProjectIdChangeIsReportedWithTheNewId()
-        {
-            var project = new TestProjectImpl();
-            string seen = null;
-            project.PropertyChanged += (s, e) => seen = project.id;
-
             project.id = "Project1";
-
-            Assert.Equal("Project1", seen);
-        }
-
-        [Fact]
-        public void GroupChildPrefixChangeIsReportedWithTheNewPrefix()
-        {
-            var group = new ModulesGroupeImpl();
-            string seen = null;
-            group.PropertyChanged += (s, e) => seen = group.ChildNamePrefix;
-
             group.ChildNamePrefix = "Module";
 
-            Assert.Equal("Module", seen);
+            Assert.Equal(new[] { "Module1", "Project1", "Module" }, seen);
         }
 
         [Fact]
