@@ -296,13 +296,17 @@ namespace PelraFen.NetworksConfig
 		}
 		public bool OpenChannel(byte channel_id)
 		{
-			// Unlike the short and SIM switches, opening or closing a circuit does not update the
-			// stored enabled state; that is set only by GetStatus and SWReset.
-			return GetDriver().openCircuit(BoardIndex, channel_id, true) == BTSDriverResult.OK;
+			var result = GetDriver().openCircuit(BoardIndex, channel_id, true) == BTSDriverResult.OK;
+			if (result)
+				bts_channels[channel_id].set_enabled(true);
+			return result;
 		}
 		public bool CloseChannel(byte channel_id)
 		{
-			return GetDriver().openCircuit(BoardIndex, channel_id, false) == BTSDriverResult.OK;
+			var result = GetDriver().openCircuit(BoardIndex, channel_id, false) == BTSDriverResult.OK;
+			if (result)
+				bts_channels[channel_id].set_enabled(false);
+			return result;
 		}
 		public bool SetPOTIResistanceValue(double value)
 		{
