@@ -830,8 +830,7 @@ namespace PelraFen.VXLHardware
 			List<string> simulatedNodes)
 		{
 			var linHardwareDevice = (IVXLLINHardwareDevice)NetworkHardwareDevice;
-			if (!(database is ILinDatabase linDatabase))
-				return;
+			var linDatabase = database as ILinDatabase;
 
 			var linStatPar = new xl_linStatPar();
 			linStatPar.LINMode = XL_LIN_Mode.XL_LIN_SLAVE;
@@ -843,7 +842,7 @@ namespace PelraFen.VXLHardware
 			// Example: "2.0" selects 2.0 and "2.1" selects 2.1. Anything below 2, including text
 			// that fails to parse and reads as 0, selects 1.3. Other values of 2 or more, such as
 			// "2.2", select 2.1.
-			decimal.TryParse(cluster.protocol_version, out var protocolVersion);
+			decimal.TryParse(cluster?.protocol_version, out var protocolVersion);
 			if (protocolVersion == new decimal(20, 0, 0, false, 1))
 				linStatPar.LINVersion = XL_LIN_Version.XL_LIN_VERSION_2_0;
 			else
@@ -861,6 +860,8 @@ namespace PelraFen.VXLHardware
 				portHandle,
 				AccessMask,
 				linStatPar));
+			if (linDatabase == null)
+				return;
 
 			byte[] dlcTable = new byte[60];
 			byte[] checksumTable = new byte[64];
