@@ -49,7 +49,7 @@ namespace PelraFen.TcpIp.Native
             // at once, so no TIME_WAIT state holds the bound source endpoint.
             var lingerOpt = new LingerOption(true, 0);
             socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Linger, lingerOpt);
-            socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.IpTimeToLive, true);
+            socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
             socket.Bind(source);
             created(socket, destination);
             // The port is read back only after the connect or listen step, so a source port of
