@@ -293,5 +293,14 @@ namespace PelraFen.Tests
             var udp = PelraFen.Utils.DecodeTools.DecodeUDP(new ArraySegment<byte>(Convert.FromHexString("C350 0045 000A 0000 AABB 0000000000000000".Replace(" ", ""))));
             Assert.Equal("AABB", Convert.ToHexString(udp.ByteSegment.ToArray()));
         }
+
+        /// <summary>Bytes set on a UDP message give it the payload its length covers, not the padding after it.</summary>
+        [Fact]
+        public void UdpMessageSetFromPaddedBytesKeepsOnlyItsPayload()
+        {
+            var m = new MessageUDPImpl();
+            m.set_bytes(Convert.FromHexString("C350 0045 000A 0000 AABB 0000000000000000".Replace(" ", "")));
+            Assert.Equal("AABB", Convert.ToHexString(m.payload));
+        }
     }
 }

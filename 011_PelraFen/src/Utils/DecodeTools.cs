@@ -39,7 +39,7 @@ namespace PelraFen.Utils
             IPrimaPacket ogPacket = message.ParentPacket;//swap the innerPacket's Parentpacket with the one from the e.g. IMessageBase instance
             innerPacket.ParentPacket = ogPacket.ParentPacket;
             innerPacket.PayloadPacket = ogPacket.PayloadPacket;
-            ((IMessageBase)message).payload = decoded.ByteSegment.Array.Skip(decoded.ByteSegment.Offset).ToArray();
+            ((IMessageBase)message).payload = decoded.ByteSegment.Array.Skip(decoded.ByteSegment.Offset).Take(decoded.ByteSegment.Count).ToArray();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
