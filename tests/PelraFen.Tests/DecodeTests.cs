@@ -128,6 +128,18 @@ namespace PelraFen.Tests
             Assert.Equal("AABB", Convert.ToHexString(m.payload));
         }
 
+        /// <summary>An Ethernet frame a TECMP logger carries, its own frame VLAN-tagged or not, yields the carried frame's UDP layer.</summary>
+        [Theory]
+        [InlineData("eth:99FE", "")]
+        [InlineData("eth:8100", "0005 99FE")]
+        public void TecmpCarriedEthernetFrameYieldsItsUdpLayer(string layer, string tag)
+        {
+            string inner = Convert.ToHexString(Frame("udp:30490", "AABB"));
+            string tecmp = tag + "0001 0001 03 03 0080 0000 0000" + "00000002 0000000000000000" + X(inner.Length / 2, 2) + "0000" + inner + "00000000";
+            var udp = PelraFen.Utils.DecodeTools.GetUDPLayer(new CaptureDataImpl(Frame(layer, tecmp)));
+            Assert.Equal("30490", udp.Packet?.port_destination.ToString());
+        }
+
         /// <summary>CAN records of the gateway (0x1886) and bus-spy (0x2085) layouts behind a VLAN tag keep their
         /// identifier, bus and payload.</summary>
         [Theory]

@@ -145,7 +145,7 @@ namespace PelraFen.Utils
                 case (ushort)EtherType.TEC:
                 case (ushort)EtherType.ENETTEC:
                     {
-                        TecmpUtils.TecmpHeader tecmp = TecmpUtils.TecmpHeader.ParseHeader(segment.Array, 14);
+                        TecmpUtils.TecmpHeader tecmp = TecmpUtils.TecmpHeader.ParseHeader(segment.Array, segment.Offset);
                         if (tecmp.tecmpType == TecmpUtils.TecmpTypes.LoggingStream && tecmp.msgType == TecmpUtils.MsgTypes.EthernetII)
                         {
                             return DecodeEthernet(segment.SubSegment(28, segment.Count - 28 - 4));
