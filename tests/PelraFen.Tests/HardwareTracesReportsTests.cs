@@ -406,6 +406,55 @@ Mappings:
             }
         }
 
+        /// <summary>Stopping or closing a capturing pcap device while frames arrive ends its capture thread at once
+        /// instead of waiting out the stop timeout (tried a few times, as the arrival must meet the stop).</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void PcapDeviceStopsCaptureWhileFramesArrive(bool close)
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8), tx = "pxt" + id, rx = "pxr" + id;
+            Run("ip", $"link add {tx} type veth peer name {rx}");
+            try
+            {
+                Run("ip", $"link set {tx} up");
+                Run("ip", $"link set {rx} up");
+                var all = LibPcapLiveDeviceList.New();
+                var capture = new PelraFen.Utils.PcapDevices.EnhancedWinPcapDevice(all.First(d => d.Name == rx).Interface);
+                int arrived = 0;
+                capture.OnPacketArrival += (s, r) => Interlocked.Increment(ref arrived);
+                var sender = all.First(d => d.Name == tx);
+                sender.Open();
+                var frame = new byte[60];
+                new byte[] { 2, 0, 0, 0, 0, 1, 2, 0, 0, 0, 0, 2, 0x88, 0xB5 }.CopyTo(frame, 0);
+                bool sending = true;
+                var flood = Task.Run(() => { while (Volatile.Read(ref sending)) sender.SendPacket(frame); });
+                var slowest = TimeSpan.Zero;
+                for (int k = 0; k < 20 && slowest < TimeSpan.FromSeconds(2); k++)
+                {
+                    if (!capture.Opened)
+                        capture.Open(new DeviceConfiguration { Mode = DeviceModes.Promiscuous, ReadTimeout = 10 });
+                    capture.StopCaptureTimeout = TimeSpan.FromSeconds(3);
+                    capture.StartCapture();
+                    int seen = Volatile.Read(ref arrived);
+                    for (int i = 0; i < 100 && Volatile.Read(ref arrived) < seen + 100; i++) Thread.Sleep(10);
+                    var watch = Stopwatch.StartNew();
+                    if (close) capture.Close(); else capture.StopCapture();
+                    slowest = watch.Elapsed > slowest ? watch.Elapsed : slowest;
+                }
+                Volatile.Write(ref sending, false);
+                flood.Wait();
+                sender.Close();
+                capture.Close();
+
+                Assert.True(slowest < TimeSpan.FromSeconds(2), slowest.ToString());
+            }
+            finally
+            {
+                Run("ip", $"link del {tx}");
+            }
+        }
+
         /// <summary>Skipped where openssh-server is not installed.</summary>
         public sealed class SshdFactAttribute : FactAttribute
         {

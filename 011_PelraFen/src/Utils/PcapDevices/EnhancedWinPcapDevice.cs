@@ -283,10 +283,8 @@ namespace PelraFen.Utils.PcapDevices
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void StopCapture()
         {
-            lock (DeviceLock)
-            {
-                ((PcapDevice)Device).StopCapture();
-            }
+            // Not under the lock: the capture thread being waited for may need it to end its callback.
+            ((PcapDevice)Device).StopCapture();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -322,6 +320,7 @@ namespace PelraFen.Utils.PcapDevices
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Close()
         {
+            StopCapture();
             lock (DeviceLock)
             {
                 // Going through the Filter setter disposes the current filter object as well as
@@ -335,11 +334,7 @@ namespace PelraFen.Utils.PcapDevices
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Dispose()
         {
-            lock (DeviceLock)
-            {
-                // The lock is re-entrant for the same thread, so Close can take it again inside.
-                Close();
-            }
+            Close();
         }
 
         private class LocalLiveDevice : LibPcapLiveDevice
