@@ -457,9 +457,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
             AemResetTime = new UInt32Field("ieee1722.ieee17221.reset_time", "Reset Time");
 
 
-            // The signal type is read as 32 bits but named from the descriptor-type set, shown in
+            // The signal type is read as 16 bits and named from the descriptor-type set, shown in
             // hex. Values outside that set show as "Unknown".
-            AemSignalType = new EnumerationField<UInt32Field, AemDescriptorTypeVals>("ieee1722.ieee17221.signal_type", "Signal Type", "Unknown", FieldFormat.Hex);
+            AemSignalType = new EnumerationField<UInt16Field, AemDescriptorTypeVals>("ieee1722.ieee17221.signal_type", "Signal Type", "Unknown", FieldFormat.Hex);
             AemSignalIndex = new UInt16Field("ieee1722.ieee17221.signal_index", "Signal Index");
             AemSignalOutput = new UInt16Field("ieee1722.ieee17221.signal_output", "Signal Output");
             AemLocaleIdentifier = new StringField("ieee1722.ieee17221.locale_identifier", "Locale Identifier", System.Text.Encoding.ASCII);

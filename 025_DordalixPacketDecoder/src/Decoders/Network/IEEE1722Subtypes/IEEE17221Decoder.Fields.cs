@@ -341,7 +341,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
         private static readonly UInt16Field AemControlLatency;
         private static readonly UInt32Field AemBlockLatency;
         private static readonly UInt32Field AemResetTime;
-        private static readonly EnumerationField<UInt32Field, AemDescriptorTypeVals> AemSignalType;
+        private static readonly EnumerationField<UInt16Field, AemDescriptorTypeVals> AemSignalType;
         private static readonly UInt16Field AemSignalIndex;
         private static readonly UInt16Field AemSignalOutput;
         private static readonly StringField AemLocaleIdentifier;

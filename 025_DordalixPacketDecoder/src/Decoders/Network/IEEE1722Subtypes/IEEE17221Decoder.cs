@@ -2529,7 +2529,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
         static readonly UInt16Field AemControlLatency = new UInt16Field("aem.control_latency", "Control Latency");
         static readonly UInt32Field AemBlockLatency = new UInt32Field("aem.block_latency", "Block Latency");
         static readonly UInt32Field AemResetTime = new UInt32Field("aem.reset_time", "Reset Time");
-        static readonly EnumerationField<UInt32Field, AemDescriptorTypeVals> AemSignalType = new EnumerationField<UInt32Field, AemDescriptorTypeVals>("aem.signal_type", "Signal Type", EnumerationMask.AemDescriptorTypeValsDict);
+        static readonly EnumerationField<UInt16Field, AemDescriptorTypeVals> AemSignalType = new EnumerationField<UInt16Field, AemDescriptorTypeVals>("aem.signal_type", "Signal Type", EnumerationMask.AemDescriptorTypeValsDict);
         static readonly UInt16Field AemSignalIndex = new UInt16Field("aem.signal_index", "Signal ID");
         static readonly UInt16Field AemSignalOutput = new UInt16Field("aem.signal_output", "Signal Output");
 
