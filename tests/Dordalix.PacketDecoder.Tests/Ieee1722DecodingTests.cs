@@ -58,6 +58,8 @@ namespace Dordalix.PacketDecoder.Tests
             ["control-bode-plot"] = Ieee17221Control(32, 0, Cat(U32(0x3F800000), new byte[44])),
             // Array of INT8: no layout is decoded, so its bytes are not read as bode plot floats.
             ["control-array-int8"] = Ieee17221Control(21, 1, new byte[60]),
+            // UTF8: a zero-terminated string.
+            ["control-utf8"] = Ieee17221Control(31, 1, Bytes(0x61, 0x62, 0x63, 0)),
             // Vendor: GUID, blob size 3 and the blob.
             ["control-vendor"] = Ieee17221Control(0xFFFE, 0, Cat(U32(0x00112233), U32(0x44556677), U32(3), Bytes(1, 2, 3))),
             // MAAP probe: version 1 and data length 16 share bytes 2-3; padded to 60 bytes.
@@ -83,6 +85,7 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("audio-cluster-signal", "ieee1722.ieee17221.signal_type", "Signal Type: AUDIO_CLUSTER (0x0014)")]
         [InlineData("control-bode-plot", "ieee1722.ieee17221.ctrl_float", "Control FLOAT: 1.0000")]
         [InlineData("control-array-int8", "ieee1722.ieee17221.ctrl_float", null)]
+        [InlineData("control-utf8", "ieee1722.ieee17221.string", "String: abc")]
         [InlineData("control-vendor", "ieee1722.ieee17221.blob_size", "Blob Size: 3")]
         [InlineData("control-vendor", "ieee1722.ieee17221.binary_blob", "Binary Blob: 01 02 03")]
         [InlineData("maap", "ieee1722.maap.data_length", "Data Length: .... .000 0001 0000: 0x0010")]

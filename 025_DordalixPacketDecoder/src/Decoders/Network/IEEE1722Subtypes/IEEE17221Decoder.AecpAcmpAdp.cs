@@ -17,7 +17,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
         /// <summary>
         /// Decodes one control-value block starting at offset under parent and returns the offset
         /// just past it. The number and kind of entries read depend on ctrlValType: one range for
-        /// types below 10, another for 10 to 19, and separate layouts for 32 and 0xFFFE. Each entry
+        /// types below 10, another for 10 to 19, and separate layouts for 31, 32 and 0xFFFE. Each entry
         /// is read at the running offset, so the block must be contiguous in the buffer.
         /// </summary>
         private int decode17221ctrlVal(IPacketTree tree, ReadOnlySpan<byte> buffer, ushort numCtrolVals,
@@ -32,9 +32,9 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
 
             IGenericField ctrlField = GetCtrlFieldFromValue(ctrlValType);
             // When no element field matches the type, the method returns here, except for the
-            // vendor type, whose layout needs none. The container stays in the tree with length 0
-            // and offset is returned unchanged, so the caller does not advance.
-            if (ctrlField == null && ctrlValType != 0xFFFE) return newOffset;
+            // UTF8 and vendor types, whose layouts need none. The container stays in the tree with
+            // length 0 and offset is returned unchanged, so the caller does not advance.
+            if (ctrlField == null && ctrlValType != 31 && ctrlValType != 0xFFFE) return newOffset;
 
             if (ctrlValType < 10)
             {
@@ -71,7 +71,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
                 tree.Add(ctrlVal, AemUnit.GetValue(buffer, newOffset));
                 newOffset = newOffset + 2;
             }
-            else if (ctrlValType == 20)
+            else if (ctrlValType == 31)
             {
                 int strSize = PacketDecodersUtils.getStringSize(buffer, newOffset);
                 if (strSize > 0)
@@ -126,7 +126,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
         /// Maps a control value type to the field that decodes one element of it. Each element kind
         /// is shared by three codes, one in 0-9, one in 10-19 and one in 21-30; for example 2, 12
         /// and 23 all give Int16. It returns null for any other code except 32, and the caller
-        /// treats null as "stop decoding the values".
+        /// treats null as "stop decoding the values" for all but the UTF8 and vendor types.
         /// </summary>
         private IGenericField GetCtrlFieldFromValue(uint ctrlValType)
         {
