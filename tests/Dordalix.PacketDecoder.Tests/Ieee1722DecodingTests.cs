@@ -54,6 +54,8 @@ namespace Dordalix.PacketDecoder.Tests
             // Audio cluster whose signal is AUDIO_CLUSTER 3: the 2-byte signal type is followed by the signal index.
             ["audio-cluster-signal"] = Ieee17221Aecp(1, 4, Cat(U16(0), U16(0), U16(0x14), U16(0), new byte[64], U16(0xFFFF), U16(0x14), U16(3), U16(0),
                 U32(100), U32(200), U16(8), Bytes(0x40))),
+            // Signal selector with a control latency of 1000 ns.
+            ["signal-selector"] = Ieee17221Aecp(1, 4, Cat(U16(0), U16(0), U16(27), U16(0), new byte[64], U16(0xFFFF), U32(0), U32(1000), U16(0))),
             // Bode plot: 12 floats and 3 per value, the first 1.0.
             ["control-bode-plot"] = Ieee17221Control(32, 0, Cat(U32(0x3F800000), new byte[44])),
             // Array of INT8: no layout is decoded, so its bytes are not read as bode plot floats.
@@ -83,6 +85,7 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("stream-input", "ieee1722.ieee17221.label_mbla_cnt", "Label Multi-Bit Linear Audio Count: 2")]
         [InlineData("audio-cluster", "ieee1722.ieee17221.channel_count", "Channel Count: 8")]
         [InlineData("audio-cluster-signal", "ieee1722.ieee17221.signal_type", "Signal Type: AUDIO_CLUSTER (0x0014)")]
+        [InlineData("signal-selector", "ieee1722.ieee17221.control_latency", "Control Latency: 1000")]
         [InlineData("control-bode-plot", "ieee1722.ieee17221.ctrl_float", "Control FLOAT: 1.0000")]
         [InlineData("control-array-int8", "ieee1722.ieee17221.ctrl_float", null)]
         [InlineData("control-utf8", "ieee1722.ieee17221.string", "String: abc")]

@@ -452,7 +452,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
             AemControlDomain = new UInt16Field("ieee1722.ieee17221.control_domain", "Control Domain");
             AemValuesOffset = new UInt16Field("ieee1722.ieee17221.values_offset", "Values Offset");
             AemNumberOfValues = new UInt16Field("ieee1722.ieee17221.number_of_values", "Number Of Values");
-            AemControlLatency = new UInt16Field("ieee1722.ieee17221.control_latency", "Control Latency");
+            AemControlLatency = new UInt32Field("ieee1722.ieee17221.control_latency", "Control Latency");
             AemBlockLatency = new UInt32Field("ieee1722.ieee17221.block_latency", "Block Latency");
             AemResetTime = new UInt32Field("ieee1722.ieee17221.reset_time", "Reset Time");
 

@@ -338,7 +338,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
         private static readonly UInt16Field AemControlDomain;
         private static readonly UInt16Field AemValuesOffset;
         private static readonly UInt16Field AemNumberOfValues;
-        private static readonly UInt16Field AemControlLatency;
+        private static readonly UInt32Field AemControlLatency;
         private static readonly UInt32Field AemBlockLatency;
         private static readonly UInt32Field AemResetTime;
         private static readonly EnumerationField<UInt16Field, AemDescriptorTypeVals> AemSignalType;

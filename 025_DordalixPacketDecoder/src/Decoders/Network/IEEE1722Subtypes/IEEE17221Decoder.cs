@@ -2526,7 +2526,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
         static readonly UInt16Field AemControlDomain = new UInt16Field("aem.descriptor_index", "Control Domain");
         static readonly UInt16Field AemValuesOffset = new UInt16Field("aem.values_offset", "Values Offset");
         static readonly UInt16Field AemNumberOfValues = new UInt16Field("aem.number_of_values", "Number of Values");
-        static readonly UInt16Field AemControlLatency = new UInt16Field("aem.control_latency", "Control Latency");
+        static readonly UInt32Field AemControlLatency = new UInt32Field("aem.control_latency", "Control Latency");
         static readonly UInt32Field AemBlockLatency = new UInt32Field("aem.block_latency", "Block Latency");
         static readonly UInt32Field AemResetTime = new UInt32Field("aem.reset_time", "Reset Time");
         static readonly EnumerationField<UInt16Field, AemDescriptorTypeVals> AemSignalType = new EnumerationField<UInt16Field, AemDescriptorTypeVals>("aem.signal_type", "Signal Type", EnumerationMask.AemDescriptorTypeValsDict);
