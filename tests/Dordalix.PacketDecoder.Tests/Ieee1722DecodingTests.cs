@@ -60,6 +60,8 @@ namespace Dordalix.PacketDecoder.Tests
             ["control-bode-plot"] = Ieee17221Control(32, 0, Cat(U32(0x3F800000), new byte[44])),
             // Array of INT8: no layout is decoded, so its bytes are not read as bode plot floats.
             ["control-array-int8"] = Ieee17221Control(21, 1, new byte[60]),
+            // Selector of UINT16: current and default value, then the unit.
+            ["control-selector-uint16"] = Ieee17221Control(13, 0, new byte[6]),
             // UTF8: a zero-terminated string.
             ["control-utf8"] = Ieee17221Control(31, 1, Bytes(0x61, 0x62, 0x63, 0)),
             // Vendor: GUID, blob size 3 and the blob.
@@ -88,6 +90,7 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("signal-selector", "ieee1722.ieee17221.control_latency", "Control Latency: 1000")]
         [InlineData("control-bode-plot", "ieee1722.ieee17221.ctrl_float", "Control FLOAT: 1.0000")]
         [InlineData("control-array-int8", "ieee1722.ieee17221.ctrl_float", null)]
+        [InlineData("control-selector-uint16", "ieee1722.ieee17221.control_value_type", "Control Value Type: CONTROL_SELECTOR_UINT16 (13)")]
         [InlineData("control-utf8", "ieee1722.ieee17221.string", "String: abc")]
         [InlineData("control-vendor", "ieee1722.ieee17221.blob_size", "Blob Size: 3")]
         [InlineData("control-vendor", "ieee1722.ieee17221.binary_blob", "Binary Blob: 01 02 03")]

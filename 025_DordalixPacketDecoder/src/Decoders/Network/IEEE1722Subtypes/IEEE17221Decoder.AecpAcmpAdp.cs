@@ -243,7 +243,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IEEE1722Subtypes
             [Description("CONTROL_SELECTOR_INT8")] SELECTOR_INT8 = 0xA,
             [Description("CONTROL_SELECTOR_UINT8")] SELECTOR_UINT8 = 0xB,
             [Description("CONTROL_SELECTOR_INT16")] SELECTOR_INT16 = 0xC,
-            [Description("CONTROL_LINEAR_INT8")] SELECTOR_UINT16 = 0xD,
+            [Description("CONTROL_SELECTOR_UINT16")] SELECTOR_UINT16 = 0xD,
             [Description("CONTROL_SELECTOR_INT32")] SELECTOR_INT32 = 0xE,
             [Description("CONTROL_SELECTOR_UINT32")] SELECTOR_UINT32 = 0xF,
             [Description("CONTROL_SELECTOR_INT64")] SELECTOR_INT64 = 0x10,
