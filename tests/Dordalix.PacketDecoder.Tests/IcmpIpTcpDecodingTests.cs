@@ -48,6 +48,8 @@ namespace Dordalix.PacketDecoder.Tests
             ["ipv6-hop-unknown"] = Eth(0x86DD, Ipv6(0, Cat(Bytes(17, 1, 0x0A, 2, 0xAA, 0xBB, 5, 2, 0, 2, 1, 4, 0, 0, 0, 0), Udp(5000, 5001)))),
             // A hop-by-hop header (PadN only) whose next header is No Next Header, ending the packet.
             ["ipv6-hop-last"] = Eth(0x86DD, Ipv6(0, Bytes(59, 0, 1, 4, 0, 0, 0, 0))),
+            // A destination options header with a PDM option (delta times 258 and 772), then two Pad1.
+            ["ipv6-dst-pdm"] = Eth(0x86DD, Ipv6(60, Cat(Bytes(17, 1, 0x0F, 10, 1, 2), U16(5), U16(6), U16(258), U16(772), Bytes(0, 0), Udp(5000, 5001)))),
             // The capture ends 10 bytes into the TCP header.
             ["tcp-cut"] = Eth(0x0800, Cat(Bytes(0x45, 0), U16(40), U16(1), U16(0), Bytes(64, 6), U16(0), Bytes(192, 168, 0, 1, 192, 168, 0, 2), U16(1234), U16(80), U32(1), U16(0))),
         };
@@ -72,6 +74,8 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("shim6-locpref", "shim6.opt.loc", "Locator: Locator Preferences 1")]
         [InlineData("ipv6-hop-unknown", "ipv6.option.rtlalert.value", "Value: 2")]
         [InlineData("ipv6-hop-last", "ipv6.option.hop.next", "Next Header: No Next Header For IPv6 (59)")]
+        [InlineData("ipv6-dst-pdm", "ipv6.option.pdm.delate_last_recv", "Delta Time Last Receive: 258 (0x0102)")]
+        [InlineData("ipv6-dst-pdm", "ipv6.option.pdm.delta_time_last_sent", "Delta Time Last Sent: 772 (0x0304)")]
         [InlineData("tcp-cut", "expert_info", "[Issue Found: TCP: Packet size limited during capture]")]
         public void DecodesFieldsWhereTheirProtocolPutsThem(string message, string key, string expected)
         {

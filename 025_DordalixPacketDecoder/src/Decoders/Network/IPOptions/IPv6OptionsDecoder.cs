@@ -596,8 +596,8 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 			tree.Add(parent, PRMScaleDTLS.GetValue(buffer, offset + 1));
 			tree.Add(parent, PDMPsnThisPacket.GetValue(buffer, offset + 2));
 			tree.Add(parent, PDMPsnLastReceived.GetValue(buffer, offset + 4));
-			tree.Add(parent, DeltaTimeLastReceived.GetValue(buffer, offset + 8));
-			tree.Add(parent, DeltaTimeLastSent.GetValue(buffer, offset + 10));
+			tree.Add(parent, DeltaTimeLastReceived.GetValue(buffer, offset + 6));
+			tree.Add(parent, DeltaTimeLastSent.GetValue(buffer, offset + 8));
 		}
 		private static void DecodeSMFDPD(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, FieldValue parent)
 		{
