@@ -50,6 +50,8 @@ namespace Dordalix.PacketDecoder.Tests
             ["ipv6-hop-last"] = Eth(0x86DD, Ipv6(0, Bytes(59, 0, 1, 4, 0, 0, 0, 0))),
             // A destination options header with a PDM option (delta times 258 and 772), then two Pad1.
             ["ipv6-dst-pdm"] = Eth(0x86DD, Ipv6(60, Cat(Bytes(17, 1, 0x0F, 10, 1, 2), U16(5), U16(6), U16(258), U16(772), Bytes(0, 0), Udp(5000, 5001)))),
+            // A destination options header with a CALIPSO option whose compartment bitmap is one 32-bit word.
+            ["ipv6-dst-calipso"] = Eth(0x86DD, Ipv6(60, Cat(Bytes(17, 1, 0x07, 12), U32(3), Bytes(1, 2), U16(0), Bytes(0xAA, 0xBB, 0xCC, 0xDD), Udp(5000, 5001)))),
             // The capture ends 10 bytes into the TCP header.
             ["tcp-cut"] = Eth(0x0800, Cat(Bytes(0x45, 0), U16(40), U16(1), U16(0), Bytes(64, 6), U16(0), Bytes(192, 168, 0, 1, 192, 168, 0, 2), U16(1234), U16(80), U32(1), U16(0))),
         };
@@ -76,6 +78,7 @@ namespace Dordalix.PacketDecoder.Tests
         [InlineData("ipv6-hop-last", "ipv6.option.hop.next", "Next Header: No Next Header For IPv6 (59)")]
         [InlineData("ipv6-dst-pdm", "ipv6.option.pdm.delate_last_recv", "Delta Time Last Receive: 258 (0x0102)")]
         [InlineData("ipv6-dst-pdm", "ipv6.option.pdm.delta_time_last_sent", "Delta Time Last Sent: 772 (0x0304)")]
+        [InlineData("ipv6-dst-calipso", "ipv6.option.calipso.cmpt", "Compartment Bitmap: aabbccdd")]
         [InlineData("tcp-cut", "expert_info", "[Issue Found: TCP: Packet size limited during capture]")]
         public void DecodesFieldsWhereTheirProtocolPutsThem(string message, string key, string expected)
         {

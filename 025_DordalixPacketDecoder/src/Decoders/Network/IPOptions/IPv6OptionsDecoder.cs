@@ -641,7 +641,7 @@ namespace Dordalix.PacketDecoder.Decoders.Network.IPOptions
 			{
 				return;
 			}
-			tree.Add(parent, CalipsoCmpt.GetValue(buffer, offset + 8, cmptLength));
+			tree.Add(parent, CalipsoCmpt.GetValue(buffer, offset + 8, cmptLength * 4));
 		}
 		private static void DecodeQuickStart(IPacketTree tree, ReadOnlySpan<byte> buffer, int offset, FieldValue parent)
 		{
