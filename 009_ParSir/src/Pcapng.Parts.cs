@@ -156,7 +156,7 @@ namespace ParSir
             private uint _blockLen2;
             private Pcapng.BlockTypeEnum _blockType;
             private KaitaiStruct _body;
-            private ushort _bodyLen;
+            private uint _bodyLen;
             private string _endianness;
             private string _endiannessArg;
             private bool f_bodyLen;

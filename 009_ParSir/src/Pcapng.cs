@@ -963,16 +963,15 @@ namespace ParSir
                     return _endianness;
                 }
             }
-            public ushort BodyLen
+            public uint BodyLen
             {
                 get
                 {
                     if (f_bodyLen)
                         return _bodyLen;
                     // The 12 bytes are the block type, the leading length and the trailing length,
-                    // each 4 bytes. Example: BlockLen 32 gives a 20-byte body. The ushort cast
-                    // keeps only the low 16 bits of the result.
-                    _bodyLen = (ushort) ((BlockLen - 12));
+                    // each 4 bytes. Example: BlockLen 32 gives a 20-byte body.
+                    _bodyLen = (uint) ((BlockLen - 12));
                     f_bodyLen = true;
                     return _bodyLen;
                 }

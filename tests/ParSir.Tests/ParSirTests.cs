@@ -214,6 +214,16 @@ namespace ParSir.Tests
         }
 
         [Fact]
+        public void Pcapng_PacketBlockLargerThan64KiB_IsReadWhole_AndSoIsTheBlockAfterIt()
+        {
+            var big = Traces.Eth(new byte[] { 0x02, 0, 0, 0, 0, 9 }, 0x88B5, Enumerable.Repeat((byte)0xAB, 70000).ToArray());
+            var source = Pcapng.FromFile(Traces.Write(".pcapng", Traces.Pcapng, Traces.PtpSync(1, 1, 1), big, Traces.PtpSync(2, 1, 1)));
+
+            Assert.Equal(big, ((Pcapng.EnhancedPacketBlock)source.Packets[1]).M_RawEther);
+            Assert.Equal(2, source.Packets[2].GetPtpPacket().Header.SeqId);
+        }
+
+        [Fact]
         public void TruncatedFrame_IsRecordedAsMalformed()
         {
             var frame = Traces.PtpSync(1, 1, 1);
