@@ -55,7 +55,8 @@ namespace ParSir
         public int IterIdx { get { return _iterIdx; } }
         /// <summary>
         /// This enumerates every packet once and caches the list. The enumeration also sets
-        /// _iterMax to the packet count and leaves _iterIdx equal to it.
+        /// _iterMax to the packet count; _iterIdx, which it leaves equal to that count, is then set
+        /// back to 0 so that Next starts at the first packet.
         /// </summary>
         public List<IPacket> Packets
         {
@@ -65,6 +66,7 @@ namespace ParSir
                     return _packets;
                 f_packets = true;
                 _packets = IPackets().ToList();
+                _iterIdx = 0;
                 return _packets;
             }
         }

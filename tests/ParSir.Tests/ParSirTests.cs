@@ -224,6 +224,15 @@ namespace ParSir.Tests
         }
 
         [Fact]
+        public void Pcapng_NextAfterPackets_StartsAtTheFirstPacket()
+        {
+            var source = Pcapng.FromFile(Traces.Write(".pcapng", Traces.Pcapng, Traces.PtpSync(1, 1, 1)));
+
+            Assert.Single(source.Packets);
+            Assert.Equal(1, source.Next().GetPtpPacket().Header.SeqId);
+        }
+
+        [Fact]
         public void TruncatedFrame_IsRecordedAsMalformed()
         {
             var frame = Traces.PtpSync(1, 1, 1);
