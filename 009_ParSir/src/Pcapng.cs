@@ -386,8 +386,8 @@ namespace ParSir
             public byte[] M_RawOptions { get { return __raw_options; } }
             /// <summary>
             /// Joins the two 4-byte halves into 8 bytes in the order of the section's byte order:
-            /// low then high for "le", high then low for "be". BitConverter then reads them in the
-            /// machine's byte order. Counts above 2^53 lose precision as double.
+            /// low then high for "le", read by BitConverter in the machine's byte order; high then
+            /// low for "be", read as big-endian. Counts above 2^53 lose precision as double.
             /// </summary>
             public double? TimestampCorrection()
             {
@@ -395,7 +395,7 @@ namespace ParSir
                     return (double) (BitConverter.ToUInt64(TimestampLow.Concat(TimestampHigh).ToArray(), 0));
                 } else {
                     if (EndiannessArg == "be") {
-                        return (double) (BitConverter.ToUInt64(TimestampHigh.Concat(TimestampLow).ToArray(), 0));
+                        return (double) (System.Buffers.Binary.BinaryPrimitives.ReadUInt64BigEndian(TimestampHigh.Concat(TimestampLow).ToArray()));
                     } else {
                         return null;
                     }

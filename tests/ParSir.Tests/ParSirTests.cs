@@ -233,6 +233,19 @@ namespace ParSir.Tests
         }
 
         [Fact]
+        public void Pcapng_BigEndianPacketTimestamp_IsReadInTheSectionsByteOrder()
+        {
+            // A big-endian section header, an Ethernet interface without options (microseconds) and a packet block at 1.5 s.
+            static byte[] Be(uint v) => new[] { (byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v };
+            var bytes = new[] { Be(0x0A0D0D0A), Be(28), Be(0x1A2B3C4D), Be(0x10000), Be(uint.MaxValue), Be(uint.MaxValue), Be(28),
+                Be(1), Be(20), Be(0x10000), Be(65535), Be(20),
+                Be(6), Be(92), Be(0), Be(0), Be(1500000), Be(58), Be(58), Traces.PtpSync(1, 1, 1), new byte[2], Be(92) }.SelectMany(x => x).ToArray();
+            var source = Pcapng.FromFile(Traces.Write(".pcapng", _ => bytes));
+
+            Assert.Equal(1.5, ((Pcapng.EnhancedPacketBlock)source.Next()).Timestamp);
+        }
+
+        [Fact]
         public void TruncatedFrame_IsRecordedAsMalformed()
         {
             var frame = Traces.PtpSync(1, 1, 1);
