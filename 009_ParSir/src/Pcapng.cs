@@ -564,6 +564,7 @@ namespace ParSir
                 _origLen = m_io.ReadU4le();
                 _bodyRaw = m_io.ReadBytes(InclLen);
                 if (OptionsLength > 4) {
+                    m_io.Seek(BodyLen - OptionsLength);
                     __raw_options = m_io.ReadBytes(OptionsLength);
                     var io___raw_options = new KaitaiStream(__raw_options);
                     _options = new OptionsType(EndiannessArg, "obsolete", io___raw_options, this, m_root);
@@ -578,6 +579,7 @@ namespace ParSir
                 _origLen = m_io.ReadU4be();
                 _bodyRaw = m_io.ReadBytes(InclLen);
                 if (OptionsLength > 4) {
+                    m_io.Seek(BodyLen - OptionsLength);
                     __raw_options = m_io.ReadBytes(OptionsLength);
                     var io___raw_options = new KaitaiStream(__raw_options);
                     _options = new OptionsType(EndiannessArg, "obsolete", io___raw_options, this, m_root);
@@ -589,9 +591,9 @@ namespace ParSir
                 {
                     if (f_optionsLength)
                         return _optionsLength;
-                    // Uses the same 20-byte subtraction as the enhanced block, although this
-                    // header is laid out as 2 + 2 + 8 + 4 + 4 bytes.
-                    _optionsLength = (int) ((BodyLen - (InclLen + 20)));
+                    // The 20 bytes are interface id 2, drops 2, timestamp 8, captured length 4 and
+                    // original length 4; the packet bytes are padded to 4.
+                    _optionsLength = (int) ((BodyLen - ((InclLen + 3) / 4 * 4 + 20)));
                     f_optionsLength = true;
                     return _optionsLength;
                 }

@@ -246,6 +246,19 @@ namespace ParSir.Tests
         }
 
         [Fact]
+        public void Pcapng_ObsoletePacketBlockOptions_AreReadAfterThePacketsPadding()
+        {
+            // Traces.Pcapng's sections and interface followed by an obsolete packet block: the 58-byte frame padded to 60, a comment "hello" and the end of options.
+            var frame = Traces.PtpSync(1, 1, 1);
+            var pb = new byte[] { 2, 0, 0, 0, 108, 0, 0, 0 }.Concat(new byte[12]).Concat(new byte[] { 58, 0, 0, 0, 58, 0, 0, 0 }).Concat(frame)
+                .Concat(new byte[] { 0, 0, 1, 0, 5, 0, 104, 101, 108, 108, 111, 0, 0, 0, 0, 0, 0, 0, 108, 0, 0, 0 });
+            var source = Pcapng.FromFile(Traces.Write(".pcapng", _ => Traces.Pcapng(new byte[0][]).Concat(pb).ToArray()));
+            var block = (Pcapng.ObsoletePacketBlock)source.Body.SelectMany(s => s.Body).Single(b => b.BlockType == Pcapng.BlockTypeEnum.PacketBlock).Body;
+
+            Assert.Equal("hello", System.Text.Encoding.ASCII.GetString(block.Options.Options[0].Option, 0, 5));
+        }
+
+        [Fact]
         public void TruncatedFrame_IsRecordedAsMalformed()
         {
             var frame = Traces.PtpSync(1, 1, 1);
